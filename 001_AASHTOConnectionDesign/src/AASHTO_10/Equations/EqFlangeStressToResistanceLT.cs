@@ -1,0 +1,94 @@
+using Bentley.SXPlatform.Core;
+using ConnectionDesignFramework.Design;
+using ConnectionDesignFramework.LogFormatters;
+using ConnectionDesignFramework.Units;
+using System;
+
+namespace AASHTOConnectionDesign.AASHTO_10.Equations
+{
+    /// <summary>
+    /// Ratio of |f_bLT| to alpha*phi_f*F_yf; it is dimensionless and logged under the V_Rat symbol,
+    /// with the same form as the LB and RB ratios.
+    /// </summary>
+    public class EqFlangeStressToResistanceLT : EqEquation
+    {
+        /// <summary>
+        /// Result uses Unit.NONE because the ratio has no unit, while the inputs keep their stress
+        /// units in the report.
+        /// </summary>
+        private static void WriteToLog(double TimesFactor, double f_bLT, double alpha, double phi_f, double F_yf, double Result)
+        {
+            if (EqEquation.MustApplyTimesFactor(TimesFactor))
+            {
+                EqEquation.AddEquationToLog("{6} = {7} * (Abs({8}/({9}*{10}*{11}))) = {7} * (Abs({12}/({13}*{14}*{15}))) = {5}{16}{5}",
+                    new string[] {
+                    "~*s~",
+                    "~*S~",
+                    "~Unit1~",
+                    "~symbol~",
+                    "~*I~",
+                    "~*B~",
+                    Nomenclature.DisplayName(Variables.XML_V_Rat),
+                    TimesFactor.ToSmartString(Unit.NONE),
+                    Nomenclature.DisplayName(Variables.XML_f_bLT),
+                    Nomenclature.DisplayName(Variables.XML_alpha),
+                    Nomenclature.DisplayName(Variables.XML_PHI_f),
+                    Nomenclature.DisplayName(Variables.XML_F_yf),
+                    f_bLT.ToSmartString(Unit.STRESS, "{2}[", "]{2}"),
+                    alpha.ToSmartString(Unit.NONE),
+                    phi_f.ToSmartString(Unit.NONE),
+                    F_yf.ToSmartString(Unit.STRESS, "{2}[", "]{2}"),
+                    Result.ToSmartString(Unit.NONE) },
+                    "6.13.6.1.4a");
+            }
+            else
+            {
+                EqEquation.AddEquationToLog("{6} = Abs({7}/({8}*{9}*{10})) = Abs({11}/({12}*{13}*{14})) = {5}{15}{5}",
+                    new string[] {
+                    "~*s~",
+                    "~*S~",
+                    "~Unit1~",
+                    "~symbol~",
+                    "~*I~",
+                    "~*B~",
+                    Nomenclature.DisplayName(Variables.XML_V_Rat),
+                    Nomenclature.DisplayName(Variables.XML_f_bLT),
+                    Nomenclature.DisplayName(Variables.XML_alpha),
+                    Nomenclature.DisplayName(Variables.XML_PHI_f),
+                    Nomenclature.DisplayName(Variables.XML_F_yf),
+                    f_bLT.ToSmartString(Unit.STRESS, "{2}[", "]{2}"),
+                    alpha.ToSmartString(Unit.NONE),
+                    phi_f.ToSmartString(Unit.NONE),
+                    F_yf.ToSmartString(Unit.STRESS, "{2}[", "]{2}"),
+                    Result.ToSmartString(Unit.NONE) },
+                    "6.13.6.1.4a");
+            }
+        }
+        /// <summary>
+        /// Example: f_bLT = -45, alpha = 1, phi_f = 1, F_yf = 50 gives 0.9. Abs makes compression
+        /// and tension give the same ratio. A zero divisor gives infinity or NaN.
+        /// </summary>
+        public static double Calc(double TimesFactor, double f_bLT, double alpha, double phi_f, double F_yf)
+        {
+            // The whole product alpha*phi_f*F_yf is the divisor, so the parentheses must stay.
+            double Result = TimesFactor * Math.Abs(f_bLT / (alpha * phi_f * F_yf));
+
+            if (EqEquation.IsLogginActive())
+                EqFlangeStressToResistanceLT.WriteToLog(TimesFactor, f_bLT, alpha, phi_f, F_yf, Result);
+
+            return Result;
+        }
+        /// <summary>
+        /// Passes 1 so the log omits the factor.
+        /// </summary>
+        public static double Calc(double f_bLT, double alpha, double phi_f, double F_yf)
+        {
+            double Result = Math.Abs(f_bLT / (alpha * phi_f * F_yf));
+
+            if (EqEquation.IsLogginActive())
+                EqFlangeStressToResistanceLT.WriteToLog(1, f_bLT, alpha, phi_f, F_yf, Result);
+
+            return Result;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using Bentley.Geometry;
+using Bentley.Geometry.Convert;
+using Bentley.Civil.BCSystem.Base;
+
+namespace Bentley.Civil.Geometry.Linear
+{
+	/// <summary>
+	/// Constructs a profile line.
+	/// </summary>
+	public class ProfileLineConstructor
+	{
+	}
+}

@@ -1,0 +1,12 @@
+using Bentley.InRoads.Sdk.Common;
+
+namespace Bentley.InRoads.Sdk.Cogo
+{
+    public class HorizontalCircle : HorizontalElement
+    {
+        /// <summary>
+        /// Set nowhere in the code here.
+        /// </summary>
+        private int ChordDefinition;
+    }
+}

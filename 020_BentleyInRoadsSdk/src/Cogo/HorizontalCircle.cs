@@ -1,0 +1,14 @@
+namespace Bentley.InRoads.Sdk.Cogo
+{
+	public class HorizontalCircle : HorizontalElement
+	{
+		/// <summary>
+		/// The alignment argument is accepted but not stored.
+		/// </summary>
+		internal unsafe HorizontalCircle (ALGele* pointer, ALGalign* alignment) : base (pointer)
+		{
+		}		// HorizontalCircle ()
+
+	}		// HorizontalCircle
+
+}		// namespace Bentley.InRoads.Sdk.Cogo

@@ -1,0 +1,17 @@
+using Bentley.InRoads.Sdk.Common;
+
+namespace Bentley.InRoads.Sdk.Cogo
+{
+    /// <summary>
+    /// Holds only the native element pointer, like the other element types.
+    /// </summary>
+    public class StationEquation : AlignmentElement
+    {
+        internal unsafe StationEquation(ALGele* pointer)
+            : base(pointer)
+        {
+
+        }
+        
+    }
+}

@@ -1,0 +1,29 @@
+using System.Windows;
+namespace Bentley.SXPlatform.DesktopControls.PropertyEditor
+{
+    /// <summary>
+    /// Carries the selected row's HTML text and ID, taken from PropertyDefinitionInfo.
+    /// </summary>
+    public class PropertyEditorSelectedEventArgs : RoutedEventArgs
+    {
+        public PropertyEditorSelectedEventArgs(string HTML, int ID)
+        {
+            mHTML = HTML;
+            mID = ID;
+        }
+
+        public string HTML
+        {
+            get { return (mHTML); }
+        }
+
+        public int ID
+        {
+            get { return (mID); }
+        }
+
+        private readonly string mHTML;
+        private readonly int mID;
+
+    }//class 
+}

@@ -1,0 +1,47 @@
+using System.Collections;
+
+namespace JalnoVio.Comp_Imp
+{
+	/// <summary>
+	/// Orders roadway cross-sections by ascending begin station. Nulls and other types compare
+	/// equal.
+	/// </summary>
+	public class myRdwyXSectionSorterClass : IComparer
+	{
+		public int Compare(object x, object y)
+		{
+			if (x != null && y != null)
+			{
+				RdwyXSectionType obj1 = x as RdwyXSectionType;
+				RdwyXSectionType obj2 = y as RdwyXSectionType;
+				if (obj1 != null && obj2 != null)
+				{						
+					
+					double dbl1= obj1.BegSta;					
+					double dbl2= obj2.BegSta;
+					if( dbl1 < dbl2 )
+					{
+						return -1;
+					}
+					else if( dbl1 > dbl2 )
+					{
+						return 1;
+					}
+					else
+					{
+						return 0;
+					}
+				}
+				else
+					return 0;
+			}
+			else
+				return 0;
+		}
+
+	}
+
+	public partial class mySorterClass : IComparer
+	{
+	}
+}

@@ -1,0 +1,10 @@
+namespace ConnectionVisualization {
+    /// <summary>
+    /// Image file formats offered when a model image is saved.
+    /// </summary>
+    public enum FormatImage {
+        Bmp,
+        Jpg,
+        Png
+    }
+}

@@ -1,0 +1,815 @@
+namespace LBSExReports
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Drawing;
+    using DevExpress.XtraCharts;
+    using DevExpress.XtraReports.UI;
+
+    /// <summary>
+    /// Loadfactor Rating Report
+    /// </summary>
+    public partial class LFDLoadRatingReport : DevExpress.XtraReports.UI.XtraReport
+    {
+        private void InitializeComponentPart4()
+        {
+            this.xrTableRow40.Dpi = 100F;
+            this.xrTableRow40.Name = "xrTableRow40";
+            this.xrTableRow40.Weight = 2.2296297024457948D;
+
+            this.xrTableCell30.Dpi = 100F;
+            this.xrTableCell30.Multiline = true;
+            this.xrTableCell30.Name = "xrTableCell30";
+            this.xrTableCell30.Text = "Elastic Section Modulus (Sz) (in3)";
+            this.xrTableCell30.Weight = 2.7495645198371266D;
+
+            this.xrTableRow41.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xrTableCell31,
+            this.xrTableCell32});
+            this.xrTableRow41.Dpi = 100F;
+            this.xrTableRow41.Name = "xrTableRow41";
+            this.xrTableRow41.Weight = 1.733333763709424D;
+
+            this.xrTableCell31.Dpi = 100F;
+            this.xrTableCell31.Multiline = true;
+            this.xrTableCell31.Name = "xrTableCell31";
+            this.xrTableCell31.Text = "Top";
+            this.xrTableCell31.Weight = 1.3747822718835565D;
+
+            this.xrTableCell32.Dpi = 100F;
+            this.xrTableCell32.Name = "xrTableCell32";
+            this.xrTableCell32.Text = "Bottom";
+            this.xrTableCell32.Weight = 1.3747809571600091D;
+
+
+            this.xrTable30.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.xrTable30.Borders = ((DevExpress.XtraPrinting.BorderSide)((((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Top)
+            | DevExpress.XtraPrinting.BorderSide.Right)
+            | DevExpress.XtraPrinting.BorderSide.Bottom)));
+            this.xrTable30.Dpi = 100F;
+            this.xrTable30.Font = new System.Drawing.Font("Times New Roman", 10.2F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrTable30.LocationFloat = new DevExpress.Utils.PointFloat(436.3993F, 23.00003F);
+            this.xrTable30.Name = "xrTable30";
+            this.xrTable30.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
+            this.xrTableRow42});
+            this.xrTable30.SizeF = new System.Drawing.SizeF(86.29028F, 135.7406F);
+            this.xrTable30.StylePriority.UseBackColor = false;
+            this.xrTable30.StylePriority.UseBorders = false;
+            this.xrTable30.StylePriority.UseFont = false;
+            this.xrTable30.StylePriority.UseTextAlignment = false;
+            this.xrTable30.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+
+            this.xrTableRow42.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xrTableCell56});
+            this.xrTableRow42.Dpi = 100F;
+            this.xrTableRow42.Name = "xrTableRow42";
+            this.xrTableRow42.Weight = 2.2296297024457948D;
+
+            this.xrTableCell56.Dpi = 100F;
+            this.xrTableCell56.Multiline = true;
+            this.xrTableCell56.Name = "xrTableCell56";
+            this.xrTableCell56.Text = "Moment of Inertia\r\n(Iz)\r\n(in4)";
+            this.xrTableCell56.Weight = 0.19401406561855486D;
+
+
+            this.xrTable31.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.xrTable31.Borders = ((DevExpress.XtraPrinting.BorderSide)((((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Top)
+            | DevExpress.XtraPrinting.BorderSide.Right)
+            | DevExpress.XtraPrinting.BorderSide.Bottom)));
+            this.xrTable31.Dpi = 100F;
+            this.xrTable31.Font = new System.Drawing.Font("Times New Roman", 10.2F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrTable31.LocationFloat = new DevExpress.Utils.PointFloat(247.1669F, 23.00003F);
+            this.xrTable31.Name = "xrTable31";
+            this.xrTable31.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
+            this.xrTableRow43,
+            this.xrTableRow44});
+            this.xrTable31.SizeF = new System.Drawing.SizeF(189.2325F, 135.7406F);
+            this.xrTable31.StylePriority.UseBackColor = false;
+            this.xrTable31.StylePriority.UseBorders = false;
+            this.xrTable31.StylePriority.UseFont = false;
+            this.xrTable31.StylePriority.UseTextAlignment = false;
+            this.xrTable31.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+
+            this.xrTableRow43.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xrTableCell59});
+            this.xrTableRow43.Dpi = 100F;
+            this.xrTableRow43.Name = "xrTableRow43";
+            this.xrTableRow43.Weight = 2.2296297024457948D;
+
+            this.xrTableCell59.Dpi = 100F;
+            this.xrTableCell59.Multiline = true;
+            this.xrTableCell59.Name = "xrTableCell59";
+            this.xrTableCell59.Text = "Elastic Neutral Axis\r\n(in)";
+            this.xrTableCell59.Weight = 2.7495645198371266D;
+
+            this.xrTableRow44.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xrTableCell60,
+            this.xrTableCell61});
+            this.xrTableRow44.Dpi = 100F;
+            this.xrTableRow44.Name = "xrTableRow44";
+            this.xrTableRow44.Weight = 1.733333763709424D;
+
+            this.xrTableCell60.Dpi = 100F;
+            this.xrTableCell60.Multiline = true;
+            this.xrTableCell60.Name = "xrTableCell60";
+            this.xrTableCell60.Text = "From top of top flange";
+            this.xrTableCell60.Weight = 1.3747822718835565D;
+
+            this.xrTableCell61.Dpi = 100F;
+            this.xrTableCell61.Name = "xrTableCell61";
+            this.xrTableCell61.Text = "From bottom of bottom flange";
+            this.xrTableCell61.Weight = 1.3747809571600091D;
+
+            this.xrTable32.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.xrTable32.Borders = ((DevExpress.XtraPrinting.BorderSide)((((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Top)
+            | DevExpress.XtraPrinting.BorderSide.Right)
+            | DevExpress.XtraPrinting.BorderSide.Bottom)));
+            this.xrTable32.Dpi = 100F;
+            this.xrTable32.Font = new System.Drawing.Font("Times New Roman", 10.2F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrTable32.LocationFloat = new DevExpress.Utils.PointFloat(15.19897F, 22.99998F);
+            this.xrTable32.Name = "xrTable32";
+            this.xrTable32.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
+            this.xrTableRow45});
+            this.xrTable32.SizeF = new System.Drawing.SizeF(231.7503F, 135.7407F);
+            this.xrTable32.StylePriority.UseBackColor = false;
+            this.xrTable32.StylePriority.UseBorders = false;
+            this.xrTable32.StylePriority.UseFont = false;
+            this.xrTable32.StylePriority.UseTextAlignment = false;
+            this.xrTable32.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+
+            this.xrTableRow45.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xrTableCell62,
+            this.xrTableCell63,
+            this.xrTableCell64});
+            this.xrTableRow45.Dpi = 100F;
+            this.xrTableRow45.Name = "xrTableRow45";
+            this.xrTableRow45.Weight = 2.2296297024457948D;
+
+            this.xrTableCell62.Dpi = 100F;
+            this.xrTableCell62.Multiline = true;
+            this.xrTableCell62.Name = "xrTableCell62";
+            this.xrTableCell62.Text = "POI Loc.\r\n(ft)";
+            this.xrTableCell62.Weight = 0.20595948566654645D;
+
+            this.xrTableCell63.Dpi = 100F;
+            this.xrTableCell63.Multiline = true;
+            this.xrTableCell63.Name = "xrTableCell63";
+            this.xrTableCell63.Text = "Span Fraction";
+            this.xrTableCell63.Weight = 0.28665664718173633D;
+
+            this.xrTableCell64.Dpi = 100F;
+            this.xrTableCell64.Multiline = true;
+            this.xrTableCell64.Name = "xrTableCell64";
+            this.xrTableCell64.Text = "Area\r\n(in2)";
+            this.xrTableCell64.Weight = 0.29351563768014666D;
+
+
+            this.xrLabel7.Dpi = 100F;
+            this.xrLabel7.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrLabel7.LocationFloat = new DevExpress.Utils.PointFloat(15.19897F, 5.086263E-05F);
+            this.xrLabel7.Multiline = true;
+            this.xrLabel7.Name = "xrLabel7";
+            this.xrLabel7.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrLabel7.SizeF = new System.Drawing.SizeF(783.1376F, 23F);
+            this.xrLabel7.StylePriority.UseFont = false;
+            this.xrLabel7.StylePriority.UseTextAlignment = false;
+            this.xrLabel7.Text = "Section Property - Steel Girder+Long. Rebar (n=3n)\r\n";
+            this.xrLabel7.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+
+            /*Detail12*/
+            this.DetailReport11.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
+            this.Detail12, this.DetailReport10, this.DetailReport9, this.DetailReport1, this.DetailReport2,
+            this.DetailReport3, this.DetailReport12});
+            this.DetailReport11.Dpi = 100F;
+            this.DetailReport11.Level = 5;
+            this.DetailReport11.Name = "DetailReport11";
+            this.DetailReport11.PageBreak = DevExpress.XtraReports.UI.PageBreak.BeforeBand;
+            this.DetailReport11.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.DetailReport11_BeforePrint);
+
+            this.Detail12.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.xrLabel11,
+            this.xrLRCombType,
+            this.xrLRCombName});
+            this.Detail12.Dpi = 100F;
+            this.Detail12.HeightF = 42.5F;
+            this.Detail12.KeepTogether = true;
+            this.Detail12.KeepTogetherWithDetailReports = true;
+            this.Detail12.Name = "Detail12";
+
+            this.xrLabel11.Dpi = 100F;
+            this.xrLabel11.Font = new System.Drawing.Font("Times New Roman", 9.75F, System.Drawing.FontStyle.Underline);
+            this.xrLabel11.LocationFloat = new DevExpress.Utils.PointFloat(92.25037F, 3.250072F);
+            this.xrLabel11.Name = "xrLabel11";
+            this.xrLabel11.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrLabel11.SizeF = new System.Drawing.SizeF(126.4409F, 33.41662F);
+            this.xrLabel11.StylePriority.UseFont = false;
+            this.xrLabel11.StylePriority.UseTextAlignment = false;
+            this.xrLabel11.Text = "Rating Combination:";
+            this.xrLabel11.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.xrLabel11.Visible = false;
+
+            this.xrLRCombType.Dpi = 100F;
+            this.xrLRCombType.Font = new System.Drawing.Font("Times New Roman", 9.75F, System.Drawing.FontStyle.Bold);
+            this.xrLRCombType.LocationFloat = new DevExpress.Utils.PointFloat(218.6912F, 3.250072F);
+            this.xrLRCombType.Name = "xrLRCombType";
+            this.xrLRCombType.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrLRCombType.SizeF = new System.Drawing.SizeF(310.059F, 33.41662F);
+            this.xrLRCombType.StylePriority.UseFont = false;
+            this.xrLRCombType.StylePriority.UseTextAlignment = false;
+            this.xrLRCombType.Text = "Rating Combination Type";
+            this.xrLRCombType.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+
+            this.xrLRCombName.Dpi = 100F;
+            this.xrLRCombName.Font = new System.Drawing.Font("Times New Roman", 9.75F, System.Drawing.FontStyle.Bold);
+            this.xrLRCombName.LocationFloat = new DevExpress.Utils.PointFloat(543.0003F, 3.250072F);
+            this.xrLRCombName.Name = "xrLRCombName";
+            this.xrLRCombName.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrLRCombName.SizeF = new System.Drawing.SizeF(436.3746F, 33.41662F);
+            this.xrLRCombName.StylePriority.UseFont = false;
+            this.xrLRCombName.StylePriority.UseTextAlignment = false;
+            this.xrLRCombName.Text = "Rating Combination Name";
+            this.xrLRCombName.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.xrLRCombName.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.CombinationName_BeforePrint);
+
+            /*Detail11*/
+            this.DetailReport10.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
+            this.Detail11,  this.GroupHeader9});
+            this.DetailReport10.Dpi = 100F;
+            this.DetailReport10.Level = 1;
+            this.DetailReport10.Name = "DetailReport10";
+            this.DetailReport10.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.DetailReport10_BeforePrint);
+
+            this.Detail11.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.xrTable52,
+            this.xrTable53,
+            this.xrTable54,
+            this.xrTable55,
+            this.xrTable56,
+            this.xrTable57});
+            this.Detail11.Dpi = 100F;
+            this.Detail11.HeightF = 106.4075F;
+            this.Detail11.Name = "Detail11";
+
+            this.xrTable52.Borders = ((DevExpress.XtraPrinting.BorderSide)((((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Top)
+            | DevExpress.XtraPrinting.BorderSide.Right)
+            | DevExpress.XtraPrinting.BorderSide.Bottom)));
+            this.xrTable52.Dpi = 100F;
+            this.xrTable52.LocationFloat = new DevExpress.Utils.PointFloat(2.194336F, 0F);
+            this.xrTable52.Name = "xrTable52";
+            this.xrTable52.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
+            this.xrTableRow76});
+            this.xrTable52.SizeF = new System.Drawing.SizeF(193.0114F, 106.4075F);
+            this.xrTable52.StylePriority.UseBorders = false;
+
+            this.xrTableRow76.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xrLR_FactShr_POILoc,
+            this.xrLF_FactShr_SPanFraction,
+            this.xrLF_FactShr_Eta});
+            this.xrTableRow76.Dpi = 100F;
+            this.xrTableRow76.Name = "xrTableRow76";
+            this.xrTableRow76.StylePriority.UseTextAlignment = false;
+            this.xrTableRow76.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableRow76.Weight = 1D;
+
+            this.xrLR_FactShr_POILoc.Dpi = 100F;
+            this.xrLR_FactShr_POILoc.Name = "xrLR_FactShr_POILoc";
+            this.xrLR_FactShr_POILoc.Text = "---";
+            this.xrLR_FactShr_POILoc.Weight = 0.6593793591408116D;
+
+            this.xrLF_FactShr_SPanFraction.Dpi = 100F;
+            this.xrLF_FactShr_SPanFraction.Name = "xrLF_FactShr_SPanFraction";
+            this.xrLF_FactShr_SPanFraction.Text = "---";
+            this.xrLF_FactShr_SPanFraction.Weight = 0.6824190373616201D;
+
+            this.xrLF_FactShr_Eta.Dpi = 100F;
+            this.xrLF_FactShr_Eta.Name = "xrLF_FactShr_Eta";
+            this.xrLF_FactShr_Eta.Text = "---";
+            this.xrLF_FactShr_Eta.Weight = 0.7542992348817994D;
+            this.xrLF_FactShr_Eta.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.xrLR_BeforePrint_NullableParameter);
+
+            this.xrTable53.Borders = ((DevExpress.XtraPrinting.BorderSide)((((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Top)
+            | DevExpress.XtraPrinting.BorderSide.Right)
+            | DevExpress.XtraPrinting.BorderSide.Bottom)));
+            this.xrTable53.Dpi = 100F;
+            this.xrTable53.LocationFloat = new DevExpress.Utils.PointFloat(195.2057F, 0F);
+            this.xrTable53.Name = "xrTable53";
+            this.xrTable53.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
+            this.xrTableRow77,
+            this.xrTableRow78});
+            this.xrTable53.SizeF = new System.Drawing.SizeF(417.7944F, 106.4075F);
+            this.xrTable53.StylePriority.UseBorders = false;
+
+            this.xrTableRow77.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xrLF_FactShr_DC1Factor,
+            this.xrLF_FactShr_DC2Factor,
+            this.xrLF_FactShr_DWFactor});
+            this.xrTableRow77.Dpi = 100F;
+            this.xrTableRow77.Name = "xrTableRow77";
+            this.xrTableRow77.StylePriority.UseTextAlignment = false;
+            this.xrTableRow77.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableRow77.Weight = 1D;
+
+            this.xrLF_FactShr_DC1Factor.Dpi = 100F;
+            this.xrLF_FactShr_DC1Factor.Name = "xrLF_FactShr_DC1Factor";
+            this.xrLF_FactShr_DC1Factor.Text = "---";
+            this.xrLF_FactShr_DC1Factor.Weight = 0.6276701746647376D;
+            this.xrLF_FactShr_DC1Factor.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.xrLR_BeforePrint_NullableParameter);
+
+            this.xrLF_FactShr_DC2Factor.Dpi = 100F;
+            this.xrLF_FactShr_DC2Factor.Name = "xrLF_FactShr_DC2Factor";
+            this.xrLF_FactShr_DC2Factor.Text = "---";
+            this.xrLF_FactShr_DC2Factor.Weight = 0.627331859899644D;
+            this.xrLF_FactShr_DC2Factor.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.xrLR_BeforePrint_NullableParameter);
+
+            this.xrLF_FactShr_DWFactor.Dpi = 100F;
+            this.xrLF_FactShr_DWFactor.Name = "xrLF_FactShr_DWFactor";
+            this.xrLF_FactShr_DWFactor.Text = "---";
+            this.xrLF_FactShr_DWFactor.Weight = 0.6215108686181378D;
+            this.xrLF_FactShr_DWFactor.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.xrLR_BeforePrint_NullableParameter);
+
+            this.xrTableRow78.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xrLF_FactShr_DC1Vy,
+            this.xrLF_FactShr_DC2Vy,
+           this.xrLF_FactShr_DWVy});
+            this.xrTableRow78.Dpi = 100F;
+            this.xrTableRow78.Name = "xrTableRow78";
+            this.xrTableRow78.Weight = 1D;
+
+            this.xrLF_FactShr_DC1Vy.Dpi = 100F;
+            this.xrLF_FactShr_DC1Vy.Name = "xrLF_FactShr_DC1Vy";
+            this.xrLF_FactShr_DC1Vy.StylePriority.UseTextAlignment = false;
+            this.xrLF_FactShr_DC1Vy.Text = "---";
+            this.xrLF_FactShr_DC1Vy.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrLF_FactShr_DC1Vy.Weight = 0.6276710713322201D;
+            this.xrLF_FactShr_DC1Vy.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.xrLR_BeforePrint_NullableParameter);
+
+            this.xrLF_FactShr_DC2Vy.Dpi = 100F;
+            this.xrLF_FactShr_DC2Vy.Name = "xrLF_FactShr_DC2Vy";
+            this.xrLF_FactShr_DC2Vy.StylePriority.UseTextAlignment = false;
+            this.xrLF_FactShr_DC2Vy.Text = "---";
+            this.xrLF_FactShr_DC2Vy.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrLF_FactShr_DC2Vy.Weight = 0.6273313545692718D;
+            this.xrLF_FactShr_DC2Vy.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.xrLR_BeforePrint_NullableParameter);
+
+            this.xrLF_FactShr_DWVy.Dpi = 100F;
+            this.xrLF_FactShr_DWVy.Name = "xrLF_FactShr_DWVy";
+            this.xrLF_FactShr_DWVy.StylePriority.UseTextAlignment = false;
+            this.xrLF_FactShr_DWVy.Text = "---";
+            this.xrLF_FactShr_DWVy.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrLF_FactShr_DWVy.Weight = 0.6215104772810273D;
+            this.xrLF_FactShr_DWVy.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.xrLR_BeforePrint_NullableParameter);
+
+            this.xrTable54.Borders = ((DevExpress.XtraPrinting.BorderSide)((((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Top)
+            | DevExpress.XtraPrinting.BorderSide.Right)
+            | DevExpress.XtraPrinting.BorderSide.Bottom)));
+            this.xrTable54.Dpi = 100F;
+            this.xrTable54.LocationFloat = new DevExpress.Utils.PointFloat(613.0003F, 0F);
+            this.xrTable54.Name = "xrTable54";
+            this.xrTable54.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
+            this.xrTableRow79});
+            this.xrTable54.SizeF = new System.Drawing.SizeF(108.2294F, 106.4075F);
+            this.xrTable54.StylePriority.UseBorders = false;
+
+            this.xrTableRow79.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xrLF_FactShr_TotalDLVy});
+            this.xrTableRow79.Dpi = 100F;
+            this.xrTableRow79.Name = "xrTableRow79";
+            this.xrTableRow79.StylePriority.UseTextAlignment = false;
+            this.xrTableRow79.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableRow79.Weight = 1D;
+
+            this.xrLF_FactShr_TotalDLVy.Dpi = 100F;
+            this.xrLF_FactShr_TotalDLVy.Name = "xrLF_FactShr_TotalDLVy";
+            this.xrLF_FactShr_TotalDLVy.Text = "---";
+            this.xrLF_FactShr_TotalDLVy.Weight = 0.6593793591408116D;
+            this.xrLF_FactShr_TotalDLVy.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.xrLR_BeforePrint_NullableParameter);
+
+            this.xrTable55.Borders = ((DevExpress.XtraPrinting.BorderSide)((((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Top)
+            | DevExpress.XtraPrinting.BorderSide.Right)
+            | DevExpress.XtraPrinting.BorderSide.Bottom)));
+            this.xrTable55.Dpi = 100F;
+            this.xrTable55.LocationFloat = new DevExpress.Utils.PointFloat(721.2296F, 0F);
+            this.xrTable55.Name = "xrTable55";
+            this.xrTable55.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
+            this.xrTableRow80});
+            this.xrTable55.SizeF = new System.Drawing.SizeF(171.8793F, 54.26472F);
+            this.xrTable55.StylePriority.UseBorders = false;
+
+            this.xrTableRow80.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xrLF_FactShr_LLFactor});
+            this.xrTableRow80.Dpi = 100F;
+            this.xrTableRow80.Name = "xrTableRow80";
+            this.xrTableRow80.StylePriority.UseTextAlignment = false;
+            this.xrTableRow80.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableRow80.Weight = 1D;
+
+            this.xrLF_FactShr_LLFactor.Dpi = 100F;
+            this.xrLF_FactShr_LLFactor.Name = "xrLF_FactShr_LLFactor";
+            this.xrLF_FactShr_LLFactor.Text = "---";
+            this.xrLF_FactShr_LLFactor.Weight = 0.6669962740583139D;
+            this.xrLF_FactShr_LLFactor.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.xrLR_BeforePrint_NullableParameter);
+
+            this.xrTable56.Borders = ((DevExpress.XtraPrinting.BorderSide)((((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Top)
+            | DevExpress.XtraPrinting.BorderSide.Right)
+            | DevExpress.XtraPrinting.BorderSide.Bottom)));
+            this.xrTable56.Dpi = 100F;
+            this.xrTable56.LocationFloat = new DevExpress.Utils.PointFloat(721.2296F, 54.26469F);
+            this.xrTable56.Name = "xrTable56";
+            this.xrTable56.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
+            this.xrTableRow81});
+            this.xrTable56.SizeF = new System.Drawing.SizeF(171.8794F, 52.14286F);
+            this.xrTable56.StylePriority.UseBorders = false;
+
+            this.xrTableRow81.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xrLF_FactShr_LLpVy,
+            this.xrLF_FactShr_LLnVy});
+            this.xrTableRow81.Dpi = 100F;
+            this.xrTableRow81.Name = "xrTableRow81";
+            this.xrTableRow81.StylePriority.UseTextAlignment = false;
+            this.xrTableRow81.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableRow81.Weight = 1D;
+
+            this.xrLF_FactShr_LLpVy.Dpi = 100F;
+            this.xrLF_FactShr_LLpVy.Name = "xrLF_FactShr_LLpVy";
+            this.xrLF_FactShr_LLpVy.Text = "---";
+            this.xrLF_FactShr_LLpVy.Weight = 0.6748024304366379D;
+            this.xrLF_FactShr_LLpVy.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.xrLR_BeforePrint_NullableParameter);
+
+            this.xrLF_FactShr_LLnVy.Dpi = 100F;
+            this.xrLF_FactShr_LLnVy.Name = "xrLF_FactShr_LLnVy";
+            this.xrLF_FactShr_LLnVy.Text = "---";
+            this.xrLF_FactShr_LLnVy.Weight = 0.6748017643662454D;
+            this.xrLF_FactShr_LLnVy.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.xrLR_BeforePrint_NullableParameter);
+
+            this.xrTable57.Borders = ((DevExpress.XtraPrinting.BorderSide)((((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Top)
+            | DevExpress.XtraPrinting.BorderSide.Right)
+            | DevExpress.XtraPrinting.BorderSide.Bottom)));
+            this.xrTable57.Dpi = 100F;
+            this.xrTable57.LocationFloat = new DevExpress.Utils.PointFloat(893.1089F, 0F);
+            this.xrTable57.Name = "xrTable57";
+            this.xrTable57.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
+            this.xrTableRow82});
+            this.xrTable57.SizeF = new System.Drawing.SizeF(172.5021F, 106.4075F);
+            this.xrTable57.StylePriority.UseBorders = false;
+
+            this.xrTableRow82.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xrLF_FactShr_TotalFactoredVyp,
+            this.xrLF_FactShr_TotalFactoredVyn});
+            this.xrTableRow82.Dpi = 100F;
+            this.xrTableRow82.Name = "xrTableRow82";
+            this.xrTableRow82.StylePriority.UseTextAlignment = false;
+            this.xrTableRow82.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableRow82.Weight = 1D;
+
+            this.xrLF_FactShr_TotalFactoredVyp.Dpi = 100F;
+            this.xrLF_FactShr_TotalFactoredVyp.Name = "xrLF_FactShr_TotalFactoredVyp";
+            this.xrLF_FactShr_TotalFactoredVyp.Text = "---";
+            this.xrLF_FactShr_TotalFactoredVyp.Weight = 0.7102437682058003D;
+            this.xrLF_FactShr_TotalFactoredVyp.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.xrLR_BeforePrint_NullableParameter);
+
+            this.xrLF_FactShr_TotalFactoredVyn.Dpi = 100F;
+            this.xrLF_FactShr_TotalFactoredVyn.Name = "xrLF_FactShr_TotalFactoredVyn";
+            this.xrLF_FactShr_TotalFactoredVyn.Text = "---";
+            this.xrLF_FactShr_TotalFactoredVyn.Weight = 0.7102428542805596D;
+            this.xrLF_FactShr_TotalFactoredVyn.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.xrLR_BeforePrint_NullableParameter);
+
+            /*GroupHeader9*/
+            this.GroupHeader9.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.xrLabel10,
+            this.xrTable47,
+            this.xrTable48,
+            this.xrTable49,
+            this.xrTable50,
+            this.xrTable51});
+            this.GroupHeader9.Dpi = 100F;
+            this.GroupHeader9.HeightF = 160.4075F;
+            this.GroupHeader9.KeepTogether = true;
+            this.GroupHeader9.Name = "GroupHeader9";
+            this.GroupHeader9.RepeatEveryPage = true;
+
+            this.xrLabel10.Dpi = 100F;
+            this.xrLabel10.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrLabel10.LocationFloat = new DevExpress.Utils.PointFloat(2.194417F, 0F);
+            this.xrLabel10.Multiline = true;
+            this.xrLabel10.Name = "xrLabel10";
+            this.xrLabel10.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrLabel10.SizeF = new System.Drawing.SizeF(1065.611F, 23F);
+            this.xrLabel10.StylePriority.UseFont = false;
+            this.xrLabel10.StylePriority.UseTextAlignment = false;
+            this.xrLabel10.Text = "Factored Shears";
+            this.xrLabel10.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+
+            this.xrTable47.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.xrTable47.Borders = ((DevExpress.XtraPrinting.BorderSide)((((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Top)
+            | DevExpress.XtraPrinting.BorderSide.Right)
+            | DevExpress.XtraPrinting.BorderSide.Bottom)));
+            this.xrTable47.Dpi = 100F;
+            this.xrTable47.Font = new System.Drawing.Font("Times New Roman", 10.2F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrTable47.LocationFloat = new DevExpress.Utils.PointFloat(2.194336F, 22.99998F);
+            this.xrTable47.Name = "xrTable47";
+            this.xrTable47.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
+            this.xrTableRow67});
+            this.xrTable47.SizeF = new System.Drawing.SizeF(193.0112F, 137.4074F);
+            this.xrTable47.StylePriority.UseBackColor = false;
+            this.xrTable47.StylePriority.UseBorders = false;
+            this.xrTable47.StylePriority.UseFont = false;
+            this.xrTable47.StylePriority.UseTextAlignment = false;
+            this.xrTable47.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+
+            this.xrTableRow67.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xrTableCell121,
+            this.xrTableCell122,
+            this.xrTableCell124});
+            this.xrTableRow67.Dpi = 100F;
+            this.xrTableRow67.Name = "xrTableRow67";
+            this.xrTableRow67.Weight = 2.2296297024457948D;
+            this.xrTableCell121.Dpi = 100F;
+            this.xrTableCell121.Multiline = true;
+            this.xrTableCell121.Name = "xrTableCell121";
+            this.xrTableCell121.Text = "POI Loc.\r\n(ft)";
+            this.xrTableCell121.Weight = 0.20595948566654645D;
+
+            this.xrTableCell122.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.xrTableCell122.Dpi = 100F;
+            this.xrTableCell122.Multiline = true;
+            this.xrTableCell122.Name = "xrTableCell122";
+            this.xrTableCell122.StylePriority.UseBackColor = false;
+            this.xrTableCell122.Text = "Span Fraction";
+            this.xrTableCell122.Weight = 0.21315572716722414D;
+
+            this.xrTableCell124.Dpi = 100F;
+            this.xrTableCell124.Multiline = true;
+            this.xrTableCell124.Name = "xrTableCell124";
+            this.xrTableCell124.Text = "Eta";
+            this.xrTableCell124.Weight = 0.2356078415853777D;
+
+
+            this.xrTable48.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.xrTable48.Borders = ((DevExpress.XtraPrinting.BorderSide)((((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Top)
+            | DevExpress.XtraPrinting.BorderSide.Right)
+            | DevExpress.XtraPrinting.BorderSide.Bottom)));
+            this.xrTable48.Dpi = 100F;
+            this.xrTable48.Font = new System.Drawing.Font("Times New Roman", 10.2F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrTable48.LocationFloat = new DevExpress.Utils.PointFloat(195.2057F, 23.00008F);
+            this.xrTable48.Name = "xrTable48";
+            this.xrTable48.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
+            this.xrTableRow68,
+            this.xrTableRow69});
+            this.xrTable48.SizeF = new System.Drawing.SizeF(417.7944F, 137.4074F);
+            this.xrTable48.StylePriority.UseBackColor = false;
+            this.xrTable48.StylePriority.UseBorders = false;
+            this.xrTable48.StylePriority.UseFont = false;
+            this.xrTable48.StylePriority.UseTextAlignment = false;
+            this.xrTable48.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+
+            this.xrTableRow68.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xrTableCell125,
+            this.xrTableCell126,
+            this.xrTableCell127});
+            this.xrTableRow68.Dpi = 100F;
+            this.xrTableRow68.Name = "xrTableRow68";
+            this.xrTableRow68.Weight = 2.2296297024457948D;
+
+            this.xrTableCell125.Dpi = 100F;
+            this.xrTableCell125.Multiline = true;
+            this.xrTableCell125.Name = "xrTableCell125";
+            this.xrTableCell125.Text = "Factor (DC1)";
+            this.xrTableCell125.Weight = 1.6236012480687914D;
+
+            this.xrTableCell126.Dpi = 100F;
+            this.xrTableCell126.Name = "xrTableCell126";
+            this.xrTableCell126.Text = "Factor (DC2)";
+            this.xrTableCell126.Weight = 1.6227308069149704D;
+
+            this.xrTableCell127.Dpi = 100F;
+            this.xrTableCell127.Name = "xrTableCell127";
+            this.xrTableCell127.Text = "Factor (DW)";
+            this.xrTableCell127.Weight = 1.6076716144915029D;
+
+            this.xrTableRow69.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xrTableCell128,
+            this.xrTableCell129,
+            this.xrTableCell130});
+            this.xrTableRow69.Dpi = 100F;
+            this.xrTableRow69.Name = "xrTableRow69";
+            this.xrTableRow69.Weight = 1.733333763709424D;
+
+            this.xrTableCell128.Dpi = 100F;
+            this.xrTableCell128.Multiline = true;
+            this.xrTableCell128.Name = "xrTableCell128";
+            this.xrTableCell128.Text = "Vy (DC1)\r\n(kip-ft)";
+            this.xrTableCell128.Weight = 1.6236004858629873D;
+
+            this.xrTableCell129.Dpi = 100F;
+            this.xrTableCell129.Multiline = true;
+            this.xrTableCell129.Name = "xrTableCell129";
+            this.xrTableCell129.Text = "Vy (DC2)\r\n(kip-ft)";
+            this.xrTableCell129.Weight = 1.6227300451177982D;
+
+            this.xrTableCell130.Dpi = 100F;
+            this.xrTableCell130.Multiline = true;
+            this.xrTableCell130.Name = "xrTableCell130";
+            this.xrTableCell130.Text = "Vy (DW)\r\n(kip-ft)";
+            this.xrTableCell130.Weight = 1.607670859763925D;
+
+
+            this.xrTable49.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.xrTable49.Borders = ((DevExpress.XtraPrinting.BorderSide)((((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Top)
+            | DevExpress.XtraPrinting.BorderSide.Right)
+            | DevExpress.XtraPrinting.BorderSide.Bottom)));
+            this.xrTable49.Dpi = 100F;
+            this.xrTable49.Font = new System.Drawing.Font("Times New Roman", 10.2F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrTable49.LocationFloat = new DevExpress.Utils.PointFloat(613.0003F, 23.00008F);
+            this.xrTable49.Name = "xrTable49";
+            this.xrTable49.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
+            this.xrTableRow70});
+            this.xrTable49.SizeF = new System.Drawing.SizeF(108.2294F, 137.4074F);
+            this.xrTable49.StylePriority.UseBackColor = false;
+            this.xrTable49.StylePriority.UseBorders = false;
+            this.xrTable49.StylePriority.UseFont = false;
+            this.xrTable49.StylePriority.UseTextAlignment = false;
+            this.xrTable49.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+
+            this.xrTableRow70.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xrTableCell131});
+            this.xrTableRow70.Dpi = 100F;
+            this.xrTableRow70.Name = "xrTableRow70";
+            this.xrTableRow70.Weight = 2.2296297024457948D;
+            this.xrTableCell131.Dpi = 100F;
+            this.xrTableCell131.Multiline = true;
+            this.xrTableCell131.Name = "xrTableCell131";
+            this.xrTableCell131.Text = "Vy (DL)\r\n(kip-ft)";
+            this.xrTableCell131.Weight = 0.20595948566654645D;
+
+
+            this.xrTable50.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.xrTable50.Borders = ((DevExpress.XtraPrinting.BorderSide)((((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Top)
+            | DevExpress.XtraPrinting.BorderSide.Right)
+            | DevExpress.XtraPrinting.BorderSide.Bottom)));
+            this.xrTable50.Dpi = 100F;
+            this.xrTable50.Font = new System.Drawing.Font("Times New Roman", 10.2F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrTable50.LocationFloat = new DevExpress.Utils.PointFloat(722.0834F, 22.99998F);
+            this.xrTable50.Name = "xrTable50";
+            this.xrTable50.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
+            this.xrTableRow71,
+            this.xrTableRow72,
+            this.xrTableRow73});
+            this.xrTable50.SizeF = new System.Drawing.SizeF(171.8793F, 137.4074F);
+            this.xrTable50.StylePriority.UseBackColor = false;
+            this.xrTable50.StylePriority.UseBorders = false;
+            this.xrTable50.StylePriority.UseFont = false;
+            this.xrTable50.StylePriority.UseTextAlignment = false;
+            this.xrTable50.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+
+            this.xrTableRow71.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xrTableCell132});
+            this.xrTableRow71.Dpi = 100F;
+            this.xrTableRow71.Name = "xrTableRow71";
+            this.xrTableRow71.Weight = 2.2296297024457948D;
+
+            this.xrTableCell132.Dpi = 100F;
+            this.xrTableCell132.Multiline = true;
+            this.xrTableCell132.Name = "xrTableCell132";
+            this.xrTableCell132.Text = "Factor (LL)";
+            this.xrTableCell132.Weight = 2.7495645198371266D;
+
+            this.xrTableRow72.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xrTableCell133});
+            this.xrTableRow72.Dpi = 100F;
+            this.xrTableRow72.Name = "xrTableRow72";
+            this.xrTableRow72.Weight = 2.2296297024457948D;
+
+            this.xrTableCell133.Dpi = 100F;
+            this.xrTableCell133.Multiline = true;
+            this.xrTableCell133.Name = "xrTableCell133";
+            this.xrTableCell133.Text = "Vy (LL)\r\n(kip-ft)";
+            this.xrTableCell133.Weight = 2.7495645198371266D;
+
+            this.xrTableRow73.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xrTableCell134,
+            this.xrTableCell135});
+            this.xrTableRow73.Dpi = 100F;
+            this.xrTableRow73.Name = "xrTableRow73";
+            this.xrTableRow73.Weight = 1.733333763709424D;
+
+            this.xrTableCell134.Dpi = 100F;
+            this.xrTableCell134.Multiline = true;
+            this.xrTableCell134.Name = "xrTableCell134";
+            this.xrTableCell134.Text = "(LL+I)";
+            this.xrTableCell134.Weight = 1.3747822718835565D;
+
+            this.xrTableCell135.Dpi = 100F;
+            this.xrTableCell135.Name = "xrTableCell135";
+            this.xrTableCell135.Text = "(LL-I)";
+            this.xrTableCell135.Weight = 1.3747809571600091D;
+
+
+            this.xrTable51.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.xrTable51.Borders = ((DevExpress.XtraPrinting.BorderSide)((((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Top)
+            | DevExpress.XtraPrinting.BorderSide.Right)
+            | DevExpress.XtraPrinting.BorderSide.Bottom)));
+            this.xrTable51.Dpi = 100F;
+            this.xrTable51.Font = new System.Drawing.Font("Times New Roman", 10.2F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrTable51.LocationFloat = new DevExpress.Utils.PointFloat(893.9626F, 22.99998F);
+            this.xrTable51.Name = "xrTable51";
+            this.xrTable51.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
+            this.xrTableRow74,
+            this.xrTableRow75});
+            this.xrTable51.SizeF = new System.Drawing.SizeF(171.6487F, 137.4074F);
+            this.xrTable51.StylePriority.UseBackColor = false;
+            this.xrTable51.StylePriority.UseBorders = false;
+            this.xrTable51.StylePriority.UseFont = false;
+            this.xrTable51.StylePriority.UseTextAlignment = false;
+            this.xrTable51.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+
+            this.xrTableRow74.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xrTableCell136});
+            this.xrTableRow74.Dpi = 100F;
+            this.xrTableRow74.Name = "xrTableRow74";
+            this.xrTableRow74.Weight = 2.2296297024457948D;
+            this.xrTableCell136.Dpi = 100F;
+            this.xrTableCell136.Multiline = true;
+            this.xrTableCell136.Name = "xrTableCell136";
+            this.xrTableCell136.Text = "Total Vy\r\n(DL+LL)\r\n(kip-ft)";
+            this.xrTableCell136.Weight = 4.854003669475264D;
+
+            this.xrTableRow75.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xrTableCell137,
+            this.xrTableCell138});
+            this.xrTableRow75.Dpi = 100F;
+            this.xrTableRow75.Name = "xrTableRow75";
+            this.xrTableRow75.Weight = 1.733333763709424D;
+            this.xrTableCell137.Dpi = 100F;
+            this.xrTableCell137.Name = "xrTableCell137";
+            this.xrTableCell137.Text = "(LL+I)";
+            this.xrTableCell137.Weight = 2.4270006953723553D;
+
+            this.xrTableCell138.Dpi = 100F;
+            this.xrTableCell138.Multiline = true;
+            this.xrTableCell138.Name = "xrTableCell138";
+            this.xrTableCell138.Text = "(LL-I)";
+            this.xrTableCell138.Weight = 2.4270006953723553D;
+
+
+
+            /*Detail10*/
+            this.DetailReport9.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
+            this.Detail10, this.GroupHeader8});
+            this.DetailReport9.Dpi = 100F;
+            this.DetailReport9.Level = 0;
+            this.DetailReport9.Name = "DetailReport9";
+            this.DetailReport9.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.DetailReport9_BeforePrint);
+
+            this.Detail10.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.xrTable45,
+            this.xrTable46,
+            this.xrTable44,
+            this.xrTable43,
+            this.xrTable42,
+            this.xrTable41,
+            this.xrTable40});
+            this.Detail10.Dpi = 100F;
+            this.Detail10.HeightF = 106.4075F;
+            this.Detail10.Name = "Detail10";
+
+            this.xrTable45.Borders = ((DevExpress.XtraPrinting.BorderSide)((((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Top)
+            | DevExpress.XtraPrinting.BorderSide.Right)
+            | DevExpress.XtraPrinting.BorderSide.Bottom)));
+            this.xrTable45.Dpi = 100F;
+            this.xrTable45.LocationFloat = new DevExpress.Utils.PointFloat(845.5657F, 0F);
+            this.xrTable45.Name = "xrTable45";
+            this.xrTable45.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
+            this.xrTableRow65});
+            this.xrTable45.SizeF = new System.Drawing.SizeF(220.0457F, 106.4075F);
+            this.xrTable45.StylePriority.UseBorders = false;
+
+            this.xrTableRow65.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xrLF_FactMom_fbpTop,
+            this.xrLF_FactMom_fbpBottom,
+            this.xrLF_FactMom_fbnTop,
+            this.xrLF_FactMom_fbnBottom});
+            this.xrTableRow65.Dpi = 100F;
+            this.xrTableRow65.Name = "xrTableRow65";
+            this.xrTableRow65.StylePriority.UseTextAlignment = false;
+            this.xrTableRow65.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xrTableRow65.Weight = 1D;
+
+            this.xrLF_FactMom_fbpTop.Dpi = 100F;
+            this.xrLF_FactMom_fbpTop.Name = "xrLF_FactMom_fbpTop";
+            this.xrLF_FactMom_fbpTop.Text = "---";
+            this.xrLF_FactMom_fbpTop.Weight = 0.3388199339759683D;
+            this.xrLF_FactMom_fbpTop.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.xrLR_BeforePrint_NullableParameter);
+
+            this.xrLF_FactMom_fbpBottom.Dpi = 100F;
+            this.xrLF_FactMom_fbpBottom.Name = "xrLF_FactMom_fbpBottom";
+            this.xrLF_FactMom_fbpBottom.Text = "---";
+            this.xrLF_FactMom_fbpBottom.Weight = 0.3388217448612299D;
+            this.xrLF_FactMom_fbpBottom.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.xrLR_BeforePrint_NullableParameter);
+
+            this.xrLF_FactMom_fbnTop.Dpi = 100F;
+            this.xrLF_FactMom_fbnTop.Name = "xrLF_FactMom_fbnTop";
+            this.xrLF_FactMom_fbnTop.Text = "---";
+            this.xrLF_FactMom_fbnTop.Weight = 0.33881986496722816D;
+        }
+    }
+}

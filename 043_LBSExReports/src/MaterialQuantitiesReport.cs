@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace LBSExReports
+{
+    public partial class MaterialQuantitiesReport : DevExpress.XtraReports.UI.XtraReport
+    {
+    }
+}

@@ -1,0 +1,989 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using System.Security;
+using ATL;
+using std;
+using ObjModel;
+using UtilLib;
+using JalnoVio.LibSections;
+using JalnoVio.LibStrands;
+
+internal partial class Module1
+{
+	/// <summary>
+	/// Destroys the CLBIntegration held in the slot and frees its 76-byte block. A null slot is a
+	/// no-op. The slot itself is not cleared, so it must not be used again afterwards.
+	/// </summary>
+	internal static unsafe void byp(std.ft* i)
+	{
+		CLBIntegration* integration = (CLBIntegration*)(*(int*)i);
+		if (integration != null)
+		{
+			cxv(integration);
+			delete((void*)integration, 76u);
+		}
+	}
+
+	internal static unsafe std.fq* byq(std.az* i, std.fq* p)
+	{
+		*(int*)p = *(int*)((byte*)i + 4);
+		return p;
+	}
+
+	internal static unsafe std.fq* byr(std.az* i, std.fq* p)
+	{
+		*(int*)p = *(int*)i;
+		return p;
+	}
+
+	/// <summary>
+	/// Installs _Ptr in the slot first and only then tears down the previous object. The slot
+	/// therefore never points at a half-destroyed object during the cleanup.
+	/// </summary>
+	internal static unsafe void bys(std.fs* i, CompIntegration* _Ptr)
+	{
+		CompIntegration* previous = (CompIntegration*)(*(int*)i);
+		*(int*)i = (int)_Ptr;
+		if (previous != null)
+		{
+			byp((std.ft*)previous);
+			delete((void*)previous, 4u);
+		}
+	}
+
+	/// <summary>
+	/// Same replace-then-destroy order as bys. The old CLBIntegration is cleaned up by cxv and then
+	/// its 76 bytes are freed.
+	/// </summary>
+	internal static unsafe void byt(std.ft* i, CLBIntegration* _Ptr)
+	{
+		CLBIntegration* previous = (CLBIntegration*)(*(int*)i);
+		*(int*)i = (int)_Ptr;
+		if (previous != null)
+		{
+			cxv(previous);
+			delete((void*)previous, 76u);
+		}
+	}
+
+	/// <summary>
+	/// Three-way partition around a median pivot. On return, i holds [pivotFirst, pivotLast), the
+	/// run of elements equivalent to the pivot. Elements before the run compare less and elements
+	/// after it compare greater. "Equivalent" means neither compares less than the other under
+	/// cwh/cwg. _Last is one past the end.
+	/// </summary>
+	internal static unsafe std.fv* byw(std.fv* i, ATL.ap* _First, ATL.ap* _Last, std.fr* _Pred)
+	{
+		ATL.ap* mid = _First + (_Last - _First) / 2;
+		// _Last - 1 is passed because byz takes an inclusive last element.
+		byz(_First, mid, _Last - 1, _Pred);
+		ATL.ap* pivotFirst = mid;
+		ATL.ap* pivotLast = mid + 1;
+		// Widens the pivot run leftward over neighbours that are already equivalent to the pivot,
+		// stopping at _First.
+		if (_First < mid)
+		{
+			while (cwh(pivotFirst - 1, cwg((ATL.bg*)pivotFirst)) >= 0 &&
+				cwh(pivotFirst, cwg((ATL.bg*)(pivotFirst - 1))) >= 0)
+			{
+				pivotFirst--;
+				if (_First >= pivotFirst)
+				{
+					break;
+				}
+			}
+		}
+		// Widens the run rightward in the same way, stopping before _Last.
+		if (pivotLast < _Last)
+		{
+			while (cwh(pivotLast, cwg((ATL.bg*)pivotFirst)) >= 0 &&
+				cwh(pivotFirst, cwg((ATL.bg*)pivotLast)) >= 0)
+			{
+				pivotLast++;
+				if (pivotLast >= _Last)
+				{
+					break;
+				}
+			}
+		}
+		ATL.ap* greaterLast = pivotLast;
+		ATL.ap* greaterFirst = pivotFirst;
+		// Scans inward from both sides. Equivalent elements are swapped into the growing pivot
+		// run, and misplaced greater/less pairs are exchanged. The loop ends only when both scans
+		// have reached the ends of the range.
+		while (true)
+		{
+			if (greaterLast < _Last)
+			{
+				do
+				{
+					if (cwh(pivotFirst, cwg((ATL.bg*)greaterLast)) >= 0)
+					{
+						if (cwh(greaterLast, cwg((ATL.bg*)pivotFirst)) < 0)
+						{
+							break;
+						}
+						ATL.ap* target = pivotLast;
+						pivotLast++;
+						if (target != greaterLast)
+						{
+							bzd(target, greaterLast);
+						}
+					}
+					greaterLast++;
+				} while (greaterLast < _Last);
+			}
+			if (_First < greaterFirst)
+			{
+				ATL.ap* previous = greaterFirst - 1;
+				do
+				{
+					if (cwh(previous, cwg((ATL.bg*)pivotFirst)) >= 0)
+					{
+						if (cwh(pivotFirst, cwg((ATL.bg*)previous)) < 0)
+						{
+							break;
+						}
+						pivotFirst--;
+						if (pivotFirst != previous)
+						{
+							bzd(pivotFirst, previous);
+						}
+					}
+					greaterFirst--;
+					previous--;
+				} while (_First < greaterFirst);
+			}
+			// The left side is exhausted, so a stray smaller element from the right is rotated
+			// across the pivot run. The run shifts one place right.
+			if (greaterFirst == _First)
+			{
+				if (greaterLast == _Last)
+				{
+					break;
+				}
+				if (pivotLast != greaterLast)
+				{
+					bzd(pivotFirst, pivotLast);
+				}
+				pivotLast++;
+				ATL.ap* moved = greaterLast;
+				ATL.ap* slot = pivotFirst;
+				pivotFirst++;
+				greaterLast++;
+				bzd(slot, moved);
+			}
+			else if (greaterLast == _Last)
+			{
+				greaterFirst--;
+				pivotFirst--;
+				if (greaterFirst != pivotFirst)
+				{
+					bzd(greaterFirst, pivotFirst);
+				}
+				pivotLast--;
+				bzd(pivotFirst, pivotLast);
+			}
+			else
+			{
+				greaterFirst--;
+				bzd(greaterLast, greaterFirst);
+				greaterLast++;
+			}
+		}
+		*(int*)i = (int)pivotFirst;
+		*((int*)i + 1) = (int)pivotLast;
+		return i;
+	}
+
+	/// <summary>
+	/// Orders _First, _Mid and _Last so the middle one is the median. _Last is inclusive here. For
+	/// spans over 40 it uses the median of three medians, each taken from a group of three.
+	/// Example: count 48 gives step 49/8 = 6, so the samples are 0,6,12 / mid-6,mid,mid+6 /
+	/// 36,42,48.
+	/// </summary>
+	internal static unsafe void byz(ATL.ap* _First, ATL.ap* _Mid, ATL.ap* _Last, std.fr* _Pred)
+	{
+		int count = (int)(_Last - _First);
+		if (40 < count)
+		{
+			uint step = (uint)((count + 1) / 8);
+			ATL.ap* lowMid = _First + step;
+			bzc(_First, lowMid, _First + step * 2, _Pred);
+			bzc(_Mid - step, _Mid, _Mid + step, _Pred);
+			ATL.ap* highMid = _Last - step;
+			bzc(_Last - step * 2, highMid, _Last, _Pred);
+			bzc(lowMid, _Mid, highMid, _Pred);
+		}
+		else
+		{
+			bzc(_First, _Mid, _Last, _Pred);
+		}
+	}
+
+	/// <summary>
+	/// Heap sift-down. The hole at _Hole is moved to a leaf by always promoting the larger child.
+	/// _Val is then pushed back up with bze, but no higher than the starting index. _Bottom is the
+	/// heap size.
+	/// </summary>
+	internal static unsafe void bza(ATL.ap* _First, int _Hole, int _Bottom, ATL.ap* _Val, std.fr* _Pred)
+	{
+		int child;
+		int top = (child = _Hole);
+		int lastParent = (_Bottom - 1) / 2;
+		if (_Hole < lastParent)
+		{
+			do
+			{
+				child = child * 2 + 2;
+				if (cwh(_First + child, cwg((ATL.bg*)(_First + child - 1))) < 0)
+				{
+					child--;
+				}
+				cwa(_First + _Hole, _First + child);
+				_Hole = child;
+			} while (child < lastParent);
+		}
+		// With an even heap size, the last parent has only a left child. That child is handled
+		// separately so the two-child loop never reads past _Bottom.
+		if (child == lastParent && _Bottom % 2 == 0)
+		{
+			cwa(_First + _Hole, _First + _Bottom - 1);
+			_Hole = _Bottom - 1;
+		}
+		bze(_First, _Hole, top, _Val, _Pred);
+	}
+
+	/// <summary>
+	/// Sorts three elements in place with at most three swaps. Afterwards the element at _Mid is
+	/// the median.
+	/// </summary>
+	internal static unsafe void bzc(ATL.ap* _First, ATL.ap* _Mid, ATL.ap* _Last, std.fr* _Pred)
+	{
+		if (cwh(_Mid, cwg((ATL.bg*)_First)) < 0)
+		{
+			bzd(_Mid, _First);
+		}
+		if (cwh(_Last, cwg((ATL.bg*)_Mid)) < 0)
+		{
+			bzd(_Last, _Mid);
+			if (cwh(_Mid, cwg((ATL.bg*)_First)) < 0)
+			{
+				bzd(_Mid, _First);
+			}
+		}
+	}
+
+	/// <summary>
+	/// Heap sift-up. It moves parents down while they compare less than _Val, never rising above
+	/// _Top, then stores _Val in the final hole.
+	/// </summary>
+	internal static unsafe void bze(ATL.ap* _First, int _Hole, int _Top, ATL.ap* _Val, std.fr* _Pred)
+	{
+		int parent = (_Hole - 1) / 2;
+		if (_Top < _Hole)
+		{
+			while (cwh(_First + parent, cwg((ATL.bg*)_Val)) < 0)
+			{
+				cwa(_First + _Hole, _First + parent);
+				_Hole = parent;
+				parent = (parent - 1) / 2;
+				if (_Top >= _Hole)
+				{
+					break;
+				}
+			}
+		}
+		cwa(_First + _Hole, _Val);
+	}
+
+	internal static unsafe long bzf(long* _Time)
+	{
+		return _time64(_Time);
+	}
+
+	/// <summary>
+	/// Returns a pointer just past the last backslash (code 92), or str itself if there is none. It
+	/// points into the same buffer, so nothing is allocated. A null input returns null.
+	/// </summary>
+	internal static unsafe char* extract_file_name(char* str)
+	{
+		char* name = str;
+		if (str != null)
+		{
+			while (true)
+			{
+				ushort ch = *(ushort*)str;
+				if (ch == 0)
+				{
+					break;
+				}
+				if (ch == 92)
+				{
+					name = (str = str + 1);
+				}
+				else
+				{
+					str++;
+				}
+				if (str == null)
+				{
+					break;
+				}
+			}
+		}
+		return name;
+	}
+
+	/// <summary>
+	/// Opens with GENERIC_READ and OPEN_EXISTING, so a missing file fails rather than being
+	/// created. The handle is closed at once. A file that exists but cannot be opened also returns
+	/// 0.
+	/// </summary>
+	internal static unsafe int file_exist(char* filename)
+	{
+		void* handle = CreateFileW(filename, 2147483648u, 1u, 0, 3u, 32u, 0);
+		if ((nint)handle != -1)
+		{
+			CloseHandle(handle);
+			return 1;
+		}
+		return 0;
+	}
+
+	/// <summary>
+	/// The tolerance is inclusive: a difference exactly equal to small_number counts as equal.
+	/// Returns 1 or 0 rather than bool.
+	/// </summary>
+	internal static int IsEqualF(float val1, float val2, float small_number)
+	{
+		float diff = val1 - val2;
+		if (diff < 0f)
+		{
+			diff = 0f - diff;
+		}
+		if (!((double)diff <= (double)small_number))
+		{
+			return 0;
+		}
+		return 1;
+	}
+
+	/// <summary>
+	/// Reads or writes a polygon record depending on bRead. The 4-byte pointer slot in the file is
+	/// skipped, because a stored address has no meaning on load.
+	/// </summary>
+	internal static unsafe void bzg(void* hFile, tagST_F_POLYGON* polygon, int bRead)
+	{
+		bzp(hFile, (int*)polygon, 1, bRead);
+		tagST_F_POLYGON* countField = (tagST_F_POLYGON*)((byte*)polygon + 4);
+		bzp(hFile, (int*)countField, 1, bRead);
+		SetFilePointer(hFile, 4, 0, 1u);
+		// On read, the pointer is cleared first. A polygon with zero points is then left with a
+		// null point array instead of a stale value.
+		if (bRead != 0)
+		{
+			*(int*)((byte*)polygon + 8) = 0;
+		}
+		int count = *(int*)countField;
+		if (count != 0)
+		{
+			if (bRead != 0)
+			{
+				// Each point is 8 bytes (two floats), so 10 points need 80 bytes. The caller owns
+				// this malloc block.
+				int size = count << 3;
+				*(int*)((byte*)polygon + 8) = (int)malloc((uint)size);
+			}
+			bzl(hFile, *(int*)((byte*)polygon + 8), *(int*)countField, bRead);
+		}
+	}
+
+	/// <summary>
+	/// Builds a new managed library from the native one. Native items are 100-byte records, so item
+	/// n starts at n * 100 from the array base.
+	/// </summary>
+	internal static unsafe JalnoVio.LibStrands.StrandsLibrary ConvertPrestressingLib(CPrestressingLib* lib)
+	{
+		JalnoVio.LibStrands.StrandsLibrary strandsLibrary = new JalnoVio.LibStrands.StrandsLibrary();
+		for (int index = 0; index < daw(lib); index++)
+		{
+			tagST_PRESTRESSING_ITEM* item = (tagST_PRESTRESSING_ITEM*)(*(int*)((byte*)lib + 8) + index * 100);
+			StrandItem strandItem = new StrandItem();
+			strandItem.StrandId = new string((char*)item);
+			// Any nonzero flag at offset 64 means low relaxation. Zero means stress relieved.
+			strandItem.StrandType = ((*(int*)((byte*)item + 64) != 0) ? EnStrandTypes.enSTLOW_RELAXATION : EnStrandTypes.enSTSTRESS_RELIEVED);
+			// A value within 1e-6 of 250 maps to the 250 type. Every other value falls into the
+			// 0.6/0.7 type.
+			strandItem.FpuType = (SameAs(*(float*)((byte*)item + 68), 250.0, 1e-06) ? EnFpuTypes.enFPU_250 : EnFpuTypes.enFPU_06_07);
+			strandItem.Jacking = *(float*)((byte*)item + 72);
+			strandItem.Es = *(float*)((byte*)item + 76);
+			strandItem.Diameter = *(float*)((byte*)item + 80);
+			strandItem.Area = *(float*)((byte*)item + 84);
+			strandsLibrary.StrandsAdd(strandItem);
+		}
+		return strandsLibrary;
+	}
+
+	/// <summary>
+	/// Computes area by summing edge trapezoids and wraps the last vertex back to the first. The
+	/// raw sum is signed by winding direction, so area and ix are made positive at the end. mx is
+	/// negated rather than made absolute, so its sign still follows the winding. ix and mx are
+	/// optional and ignored when null.
+	/// </summary>
+	internal static unsafe float get_polygon_area(FPOINT* p, int count, float* ix, float* mx)
+	{
+		float area = 0f;
+		if (ix != null)
+		{
+			*ix = 0f;
+		}
+		if (mx != null)
+		{
+			*mx = 0f;
+		}
+		for (int index = 0; index < count; index++)
+		{
+			int nextX = index + 1;
+			if (index == count - 1)
+			{
+				nextX = 0;
+			}
+			float dx = *(float*)((byte*)p + nextX * 8) - *(float*)((byte*)p + index * 8);
+			int nextY = index + 1;
+			if (index == count - 1)
+			{
+				nextY = 0;
+			}
+			float y = *(float*)((byte*)p + 4 + index * 8);
+			float dy = *(float*)((byte*)p + 4 + nextY * 8) - y;
+			// Adds the trapezoid under one edge: (y + dy/2) * dx. For the edge (0,0)->(2,0) this
+			// gives 0. For (2,2)->(0,2) it gives (2+0)*(-2) = -4.
+			area = (float)((dy * 0.5 + y) * dx + area);
+			if (ix != null)
+			{
+				double centroid = dy / 3.0 + y;
+				double yValue = y;
+				double dyValue = dy;
+				*ix = (float)((double)(*ix) - (double)(float)(yValue * yValue * y * (double)dx / 3.0) - (double)(float)(dyValue * dyValue * dy * (double)dx / 36.0) - (double)(float)((double)dy * (double)dx * 0.5 * centroid * centroid));
+			}
+			if (mx != null)
+			{
+				float pointY = *(float*)((byte*)p + 4 + index * 8);
+				*mx = (float)((double)(*mx) - (double)(float)((double)pointY * (double)dx * (double)pointY * 0.5) - (double)(float)((dy / 3.0 + pointY) * ((double)dy * (double)dx * 0.5)));
+			}
+		}
+		if (mx != null)
+		{
+			*mx = 0f - *mx;
+		}
+		if (ix != null)
+		{
+			float inertia = *ix;
+			if (0f > inertia)
+			{
+				inertia = 0f - inertia;
+			}
+			*ix = inertia;
+		}
+		if (0f > area)
+		{
+			area = 0f - area;
+		}
+		return area;
+	}
+
+	/// <summary>
+	/// Accumulates one edge's contribution into all running sums. The edge is split into a
+	/// rectangle below the lower end and a triangle, each using its own centroid (one third along
+	/// dx and dy). The caller must zero the accumulators before the first edge.
+	/// </summary>
+	internal static unsafe void calc_for_one(float x, float y, float dx, float dy, float* area, float* ix, float* iy, float* p, float* mx, float* my)
+	{
+		*area = (float)((double)(*area) - ((double)dy * 0.5 + y) * (double)dx);
+		double yValue = y;
+		double dySquared = (double)dy * (double)dy;
+		double yCentroid = (double)dy / 3.0 + y;
+		double triangleArea = (double)dx * (double)dy * 0.5;
+		double triangleMoment = triangleArea * yCentroid;
+		*ix = (float)((double)(*ix) - (double)(float)(yValue * yValue * (double)y * (double)dx / 3.0) - (double)(float)((double)dy * dySquared * (double)dx / 36.0) - (double)(float)(triangleMoment * yCentroid));
+		double xValue = x;
+		double dxValue = dx;
+		double dxThird = (double)dx / 3.0;
+		double xCentroid = (double)x + dxThird;
+		double halfDx = (double)dx * 0.5;
+		double halfRect = (double)dy * halfDx;
+		*iy = (float)((double)(float)(xValue * xValue * (double)x * (double)dy / 3.0) + (double)(*iy) + (double)(float)(dxValue * dxValue * (double)dx * (double)dy / 36.0) + (double)(float)(halfRect * xCentroid * xCentroid));
+		*p = (float)((double)(*p) - (double)(float)((double)(x + halfDx) * (y * 0.5) * (double)dx * y) - (double)(float)((double)dx * dySquared * (double)dx / 72.0) - (double)(float)((dxThird * 2.0 + (double)x) * halfRect * yCentroid));
+		*mx = (float)((double)(*mx) - (double)(float)((double)y * (double)dx * (double)y * 0.5) - (double)(float)triangleMoment);
+		*my = (float)((double)(float)((double)x * (double)dy * (double)x * 0.5) + (double)(*my) + (double)(float)(xCentroid * triangleArea));
+	}
+
+	internal static unsafe void get_polygon_prop(FPOINT* p, int count, float* area, float* ix, float* iy, float* mx, float* my, float* px, FPOINT* fp)
+	{
+		int index = 0;
+		if (0 < count)
+		{
+			// Coordinates are shifted by fp before each edge is accumulated, so all results are
+			// taken about fp, not the origin.
+			FPOINT* originY = (FPOINT*)((byte*)fp + 4);
+			do
+			{
+				int nextX = index + 1;
+				if (index == count - 1)
+				{
+					nextX = 0;
+				}
+				float x = *(float*)((byte*)p + index * 8);
+				float dx = *(float*)((byte*)p + nextX * 8) - x;
+				int nextY = index + 1;
+				if (index == count - 1)
+				{
+					nextY = 0;
+				}
+				float y = *(float*)((byte*)p + index * 8 + 4);
+				calc_for_one(x - *(float*)fp, y - *(float*)originY, dx, *(float*)((byte*)p + nextY * 8 + 4) - y, area, ix, iy, px, mx, my);
+				index++;
+			}
+			while (index < count);
+		}
+		// The sums are signed by vertex winding, so every result is forced non-negative. The
+		// output therefore does not depend on clockwise or anticlockwise input.
+		float areaValue = *area;
+		if (areaValue < 0f)
+		{
+			*area = 0f - areaValue;
+		}
+		float ixValue = *ix;
+		if (ixValue < 0f)
+		{
+			*ix = 0f - ixValue;
+		}
+		float iyValue = *iy;
+		if (iyValue < 0f)
+		{
+			*iy = 0f - iyValue;
+		}
+		float myValue = *my;
+		if (myValue < 0f)
+		{
+			*my = 0f - myValue;
+		}
+		float mxValue = *mx;
+		if (mxValue < 0f)
+		{
+			*mx = 0f - mxValue;
+		}
+		float pxValue = *px;
+		if (pxValue < 0f)
+		{
+			*px = 0f - pxValue;
+		}
+	}
+
+	/// <summary>
+	/// The circle is stored as points spaced 32 bytes apart. The centre is the average of the four
+	/// points at offsets 0, 32, 64 and 96. A null input gives 0.
+	/// </summary>
+	internal static unsafe float get_circle_x(FPOINT* p)
+	{
+		if (p == null)
+		{
+			return 0f;
+		}
+		return (float)((double)(*(float*)((byte*)p + 32)) + (double)(*(float*)p) + (double)(*(float*)((byte*)p + 64)) + (double)(*(float*)((byte*)p + 96))) * 0.25f;
+	}
+
+	internal static unsafe float get_circle_y(FPOINT* p)
+	{
+		if (p == null)
+		{
+			return 0f;
+		}
+		return (float)((double)(*(float*)((byte*)p + 36)) + (double)(*(float*)((byte*)p + 4)) + (double)(*(float*)((byte*)p + 68)) + (double)(*(float*)((byte*)p + 100))) * 0.25f;
+	}
+
+	/// <summary>
+	/// The radius is half the distance between the points at offsets 0 and 64, which are treated as
+	/// opposite ends of a diameter.
+	/// </summary>
+	internal static unsafe float get_circle_r(FPOINT* p)
+	{
+		if (p == null)
+		{
+			return 0f;
+		}
+		double dx = (double)(*(float*)p) - (double)(*(float*)((byte*)p + 64));
+		double dy = (double)(*(float*)((byte*)p + 4)) - (double)(*(float*)((byte*)p + 68));
+		return (float)System.Math.Sqrt((double)(float)((float)(dx * dx) + dy * dy)) * 0.5f;
+	}
+
+	/// <summary>
+	/// The copy gets its own new GCHandle to the same target. Each copy must therefore be freed
+	/// separately.
+	/// </summary>
+	[SpecialName]
+	internal static unsafe ek* bwf(ek* i, ek* r)
+	{
+		GCHandle handle = (GCHandle)(IntPtr)(*(int*)r);
+		IntPtr intPtr = (IntPtr)GCHandle.Alloc(handle.Target);
+		*(int*)i = (int)intPtr.ToPointer();
+		return i;
+	}
+
+	internal static unsafe fl* bxp(fl* i, JalnoVio.LibSections.PredefinedPatternsLib t)
+	{
+		IntPtr intPtr = (IntPtr)GCHandle.Alloc(t);
+		*(int*)i = (int)intPtr.ToPointer();
+		return i;
+	}
+
+	internal static unsafe void bzt(CPredefinedPatterns* i)
+	{
+		bxo((fl*)i);
+	}
+
+	/// <summary>
+	/// Clones the library, so the two holders never share one managed object. A null source leaves
+	/// the handle targeting null.
+	/// </summary>
+	internal static unsafe void bzu(CPredefinedPatterns* i, CPredefinedPatterns* source)
+	{
+		if (caa((fl*)source) == null)
+		{
+			cab((fl*)i, null);
+		}
+		else
+		{
+			cab((fl*)i, (JalnoVio.LibSections.PredefinedPatternsLib)caa((fl*)source).Clone());
+		}
+	}
+
+	[SecuritySafeCritical]
+	internal static unsafe JalnoVio.LibSections.StrandsPatternItem bzy(gr* i)
+	{
+		GCHandle handle = (GCHandle)(IntPtr)(*(int*)i);
+		return (JalnoVio.LibSections.StrandsPatternItem)handle.Target;
+	}
+
+	[DebuggerStepThrough]
+	[SecurityCritical]
+	internal static unsafe void bzz(gr* i)
+	{
+		GCHandle handle = (GCHandle)(IntPtr)(*(int*)i);
+		handle.Free();
+		*(int*)i = 0;
+	}
+
+	[SecuritySafeCritical]
+	internal static unsafe JalnoVio.LibSections.PredefinedPatternsLib caa(fl* i)
+	{
+		GCHandle handle = (GCHandle)(IntPtr)(*(int*)i);
+		return (JalnoVio.LibSections.PredefinedPatternsLib)handle.Target;
+	}
+
+	[SecurityCritical]
+	[DebuggerStepThrough]
+	internal static unsafe fl* cab(fl* i, JalnoVio.LibSections.PredefinedPatternsLib t)
+	{
+		GCHandle handle = (GCHandle)(IntPtr)(*(int*)i);
+		handle.Target = t;
+		return i;
+	}
+
+	[SecuritySafeCritical]
+	[DebuggerStepThrough]
+	internal static unsafe fl* bxp(fl* i)
+	{
+		IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
+		*(int*)i = (int)intPtr.ToPointer();
+		return i;
+	}
+
+	internal static unsafe void cad(CObject* i)
+	{
+	}
+
+	internal static unsafe void cam(CSpecLoadComb* i, int ID)
+	{
+		*((int*)i + 14) = ID;
+	}
+
+	internal static unsafe int can(CSpecLoadComb* i)
+	{
+		return *((int*)i + 14);
+	}
+
+	internal static unsafe void cao(CLLDistItem* i, int ID)
+	{
+		*((int*)i + 44) = ID;
+	}
+
+	internal static unsafe int cap(CLLDistItem* i)
+	{
+		return *((int*)i + 44);
+	}
+
+	/// <summary>
+	/// Allocates 144 bytes and constructs a steel material from the int at offset 12. If the
+	/// constructor throws, the finally block releases the raw memory. A failed allocation returns
+	/// null.
+	/// </summary>
+	internal static unsafe CMaterial* caz(CRebar* i)
+	{
+		CMatSteel* memory = (CMatSteel*)@new(144u);
+		bool constructed = false;
+		CMaterial* result;
+		try
+		{
+			result = ((memory != null) ? ((CMaterial*)dvz(memory, *(int*)((byte*)i + 12)))
+				: ((CMaterial*)null));
+			constructed = true;
+		}
+		finally
+		{
+			if (!constructed)
+			{
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&bxr), (void*)memory);
+			}
+		}
+		return result;
+	}
+
+	/// <summary>
+	/// Default pricing values. The int at slot 2 starts at zero.
+	/// </summary>
+	internal static unsafe void ccm(SPriceUnit* i)
+	{
+		*((int*)i + 2) = 0;
+		*(double*)((byte*)i + 16) = 780.0;
+		*(double*)((byte*)i + 24) = 1140.0;
+		*(double*)((byte*)i + 32) = 80.0;
+		*(double*)((byte*)i + 40) = 0.85;
+		*(double*)((byte*)i + 48) = 0.77;
+		*(double*)((byte*)i + 56) = 1150.0;
+	}
+
+	internal static unsafe SPriceUnit* ccn(SPriceUnit* i, SPriceUnit* src)
+	{
+		*((int*)i + 2) = *((int*)src + 2);
+		*(double*)((byte*)i + 16) = *(double*)((byte*)src + 16);
+		*(double*)((byte*)i + 24) = *(double*)((byte*)src + 24);
+		*(double*)((byte*)i + 32) = *(double*)((byte*)src + 32);
+		*(double*)((byte*)i + 40) = *(double*)((byte*)src + 40);
+		*(double*)((byte*)i + 48) = *(double*)((byte*)src + 48);
+		*(double*)((byte*)i + 56) = *(double*)((byte*)src + 56);
+		return i;
+	}
+
+	internal static unsafe void cds(CSuperstructure* i, int ID)
+	{
+		*((int*)i + 829) = ID;
+	}
+
+	internal static unsafe int cds(CSuperstructure* i)
+	{
+		return *((int*)i + 829);
+	}
+
+	/// <summary>
+	/// Copying goes base first through cdu and cdv, then the derived fields. The string at offset
+	/// 248 is assigned with cwa rather than copied bitwise.
+	/// </summary>
+	internal static unsafe CMatConc_td* cdt(CMatConc_td* i, CMatConc_td* A_0)
+	{
+		cdu((CMatConcrete*)i, (CMatConcrete*)A_0);
+		*((double*)i + 28) = *((double*)A_0 + 28);
+		*((double*)i + 29) = *((double*)A_0 + 29);
+		*((double*)i + 30) = *((double*)A_0 + 30);
+		cwa((ATL.ap*)((byte*)i + 248), (ATL.ap*)((byte*)A_0 + 248));
+		*((int*)i + 63) = *((int*)A_0 + 63);
+		*((int*)i + 64) = *((int*)A_0 + 64);
+		*((int*)i + 65) = *((int*)A_0 + 65);
+		*((double*)i + 33) = *((double*)A_0 + 33);
+		*((double*)i + 34) = *((double*)A_0 + 34);
+		*((double*)i + 35) = *((double*)A_0 + 35);
+		*((double*)i + 36) = *((double*)A_0 + 36);
+		*((double*)i + 37) = *((double*)A_0 + 37);
+		*((double*)i + 38) = *((double*)A_0 + 38);
+		*((double*)i + 39) = *((double*)A_0 + 39);
+		*((double*)i + 40) = *((double*)A_0 + 40);
+		*((double*)i + 41) = *((double*)A_0 + 41);
+		*((double*)i + 42) = *((double*)A_0 + 42);
+		return i;
+	}
+
+	internal static unsafe CMatConcrete* cdu(CMatConcrete* i, CMatConcrete* A_0)
+	{
+		cdv((CMaterial*)i, (CMaterial*)A_0);
+		*((double*)i + 15) = *((double*)A_0 + 15);
+		*((double*)i + 16) = *((double*)A_0 + 16);
+		*((double*)i + 17) = *((double*)A_0 + 17);
+		*((double*)i + 18) = *((double*)A_0 + 18);
+		*((double*)i + 19) = *((double*)A_0 + 19);
+		*((double*)i + 20) = *((double*)A_0 + 20);
+		*((double*)i + 21) = *((double*)A_0 + 21);
+		*((double*)i + 22) = *((double*)A_0 + 22);
+		*((double*)i + 23) = *((double*)A_0 + 23);
+		*((int*)i + 48) = *((int*)A_0 + 48);
+		*((int*)i + 49) = *((int*)A_0 + 49);
+		*((int*)i + 50) = *((int*)A_0 + 50);
+		*((int*)i + 51) = *((int*)A_0 + 51);
+		*((double*)i + 26) = *((double*)A_0 + 26);
+		*((int*)i + 54) = *((int*)A_0 + 54);
+		return i;
+	}
+
+	internal static unsafe CMaterial* cdv(CMaterial* i, CMaterial* A_0)
+	{
+		djt((CLSIBase*)i, (CLSIBase*)A_0);
+		cwa((ATL.ap*)((byte*)i + 32), (ATL.ap*)((byte*)A_0 + 32));
+		cwa((ATL.ap*)((byte*)i + 36), (ATL.ap*)((byte*)A_0 + 36));
+		*((double*)i + 5) = *((double*)A_0 + 5);
+		*((double*)i + 6) = *((double*)A_0 + 6);
+		*((double*)i + 7) = *((double*)A_0 + 7);
+		*((double*)i + 8) = *((double*)A_0 + 8);
+		*((double*)i + 9) = *((double*)A_0 + 9);
+		*((double*)i + 10) = *((double*)A_0 + 10);
+		*((double*)i + 11) = *((double*)A_0 + 11);
+		*((double*)i + 12) = *((double*)A_0 + 12);
+		*((double*)i + 13) = *((double*)A_0 + 13);
+		*((double*)i + 14) = *((double*)A_0 + 14);
+		return i;
+	}
+
+	internal static unsafe void cfc(tagProfNode* i)
+	{
+		tagPARAB* parabola = (tagPARAB*)((byte*)i + 16);
+		cxd((CCoord*)parabola);
+	}
+
+	internal static unsafe void cfe(tagPARAB* i)
+	{
+		cxd((CCoord*)i);
+	}
+
+	internal static unsafe void cgi(iw* i)
+	{
+		dux((CObArray*)i);
+	}
+
+	internal static unsafe void cer(LSIBase_Persistor* i, ILSIBase_Persistor* p, CFElementLoad* pObj, int pos)
+	{
+	}
+
+	internal static unsafe void cer(LSIBase_Persistor* i, ILSIBase_Persistor* p, CFElemPtLoad* pObj, int pos)
+	{
+	}
+
+	internal static unsafe void cer(LSIBase_Persistor* i, ILSIBase_Persistor* p, CFETrapLoad* pObj, int pos)
+	{
+	}
+
+	internal static unsafe void cer(LSIBase_Persistor* i, ILSIBase_Persistor* p, CPermLoad* pObj, int pos)
+	{
+	}
+
+	internal static unsafe void cnh(LSIBase_Persistor* i, ILSIBase_Persistor* p, CSpecLoadComb* pSpecLoadComb, CCompLoadList* pCompLoadList, JalnoVio.DAL.ILoadCombGroupItem pObjModelLCGroupItem)
+	{
+	}
+
+	internal static unsafe void crz(std.bf* i)
+	{
+		csk(i);
+	}
+
+	[SecuritySafeCritical]
+	internal static unsafe JalnoVio.DAL.IDAL csa(jh* i)
+	{
+		GCHandle handle = (GCHandle)(IntPtr)(*(int*)i);
+		return (JalnoVio.DAL.IDAL)handle.Target;
+	}
+
+	internal static unsafe void csb(std.ji* i)
+	{
+		bsy(*(int*)i, 1u, 32u);
+	}
+
+	internal static unsafe void csc(std.jj* i)
+	{
+		bsy(*(int*)i, 1u, 12u);
+	}
+
+	internal static unsafe void csd(std.jk* i)
+	{
+		bsy(*(int*)i, 1u, 12u);
+	}
+
+	internal static unsafe void cse(std.jl* i)
+	{
+		bsy(*(int*)i, 1u, 12u);
+	}
+
+	internal static unsafe void csf(std.jm* i)
+	{
+		bsy(*(int*)i, 1u, 12u);
+	}
+
+	internal static unsafe void csg(std.jn* i)
+	{
+		bsy(*(int*)i, 1u, 12u);
+	}
+
+	internal static unsafe void csh(std.jo* i)
+	{
+		bsy(*(int*)i, 1u, 12u);
+	}
+
+	internal static unsafe void csi(std.jp* i)
+	{
+		bsy(*(int*)i, 1u, 12u);
+	}
+
+	/// <summary>
+	/// The resource id is narrowed to 16 bits, and type 2 is the bitmap resource type.
+	/// </summary>
+	internal static unsafe int ctm(CBitmap* i, uint nIDResource)
+	{
+		ushort resourceId = (ushort)nIDResource;
+		return ear((CGdiObject*)i, (void*)LoadBitmapW(AfxFindResourceHandle(resourceId, 2), resourceId));
+	}
+
+	internal static unsafe AFX_MSGMAP* ctw(UtilLib.CBeamSectionDlg* i)
+	{
+		return ctx();
+	}
+
+	/// <summary>
+	/// Creates the beam's pattern holder on first use and stores it at offset 340. If construction
+	/// throws, the block is freed and the field is left zero. Returns whether a holder is present.
+	/// </summary>
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool CheckPattern(ST_BEAM_SECTION* beam)
+	{
+		if (*(int*)((byte*)beam + 340) == 0)
+		{
+			CPredefinedPatterns* memory = (CPredefinedPatterns*)@new(4u);
+			bool constructed = false;
+			CPredefinedPatterns* patterns;
+			try
+			{
+				patterns = ((memory != null) ? (bzs(memory))
+					: ((CPredefinedPatterns*)null));
+				constructed = true;
+			}
+			finally
+			{
+				if (!constructed)
+				{
+					delete((void*)memory, 4u);
+				}
+			}
+			*(int*)((byte*)beam + 340) = (int)patterns;
+		}
+		return *(int*)((byte*)beam + 340) != 0;
+	}
+
+}

@@ -1,0 +1,11 @@
+namespace SteelDesignLibrary.References
+{
+
+    public interface IReferenceList
+    {
+
+        void AddReference(int Reference, EPriority Priority);
+
+    }
+
+}

@@ -1,0 +1,37 @@
+using ConnectionDesignFramework.Database;
+using ConnectionDesignFramework.Framework;
+using ConnectionDesignFramework.LanguageStrings;
+using ConnectionDesignFramework.Model;
+using ConnectionDesignFramework.Registry;
+using ConnectionDesignFramework.SxpCore;
+using ConnectionDesignFramework.Utilities;
+using SteelFrameConnectionElements.Properties;
+using MathExtensions;
+using MathExtensions.XY;
+using MathExtensions.XYZ;
+using ConnectionDesignFramework.Math;
+
+namespace SteelFrameConnectionElements
+{
+    /// <summary>
+    /// Contains all the classes of SteelFrameConnection, which collectively comprise the Connection Element.
+    /// It also provides a non-abstract specialization of the IConnectionClassData interface.
+    /// </summary>
+    public class SteelFrameConnectionsClasses
+    {
+        /// <summary>
+        /// Gets the specialized class data for a particular class.
+        /// </summary>
+        /// <returns>The class data.</returns>
+        public ISteelFrameConnectionClassData ClassData(IConnectionClassData ConnectionClassData)
+        {
+            // Every steel frame class must carry this attribute; if it is missing, an exception
+            // naming the class is thrown.
+            SteelFrameConnectionClassAttribute classInfo = ConnectionClassData.ConnectionClass as SteelFrameConnectionClassAttribute;
+            if (classInfo == null)
+                throw new MandatoryAttributeNotFoundException<SteelFrameConnectionClassAttribute>(ConnectionClassData.ClassName);
+            // A new data object is made on every call; none are cached.
+            return new SteelFrameConnectionClassData(classInfo);
+        }
+    }
+}

@@ -1,0 +1,41 @@
+namespace SteelSectionsLibrary
+{
+    internal class CSectionIWithCoverPlates:CSectionBuiltUp, ISectionIWithCoverPlates
+    {
+        private readonly double md;
+        private readonly double mbf;
+        private readonly double mtw;
+        private readonly double mtf; 
+        private readonly double mb1;
+        private readonly double mt1;
+        private readonly double mb2;
+        private readonly double mt2;
+
+        /// <summary>
+        /// Eight doubles in a row: the first four size the I, the last four the plates, always as
+        /// width then thickness.
+        /// </summary>
+        public CSectionIWithCoverPlates(string Name,
+            double d, double bf, double tw, double tf, double b1, double t1, double b2, double t2)
+            : base(Name, EShape.IWithCoverPlates)
+        {
+            md = d;
+            mbf = bf;
+            mtw = tw;
+            mtf = tf;
+            mb1 = b1;
+            mt1 = t1;
+            mb2 = b2;
+            mt2 = t2;
+        }
+
+        public double d { get { return md; } }
+        public double bf { get { return mbf; } }
+        public double tw { get { return mtw; } }
+        public double tf { get { return mtf; } }
+        public double b1 { get { return mb1; } }
+        public double t1 { get { return mt1; } }
+        public double b2 { get { return mb2; } }
+        public double t2 { get { return mt2; } }
+    }
+}

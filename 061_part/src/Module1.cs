@@ -1,0 +1,1500 @@
+using System;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
+using System.Security;
+using NativeStandard;
+using boost;
+using boost.exception_detail;
+using ATL;
+using System.Security.Principal;
+using System.Xml;
+using JalnoVio.DAL;
+
+internal partial class Module1
+{
+	internal static unsafe Wheel** StorePointerValue(Wheel** _Dest, Wheel* _Src)
+	{
+		*(long*)_Dest = (long)_Src;
+		return _Dest;
+	}
+
+	internal static unsafe yr* ReturnYrPointer(yr* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal static unsafe yt* ReturnYtPointer(yt* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal static unsafe aha* ReturnAhaPointer(aha* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal static unsafe ahi* ReturnAhiPointer(ahi* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal static unsafe adb* ReturnAdbPointer(adb* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal static unsafe adf* ReturnAdfPointer(adf* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal static unsafe aha* SelectFirstAha(aha* self, aha* _Right)
+	{
+		return self;
+	}
+
+	internal static unsafe yr* SelectFirstYr(yr* self, yr* _Right)
+	{
+		return self;
+	}
+
+	internal static unsafe yt* SelectFirstYt(yt* self, yt* _Right)
+	{
+		return self;
+	}
+
+	internal static unsafe yv* SelectSecondYv(yv* first, yv* second, _Nil nil)
+	{
+		return second;
+	}
+
+	internal static unsafe ow* CopyQxToOw(NativeBlock07* source, ow* target)
+	{
+		*(long*)target = *(long*)source;
+		return target;
+	}
+
+	internal static unsafe ow* SetOwFromAxle(ow* self, AxleDetail* _Parg, _Container_base0* _Pvector)
+	{
+		*(long*)self = (long)_Parg;
+		return self;
+	}
+
+	internal static unsafe adi* SelectFirstAdi(adi* self, adi* _Al)
+	{
+		return self;
+	}
+
+	[SpecialName]
+	internal static unsafe adi* AssignAdiOperator(adi* self, adi* source)
+	{
+		return self;
+	}
+
+	/// <summary>
+	/// Constructs a copy of value at _Ptr, but only when _Ptr is non-null. If construction throws,
+	/// constructed stays false and the storage is released in the finally block. That block is the
+	/// only place the storage is freed.
+	/// </summary>
+	internal static unsafe void AllocateLaneLoadRange(yo* allocator, LaneLoadDetails* _Ptr, LaneLoadDetails* value)
+	{
+		LaneLoadDetails* ptr = _Ptr;
+		bool constructed = false;
+		try
+		{
+			if (_Ptr != null)
+			{
+				lyb(_Ptr, value);
+			}
+			constructed = true;
+		}
+		finally
+		{
+			if (!constructed)
+			{
+				delete((void*)ptr, (void*)_Ptr);
+			}
+		}
+	}
+
+	/// <summary>
+	/// Same construct-or-free pattern as AllocateLaneLoadRange, for beam results.
+	/// </summary>
+	internal static unsafe void AllocateBeamResultRange(ahm* allocator, CourbonBeamResult* _Ptr, CourbonBeamResult* value)
+	{
+		CourbonBeamResult* ptr = _Ptr;
+		bool constructed = false;
+		try
+		{
+			if (_Ptr != null)
+			{
+				mee(_Ptr, value);
+			}
+			constructed = true;
+		}
+		finally
+		{
+			if (!constructed)
+			{
+				delete((void*)ptr, (void*)_Ptr);
+			}
+		}
+	}
+
+	/// <summary>
+	/// Same construct-or-free pattern as AllocateLaneLoadRange.
+	/// </summary>
+	internal static unsafe void AllocateAgaRange(afy* allocator, NativeBlock17* _Ptr, NativeBlock17* value)
+	{
+		NativeBlock17* ptr = _Ptr;
+		bool constructed = false;
+		try
+		{
+			if (_Ptr != null)
+			{
+				lyn(_Ptr, value);
+			}
+			constructed = true;
+		}
+		finally
+		{
+			if (!constructed)
+			{
+				delete((void*)ptr, (void*)_Ptr);
+			}
+		}
+	}
+
+	internal static unsafe PatchUDLprop* CopyPatchUdlRange(PatchUDLprop* _First, PatchUDLprop* _Last, PatchUDLprop* _Dest, yr* _Al)
+	{
+		_General_ptr_iterator_tag _Pointer;
+		_Any_tag _Val;
+		return mda(_First, _Last, _Dest, _Al, _Pointer, _Val);
+	}
+
+	internal static unsafe aha* ReturnAhaValue(aha* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal static unsafe yr* ReturnYrValue(yr* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal static unsafe yt* ReturnYtValue(yt* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal static unsafe AxleDetail* CopyAxleRange(NativeBlock07* self, ow _First, ow _Last, AxleDetail* _Ptr)
+	{
+		return mdh(_First, _Last, _Ptr, (yv*)self);
+	}
+
+	internal static unsafe yv* SelectYvAdi(yv* self, adi* _Right)
+	{
+		return self;
+	}
+
+	internal static unsafe CourbonTrucksMoment* DerefCourbonTrucksMoment(ov* self)
+	{
+		return (CourbonTrucksMoment*)(*(long*)self);
+	}
+
+	internal static unsafe PatchUDLprop* DerefPatchUdlProp(ot* self)
+	{
+		return (PatchUDLprop*)(*(long*)self);
+	}
+
+	internal static unsafe VehicleLaneDetails* DerefVehicleLaneDetails(ou* self)
+	{
+		return (VehicleLaneDetails*)(*(long*)self);
+	}
+
+	internal static unsafe Wheel* ReturnWheelPointer(Wheel* _Ptr)
+	{
+		return _Ptr;
+	}
+
+	internal static unsafe LaneLoadDetails* ReturnLaneLoadPointer(LaneLoadDetails* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal static unsafe void AllocateLaneLoadRangeAcy(acy* _Al, LaneLoadDetails* _Ptr, LaneLoadDetails* value)
+	{
+		LaneLoadDetails* ptr = _Ptr;
+		bool constructed = false;
+		try
+		{
+			if (_Ptr != null)
+			{
+				lyb(_Ptr, value);
+			}
+			constructed = true;
+		}
+		finally
+		{
+			if (!constructed)
+			{
+				delete((void*)ptr, (void*)_Ptr);
+			}
+		}
+	}
+
+	internal static unsafe CourbonBeamResult* ReturnBeamResultPointer(CourbonBeamResult* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal static unsafe void AllocateBeamResultRangeAhs(ahs* _Al, CourbonBeamResult* _Ptr, CourbonBeamResult* value)
+	{
+		CourbonBeamResult* ptr = _Ptr;
+		bool constructed = false;
+		try
+		{
+			if (_Ptr != null)
+			{
+				mee(_Ptr, value);
+			}
+			constructed = true;
+		}
+		finally
+		{
+			if (!constructed)
+			{
+				delete((void*)ptr, (void*)_Ptr);
+			}
+		}
+	}
+
+	internal static unsafe NativeBlock17* ReturnAgaPointer(NativeBlock17* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal static unsafe void AllocateAgaRangeAgo(ago* _Al, NativeBlock17* _Ptr, NativeBlock17* value)
+	{
+		NativeBlock17* ptr = _Ptr;
+		bool constructed = false;
+		try
+		{
+			if (_Ptr != null)
+			{
+				lyn(_Ptr, value);
+			}
+			constructed = true;
+		}
+		finally
+		{
+			if (!constructed)
+			{
+				delete((void*)ptr, (void*)_Ptr);
+			}
+		}
+	}
+
+	internal static unsafe _Trivially_copyable_ptr_iterator_tag* ReturnTrivialPatchIterator(_Trivially_copyable_ptr_iterator_tag* self, PatchUDLprop** first, PatchUDLprop** last)
+	{
+		return self;
+	}
+
+	internal static unsafe _Really_trivial_ptr_iterator_tag* ReturnReallyTrivialMomentIterator(_Really_trivial_ptr_iterator_tag* self, CourbonTrucksMoment** first, CourbonTrucksMoment** last)
+	{
+		return self;
+	}
+
+	internal static unsafe yv* ReturnYvPointer(yv* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal static unsafe adi* ReturnAdiPointer(adi* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal static unsafe yv* SelectFirstYv(yv* self, yv* _Right)
+	{
+		return self;
+	}
+
+	internal static unsafe yx* SelectSecondYx(yx* first, yx* second, _Nil nil)
+	{
+		return second;
+	}
+
+	internal static unsafe ox* CopyQyToOx(NativeBlock22* source, ox* target)
+	{
+		*(long*)target = *(long*)source;
+		return target;
+	}
+
+	internal static unsafe ox* SetOxFromWheel(ox* self, Wheel* _Parg, _Container_base0* _Pvector)
+	{
+		*(long*)self = (long)_Parg;
+		return self;
+	}
+
+	internal static unsafe adl* SelectFirstAdl(adl* self, adl* _Al)
+	{
+		return self;
+	}
+
+	[SpecialName]
+	internal static unsafe adl* AssignAdlOperator(adl* self, adl* source)
+	{
+		return self;
+	}
+
+	internal static unsafe void CopyLaneLoadRange(acy* allocator, LaneLoadDetails* _Ptr, LaneLoadDetails* value)
+	{
+		LaneLoadDetails* ptr = _Ptr;
+		bool constructed = false;
+		try
+		{
+			if (_Ptr != null)
+			{
+				lyb(_Ptr, value);
+			}
+			constructed = true;
+		}
+		finally
+		{
+			if (!constructed)
+			{
+				delete((void*)ptr, (void*)_Ptr);
+			}
+		}
+	}
+
+	internal static unsafe void CopyBeamResultRange(ahs* allocator, CourbonBeamResult* _Ptr, CourbonBeamResult* value)
+	{
+		CourbonBeamResult* ptr = _Ptr;
+		bool constructed = false;
+		try
+		{
+			if (_Ptr != null)
+			{
+				mee(_Ptr, value);
+			}
+			constructed = true;
+		}
+		finally
+		{
+			if (!constructed)
+			{
+				delete((void*)ptr, (void*)_Ptr);
+			}
+		}
+	}
+
+	internal static unsafe void CopyAgaRange(ago* allocator, NativeBlock17* _Ptr, NativeBlock17* value)
+	{
+		NativeBlock17* ptr = _Ptr;
+		bool constructed = false;
+		try
+		{
+			if (_Ptr != null)
+			{
+				lyn(_Ptr, value);
+			}
+			constructed = true;
+		}
+		finally
+		{
+			if (!constructed)
+			{
+				delete((void*)ptr, (void*)_Ptr);
+			}
+		}
+	}
+
+	/// <summary>
+	/// Same construct-or-free pattern as AllocateLaneLoadRange, for vehicle lane details.
+	/// </summary>
+	internal static unsafe void AllocateVehicleLaneRange(yt* allocator, VehicleLaneDetails* _Ptr, VehicleLaneDetails* value)
+	{
+		VehicleLaneDetails* ptr = _Ptr;
+		bool constructed = false;
+		try
+		{
+			if (_Ptr != null)
+			{
+				mbm(_Ptr, value);
+			}
+			constructed = true;
+		}
+		finally
+		{
+			if (!constructed)
+			{
+				delete((void*)ptr, (void*)_Ptr);
+			}
+		}
+	}
+
+	internal static unsafe yv* ReturnYvValue(yv* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal static unsafe Wheel* CopyWheelRange(NativeBlock22* self, ox _First, ox _Last, Wheel* _Ptr)
+	{
+		return mfi(_First, _Last, _Ptr, (yx*)self);
+	}
+
+	internal static unsafe yx* SelectYxAdl(yx* self, adl* _Right)
+	{
+		return self;
+	}
+
+	internal static unsafe AxleDetail* DerefAxleDetail(ow* self)
+	{
+		return (AxleDetail*)(*(long*)self);
+	}
+
+	internal static unsafe aal* SelectSecondAal(aal* first, aal* second, _Nil nil)
+	{
+		return second;
+	}
+
+	internal static unsafe aal* CastToAalPointer(aan* self)
+	{
+		return (aal*)self;
+	}
+
+	internal static unsafe oy* CopyRhToOy(NativeBlock24* source, oy* target)
+	{
+		*(long*)target = *(long*)source;
+		return target;
+	}
+
+	internal static unsafe ca* SelectSecondCa(ca* first, ca* second, _Nil nil)
+	{
+		return second;
+	}
+
+	internal static unsafe ip* CopyBeToIp(NativeBlock06* source, ip* target)
+	{
+		*(long*)target = *(long*)source;
+		return target;
+	}
+
+	internal static unsafe aal* CastAdoToAal(ValueBlock021* self)
+	{
+		return (aal*)self;
+	}
+
+	internal static unsafe oy* SetOyFromFloat(oy* self, float* _Parg, _Container_base0* _Pvector)
+	{
+		*(long*)self = (long)_Parg;
+		return self;
+	}
+
+	internal static unsafe adq* SelectFirstAdq(adq* self, adq* _Al)
+	{
+		return self;
+	}
+
+	/// <summary>
+	/// Requests _Count elements of 4 bytes each, the size of a float. The size check before
+	/// allocation depends on _Count staying within the maximum count below.
+	/// </summary>
+	internal static unsafe float* AllocateFloatRange(aal* self, ulong _Count)
+	{
+		return (float*)jdg(_Count, 4uL, true);
+	}
+
+	internal static unsafe float** CastToFloatPointerPointer(aan* self)
+	{
+		return (float**)self;
+	}
+
+	internal static unsafe adp* CastToAdpPointer(aan* self)
+	{
+		return (adp*)self;
+	}
+
+	/// <summary>
+	/// The maximum element count is 2^62 - 1, so multiplying by the 4-byte element size still fits
+	/// in 64 bits.
+	/// </summary>
+	internal static unsafe ulong MaxFloatCountRh(NativeBlock24* self)
+	{
+		return (ulong)0x3FFFFFFFFFFFFFFF;
+	}
+
+	internal static unsafe dh* SelectFirstDh(dh* self, dh* _Al)
+	{
+		return self;
+	}
+
+	internal static unsafe adp* CastAdoToAdp(ValueBlock021* self)
+	{
+		return (adp*)self;
+	}
+
+	internal static unsafe ulong MaxCountAal(aal* self, _Nil nil)
+	{
+		return (ulong)0x3FFFFFFFFFFFFFFF;
+	}
+
+	internal static unsafe float* AllocateFloatRangeAdq(adq* self, ulong _Count)
+	{
+		return (float*)jdg(_Count, 4uL, true);
+	}
+
+	[SpecialName]
+	internal static unsafe adq* AssignAdqOperator(adq* self, adq* source)
+	{
+		return self;
+	}
+
+	internal static unsafe ulong MaxCountAdq(adq* _Al)
+	{
+		return (ulong)0x3FFFFFFFFFFFFFFF;
+	}
+
+	internal static unsafe ulong MaxElementCountAdq(adq* self)
+	{
+		return (ulong)0x3FFFFFFFFFFFFFFF;
+	}
+
+	internal static unsafe PatchUDLprop* ReturnPatchUdlPointer(PatchUDLprop* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal static unsafe VehicleLaneDetails* ReturnVehicleLanePointer(VehicleLaneDetails* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal static unsafe void AllocateVehicleLaneRangeAdf(adf* _Al, VehicleLaneDetails* _Ptr, VehicleLaneDetails* value)
+	{
+		VehicleLaneDetails* ptr = _Ptr;
+		bool constructed = false;
+		try
+		{
+			if (_Ptr != null)
+			{
+				mbm(_Ptr, value);
+			}
+			constructed = true;
+		}
+		finally
+		{
+			if (!constructed)
+			{
+				delete((void*)ptr, (void*)_Ptr);
+			}
+		}
+	}
+
+	internal static unsafe yx* ReturnYxValue(yx* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal static unsafe adl* ReturnAdlValue(adl* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal static unsafe au* CopyAuRange(NativeBlock06* self, ip _First, ip _Last, au* _Ptr)
+	{
+		return mfy(_First, _Last, _Ptr, (ca*)self);
+	}
+
+	internal static unsafe aal* SelectAalAdq(aal* self, adq* _Right)
+	{
+		return self;
+	}
+
+	internal static unsafe ca* SelectCaDh(ca* self, dh* _Right)
+	{
+		return self;
+	}
+
+	internal static unsafe yx* SelectFirstYx(yx* self, yx* _Right)
+	{
+		return self;
+	}
+
+	internal static unsafe void CopyVehicleLaneRange(adf* allocator, VehicleLaneDetails* _Ptr, VehicleLaneDetails* value)
+	{
+		VehicleLaneDetails* ptr = _Ptr;
+		bool constructed = false;
+		try
+		{
+			if (_Ptr != null)
+			{
+				mbm(_Ptr, value);
+			}
+			constructed = true;
+		}
+		finally
+		{
+			if (!constructed)
+			{
+				delete((void*)ptr, (void*)_Ptr);
+			}
+		}
+	}
+
+	/// <summary>
+	/// Same construct-or-free pattern as AllocateLaneLoadRange, for axle details.
+	/// </summary>
+	internal static unsafe void AllocateAxleRange(yv* allocator, AxleDetail* _Ptr, AxleDetail* value)
+	{
+		AxleDetail* ptr = _Ptr;
+		bool constructed = false;
+		try
+		{
+			if (_Ptr != null)
+			{
+				mdj(_Ptr, value);
+			}
+			constructed = true;
+		}
+		finally
+		{
+			if (!constructed)
+			{
+				delete((void*)ptr, (void*)_Ptr);
+			}
+		}
+	}
+
+	internal static unsafe Wheel* CopyWheelRangeToDest(Wheel* _First, Wheel* _Last, Wheel* _Dest, yx* _Al)
+	{
+		_General_ptr_iterator_tag _Pointer;
+		_Any_tag _Val;
+		return mgi(_First, _Last, _Dest, _Al, _Pointer, _Val);
+	}
+
+	internal static unsafe aal* ReturnAalValue(aal* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal static unsafe adq* ReturnAdqValue(adq* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal static unsafe dh* ReturnDhValue(dh* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal static unsafe yx* ReturnYxPointer(yx* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal static unsafe Wheel* DerefWheelPointer(ox* self)
+	{
+		return (Wheel*)(*(long*)self);
+	}
+
+	internal static unsafe aal* SelectFirstAal(aal* self, aal* _Right)
+	{
+		return self;
+	}
+
+	internal static unsafe AxleDetail* ReturnAxleDetailPointer(AxleDetail* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal static unsafe void AllocateAxleRangeAdi(adi* _Al, AxleDetail* _Ptr, AxleDetail* value)
+	{
+		AxleDetail* ptr = _Ptr;
+		bool constructed = false;
+		try
+		{
+			if (_Ptr != null)
+			{
+				mdj(_Ptr, value);
+			}
+			constructed = true;
+		}
+		finally
+		{
+			if (!constructed)
+			{
+				delete((void*)ptr, (void*)_Ptr);
+			}
+		}
+	}
+
+	internal static unsafe _Trivially_copyable_ptr_iterator_tag* ReturnTrivialWheelIterator(_Trivially_copyable_ptr_iterator_tag* self, Wheel** first, Wheel** last)
+	{
+		return self;
+	}
+
+	internal static unsafe float* ReturnFloatPointer(float* _Src)
+	{
+		return _Src;
+	}
+
+	internal static unsafe float** StoreFloatPointerValue(float** _Dest, float* _Src)
+	{
+		*(long*)_Dest = (long)_Src;
+		return _Dest;
+	}
+
+	internal static unsafe aal* ReturnAalPointer(aal* _Arg)
+	{
+		return _Arg;
+	}
+
+	internal static unsafe float* DerefFloatPointer(oy* self)
+	{
+		return (float*)(*(long*)self);
+	}
+
+	internal static unsafe au* DerefAuPointer(ip* self)
+	{
+		return (au*)(*(long*)self);
+	}
+
+	internal static unsafe void CopyAxleRangeAdi(adi* allocator, AxleDetail* _Ptr, AxleDetail* value)
+	{
+		AxleDetail* ptr = _Ptr;
+		bool constructed = false;
+		try
+		{
+			if (_Ptr != null)
+			{
+				mdj(_Ptr, value);
+			}
+			constructed = true;
+		}
+		finally
+		{
+			if (!constructed)
+			{
+				delete((void*)ptr, (void*)_Ptr);
+			}
+		}
+	}
+
+	internal static unsafe _Really_trivial_ptr_iterator_tag* ReturnReallyTrivialFloatIterator(_Really_trivial_ptr_iterator_tag* self, float** first, float** last)
+	{
+		return self;
+	}
+
+	internal static unsafe Wheel* ReturnWheelValue(Wheel* _Arg)
+	{
+		return _Arg;
+	}
+
+	/// <summary>
+	/// Throws an archive exception when fewer than nCount bytes were read, so a short read can
+	/// never return partial data silently.
+	/// </summary>
+	internal static unsafe void ReadArchiveBuffer(CArchive* archive, void* lpBuf, uint nCount)
+	{
+		if (ofg(archive, lpBuf, nCount) != nCount)
+		{
+			AfxThrowArchiveException(3, 0L);
+		}
+	}
+
+	internal static unsafe _Container_base0* NullContainerBase(_Iterator_base0* self)
+	{
+		return null;
+	}
+
+	internal static unsafe void SerializeEmptyObject(CObject* self, CArchive* ar)
+	{
+	}
+
+	/// <summary>
+	/// Runs the copy and maps its error code to MFC exceptions. Codes 0 and 80 are accepted
+	/// silently, 12 throws a memory exception, and every other code throws an invalid-argument
+	/// exception.
+	/// </summary>
+	internal static unsafe void CheckStringCopyResult(void* _S1, ulong _S1max, void* _S2, ulong _N)
+	{
+		int err = mhv(_S1, _S1max, _S2, _N);
+		switch (err)
+		{
+			default:
+				AfxThrowInvalidArgException();
+				break;
+			case 0:
+			case 80:
+				break;
+			case 12:
+				AfxThrowMemoryException();
+				break;
+			case 22:
+			case 34:
+				AfxThrowInvalidArgException();
+				break;
+		}
+	}
+
+	internal static unsafe CArchive* GetArchiveEntryAtPointer(CArchive* archive, int* i)
+	{
+		return mhi(archive, i);
+	}
+
+	internal static unsafe CArchive* GetArchiveEntryByIndex(CArchive* archive, int i)
+	{
+		return mhk(archive, i);
+	}
+
+	/// <summary>
+	/// Removes all elements, from index 0 through -1, which means to the end.
+	/// </summary>
+	internal static unsafe void ClearObArray(CObArray* array)
+	{
+		pbx(array, 0L, -1L);
+	}
+
+	/// <summary>
+	/// Same mapping as CheckStringCopyResult, but it returns the accepted code so callers can still
+	/// tell 0 from 80.
+	/// </summary>
+	internal static int AfxCrtErrorCheck(int error)
+	{
+		switch (error)
+		{
+			default:
+				AfxThrowInvalidArgException();
+				break;
+			case 0:
+			case 80:
+				break;
+			case 12:
+				AfxThrowMemoryException();
+				break;
+			case 22:
+			case 34:
+				AfxThrowInvalidArgException();
+				break;
+		}
+		return error;
+	}
+
+	internal static unsafe void NoOpObject(CObject* self)
+	{
+	}
+
+	internal static unsafe CObject* ReturnObjectPointer(CObject* self)
+	{
+		return self;
+	}
+
+	internal static unsafe ILSIBase_Persistor* SelectFirstPersistor(ILSIBase_Persistor* self, ILSIBase_Persistor* source)
+	{
+		return self;
+	}
+
+	/// <summary>
+	/// Destructor helper. Cleanup always runs. Memory is freed only when bit 0 of flags is set,
+	/// which lets the same path serve in-place and heap-allocated objects. The size passed to
+	/// delete must match the object's allocated size.
+	/// </summary>
+	internal static unsafe void* ReleasePersistor(LSIBase_Persistor* self, uint flags)
+	{
+		jpo(self);
+		if ((flags & 1) != 0)
+		{
+			delete((void*)self, 56uL);
+		}
+		return (void*)self;
+	}
+
+	/// <summary>
+	/// Every DAL forwarder below first checks that a managed target is attached. Without one the
+	/// call does nothing, or returns the neutral value: 0 from Open, "" from the connection getter,
+	/// false from IsDBsaved. Each forwarder resolves the handle twice, once for the check and once
+	/// for the call.
+	/// </summary>
+	internal static unsafe void SetWindowHandle2(LSI_DAL* self, HWND__* hWnd)
+	{
+		if (GetDalTarget((pe*)self) != null)
+		{
+			nint hWnd2 = (nint)(void*)hWnd;
+			GetDalTarget((pe*)self).SetWindowHandle(hWnd2);
+		}
+	}
+
+	internal static unsafe int OpenDal(LSI_DAL* self)
+	{
+		int num = 0;
+		if (GetDalTarget((pe*)self) != null)
+		{
+			num = GetDalTarget((pe*)self).Open();
+		}
+		return num;
+	}
+
+	internal static unsafe void SaveDal(LSI_DAL* self)
+	{
+		if (GetDalTarget((pe*)self) != null)
+		{
+			GetDalTarget((pe*)self).Save();
+		}
+	}
+
+	/// <summary>
+	/// Passes the current Windows account name as the user, so the connection runs under whoever
+	/// runs the process rather than supplied credentials.
+	/// </summary>
+	internal static unsafe void ConnectDal(LSI_DAL* self, string connection, string app)
+	{
+		if (GetDalTarget((pe*)self) != null)
+		{
+			GetDalTarget((pe*)self).Connection(connection, WindowsIdentity.GetCurrent().Name, app);
+		}
+	}
+
+	internal static unsafe void ConnectDalWithCredentials(LSI_DAL* self, string connection, string userName, string pwd, string app)
+	{
+		if (GetDalTarget((pe*)self) != null)
+		{
+			GetDalTarget((pe*)self).Connection(connection, userName, pwd, app);
+		}
+	}
+
+	internal static unsafe string GetConnectionString(LSI_DAL* self)
+	{
+		string result = "";
+		if (GetDalTarget((pe*)self) != null)
+		{
+			result = GetDalTarget((pe*)self).Connection();
+		}
+		return result;
+	}
+
+	internal static unsafe void DeselectAllDal(LSI_DAL* self)
+	{
+		if (GetDalTarget((pe*)self) != null)
+		{
+			GetDalTarget((pe*)self).DeSelectAll();
+		}
+	}
+
+	internal static unsafe void InitializeDal(LSI_DAL* self)
+	{
+		if (GetDalTarget((pe*)self) != null)
+		{
+			GetDalTarget((pe*)self).InitializeData();
+		}
+	}
+
+	internal static unsafe void CloseDal(LSI_DAL* self)
+	{
+		if (GetDalTarget((pe*)self) != null)
+		{
+			GetDalTarget((pe*)self).Close();
+		}
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool IsDbSaved(LSI_DAL* self)
+	{
+		if (GetDalTarget((pe*)self) != null)
+		{
+			return GetDalTarget((pe*)self).IsDBsaved();
+		}
+		return false;
+	}
+
+	/// <summary>
+	/// The first 8 bytes of the native object hold a GCHandle as a raw integer. The handle must
+	/// have been created by AllocDalHandle and not yet freed, otherwise converting it back is
+	/// invalid. Target is null until SetDalTarget assigns an object.
+	/// </summary>
+	[SecuritySafeCritical]
+	internal static unsafe IDAL GetDalTarget(pe* self)
+	{
+		nint handle = new nint(*(long*)self);
+		GCHandle gCHandle = (GCHandle)handle;
+		return (IDAL)gCHandle.Target;
+	}
+
+	[SecurityCritical]
+	[DebuggerStepThrough]
+	internal static unsafe pe* SetDalTarget(pe* self, IDAL t)
+	{
+		nint handle = new nint(*(long*)self);
+		GCHandle gCHandle = (GCHandle)handle;
+		gCHandle.Target = t;
+		return self;
+	}
+
+	/// <summary>
+	/// Frees the handle and zeroes the slot. The slot must not be read through GetDalTarget
+	/// afterwards, and a second call would try to free a zero handle.
+	/// </summary>
+	[SecurityCritical]
+	[DebuggerStepThrough]
+	internal static unsafe void FreeDalHandle(pe* self)
+	{
+		long num = *(long*)self;
+		nint handle = new nint(num);
+		GCHandle gCHandle = (GCHandle)handle;
+		gCHandle.Free();
+		*(long*)self = 0L;
+	}
+
+	/// <summary>
+	/// Allocates an empty handle and stores it in the native object's first 8 bytes. The managed
+	/// target is attached later through SetDalTarget. The handle keeps that target alive until
+	/// FreeDalHandle runs.
+	/// </summary>
+	[SecuritySafeCritical]
+	[DebuggerStepThrough]
+	internal static unsafe pe* AllocDalHandle(pe* self)
+	{
+		nint value = (nint)GCHandle.Alloc(null);
+		*(long*)self = (long)value;
+		return self;
+	}
+
+	/// <summary>
+	/// Returns the inner text of the first element in the model's extra XML whose local name
+	/// matches exactly, compared case-sensitively. Returns null for a null object, a null or empty
+	/// name, no model data, no extra elements, or no match. Null entries in the element array are
+	/// skipped.
+	/// </summary>
+	internal static string GetElementText(ILeapComp obj, string elementName)
+	{
+		if (null != obj && null != elementName && !(elementName == ""))
+		{
+			BaseType baseType = obj.ObjModelData();
+			if (null != baseType)
+			{
+				XmlElement[] any = baseType.Any;
+				if (any != null)
+				{
+					string result = null;
+					int num = any.Length;
+					for (int num2 = 0; num2 < num; num2++)
+					{
+						XmlElement xmlElement = baseType.Any[num2];
+						if (null != xmlElement && xmlElement.LocalName.Equals(elementName))
+						{
+							result = baseType.Any[num2].InnerText;
+							break;
+						}
+					}
+					return result;
+				}
+			}
+			return null;
+		}
+		return null;
+	}
+
+	/// <summary>
+	/// True only when the shared reinforcement fields match and the rebar type, spacing, top cover
+	/// and end cover are all equal. The spacing and cover values are compared with exact equality,
+	/// so any tiny difference counts as a mismatch.
+	/// </summary>
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool MatchWebRebarGroup(CWebRebarGroup* item, IWebRebarGroup pObjModel)
+	{
+		int result;
+		if (mjf((CRebar*)item, (IReinforcement)pObjModel) && (int)pObjModel.RebarType() == (int)nsh(item) && pObjModel.Spacing() == nsi(item) && pObjModel.TopCover() == nsj(item) && pObjModel.EndCover() == nsk(item))
+		{
+			result = 1;
+		}
+		else
+		{
+			result = 0;
+		}
+		return (byte)result != 0;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool IsLandXmlReady(LSI_LandXML_DAL* self)
+	{
+		return true;
+	}
+
+	/// <summary>
+	/// Same flag rule as ReleasePersistor, for a 16-byte object.
+	/// </summary>
+	internal static unsafe void* ReleaseLandXmlDal(LSI_LandXML_DAL* self, uint flags)
+	{
+		mjq(self);
+		if ((flags & 1) != 0)
+		{
+			delete((void*)self, 16uL);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe ILSI_DAL* SelectFirstIlsiDal(ILSI_DAL* self, ILSI_DAL* source)
+	{
+		return self;
+	}
+
+	/// <summary>
+	/// Same flag rule as ReleasePersistor, for an 8-byte object.
+	/// </summary>
+	internal static unsafe void* ReleaseDal(LSI_DAL* self, uint flags)
+	{
+		mis(self);
+		if ((flags & 1) != 0)
+		{
+			delete((void*)self, 8uL);
+		}
+		return (void*)self;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool IsXmlReady(LSI_XML_DAL* self)
+	{
+		return true;
+	}
+
+	/// <summary>
+	/// Same flag rule as ReleasePersistor, for a 16-byte object.
+	/// </summary>
+	internal static unsafe void* ReleaseXmlDal(LSI_XML_DAL* self, uint flags)
+	{
+		mkf(self);
+		if ((flags & 1) != 0)
+		{
+			delete((void*)self, 16uL);
+		}
+		return (void*)self;
+	}
+
+	/// <summary>
+	/// Converts a Win32 error code to an HRESULT. Values that are positive as signed ints keep
+	/// their low 16 bits and get the failure and Win32 facility bits set. For example, 5 becomes
+	/// 0x80070005. Zero and values already negative as signed ints pass through unchanged, so an
+	/// existing HRESULT is never wrapped twice.
+	/// </summary>
+	internal static int HRESULT_FROM_WIN32(uint x)
+	{
+		uint num;
+		// The signed cast is what sends zero and values with the top bit set to the pass-through
+		// branch.
+		if ((int)x > 0)
+		{
+			num = ((x & 0xFFFFu) | 0x80070000u);
+		}
+		else
+		{
+			num = x;
+		}
+		return unchecked((int)num);
+	}
+
+	/// <summary>
+	/// Multiplies in 64 bits so the product of two 32-bit values cannot wrap, then rejects anything
+	/// above uint.MaxValue. For example, 65536 * 65536 = 4294967296 is rejected. On rejection it
+	/// returns a failure HRESULT and leaves *piResult untouched. On success it writes the product
+	/// and returns 0.
+	/// </summary>
+	internal static unsafe int MultiplyUnsignedChecked(uint* piResult, uint iLeft, uint iRight)
+	{
+		ulong num = checked((ulong)iLeft * (ulong)iRight);
+		if (num > uint.MaxValue)
+		{
+			return -2147024362;
+		}
+		*piResult = checked((uint)num);
+		return 0;
+	}
+
+	internal unsafe static void RaiseSehException(uint dwExceptionCode, uint dwExceptionFlags)
+	{
+		RaiseException(dwExceptionCode, dwExceptionFlags, 0u, 0L);
+	}
+
+	/// <summary>
+	/// Never returns normally. One specific HRESULT is turned into an MFC memory exception and
+	/// every other value into an OLE exception, so callers must only pass failure codes.
+	/// </summary>
+	internal static void ThrowOnFailedHresult(int hr)
+	{
+		if (hr == -2147024882)
+		{
+			AfxThrowMemoryException();
+		}
+		AfxThrowOleException(hr);
+	}
+
+	internal static unsafe void NoOpCriticalSection(CComCriticalSection* self)
+	{
+	}
+
+	/// <summary>
+	/// Returns 0 on success. On failure it returns the thread's last Win32 error, converted with
+	/// the same rule as HRESULT_FROM_WIN32. GetLastError must be read right after the failed call,
+	/// before anything else can overwrite it.
+	/// </summary>
+	internal static unsafe int InitCriticalSection(CComCriticalSection* self)
+	{
+		int result = 0;
+		if (pcg((_RTL_CRITICAL_SECTION*)self, 0u, 0u) == 0)
+		{
+			uint num = GetLastError();
+			uint num2;
+			if ((int)num > 0)
+			{
+				num2 = ((num & 0xFFFFu) | 0x80070000u);
+			}
+			else
+			{
+				num2 = num;
+			}
+			result = unchecked((int)num2);
+		}
+		return result;
+	}
+
+	internal unsafe static int DeleteCriticalSectionWrapper(CComCriticalSection* self)
+	{
+		DeleteCriticalSection((_RTL_CRITICAL_SECTION*)self);
+		return 0;
+	}
+
+	/// <summary>
+	/// Returns a new string holding the same bytes as the source, so the caller owns the copy and
+	/// must free it. An empty wrapper gives null, not an empty string. Copying by byte length keeps
+	/// embedded nulls and odd byte counts.
+	/// </summary>
+	internal static unsafe char* CopyBstr(CComBSTR* self)
+	{
+		ulong num = (ulong)(*(long*)self);
+		if (num == 0L)
+		{
+			return null;
+		}
+		return SysAllocStringByteLen((sbyte*)num, SysStringByteLen((char*)num));
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool IsBstrEmpty(CComBSTR* self)
+	{
+		return *(long*)self == 0;
+	}
+
+	internal static unsafe int CopyVariant(CComVariant* self, tagVARIANT* pSrc)
+	{
+		return VariantCopy((tagVARIANT*)self, pSrc);
+	}
+
+	internal static unsafe void SetStringManager(CNilStringData* self, IAtlStringMgr* pMgr)
+	{
+		*(long*)self = (long)pMgr;
+	}
+
+	[SpecialName]
+	internal static unsafe CFileTimeSpan* AssignFileTimeSpan(CFileTimeSpan* self, CFileTimeSpan* span)
+	{
+		*(long*)self = *(long*)span;
+		return self;
+	}
+
+	internal static int _AfxInitManaged()
+	{
+		return 0;
+	}
+
+	[SpecialName]
+	internal static unsafe CDumpContext* AssignDumpContext(CDumpContext* self, CDumpContext* dcSrc)
+	{
+		return self;
+	}
+
+	/// <summary>
+	/// Transfers ownership: the source slot is cleared before the target is set, so only one
+	/// wrapper ever holds the handle. If the target already held a handle, that handle is
+	/// overwritten without being closed.
+	/// </summary>
+	[SpecialName]
+	internal static unsafe CHandle* MoveHandle(CHandle* self, CHandle* h)
+	{
+		void* value = (void*)(*(long*)h);
+		*(long*)h = 0L;
+		*(long*)self = (long)value;
+		return self;
+	}
+
+	internal static unsafe void SetHandleValue(CHandle* self, void* h)
+	{
+		*(long*)self = (long)h;
+	}
+
+	/// <summary>
+	/// Hands the raw handle to the caller and clears the wrapper, so the wrapper will no longer
+	/// close it.
+	/// </summary>
+	internal static unsafe void* DetachHandle(CHandle* self)
+	{
+		long result = *(long*)self;
+		*(long*)self = 0L;
+		return (void*)result;
+	}
+
+	internal static unsafe CAtlReleaseManagedClassFactories* ReturnReleaseFactories(CAtlReleaseManagedClassFactories* self)
+	{
+		return self;
+	}
+
+	internal unsafe static void RegisterAtexitCleanup()
+	{
+		// Registers a cleanup routine to run at process exit.
+		delegate* <void> value = &mnm;
+		_atexit_m(value);
+	}
+
+	internal static unsafe IAtlStringMgr* CastToStringMgr(CAtlStringMgr* self)
+	{
+		return (IAtlStringMgr*)self;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool ResetAndSucceed()
+	{
+		mnu();
+		return true;
+	}
+
+	/// <summary>
+	/// The flag is set only after the reset has completed.
+	/// </summary>
+	internal static unsafe void ResetAndMarkHya()
+	{
+		mnu();
+		hya = true;
+	}
+
+	internal static unsafe void DestroyExceptionPtr(exception_ptr* self)
+	{
+		__ExceptionPtrDestroy((void*)self);
+	}
+
+	[SpecialName]
+	internal static unsafe exception_ptr* CopyExceptionPtr(exception_ptr* self, exception_ptr* _Rhs)
+	{
+		__ExceptionPtrCopy((void*)self, (void*)_Rhs);
+		return self;
+	}
+
+	/// <summary>
+	/// A zero count returns the destination unchanged without calling memmove. memmove handles
+	/// overlapping source and destination ranges.
+	/// </summary>
+	internal static unsafe sbyte* MoveBytes(sbyte* _First1, sbyte* _First2, ulong _Count)
+	{
+		sbyte* result;
+		if (_Count == 0)
+		{
+			result = (sbyte*)_First1;
+		}
+		else
+		{
+			result = (sbyte*)memmove((void*)_First1, (void*)_First2, _Count);
+		}
+		return result;
+	}
+
+	internal static unsafe void CopyByte(sbyte* _Left, sbyte* _Right)
+	{
+		*_Left = *_Right;
+	}
+
+	/// <summary>
+	/// Assignment clears the target rather than copying the source, so the container's proxy is
+	/// never shared between containers.
+	/// </summary>
+	[SpecialName]
+	internal static unsafe _Container_base12* ResetContainerBase(_Container_base12* self, _Container_base12* source)
+	{
+		*(long*)self = 0L;
+		return self;
+	}
+
+	/// <summary>
+	/// A null parent leaves the iterator as it was rather than clearing it.
+	/// </summary>
+	internal static unsafe void AttachIteratorToContainer(_Iterator_base12* self, _Container_base12* _Parent)
+	{
+		if (_Parent != null)
+		{
+			*(long*)self = *(long*)_Parent;
+		}
+	}
+
+	[SpecialName]
+	internal static unsafe amg* AssignAmgOperator(amg* self, amg* source)
+	{
+		return self;
+	}
+
+	internal static unsafe error_info_container* GetErrorInfoContainer(ams* self)
+	{
+		return (error_info_container*)(*(long*)self);
+	}
+
+	/// <summary>
+	/// Copies through a helper instead of raw bytes, because the stored pointer's reference count
+	/// must be maintained.
+	/// </summary>
+	internal static unsafe ams* CopyErrorInfo(ams* self, ams* x)
+	{
+		mqu(self, *(long*)x);
+		return self;
+	}
+
+	internal static unsafe ams* ClearErrorInfo(ams* self)
+	{
+		*(long*)self = 0L;
+		return self;
+	}
+
+	internal static unsafe void NoOpApl(apl* self)
+	{
+	}
+
+	internal static unsafe void NoOpApq(ValueBlock020* self)
+	{
+	}
+
+	internal static unsafe void NoOpApu(apu* self)
+	{
+	}
+
+	internal static unsafe void NoOpBxty(apu._Bxty* self)
+	{
+	}
+
+	internal static unsafe apy* SelectSecondApy(apy* first, apy* second, _Nil nil)
+	{
+		return second;
+	}
+
+	internal static unsafe apu* CastAplToApu(apl* self)
+	{
+		return (apu*)self;
+	}
+
+	internal static unsafe apy* CastAplToApy(apl* self)
+	{
+		return (apy*)self;
+	}
+
+	internal static unsafe apy* CastAplToApyAlt(apl* self)
+	{
+		return (apy*)self;
+	}
+}
