@@ -1,0 +1,66 @@
+using System.IO;
+using ReportModule;
+using Xunit;
+
+namespace Tests.ReportModuleTests
+{
+    [Collection("ReportModule language")]
+    public class ReportTests
+    {
+        static Report TwoRowReport()
+        {
+            var report = new Report { ProjectInfo = new ProjectInfo { ProjectName = "Pier P1" }, ReportBody = new ReportBody() };
+            var section = new Section { Description = new SectionDescription("Loads") };
+            var table = new Table { Title = "Forces", Header = new TableHeader(), Body = new TableBody() };
+            table.Header.Add(new TableHeaderColumn("Member", "Text"));
+            table.Header.Add(new TableHeaderColumn("Py", "k", "Number"));
+            foreach (var (member, py, status) in new[] { ("C1", 20.25, Cell.CellStatus.OK), ("C2", 31.5, Cell.CellStatus.NG) })
+            {
+                var row = new Row();
+                row.Add(new Cell(member));
+                row.Add(new Cell(py, status));
+                table.Body.Add(row);
+            }
+            section.Body.AddTable(table);
+            section.Body.AddLines(new ReportLines("All members checked."));
+            report.ReportBody.Add(section);
+            return report;
+        }
+
+        [Fact]
+        public void ReportGoesToXmlToHtmlAndBack()
+        {
+            string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            string xml = Path.Combine(dir, "r.xml"), html = Path.Combine(dir, "r.html");
+            TwoRowReport().GenerateXMLFile(xml);
+            new XmlTransformer(xml, Path.Combine(Path.GetDirectoryName(typeof(Report).Assembly.Location), "rm.xslt")).GenerateHTMLDoc(html);
+
+            string page = File.ReadAllText(html);
+            Assert.Contains("<td class=\"NG\">31.5</td>", page);
+            Assert.Contains("Py (k)", page);
+            Assert.Contains("All members checked.", page);
+            Assert.True(File.Exists(Path.Combine(dir, "main.css")) && File.Exists(Path.Combine(dir, "print.css")));
+
+            var back = Report.CreateFromXMLFile(xml);
+            Assert.Equal("Pier P1", back.ProjectInfo.ProjectName);
+            var table = (Table)((Section)back.ReportBody.Sections[0]).Body.SubComponents[0];
+            Assert.Equal(2, table.Body.Count);
+            Assert.Equal(Cell.CellStatus.NG, table.Body[1][1].Status);
+        }
+
+        [Fact]
+        public void MarkedTextIsTranslatedOnlyInRomanian()
+        {
+            try
+            {
+                Assert.Equal("Service Analysis", TranslateUtility.GetTranslatedString("$Service Analysis$"));
+                TranslateUtility.CurrentLanguage = "RO";
+                Assert.Equal("Analiza de serviciu", TranslateUtility.GetTranslatedString("$Service Analysis$"));
+                Assert.Equal("Inaltime Forfecare", TranslateUtility.GetTranslatedLine("Height$ $Shear"));
+                Assert.Equal("No such key", TranslateUtility.GetTranslatedString("$No such key$"));
+                Assert.Equal("plain $text", TranslateUtility.GetTranslatedString("plain $text"));
+            }
+            finally { TranslateUtility.CurrentLanguage = "EN"; }
+        }
+    }
+}
