@@ -7,7 +7,7 @@ namespace Start.Commands
     /// <summary>053 ReportModule: a report built from an input file, saved as XML, turned into HTML through an XSLT layout and read back.</summary>
     public static class Part053
     {
-        public const string Usage = "INPUT.txt OUTPUT.xml OUTPUT.html [LAYOUT.xslt]   (lines: language EN|RO | project NAME | designer NAME | section TITLE | table TITLE | header A|B.. | row A|B.. | line TEXT)";
+        public const string Usage = "INPUT.txt OUTPUT.xml OUTPUT.html [LAYOUT.xslt]   (lines: language EN|RO | project NAME | designer NAME | section TITLE | table TITLE | header A|B.. | row A|B.. | line TEXT | image FILE.jpg|bmp)";
 
         public static int Run(string[] args)
         {
@@ -33,6 +33,7 @@ namespace Start.Commands
                         table.Body.Add(row);
                         break;
                     case "line": section.Body.AddLines(new ReportLines(text)); break;
+                    case "image": section.Body.AddImage(new ReportImage(Path.GetFileNameWithoutExtension(text), Path.GetExtension(text).TrimStart('.').ToUpper(), Path.GetFullPath(text))); break;
                 }
             }
             report.GenerateXMLFile(args[1]);

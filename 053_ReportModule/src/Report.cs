@@ -108,6 +108,8 @@ namespace ReportModule
 								// SaveAsJpgFile compares against an empty string and does not
 								// rename the file.
 								imgComp.Path = "";
+								// An image without data has nothing to write.
+								if (img != null)
                                 imgComp.SaveAsJpgFile(img);
 							} catch (Exception e) {
 								System.Diagnostics.Trace.WriteLine(string.Format("exception: {0}", e.ToString()));

@@ -1,4 +1,8 @@
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
+using System.Linq;
 using ReportModule;
 using Xunit;
 
@@ -46,6 +50,27 @@ namespace Tests.ReportModuleTests
             var table = (Table)((Section)back.ReportBody.Sections[0]).Body.SubComponents[0];
             Assert.Equal(2, table.Body.Count);
             Assert.Equal(Cell.CellStatus.NG, table.Body[1][1].Status);
+        }
+
+        [Fact]
+        public void ImagesAreRewrittenOnLoadAndEmptyOnesSkipped()
+        {
+            Environment.SetEnvironmentVariable("temp", Path.GetTempPath());
+            string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            string jpg = Path.Combine(dir, "plan.jpg"), xml = Path.Combine(dir, "r.xml");
+            using (var bitmap = new Bitmap(40, 20)) bitmap.Save(jpg, ImageFormat.Jpeg);
+            var report = TwoRowReport();
+            var body = ((Section)report.ReportBody.Sections[0]).Body;
+            body.AddImage(new ReportImage("plan", "JPG", jpg));
+            body.AddImage(new ReportImage("empty", "JPG"));
+            report.GenerateXMLFile(xml);
+
+            var images = ((Section)Report.CreateFromXMLFile(xml).ReportBody.Sections[0]).Body.SubComponents.OfType<ReportImage>().ToList();
+            Assert.Equal(2, images.Count);
+            Assert.Equal(40, images[0].GetImage().Width);
+            Assert.EndsWith("plan.jpg", images[0].Path);
+            Assert.NotEqual(jpg, images[0].Path);
+            Assert.Null(images[1].GetImage());
         }
 
         [Fact]
