@@ -39,8 +39,8 @@ namespace Bentley.Structural.Units
       /// <returns>The UnitsApi1.UniversalUnit for unit</returns>
       public static UniversalUnit ToUniversalUnit(this UnitsApi1.ForceUnit unit)
       {
-        // Every named ForceUnit has a same-named UniversalUnit, and ToForceUnit maps it back one
-        // to one.
+        // Every named ForceUnit has a UniversalUnit force (Pound is PoundForce, Kilogram is
+        // KilogramForce ...), and ToForceUnit maps it back one to one.
         switch (unit)
         {
           case UnitsApi1.ForceUnit.Newton:
@@ -49,19 +49,19 @@ namespace Bentley.Structural.Units
           case UnitsApi1.ForceUnit.KiloNewton:
             return UniversalUnit.KiloNewton;
 
-          case UnitsApi1.ForceUnit.PoundForce:
+          case UnitsApi1.ForceUnit.Pound:
             return UniversalUnit.PoundForce;
 
           case UnitsApi1.ForceUnit.Kip:
             return UniversalUnit.Kip;
 
-          case UnitsApi1.ForceUnit.KilogramForce:
+          case UnitsApi1.ForceUnit.Kilogram:
             return UniversalUnit.KilogramForce;
 
-          case UnitsApi1.ForceUnit.TonForce:
+          case UnitsApi1.ForceUnit.Ton:
             return UniversalUnit.TonForce;
 
-          case UnitsApi1.ForceUnit.TonneForce:
+          case UnitsApi1.ForceUnit.Tonne:
             return UniversalUnit.TonneForce;
 
           default:
@@ -141,16 +141,16 @@ namespace Bentley.Structural.Units
         // temperatures, which FactorTo treats as factor 1.
         switch (unit)
         {
-          case UnitsApi1.TemperatureChangeUnit.CelsiusChange:
+          case UnitsApi1.TemperatureChangeUnit.Celsius:
             return UniversalUnit.CelsiusChange;
 
-          case UnitsApi1.TemperatureChangeUnit.FahrenheitChange:
+          case UnitsApi1.TemperatureChangeUnit.Fahrenheit:
             return UniversalUnit.FahrenheitChange;
 
-          case UnitsApi1.TemperatureChangeUnit.KelvinChange:
+          case UnitsApi1.TemperatureChangeUnit.Kelvin:
             return UniversalUnit.KelvinChange;
 
-          case UnitsApi1.TemperatureChangeUnit.RankineChange:
+          case UnitsApi1.TemperatureChangeUnit.Rankine:
             return UniversalUnit.RankineChange;
 
           default:
@@ -251,19 +251,19 @@ namespace Bentley.Structural.Units
               return UnitsApi1.ForceUnit.KiloNewton;
 
           case UniversalUnit.PoundForce:
-              return UnitsApi1.ForceUnit.PoundForce;
+              return UnitsApi1.ForceUnit.Pound;
 
           case UniversalUnit.Kip:
               return UnitsApi1.ForceUnit.Kip;
 
           case UniversalUnit.KilogramForce:
-              return UnitsApi1.ForceUnit.KilogramForce;
+              return UnitsApi1.ForceUnit.Kilogram;
 
           case UniversalUnit.TonForce:
-              return UnitsApi1.ForceUnit.TonForce;
+              return UnitsApi1.ForceUnit.Ton;
 
           case UniversalUnit.TonneForce:
-              return UnitsApi1.ForceUnit.TonneForce;
+              return UnitsApi1.ForceUnit.Tonne;
 
           default:
               throw new ArgumentException(string.Format("'{0}' isn't a force unit", unit));
@@ -338,16 +338,16 @@ namespace Bentley.Structural.Units
         switch (unit)
         {
           case UniversalUnit.CelsiusChange:
-              return UnitsApi1.TemperatureChangeUnit.CelsiusChange;
+              return UnitsApi1.TemperatureChangeUnit.Celsius;
 
           case UniversalUnit.FahrenheitChange:
-              return UnitsApi1.TemperatureChangeUnit.FahrenheitChange;
+              return UnitsApi1.TemperatureChangeUnit.Fahrenheit;
 
           case UniversalUnit.KelvinChange:
-              return UnitsApi1.TemperatureChangeUnit.KelvinChange;
+              return UnitsApi1.TemperatureChangeUnit.Kelvin;
 
           case UniversalUnit.RankineChange:
-              return UnitsApi1.TemperatureChangeUnit.RankineChange;
+              return UnitsApi1.TemperatureChangeUnit.Rankine;
 
           default:
               throw new ArgumentException(string.Format("'{0}' isn't a temperature change unit", unit));
