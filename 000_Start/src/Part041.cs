@@ -7,7 +7,7 @@ namespace Start.Commands
     /// <summary>041 Units: quantities parsed from text, read in a global unit system, formatted and stored.</summary>
     public static class Part041
     {
-        public const string Usage = "Kind=Unit ... TEXT ...   e.g. 041 Force=KiloNewton Length=Millimeter \"2 in\" \"16 kip/in2\" \"24 in2\" \"10 kip*ft\"";
+        public const string Usage = "Kind=Unit ... TEXT ...   e.g. 041 Force=KiloNewton Length=Millimeter \"2 in\" \"5 kip\" \"24 in2\" \"16 kip/in2\" \"10 kip*ft\"";
 
         public static int Run(string[] args)
         {
