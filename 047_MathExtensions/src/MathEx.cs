@@ -14,6 +14,7 @@ namespace MathExtensions
         /// </summary>
         public static readonly double ZERO = 1.0E-08;
         public static readonly double INFINITE = 1.0E30;
+        public static readonly double DEGTORAD = Math.PI / 180.0;
 
         /// <summary>
         /// Determine if the value is zero within the tolerance of the program.
@@ -290,7 +291,7 @@ namespace MathExtensions
         /// </summary>
         /// <param name="Array"></param>
         /// <returns></returns>
-        public static Double Max(Double[] Array)
+        public static Double Max(params Double[] Array)
         {
  // An empty array gives 0 rather than an exception.
  if (Array.Length==0) return 0.0;
@@ -304,7 +305,7 @@ namespace MathExtensions
         /// <summary>
         /// Smallest element. An empty array returns 0.
         /// </summary>
-        public static Double Min(Double[] Array)
+        public static Double Min(params Double[] Array)
         {
  if (Array.Length==0) return 0.0;
  double ret=Array[0];
@@ -314,5 +315,53 @@ namespace MathExtensions
  return ret;
         }
 
-    }
+            public static double DegToRad(double Angle) => Angle * DEGTORAD;
+        public static double RadToDeg(double Angle) => Angle / DEGTORAD;
+        public static double CosDeg(double Angle) => Math.Cos(DegToRad(Angle));
+        public static double SinDeg(double Angle) => Math.Sin(DegToRad(Angle));
+        public static double TanDeg(double Angle) => Math.Tan(DegToRad(Angle));
+
+        /// <summary>
+        /// Integer part, toward zero.
+        /// </summary>
+        public static int Trunc(double Value) => (int)Math.Truncate(Value);
+
+        /// <summary>
+        /// Smallest integer not below the value.
+        /// </summary>
+        public static int Ceil(double Value) => (int)Math.Ceiling(Value);
+
+        /// <summary>
+        /// The value of larger magnitude, with its sign: MaxAbs(2, -3) is -3.
+        /// </summary>
+        public static double MaxAbs(double Value1, double Value2) => Math.Abs(Value1) >= Math.Abs(Value2) ? Value1 : Value2;
+
+        /// <summary>
+        /// The value of smaller magnitude, with its sign: MinAbs(2, -3) is 2.
+        /// </summary>
+        public static double MinAbs(double Value1, double Value2) => Math.Abs(Value1) <= Math.Abs(Value2) ? Value1 : Value2;
+
+        /// <summary>
+        /// Round a value to a multiple of Step, the way RoundingType says. Quotients within ZERO of
+        /// a whole number count as whole, so 0.1875 / 0.0625 stays 3 under every type.
+        /// </summary>
+        /// <param name="RoundingType">The rounding rule</param>
+        /// <param name="Value">The value</param>
+        /// <param name="Step">The multiple, e.g. 0.0625 for 1/16</param>
+        /// <returns>The rounded value</returns>
+        public static double Round(ERoundingType RoundingType, double Value, double Step)
+        {
+            double q = Value / Step;
+            if (IsEqual(q, Math.Round(q))) return Math.Round(q) * Step;
+            switch (RoundingType)
+            {
+                case ERoundingType.Unbiased: return Math.Round(q, MidpointRounding.ToEven) * Step;
+                case ERoundingType.MathematicalRounding: return Math.Round(q, MidpointRounding.AwayFromZero) * Step;
+                case ERoundingType.RoundUp: return Math.Sign(q) * Math.Ceiling(Math.Abs(q)) * Step;
+                case ERoundingType.Ceiling: return Math.Ceiling(q) * Step;
+                default: return Math.Truncate(q) * Step;
+            }
+        }
+
+}
 }

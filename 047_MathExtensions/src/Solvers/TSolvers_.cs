@@ -386,6 +386,8 @@ namespace MathExtensions
 }
 namespace MathExtensions.Solvers
 {
+    public delegate double DonGetFunctionY(double X);
+
     /// <summary>
     /// Base for equation solvers that evaluate a user-supplied function. MinX and MaxX are optional
     /// search bounds, and null means unbounded.

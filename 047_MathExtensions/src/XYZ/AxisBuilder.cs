@@ -1,7 +1,7 @@
 using System;
 namespace MathExtensions.XYZ {
     /// <summary>
-    /// Builds CAxis frames from points, lines and least-squares plane fits. Methods return null
+    /// Builds Axis frames from points, lines and least-squares plane fits. Methods return null
     /// when the input cannot define a frame.
     /// </summary>
     public static class AxisBuilder {
@@ -9,7 +9,7 @@ namespace MathExtensions.XYZ {
         /// True when every local point is within Tolerance of the plane. The y coordinate is tested
         /// if ChangeNormAxisToY, otherwise z. An empty array passes.
         /// </summary>
-        private static bool AreValidPoints(Vector3[] Points, double Tolerance, bool ChangeNormAxisToY) {
+        private static bool AreValidPoints(xyz[] Points, double Tolerance, bool ChangeNormAxisToY) {
             for (int i = 0; i < Points.Length; i++) {
                 if (ChangeNormAxisToY && Math.Abs(Points[i].y) >= Tolerance) {
                     return false;
@@ -23,9 +23,9 @@ namespace MathExtensions.XYZ {
         /// <summary>
         /// Sums for the normal equations of the least-squares plane fits below.
         /// </summary>
-        private static void CalculateSums(Vector3[] Points, out Vector3 Sum, out Vector3 Sum2, out double SumXY, out double SumXZ, out double SumYZ) {
-            Sum = new Vector3(0, 0);
-            Sum2 = new Vector3(0, 0);
+        private static void CalculateSums(xyz[] Points, out xyz Sum, out xyz Sum2, out double SumXY, out double SumXZ, out double SumYZ) {
+            Sum = new xyz(0, 0);
+            Sum2 = new xyz(0, 0);
             SumXY = 0;
             SumXZ = 0;
             SumYZ = 0;
@@ -45,9 +45,9 @@ namespace MathExtensions.XYZ {
         /// when InvertAxisY. Example: (0,0,0), (2,0,0), (1,3,0) gives x=(1,0,0), y=(0,1,0),
         /// z=(0,0,1).
         /// </summary>
-        public static CAxis Create(Vector3 Point1, Vector3 Point2, Vector3 Point3, bool InvertAxisY) {
+        public static Axis Create(xyz Point1, xyz Point2, xyz Point3, bool InvertAxisY = false) {
             double Lambda;
-            Vector3 a, c, d, b;
+            xyz a, c, d, b;
             a = Point2.DifferenceU(Point1);
             c = Point3 - Point1;
             // Component of c along the unit vector a.
@@ -60,9 +60,9 @@ namespace MathExtensions.XYZ {
             if (b.Length() < 1 - MathEx.ZERO) {
                 return null;
             } else if (InvertAxisY) {
-                return new CAxis(a, b, d.Inverted(), Point1);
+                return new Axis(a, b, d.Inverted(), Point1);
             } else {
-                return new CAxis(a, d, b, Point1);
+                return new Axis(a, d, b, Point1);
             }
         }
 
@@ -73,10 +73,10 @@ namespace MathExtensions.XYZ {
         /// farther than Tolerance from it, and then the next form is tried. For example, z = f(x,
         /// y) cannot describe a vertical plane. Returns null when no form succeeds.
         /// </summary>
-        public static CAxis Create(Vector3[] Points, double Tolerance, bool ChangeNormAxisToY) {
-            Vector3 Sum, Sum2;
+        public static Axis Create(xyz[] Points, double Tolerance, bool ChangeNormAxisToY) {
+            xyz Sum, Sum2;
             double SumXY, SumXZ, SumYZ;
-            CAxis Axis = null;
+            Axis Axis = null;
             if (Points.Length == 3)
             {
                 if (ChangeNormAxisToY)
@@ -106,8 +106,8 @@ namespace MathExtensions.XYZ {
             B1 = b[1];
             B2 = b[2];
             if (resolv) {
-                Vector3 o, P1, P2;
-                Vector3 Average = MathXYZ.Average(Points);
+                xyz o, P1, P2;
+                xyz Average = MathXYZ.Average(Points);
                 o.x = Average.x;
                 o.y = Average.y;
                 o.z = Average.z;
@@ -150,8 +150,8 @@ namespace MathExtensions.XYZ {
                 B2 = b[2];
                 if (resolv)
                 {
-                    Vector3 o, P1, P2;
-                    Vector3 Average = MathXYZ.Average(Points);
+                    xyz o, P1, P2;
+                    xyz Average = MathXYZ.Average(Points);
                     o.x = Average.x;
                     o.y = Average.y;
                     o.z = Average.z;
@@ -196,8 +196,8 @@ namespace MathExtensions.XYZ {
                 B2 = b[2];
                 if (resolv)
                 {
-                    Vector3 o, P1, P2;
-                    Vector3 Average = MathXYZ.Average(Points);
+                    xyz o, P1, P2;
+                    xyz Average = MathXYZ.Average(Points);
                     o.x = Average.x;
                     o.y = Average.y;
                     o.z = Average.z;
@@ -221,33 +221,33 @@ namespace MathExtensions.XYZ {
         /// Z. Example: (0,0) to (0,2) gives x=(0,1,0) and y=(-1,0,0). Returns null when the points
         /// are within MathEx.ZERO of each other.
         /// </summary>
-        public static CAxis Create(double X1, double Y1, double X2, double Y2)
+        public static Axis Create(double X1, double Y1, double X2, double Y2)
         {
 
             // The X axis
-            Vector3 VX, VY, VZ;
-            Vector3 v = new Vector3(X2, Y2) - new Vector3(X1, Y1);
+            xyz VX, VY, VZ;
+            xyz v = new xyz(X2, Y2) - new xyz(X1, Y1);
             // Check for validity
             if (v.Length() < MathEx.ZERO)
                 return null;   /* Points are almost coincident */
             v = v.Normalized();
             VX = v;
-            VZ = Vector3.UNITARY_Z;
+            VZ = xyz.UNITARY_Z;
             VY = VZ.CrossBy(VX);
-            return new CAxis(VX, VY, VZ, new Vector3(X1, Y1));
+            return new Axis(VX, VY, VZ, new xyz(X1, Y1));
         }
 
         /// <summary>
         /// Local x runs along the line from L1. The third point is offset by +Y, or by -X when the
         /// line is parallel to global Y, so it never lies on the line.
         /// </summary>
-        public static CAxis CreateFromLine(Vector3 L1, Vector3 L2) {
-            Vector3 D = L2.DifferenceU(L1);
-            Vector3 P;
+        public static Axis CreateFromLine(xyz L1, xyz L2) {
+            xyz D = L2.DifferenceU(L1);
+            xyz P;
             if (Math.Abs(D.x) < MathEx.ZERO && Math.Abs(D.z) < MathEx.ZERO) {
-                P = new Vector3(-1, 0, 0);
+                P = new xyz(-1, 0, 0);
             } else {
-                P = new Vector3(0, 1, 0);
+                P = new xyz(0, 1, 0);
             }
             return Create(L1, L2, L1 + P, false);
         }
@@ -257,9 +257,9 @@ namespace MathExtensions.XYZ {
         /// FirstNonConvexIndexInVector (0 when that reports -1) and walks cyclically through the
         /// array. Returns null for fewer than 3 points or when no such triple turns up.
         /// </summary>
-        public static CAxis CreateFrom3FirstPoints(Vector3[] Points) {
+        public static Axis CreateFrom3FirstPoints(xyz[] Points) {
             int idx, i = 0, k;
-            Vector3[] Ps = new Vector3[3];
+            xyz[] Ps = new xyz[3];
             if (Points.Length < 3)
                 return null;
             MathXYZ.FirstNonConvexIndexInVector(Points, out idx);
@@ -298,32 +298,32 @@ namespace MathExtensions.XYZ {
 
         // The Original Coord. syst. is 0,0,0 is an origin
         // We use the vertexes Point1, Point2 and Point3 to define the new axis(Vx=[Point2 - Point1] and Vy=[Point3-Point1])
-        public static CAxis CreateFromOrigin(out Vector3 Normal, Vector3 Point1, Vector3 Point2, Vector3 Point3, bool Local) {
-            Vector3 V, P;
-            CAxis Axis;
+        public static Axis CreateFromOrigin(out xyz Normal, xyz Point1, xyz Point2, xyz Point3, bool Local) {
+            xyz V, P;
+            Axis Axis;
             // Normal stays zero when the three points give no frame.
-            Normal = Vector3.ZERO;
+            Normal = xyz.ZERO;
             Axis = AxisBuilder.Create(Point1, Point2, Point3, false);
             if (Axis == null)
                 return null;
             // Global direction of the local z, with no translation since it is a direction.
-            Normal = Axis.ToGlobal(Vector3.UNITARY_Z, false);
+            Normal = Axis.ToGlobal(xyz.UNITARY_Z, false);
             if (Local) {
                 V = Point2 - Point1;
             } else {
-                P = Vector3.UNITARY_Y;
+                P = xyz.UNITARY_Y;
                 // With Local false, x is Normal cross global Y, or Normal cross global X when the
                 // normal is parallel to Y.
                 V = Normal.CrossBy(P);
-                if (V == Vector3.ZERO)
+                if (V == xyz.ZERO)
                 {
-                    P = Vector3.UNITARY_X;
+                    P = xyz.UNITARY_X;
                     V = Normal.CrossBy(P);
                 }
             }
             // V is perpendicular to Normal in both cases. The result therefore has its origin at
             // (0,0,0), local x along V and local y along Normal.
-            return Create(Vector3.ZERO, V, Normal, false);
+            return Create(xyz.ZERO, V, Normal, false);
         }
     }
 }

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 
 namespace MathExtensions.XYZ
 {
@@ -24,9 +26,9 @@ namespace MathExtensions.XYZ
         /// </summary>
         /// <param name="Point">Point</param>
         /// <param name="PlaneVertexes">Vertex</param>
-        private static Boolean PointInPoligonPlaneXY(xyz Point, xyz[] PlaneVertexes)
+        private static Boolean IsPointInPolygonXY(xyz Point, xyz[] PlaneVertexes)
         {
-            return PointInPoligonPlaneXY(Point, PlaneVertexes, MathEx.ZERO);
+            return IsPointInPolygonXY(Point, PlaneVertexes, MathEx.ZERO);
         }
 
         /// <summary>
@@ -35,7 +37,7 @@ namespace MathExtensions.XYZ
         /// <param name="Point">Point</param>
         /// <param name="PlaneVertexes">Vertex</param>
         /// <param name="Tolerance">Tolerance</param>
-        private static Boolean PointInPoligonPlaneXY(xyz Point, xyz[] PlaneVertexes, Double Tolerance)
+        public static Boolean IsPointInPolygonXY(xyz Point, xyz[] PlaneVertexes, Double Tolerance)
         {
 
             // Only points in the z=0 plane are accepted, so the polygon must already be in local
@@ -119,7 +121,7 @@ namespace MathExtensions.XYZ
         /// <returns>True if the point is within the cilinder</returns>
         public static Boolean PointWithinCylinder(xyz Point,xyz L1,xyz L2,Double Radius)
         {
- CAxis axis=AxisBuilder.CreateFromLine(L1,L2);
+ Axis axis=AxisBuilder.CreateFromLine(L1,L2);
  if (axis==null) return false;
  xyz localP=axis.ToLocal(Point);
  // The local x axis runs along L1->L2. The ends are open by ZERO, while the radius check allows
@@ -184,9 +186,9 @@ namespace MathExtensions.XYZ
         {
  // The axis is built only to reject degenerate vertex sets. The test itself runs on the raw
  // coordinates, so Vertexes must already lie in z=0.
- CAxis axis=AxisBuilder.Create(Vertexes,Tolerance,false);
+ Axis axis=AxisBuilder.Create(Vertexes,Tolerance,false);
  if (axis==null) return false;
- return PointInPoligonPlaneXY(Point,Vertexes,Tolerance);
+ return IsPointInPolygonXY(Point,Vertexes,Tolerance);
         }
 
         /// <summary>
@@ -214,7 +216,7 @@ namespace MathExtensions.XYZ
         /// <returns>True si el punto se encuentra dentro</returns>
         public static Boolean PointInQuad(xyz Point, xyz P1, xyz P2, xyz P3, xyz P4,Double Tolerance)
         {
-            CAxis Axis;
+            Axis Axis;
             xyz[] vs = new xyz[4];
             vs[0] = P1;vs[1] = P2;vs[2] = P3;vs[3] = P4;
     
@@ -227,7 +229,7 @@ namespace MathExtensions.XYZ
 
             // The point and the quad are moved into the plane's local frame so that the XY test
             // applies.
-            return PointInPoligonPlaneXY(Axis.ToLocal(Point), Axis.ToLocal(vs),Tolerance);
+            return IsPointInPolygonXY(Axis.ToLocal(Point), Axis.ToLocal(vs),Tolerance);
         }
 
         /// <summary>
@@ -256,7 +258,7 @@ namespace MathExtensions.XYZ
             // Fewer than 3 points cannot define a plane, and Points is left unchanged.
             if (Points.Length < 3) return false;
 
-            CAxis axis=AxisBuilder.Create(Points,Tolerance,false);
+            Axis axis=AxisBuilder.Create(Points,Tolerance,false);
             // The polygon normal in global coordinates. It is used to build a per-edge frame whose
             // local z points across the edge within the polygon plane.
             xyz Zipro=axis.ToGlobal(xyz.UNITARY_Z,false);
@@ -265,7 +267,7 @@ namespace MathExtensions.XYZ
                 p1=Points[i];
                 if (i!=Points.Length-1) p2=Points[i+1]; else p2=Points[0];
 
-                CAxis caxis=AxisBuilder.Create(p1,p2,p1+Zipro,false);
+                Axis caxis=AxisBuilder.Create(p1,p2,p1+Zipro,false);
                 p2=new xyz(p1.DistanceToPoint(p2),0.0,0.0);p1=xyz.ZERO;
                 // Each edge end is shifted Distance along that local z, giving the offset edge.
                 // The sign of Distance, together with vertex order, picks inside or outside.
@@ -430,19 +432,15 @@ namespace MathExtensions.XYZ
     if (i==Points.Length-2) p3=Points[0]; else p3=Points[i+2];
    }
 
-   CAxis paxis;
+   Axis paxis;
    // Collinear triples produce no axis and are skipped, so they never count as non-convex.
    if ((paxis = AxisBuilder.Create(p2,p1,p3,false)) != null)
    {
-    p2=paxis.ToLocal(p2);
-    p1=paxis.ToLocal(p1);
-    p3=paxis.ToLocal(p3);
-
-    // The polygon's signed area gives its winding. A vertex whose local turn has the opposite sign
-    // is concave. Area is recomputed for every vertex.
+    // The polygon's signed area gives its winding. A vertex whose turn p1->p2->p3 in XY has the
+    // opposite sign is concave. Area is recomputed for every vertex.
     double area=Area(Points);
 
-    xyz pv=(p1-p2).CrossBy(p3-p2);
+    xyz pv=(p2-p1).CrossBy(p3-p2);
     if ((pv.z<0 && area>0) || (pv.z>0 && area<0))
     {
      FirstNonConvexIndex=i;
@@ -652,6 +650,189 @@ namespace MathExtensions.XYZ
 
   return ret;
  }
+            /// <summary>
+        /// Area under the name callers use: signed, from x and y only, positive counter-clockwise.
+        /// </summary>
+        public static Double AreaXY(xyz[] Points)
+        {
+            return Area(Points);
+        }
+
+        /// <summary>
+        /// CalculateGravityCenterAndArea under the name callers use.
+        /// </summary>
+        public static void GravityCenterAndAreaXY(xyz[] Points, out xyz GravityCenter, out Double Area)
+        {
+            CalculateGravityCenterAndArea(Points, out GravityCenter, out Area);
+        }
+
+        /// <summary>
+        /// Gravity center and area of several contours taken together. Each contour counts with its
+        /// signed area, so a contour wound against the outline is an opening.
+        /// </summary>
+        public static void GravityCenterAndAreaXY(xyz[][] Curves, out xyz GravityCenter, out Double Area)
+        {
+            xyz moment = xyz.ZERO;
+            Area = 0;
+            foreach (xyz[] curve in Curves)
+            {
+                CalculateGravityCenterAndArea(curve, out xyz g, out double a);
+                moment += a * g;
+                Area += a;
+            }
+            GravityCenter = MathEx.IsZero(Area) ? xyz.ZERO : (1.0 / Area) * moment;
+        }
+
+        /// <summary>
+        /// Smallest and largest coordinates of the points.
+        /// </summary>
+        public static void Limits(xyz[] Points, out double MinX, out double MaxX, out double MinY, out double MaxY, out double MinZ, out double MaxZ)
+        {
+            MinX = MinY = MinZ = MathEx.INFINITE;
+            MaxX = MaxY = MaxZ = -MathEx.INFINITE;
+            foreach (xyz p in Points)
+            {
+                MinX = Math.Min(MinX, p.x); MaxX = Math.Max(MaxX, p.x);
+                MinY = Math.Min(MinY, p.y); MaxY = Math.Max(MaxY, p.y);
+                MinZ = Math.Min(MinZ, p.z); MaxZ = Math.Max(MaxZ, p.z);
+            }
+        }
+
+        public static void LimitsXY(xyz[] Points, out double MinX, out double MaxX, out double MinY, out double MaxY)
+        {
+            Limits(Points, out MinX, out MaxX, out MinY, out MaxY, out _, out _);
+        }
+
+        public static void LimitsXY(xyz[][] Curves, out double MinX, out double MaxX, out double MinY, out double MaxY)
+        {
+            LimitsXY(Curves.SelectMany(c => c).ToArray(), out MinX, out MaxX, out MinY, out MaxY);
+        }
+
+        /// <summary>
+        /// Angle in degrees, counterclockwise seen from +Z.
+        /// </summary>
+        public static xyz RotateAboutZ(double Angle, xyz Point)
+        {
+            return Point.RotatedAboutZ(Angle);
+        }
+
+        public static xyz[] RotateAboutZ(double Angle, xyz[] Points)
+        {
+            return Points.Select(p => p.RotatedAboutZ(Angle)).ToArray();
+        }
+
+        /// <summary>
+        /// Distance from Point to the line through L1 and L2.
+        /// </summary>
+        public static double DistancePointAndLine(xyz Point, xyz L1, xyz L2)
+        {
+            return (Point - L1).CrossBy(L2 - L1).Length() / L1.DistanceToPoint(L2);
+        }
+
+        /// <summary>
+        /// Distance in the XY plane from Point to the line through L1 and L2, positive when the
+        /// point lies to the left of L1->L2.
+        /// </summary>
+        public static double XYPlaneDistancePointAndLine(xyz Point, xyz L1, xyz L2)
+        {
+            xyz d = new xyz(L2.x - L1.x, L2.y - L1.y);
+            return d.CrossBy(new xyz(Point.x - L1.x, Point.y - L1.y)).z / d.Length();
+        }
+
+        /// <summary>
+        /// Angle in degrees between two vectors, from 0 to 180; exactly 0 for vectors with the same
+        /// direction.
+        /// </summary>
+        public static double AngleBetweenVectors(xyz V1, xyz V2)
+        {
+            return MathEx.RadToDeg(Math.Atan2(V1.CrossBy(V2).Length(), V1.DotBy(V2)));
+        }
+
+        /// <summary>
+        /// The point at Distance from P1 toward P2; a negative distance goes the other way.
+        /// </summary>
+        public static xyz LinearInterpolation(xyz P1, xyz P2, double Distance)
+        {
+            return P1 + Distance * P2.DifferenceU(P1);
+        }
+
+        /// <summary>
+        /// Centroid of a set of points: their average.
+        /// </summary>
+        public static xyz Centroid(xyz[] Points)
+        {
+            return Average(Points);
+        }
+
+        /// <summary>
+        /// True when FirstNonConvexIndexInVector finds no concave vertex.
+        /// </summary>
+        public static bool IsConvexPolygon(xyz[] Points)
+        {
+            FirstNonConvexIndexInVector(Points, out int index);
+            return index == -1;
+        }
+
+        public static void Copy(xyz[] Points, out xyz[] Target)
+        {
+            Target = (xyz[])Points.Clone();
+        }
+
+        /// <summary>
+        /// A new array in the opposite order.
+        /// </summary>
+        public static xyz[] Reverse(xyz[] Points)
+        {
+            xyz[] r = (xyz[])Points.Clone();
+            Invert(r);
+            return r;
+        }
+
+        /// <summary>
+        /// Removes each point equal to the one before it, and a last point equal to the first, so
+        /// a contour has no zero-length edge.
+        /// </summary>
+        public static void CollapseDuplicates(ref xyz[] Points)
+        {
+            var r = new List<xyz>();
+            foreach (xyz p in Points)
+                if (r.Count == 0 || r[r.Count - 1] != p) r.Add(p);
+            if (r.Count > 1 && r[r.Count - 1] == r[0]) r.RemoveAt(r.Count - 1);
+            Points = r.ToArray();
+        }
+
+        /// <summary>
+        /// Splits a simple polygon into triangles by clipping ears in the XY plane. Row i holds the
+        /// three vertexes of triangle i, wound like the polygon.
+        /// </summary>
+        public static xyz[,] Triangulate(xyz[] Polygon)
+        {
+            Func<xyz, xyz, xyz, double> turn = (a, b, c) => (b.x - a.x) * (c.y - a.y) - (c.x - a.x) * (b.y - a.y);
+            double sense = Math.Sign(Area(Polygon));
+            var left = Enumerable.Range(0, Polygon.Length).ToList();
+            var triangles = new List<int[]>();
+            bool clipped = true;
+            while (left.Count > 3 && clipped)
+            {
+                clipped = false;
+                for (int i = 0; i < left.Count && !clipped; i++)
+                {
+                    int a = left[(i + left.Count - 1) % left.Count], b = left[i], c = left[(i + 1) % left.Count];
+                    // An ear turns the polygon's way and holds no other vertex.
+                    if (sense * turn(Polygon[a], Polygon[b], Polygon[c]) <= MathEx.ZERO) continue;
+                    if (left.Any(k => k != a && k != b && k != c && sense * turn(Polygon[a], Polygon[b], Polygon[k]) > 0
+                        && sense * turn(Polygon[b], Polygon[c], Polygon[k]) > 0 && sense * turn(Polygon[c], Polygon[a], Polygon[k]) > 0)) continue;
+                    triangles.Add(new[] { a, b, c });
+                    left.RemoveAt(i);
+                    clipped = true;
+                }
+            }
+            if (left.Count == 3) triangles.Add(left.ToArray());
+            var r = new xyz[triangles.Count, 3];
+            for (int i = 0; i < triangles.Count; i++)
+                for (int j = 0; j < 3; j++) r[i, j] = Polygon[triangles[i][j]];
+            return r;
+        }
     }
 
 }

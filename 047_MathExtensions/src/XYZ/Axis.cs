@@ -4,7 +4,7 @@ namespace MathExtensions.XYZ {
     /// A local coordinate system: three axis vectors and an origin, all in global terms. ToLocal
     /// and ToGlobal undo each other only when the axes are unit length and mutually perpendicular.
     /// </summary>
-    public class CAxis {
+    public class Axis {
         /// <summary>
         /// Rows 0 to 2 hold the local x, y and z axes in global terms. Row 3 holds the origin, with
         /// 1 in its last cell. Column 3 of the axis rows is 0.
@@ -34,7 +34,7 @@ namespace MathExtensions.XYZ {
                 }
             }
 
-            public STransformationMatrix(Vector3 u, Vector3 v, Vector3 w, Vector3 Origin) {
+            public STransformationMatrix(xyz u, xyz v, xyz w, xyz Origin) {
                 mValues = new double[4, 4];
                 mValues[0, 0] = u.x;
                 mValues[0, 1] = u.y;
@@ -69,18 +69,18 @@ namespace MathExtensions.XYZ {
             /// value. Components within MathEx.ZERO are skipped. With several non-zero components
             /// the rotations are applied x, then y, then z.
             /// </summary>
-            public void Rotate(double Angle, Vector3 Point) {
+            public void Rotate(double Angle, xyz Point) {
                 double SinA, CosA;
                 SinA = Math.Sin(-Angle * System.Math.PI / 180);
                 CosA = Math.Cos(-Angle * System.Math.PI / 180);
                 if (Math.Abs(Point.x) > MathEx.ZERO) {
-                    Multiply(new STransformationMatrix(Vector3.UNITARY_X, new Vector3(0, Point.x * CosA, Point.x * -SinA), new Vector3(0, Point.x * SinA, Point.x * CosA), Vector3.ZERO));
+                    Multiply(new STransformationMatrix(xyz.UNITARY_X, new xyz(0, Point.x * CosA, Point.x * -SinA), new xyz(0, Point.x * SinA, Point.x * CosA), xyz.ZERO));
                 }
                 if (Math.Abs(Point.y) > MathEx.ZERO) {
-                    Multiply(new STransformationMatrix(new Vector3(Point.y * CosA, 0, Point.y * SinA), Vector3.UNITARY_Y, new Vector3(Point.y * -SinA, 0, Point.y * CosA), Vector3.ZERO));
+                    Multiply(new STransformationMatrix(new xyz(Point.y * CosA, 0, Point.y * SinA), xyz.UNITARY_Y, new xyz(Point.y * -SinA, 0, Point.y * CosA), xyz.ZERO));
                 }
                 if (Math.Abs(Point.z) > MathEx.ZERO) {
-                    Multiply(new STransformationMatrix(new Vector3(Point.z * CosA, Point.z * -SinA, 0), new Vector3(Point.z * SinA, Point.z * CosA, 0), Vector3.UNITARY_Z, Vector3.ZERO));
+                    Multiply(new STransformationMatrix(new xyz(Point.z * CosA, Point.z * -SinA, 0), new xyz(Point.z * SinA, Point.z * CosA, 0), xyz.UNITARY_Z, xyz.ZERO));
                 }
             }
 
@@ -89,8 +89,8 @@ namespace MathExtensions.XYZ {
             /// with origin (1,2,0). Global (1,3,0) becomes (0,1,0) after the shift and (1,0,0)
             /// locally. With Translate false the origin is ignored, which suits directions.
             /// </summary>
-            public Vector3 MultiplyBy(Vector3 Point, bool Translate) {
-                Vector3 R = new Vector3();
+            public xyz MultiplyBy(xyz Point, bool Translate) {
+                xyz R = new xyz();
                 // Point is a struct copy, so shifting it here leaves the caller's value unchanged.
                 if (Translate) {
                     Point.x -= mValues[3, 0];
@@ -103,7 +103,7 @@ namespace MathExtensions.XYZ {
                 return R;
             }
 
-            public Vector3 MultiplyBy(Vector3 Point) {
+            public xyz MultiplyBy(xyz Point) {
                 return MultiplyBy(Point, true);
             }
 
@@ -111,8 +111,8 @@ namespace MathExtensions.XYZ {
             /// Applies the transposed axes, then adds the origin. The local (1,0,0) from the
             /// example above returns to (1,3,0).
             /// </summary>
-            public Vector3 DivideBy(Vector3 Point, bool Translate) {
-                Vector3 R = new Vector3();
+            public xyz DivideBy(xyz Point, bool Translate) {
+                xyz R = new xyz();
                 R.x = Point.x * mValues[0, 0] + Point.y * mValues[1, 0] + Point.z * mValues[2, 0];
                 R.y = Point.x * mValues[0, 1] + Point.y * mValues[1, 1] + Point.z * mValues[2, 1];
                 R.z = Point.x * mValues[0, 2] + Point.y * mValues[1, 2] + Point.z * mValues[2, 2];
@@ -124,7 +124,7 @@ namespace MathExtensions.XYZ {
                 return R;
             }
 
-            public Vector3 DivideBy(Vector3 Point) {
+            public xyz DivideBy(xyz Point) {
                 return DivideBy(Point, true);
             }
 
@@ -139,35 +139,35 @@ namespace MathExtensions.XYZ {
         }
 
         private STransformationMatrix mMatrix;
-        private void InitializeMatrix(Vector3 u, Vector3 v, Vector3 w, Vector3 Origin) {
+        private void InitializeMatrix(xyz u, xyz v, xyz w, xyz Origin) {
             mMatrix = new STransformationMatrix(u, v, w, Origin);
         }
-        public CAxis() {
-            InitializeMatrix(Vector3.UNITARY_X, Vector3.UNITARY_Y, Vector3.UNITARY_Z, Vector3.ZERO);
+        public Axis() {
+            InitializeMatrix(xyz.UNITARY_X, xyz.UNITARY_Y, xyz.UNITARY_Z, xyz.ZERO);
         }
-        public CAxis(Vector3 Origin) {
-            InitializeMatrix(Vector3.UNITARY_X, Vector3.UNITARY_Y, Vector3.UNITARY_Z, Origin);
+        public Axis(xyz Origin) {
+            InitializeMatrix(xyz.UNITARY_X, xyz.UNITARY_Y, xyz.UNITARY_Z, Origin);
         }
-        public CAxis(Vector3 u, Vector3 v, Vector3 w, Vector3 Origin) {
+        public Axis(xyz u, xyz v, xyz w, xyz Origin) {
             InitializeMatrix(u, v, w, Origin);
         }
-        public Vector3 ToGlobal(Vector3 Point) {
+        public xyz ToGlobal(xyz Point) {
             return mMatrix.DivideBy(Point);
         }
-        public Vector3 ToGlobal(Vector3 Point, bool Translate) {
+        public xyz ToGlobal(xyz Point, bool Translate) {
             return mMatrix.DivideBy(Point, Translate);
         }
-        public Vector3 ToLocal(Vector3 Point) {
+        public xyz ToLocal(xyz Point) {
             return mMatrix.MultiplyBy(Point);
         }
-        public Vector3 ToLocal(Vector3 Point, bool Translate) {
+        public xyz ToLocal(xyz Point, bool Translate) {
             return mMatrix.MultiplyBy(Point, Translate);
         }
         /// <summary>
         /// Returns a new array of the same length. An empty input gives an empty result.
         /// </summary>
-        public Vector3[] ToLocal(Vector3[] Points) {
-            Vector3[] Ps = new Vector3[Points.Length];
+        public xyz[] ToLocal(xyz[] Points) {
+            xyz[] Ps = new xyz[Points.Length];
             for (int i = 0; i < Points.Length; i++) {
                 Ps[i] = ToLocal(Points[i]);
             }
@@ -176,7 +176,7 @@ namespace MathExtensions.XYZ {
         /// <summary>
         /// Alfa is in degrees. The frame is changed in place.
         /// </summary>
-        public void Rotate(double Alfa, Vector3 Point) {
+        public void Rotate(double Alfa, xyz Point) {
             mMatrix.Rotate(Alfa, Point);
         }
     }
