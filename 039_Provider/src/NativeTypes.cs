@@ -35,4 +35,12 @@ internal struct NativeBlock8
 }
 
 
+/// <summary>
+/// The native logger class (C++) that the provider context points to; its layout is the native library's.
+/// </summary>
+[System.Runtime.CompilerServices.NativeCppClass]
+internal struct ILogger
+{
+}
+
 #pragma warning restore 1591
