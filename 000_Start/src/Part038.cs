@@ -9,7 +9,7 @@ namespace Start.Commands
     /// <summary>038 installer pages: the view models of the user-information and install-folder pages, given the entries typed into them; prints what each page shows and the variables set.</summary>
     public static class Part038
     {
-        public const string Usage = "PRODUCT,PRODUCT USER COMPANY FOLDER ... [VARIABLE=VALUE ...]   e.g. 038 LumenRT,Navigator Ann ACME 'C:\\Apps\\' 'C:\\Apps\\LumenRT' LumenRTInstallDirectory=[ProgramFiles64Folder]Bentley\\ ProgramFiles64Folder='C:\\Program Files\\'";
+        public const string Usage = "PRODUCT,PRODUCT USER COMPANY FOLDER ... [VARIABLE=VALUE ...]   e.g. 038 Viewer,Renderer Ann ACME 'C:\\Apps\\' 'C:\\Apps\\Renderer' LumenRTInstallDirectory=[ProgramFiles64Folder]Apps\\ ProgramFiles64Folder='C:\\Program Files\\'";
 
         public static int Run(string[] args)
         {

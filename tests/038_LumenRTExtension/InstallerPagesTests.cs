@@ -10,7 +10,7 @@ namespace Tests.LumenRTExtensionTests
     {
         private static BurnEngine Load(params CompanionProductViewModel[] products)
         {
-            var engine = new BurnEngine { Variables = { ["LumenRTInstallDirectory"] = "[ProgramFiles64Folder]Bentley\\", ["ProgramFiles64Folder"] = "C:\\Program Files\\" } };
+            var engine = new BurnEngine { Variables = { ["LumenRTInstallDirectory"] = "[ProgramFiles64Folder]Apps\\", ["ProgramFiles64Folder"] = "C:\\Program Files\\" } };
             engine.Load<WixInstallBA.WixInstallBA>(LaunchAction.Install, Display.Full);
             foreach (var product in products)
                 WixInstallBA.WixInstallBA.SetupViewModel.CompanionProductsList.Add(product);
@@ -20,21 +20,21 @@ namespace Tests.LumenRTExtensionTests
         [Fact]
         public void FolderPageKeepsOnlyValidFolders()
         {
-            var engine = Load(new CompanionProductViewModel("Navigator"), new CompanionProductViewModel("LumenRT"));
+            var engine = Load(new CompanionProductViewModel("Viewer"), new CompanionProductViewModel("Renderer"));
             var page = new InstallDirectorySettings();
-            Assert.Equal("C:\\Program Files\\Bentley", page.InstallDirectoryText);
+            Assert.Equal("C:\\Program Files\\Apps", page.InstallDirectoryText);
             Assert.Equal("", page.CompanyProduct_Title);
 
             page.InstallDirectoryText = "C:\\Apps\\";
             Assert.Equal("Path Cannot Contain Backslash. Please Specify The Location Excluding Backslash.", page.InvalidInstallProgramFilesDirectoryText);
             page.InstallDirectoryText = "C:\\Apps\\a|b";
             Assert.Equal("\\, /, :, *, ?, \", <, >, | characters are not allowed", page.InvalidInstallProgramFilesDirectoryText);
-            Assert.Equal("[ProgramFiles64Folder]Bentley\\", engine.Variables["LumenRTInstallDirectory"]);
+            Assert.Equal("[ProgramFiles64Folder]Apps\\", engine.Variables["LumenRTInstallDirectory"]);
 
-            page.InstallDirectoryText = "D:\\Bentley\\LumenRT";
+            page.InstallDirectoryText = "D:\\Apps\\Renderer";
             Assert.Equal("", page.InvalidInstallProgramFilesDirectoryText);
-            Assert.Equal("D:\\Bentley\\LumenRT", engine.Variables["LumenRTInstallDirectory"]);
-            Assert.Equal("LumenRT", page.CompanyProduct_Title);
+            Assert.Equal("D:\\Apps\\Renderer", engine.Variables["LumenRTInstallDirectory"]);
+            Assert.Equal("Renderer", page.CompanyProduct_Title);
         }
 
         [Fact]
