@@ -1,6 +1,5 @@
 using System;
 using Bentley.Geometry;
-using Bentley.Civil.BCLGeometryWrapper;
 using Bentley.Civil.BCSystem.Base;
 namespace Bentley.Civil.Geometry.Linear
 {
@@ -115,14 +114,14 @@ namespace Bentley.Civil.Geometry.Linear
 
          // The general solve divides by aSide7x. When the chord to endPoint is vertical, the
          // branch further down handles it.
-         if (!BCUtil.EqualDouble(aSide7x, 0, 1.0E-9))
+         if (BCMath.DoublesNearEqual(aSide7x, 0, 1.0E-9) == 0)
          {
             tempd2 = aSide8x * aSide7y;
             tempd1 = aSide8y * aSide7x;
 
             // Equal products mean the bisectors are parallel, so the three points are collinear.
             // The result then stays unsolved: zero centre, zero radius and zero sweep.
-            if (!BCUtil.EqualDouble(tempd1, tempd2, 1.0E-9))
+            if (BCMath.DoublesNearEqual(tempd1, tempd2, 1.0E-9) == 0)
             {
                center.Y = (aSide8x * cSide7 - cSide8 * aSide7x) / (tempd1 - tempd2);
                center.X = -((center.Y * aSide7y + cSide7) / aSide7x);
@@ -135,7 +134,7 @@ namespace Bentley.Civil.Geometry.Linear
          }
 
          // Vertical start-to-end chord. Its bisector is horizontal and gives center.Y on its own.
-         if (BCUtil.EqualDouble(aSide7x, 0, 1.0E-9) && !BCUtil.EqualDouble(aSide8x, 0, 1.0E-9) && !BCUtil.EqualDouble(aSide7y, 0, 1.0E-9))
+         if (BCMath.DoublesNearEqual(aSide7x, 0, 1.0E-9) != 0 && BCMath.DoublesNearEqual(aSide8x, 0, 1.0E-9) == 0 && BCMath.DoublesNearEqual(aSide7y, 0, 1.0E-9) == 0)
          {
             center.Y = -(cSide7 / aSide7y);
             center.X = (aSide8y * cSide7 - cSide8 * aSide7y) / (aSide8x * aSide7y);

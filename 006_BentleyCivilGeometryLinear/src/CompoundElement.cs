@@ -16,7 +16,7 @@ namespace Bentley.Civil.Geometry.Linear
 /// <seealso cref="CubicParabola" />
 /// <b>Library: </b>To use this class the following assemblies must be referenced:
 /// <para>Bentley.Civil.Geometry.Linear.2.0.dll</para>
-public class CompoundElement : ProfiledElement
+public partial class CompoundElement : ProfiledElement
     {
     /// <summary>
     /// The native compound object, built from the plan element and the profile element.
@@ -35,7 +35,7 @@ public class CompoundElement : ProfiledElement
             {
             // Both native pointers are taken from the managed plan and profile wrappers, which
             // therefore must stay alive and undisposed.
-            IBcLinearEl* linearEl = planDefinition.getBcLinearEl();
+            IBcLinearEl* linearEl = planDefinition.GetNativeElement();
             this.m_unmanaged = Module1.em(linearEl, profileDefinition.GetNativeElement());
             managedObjectsAllocated = true;
             }

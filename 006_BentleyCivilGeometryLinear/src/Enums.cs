@@ -70,7 +70,15 @@ namespace Bentley.Civil.Geometry.Linear
         /// <summary>
         /// GEOMACAO Clothoid.
         /// </summary>
-        GeoMacao = 3
+        GeoMacao = 3,
+        /// <summary>
+        /// Sine Clothoid.
+        /// </summary>
+        Sine = 4,
+        /// <summary>
+        /// Max Clothoid.
+        /// </summary>
+        Max = 5
 
     };
 

@@ -41,6 +41,29 @@ namespace Bentley.Civil.Geometry.Linear
         }
 
         /// <summary>
+        /// Converts a point to a native point.
+        /// </summary>
+        public static _dPoint3d ConvertPoint(ref DPoint3d source)
+        {
+            _dPoint3d point;
+            point.x = source.X;
+            point.y = source.Y;
+            point.z = source.Z;
+            return point;
+        }
+
+        /// <summary>
+        /// Converts managed points to a native array, allocated with bcMem_malloc; the caller frees it.
+        /// </summary>
+        unsafe public static _dPoint3d* ConvertPoints(DPoint3d[] points)
+        {
+            _dPoint3d* ret = (_dPoint3d*)Bstatic.bcMem_malloc((uint)(points.Length * sizeof(_dPoint3d)));
+            for (int i = 0; i < points.Length; i++)
+                ret[i] = ConvertPoint(ref points[i]);
+            return ret;
+        }
+
+        /// <summary>
         /// Converts an double array of given length from unmanaged to managed.
         /// </summary>
         unsafe public static double[] ConvertDoubleArray(double* doubleArray, int length)

@@ -79,7 +79,7 @@ namespace Bentley.Civil.Geometry.Linear
     /// <summary>
     /// A ClosedLineString is a LineString where the beginning and ending point are the same.
     /// </summary>
-    public class ClosedLineString : LineString, Bentley.Civil.Geometry.Linear.ILinearClosed
+    public partial class ClosedLineString : LineString, Bentley.Civil.Geometry.Linear.ILinearClosed
     {
         /// <summary>
         /// Constructor for a new line string from array of points.
@@ -144,7 +144,7 @@ namespace Bentley.Civil.Geometry.Linear
         /// <returns> - Inside if the element includes provided points array
         /// - Outside if the element excludes provided points array
         /// - OnBoundary if the element is coincident with provided points array.</returns>
-        public virtual Bentley.Civil.Geometry.InclusionStatus CheckPointArrayInclusion(Bentley.Geometry.DPoint3d[] pointArray)
+        public virtual InclusionStatus CheckPointArrayInclusion(Bentley.Geometry.DPoint3d[] pointArray)
         {
             // This always returns Inside, whatever the points.
             return InclusionStatus.Inside;

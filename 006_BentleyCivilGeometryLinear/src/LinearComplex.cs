@@ -8,7 +8,7 @@ namespace Bentley.Civil.Geometry.Linear
     /// A LinearComplex is a composite LinearElement object consisting of other LinearElement component objects placed end to end in order.
     /// LinearComplex objects themselves are LinearElements and can be stored as components members of other LinearComplex objects.
     /// </summary>
-    public class LinearComplex : LinearElement, IReversible, System.Collections.IEnumerable
+    public partial class LinearComplex : LinearElement, IReversible, System.Collections.IEnumerable
     {
         /// <summary>
         /// Unmanaged pointer
@@ -31,15 +31,14 @@ namespace Bentley.Civil.Geometry.Linear
                 {
                     throw new Exception("Complex with zero components.");
                 }
-                // Four bytes are allocated per element, so the buffer holds 32-bit pointers; for 3
-                // components that is 12 bytes.
-                IBcLinearEl** memory = (IBcLinearEl**)Bstatic.bcMem_malloc((uint)((uint)num << 2));
+                // One pointer is allocated per element.
+                IBcLinearEl** memory = (IBcLinearEl**)Bstatic.bcMem_malloc((uint)num * (uint)sizeof(IBcLinearEl*));
                 for (i = 0; i < components.Length; i++)
                 {
                     LinearElement component = (LinearElement)components[i];
                     // The components keep ownership of their native elements; only their pointers
                     // are copied into the temporary array.
-                    memory[i] = component.getBcLinearEl();
+                    memory[i] = component.GetNativeElement();
                 }
                 // The temporary pointer array is freed after the native complex is created, and is
                 // not freed if an exception occurs before that.
@@ -202,7 +201,7 @@ namespace Bentley.Civil.Geometry.Linear
     /// <summary>
     /// A ClosedLinearComplex is a LinearComplex that is closed.
     /// </summary>
-    public class ClosedLinearComplex : LinearComplex, ILinearClosed
+    public partial class ClosedLinearComplex : LinearComplex, ILinearClosed
     {
         /// <summary>
         /// Construct a closed linear complex from array of components
@@ -213,13 +212,13 @@ namespace Bentley.Civil.Geometry.Linear
             try
             {
                 int i;
-                // Unlike the open complex, an empty array is not rejected here; four bytes are
+                // Unlike the open complex, an empty array is not rejected here; one pointer is
                 // still allocated per element.
-                IBcLinearEl** memory = (IBcLinearEl**)Bstatic.bcMem_malloc((uint)(components.Length << 2));
+                IBcLinearEl** memory = (IBcLinearEl**)Bstatic.bcMem_malloc((uint)components.Length * (uint)sizeof(IBcLinearEl*));
                 for (i = 0; i < components.Length; i++)
                 {
                     LinearElement component = (LinearElement)components[i];
-                    memory[i] = component.getBcLinearEl();
+                    memory[i] = component.GetNativeElement();
                 }
                 IBcLinearClosedComplex* bcLinearClosedComplex1 = Bstatic.bcCpx_createClosed(memory, components.Length);
                 // The closed complex pointer is moved 4 bytes to reach its complex part; a null
@@ -271,7 +270,7 @@ namespace Bentley.Civil.Geometry.Linear
         /// <returns> - Inside if the element includes provided points array
         /// - Outside if the element excludes provided points array
         /// - OnBoundary if the element is coincident with provided points array.</returns>
-        public virtual Bentley.Civil.Geometry.InclusionStatus CheckPointArrayInclusion(Bentley.Geometry.DPoint3d[] pointArray)
+        public virtual InclusionStatus CheckPointArrayInclusion(Bentley.Geometry.DPoint3d[] pointArray)
         {
             // This always returns Inside, whatever the points.
             return InclusionStatus.Inside;

@@ -1,6 +1,5 @@
 using System;
 using Bentley.Logging;
-using Bentley.ECSystem.Logging;
 
 namespace Bentley.Civil.Geometry.Linear
 {
@@ -518,9 +517,9 @@ namespace Bentley.Civil.Geometry.Linear
 		/// The user path also stops finalization through DisposeNative. The finalizer path only
 		/// releases native memory.
 		/// </summary>
-		protected virtual void Dispose(bool fromUserCode)
+		protected virtual void Dispose(bool disposing)
 		{
-			if (fromUserCode)
+			if (disposing)
 			{
 				DisposeNative();
 			}

@@ -26,6 +26,25 @@ namespace Bentley.Civil.Geometry.Linear
 		private double m_offsetOnExtension;
 		private LinearElement m_Element;
 
+		/// <summary>
+		/// A point of an element at a distance along it (its parameter is the share of the length).
+		/// </summary>
+		internal LinearPoint(LinearElement element, BcPoint point)
+		{
+			m_Element = element;
+			m_distanceAlong = point.Distance;
+			m_isDistanceAlongCalculated = true;
+			m_positionAlong = element.GetParameterFromDistance(point.Distance, 0.001);
+			m_offset = point.Offset;
+			m_Coordinates = point.Coordinates;
+			m_tangentDirection = point.Direction;
+			m_tangent = new Geometry.DPoint3d(Math.Cos(point.Direction), Math.Sin(point.Direction), 0.0);
+			m_isOnExtension = point.OnExtension;
+			m_pointOnExtension = point.PointOnExtension;
+			m_distanceOnExtension = point.DistanceOnExtension;
+			m_offsetOnExtension = point.OffsetOnExtension;
+		}
+
 		private void ReleaseResources()
 		{
 		}

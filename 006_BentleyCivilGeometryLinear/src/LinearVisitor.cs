@@ -1,4 +1,3 @@
-using Bentley.Civil.Geometry.Spatial;
 namespace Bentley.Civil.Geometry.Linear
 {
     /// <summary>

@@ -1,5 +1,4 @@
 using Bentley.Geometry;
-using Bentley.Geometry.Convert;
 using Bentley.Civil.BCSystem.Base;
 
 namespace Bentley.Civil.Geometry.Linear

@@ -10,7 +10,7 @@ namespace Bentley.Civil.Geometry.Linear
 /// <seealso cref="ProfileParabola" />        
 /// <b>Library: </b>To use this class the following assemblies must be referenced:
 /// <para>Bentley.Civil.Geometry.Linear.2.0.dll</para>
-public class ProfileLine : ProfileElement
+public partial class ProfileLine : ProfileElement
     {
     private unsafe IBcVLinearLine *m_unmanaged;
 

@@ -2,11 +2,10 @@ using System;
 using Bentley.Civil;
 using Bentley.Civil.BCSystem.Base;
 using Bentley.Geometry;
-using Bentley.Geometry.Convert;
 
 namespace Bentley.Civil.Geometry.Linear
 {
-    public class ProfileLineString : ProfileElement
+    public partial class ProfileLineString : ProfileElement
     {
 
         unsafe private IBcVLinearLineString* m_unmanaged;
