@@ -2,9 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using Bentley.Geometry;
 using Bentley.Exceptions;
-using Bentley.Geometry.Internal;
 using System.ComponentModel;
-using Bentley.Civil.DTM.Collections;
 using System.Runtime.InteropServices;
 
 namespace Bentley.Civil.DTM {
@@ -509,7 +507,7 @@ namespace Bentley.Civil.DTM {
     /// Class representing the specific Dtm Exceptions.
     /// </summary>
     [Serializable]
-    public class DTMException : ProgrammerException {
+    public partial class DTMException : ProgrammerException {
         /// <summary>
         /// Native status and error number are kept separately from the message, so callers can
         /// branch on them.

@@ -239,7 +239,7 @@ namespace Bentley.Civil.DTM
         }
     }
 
-    public class DTMDrapedLinearElementPoint
+    public partial class DTMDrapedLinearElementPoint
     {
         private DTMDrapedLinearElementPointCode m_code;
         private double m_distanceAlong;

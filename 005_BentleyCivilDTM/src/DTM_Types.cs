@@ -2,9 +2,7 @@ using Bentley.Exceptions;
 using System;
 using Bentley.Geometry;
 using System.Runtime.CompilerServices;
-using Bentley.Geometry.Internal;
 using System.ComponentModel;
-using Bentley.Civil.DTM.Collections;
 using System.Runtime.InteropServices;
 
 namespace Bentley.Civil.DTM {
@@ -67,7 +65,7 @@ namespace Bentley.Civil.DTM {
     /// <summary>
     /// This class represents the Civil DTM Complex linear feature.
     /// </summary>
-    public class DTMComplexLinearFeature : DTMFeature {
+    public partial class DTMComplexLinearFeature : DTMFeature {
 
         #region Private Fields
 
@@ -597,7 +595,7 @@ namespace Bentley.Civil.DTM {
     /// <summary>
     /// Represents the Civil DTM feature spot.
     /// </summary>
-    public class DTMSpot : DTMFeature {
+    public partial class DTMSpot : DTMFeature {
 
         #region Private Fields
 
