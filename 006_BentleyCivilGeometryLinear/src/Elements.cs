@@ -21,6 +21,9 @@ namespace Bentley.Civil.Geometry.Linear
 
         protected override unsafe IBcLinearEl* getBcLinearEl() { return (IBcLinearEl*)m_unmanaged; }
 
+        /// <summary>Direction from start to end (radians, counterclockwise from +X).</summary>
+        public double Direction { get { return Core.DirectionAt(0.0); } }
+
         public void Reverse() { Core.Reverse(); }
     }
 
@@ -130,6 +133,10 @@ namespace Bentley.Civil.Geometry.Linear
         protected override unsafe IBcLinearEl* getBcLinearEl() { return (IBcLinearEl*)m_unmanaged; }
 
         public DPoint3d[] GetVertices() { return (DPoint3d[])((BcLineString)Core).Points.Clone(); }
+
+        public int VerticesCount { get { return ((BcLineString)Core).Points.Length; } }
+
+        public DPoint3d Vertex(int index) { return ((BcLineString)Core).Points[index]; }
 
         public void Reverse() { Core.Reverse(); }
     }

@@ -48,7 +48,13 @@ namespace Bentley.Civil.Geometry.Linear
         {
             List<BcPoint> result = new List<BcPoint>();
             double length = core.Length, h = 1e-6 * Math.Max(1.0, length);
-            List<double> distances = core.Roots(slope);
+            // A slope that jumps at a vertex changes sign there: such a root is the vertex.
+            List<double> vertices = core.Vertices();
+            List<double> distances = core.Roots(slope).ConvertAll(s =>
+            {
+                int i = vertices.FindIndex(v => Math.Abs(v - s) <= 2.0 * h);
+                return i < 0 ? s : vertices[i];
+            });
             distances.RemoveAll(s => s <= h || s >= length - h);
             if (endPoints)
             {

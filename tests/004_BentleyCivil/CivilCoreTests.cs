@@ -5,6 +5,7 @@ using Xunit;
 
 namespace Tests.BentleyCivilTests
 {
+    [Collection("Start console")]
     public class CivilCoreTests
     {
         [Fact]

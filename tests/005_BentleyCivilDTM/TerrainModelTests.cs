@@ -6,6 +6,7 @@ using Xunit;
 
 namespace Tests.BentleyCivilDTMTests
 {
+    [Collection("Start console")]
     public class TerrainModelTests
     {
         [Fact]

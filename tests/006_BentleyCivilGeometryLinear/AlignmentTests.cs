@@ -6,6 +6,7 @@ using Xunit;
 
 namespace Tests.BentleyCivilGeometryLinearTests
 {
+    [Collection("Start console")]
     public class AlignmentTests
     {
         static DPoint3d P(double x, double y) { return new DPoint3d(x, y, 0.0); }
