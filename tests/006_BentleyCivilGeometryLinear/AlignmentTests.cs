@@ -163,9 +163,25 @@ namespace Tests.BentleyCivilGeometryLinearTests
             Assert.Equal(9.7, high.Item(0).Coordinates.Y, 9);
             Assert.Equal(curve.GetYAtX(80), ((ProfileParabola)curve.Clone()).GetYAtX(80), 9);
 
+            ProfileElement fitted = ProfileElement.Create1(0, 300, new[] { P(0, 100), P(100, 105), P(200, 98), P(300, 101) });
+            Assert.Equal(100, fitted.GetYAtX(0), 9);
+            Assert.Equal(101.5, fitted.GetYAtX(150), 9);
+            Assert.True(fitted.IsDefinedAtX(300));
+
             var gapped = new ProfileComplex(new ProfileElement[] { new ProfileLine(P(0, 0), P(10, 1)), null, new ProfileLine(P(20, 1), P(30, 0)) });
             Assert.False(gapped.IsDefinedAtX(15));
             Assert.Equal(0.5, gapped.GetYAtX(25), 9);
+        }
+
+        [Fact]
+        public void SplineInterpolatesItsPointsWithTheEndTangents()
+        {
+            BSpline spline = BSpline.CreateByCubicInterpolation(new[] { P(0, 0), P(10, 5), P(20, 0), P(30, 5) },
+                new[] { new DVector3d(0, 1, 0), new DVector3d(1, 0, 0) }, false, true, false, true, false);
+            Assert.Equal(0.0, spline.ProjectPointOnPerpendicular(P(20, 0)).Offset, 9);
+            Assert.Equal(Math.PI / 2, spline.StartPoint.TangentDirection, 6);
+            Assert.Equal(0.0, spline.EndPoint.TangentDirection, 6);
+            Assert.Equal(30, spline.EndPoint.Coordinates.X, 9);
         }
 
         [Fact]
