@@ -14,7 +14,7 @@ namespace SteelSectionsLibrary
     /// thicknesses, web thicknesses and depths. The bottom depth and web thickness are also exposed
     /// as the haunch.
     /// </summary>
-    internal class CSectionBuiltUpHaunched : CSectionBuiltUp, ISectionBuiltUpHaunchedI
+    internal class CSectionBuiltUpHaunched : CSectionBuiltUp, ISectionBuiltUpHaunchedI, IBuiltUpIWithHaunchSection
     {
         private double mbfTop; private double mbfBot;
         private double mtwTop; private double mtwBot;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 
 using SectionApi1 = Bentley.Structural.SectionApi1;
 using MathExtensions.XYZ;
+using XYZ = MathExtensions.XYZ;
 using MathExtensions;
 using MathExtensions.Solvers;
 
@@ -1543,7 +1544,7 @@ namespace SteelSectionsLibrary
                         {
                             double SectorialMoment, SectorialArea;
 
-                            mSegment.SectorialProperties(Axis, out SectorialArea, out SectorialMoment);
+                            mSegment.SectorialProperties(Axis, out SectorialMoment, out SectorialArea);
 
                             double SegmentDirection;
                             int PointIndex;

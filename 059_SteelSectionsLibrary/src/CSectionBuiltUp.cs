@@ -24,6 +24,30 @@ namespace SteelSectionsLibrary
 		{
 		}
 
+		/// <summary>
+		/// The unbraced length A and the built-up data are lengths and scale linearly.
+		/// </summary>
+		protected CSectionBuiltUp(CSectionBuiltUp sectionToClone, double scaleFactor)
+			: base(sectionToClone, scaleFactor)
+		{
+			mSnugTightBoltedConnectors = sectionToClone.mSnugTightBoltedConnectors;
+			mA = scaleFactor * sectionToClone.mA;
+			mBuiltUpPropertiesr = new CBuiltUpProperties(sectionToClone.mBuiltUpPropertiesr, scaleFactor);
+			mBuiltUpPropertiest = new CBuiltUpProperties(sectionToClone.mBuiltUpPropertiest, scaleFactor);
+		}
+
+		protected override CSection InternalCloneScaled(double scaleFactor)
+		{
+			return new CSectionBuiltUp(this, scaleFactor);
+		}
+
+		public override bool SupportsSectionApi1 => false;
+
+		protected override Bentley.Structural.SectionApi1.SectionType Api1SectionType
+		{
+			get { throw new NotSupportedException(); }
+		}
+
 		public bool SnugTightBoltedConnectors
 		{
 			get{ return mSnugTightBoltedConnectors; }

@@ -29,6 +29,21 @@ namespace SteelSectionsLibrary
             mtfBot = tfBot;
             mtw = tw;
         }
+
+        protected CSectionBuiltUpBox(CSectionBuiltUpBox sectionToClone, double scaleFactor)
+            : base(sectionToClone, scaleFactor)
+        {
+            mH = scaleFactor * sectionToClone.mH;
+            mB = scaleFactor * sectionToClone.mB;
+            mtfTop = scaleFactor * sectionToClone.mtfTop;
+            mtfBot = scaleFactor * sectionToClone.mtfBot;
+            mtw = scaleFactor * sectionToClone.mtw;
+        }
+
+        protected override CSection InternalCloneScaled(double scaleFactor)
+        {
+            return new CSectionBuiltUpBox(this, scaleFactor);
+        }
         
         public double H { get { return mH; } }
         public double B { get { return mB; } }

@@ -22,6 +22,20 @@ namespace SteelSectionsLibrary
             mtf = tf;
         }
 
+        protected CSectionBuiltUpC(CSectionBuiltUpC sectionToClone, double scaleFactor)
+            : base(sectionToClone, scaleFactor)
+        {
+            md = scaleFactor * sectionToClone.md;
+            mbf = scaleFactor * sectionToClone.mbf;
+            mtw = scaleFactor * sectionToClone.mtw;
+            mtf = scaleFactor * sectionToClone.mtf;
+        }
+
+        protected override CSection InternalCloneScaled(double scaleFactor)
+        {
+            return new CSectionBuiltUpC(this, scaleFactor);
+        }
+
         public double d { get { return md; } }
         public double bf { get { return mbf; } }
         public double tw { get { return mtw; } }

@@ -19,6 +19,22 @@ namespace SteelSectionsLibrary
 			mtfTop = tfTop;
 			mtfBot = tfBot;
 		}
+
+		protected CSectionBuiltUpI(CSectionBuiltUpI sectionToClone, double scaleFactor)
+			: base(sectionToClone, scaleFactor)
+		{
+			md = scaleFactor * sectionToClone.md;
+			mbfTop = scaleFactor * sectionToClone.mbfTop;
+			mbfBot = scaleFactor * sectionToClone.mbfBot;
+			mtw = scaleFactor * sectionToClone.mtw;
+			mtfTop = scaleFactor * sectionToClone.mtfTop;
+			mtfBot = scaleFactor * sectionToClone.mtfBot;
+		}
+
+		protected override CSection InternalCloneScaled(double scaleFactor)
+		{
+			return new CSectionBuiltUpI(this, scaleFactor);
+		}
 		public double d{get{return md; } }
 		public double bfTop{get{return mbfTop; } }
 		public double bfBot{get{ return mbfBot; } }

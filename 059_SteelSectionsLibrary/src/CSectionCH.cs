@@ -18,6 +18,25 @@ namespace SteelSectionsLibrary
             mt = t;
         }
 
+        protected CSectionCH(CSectionCH sectionToClone, double scaleFactor)
+            : base(sectionToClone, scaleFactor)
+        {
+            mD = scaleFactor * sectionToClone.mD;
+            mt = scaleFactor * sectionToClone.mt;
+        }
+
+        protected override CSection InternalCloneScaled(double scaleFactor)
+        {
+            return new CSectionCH(this, scaleFactor);
+        }
+
+        public override bool SupportsSectionApi1 => false;
+
+        protected override Bentley.Structural.SectionApi1.SectionType Api1SectionType
+        {
+            get { throw new System.NotSupportedException(); }
+        }
+
         public double D { get { return mD; } }
         public double t { get { return mt; } }
     }

@@ -21,8 +21,8 @@ namespace SteelSectionsLibrary
             // the long leg, with half a thickness taken off each free end.
             var aux = new CSectionCustom("L", false, ESectionType.eOpenThinWalled);
 
-            double LongDepth = (LegsBackToBack == ELegsBackToBack.D ? md : mb);
-            double LongFlangeWidth = (LegsBackToBack == ELegsBackToBack.D ? mb : md);
+            double LongDepth = (LegsBackToBack == ELegsBackToBack.eLLBB ? md : mb);
+            double LongFlangeWidth = (LegsBackToBack == ELegsBackToBack.eLLBB ? mb : md);
             double Thickness = mt;
             IPoint P1 = aux.AddPoint(0, 0);
             IPoint P2 = aux.AddPoint(LongFlangeWidth - Thickness / 2, 0);
@@ -31,7 +31,7 @@ namespace SteelSectionsLibrary
             aux.AddSegment(P2, P3, Thickness);
             aux.CalculateProperties();
             BuiltUpPropertiest.Ri = Math.Min(aux.RrrP,aux.RttP);
-            BuiltUpPropertiest.Rib = (LegsBackToBack == ELegsBackToBack.D) ? aux.Rtt : aux.Rrr;
+            BuiltUpPropertiest.Rib = (LegsBackToBack == ELegsBackToBack.eLLBB) ? aux.Rtt : aux.Rrr;
             // Twice the distance from the single angle's centroid to its half flange width, plus
             // the gap s.
             BuiltUpPropertiest.H = 2 * ((LongFlangeWidth / 2) - aux.Rgc) + s;
@@ -52,6 +52,22 @@ namespace SteelSectionsLibrary
             // This must run last, because it reads the fields that were just set, including s
             // through its property.
             FillBuiltUpProperties();
+        }
+
+        protected CSectionDoubleAngle(CSectionDoubleAngle sectionToClone, double scaleFactor)
+            : base(sectionToClone, scaleFactor)
+        {
+            md = scaleFactor * sectionToClone.md;
+            mb = scaleFactor * sectionToClone.mb;
+            mt = scaleFactor * sectionToClone.mt;
+            ms = scaleFactor * sectionToClone.ms;
+            mk = scaleFactor * sectionToClone.mk;
+            mLegsBackToBack = sectionToClone.mLegsBackToBack;
+        }
+
+        protected override CSection InternalCloneScaled(double scaleFactor)
+        {
+            return new CSectionDoubleAngle(this, scaleFactor);
         }
 
         public double d

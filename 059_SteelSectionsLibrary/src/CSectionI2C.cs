@@ -27,6 +27,23 @@ namespace SteelSectionsLibrary
             ms = s;
         }
 
+        protected CSectionI2C(CSectionI2C sectionToClone, double scaleFactor)
+            : base(sectionToClone, scaleFactor)
+        {
+            md = scaleFactor * sectionToClone.md;
+            mbf = scaleFactor * sectionToClone.mbf;
+            mtw = scaleFactor * sectionToClone.mtw;
+            mtf = scaleFactor * sectionToClone.mtf;
+            mk = scaleFactor * sectionToClone.mk;
+            mk1 = scaleFactor * sectionToClone.mk1;
+            ms = scaleFactor * sectionToClone.ms;
+        }
+
+        protected override CSection InternalCloneScaled(double scaleFactor)
+        {
+            return new CSectionI2C(this, scaleFactor);
+        }
+
         public double d { get { return md; } }
         public double bf { get { return mbf; } }
         public double tw { get { return mtw; } }

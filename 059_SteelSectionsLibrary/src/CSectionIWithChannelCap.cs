@@ -34,6 +34,24 @@ namespace SteelSectionsLibrary
             mCtf = Ctf;
         }
 
+        protected CSectionIWithChannelCap(CSectionIWithChannelCap sectionToClone, double scaleFactor)
+            : base(sectionToClone, scaleFactor)
+        {
+            mWd = scaleFactor * sectionToClone.mWd;
+            mWbf = scaleFactor * sectionToClone.mWbf;
+            mWtw = scaleFactor * sectionToClone.mWtw;
+            mWtf = scaleFactor * sectionToClone.mWtf;
+            mCd = scaleFactor * sectionToClone.mCd;
+            mCbf = scaleFactor * sectionToClone.mCbf;
+            mCtw = scaleFactor * sectionToClone.mCtw;
+            mCtf = scaleFactor * sectionToClone.mCtf;
+        }
+
+        protected override CSection InternalCloneScaled(double scaleFactor)
+        {
+            return new CSectionIWithChannelCap(this, scaleFactor);
+        }
+
         public double Wd { get { return mWd; } }
         public double Wbf { get { return mWbf; } }
         public double Wtw { get { return mWtw; } }

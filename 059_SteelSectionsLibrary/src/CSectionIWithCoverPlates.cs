@@ -29,6 +29,24 @@ namespace SteelSectionsLibrary
             mt2 = t2;
         }
 
+        protected CSectionIWithCoverPlates(CSectionIWithCoverPlates sectionToClone, double scaleFactor)
+            : base(sectionToClone, scaleFactor)
+        {
+            md = scaleFactor * sectionToClone.md;
+            mbf = scaleFactor * sectionToClone.mbf;
+            mtw = scaleFactor * sectionToClone.mtw;
+            mtf = scaleFactor * sectionToClone.mtf;
+            mb1 = scaleFactor * sectionToClone.mb1;
+            mt1 = scaleFactor * sectionToClone.mt1;
+            mb2 = scaleFactor * sectionToClone.mb2;
+            mt2 = scaleFactor * sectionToClone.mt2;
+        }
+
+        protected override CSection InternalCloneScaled(double scaleFactor)
+        {
+            return new CSectionIWithCoverPlates(this, scaleFactor);
+        }
+
         public double d { get { return md; } }
         public double bf { get { return mbf; } }
         public double tw { get { return mtw; } }

@@ -14,6 +14,25 @@ namespace SteelSectionsLibrary
             mb = t;
         }
 
+        protected CSectionRectangularBar(CSectionRectangularBar sectionToClone, double scaleFactor)
+            : base(sectionToClone, scaleFactor)
+        {
+            md = scaleFactor * sectionToClone.md;
+            mb = scaleFactor * sectionToClone.mb;
+        }
+
+        protected override CSection InternalCloneScaled(double scaleFactor)
+        {
+            return new CSectionRectangularBar(this, scaleFactor);
+        }
+
+        public override bool SupportsSectionApi1 => false;
+
+        protected override Bentley.Structural.SectionApi1.SectionType Api1SectionType
+        {
+            get { throw new System.NotSupportedException(); }
+        }
+
         public double d
         {
             get { return md; }

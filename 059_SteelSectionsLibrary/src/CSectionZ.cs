@@ -23,6 +23,27 @@ namespace SteelSectionsLibrary
             mtf = tf;
         }
 
+        protected CSectionZ(CSectionZ sectionToClone, double scaleFactor)
+            : base(sectionToClone, scaleFactor)
+        {
+            md = scaleFactor * sectionToClone.md;
+            mbf = scaleFactor * sectionToClone.mbf;
+            mtw = scaleFactor * sectionToClone.mtw;
+            mtf = scaleFactor * sectionToClone.mtf;
+        }
+
+        protected override CSection InternalCloneScaled(double scaleFactor)
+        {
+            return new CSectionZ(this, scaleFactor);
+        }
+
+        public override bool SupportsSectionApi1 => false;
+
+        protected override Bentley.Structural.SectionApi1.SectionType Api1SectionType
+        {
+            get { throw new System.NotSupportedException(); }
+        }
+
         public double d { get { return md; } }
         public double bf { get { return mbf; } }
         public double tw { get { return mtw; } }

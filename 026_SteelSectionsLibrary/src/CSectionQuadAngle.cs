@@ -1,0 +1,61 @@
+namespace SteelSectionsLibrary
+{
+    /// <summary>
+    /// Four angles set as a cross, with the dimensions of the star angle.
+    /// </summary>
+    internal class CSectionQuadAngle : CSectionBuiltUp, ISectionQuadAngle
+    {
+        private double md;
+        private double mb;
+        private double mt;
+        private double mk;
+        private double msr;
+        private double mst;
+        private ELegsBackToBack mLegsBackToBack;
+
+        public CSectionQuadAngle(string Name, double d, double b, double t, double sr, double st, double k, double connectorSp,
+            ELegsBackToBack LegsBackToBack)
+            : base(Name, EShape.QuadAngle)
+        {
+            md = d;
+            mb = b;
+            mt = t;
+            msr = sr;
+            mst = st;
+            mk = k;
+            A = connectorSp;
+            mLegsBackToBack = LegsBackToBack;
+        }
+
+        protected CSectionQuadAngle(CSectionQuadAngle sectionToClone, double scaleFactor)
+            : base(sectionToClone, scaleFactor)
+        {
+            md = scaleFactor * sectionToClone.md;
+            mb = scaleFactor * sectionToClone.mb;
+            mt = scaleFactor * sectionToClone.mt;
+            mk = scaleFactor * sectionToClone.mk;
+            msr = scaleFactor * sectionToClone.msr;
+            mst = scaleFactor * sectionToClone.mst;
+            mLegsBackToBack = sectionToClone.mLegsBackToBack;
+        }
+
+        protected override CSection InternalCloneScaled(double scaleFactor)
+        {
+            return new CSectionQuadAngle(this, scaleFactor);
+        }
+
+        public double Depth => md;
+
+        public double Breadth => mb;
+
+        public double Thickness => mt;
+
+        public double k => mk;
+
+        public double SpacingR => msr;
+
+        public double SpacingT => mst;
+
+        public ELegsBackToBack LegsBackToBack => mLegsBackToBack;
+    }
+}
