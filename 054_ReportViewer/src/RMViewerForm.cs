@@ -446,6 +446,18 @@ namespace ReportViewer
         }
 
         /// <summary>
+        /// The document's events can be hooked only once it has loaded: the viewer's context menu
+        /// and mouse handlers are joined to each new document here.
+        /// </summary>
+        private void axWebBrowser_DocumentComplete(object sender, AxSHDocVw.DWebBrowserEvents2_DocumentCompleteEvent e)
+        {
+            mshtml.HTMLDocumentEvents2_Event iEvent = (mshtml.HTMLDocumentEvents2_Event)this.axWebBrowser.Document;
+            iEvent.oncontextmenu += new mshtml.HTMLDocumentEvents2_oncontextmenuEventHandler(this.OnBrowserEvent_ContextMenu);
+            iEvent.onmousedown += new mshtml.HTMLDocumentEvents2_onmousedownEventHandler(this.iEvent_onmousedown);
+            iEvent.onmouseup += new mshtml.HTMLDocumentEvents2_onmouseupEventHandler(this.iEvent_onmouseup);
+        }
+
+        /// <summary>
         /// Shows the viewer's menu at the event's client coordinates. Returning false cancels the
         /// browser's own context menu.
         /// </summary>
