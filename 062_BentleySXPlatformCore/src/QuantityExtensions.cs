@@ -47,6 +47,22 @@ namespace Bentley.SXPlatform.Core
             return ToSmartString(value, type, unitPrefix, unitSuffix, CultureInfo.CurrentCulture);
         }
 
+        /// <summary>The number (inches) as a whole number and a fraction in sixteenths, reduced to
+        /// the smallest power of two, e.g. "1 3/4", "5/16", "12".</summary>
+        public static string asSPower2Fraction(this double value)
+        {
+            long sixteenths = (long)Math.Round(Math.Abs(value) * 16, MidpointRounding.AwayFromZero);
+            long whole = sixteenths / 16, numerator = sixteenths % 16, denominator = 16;
+            while (numerator > 0 && numerator % 2 == 0)
+            {
+                numerator /= 2;
+                denominator /= 2;
+            }
+            string text = numerator == 0 ? whole.ToString(CultureInfo.InvariantCulture)
+                : (whole == 0 ? "" : whole.ToString(CultureInfo.InvariantCulture) + " ") + numerator + "/" + denominator;
+            return value < 0 && sixteenths > 0 ? "-" + text : text;
+        }
+
         private static string ToSmartString(double value, DataType type, string unitPrefix, string unitSuffix, IFormatProvider provider)
         {
             Quantity quantity = value.FromDataType(type);

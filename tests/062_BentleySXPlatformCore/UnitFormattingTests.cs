@@ -50,6 +50,9 @@ namespace Tests.CoreTests
             Assert.Equal("1.5 kip", 1.5.ToSmartString(DataType.Force));
             Assert.Equal("0.00015 kip*in", 0.000149999.ToSmartString(DataType.Moment));
             Assert.Equal("0.00015", 0.000149999.ToSmartString());
+            Assert.Equal("1 3/4", 1.74.asSPower2Fraction());
+            Assert.Equal("5/16", 0.3125.asSPower2Fraction());
+            Assert.Equal("12", 11.99.asSPower2Fraction());
 
             SetSystem(UnitSystems.AMERICAN, ForceUnit.Kip, LengthUnit.Inch);
             Assert.Equal("0.2 kip/in", 0.2.ToSmartString(DataType.DistributedLoad));
