@@ -4,6 +4,11 @@ using System.Text;
 using System.IO;
 using System.Runtime.InteropServices;
 
+/// <summary>
+/// Called with the full path of the changed file; the text lives only for the call.
+/// </summary>
+public unsafe delegate void FileChangedDelegate(char* fullPathName);
+
 public class FileWatcher : IDisposable
 {
   public FileWatcher(string fullPathName){
@@ -39,14 +44,14 @@ public class FileWatcher : IDisposable
       char lastChar = array[num-1];
 
       // A directory such as C:\data becomes C:\data\ before it becomes the watch path.
-      if (lastChar != '\\'){
-        sb.Append("\\");
+      if (lastChar != Path.DirectorySeparatorChar){
+        sb.Append(Path.DirectorySeparatorChar);
       }
 
       string path = sb.ToString();
       m_watcher.Path = path;
-      m_watcher.EnableRaisingEvents = true;
       m_watcher.Filter = fileInfo.Name;
+      m_watcher.EnableRaisingEvents = true;
     }
 
     public void Enable([MarshalAs(UnmanagedType.U1)] bool TF){

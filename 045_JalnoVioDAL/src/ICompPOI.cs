@@ -1,4 +1,3 @@
-using JalnoVio.EngrUnits.Forces;
 
 namespace JalnoVio.DAL
 {

@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Runtime.InteropServices;
 
-using EngrUnits;
+using JalnoVio.ObjModel;
 
 namespace JalnoVio.DAL
 {

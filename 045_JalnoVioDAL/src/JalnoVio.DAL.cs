@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 
 using JalnoVio.ObjModel;
-using EngrUnits;
 
 namespace JalnoVio.DAL
 {

@@ -1,4 +1,5 @@
 using System.Xml.Serialization;
+namespace JalnoVio.ObjModel;
 
 /// <remarks/>
 [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]

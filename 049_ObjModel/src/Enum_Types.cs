@@ -1,5 +1,6 @@
 using System.Xml.Serialization;
 using System;
+namespace JalnoVio.ObjModel;
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
 [Serializable()]

@@ -1,3 +1,5 @@
+namespace JalnoVio.ObjModel;
+
 [System.Serializable]
 [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
 [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -611,6 +613,8 @@ public class SSConnectionType : ComponentType {
 public class SubstructureType : SSConnectionType {
     
     public string b;
+    
+    public OM_UnitType Units;
 }
 
 [System.Serializable()]

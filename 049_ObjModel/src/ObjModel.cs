@@ -3,6 +3,7 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Xml.Serialization;
+namespace JalnoVio.ObjModel;
 
 [Serializable]
 [GeneratedCode("xsd", "4.6.1055.0")]

@@ -1,6 +1,6 @@
 using System.Xml.Serialization;
 
-namespace ObjModel
+namespace JalnoVio.ObjModel
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
     [System.SerializableAttribute()]

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace ObjModel {
+namespace JalnoVio.ObjModel {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -1,4 +1,4 @@
-namespace ObjModel {
+namespace JalnoVio.ObjModel {
     using System.Xml.Serialization;
     
     
