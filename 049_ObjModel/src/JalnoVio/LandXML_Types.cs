@@ -20,14 +20,6 @@ namespace JalnoVio
         [XmlElement("GradeModel", typeof(GradeModel))]
         [XmlElement("Surfaces", typeof(Surfaces))]
         public object[] Items;
-        [XmlAttribute(DataType="date")]
-        public DateTime date;
-        [XmlIgnore]
-        public bool dateSpecified;
-        [XmlAttribute(DataType="time")]
-        public DateTime time;
-        [XmlIgnore]
-        public bool timeSpecified;
         [XmlAttribute]
         public string version;
     }
@@ -101,10 +93,6 @@ namespace JalnoVio
     {
         [XmlElement("Alignment")]
         public Alignment[] Alignment;
-        [XmlAttribute]
-        public string name;
-        [XmlAttribute]
-        public string desc;
     }
 
     [Serializable]
@@ -121,8 +109,6 @@ namespace JalnoVio
         public double length;
         [XmlAttribute]
         public double staStart;
-        [XmlAttribute]
-        public string desc;
     }
 
     [Serializable]
@@ -152,10 +138,6 @@ namespace JalnoVio
     {
         [XmlText]
         public string[] Text;
-        [XmlAttribute]
-        public string name;
-        [XmlAttribute]
-        public string pntRef;
     }
 
     [Serializable]
@@ -172,12 +154,6 @@ namespace JalnoVio
         public double length;
         [XmlIgnore]
         public bool lengthSpecified;
-        [XmlAttribute]
-        public string name;
-        [XmlAttribute]
-        public double staStart;
-        [XmlIgnore]
-        public bool staStartSpecified;
     }
 
     [Serializable]
@@ -197,16 +173,6 @@ namespace JalnoVio
         public clockwise rot;
         [XmlAttribute]
         public spiralType spiType;
-        [XmlAttribute]
-        public double dirStart;
-        [XmlIgnore]
-        public bool dirStartSpecified;
-        [XmlAttribute]
-        public double dirEnd;
-        [XmlIgnore]
-        public bool dirEndSpecified;
-        [XmlAttribute]
-        public string name;
     }
 
     [Serializable]
@@ -226,8 +192,6 @@ namespace JalnoVio
         public clockwise rot;
         [XmlAttribute]
         public curveType crvType;
-        [XmlIgnore]
-        public bool crvTypeSpecified;
         [XmlAttribute]
         public double dirStart;
         [XmlIgnore]
@@ -244,8 +208,6 @@ namespace JalnoVio
         public double radius;
         [XmlIgnore]
         public bool radiusSpecified;
-        [XmlAttribute]
-        public string name;
     }
 
     [Serializable]
@@ -271,8 +233,6 @@ namespace JalnoVio
         public string desc;
         [XmlAttribute]
         public double staStart;
-        [XmlIgnore]
-        public bool staStartSpecified;
         [XmlAttribute]
         public stateType state;
         [XmlIgnore]
@@ -306,8 +266,6 @@ namespace JalnoVio
     {
         [XmlText]
         public string[] Text;
-        [XmlAttribute]
-        public string desc;
     }
 
     /// <summary>
@@ -321,8 +279,6 @@ namespace JalnoVio
         public string[] Text;
         [XmlAttribute]
         public double length;
-        [XmlAttribute]
-        public string desc;
     }
 
     [Serializable]
@@ -335,8 +291,6 @@ namespace JalnoVio
         public double lengthIn;
         [XmlAttribute]
         public double lengthOut;
-        [XmlAttribute]
-        public string desc;
     }
 
     /// <summary>
@@ -346,10 +300,6 @@ namespace JalnoVio
     [XmlType(AnonymousType=true, Namespace="")]
     public class ProfSurf
     {
-        [XmlAttribute]
-        public string name;
-        [XmlAttribute]
-        public string desc;
     }
 
     [Serializable]
@@ -372,10 +322,6 @@ namespace JalnoVio
         public object[] Items;
         [XmlAttribute]
         public double sta;
-        [XmlAttribute]
-        public string name;
-        [XmlAttribute]
-        public string desc;
     }
 
     [Serializable]
@@ -384,10 +330,6 @@ namespace JalnoVio
     {
         [XmlElement("CrossSectPnt")]
         public CrossSectPnt[] CrossSectPnt;
-        [XmlAttribute]
-        public string name;
-        [XmlAttribute]
-        public string desc;
         [XmlAttribute]
         public sideofRoadType side;
         [XmlIgnore]
@@ -406,10 +348,6 @@ namespace JalnoVio
         public string[] Text;
         [XmlAttribute]
         public dataFormatType dataFormat;
-        [XmlIgnore]
-        public bool dataFormatSpecified;
-        [XmlAttribute]
-        public string code;
     }
 
     [Serializable]
@@ -418,10 +356,6 @@ namespace JalnoVio
     {
         [XmlElement("Roadway")]
         public Roadway[] Items;
-        [XmlAttribute]
-        public string name;
-        [XmlAttribute]
-        public string desc;
     }
 
     [Serializable]
@@ -430,8 +364,6 @@ namespace JalnoVio
     {
         [XmlAttribute]
         public string name;
-        [XmlAttribute]
-        public string desc;
         [XmlAttribute(DataType="IDREFS")]
         public string[] alignmentRefs;
         [XmlAttribute(DataType="IDREFS")]
@@ -454,8 +386,6 @@ namespace JalnoVio
         public GradeSurface[] Items;
         [XmlAttribute]
         public string name;
-        [XmlAttribute]
-        public string desc;
     }
 
     [Serializable]
@@ -464,10 +394,6 @@ namespace JalnoVio
     {
         [XmlElement("Zones")]
         public Zones[] Items;
-        [XmlAttribute]
-        public string name;
-        [XmlAttribute]
-        public string desc;
     }
 
     [Serializable]
@@ -567,10 +493,6 @@ namespace JalnoVio
     {
         [XmlElement("Surface")]
         public Surface[] Surface;
-        [XmlAttribute]
-        public string name;
-        [XmlAttribute]
-        public string desc;
     }
 
     [Serializable]
@@ -581,8 +503,6 @@ namespace JalnoVio
         public object[] Items;
         [XmlAttribute]
         public string name;
-        [XmlAttribute]
-        public string desc;
     }
 
     /// <summary>
