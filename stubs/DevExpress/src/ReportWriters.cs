@@ -157,7 +157,10 @@ namespace DevExpress.XtraReports.UI
                     for (int start = 0; start < Math.Max(text.Length, 1); start += width)
                     {
                         string part = text.Substring(start, Math.Min(width, text.Length - start));
-                        page.AddText(Writable(page, font, part, writable), fontSize, new PdfPoint(margin, y), font);
+                        if (part.Length > 0)
+                        {
+                            page.AddText(Writable(page, font, part, writable), fontSize, new PdfPoint(margin, y), font);
+                        }
                         y -= leading;
                     }
                 }
