@@ -29,7 +29,7 @@ namespace SteelSectionsLibrary
     }
 
     /// <summary>
-    /// Values are explicit and contiguous from 0 to 37, where 0 means no shape has been set.
+    /// Values are explicit and contiguous from 0 to 40, where 0 means no shape has been set.
     /// </summary>
     public enum EShape
     {
@@ -70,7 +70,10 @@ namespace SteelSectionsLibrary
         AASHTOTub = 34,
         PlatedAngle = 35,
         StarAngle = 36,
-        QuadAngle =37
+        QuadAngle =37,
+        Pipe = 38,
+        Bar = 39,
+        DefinedI = 40
     }
 
     public enum ESegmentOrientation

@@ -32,19 +32,19 @@ namespace SteelDesignLibrary
                 case SteelSectionsLibrary.EShape.Box:
                     return new CSectionBoxGeometricDesignCalculations(Section as SteelSectionsLibrary.ISectionBox);
 
-                case SteelSectionsLibrary.EShape.CH:
+                case SteelSectionsLibrary.EShape.CircularHollow:
                     return new CSectionCHGeometricDesignCalculations(Section as SteelSectionsLibrary.ISectionCH);
 
-                case SteelSectionsLibrary.EShape.L:
+                case SteelSectionsLibrary.EShape.Angle:
                     return new CSectionLGeometricDesignCalculations(Section as SteelSectionsLibrary.ISectionL);
 
-                case SteelSectionsLibrary.EShape.T:
+                case SteelSectionsLibrary.EShape.Tee:
                     return new CSectionTGeometricDesignCalculations(Section as SteelSectionsLibrary.ISectionT);
 
                 // DefinedI and BuiltupI share one calculator, so both must implement
                 // ISectionBuiltUpI.
                 case SteelSectionsLibrary.EShape.DefinedI:
-                case SteelSectionsLibrary.EShape.BuiltupI:
+                case SteelSectionsLibrary.EShape.BuiltUpI:
                     return new CSectionBuiltUpIGeometricDesignCalculations(Section as SteelSectionsLibrary.ISectionBuiltUpI);
 
                 case SteelSectionsLibrary.EShape.Channel:

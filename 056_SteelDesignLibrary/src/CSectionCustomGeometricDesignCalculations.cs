@@ -3,6 +3,7 @@ using System.Linq;
 
 using SteelSectionsLibrary;
 using MathExtensions;
+using XYZ = MathExtensions.XYZ;
 
 namespace SteelDesignLibrary
 {
@@ -176,7 +177,7 @@ namespace SteelDesignLibrary
             if (!v.IsJoin)
             {
                // Uses the declared Orientation and not the geometry, unlike GetNumberOfWebs.
-               if (v.Orientation == ESegmentOrientation.Web)
+               if (v.Orientation == ESegmentOrientation.Vertical)
                {
                   Thickness = Math.Max(Thickness, v.Thickness);
                }
@@ -195,7 +196,7 @@ namespace SteelDesignLibrary
          {
             if (!v.IsJoin)
             {
-               if (v.Orientation == ESegmentOrientation.Flange)
+               if (v.Orientation == ESegmentOrientation.Horizontal)
                {
                   Thickness = Math.Min(Thickness, v.Thickness);
                }

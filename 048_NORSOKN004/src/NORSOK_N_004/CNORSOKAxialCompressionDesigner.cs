@@ -187,8 +187,7 @@ namespace NORSOK_N_004
             Results.CompressionIntermediateResults.Compression_Fc_y[Index] = mFc_y;
             Results.CompressionIntermediateResults.Compression_Fe_z[Index] = mFez;
             Results.CompressionIntermediateResults.Compression_Fe_y[Index] = mFey;
-            // mFy_by_Fcle is computed but not written out, even though the results class has a
-            // Fy_byFcle slot for it.
+            Results.CompressionIntermediateResults.Fy_byFcle[Index] = mFy_by_Fcle;
             Results.CompressionIntermediateResults.Compression_Gamma_m[Index] = mGamma_M;
             Results.CompressionCapacities.NcRdz[Index] = mNcrdz;
             Results.CompressionCapacities.NcRdy[Index] = mNcrdy;

@@ -46,7 +46,7 @@ namespace NORSOK_N_004
             double _TensileCapacity = mTensionDesigner.TensileCapacity.Value;
             double _BendingCapacity = mBendingDesigner.BendingCapacity.Value;
 
-            mReferences.AddReference(600, EPriority.COMMON);
+            mReferences.AddReference(600, EPriority.Low);
 
             // The tension term is raised to the power 1.75 before the linear bending ratio is
             // added.
@@ -66,11 +66,11 @@ namespace NORSOK_N_004
             // The clause actually cited is the one whose check governs.
             if (CombinedCapacity > CombinedCapacity2)
             {
-                mReferences.AddReference(601, EPriority.COMMON);
+                mReferences.AddReference(601, EPriority.Low);
             }
             else
             {
-                mReferences.AddReference(602, EPriority.COMMON);
+                mReferences.AddReference(602, EPriority.Low);
             }
 
             return Math.Max(CombinedCapacity, CombinedCapacity2); ;

@@ -46,7 +46,7 @@ namespace NORSOK_N_004
             // object is created.
             switch (shape)
             {
-                case EShape.Circular_Hollow:
+                case EShape.CircularHollow:
                     lMember = new CNORSOKMemberCircularHollow((ISectionCH)Section, Material, Length);
                     break;
                 default:

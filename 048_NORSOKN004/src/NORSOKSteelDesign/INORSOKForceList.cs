@@ -1,0 +1,11 @@
+using SteelDesignLibrary;
+
+namespace NORSOKSteelDesign
+{
+	/// <summary>
+	/// List of NORSOK forces.
+	/// </summary>
+	public interface INORSOKForceList : IForces<INORSOKForce, INORSOKForceList>
+	{
+	}
+}

@@ -1,0 +1,10 @@
+namespace SteelDesignLibrary
+{
+    /// <summary>
+    /// Per-force list of intermediate values.
+    /// </summary>
+    public interface IIntermediateResultList : IResultList<IIntermediateResult>
+    {
+    }
+
+}
