@@ -10,7 +10,8 @@ using Xunit;
 
 namespace Tests.NORSOKN004Tests
 {
-    /// <summary>NORSOK N-004 checks of a tubular member through the design wrapper, as the start's 048 command runs them (MN, m, MPa).</summary>
+    /// <summary>NORSOK N-004 checks of a tubular member through the design wrapper, as the start's 048 command runs them (MN, m, MPa).
+    /// One collection: the code's reference list and the warnings are static.</summary>
     [Collection("Start console")]
     public class NORSOKTests
     {
