@@ -801,6 +801,21 @@ public class ColumnLink<T>:Column,IColumnData<T>
 	}
 
 		/// <summary>
+		/// Reads a value column the way DataColumn does: string columns pick the plain or the JSON
+		/// string conversor from the stored data.
+		/// </summary>
+		private void ReadFromDataColumn(IColumnReader reader)
+		{
+			IConversor conversor = typeof(T) == typeof(string) ? DataColumn<T>.GetConversorForStringColumn(reader) : m_conversor;
+			foreach (Guid row in reader.Rows)
+			{
+				object value = reader.Read(row, typeof(T), conversor);
+				if (value != null)
+					SetValueIn(row, (T)value);
+			}
+		}
+
+		/// <summary>
 		/// Reads the reference column.
 		/// </summary>
 		/// <param name="reader">The reader.</param>

@@ -1,8 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Bentley.UI.Util;
-using Bentley.BSIJ.Util;
 
 namespace Bentley.SXPlatform.Data
 {

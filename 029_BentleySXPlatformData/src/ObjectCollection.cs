@@ -1,4 +1,3 @@
-using Bentley.Common;
 using System;
 using System.Collections;
 using System.Collections.Generic;

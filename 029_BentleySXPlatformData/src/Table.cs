@@ -104,6 +104,11 @@ namespace Bentley.SXPlatform.Data
 			return AddColumn(name, EqualityComparer<T>.Default, default(T));
 		}
 
+		public DataColumn<T> AddColumn<T>(string name, IEqualityComparer<T> comparer)
+		{
+			return AddColumn(name, comparer, default(T));
+		}
+
 		public DataColumn<T> AddColumn<T>(string name, IEqualityComparer<T> comparer, T defaultValue)
 		{
 			return AddColumn(name, comparer, defaultValue, null);
