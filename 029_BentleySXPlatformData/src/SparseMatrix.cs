@@ -49,8 +49,8 @@ namespace Bentley.SXPlatform.Data
         /// </summary>
         private void AssignData(Kr row, Kc column, V value)
         {
-            // Writing default(V) into a column with no data does nothing and allocates nothing.
-            if (IsColumnEmpty(column) && Equals(value, default(V)))
+            // Writing the default value into a column with no data does nothing and allocates nothing.
+            if (IsColumnEmpty(column) && m_comparer.Equals(value, m_default))
                 return;
 
             EnsureColumnExists(column);
@@ -148,9 +148,9 @@ namespace Bentley.SXPlatform.Data
         {
             get
             {
-                // A missing or empty column yields default(V) without touching storage.
+                // A missing or empty column yields the default value without touching storage.
                 if (IsColumnEmpty(column))
-                    return default(V);
+                    return m_default;
 
                 return m_columns[column][row];
             }
