@@ -105,11 +105,6 @@ namespace Bentley.SXPlatform.Data
             throw new ArgumentException(string.Format("Column '{0}' is not a reference column", column.Name));
         }
 
-        public override string ToString()
-        {
-            return string.Format("Column: {0}", m_name);
-        }
-
         public string Name
         {
             get { return m_name; }

@@ -142,12 +142,5 @@ namespace Bentley.SXPlatform.Data
             return hash;
         }
 
-        public override string ToString()
-        {
-            var items = new List<string>();
-            foreach (var pair in m_properties)
-                items.Add(pair.Key + "=" + pair.Value);
-            return string.Format("{0}{{{1}}}", m_identifier, string.Join(", ", items));
-        }
     }
 }

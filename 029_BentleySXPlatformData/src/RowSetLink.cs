@@ -141,11 +141,6 @@ namespace Bentley.SXPlatform.Data
             get { return m_parent.Name; }
         }
 
-        public override string ToString()
-        {
-            return "RowSetLink: " + TableName + '(' + m_rows.Count + ')';
-        }
-
         public IEnumerator<Guid> GetEnumerator()
         {
             return m_rows.GetEnumerator();

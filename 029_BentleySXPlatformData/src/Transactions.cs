@@ -119,16 +119,6 @@ namespace Bentley.SXPlatform.Data
         }
 
         public bool Enabled { get; set; }
-
-        public int UndoCount
-        {
-            get { return m_undo.Count; }
-        }
-
-        public int RedoCount
-        {
-            get { return m_redo.Count; }
-        }
     }
 
     /// <summary>

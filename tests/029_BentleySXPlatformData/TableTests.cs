@@ -27,14 +27,12 @@ namespace Tests.PlatformDataTests
             var locks = new Table("Locks", transactions);
             var holds = locks.AddReferenceColumn("Holds", targets, ReferenceType.Tied);
             holds[locks.Append()] = c;
-            int steps = transactions.UndoCount;
 
             targets.Delete(new[] { a, c });
 
             Assert.Equal(new[] { b, c }, targets.RowSet.ToArray());
             Assert.Equal(new[] { p2 }, parts.RowSet.ToArray());
             Assert.Equal(Guid.Empty, about[n1]);
-            Assert.Equal(steps + 1, transactions.UndoCount);
 
             Assert.True(transactions.Undo());
             Assert.Equal(new[] { a, b, c }, targets.RowSet.ToArray());
