@@ -632,7 +632,7 @@ namespace RCPierDevExpressReports
         {
             DesignDetail dd;
             string localPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
-            localPath += "\\Reports\\RCPEquations\\";
+            localPath = Path.Combine(localPath, "Reports", "RCPEquations") + Path.DirectorySeparatorChar;
 
             dd.description = "Factored design moment, Mu ";
             dd.reference = string.Empty;
@@ -721,7 +721,7 @@ namespace RCPierDevExpressReports
             DesignDetail dd;
             dd = new DesignDetail();
             string localPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
-            localPath += "\\Reports\\RCPEquations\\";
+            localPath = Path.Combine(localPath, "Reports", "RCPEquations") + Path.DirectorySeparatorChar;
             dd.description = "Spacing of transverse reinforcement, s";
             dd.reference = string.Empty;
             dd.hasEquation = false;
@@ -1003,7 +1003,7 @@ namespace RCPierDevExpressReports
             DesignDetail dd;
             dd = new DesignDetail();
             string localPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
-            localPath += "\\Reports\\RCPEquations\\";
+            localPath = Path.Combine(localPath, "Reports", "RCPEquations") + Path.DirectorySeparatorChar;
             dd.description = "Overall depth of the component, h";  
             dd.hasEquation = false;
             dd.equationPath = string.Empty;
@@ -1058,7 +1058,7 @@ namespace RCPierDevExpressReports
             DesignDetail dd;
             dd = new DesignDetail();
             string localPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
-            localPath += "\\Reports\\RCPEquations\\";
+            localPath = Path.Combine(localPath, "Reports", "RCPEquations") + Path.DirectorySeparatorChar;
             dd.description = "Specified compressive strength of concrete, f'c";
             dd.hasEquation = true;
             dd.equationPath = localPath + "Spec_comp_str" + "_f'c" + ".wmf";
@@ -1123,7 +1123,7 @@ namespace RCPierDevExpressReports
             DesignDetail dd;
             dd = new DesignDetail();
             string localPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
-            localPath += "\\Reports\\RCPEquations\\";
+            localPath = Path.Combine(localPath, "Reports", "RCPEquations") + Path.DirectorySeparatorChar;
             dd.description = "Factor of rectangular stress block, Beta1";
             dd.hasEquation = true;
             dd.equationPath = localPath + "Rect" + "_stress" + "_betha1" + ".wmf";
@@ -1192,7 +1192,7 @@ namespace RCPierDevExpressReports
             DesignDetail dd;
             dd = new DesignDetail();
             string localPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
-            localPath += "\\Reports\\RCPEquations\\";
+            localPath = Path.Combine(localPath, "Reports", "RCPEquations") + Path.DirectorySeparatorChar;
             dd.description = "Specified minimum steel yield strength, fy";
             dd.hasEquation = true;
             dd.equationPath = localPath + "Spec_yield_str" + "_fy" +".wmf";
@@ -1250,7 +1250,7 @@ namespace RCPierDevExpressReports
             DesignDetail dd;
             dd = new DesignDetail();
             string localPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
-            localPath += "\\Reports\\RCPEquations\\";
+            localPath = Path.Combine(localPath, "Reports", "RCPEquations") + Path.DirectorySeparatorChar;
             dd.description = "Perimeter of the critical section, b0";
             dd.hasEquation = true;
             dd.equationPath = localPath + "b0" + ".wmf";

@@ -744,7 +744,7 @@ namespace RCPierDevExpressReportsIRC
             // copy into the ArrayList. Reusing the variable for the next entry therefore leaves
             // earlier entries unchanged.
             string dir = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
-            dir += @"\Reports\RCPEquationsIRC\";
+            dir = Path.Combine(dir, "Reports", "RCPEquationsIRC") + Path.DirectorySeparatorChar;
             //Moment
             designDetail.description = "Moment capacity, Mrd ";
             designDetail.reference = string.Empty;
@@ -796,7 +796,7 @@ namespace RCPierDevExpressReportsIRC
             //General
             DesignDetail designDetail = new DesignDetail();
             string dir = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
-            dir += @"\Reports\RCPEquationsIRC\";
+            dir = Path.Combine(dir, "Reports", "RCPEquationsIRC") + Path.DirectorySeparatorChar;
             designDetail.description = "Diameter of the shear steel reinforcement, phi_sv";
             designDetail.hasEquation = true;
             designDetail.equationPath = dir + "phi_sv.wmf";
@@ -967,7 +967,7 @@ namespace RCPierDevExpressReportsIRC
             //General
             DesignDetail designDetail = new DesignDetail();
             string dir = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
-            dir += @"\Reports\RCPEquationsIRC\";
+            dir = Path.Combine(dir, "Reports", "RCPEquationsIRC") + Path.DirectorySeparatorChar;
             designDetail.description = "Section height, h";
             designDetail.hasEquation = false;
             designDetail.equationPath = string.Empty;
@@ -1039,7 +1039,7 @@ namespace RCPierDevExpressReportsIRC
             //General
             DesignDetail designDetail = new DesignDetail();
             string dir = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
-            dir += @"\Reports\RCPEquationsIRC\";
+            dir = Path.Combine(dir, "Reports", "RCPEquationsIRC") + Path.DirectorySeparatorChar;
             //fck
             designDetail.description = "Caracteristic concrete compressive strength, fck";
             designDetail.hasEquation = true;
@@ -1142,7 +1142,7 @@ namespace RCPierDevExpressReportsIRC
             //General
             DesignDetail designDetail = new DesignDetail();
             string dir = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
-            dir += @"\Reports\RCPEquationsIRC\";
+            dir = Path.Combine(dir, "Reports", "RCPEquationsIRC") + Path.DirectorySeparatorChar;
             //h
             designDetail.description = "Section height, h";
             designDetail.hasEquation = false;
@@ -1225,7 +1225,7 @@ namespace RCPierDevExpressReportsIRC
             //General
             DesignDetail designDetail = new DesignDetail();
             string dir = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
-            dir += @"\Reports\RCPEquationsIRC\";
+            dir = Path.Combine(dir, "Reports", "RCPEquationsIRC") + Path.DirectorySeparatorChar;
             //U0
             designDetail.description = "Perimeter of the critical section, U0";
             designDetail.hasEquation = false;
@@ -1425,7 +1425,6 @@ namespace RCPierDevExpressReportsIRC
             {
                 pois = dataSource.Tables[tableName[footingTable]].DefaultView
                 .ToTable(true, "POI").Select();
-                cnt = 0;
                 foreach (DataRow row in pois)
                 {
                     m_reportCBCKOptions[repPOIOp].Selections.Add(new Selection(cnt, row["POI"].ToString(), true));
