@@ -73,15 +73,19 @@ namespace Start.Commands
             return settings;
         }
 
-        /// <summary>The user's choices in the parameter panel: PARAMETER=ITEM,ITEM ticks those items of that parameter's list and no others.</summary>
+        /// <summary>The user's choices in the parameter panel: PARAMETER=ITEM,ITEM ticks those items of that parameter's list and no others; prints what the panel then shows.</summary>
         public static void Choose(XtraReport report, IEnumerable<string> choices)
         {
             var picks = choices.Select(c => c.Split(new[] { '=' }, 2)).ToDictionary(c => c[0], c => c[1].Split(',').Select(s => s.Trim()).ToList());
             report.ParametersRequestBeforeShow += (sender, e) =>
             {
-                foreach (var information in e.ParametersInformation.Where(i => picks.ContainsKey(i.Parameter.Name)))
-                    foreach (CheckedListBoxItem item in ((CheckedComboBoxEdit)information.Editor).Properties.Items)
-                        item.CheckState = picks[information.Parameter.Name].Contains(item.Description) ? CheckState.Checked : CheckState.Unchecked;
+                foreach (var information in e.ParametersInformation)
+                {
+                    if (picks.ContainsKey(information.Parameter.Name))
+                        foreach (CheckedListBoxItem item in ((CheckedComboBoxEdit)information.Editor).Properties.Items)
+                            item.CheckState = picks[information.Parameter.Name].Contains(item.Description) ? CheckState.Checked : CheckState.Unchecked;
+                    Console.WriteLine(information.Parameter.Description + ": " + information.Editor.Text);
+                }
             };
         }
 

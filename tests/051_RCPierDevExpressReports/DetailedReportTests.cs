@@ -5,9 +5,11 @@ using Xunit;
 
 namespace Tests.RCPierDevExpressReportsTests
 {
-    /// <summary>Runs a pier report command of the start on its example input (lines swapped as given) and the user's choices; returns the exported text.</summary>
+    /// <summary>Runs a pier report command of the start on its example input (lines swapped as given) and the user's choices; returns the exported text (and the console's).</summary>
     internal static class PierReport
     {
+        public static string ConsoleText;
+
         public static string Run(Func<string[], int> command, string example, string[] swaps, params string[] choices)
         {
             string dir = AppDomain.CurrentDomain.BaseDirectory;
@@ -16,8 +18,8 @@ namespace Tests.RCPierDevExpressReportsTests
             string input = Path.GetTempFileName(), output = Path.GetTempFileName() + ".txt";
             File.WriteAllLines(input, File.ReadAllLines(Path.Combine(dir, "000_Start", "examples", example))
                 .Select(line => swaps.FirstOrDefault(s => s.Split(' ')[0] == line.Split(' ')[0]) ?? line));
-            TextWriter old = Console.Out;
-            Console.SetOut(new StringWriter());
+            TextWriter old = Console.Out, console = new StringWriter();
+            Console.SetOut(console);
             try
             {
                 Assert.Equal(0, command(new[] { input, Path.GetTempFileName(), output }.Concat(choices).ToArray()));
@@ -26,6 +28,7 @@ namespace Tests.RCPierDevExpressReportsTests
             {
                 Console.SetOut(old);
             }
+            ConsoleText = console.ToString();
             return File.ReadAllText(output).Replace("\r", "");
         }
     }
@@ -54,6 +57,9 @@ namespace Tests.RCPierDevExpressReportsTests
         {
             string text = Run(new string[0], "Cap POI Selection=12.5", "Cap Design Details=Fatigue Checking", "Strut Selection=",
                 "Column Selection=C2", "Footing Design Details=Two Way Shear,Cracking Control Checking");
+            Assert.Contains("Cap POI Selection : 12.5", PierReport.ConsoleText);
+            Assert.Contains("Strut Selection : [NONE]", PierReport.ConsoleText);
+            Assert.Contains("Strut Design Details : [All]", PierReport.ConsoleText);
             Assert.Contains("Cap Design Details\nFatigue Checking\nPOI at location 12.5ft\nFatigue checking details for Bottom\n", text);
             Assert.DoesNotContain("2.5ft", text.Replace("12.5ft", ""));
             Assert.DoesNotContain("Flexural design", text);

@@ -24,6 +24,7 @@ namespace Tests.RCPierDevExpressReportsIRCTests
         public void FootingPoiOfTheOneWayShearAloneIsReported()
         {
             string text = Run("Footing POI Selection=2.9");
+            Assert.Contains("Footing POI Selection : 2.9", PierReport.ConsoleText);
             Assert.Contains("Footing Design Details\nF1\nFlexural Design\nOne Way Shear\nPOI at location 2.9m Outside of Footing\nTwo Way Shear\n", text);
             Assert.DoesNotContain("POI at location 1.2m", text);
         }
