@@ -1027,7 +1027,7 @@ internal partial class Module1
 			uint length = (uint)(int)(((nint)bufferEnd - (nint)kox((std.cv*)i)) >> 1);
 			idg((void*)kox((std.cv*)i), length, 2u);
 		}
-		kor((std.cv*)i, 0, 0, 0);
+		kor((std.cv*)i, null, null, 0);
 		koo((std.cv*)i, 0, 0);
 		*(int*)((nint)i + 56) = 0;
 		*(int*)((nint)i + 60) = *(int*)((nint)i + 60) & -2;

@@ -17,11 +17,21 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void* memmove(void* p0, void* p1, uint p2);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-    internal static extern double Deg_Rad(double p0);
+    /// <summary>
+    /// Degrees to radians: the program's native helper, written here so that the angle functions run.
+    /// </summary>
+    internal static double Deg_Rad(double p0)
+    {
+        return p0 * Math.PI / 180.0;
+    }
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-    internal static extern double Rad_Deg(double p0);
+    /// <summary>
+    /// Radians to degrees, the inverse of Deg_Rad.
+    /// </summary>
+    internal static double Rad_Deg(double p0)
+    {
+        return p0 * 180.0 / Math.PI;
+    }
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern unsafe int GetColumnItemIndex(RCPLib.CColumnData* p0, int p1);
@@ -549,7 +559,7 @@ internal partial class Module1
 
     internal unsafe static void FreeNode(std.ln* node)
     {
-        idg(*(int*)node, 1u, 32u);
+        idg((void*)*(int*)node, 1u, 32u);
     }
 
     /// <summary>
@@ -561,7 +571,7 @@ internal partial class Module1
         uint first = (uint)(*(int*)vector);
         if (first != 0L)
         {
-            idg(first, (uint)((*(int*)((long)vector + 8) - (long)(int)first) / 328), 328u);
+            idg((void*)first, (uint)((*(int*)((long)vector + 8) - (long)(int)first) / 328), 328u);
             *(int*)vector = 0;
             *(int*)((long)vector + 4) = 0;
             *(int*)((long)vector + 8) = 0;

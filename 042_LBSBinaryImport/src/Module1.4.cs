@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using JalnoVio.DAL;
+using JalnoVio.ObjModel;
 using JalnoVio;
 using System.Runtime.InteropServices;
 using JalnoVio.LibStrands;
@@ -320,7 +321,7 @@ unsafe partial class Module1
 
 	internal static void ReleaseNode(std.ly* node)
 	{
-		idg((uint)*(int*)node, 1u, 12u);
+		idg((void*)*(int*)node, 1u, 12u);
 	}
 
 	internal static std.ma* InitializeTree(std.ma* tree)
@@ -451,7 +452,7 @@ unsafe partial class Module1
 	/// <summary>
 	/// Each library record is 100 bytes, with a wide-character id at its start. A type field of 0
 	/// means low relaxation and any other value means stress relieved. An fpu within 1e-6 of 250
-	/// maps to Fpu250, and every other value maps to Fpu270.
+	/// maps to enFPU_250, and every other value maps to enFPU_06_07.
 	/// </summary>
 	internal static StrandsLibrary ConvertPrestressingLib(CPrestressingLib* lib)
 	{
@@ -463,20 +464,20 @@ unsafe partial class Module1
 			strand.StrandId = new string((char*)item);
 			if (*(int*)(item + 64) == 0)
 			{
-				strand.StrandType = EnStrandTypes.LowRelaxation;
+				strand.StrandType = EnStrandTypes.enSTLOW_RELAXATION;
 			}
 			else
 			{
-				strand.StrandType = EnStrandTypes.StressRelieved;
+				strand.StrandType = EnStrandTypes.enSTSTRESS_RELIEVED;
 			}
 
 			if (SameAs(*(float*)(item + 68), 250d, 1e-06))
 			{
-				strand.FpuType = EnFpuTypes.Fpu250;
+				strand.FpuType = EnFpuTypes.enFPU_250;
 			}
 			else
 			{
-				strand.FpuType = EnFpuTypes.Fpu270;
+				strand.FpuType = EnFpuTypes.enFPU_06_07;
 			}
 
 			strand.Jacking = (double)*(float*)(item + 72);
@@ -858,7 +859,7 @@ unsafe partial class Module1
 		uint first = (uint)*(int*)vector;
 		if (first != 0u)
 		{
-			idg(first, (uint)((*(int*)((byte*)vector + 8) - (int)first) / 24), 24u);
+			idg((void*)first, (uint)((*(int*)((byte*)vector + 8) - (int)first) / 24), 24u);
 			*(int*)vector = 0;
 			*(int*)((byte*)vector + 4) = 0;
 			*(int*)((byte*)vector + 8) = 0;
@@ -870,7 +871,7 @@ unsafe partial class Module1
 		uint first = (uint)*(int*)vector;
 		if (first != 0u)
 		{
-			idg(first, (uint)((*(int*)((byte*)vector + 8) - (int)first) / 40), 40u);
+			idg((void*)first, (uint)((*(int*)((byte*)vector + 8) - (int)first) / 40), 40u);
 			*(int*)vector = 0;
 			*(int*)((byte*)vector + 4) = 0;
 			*(int*)((byte*)vector + 8) = 0;
@@ -882,7 +883,7 @@ unsafe partial class Module1
 		uint first = (uint)*(int*)vector;
 		if (first != 0u)
 		{
-			idg(first, (uint)((*(int*)((byte*)vector + 8) - (int)first) / 72), 72u);
+			idg((void*)first, (uint)((*(int*)((byte*)vector + 8) - (int)first) / 72), 72u);
 			*(int*)vector = 0;
 			*(int*)((byte*)vector + 4) = 0;
 			*(int*)((byte*)vector + 8) = 0;
@@ -1078,13 +1079,13 @@ unsafe partial class Module1
 
 	internal static void CopyPredefinedPatterns(CPredefinedPatterns* target, CPredefinedPatterns* source)
 	{
-		if (null == (object)jns((mj*)source))
+		if (null == (object)GetPatternsLib((mj*)source))
 		{
 			jnt((mj*)target, null);
 		}
 		else
 		{
-			jnt((mj*)target, (JalnoVio.LibSections.PredefinedPatternsLib)jns((mj*)source).Clone());
+			jnt((mj*)target, (JalnoVio.LibSections.PredefinedPatternsLib)GetPatternsLib((mj*)source).Clone());
 		}
 	}
 

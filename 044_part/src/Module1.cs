@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using System.Security;
 using ATL;
 using std;
-using ObjModel;
 using UtilLib;
 using JalnoVio.LibSections;
 using JalnoVio.LibStrands;

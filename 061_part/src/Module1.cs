@@ -11,6 +11,7 @@ using ATL;
 using System.Security.Principal;
 using System.Xml;
 using JalnoVio.DAL;
+using JalnoVio.ObjModel;
 
 internal partial class Module1
 {
@@ -1019,7 +1020,7 @@ internal partial class Module1
 	[SecuritySafeCritical]
 	internal static unsafe IDAL GetDalTarget(pe* self)
 	{
-		nint handle = new nint(*(long*)self);
+		nint handle = new IntPtr(*(long*)self);
 		GCHandle gCHandle = (GCHandle)handle;
 		return (IDAL)gCHandle.Target;
 	}
@@ -1028,7 +1029,7 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal static unsafe pe* SetDalTarget(pe* self, IDAL t)
 	{
-		nint handle = new nint(*(long*)self);
+		nint handle = new IntPtr(*(long*)self);
 		GCHandle gCHandle = (GCHandle)handle;
 		gCHandle.Target = t;
 		return self;
@@ -1043,7 +1044,7 @@ internal partial class Module1
 	internal static unsafe void FreeDalHandle(pe* self)
 	{
 		long num = *(long*)self;
-		nint handle = new nint(num);
+		nint handle = new IntPtr(num);
 		GCHandle gCHandle = (GCHandle)handle;
 		gCHandle.Free();
 		*(long*)self = 0L;
