@@ -12,10 +12,10 @@ namespace Bentley.SXPlatform.Constructs
         private readonly object m_source;
         private readonly InvokerMethod m_method;
 
-        public MethodLinker(object source, InvokerMethod method)
+        public MethodLinker(object source, InvokerMethod methodInvoker)
         {
             m_source = source;
-            m_method = method;
+            m_method = methodInvoker;
         }
 
         public MethodLinker(object source, MethodData propertyData) : this(source, propertyData.Invoker)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Bentley.SXPlatform.Core;
 
 namespace Bentley.SXPlatform.Constructs
 {

@@ -1,5 +1,4 @@
 using System.Windows;
-using Bentley.SXPlatform.Data.XData;
 using System.Windows.Controls;
 
 namespace Bentley.SXPlatform.Constructs.Backstage

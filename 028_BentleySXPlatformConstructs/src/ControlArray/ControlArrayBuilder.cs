@@ -586,7 +586,7 @@ namespace Bentley.SXPlatform.Constructs.ControlArray
           {
           if (controlArrayItem == null) controlArrayItem = new MultipleSelecctionListItem();
           MultipleSelecctionListItem listItem = controlArrayItem as MultipleSelecctionListItem;
-          listItem.ItemsValue = new PropertyLinker<Bentley.SXPlatform.Data.ItemList[]>(m_source, property.Data);
+          listItem.ItemsValue = new PropertyLinker<ItemList[]>(m_source, property.Data);
           }
         if (property.Reader.HasAttribute<ControlArrayCheckBoxListAttribute>())
           {

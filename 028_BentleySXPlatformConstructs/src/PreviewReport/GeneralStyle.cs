@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Linq;
 using System.Linq;
-using Bentley.SXPlatform.Constructs.Media;
 
 namespace Bentley.SXPlatform.Constructs.PreviewReport
 {

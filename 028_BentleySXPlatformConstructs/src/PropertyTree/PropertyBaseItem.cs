@@ -3,7 +3,6 @@ using Bentley.SXPlatform.Core;
 using Bentley.SXPlatform.Constructs.ControlArray;
 using Bentley.SXPlatform.Constructs.Worksheet;
 using System.Collections;
-using Bentley.SXPlatform.Constructs.FilterControl;
 
 namespace Bentley.SXPlatform.Constructs.PropertyTree
 {

@@ -362,7 +362,7 @@ namespace Bentley.SXPlatform.Constructs.PropertyTree
                         }
                         propertyList.PropertyJustification = attr.PropertyJustification;
 
-                        propertyList.LinkedItemsValue = new PropertyLinker<System.Collections.IEnumerable>(m_source, prop.Data);
+                        propertyList.LinkedItemsValue = new EventPropertyLinker<System.Collections.IEnumerable>(() => System.Enum.GetValues(prop.Data.PropertyType));
                         propertyList.LinkedSelectedItemValue = new PropertyLinker<object>(m_source, prop.Data);
                         propertyList.IsReadOnly = isReadOnly;
                         propertyList.InvalidateItems = invalidateItems;

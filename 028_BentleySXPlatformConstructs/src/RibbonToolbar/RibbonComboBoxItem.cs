@@ -1,7 +1,4 @@
 using System.Collections;
-using Bentley.SXP.Core.ContextInjection;
-using Bentley.SXP.Core.ComponentMachinery.Utility;
-using Bentley.SXP.Data.PropertyMachinery;
 
 namespace Bentley.SXPlatform.Constructs.RibbonToolbar
 {

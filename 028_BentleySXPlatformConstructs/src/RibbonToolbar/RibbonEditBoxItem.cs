@@ -1,7 +1,3 @@
-using Bentley.SXP.Core.ComponentMachinery.Utility;
-using Bentley.SXP.Core.ContextInjection;
-using Bentley.SXP.Data.PropertyMachinery;
-using Unit = Bentley.Str.Units.Unit;
 
 namespace Bentley.SXPlatform.Constructs.RibbonToolbar
 {

@@ -271,18 +271,18 @@ namespace Bentley.SXPlatform.Constructs.RibbonToolbar
                 if (method.Reader.HasAttribute<RibbonMenuItemAttribute>())
                 {
                     RibbonMenuItemAttribute i = method.Reader.Attribute<RibbonMenuItemAttribute>();
-                    RibbonMenuItem item = new RibbonMenuItem(i.Caption, i.Hint, new MethodLinker(m_source, method.Data));
+                    RibbonMenuItem item1 = new RibbonMenuItem(i.Caption, i.Hint, new MethodLinker(m_source, method.Data));
                     if (method.Reader.HasAttribute<IconAttribute>())
                     {
-                        item.Icon = CreateIconDescriptor(method.Reader);
+                        item1.Icon = CreateIconDescriptor(method.Reader);
                     }
-                    ms.Add(item);
+                    ms.Add(item1);
                 }
 
                 if (method.Reader.HasAttribute<SeparatorAfterItemAttribute>())
                 {
-                    RibbonMenuItem item = new RibbonMenuItem();
-                    ms.Add(item);
+                    RibbonMenuItem item2 = new RibbonMenuItem();
+                    ms.Add(item2);
                 }
             }
 
@@ -521,26 +521,26 @@ namespace Bentley.SXPlatform.Constructs.RibbonToolbar
                 {
                     RibbonMenuItemCheckableAttribute i = prop.Reader.Attribute<RibbonMenuItemCheckableAttribute>();
 
-                    RibbonMenuItemCheck item = new RibbonMenuItemCheck(i.Caption, i.Hint, new PropertyLinker<bool>(m_source, prop.Data));
+                    RibbonMenuItemCheck item1 = new RibbonMenuItemCheck(i.Caption, i.Hint, new PropertyLinker<bool>(m_source, prop.Data));
 
                     Notifier notifier = m_source as Notifier;
 
                     if (notifier != null)
                     {
-                        notifier.NotifyHandler += item.NotifyChange;
+                        notifier.NotifyHandler += item1.NotifyChange;
                     }
 
                     if (prop.Reader.HasAttribute<IconAttribute>())
                     {
-                        item.Icon = CreateIconDescriptor(prop.Reader);
+                        item1.Icon = CreateIconDescriptor(prop.Reader);
                     }
-                    ms.Add(item);
+                    ms.Add(item1);
                 }
 
                 if (prop.Reader.HasAttribute<SeparatorAfterItemAttribute>())
                 {
-                    RibbonMenuItemCheck item = new RibbonMenuItemCheck();
-                    ms.Add(item);
+                    RibbonMenuItemCheck item2 = new RibbonMenuItemCheck();
+                    ms.Add(item2);
                 }
             }
 

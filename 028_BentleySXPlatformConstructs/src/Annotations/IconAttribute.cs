@@ -1,12 +1,12 @@
 using System;
 
-namespace Bentley.SXPlatform.Constructs.RibbonToolbar.Attributes
+namespace Bentley.SXPlatform.Constructs.Annotations
 {
     /// <summary>
     /// The attribute is used for assign an icon name for a button or menu in the ribbon.
     /// </summary>
     [AttributeUsage(AttributeTargets.Method | AttributeTargets.Property, AllowMultiple = false)]
-    public class RibbonIconAttribute : Attribute
+    public class IconAttribute : Attribute
     {
         /// <summary>
         /// Both names are fixed at construction; IconSize is the only settable member and defaults
@@ -19,7 +19,7 @@ namespace Bentley.SXPlatform.Constructs.RibbonToolbar.Attributes
         /// </summary>
         /// <param name="resourceDictionaryID">KeyName of ResourceDictionary</param>
         /// <param name="iconName">Name of Icon Image</param>
-        public RibbonIconAttribute(String resourceDictionaryID, String iconName)
+        public IconAttribute(String resourceDictionaryID, String iconName)
         {
             m_resourceDictionaryID = resourceDictionaryID;
             m_iconName = iconName;

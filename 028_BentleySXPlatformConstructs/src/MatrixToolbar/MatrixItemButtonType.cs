@@ -1,0 +1,10 @@
+namespace Bentley.SXPlatform.Constructs.MatrixToolbar
+{
+    public enum MatrixItemButtonType
+    {
+        Button,
+        Toggle,
+        Group,
+        Back
+    }
+}

@@ -1,0 +1,10 @@
+namespace Bentley.SXPlatform.Constructs.Navigation
+{
+    public enum NavigationArrowDirection
+    {
+        Left,
+        Right,
+        Up,
+        Down
+    }
+}
