@@ -23,15 +23,12 @@ namespace Bentley.SXPlatform.Constructs
         Small
     }
 
-    public enum ColumnDataType
+    public enum NavigationArrowDirection
     {
-        String,
-        Bool,
-        Double,
-        Int,
-        List,
-        Quantity,
-        Id
+        Left,
+        Right,
+        Up,
+        Down
     }
 
     /// <summary>

@@ -196,7 +196,7 @@ namespace Bentley.SXPlatform.Constructs
                 }
                 else if (pair.Value.GetType() == typeof(string))
                 {
-                    columns.Add(new ColumnConfiguration(pair.Key, ColumnDataType.String, 0, (string)null, ColumnCellJustification.Default, readOnly, null));
+                    columns.Add(new ColumnConfiguration(pair.Key, Worksheet.ColumnDataType.String, 0, (string)null, ColumnCellJustification.Default, readOnly, null));
                     propertyList.Add(pair.Key, string.Empty);
                 }
             }            

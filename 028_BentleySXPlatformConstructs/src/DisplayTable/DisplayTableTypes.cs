@@ -5,6 +5,18 @@ using System.Globalization;
 namespace Bentley.SXPlatform.Constructs.DisplayTable
 {
     /// <summary>
+    /// The type of the values of a display table column.
+    /// </summary>
+    public enum ColumnDataType
+    {
+        Text,
+        Boolean,
+        Integer,
+        Double,
+        Quantity
+    }
+
+    /// <summary>
     /// Turns a cell value into the value shown.
     /// </summary>
     public delegate object DataFormatterDelegate(object value);

@@ -3,6 +3,17 @@ using Bentley.Structural.Units;
 
 namespace Bentley.SXPlatform.Constructs.Worksheet
 {
+    public enum ColumnDataType
+    {
+        String,
+        Bool,
+        Double,
+        Int,
+        List,
+        Quantity,
+        Id
+    }
+
     /// <summary>
     /// A worksheet column given by its values (WorksheetStructureConstructor.CreateFromElements); a
     /// width of 0 lets the column adjust its width.
