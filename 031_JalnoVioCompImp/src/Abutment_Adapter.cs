@@ -54,15 +54,15 @@ namespace JalnoVio.Comp_Imp
 			m_obj.SelectedSpecified = false;
 			m_obj.ObjectID = null;
 
-			m_obj.Health = OM_HealthType.NoData;
+			m_obj.Health = OM_HealthType.Uninitialized;
 			m_obj.ChangeLog = null;
 			m_obj.Any = null;
 			m_obj.OBMSyncID = null;
 
-			m_obj.Specs = OM_SpecType.Unknown;
+			m_obj.Specs = OM_SpecType.AASHTO_LRFD;
 			m_obj.SpecsSpecified = false;
 
-			m_obj.StateSpecs = OM_StateSpecType.NoMessage;
+			m_obj.StateSpecs = OM_StateSpecType.NONE;
 			m_obj.StateSpecsSpecified = false;
  			m_obj.AbutTypeSpecified = false;
 			m_obj.FdnInfo = null;
@@ -96,7 +96,7 @@ namespace JalnoVio.Comp_Imp
 			// Factor from the default engineering units of the internal JalnoVio
 			// EngrUnit layer to the units as defined by the m_ForceUnits, above.
 			//
-			m_ForceFac = JalnoVio.EngrUnits.Force.As(1.0, ForceUnits, JalnoVio.EngrUnits.Force.Type.KiloNewton);
+			m_ForceFac = JalnoVio.EngrUnits.Force.As(1.0, ForceUnits, JalnoVio.EngrUnits.Force.Type.Kilonewton);
 		}
 
 		#endregion
@@ -496,7 +496,7 @@ namespace JalnoVio.Comp_Imp
 		}
 		public virtual void Specs(JalnoVio.DAL.SpecTypes specs)
 		{
-			m_obj.Specs = specs;
+			m_obj.Specs = (OM_SpecType)specs;
 			m_obj.SpecsSpecified = true;
 		}
 		public virtual JalnoVio.DAL.StateSpecTypes StateSpecs()
@@ -510,7 +510,7 @@ namespace JalnoVio.Comp_Imp
 		}
 		public virtual void StateSpecs(JalnoVio.DAL.StateSpecTypes sspecs)
 		{
-			m_obj.StateSpecs = sspecs;
+			m_obj.StateSpecs = (OM_StateSpecType)sspecs;
 			m_obj.StateSpecsSpecified = true;
 		}
 		public virtual JalnoVio.DAL.IReinforcementItemList ReinforcementItemList()

@@ -26,7 +26,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.PgmGen = false;
             m_obj.Selected = false; m_obj.SelectedSpecified = false;
             m_obj.ObjectID = null;
-            m_obj.Health = OM_HealthType.Invalid;
+            m_obj.Health = OM_HealthType.Broken;
             m_obj.ChangeLog = null;
             m_obj.Any = null;
             m_obj.OBMSyncID = null;
@@ -37,7 +37,7 @@ namespace JalnoVio.Comp_Imp
             // save data
             m_pDAL = pDAL;
             m_LengthUnits = LengthUnits;
-            m_LengthFac = EngrUnits.Length.As(1, LengthUnits, EngrUnits.Length.Type.Meters);
+            m_LengthFac = EngrUnits.Length.As(1, LengthUnits, EngrUnits.Length.Type.Meter);
 
         }
 

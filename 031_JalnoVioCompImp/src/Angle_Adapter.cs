@@ -32,7 +32,7 @@ namespace JalnoVio.Comp_Imp
 			m_Angle.SelectedSpecified = false;
 			m_Angle.ObjectID = null;
 
-			m_Angle.Health = OM_HealthType.NoData;
+			m_Angle.Health = OM_HealthType.Uninitialized;
 			m_Angle.ChangeLog = null;
 			m_Angle.Any = null;
 			m_Angle.OBMSyncID = null;

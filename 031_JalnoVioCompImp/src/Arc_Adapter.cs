@@ -27,7 +27,7 @@ namespace JalnoVio.Comp_Imp
             m_Arc.Selected = false;
             m_Arc.SelectedSpecified = false;
             m_Arc.ObjectID = null;
-            m_Arc.Health = OM_HealthType.Incomplete;
+            m_Arc.Health = OM_HealthType.Broken;
             m_Arc.ChangeLog = null;
             m_Arc.Any = null;
             m_Arc.OBMSyncID = null;
@@ -60,7 +60,7 @@ namespace JalnoVio.Comp_Imp
             this.m_LengthUnits = LengthUnits;
             // Factor from one caller unit to feet; with inches it is 1/12, so a stored 10 ft reads
             // back as 120.
-            this.m_LengthFac = Length.As(1, LengthUnits, Length.Type.ft);
+            this.m_LengthFac = Length.As(1, LengthUnits, Length.Type.Foot);
         }
 
         /// <summary>

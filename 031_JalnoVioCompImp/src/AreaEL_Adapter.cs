@@ -33,7 +33,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.Selected = false;
             m_obj.SelectedSpecified = false;
             m_obj.ObjectID = null;
-            m_obj.Health = OM_HealthType.Incomplete;
+            m_obj.Health = OM_HealthType.Broken;
             m_obj.ChangeLog = null;
             m_obj.Any = null;
             m_obj.OBMSyncID = null;
@@ -57,7 +57,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.D7Specified = false;
             m_obj.D8 = 0;
             m_obj.D8Specified = false;
-            m_obj.RefType = OM_RefType.None;
+            m_obj.RefType = OM_RefType.Span;
             m_obj.RefTypeSpecified = false;
             m_obj.RefNoSpecified = false;
             m_obj.RefNo2Specified = false;
@@ -66,11 +66,11 @@ namespace JalnoVio.Comp_Imp
 
             m_pDAL = pDAL;
             this.m_LengthUnits = LengthUnits;
-            this.m_LengthFac = Length.As(1, LengthUnits, Length.Type.ft);
+            this.m_LengthFac = Length.As(1, LengthUnits, Length.Type.Foot);
             this.m_ForceUnits = ForceUnits;
             // Force factor to kips is kept alongside the length factor; the D values below are
             // stored as given without either factor.
-            this.m_ForceFac = Force.As(1, ForceUnits, Force.Type.kip);
+            this.m_ForceFac = Force.As(1, ForceUnits, Force.Type.Kip);
         }
 
         public virtual String Name()
@@ -209,7 +209,7 @@ namespace JalnoVio.Comp_Imp
         /// <summary>
         /// Sets the reference type and marks it as specified; GetRefType reads it back.
         /// </summary>
-        public virtual void SetRefType(RefType type) { m_obj.RefType = type; m_obj.RefTypeSpecified = true; }
+        public virtual void SetRefType(RefType type) { m_obj.RefType = (OM_RefType)type; m_obj.RefTypeSpecified = true; }
         public virtual int RefNo() { return m_obj.RefNo; }
 
         public virtual void RefNo(int value) { m_obj.RefNo = value; m_obj.RefNoSpecified = true; }
@@ -265,7 +265,7 @@ namespace JalnoVio.Comp_Imp
         }
         public virtual RefType GetRefType()
         {
-            return m_obj.RefType;
+            return (RefType)m_obj.RefType;
         }
         /// <summary>
         /// Returns a copy only when exactly one POI is stored; zero or several give null.

@@ -32,7 +32,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.Selected = false;
             m_obj.SelectedSpecified = false;
             m_obj.ObjectID = null;
-            m_obj.Health = OM_HealthType.Incomplete;
+            m_obj.Health = OM_HealthType.Broken;
             m_obj.ChangeLog = null;
             m_obj.Any = null;
             m_obj.OBMSyncID = null;
@@ -51,11 +51,11 @@ namespace JalnoVio.Comp_Imp
 
             m_pDAL = pDAL;
             this.m_LengthUnits = LengthUnits;
-            this.m_LengthFac = Length.As(1, LengthUnits, Length.Type.ft);
+            this.m_LengthFac = Length.As(1, LengthUnits, Length.Type.Foot);
             this.m_ForceUnits = ForceUnits;
             // Force factor to kips; weight, spacing and increment below are stored as given
             // without it.
-            this.m_ForceFac = Force.As(1, ForceUnits, Force.Type.kip);
+            this.m_ForceFac = Force.As(1, ForceUnits, Force.Type.Kip);
         }
 
         public virtual String Name()

@@ -24,7 +24,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.PgmGen = false;
             m_obj.Selected = false; m_obj.SelectedSpecified = false;
             m_obj.ObjectID = null;
-            m_obj.Health = OM_HealthType.Invalid;
+            m_obj.Health = OM_HealthType.Broken;
             m_obj.ChangeLog = null;
             m_obj.Any = null;
             m_obj.OBMSyncID = null;
@@ -34,7 +34,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.center = null;
             m_obj.pi = null;
             // A new segment is a LINE until Shape is set; the shape has no Specified flag.
-            m_obj.shape = OM_BCtoECShapeTypes.LINE;
+            m_obj.shape = OM_BCtoECShapeTypes.Tangent;
             m_obj.length = 0; m_obj.lengthSpecified = false;
             m_obj.radStart = 0; m_obj.radStartSpecified = false;
             m_obj.radEnd = 0; m_obj.radEndSpecified = false;
@@ -44,7 +44,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.clockwise = false;
             // save data
             m_LengthUnits = LengthUnits;
-            m_LengthFac = EngrUnits.Length.As(1, LengthUnits, EngrUnits.Length.Type.Meters);
+            m_LengthFac = EngrUnits.Length.As(1, LengthUnits, EngrUnits.Length.Type.Meter);
         }
 
         // local data methods
@@ -61,11 +61,11 @@ namespace JalnoVio.Comp_Imp
         }
         public virtual BCtoECShapeTypes Shape()
         {
-            return m_obj.shape;
+            return (BCtoECShapeTypes)m_obj.shape;
         }
         public virtual void Shape(BCtoECShapeTypes shape)
         {
-            m_obj.shape = shape;
+            m_obj.shape = (OM_BCtoECShapeTypes)shape;
         }
         public virtual ICoord Start()
         {

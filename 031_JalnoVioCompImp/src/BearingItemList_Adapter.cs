@@ -13,7 +13,7 @@ namespace JalnoVio.Comp_Imp
     public class BearingItemList_Adapter : JalnoVio.DAL.IBearingItemList
 		{
 		#region "private data"
-			private JalnoVio.Comp_Imp.BearingItemListType m_obj;
+			private BearingItemListType m_obj;
 				private JalnoVio.DAL.IDAL m_pDAL;
                 private Length.Type  m_LengthUnits;
 				private double m_LengthFac;
@@ -21,19 +21,19 @@ namespace JalnoVio.Comp_Imp
 		#endregion
 			public BearingItemList_Adapter(JalnoVio.DAL.IDAL pDAL,Length.Type LengthUnits) 
 			{
-				JalnoVio.Comp_Imp.BearingItemListType obj = new JalnoVio.Comp_Imp.BearingItemListType();
+				BearingItemListType obj = new BearingItemListType();
 				this.m_obj = obj;
 				obj.Name=null;
 				obj.PgmGen=false;
 				obj.Selected=false;
 				obj.SelectedSpecified=false;
 				obj.ObjectID=null;
-				obj.Health=JalnoVio.Comp_Imp.OM_HealthType.Unknown;
+				obj.Health=OM_HealthType.Uninitialized;
 				obj.ChangeLog=null;
 				obj.Any=null;
 				obj.OBMSyncID=null;
 				obj.BearingItem=null;
-				obj.SpacingCoordSystem=JalnoVio.Comp_Imp.OM_MeasureType.Absolute;
+				obj.SpacingCoordSystem=OM_MeasureType.NORMAL;
 				obj.SpacingCoordSystemSpecified=false;
 				
 			
@@ -44,7 +44,7 @@ namespace JalnoVio.Comp_Imp
 
                 this.m_LengthUnits = LengthUnits;
 				this.m_LengthFac = JalnoVio.EngrUnits.Length.As(1,LengthUnits,
-					Length.Type.Millimeters);
+					Length.Type.Millimeter);
 			}
 			
 
@@ -70,12 +70,12 @@ namespace JalnoVio.Comp_Imp
 			public virtual JalnoVio.DAL.MeasureTypes SpacingCoordSystem()
 		    {
 				var type =  m_obj.SpacingCoordSystem;
-		        return type;
+		        return (JalnoVio.DAL.MeasureTypes)type;
 		    }
 		
 			public virtual void  SpacingCoordSystem(JalnoVio.DAL.MeasureTypes system)
 			{
-				m_obj.SpacingCoordSystem = system;
+				m_obj.SpacingCoordSystem = (OM_MeasureType)system;
 				m_obj.SpacingCoordSystemSpecified = true;
 			}
 			#endregion
@@ -110,18 +110,18 @@ namespace JalnoVio.Comp_Imp
 			/// </summary>
 			public virtual int Add(JalnoVio.DAL.IBearingItem pBearing)
 			{
-                JalnoVio.Comp_Imp.BearingItemType QBearing = null;
+                BearingItemType QBearing = null;
                 int count = 0;
                 System.Collections.IComparer  mysor = new myBearingItemSorterClass();
 				if(m_obj != null)
 				{
-                    QBearing = new JalnoVio.Comp_Imp.BearingItemType();
-                    m_pDAL.BearingItemTypeCopy(QBearing,(JalnoVio.Comp_Imp.BearingItemType)pBearing.ObjModelData());
+                    QBearing = new BearingItemType();
+                    m_pDAL.BearingItemTypeCopy(QBearing,(BearingItemType)pBearing.ObjModelData());
                     count = System.Convert.ToInt32(QBearing.ObjectID);
 					var list = m_obj;
 					if(list.BearingItem == null)
 					{
-						list.BearingItem = new JalnoVio.Comp_Imp.BearingItemType[1];
+						list.BearingItem = new BearingItemType[1];
 		                m_obj.BearingItem[0] = QBearing;
 					}
 					else
@@ -150,7 +150,7 @@ namespace JalnoVio.Comp_Imp
 		                    {
 		                        // No free slot is left, so the array grows by one and is re-sorted
 		                        // by Position.
-		                        JalnoVio.Comp_Imp.BearingItemType[] ptr2array =  new JalnoVio.Comp_Imp.BearingItemType[num + 1]; 
+		                        BearingItemType[] ptr2array =  new BearingItemType[num + 1]; 
 		                        Qbeariing.CopyTo(ptr2array,0);
 		                        ptr2array[num] = QBearing;
 		                        m_obj.BearingItem = ptr2array;
@@ -198,7 +198,7 @@ namespace JalnoVio.Comp_Imp
                                 if (count == pos)
                                 {
 		                            item = new JalnoVio.Comp_Imp.BearingItem_Adapter(m_pDAL, m_LengthUnits);
-		                            m_pDAL.BearingItemTypeCopy((JalnoVio.Comp_Imp.BearingItemType)item.ObjModelData(), m_obj.BearingItem[i - 1]);
+		                            m_pDAL.BearingItemTypeCopy((BearingItemType)item.ObjModelData(), m_obj.BearingItem[i - 1]);
                                     break;
                                 }
                             }
@@ -229,7 +229,7 @@ namespace JalnoVio.Comp_Imp
                              if (System.Convert.ToInt32(QBearing.ObjectID) == ID)
                                 {
                                     item = new JalnoVio.Comp_Imp.BearingItem_Adapter(m_pDAL, m_LengthUnits);
-                                    m_pDAL.BearingItemTypeCopy((JalnoVio.Comp_Imp.BearingItemType)
+                                    m_pDAL.BearingItemTypeCopy((BearingItemType)
                                         item.ObjModelData(), 
                                         m_obj.BearingItem[i-1]);
                                     break;
@@ -267,7 +267,7 @@ namespace JalnoVio.Comp_Imp
                                 if(count == pos)
                                 {
                                     item = new JalnoVio.Comp_Imp.BearingItem_Adapter(m_pDAL, m_LengthUnits);
-                                    item.ObjModelData((JalnoVio.Comp_Imp.BearingItemType)m_obj.BearingItem[i-1]);
+                                    item.ObjModelData((BearingItemType)m_obj.BearingItem[i-1]);
                                     break;
                                 }
                             }
@@ -422,16 +422,16 @@ namespace JalnoVio.Comp_Imp
 			
 			
 			#region 'ObjModelData' accessors
-			public virtual JalnoVio.Comp_Imp.BaseType ObjModelData()
+			public virtual BaseType ObjModelData()
 			{
 				return m_obj;
 
 				
 			}
 		
-			public virtual void   ObjModelData( JalnoVio.Comp_Imp.BaseType  pObj)
+			public virtual void   ObjModelData( BaseType  pObj)
 			{
-				m_obj = (JalnoVio.Comp_Imp.BearingItemListType)pObj; 
+				m_obj = (BearingItemListType)pObj; 
 			}
 			#endregion
 			

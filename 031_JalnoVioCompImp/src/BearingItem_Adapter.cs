@@ -12,21 +12,21 @@ namespace JalnoVio.Comp_Imp
     public class BearingItem_Adapter:JalnoVio.DAL.IBearingItem
 		{
 		#region "private data"
-                private JalnoVio.Comp_Imp.BearingItemType m_obj; 
+                private BearingItemType m_obj; 
 				private JalnoVio.DAL.IDAL m_pDAL;
                 private Length.Type  m_LengthUnits;
 				private double m_LengthFac;
 		#endregion
 			 public BearingItem_Adapter(JalnoVio.DAL.IDAL pDAL,Length.Type LengthUnits) 
 			 {
-				JalnoVio.Comp_Imp.BearingItemType obj = new JalnoVio.Comp_Imp.BearingItemType();
+				BearingItemType obj = new BearingItemType();
 				this.m_obj = obj ;
 				obj.Name=null;
 				obj.PgmGen=false;
 				obj.Selected=false;
 				obj.SelectedSpecified=false;
 				obj.ObjectID=null;
-				obj.Health=JalnoVio.Comp_Imp.OM_HealthType.Unknown;
+				obj.Health=OM_HealthType.Uninitialized;
 				obj.ChangeLog=null;
 				obj.Any=null;
 				obj.OBMSyncID=null;
@@ -39,7 +39,7 @@ namespace JalnoVio.Comp_Imp
 
 				this.m_LengthUnits = LengthUnits;
 				this.m_LengthFac = JalnoVio.EngrUnits.Length.As(1,LengthUnits,
-					 Length.Type.Millimeters);
+					 Length.Type.Millimeter);
 				
 			}
 		    
@@ -117,7 +117,7 @@ namespace JalnoVio.Comp_Imp
 			/// </summary>
 			public virtual void Rotation(JalnoVio.DAL.IAngle pAngle)
 			{
-				var Qangle =  (JalnoVio.Comp_Imp.AngleType)pAngle.ObjModelData().Clone();
+				var Qangle =  (AngleType)pAngle.ObjModelData().Clone();
                 m_obj.Rotation = Qangle;
 			}
 			#endregion
@@ -197,14 +197,14 @@ namespace JalnoVio.Comp_Imp
 			}
 			#endregion
 			#region 'ObjModelData' accessors
-			public virtual JalnoVio.Comp_Imp.BaseType ObjModelData()
+			public virtual BaseType ObjModelData()
 				{
 					return m_obj;
 		        }
 			
-				public virtual void  ObjModelData( JalnoVio.Comp_Imp.BaseType  pObj)
+				public virtual void  ObjModelData( BaseType  pObj)
 			{
-                m_obj = (JalnoVio.Comp_Imp.BearingItemType)pObj;
+                m_obj = (BearingItemType)pObj;
 			}
 			#endregion
 		}

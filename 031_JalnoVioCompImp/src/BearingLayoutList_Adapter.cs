@@ -70,14 +70,14 @@ namespace JalnoVio.Comp_Imp
 		public BearingLayoutList_Adapter(IDAL pDAL,
 			EngrUnits.Length.Type LengthUnits)
 		{
-			m_obj = new JalnoVio.DAL.BearingLayoutListType();
+			m_obj = new BearingLayoutListType();
 
 			m_obj.Name = null;
 			m_obj.PgmGen = false;
 			m_obj.Selected = false;
 			m_obj.SelectedSpecified = false;
 			m_obj.ObjectID = null;
-			m_obj.Health = JalnoVio.DAL.OM_HealthType.Normal;
+			m_obj.Health = OM_HealthType.Healthy;
 			m_obj.ChangeLog = null;
 			m_obj.Any = null;
 
@@ -88,7 +88,7 @@ namespace JalnoVio.Comp_Imp
 			m_pDAL = pDAL;
 
 			m_LengthUnits = LengthUnits;
-			m_LengthFac = EngrUnits.Length.As(1.0, LengthUnits, EngrUnits.Length.Type.inch);
+			m_LengthFac = EngrUnits.Length.As(1.0, LengthUnits, EngrUnits.Length.Type.Inch);
 		}
 
 		#endregion //Constructor
@@ -479,14 +479,14 @@ namespace JalnoVio.Comp_Imp
 
 		}
 
-		virtual public JalnoVio.DAL.BaseType ObjModelData()
+		virtual public BaseType ObjModelData()
 		{
 			return m_obj;
 		}
 
-		virtual public void ObjModelData(JalnoVio.DAL.BaseType pObj)
+		virtual public void ObjModelData(BaseType pObj)
 		{
-			m_obj = (JalnoVio.DAL.BearingLayoutListType)pObj;
+			m_obj = (BearingLayoutListType)pObj;
 		}
 
 		#endregion //Member functions

@@ -32,14 +32,14 @@ namespace JalnoVio.Comp_Imp
 		public BearingLayout_Adapter(IDAL pDAL,
 			EngrUnits.Length.Type LengthUnits)
 		{
-			m_obj = new JalnoVio.DAL.BearingLayoutType();
+			m_obj = new BearingLayoutType();
 
 			m_obj.Name = null;
 			m_obj.PgmGen = false;
 			m_obj.Selected = false;
 			m_obj.SelectedSpecified = false;
 			m_obj.ObjectID = null;
-			m_obj.Health = JalnoVio.DAL.OM_HealthType.Normal;
+			m_obj.Health = OM_HealthType.Healthy;
 			m_obj.ChangeLog = null;
 			m_obj.Any = null;
 
@@ -48,7 +48,7 @@ namespace JalnoVio.Comp_Imp
 			m_obj.BearingItemList = null;
 			m_obj.Offset = 0;
 			m_obj.OffsetSpecified = false;
-			m_obj.OffsetCoordSystem = JalnoVio.DAL.OM_MeasureType.Default;
+			m_obj.OffsetCoordSystem = OM_MeasureType.SKEWED;
 			m_obj.OffsetCoordSystemSpecified = false;
 			m_obj.SpacingToNext = 0;
 			m_obj.SpacingToNextSpecified = false;
@@ -58,7 +58,7 @@ namespace JalnoVio.Comp_Imp
 			m_LengthUnits = LengthUnits;
 			// Inches per one user unit. For millimetres this is about 0.03937, so an offset stored
 			// as 3.937 in reads back as 100.
-			m_LengthFac = EngrUnits.Length.As(1.0, LengthUnits, EngrUnits.Length.Type.inch);
+			m_LengthFac = EngrUnits.Length.As(1.0, LengthUnits, EngrUnits.Length.Type.Inch);
 		}
 
 		#endregion //Constructor
@@ -96,7 +96,7 @@ namespace JalnoVio.Comp_Imp
 			if (m_obj.BearingItemList != null)
 			{
 				pBrgItemList = new BearingItemList_Adapter(m_pDAL, m_LengthUnits);
-				m_pDAL.BearingItemListTypeCopy((JalnoVio.DAL.BearingItemListType)pBrgItemList.ObjModelData(), m_obj.BearingItemList);
+				m_pDAL.BearingItemListTypeCopy((BearingItemListType)pBrgItemList.ObjModelData(), m_obj.BearingItemList);
 			}
 
 			return pBrgItemList;
@@ -109,8 +109,8 @@ namespace JalnoVio.Comp_Imp
 		virtual public void BearingItemList(JalnoVio.DAL.IBearingItemList pBrgItemList)
 		{
 
-			JalnoVio.DAL.BearingItemListType pBrgItemList_obj = new JalnoVio.DAL.BearingItemListType();
-			m_pDAL.BearingItemListTypeCopy(pBrgItemList_obj, (JalnoVio.DAL.BearingItemListType)pBrgItemList.ObjModelData());
+			BearingItemListType pBrgItemList_obj = new BearingItemListType();
+			m_pDAL.BearingItemListTypeCopy(pBrgItemList_obj, (BearingItemListType)pBrgItemList.ObjModelData());
 			m_obj.BearingItemList = pBrgItemList_obj;
 
 		}
@@ -135,13 +135,13 @@ namespace JalnoVio.Comp_Imp
 		
 		virtual public JalnoVio.DAL.MeasureTypes OffsetCoordSystem()
 		{
-			return m_obj.OffsetCoordSystem;
+			return (MeasureTypes)m_obj.OffsetCoordSystem;
 		}
 		
 		virtual public void OffsetCoordSystem(JalnoVio.DAL.MeasureTypes system)
 		{
 
-			m_obj.OffsetCoordSystem = system;
+			m_obj.OffsetCoordSystem = (OM_MeasureType)system;
 			m_obj.OffsetCoordSystemSpecified = true;
 
 		}
@@ -208,7 +208,7 @@ namespace JalnoVio.Comp_Imp
 
 		}
 
-		virtual public JalnoVio.DAL.BaseType ObjModelData()
+		virtual public BaseType ObjModelData()
 		{
 			return m_obj;
 		}
@@ -217,9 +217,9 @@ namespace JalnoVio.Comp_Imp
 		/// Takes the given record without copying it. A record of another type throws
 		/// InvalidCastException.
 		/// </summary>
-		virtual public void ObjModelData(JalnoVio.DAL.BaseType pObj)
+		virtual public void ObjModelData(BaseType pObj)
 		{
-			m_obj = (JalnoVio.DAL.BearingLayoutType)pObj;
+			m_obj = (BearingLayoutType)pObj;
 		}
 
 		#endregion //Member functions

@@ -12,7 +12,7 @@ namespace JalnoVio.Comp_Imp
       public  class Bearing_Adapter : JalnoVio.DAL.IBearing
 		{
 #region "private data"
-			private JalnoVio.Comp_Imp.BearingType m_obj;
+			private BearingType m_obj;
 			private JalnoVio.DAL.IDAL m_pDAL;
             private Length.Type m_LengthUnits;
 			private double m_LengthFac;
@@ -25,14 +25,14 @@ namespace JalnoVio.Comp_Imp
 			/// </summary>
 			public Bearing_Adapter(JalnoVio.DAL.IDAL pDAL,Length.Type LengthUnits, Force.Type ForceUnits) 
 			{
-				JalnoVio.Comp_Imp.BearingType obj = new JalnoVio.Comp_Imp.BearingType();
+				BearingType obj = new BearingType();
 				this.m_obj = obj;
 				obj.Name = null;
 				obj.PgmGen = false;
 				obj.Selected = false;
 				obj.SelectedSpecified = false;
 				obj.ObjectID = null;
-				obj.Health = JalnoVio.Comp_Imp.OM_HealthType.Unknown;
+				obj.Health = OM_HealthType.Uninitialized;
 				obj.ChangeLog = null;
 				obj.Any = null;
 				obj.OBMSyncID = null;
@@ -40,7 +40,7 @@ namespace JalnoVio.Comp_Imp
 				obj.IntervalOut = null;
 				obj.POIList = null;
 				obj.XYZLocation = null;
-				obj.Type = JalnoVio.Comp_Imp.OM_SupportBearingType.PinnedPin;
+				obj.Type = OM_SupportBearingType.Pin;
 				obj.TypeSpecified = false;
 				obj.Stiffnesses = null;
 				obj.Dimensions = null;
@@ -71,12 +71,12 @@ namespace JalnoVio.Comp_Imp
 				// m_LengthFac is millimetres per caller unit, for example 25.4 when the caller
 				// works in inches. Getters divide by it and setters multiply by it.
 				this.m_LengthFac = JalnoVio.EngrUnits.Length.As(1, LengthUnits,
-					Length.Type.Millimeters);
+					Length.Type.Millimeter);
 				this.m_ForceUnits = ForceUnits;
 				// Kilonewtons per caller force unit. No accessor in this class uses it; it is kept
 				// so that the POI list adapters are built with the same force unit.
 				this.m_ForceFac = JalnoVio.EngrUnits.Force.As(1, ForceUnits,
-					Force.Type.Kilonewtons);
+					Force.Type.Kilonewton);
 
 
 			}
@@ -175,7 +175,7 @@ namespace JalnoVio.Comp_Imp
 		            POLilst = new JalnoVio.Comp_Imp.CompPOIList_Adapter(
 		                m_pDAL, m_LengthUnits,
 		                m_ForceUnits);
-					m_pDAL.CompPOIListTypeCopy((JalnoVio.Comp_Imp.CompPOIListType)POLilst.ObjModelData(),m_obj.POIList);
+					m_pDAL.CompPOIListTypeCopy((CompPOIListType)POLilst.ObjModelData(),m_obj.POIList);
 		        }
 				return POLilst;
 		    }
@@ -187,8 +187,8 @@ namespace JalnoVio.Comp_Imp
 			/// </summary>
 			public virtual void CompPOIList(JalnoVio.DAL.ICompPOIList pPOIList)
 		    {
-				var POIList = new JalnoVio.Comp_Imp.CompPOIListType();
-				m_pDAL.CompPOIListTypeCopy(POIList,(JalnoVio.Comp_Imp.CompPOIListType)pPOIList.ObjModelData());
+				var POIList = new CompPOIListType();
+				m_pDAL.CompPOIListTypeCopy(POIList,(CompPOIListType)pPOIList.ObjModelData());
 				m_obj.POIList = POIList;
 		    }
 		
@@ -214,7 +214,7 @@ namespace JalnoVio.Comp_Imp
 			/// </summary>
 			public virtual void XYZLocation(JalnoVio.DAL.ICoord pLoc)
 			{
-				var Qloc =  (JalnoVio.Comp_Imp.CoordType)pLoc.ObjModelData().Clone();
+				var Qloc =  (CoordType)pLoc.ObjModelData().Clone();
 				m_obj.XYZLocation = Qloc;
 			}
 			#endregion
@@ -224,7 +224,7 @@ namespace JalnoVio.Comp_Imp
 			public virtual JalnoVio.DAL.SupportBearingType Type()
 		    {
 				var type =  m_obj.Type;
-		        return type;
+		        return (JalnoVio.DAL.SupportBearingType)type;
 		    }
 		
 			/// <summary>
@@ -233,7 +233,7 @@ namespace JalnoVio.Comp_Imp
 			/// </summary>
 			public virtual void   Type(JalnoVio.DAL.SupportBearingType  type)
 			{
-				m_obj.Type = type;
+				m_obj.Type = (OM_SupportBearingType)type;
 				m_obj.TypeSpecified = true;
 			}
 			#endregion
@@ -265,7 +265,7 @@ namespace JalnoVio.Comp_Imp
 		
 			public virtual void Dimensions(JalnoVio.DAL.ICoord pt)
 			{
-				var Qpt =  (JalnoVio.Comp_Imp.CoordType)pt.ObjModelData().Clone();
+				var Qpt =  (CoordType)pt.ObjModelData().Clone();
 				m_obj.Dimensions = Qpt;
 			}
 			#endregion
@@ -525,7 +525,7 @@ namespace JalnoVio.Comp_Imp
 			#endregion
 			
 			#region 'ObjModelData' accessors
-			public virtual JalnoVio.Comp_Imp.BaseType ObjModelData()
+			public virtual BaseType ObjModelData()
 				{
 					return m_obj;
 				}
@@ -534,9 +534,9 @@ namespace JalnoVio.Comp_Imp
 			/// The cast throws InvalidCastException unless pObj is a BearingItemType... of type
 			/// BearingType.
 			/// </summary>
-			public virtual void   ObjModelData( JalnoVio.Comp_Imp.BaseType  pObj)
+			public virtual void   ObjModelData( BaseType  pObj)
 			{
-				m_obj = (JalnoVio.Comp_Imp.BearingType)pObj; 
+				m_obj = (BearingType)pObj; 
 			}
 			#endregion
 		}

@@ -24,7 +24,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.Selected = false;
             m_obj.SelectedSpecified = false;
             m_obj.ObjectID = null;
-            m_obj.Health = OM_HealthType.OM_HEALTH_UNSET;
+            m_obj.Health = OM_HealthType.Uninitialized;
             m_obj.ChangeLog = null;
             m_obj.Any = null;
             m_obj.OBMSyncID = null;
@@ -32,13 +32,13 @@ namespace JalnoVio.Comp_Imp
             m_obj.Bearing = null;
             m_obj.Station = null;
             m_obj.XYZLocation = null;
-            m_obj.Specs = OM_SpecType.OM_SPEC_NONE;
+            m_obj.Specs = OM_SpecType.AASHTO_LRFD;
             m_obj.SpecsSpecified = false;
-            m_obj.StateSpecs = OM_StateSpecType.OM_STATESPEC_NONE;
+            m_obj.StateSpecs = OM_StateSpecType.NONE;
             m_obj.StateSpecsSpecified = false;
             m_obj.Offset = 0.0;
             m_obj.OffsetSpecified = false;
-            m_obj.BentShapeType = OM_EDBentShapeType.OM_EDBST_UNSET;
+            m_obj.BentShapeType = OM_EDBentShapeType.bstUndefined;
             m_obj.BentShapeTypeSpecified = false;
             m_obj.HFloadLevel = 0.0;
             m_obj.HFloadLevelSpecified = false;
@@ -55,15 +55,15 @@ namespace JalnoVio.Comp_Imp
             // Lengths are stored in inches; m_LengthFac is inches per user unit. For feet it is
             // 12, so Offset(2.5) stores 30.0 and Offset() returns 30.0 / 12 = 2.5. Every length
             // getter divides and every setter multiplies by this one factor.
-            m_LengthFac = EngrUnits.Length.As(1.0, LengthUnits, EngrUnits.Length.Type.inch);
+            m_LengthFac = EngrUnits.Length.As(1.0, LengthUnits, EngrUnits.Length.Type.Inch);
             m_ForceUnits = (int)ForceUnits;
             // Forces are stored in kips; m_ForceFac is kips per user force unit. This class only
             // keeps it alongside m_ForceUnits, which sub-adapters receive.
-            m_ForceFac = EngrUnits.Force.As(1.0, ForceUnits, EngrUnits.Force.Type.kip);
+            m_ForceFac = EngrUnits.Force.As(1.0, ForceUnits, EngrUnits.Force.Type.Kip);
         }
 
         // JalnoVio.DAL.ILeapComp Methods
-        public virtual event ComponentChanged m_compChanged;
+        public virtual event JalnoVio.DAL.ComponentChanged m_compChanged;
 
         // BentType Methods
         public virtual string Name()
@@ -153,7 +153,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual JalnoVio.DAL.SpecTypes Specs()
         {
-            JalnoVio.DAL.SpecTypes specs = JalnoVio.DAL.SpecTypes.SPEC_NONE;
+            JalnoVio.DAL.SpecTypes specs = JalnoVio.DAL.SpecTypes.AASHTO_LRFD;
             // m_obj is checked here, although most other members use it unguarded. It can only
             // become null through ObjModelData(null).
             if (m_obj != null)
@@ -173,7 +173,7 @@ namespace JalnoVio.Comp_Imp
         }
         public virtual JalnoVio.DAL.StateSpecTypes StateSpecs()
         {
-            JalnoVio.DAL.StateSpecTypes stateSpecs = JalnoVio.DAL.StateSpecTypes.STATESPEC_NONE;
+            JalnoVio.DAL.StateSpecTypes stateSpecs = JalnoVio.DAL.StateSpecTypes.NONE;
             if (m_obj != null)
             {
                 stateSpecs = (JalnoVio.DAL.StateSpecTypes)m_obj.StateSpecs;
@@ -199,7 +199,7 @@ namespace JalnoVio.Comp_Imp
         }
         public virtual JalnoVio.DAL.EDBentShapeType BentShapeType()
         {
-            JalnoVio.DAL.EDBentShapeType val = JalnoVio.DAL.EDBentShapeType.EDBST_NONE;
+            JalnoVio.DAL.EDBentShapeType val = JalnoVio.DAL.EDBentShapeType.bstUndefined;
             BentType bent = m_obj;
             if (bent != null)
             {
@@ -208,26 +208,26 @@ namespace JalnoVio.Comp_Imp
                 // EDBGT_UNSET.
                 switch (bent.BentShapeType)
                 {
-                    case OM_EDBentShapeType.OM_EDBST_NONE:
-                        val = JalnoVio.DAL.EDBentShapeType.EDBST_NONE; break;
-                    case OM_EDBentShapeType.OM_RMBGT_ATTACHED:
-                        val = JalnoVio.DAL.EDBentShapeType.RMBGT_ATTACHED; break;
-                    case OM_EDBentShapeType.OM_RMBGT_AZBENT:
-                        val = JalnoVio.DAL.EDBentShapeType.RMBGT_AZBENT; break;
-                    case OM_EDBentShapeType.OM_RMBGT_DETACHED:
-                        val = JalnoVio.DAL.EDBentShapeType.RMBGT_DETACHED; break;
-                    case OM_EDBentShapeType.OM_RMBGT_FANORKNIFEBENT:
-                        val = JalnoVio.DAL.EDBentShapeType.RMBGT_FANORKNIFEBENT; break;
-                    case OM_EDBentShapeType.OM_RMBGT_STRAIGHT:
-                        val = JalnoVio.DAL.EDBentShapeType.RMBGT_STRAIGHT; break;
-                    case OM_EDBentShapeType.OM_RMBGT_XBENT:
-                        val = JalnoVio.DAL.EDBentShapeType.RMBGT_XBENT; break;
-                    case OM_EDBentShapeType.OM_TXBGT_CAPSHAPE:
-                        val = JalnoVio.DAL.EDBentShapeType.TXBGT_CAPSHAPE; break;
-                    case OM_EDBentShapeType.OM_TXBGT_ROUNDCAPSHAPE:
-                        val = JalnoVio.DAL.EDBentShapeType.TXBGT_ROUNDCAPSHAPE; break;
+                    case OM_EDBentShapeType.bstUndefined:
+                        val = JalnoVio.DAL.EDBentShapeType.bstUndefined; break;
+                    case OM_EDBentShapeType.bstTaperedCapBent:
+                        val = JalnoVio.DAL.EDBentShapeType.bstTaperedCapBent; break;
+                    case OM_EDBentShapeType.bstHammerHeadBent:
+                        val = JalnoVio.DAL.EDBentShapeType.bstHammerHeadBent; break;
+                    case OM_EDBentShapeType.bstWallBent:
+                        val = JalnoVio.DAL.EDBentShapeType.bstWallBent; break;
+                    case OM_EDBentShapeType.bstPileBent:
+                        val = JalnoVio.DAL.EDBentShapeType.bstPileBent; break;
+                    case OM_EDBentShapeType.bstStraightCapBent:
+                        val = JalnoVio.DAL.EDBentShapeType.bstStraightCapBent; break;
+                    case OM_EDBentShapeType.bstIntegralCapBent:
+                        val = JalnoVio.DAL.EDBentShapeType.bstIntegralCapBent; break;
+                    case OM_EDBentShapeType.bstInvertedTCapBent:
+                        val = JalnoVio.DAL.EDBentShapeType.bstInvertedTCapBent; break;
+                    case OM_EDBentShapeType.bstSteppedCapBent:
+                        val = JalnoVio.DAL.EDBentShapeType.bstSteppedCapBent; break;
                     default:
-                        val = JalnoVio.DAL.EDBentShapeType.EDBGT_UNSET; break;
+                        val = JalnoVio.DAL.EDBentShapeType.bstUndefined; break;
                 }
             }
 
@@ -239,26 +239,26 @@ namespace JalnoVio.Comp_Imp
             // set to true.
             switch (val)
             {
-                case JalnoVio.DAL.EDBentShapeType.EDBST_NONE:
-                    m_obj.BentShapeType = OM_EDBentShapeType.OM_EDBST_NONE; break;
-                case JalnoVio.DAL.EDBentShapeType.RMBGT_ATTACHED:
-                    m_obj.BentShapeType = OM_EDBentShapeType.OM_RMBGT_ATTACHED; break;
-                case JalnoVio.DAL.EDBentShapeType.RMBGT_AZBENT:
-                    m_obj.BentShapeType = OM_EDBentShapeType.OM_RMBGT_AZBENT; break;
-                case JalnoVio.DAL.EDBentShapeType.RMBGT_DETACHED:
-                    m_obj.BentShapeType = OM_EDBentShapeType.OM_RMBGT_DETACHED; break;
-                case JalnoVio.DAL.EDBentShapeType.RMBGT_FANORKNIFEBENT:
-                    m_obj.BentShapeType = OM_EDBentShapeType.OM_RMBGT_FANORKNIFEBENT; break;
-                case JalnoVio.DAL.EDBentShapeType.RMBGT_STRAIGHT:
-                    m_obj.BentShapeType = OM_EDBentShapeType.OM_RMBGT_STRAIGHT; break;
-                case JalnoVio.DAL.EDBentShapeType.RMBGT_XBENT:
-                    m_obj.BentShapeType = OM_EDBentShapeType.OM_RMBGT_XBENT; break;
-                case JalnoVio.DAL.EDBentShapeType.TXBGT_CAPSHAPE:
-                    m_obj.BentShapeType = OM_EDBentShapeType.OM_TXBGT_CAPSHAPE; break;
-                case JalnoVio.DAL.EDBentShapeType.TXBGT_ROUNDCAPSHAPE:
-                    m_obj.BentShapeType = OM_EDBentShapeType.OM_TXBGT_ROUNDCAPSHAPE; break;
+                case JalnoVio.DAL.EDBentShapeType.bstUndefined:
+                    m_obj.BentShapeType = OM_EDBentShapeType.bstUndefined; break;
+                case JalnoVio.DAL.EDBentShapeType.bstTaperedCapBent:
+                    m_obj.BentShapeType = OM_EDBentShapeType.bstTaperedCapBent; break;
+                case JalnoVio.DAL.EDBentShapeType.bstHammerHeadBent:
+                    m_obj.BentShapeType = OM_EDBentShapeType.bstHammerHeadBent; break;
+                case JalnoVio.DAL.EDBentShapeType.bstWallBent:
+                    m_obj.BentShapeType = OM_EDBentShapeType.bstWallBent; break;
+                case JalnoVio.DAL.EDBentShapeType.bstPileBent:
+                    m_obj.BentShapeType = OM_EDBentShapeType.bstPileBent; break;
+                case JalnoVio.DAL.EDBentShapeType.bstStraightCapBent:
+                    m_obj.BentShapeType = OM_EDBentShapeType.bstStraightCapBent; break;
+                case JalnoVio.DAL.EDBentShapeType.bstIntegralCapBent:
+                    m_obj.BentShapeType = OM_EDBentShapeType.bstIntegralCapBent; break;
+                case JalnoVio.DAL.EDBentShapeType.bstInvertedTCapBent:
+                    m_obj.BentShapeType = OM_EDBentShapeType.bstInvertedTCapBent; break;
+                case JalnoVio.DAL.EDBentShapeType.bstSteppedCapBent:
+                    m_obj.BentShapeType = OM_EDBentShapeType.bstSteppedCapBent; break;
                 default:
-                    m_obj.BentShapeType = OM_EDBentShapeType.OM_EDBST_UNSET; break;
+                    m_obj.BentShapeType = OM_EDBentShapeType.bstUndefined; break;
             }
 
             m_obj.BentShapeTypeSpecified = true;

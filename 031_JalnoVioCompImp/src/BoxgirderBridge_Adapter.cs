@@ -30,7 +30,7 @@ namespace JalnoVio.Comp_Imp
 			m_obj.SelectedSpecified =  false;		// Required
 			m_obj.ObjectID =  null;		// Optional
 			// New records start with Health set to Good.
-			m_obj.Health =  OM_HealthType.Good;		// Required
+			m_obj.Health =  OM_HealthType.Healthy;		// Required
 			m_obj.ChangeLog =  null;		// Optional
 			m_obj.Any =  null;		// Optional
 			m_obj.OBMSyncID =  null;		// Optional
@@ -57,7 +57,7 @@ namespace JalnoVio.Comp_Imp
 			m_obj.PhysicalGroundRefID =  null;		// Optional
 			
 			m_obj.BoxGirder_Var_A =  null;		// Optional
-			m_obj.AnalysisType =  OM_BoxAnalysisType.NotSet;		// Optional
+			m_obj.AnalysisType =  OM_BoxAnalysisType.FullWidthOnly;		// Optional
 			m_obj.AnalysisTypeSpecified =  false;		// Optional
 			m_obj.GirdersNumber =  null;		// Optional
 			m_obj.LoadCombGroupList =  null;		// Optional			
@@ -89,7 +89,7 @@ namespace JalnoVio.Comp_Imp
 			m_ForceUnits					= ForceUnits;
 			// Factor for kips per one user force unit. The bridge itself holds no force values;
 			// the factor and unit are kept for the child adapters built below.
-			m_ForceFac						= Force.As(1.0, ForceUnits, Force.Type.kip);
+			m_ForceFac						= Force.As(1.0, ForceUnits, Force.Type.Kip);
 		}
 		//---------------------------------------------------------------------------
 		public virtual string Name() 

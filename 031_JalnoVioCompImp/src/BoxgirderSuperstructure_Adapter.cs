@@ -38,7 +38,7 @@ namespace JalnoVio.Comp_Imp
 			m_obj.SelectedSpecified = false;
 
 			m_obj.ObjectID = null;
-			m_obj.Health = OM_HealthType.VALID;
+			m_obj.Health = OM_HealthType.Healthy;
 			m_obj.ChangeLog = null;
 
 			m_obj.Any = null;
@@ -82,12 +82,12 @@ namespace JalnoVio.Comp_Imp
 			m_LengthUnits = LengthUnits;
 			// Number of inches in one unit of LengthUnits. For example, if LengthUnits is FOOT the
 			// factor is 12.0.
-			m_LengthFac = JalnoVio.EngrUnits.Length.As(1.0, LengthUnits, JalnoVio.EngrUnits.Length.Type.INCH);
+			m_LengthFac = JalnoVio.EngrUnits.Length.As(1.0, LengthUnits, JalnoVio.EngrUnits.Length.Type.Inch);
 
 			m_ForceUnits = ForceUnits;
 			// Number of kips in one unit of ForceUnits, worked out the same way as the length
 			// factor.
-			m_ForceFac = JalnoVio.EngrUnits.Force.As(1.0, ForceUnits, JalnoVio.EngrUnits.Force.Type.KIP);
+			m_ForceFac = JalnoVio.EngrUnits.Force.As(1.0, ForceUnits, JalnoVio.EngrUnits.Force.Type.Kip);
 		}
 		#endregion
 
@@ -166,7 +166,7 @@ namespace JalnoVio.Comp_Imp
                 pList = new Comp.CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
                 // Copies the stored list into the adapter's own object. Changes made through the
                 // returned list are lost unless it is passed back to the setter.
-                m_pDAL.CompPOIListTypeCopy((Comp.CompPOIListType)pList.ObjModelData(), m_obj.POIList);
+                m_pDAL.CompPOIListTypeCopy((CompPOIListType)pList.ObjModelData(), m_obj.POIList);
             }
             return pList;
         }
@@ -176,8 +176,8 @@ namespace JalnoVio.Comp_Imp
         /// </summary>
         public virtual void CompPOIList(DAL.ICompPOIList pPOIList)
         {
-            Comp.CompPOIListType poiList = new Comp.CompPOIListType();
-            m_pDAL.CompPOIListTypeCopy(poiList, (Comp.CompPOIListType)pPOIList.ObjModelData());
+            CompPOIListType poiList = new CompPOIListType();
+            m_pDAL.CompPOIListTypeCopy(poiList, (CompPOIListType)pPOIList.ObjModelData());
             m_obj.POIList = poiList;
         }
 
@@ -195,8 +195,8 @@ namespace JalnoVio.Comp_Imp
         }
         public virtual void XSectionList(DAL.IXSectionList pXSectionList)
         {
-            Comp.XSectionListType xsList = new Comp.XSectionListType();
-            m_pDAL.XSectionListTypeCopy(xsList, (Comp.XSectionListType)pXSectionList.ObjModelData());
+            XSectionListType xsList = new XSectionListType();
+            m_pDAL.XSectionListTypeCopy(xsList, (XSectionListType)pXSectionList.ObjModelData());
             m_obj.XSectionList = xsList;
         }
 
@@ -216,7 +216,7 @@ namespace JalnoVio.Comp_Imp
         public virtual void BegFixity(DAL.IConnection conn)
         {
             // Clone keeps this record from sharing the caller's object. A null argument throws.
-            m_obj.BegFixity = (Comp.ConnectionType)conn.ObjModelData().Clone();
+            m_obj.BegFixity = (ConnectionType)conn.ObjModelData().Clone();
         }
 
         public virtual DAL.IConnection EndFixity()
@@ -231,7 +231,7 @@ namespace JalnoVio.Comp_Imp
         }
         public virtual void EndFixity(DAL.IConnection conn)
         {
-            m_obj.EndFixity = (Comp.ConnectionType)conn.ObjModelData().Clone();
+            m_obj.EndFixity = (ConnectionType)conn.ObjModelData().Clone();
         }
 
         public virtual DAL.IGirderRangeList GirderRangeList()
@@ -240,14 +240,14 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.GirderRangeList != null)
             {
                 pGRList = new Comp.GirderRangeList_Adapter(m_pDAL, m_LengthUnits);
-                m_pDAL.GirderRangeListTypeCopy((Comp.GirderRangeListType)pGRList.ObjModelData(), m_obj.GirderRangeList);
+                m_pDAL.GirderRangeListTypeCopy((GirderRangeListType)pGRList.ObjModelData(), m_obj.GirderRangeList);
             }
             return pGRList;
         }
         public virtual void GirderRangeList(DAL.IGirderRangeList pGirderRangeList)
         {
-            Comp.GirderRangeListType grList = new Comp.GirderRangeListType();
-            m_pDAL.GirderRangeListTypeCopy(grList, (Comp.GirderRangeListType)pGirderRangeList.ObjModelData());
+            GirderRangeListType grList = new GirderRangeListType();
+            m_pDAL.GirderRangeListTypeCopy(grList, (GirderRangeListType)pGirderRangeList.ObjModelData());
             m_obj.GirderRangeList = grList;
         }
 
@@ -280,14 +280,14 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.PrestressItemList != null)
             {
                 pList = new Comp.PrestressItemList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                m_pDAL.PrestressItemListTypeCopy((Comp.PrestressItemListType)pList.ObjModelData(), m_obj.PrestressItemList);
+                m_pDAL.PrestressItemListTypeCopy((PrestressItemListType)pList.ObjModelData(), m_obj.PrestressItemList);
             }
             return pList;
         }
         public virtual void PrestressItemList(DAL.IPrestressItemList pPrestressItemList)
         {
-            Comp.PrestressItemListType piList = new Comp.PrestressItemListType();
-            m_pDAL.PrestressItemListTypeCopy(piList, (Comp.PrestressItemListType)pPrestressItemList.ObjModelData());
+            PrestressItemListType piList = new PrestressItemListType();
+            m_pDAL.PrestressItemListTypeCopy(piList, (PrestressItemListType)pPrestressItemList.ObjModelData());
             m_obj.PrestressItemList = piList;
         }
 
@@ -297,14 +297,14 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.ReinforcementItemList != null)
             {
                 pList = new Comp.ReinforcementItemList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                m_pDAL.ReinforcementItemListTypeCopy((Comp.ReinforcementItemListType)pList.ObjModelData(), m_obj.ReinforcementItemList);
+                m_pDAL.ReinforcementItemListTypeCopy((ReinforcementItemListType)pList.ObjModelData(), m_obj.ReinforcementItemList);
             }
             return pList;
         }
         public virtual void ReinforcementItemList(DAL.IReinforcementItemList pReinforcementItemList)
         {
-            Comp.ReinforcementItemListType riList = new Comp.ReinforcementItemListType();
-            m_pDAL.ReinforcementItemListTypeCopy(riList, (Comp.ReinforcementItemListType)pReinforcementItemList.ObjModelData());
+            ReinforcementItemListType riList = new ReinforcementItemListType();
+            m_pDAL.ReinforcementItemListTypeCopy(riList, (ReinforcementItemListType)pReinforcementItemList.ObjModelData());
             m_obj.ReinforcementItemList = riList;
         }
 
@@ -321,8 +321,8 @@ namespace JalnoVio.Comp_Imp
         }
         public virtual void LLDistributionFactors(DAL.ILLDistributionFactors pLLDistributionFactors)
         {
-            Comp.LLDistributionFactorsType lldfList = new Comp.LLDistributionFactorsType();
-            m_pDAL.LLDistributionFactorsTypeCopy(lldfList, (Comp.LLDistributionFactorsType)pLLDistributionFactors.ObjModelData());
+            LLDistributionFactorsType lldfList = new LLDistributionFactorsType();
+            m_pDAL.LLDistributionFactorsTypeCopy(lldfList, (LLDistributionFactorsType)pLLDistributionFactors.ObjModelData());
             m_obj.LLDistributionFactors = lldfList;
         }
         public virtual System.Boolean HasLeftCrashBarrier()
@@ -411,14 +411,14 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.BoxgirderSpanDefList != null)
 			{
 				pSpan = new Comp.BoxgirderSpanDefList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                m_pDAL.BoxgirderSpanDefListTypeCopy((Comp.BoxgirderSpanDefListType)pSpan.ObjModelData(), m_obj.BoxgirderSpanDefList);
+                m_pDAL.BoxgirderSpanDefListTypeCopy((BoxgirderSpanDefListType)pSpan.ObjModelData(), m_obj.BoxgirderSpanDefList);
 			}
 			return pSpan;
 		}
 		public virtual void BoxgirderSpanDefList(DAL.IBoxgirderSpanDefList pOGSpan)
 		{
-            Comp.BoxgirderSpanDefListType spanDefList = new Comp.BoxgirderSpanDefListType();
-			m_pDAL.BoxgirderSpanDefListTypeCopy(spanDefList, (Comp.BoxgirderSpanDefListType)pOGSpan.ObjModelData());
+            BoxgirderSpanDefListType spanDefList = new BoxgirderSpanDefListType();
+			m_pDAL.BoxgirderSpanDefListTypeCopy(spanDefList, (BoxgirderSpanDefListType)pOGSpan.ObjModelData());
             m_obj.BoxgirderSpanDefList = spanDefList;
 		}
         #endregion

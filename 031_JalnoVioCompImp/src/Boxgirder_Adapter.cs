@@ -28,7 +28,7 @@ namespace JalnoVio.Comp_Imp
 			m_obj.Selected = false;
 	        m_obj.SelectedSpecified = false;
 			m_obj.ObjectID = null;
-			m_obj.Health = OM_HealthType.Default;
+			m_obj.Health = OM_HealthType.Uninitialized;
 			m_obj.ChangeLog = null;
 			m_obj.Any = null;
 			m_obj.OBMSyncID = null;
@@ -58,7 +58,7 @@ namespace JalnoVio.Comp_Imp
             m_LengthUnits= LengthUnits;
    			// Factor that converts one unit of the caller's length units to feet, for example 12.0
    			// inches gives 1.0 ft.
-   			m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Ft);
+   			m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Foot);
 			m_ForceUnits = ForceUnits;
 			// Factor that converts one unit of the caller's force units to kips.
 			m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.Kip);

@@ -43,7 +43,7 @@ namespace JalnoVio.Comp_Imp
 			section.Selected = false;
 			section.SelectedSpecified = false;
 			section.ObjectID = null;
-			section.Health = OM_HealthType.UNHEALTHY;
+			section.Health = OM_HealthType.Broken;
 			section.ChangeLog = null;
 			section.Any = null;
 			section.OBMSyncID = null;
@@ -90,10 +90,10 @@ namespace JalnoVio.Comp_Imp
 			m_LengthUnits = LengthUnits;
 			// For example, if LengthUnits is feet, the factor is 0.3048, so 100 ft is stored as
 			// 30.48 m.
-			m_LengthFac = JalnoVio.EngrUnits.Length.As( 1.0, LengthUnits, JalnoVio.EngrUnits.Length.Type.METER ); // length is stored in meters
+			m_LengthFac = JalnoVio.EngrUnits.Length.As( 1.0, LengthUnits, JalnoVio.EngrUnits.Length.Type.Meter ); // length is stored in meters
 
 			m_ForceUnits = ForceUnits;
-			m_ForceFac = JalnoVio.EngrUnits.Force.As( 1.0, ForceUnits, JalnoVio.EngrUnits.Force.Type.NEWTON ); // force is stored in Newtons
+			m_ForceFac = JalnoVio.EngrUnits.Force.As( 1.0, ForceUnits, JalnoVio.EngrUnits.Force.Type.Newton ); // force is stored in Newtons
 		}
 
 		/********************************************************

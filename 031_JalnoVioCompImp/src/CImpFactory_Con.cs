@@ -39,7 +39,7 @@ namespace JalnoVio.Comp_Imp
 			m_obj.ObjectID = null;
 			// A new load starts as INCOMPLETE, so it reads as not yet filled in until other code
 			// changes its health.
-			m_obj.Health = OM_HealthType.INCOMPLETE;
+			m_obj.Health = OM_HealthType.Broken;
 			m_obj.ChangeLog = null;
 			m_obj.Any = null;
 			m_obj.OBMSyncID = null;
@@ -68,7 +68,7 @@ namespace JalnoVio.Comp_Imp
 		    m_obj.D8Specified = false;
 		    // LAT is only a placeholder value. RefTypeSpecified stays false, so the reference type
 		    // counts as unset until SetRefType is called.
-		    m_obj.RefType = OM_RefType.LAT;
+		    m_obj.RefType = OM_RefType.Span;
 		    m_obj.RefTypeSpecified = false;
 		    m_obj.RefNo = 0;
 		    m_obj.RefNoSpecified = false;
@@ -83,11 +83,11 @@ namespace JalnoVio.Comp_Imp
 			m_LengthUnits = LengthUnits;
 			// Holds the value that Length.As gives for one chosen length unit in metres. It is
 			// worked out once here so it is not recomputed on each access.
-			m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.m);
+			m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Meter);
 			m_ForceUnits = ForceUnits;
 			// Holds the value that Force.As gives for one chosen force unit in newtons. Like the
 			// length factor, it is fixed for the life of this wrapper.
-			m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.N);
+			m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.Newton);
 			
             #endregion
         }
@@ -500,7 +500,7 @@ namespace JalnoVio.Comp_Imp
 			m_obj.SelectedSpecified = false;
 			m_obj.ObjectID = null;
 			// A new load starts as INCOMPLETE until other code updates its health.
-			m_obj.Health = OM_HealthType.INCOMPLETE;
+			m_obj.Health = OM_HealthType.Broken;
 			m_obj.ChangeLog = null;
 			m_obj.Any = null;
 			m_obj.OBMSyncID = null;
@@ -528,7 +528,7 @@ namespace JalnoVio.Comp_Imp
 		    m_obj.D8Specified = false;
 		    // LAT is only a placeholder value. RefTypeSpecified stays false until SetRefType is
 		    // called.
-		    m_obj.RefType = OM_RefType.LAT;
+		    m_obj.RefType = OM_RefType.Span;
 		    m_obj.RefTypeSpecified = false;
 		    m_obj.RefNoSpecified = false;
 		    m_obj.RefNo2Specified = false;
@@ -540,11 +540,11 @@ namespace JalnoVio.Comp_Imp
 			m_LengthUnits = LengthUnits;
 			// Holds the value that Length.As gives for one chosen length unit in metres. It is
 			// computed once per wrapper.
-			m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.m);
+			m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Meter);
 			m_ForceUnits = ForceUnits;
 			// Holds the value that Force.As gives for one chosen force unit in newtons. It is
 			// computed once per wrapper.
-			m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.N);
+			m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.Newton);
 			
             #endregion
         }

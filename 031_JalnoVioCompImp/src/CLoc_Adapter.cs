@@ -29,7 +29,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.Selected = false;
             m_obj.SelectedSpecified = false;
             m_obj.ObjectID = null;
-            m_obj.Health = OM_HealthType.NoAnalysis;
+            m_obj.Health = OM_HealthType.Uninitialized;
             m_obj.ChangeLog = null;
             m_obj.Any = null;
             m_obj.OBMSyncID = null;
@@ -52,7 +52,7 @@ namespace JalnoVio.Comp_Imp
             m_pDAL = pDAL;
             m_LengthUnits = LengthUnits;
             // Metres per user length unit; for example, 100 mm is stored as 0.1.
-            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.m);
+            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Meter);
         }
         public virtual string Name()
         {

@@ -18,7 +18,7 @@ namespace JalnoVio.Comp_Imp
 			m_obj.Selected = false; //Optional, Default= False
 			m_obj.SelectedSpecified = false; //Optional, Default= False
 			m_obj.ObjectID = null; //optional
-			m_obj.Health = OM_HealthType.OM_HEALTH_GOOD; //Required
+			m_obj.Health = OM_HealthType.Healthy; //Required
 			m_obj.ChangeLog = null; //optional
 			m_obj.Any = null; //optional
 			m_obj.OBMSyncID = null;
@@ -34,15 +34,15 @@ namespace JalnoVio.Comp_Imp
 			m_obj.EndFixity = null; //optional
 
 			// ObjModelData.PileType
-			m_obj.Type = OM_PileType.OM_PILE_TYPE_CONCRETE; //Required
+			m_obj.Type = OM_PileType.FullyEmbedded; //Required
 
 			m_pDAL = pDAL;
 			m_LengthUnits = LengthUnits;
 			// Factor for one user length unit expressed in inches; with inches as the user unit it
 			// is 1.
-			m_LengthFac = EngrUnits.Length.As(1f, LengthUnits, EngrUnits.Length.Type.Inches);
+			m_LengthFac = EngrUnits.Length.As(1f, LengthUnits, EngrUnits.Length.Type.Inch);
 			m_ForceUnits = ForceUnits;
-			m_ForceFac = EngrUnits.Force.As(1f, ForceUnits, EngrUnits.Force.Type.Kips);
+			m_ForceFac = EngrUnits.Force.As(1f, ForceUnits, EngrUnits.Force.Type.Kip);
 		}
 
 		public virtual string Name()

@@ -33,7 +33,7 @@ namespace JalnoVio.Comp_Imp
             ((BaseType)circShaft).Selected = false;
             ((BaseType)circShaft).SelectedSpecified = false;
             ((BaseType)circShaft).ObjectID = null;
-            ((BaseType)circShaft).Health = OM_HealthType.NoAnalysis;
+            ((BaseType)circShaft).Health = OM_HealthType.Uninitialized;
             ((BaseType)circShaft).ChangeLog = null;
             ((BaseType)circShaft).Any = null;
             ((BaseType)circShaft).OBMSyncID = null;
@@ -55,10 +55,10 @@ namespace JalnoVio.Comp_Imp
             m_LengthUnits = LengthUnits;
             // Metres per one user length unit; stored values are user values times this, reads
             // divide by it. For example, with feet this is 0.3048, so 10 ft is stored as 3.048 m.
-            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.m);
+            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Meter);
             m_ForceUnits = ForceUnits;
             // Kilonewtons per one user force unit, following the same rule as the length factor.
-            m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.kN);
+            m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.Kilonewton);
         }
         /// <summary>
         /// A record with no name reads back as an empty string, never null.

@@ -1,7 +1,7 @@
 using System;
 using JalnoVio.DAL;
 using JalnoVio.EngrUnits;
-using ObjModel;
+using JalnoVio.ObjModel;
 
 namespace JalnoVio.Comp_Imp
 {
@@ -20,7 +20,7 @@ namespace JalnoVio.Comp_Imp
 			m_obj.Selected = false;
 			m_obj.SelectedSpecified = false;
 			m_obj.ObjectID = null;
-			m_obj.Health = OM_HealthType.NONE;
+			m_obj.Health = OM_HealthType.Uninitialized;
 			m_obj.ChangeLog = null;
 			m_obj.Any = null;
 			m_obj.OBMSyncID = null;
@@ -31,7 +31,7 @@ namespace JalnoVio.Comp_Imp
 			m_LengthUnits = LengthUnits;
 			// Factor to convert one caller length unit into feet. It is stored here for use when
 			// list entries are created, not used by the list itself.
-			m_LengthFac = Length.As(1,LengthUnits,Length.Type.FEET);
+			m_LengthFac = Length.As(1,LengthUnits,Length.Type.Foot);
 
 		}
 

@@ -35,7 +35,7 @@ namespace JalnoVio.Comp_Imp
       (m_obj as BaseType).Selected = false;
       (m_obj as BaseType).SelectedSpecified = false;
       (m_obj as BaseType).ObjectID = null;
-      (m_obj as BaseType).Health = OM_HealthType.NOT_CHECKED;
+      (m_obj as BaseType).Health = OM_HealthType.Uninitialized;
       (m_obj as BaseType).ChangeLog = null;
       (m_obj as BaseType).Any = null;
       (m_obj as BaseType).OBMSyncID = null;
@@ -61,18 +61,18 @@ namespace JalnoVio.Comp_Imp
       // FactMISpecified stays false until the setter runs.
       m_obj.FactMI = 1.0;
       m_obj.FactMISpecified = false;
-      m_obj.MatConcType = OM_MatConcType.RCC;
+      m_obj.MatConcType = OM_MatConcType.Normal;
       m_obj.MatConcTypeSpecified = false;
       m_obj.HammerHeadWithVoid = false;
       m_obj.HammerHeadWithVoidSpecified = false;
-      m_obj.RebarPattern = OM_RebarPattern.T_E_Type;
+      m_obj.RebarPattern = OM_RebarPattern.Rectangular;
       m_obj.RebarPatternSpecified = false;
-      m_obj.RebarOrientation = OM_RebarOrientation.Os_Ft_Type;
+      m_obj.RebarOrientation = OM_RebarOrientation.FaceParallel;
       m_obj.RebarOrientationSpecified = false;
       m_pDAL = pDAL;
       m_LengthUnits = LengthUnits;
       // Computed once here; changing m_LengthUnits afterwards would not update the factor.
-      m_LengthFac = JalnoVio.EngrUnits.Length.As(1.0, LengthUnits, JalnoVio.EngrUnits.Length.Type.m);
+      m_LengthFac = JalnoVio.EngrUnits.Length.As(1.0, LengthUnits, JalnoVio.EngrUnits.Length.Type.Meter);
     }
 
     #endregion // Constructor
@@ -340,9 +340,9 @@ namespace JalnoVio.Comp_Imp
             if (pStr[1].Length > 0)
             {
               if (pStr[1].Equals("Direct"))
-                pFdnInfo.elevTop.howGiven = ElevationKindTypes.DIRECT_SPECIFIED;
+                pFdnInfo.elevTop.howGiven = ElevationKindTypes.Direct;
               else
-                pFdnInfo.elevTop.howGiven = ElevationKindTypes.TO_BE_COMPUTED;
+                pFdnInfo.elevTop.howGiven = ElevationKindTypes.ToBeComputed;
             }
           }
         }
@@ -431,7 +431,7 @@ namespace JalnoVio.Comp_Imp
         CurrentCulture = System.Globalization.CultureInfo.InvariantCulture;
         sstr = new StringBuilder(Convert.ToString(pFdnInfo.elevTop.elevation * m_LengthFac, CurrentCulture));
         sstr.Append(" ");
-        if (pFdnInfo.elevTop.howGiven == ElevationKindTypes.DIRECT_SPECIFIED)
+        if (pFdnInfo.elevTop.howGiven == ElevationKindTypes.Direct)
           sstr.Append("Direct");
         else
           sstr.Append("ToBeComputed");
@@ -482,12 +482,12 @@ namespace JalnoVio.Comp_Imp
 
     public virtual MatConcTypes MatConcType()
     {
-      return m_obj.MatConcType;
+      return (MatConcTypes)m_obj.MatConcType;
     }
 
     public virtual void MatConcType(MatConcTypes type)
     {
-      m_obj.MatConcType = type;
+      m_obj.MatConcType = (OM_MatConcType)type;
       m_obj.MatConcTypeSpecified = true;
     }
 
@@ -505,23 +505,23 @@ namespace JalnoVio.Comp_Imp
 
     public virtual RebarPatterns RebarPattern()
     {
-      return m_obj.RebarPattern;
+      return (RebarPatterns)m_obj.RebarPattern;
     }
 
     public virtual void RebarPattern(RebarPatterns type)
     {
-      m_obj.RebarPattern = type;
+      m_obj.RebarPattern = (OM_RebarPattern)type;
       m_obj.RebarPatternSpecified = true;
     }
 
     public virtual RebarOrientations RebarOrientation()
     {
-      return m_obj.RebarOrientation;
+      return (RebarOrientations)m_obj.RebarOrientation;
     }
 
     public virtual void RebarOrientation(RebarOrientations type)
     {
-      m_obj.RebarOrientation = type;
+      m_obj.RebarOrientation = (OM_RebarOrientation)type;
       m_obj.RebarOrientationSpecified = true;
     }
 
@@ -588,9 +588,9 @@ namespace JalnoVio.Comp_Imp
             if (pStr[1].Length > 0)
             {
               if (pStr[1].Equals("Direct"))
-                pFdnInfo.elevTop.howGiven = ElevationKindTypes.DIRECT_SPECIFIED;
+                pFdnInfo.elevTop.howGiven = ElevationKindTypes.Direct;
               else
-                pFdnInfo.elevTop.howGiven = ElevationKindTypes.TO_BE_COMPUTED;
+                pFdnInfo.elevTop.howGiven = ElevationKindTypes.ToBeComputed;
             }
           }
         }

@@ -32,7 +32,7 @@ namespace JalnoVio.Comp_Imp
             ((BaseType)column).Selected = false;
             ((BaseType)column).SelectedSpecified = false;
             ((BaseType)column).ObjectID = null;
-            ((BaseType)column).Health = OM_HealthType.NoAnalysis;
+            ((BaseType)column).Health = OM_HealthType.Uninitialized;
             ((BaseType)column).ChangeLog = null;
             ((BaseType)column).Any = null;
             ((BaseType)column).OBMSyncID = null;
@@ -49,9 +49,9 @@ namespace JalnoVio.Comp_Imp
             m_LengthUnits = LengthUnits;
             // Metres per user length unit; for example, 2 ft becomes 2 × 0.3048 = 0.6096 m when
             // stored.
-            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.m);
+            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Meter);
             m_ForceUnits = ForceUnits;
-            m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.kN);
+            m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.Kilonewton);
 }
         public virtual string Name()
         {

@@ -45,7 +45,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.PgmGen = false;
             m_obj.Selected = false; m_obj.SelectedSpecified = false;
             m_obj.ObjectID = null;
-            m_obj.Health = OM_HealthType.Invalid;
+            m_obj.Health = OM_HealthType.Broken;
             m_obj.ChangeLog = null;
             m_obj.Any = null;
             m_obj.OBMSyncID = null;
@@ -53,7 +53,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.Location = 0; m_obj.LocationSpecified = false;
             // The type of point defaults to Abs and is marked as specified, unlike the numeric
             // fields, which start unspecified.
-            m_obj.TypeOfPOI = OM_POIType.Abs;
+            m_obj.TypeOfPOI = OM_POIType.BasicPOI;
             m_obj.TypeOfPOISpecified = true;
             m_obj.StageResultList = null;
             m_obj.CompA = 0; m_obj.CompASpecified = false;
@@ -61,9 +61,9 @@ namespace JalnoVio.Comp_Imp
             // save data
             m_pDAL = pDAL;
             m_LengthUnits = LengthUnits;
-            m_LengthFac = EngrUnits.Length.As(1, LengthUnits, EngrUnits.Length.Type.Meters);
+            m_LengthFac = EngrUnits.Length.As(1, LengthUnits, EngrUnits.Length.Type.Meter);
             m_ForceUnits = ForceUnits;
-            m_ForceFac = EngrUnits.Force.As(1, ForceUnits, EngrUnits.Force.Type.Newtons);
+            m_ForceFac = EngrUnits.Force.As(1, ForceUnits, EngrUnits.Force.Type.Newton);
             m_AreaFac = m_LengthFac * m_LengthFac;
             m_InertiaFac = m_AreaFac * m_AreaFac;
         }
@@ -94,11 +94,11 @@ namespace JalnoVio.Comp_Imp
         }
         public virtual POITypes Type()
         {
-            return m_obj.TypeOfPOI;
+            return (POITypes)m_obj.TypeOfPOI;
         }
         public virtual void Type(POITypes type)
         {
-            m_obj.TypeOfPOI = type;
+            m_obj.TypeOfPOI = (OM_POIType)type;
         }
         // Stage results
         public virtual void AddNLLRsp(int intnum, string name, LoadTypes loadType, INLLRsp pRsp)
@@ -106,14 +106,14 @@ namespace JalnoVio.Comp_Imp
             POIRspType rsp = new POIRspType();
             rsp.Name = name;
             rsp.RspType = OM_RspType.NLL; rsp.RspTypeSpecified = true;
-            rsp.NLL_LoadType = loadType; rsp.NLL_LoadTypeSpecified = true;
+            rsp.NLL_LoadType = (OM_LoadType)loadType; rsp.NLL_LoadTypeSpecified = true;
             NLLRspType pom = new NLLRspType();
             // The response is copied through the DAL, so later changes to the caller's object do
             // not reach this point.
             m_pDAL.NLLRspTypeCopy(pom, (NLLRspType)(pRsp.ObjModelData()));
-            // Constant kinds go in the Force slot and all other kinds go in Disp; the same rule
+            // Force kinds go in the Force slot and all other kinds go in Disp; the same rule
             // holds for every Add...Rsp method.
-            if (((NLLRspType)(pRsp.ObjModelData())).RspKind == OM_RspKind.Constant)
+            if (((NLLRspType)(pRsp.ObjModelData())).RspKind == OM_RspKind.Force)
             {
                 rsp.Force = pom;
             }
@@ -128,10 +128,10 @@ namespace JalnoVio.Comp_Imp
         {
             POIRspType rsp = new POIRspType();
             rsp.Name = name;
-            rsp.RspType = OM_RspType.TRK; rsp.RspTypeSpecified = true;
+            rsp.RspType = OM_RspType.Trk; rsp.RspTypeSpecified = true;
             LLRspType pom = new LLRspType();
             m_pDAL.LLRspTypeCopy(pom, (LLRspType)(pRsp.ObjModelData()));
-            if (((LLRspType)(pRsp.ObjModelData())).RspKind == OM_RspKind.Constant )
+            if (((LLRspType)(pRsp.ObjModelData())).RspKind == OM_RspKind.Force )
             {
                 rsp.Force = pom;
             }
@@ -145,10 +145,10 @@ namespace JalnoVio.Comp_Imp
         {
             POIRspType rsp = new POIRspType();
             rsp.Name = name;
-            rsp.RspType = OM_RspType.LNE; rsp.RspTypeSpecified = true;
+            rsp.RspType = OM_RspType.Lne; rsp.RspTypeSpecified = true;
             LLRspType pom = new LLRspType();
             m_pDAL.LLRspTypeCopy(pom, (LLRspType)(pRsp.ObjModelData()));
-            if (((LLRspType)(pRsp.ObjModelData())).RspKind == OM_RspKind.Constant )
+            if (((LLRspType)(pRsp.ObjModelData())).RspKind == OM_RspKind.Force )
             {
                 rsp.Force = pom;
             }
@@ -162,10 +162,10 @@ namespace JalnoVio.Comp_Imp
         {
             POIRspType rsp = new POIRspType();
             rsp.Name = name;
-            rsp.RspType = OM_RspType.LL; rsp.RspTypeSpecified = true;
+            rsp.RspType = OM_RspType.Env; rsp.RspTypeSpecified = true;
             LLRspType pom = new LLRspType();
             m_pDAL.LLRspTypeCopy(pom, (LLRspType)(pRsp.ObjModelData()));
-            if (((LLRspType)(pRsp.ObjModelData())).RspKind == OM_RspKind.Constant)
+            if (((LLRspType)(pRsp.ObjModelData())).RspKind == OM_RspKind.Force)
             {
                 rsp.Force = pom;
             }
@@ -179,10 +179,10 @@ namespace JalnoVio.Comp_Imp
         {
             POIRspType rsp = new POIRspType();
             rsp.Name = name;
-            rsp.RspType = OM_RspType.CMB; rsp.RspTypeSpecified = true;
+            rsp.RspType = OM_RspType.Cmb; rsp.RspTypeSpecified = true;
             LLRspType pom = new LLRspType();
             m_pDAL.LLRspTypeCopy(pom, (LLRspType)(pRsp.ObjModelData()));
-            if (((LLRspType)(pRsp.ObjModelData())).RspKind == OM_RspKind.Constant)
+            if (((LLRspType)(pRsp.ObjModelData())).RspKind == OM_RspKind.Force)
             {
                 rsp.Force = pom;
             }
@@ -292,7 +292,7 @@ namespace JalnoVio.Comp_Imp
                 ptpBCRspList.Rsp[0] = pPOIRsp;
                 // allocate a new stage for rsps
                 StageResultType ptpBCStageResult = new StageResultType();
-                ptpBCStageResult.TypeOfStage = OM_StageType.IMP; ptpBCStageResult.TypeOfStageSpecified = true;
+                ptpBCStageResult.TypeOfStage = OM_StageType.General; ptpBCStageResult.TypeOfStageSpecified = true;
                 ptpBCStageResult.RspList = ptpBCRspList;
                 if (m_obj.StageResultList == null) // Add to empty vector
                 {
@@ -319,7 +319,7 @@ namespace JalnoVio.Comp_Imp
                             newptpBCRspList.Rsp[0] = pPOIRsp;
                             // allocate a new stage for rsps
                             StageResultType newptpBCStageResult = new StageResultType();
-                            newptpBCStageResult.TypeOfStage = OM_StageType.IMP; newptpBCStageResult.TypeOfStageSpecified = true;
+                            newptpBCStageResult.TypeOfStage = OM_StageType.General; newptpBCStageResult.TypeOfStageSpecified = true;
                             newptpBCStageResult.RspList = newptpBCRspList;
                             m_obj.StageResultList.Stage[intnum - 1] = newptpBCStageResult;
                         }
@@ -344,7 +344,7 @@ namespace JalnoVio.Comp_Imp
                         newptpBCRspList.Rsp[0] = pPOIRsp;
                         // allocate a new stage for rsps
                         StageResultType newptpBCStageResult = new StageResultType();
-                        newptpBCStageResult.TypeOfStage = OM_StageType.IMP; newptpBCStageResult.TypeOfStageSpecified = true;
+                        newptpBCStageResult.TypeOfStage = OM_StageType.General; newptpBCStageResult.TypeOfStageSpecified = true;
                         newptpBCStageResult.RspList = newptpBCRspList;
 
                         // allocate array for existing stages plus space for new one and copy existing into

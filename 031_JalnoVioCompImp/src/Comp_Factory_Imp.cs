@@ -1,6 +1,6 @@
 using System;
 
-using ObjModel;
+using JalnoVio.ObjModel;
 using JalnoVio.DAL;
 using JalnoVio.EngrUnits;
 

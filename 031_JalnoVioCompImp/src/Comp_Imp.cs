@@ -23,10 +23,10 @@ namespace JalnoVio.Comp_Imp
    m_LengthUnits = LengthUnits;
    // Factor that turns one caller length unit into meters, e.g. 1000.0 when the caller works in
    // kilometers.
-   m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.meter);
+   m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Meter);
    m_ForceUnits = ForceUnits;
    // Factor that turns one caller force unit into kN, e.g. 0.001 when the caller works in newtons.
-   m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.kN);
+   m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.Kilonewton);
   }
 
   #region Interface Methods
@@ -204,7 +204,7 @@ namespace JalnoVio.Comp_Imp
   /// </summary>
   public virtual void SetRefType(RefType type)
   {
-   m_obj.RefType=type;
+   m_obj.RefType=(OM_RefType)type;
    m_obj.RefTypeSpecified=true;
   }
   public virtual int RefNo()
@@ -272,7 +272,7 @@ namespace JalnoVio.Comp_Imp
    }
    return pPOIList;
   }
-  public virtual RefType GetRefType() { return m_obj.RefType; }
+  public virtual RefType GetRefType() { return (RefType)m_obj.RefType; }
   /// <summary>
   /// Gives a copy of the single point only when the list holds exactly one; with zero or several
   /// points the result is null.
@@ -353,10 +353,10 @@ namespace JalnoVio.Comp_Imp
    m_pDAL=pDAL;
    m_LengthUnits = LengthUnits;
    // Factor that turns one caller length unit into meters.
-   m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.meter);
+   m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Meter);
    m_ForceUnits = ForceUnits;
    // Factor that turns one caller force unit into kN.
-   m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.kN);
+   m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.Kilonewton);
   }
 
   #region Interface Methods
@@ -520,7 +520,7 @@ namespace JalnoVio.Comp_Imp
   }
   public virtual void SetRefType(RefType type)
   {
-   m_obj.RefType=type;
+   m_obj.RefType=(OM_RefType)type;
    m_obj.RefTypeSpecified=true;
   }
   public virtual int RefNo()
@@ -584,7 +584,7 @@ namespace JalnoVio.Comp_Imp
    }
    return pPOIList;
   }
-  public virtual RefType GetRefType() { return m_obj.RefType; }
+  public virtual RefType GetRefType() { return (RefType)m_obj.RefType; }
   /// <summary>
   /// A copy of the single point, or null unless the list holds exactly one.
   /// </summary>

@@ -33,7 +33,7 @@ namespace JalnoVio.Comp_Imp
 				m_obj.SelectedSpecified = false;
 
 			m_obj.ObjectID = null;
-			m_obj.Health = OM_HealthType.Undefined;
+			m_obj.Health = OM_HealthType.Uninitialized;
 			m_obj.ChangeLog = null;
 			m_obj.Any = null;
 			m_obj.OBMSyncID = null;
@@ -72,11 +72,11 @@ namespace JalnoVio.Comp_Imp
 			m_LengthUnits = LengthUnits;
 			// Factor from the caller's length unit to inches, for example 1.0 when the unit is
 			// already inches.
-			m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.inches);
+			m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Inch);
 			m_ForceUnits = ForceUnits;
 			// Factor from the caller's force unit to kips, for example 1.0 when the unit is
 			// already kips.
-			m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.kips);
+			m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.Kip);
 		}
 
 		public virtual string Name()
@@ -267,7 +267,7 @@ namespace JalnoVio.Comp_Imp
 		/// </summary>
 		public virtual void SetRefType(RefType type)
 		{
-			m_obj.RefType = type;
+			m_obj.RefType = (OM_RefType)type;
 			m_obj.RefTypeSpecified = true;
 		}
 		/// <summary>
@@ -366,7 +366,7 @@ namespace JalnoVio.Comp_Imp
 		}
 		public virtual RefType GetRefType()
 		{
-			return m_obj.RefType;
+			return (RefType)m_obj.RefType;
 		}
 
 		public virtual ICompPOI GetPOI()

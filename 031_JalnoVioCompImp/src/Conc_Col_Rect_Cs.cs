@@ -41,7 +41,7 @@ namespace JalnoVio.Comp_Imp
             this.m_obj.Selected = false;
             this.m_obj.SelectedSpecified = false;
             this.m_obj.ObjectID = null;
-            this.m_obj.Health = OM_HealthType.GOOD;
+            this.m_obj.Health = OM_HealthType.Healthy;
             this.m_obj.ChangeLog = null;
             this.m_obj.Any = null;
             this.m_obj.OBMSyncID = null;
@@ -57,10 +57,10 @@ namespace JalnoVio.Comp_Imp
             this.m_LengthUnits = LengthUnits;
             // The factor is Length.As applied to 1.0 between LengthUnits and inches. It is fixed
             // for the adapter's lifetime, so changing units means building a new adapter.
-            this.m_LengthFac = JalnoVio.EngrUnits.Length.As(1.0, LengthUnits, JalnoVio.EngrUnits.Length.Type.IN);
+            this.m_LengthFac = JalnoVio.EngrUnits.Length.As(1.0, LengthUnits, JalnoVio.EngrUnits.Length.Type.Inch);
             this.m_ForceUnits = ForceUnits;
             // Same as above, for force against kips.
-            this.m_ForceFac = JalnoVio.EngrUnits.Force.As(1.0, ForceUnits, JalnoVio.EngrUnits.Force.Type.KIP);
+            this.m_ForceFac = JalnoVio.EngrUnits.Force.As(1.0, ForceUnits, JalnoVio.EngrUnits.Force.Type.Kip);
             //------------------------------------------------
         }
 
@@ -354,7 +354,7 @@ namespace JalnoVio.Comp_Imp
             this.m_obj.Selected = false;
             this.m_obj.SelectedSpecified = false;
             this.m_obj.ObjectID = null;
-            this.m_obj.Health = OM_HealthType.GOOD;
+            this.m_obj.Health = OM_HealthType.Healthy;
             this.m_obj.ChangeLog = null;
             this.m_obj.Any = null;
             this.m_obj.OBMSyncID = null;
@@ -370,9 +370,9 @@ namespace JalnoVio.Comp_Imp
             this.m_LengthUnits = LengthUnits;
             // The factor is Length.As applied to 1.0 between LengthUnits and inches, fixed per
             // adapter.
-            this.m_LengthFac = JalnoVio.EngrUnits.Length.As(1.0, LengthUnits, JalnoVio.EngrUnits.Length.Type.IN);
+            this.m_LengthFac = JalnoVio.EngrUnits.Length.As(1.0, LengthUnits, JalnoVio.EngrUnits.Length.Type.Inch);
             this.m_ForceUnits = ForceUnits;
-            this.m_ForceFac = JalnoVio.EngrUnits.Force.As(1.0, ForceUnits, JalnoVio.EngrUnits.Force.Type.KIP);
+            this.m_ForceFac = JalnoVio.EngrUnits.Force.As(1.0, ForceUnits, JalnoVio.EngrUnits.Force.Type.Kip);
             //------------------------------------------------
         }
 
@@ -643,7 +643,7 @@ namespace JalnoVio.Comp_Imp
             this.m_obj.Selected = false;
             this.m_obj.SelectedSpecified = false;
             this.m_obj.ObjectID = null;
-            this.m_obj.Health = OM_HealthType.GOOD;
+            this.m_obj.Health = OM_HealthType.Healthy;
             this.m_obj.ChangeLog = null;
             this.m_obj.Any = null;
             this.m_obj.OBMSyncID = null;
@@ -659,9 +659,9 @@ namespace JalnoVio.Comp_Imp
             this.m_LengthUnits = LengthUnits;
             // The factor is Length.As applied to 1.0 between LengthUnits and inches, fixed per
             // adapter.
-            this.m_LengthFac = JalnoVio.EngrUnits.Length.As(1.0, LengthUnits, JalnoVio.EngrUnits.Length.Type.IN);
+            this.m_LengthFac = JalnoVio.EngrUnits.Length.As(1.0, LengthUnits, JalnoVio.EngrUnits.Length.Type.Inch);
             this.m_ForceUnits = ForceUnits;
-            this.m_ForceFac = JalnoVio.EngrUnits.Force.As(1.0, ForceUnits, JalnoVio.EngrUnits.Force.Type.KIP);
+            this.m_ForceFac = JalnoVio.EngrUnits.Force.As(1.0, ForceUnits, JalnoVio.EngrUnits.Force.Type.Kip);
             //------------------------------------------------
         }
 

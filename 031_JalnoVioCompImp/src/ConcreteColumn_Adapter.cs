@@ -32,7 +32,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.Selected = false;
             m_obj.SelectedSpecified = false;
             m_obj.ObjectID = null;
-            m_obj.Health = OM_HealthType.UNKNOWN;
+            m_obj.Health = OM_HealthType.Uninitialized;
             m_obj.ChangeLog = null;
             m_obj.Any = null;
             m_obj.OBMSyncID = null;
@@ -44,9 +44,9 @@ namespace JalnoVio.Comp_Imp
             m_obj.EndFixity = null;
             m_pDAL = pDAL;
             m_LengthUnits = LengthUnits;
-            m_LengthFac = Length.As(1, LengthUnits, Length.Type.inch);
+            m_LengthFac = Length.As(1, LengthUnits, Length.Type.Inch);
             m_ForceUnits = ForceUnits;
-            m_ForceFac = Force.As(1, ForceUnits, Force.Type.lb);
+            m_ForceFac = Force.As(1, ForceUnits, Force.Type.Pound);
         }
 
         /// <summary>

@@ -32,7 +32,7 @@ namespace JalnoVio.Comp_Imp
 			m_obj.Selected = false;
 			m_obj.SelectedSpecified = false;
 			m_obj.ObjectID = null;
-			m_obj.Health =OM_HealthType.OM_ACTIVE;
+			m_obj.Health =OM_HealthType.Healthy;
 			m_obj.ChangeLog = null;
 			m_obj.Any = null;
 			m_obj.OBMSyncID = null;
@@ -67,11 +67,11 @@ namespace JalnoVio.Comp_Imp
 
 			m_pDAL = pDAL;
 			m_LengthUnits = LengthUnits;
-			m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.MILLIMETRES);
+			m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Millimeter);
 			m_ForceUnits = ForceUnits;
 			// The unit factors are derived exactly as in Material_Adapter. With user units of
 			// metres and kilonewtons, a stress of 30000 kN/m² is stored as 30 N/mm².
-			double df = Force.As(1.0, ForceUnits, Force.Type.NEWTONS);
+			double df = Force.As(1.0, ForceUnits, Force.Type.Newton);
 			m_ForceFac = df;
 			double dfda, f = m_LengthFac;
 			dfda = f * f;

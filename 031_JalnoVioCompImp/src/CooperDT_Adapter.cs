@@ -19,9 +19,9 @@ namespace JalnoVio.Comp_Imp
 		{
             m_pDAL = pDAL;
             m_LengthUnits = LengthUnits;
-            m_LengthFac = JalnoVio.EngrUnits.Length.As(1, LengthUnits, JalnoVio.EngrUnits.Length.Type.Meters);
+            m_LengthFac = JalnoVio.EngrUnits.Length.As(1, LengthUnits, JalnoVio.EngrUnits.Length.Type.Meter);
             m_ForceUnits = ForceUnits;
-            m_ForceFac = JalnoVio.EngrUnits.Force.As(1, ForceUnits, JalnoVio.EngrUnits.Force.Type.Newtons);
+            m_ForceFac = JalnoVio.EngrUnits.Force.As(1, ForceUnits, JalnoVio.EngrUnits.Force.Type.Newton);
 		}
 
 		/// <summary>
@@ -363,7 +363,7 @@ namespace JalnoVio.Comp_Imp
         {
             // CooperType is read back through GetCooperType, because the property name is taken by
             // the enum type.
-            m_obj.CooperType = value;
+            m_obj.CooperType = (OM_CooperType)value;
             m_obj.CooperTypeSpecified = true;
         }
 
@@ -600,7 +600,7 @@ namespace JalnoVio.Comp_Imp
 		/// <returns>The Cooper Type</returns>
 		public virtual CooperType GetCooperType()
         {
-            return m_obj.CooperType;
+            return (CooperType)m_obj.CooperType;
         }
 
         /// <summary>

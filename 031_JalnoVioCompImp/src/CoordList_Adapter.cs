@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using JalnoVio.DAL;
 using JalnoVio.EngrUnits;
-using JalnoVio.Ground_name_space;
 
 namespace JalnoVio.Comp_Imp
 {
@@ -20,11 +19,11 @@ namespace JalnoVio.Comp_Imp
         public CoordList_Adapter(IDAL pDAL, Length.Type LengthUnits)
         {
             m_obj = new CoordListType();
-            m_obj.Name = null; m_obj.PgmGen = false; m_obj.Selected = false; m_obj.SelectedSpecified = false; m_obj.ObjectID = null; m_obj.Health = OM_HealthType.Good; m_obj.ChangeLog = null; m_obj.Any = null; m_obj.OBMSyncID = null;
+            m_obj.Name = null; m_obj.PgmGen = false; m_obj.Selected = false; m_obj.SelectedSpecified = false; m_obj.ObjectID = null; m_obj.Health = OM_HealthType.Healthy; m_obj.ChangeLog = null; m_obj.Any = null; m_obj.OBMSyncID = null;
             m_obj.Coord = null;
             m_pDAL = pDAL;
             m_LengthUnits = LengthUnits;
-            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.m);
+            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Meter);
         }
         public virtual string Name()
         {

@@ -32,7 +32,7 @@ namespace JalnoVio.Comp_Imp
 			m_obj.SelectedSpecified = false;
 			m_obj.ObjectID = null;
 
-			m_obj.Health = OM_HealthType.NoData;
+			m_obj.Health = OM_HealthType.Uninitialized;
 			m_obj.ChangeLog = null;
 			m_obj.OBMSyncID = null;
 			m_obj.Any = null;

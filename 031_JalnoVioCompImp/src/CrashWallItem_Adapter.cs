@@ -24,7 +24,7 @@ namespace JalnoVio.Comp_Imp
 			m_obj.Selected = false;
 			m_obj.SelectedSpecified = false;
 			m_obj.ObjectID = null;
-			m_obj.Health = OM_HealthType.Unknown;
+			m_obj.Health = OM_HealthType.Uninitialized;
 			m_obj.ChangeLog = null;
 			m_obj.Any = null;
 			m_obj.OBMSyncID = null;
@@ -34,7 +34,7 @@ namespace JalnoVio.Comp_Imp
 		    m_pDAL = pDAL;
 			m_LengthUnits = LengthUnits;
             // Factor from caller units to feet, used for the attachment point coordinates.
-            m_LengthFac = JalnoVio.EngrUnits.Length.As(1.0, LengthUnits, JalnoVio.EngrUnits.Length.Type.Feet);
+            m_LengthFac = JalnoVio.EngrUnits.Length.As(1.0, LengthUnits, JalnoVio.EngrUnits.Length.Type.Foot);
         }
 
 		#region ICrashWallItem Members
@@ -199,23 +199,23 @@ namespace JalnoVio.Comp_Imp
         }
         public RebarPatterns RebarPattern()
         {
-            return m_obj.RebarPattern;
+            return (RebarPatterns)m_obj.RebarPattern;
         }
 
         public void RebarPattern(RebarPatterns type)
         {
-            m_obj.RebarPattern = type;
+            m_obj.RebarPattern = (OM_RebarPattern)type;
             m_obj.RebarPatternSpecified = true;
         }
 
         public RebarOrientations RebarOrientation()
         {
-            return m_obj.RebarOrientation;
+            return (RebarOrientations)m_obj.RebarOrientation;
         }
 
         public void RebarOrientation(RebarOrientations type)
         {
-            m_obj.RebarOrientation = type;
+            m_obj.RebarOrientation = (OM_RebarOrientation)type;
             m_obj.RebarOrientationSpecified = true;
         }
 

@@ -32,7 +32,7 @@ namespace JalnoVio.Comp_Imp
 			m_obj.Selected = false;
 			m_obj.SelectedSpecified = false;
 			m_obj.ObjectID = null;
-			m_obj.Health = OM_HealthType.Unknown;
+			m_obj.Health = OM_HealthType.Uninitialized;
 			m_obj.Any = null;
 			m_obj.OBMSyncID = null;
             m_obj.IntervalIn = null;
@@ -54,11 +54,11 @@ namespace JalnoVio.Comp_Imp
 			// Factor from caller units to feet. Setters multiply by it and getters divide, so a
 			// length of 12 entered in inches (factor 1/12) is stored as 1.0 feet and read back as
 			// 12.
-			m_LengthFac = JalnoVio.EngrUnits.Length.As(1.0, LengthUnits, JalnoVio.EngrUnits.Length.Type.Feet);
+			m_LengthFac = JalnoVio.EngrUnits.Length.As(1.0, LengthUnits, JalnoVio.EngrUnits.Length.Type.Foot);
 			m_ForceUnits = ForceUnits;
 			// Force factor to kips, kept alongside the units that are passed on to the child list
 			// adapters.
-			m_ForceFac = JalnoVio.EngrUnits.Force.As(1.0, ForceUnits, JalnoVio.EngrUnits.Force.Type.Kips);
+			m_ForceFac = JalnoVio.EngrUnits.Force.As(1.0, ForceUnits, JalnoVio.EngrUnits.Force.Type.Kip);
 		}
 
 		#region ICrashWall Members

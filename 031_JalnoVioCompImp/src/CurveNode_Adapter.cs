@@ -24,7 +24,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.PgmGen = false;
             m_obj.Selected = false; m_obj.SelectedSpecified = false;
             m_obj.ObjectID = null;
-            m_obj.Health = OM_HealthType.Invalid;
+            m_obj.Health = OM_HealthType.Broken;
             m_obj.ChangeLog = null;
             m_obj.Any = null;
             m_obj.OBMSyncID = null;
@@ -40,7 +40,7 @@ namespace JalnoVio.Comp_Imp
             m_LengthUnits = LengthUnits;
             // Number of meters in one caller length unit; a required radius of 500 feet is stored
             // as 152.4.
-            m_LengthFac = EngrUnits.Length.As(1, LengthUnits, EngrUnits.Length.Type.Meters);
+            m_LengthFac = EngrUnits.Length.As(1, LengthUnits, EngrUnits.Length.Type.Meter);
         }
 
         // local data methods

@@ -1,6 +1,5 @@
 using System;
 using JalnoVio.DAL;
-using JalnoVio.Generic_Impl;
 using JalnoVio.EngrUnits;
 using System.Runtime.InteropServices;
 
@@ -26,7 +25,7 @@ namespace JalnoVio.Comp_Imp
 			m_obj.Selected = false;
 			m_obj.SelectedSpecified = false;
 			m_obj.ObjectID = null;
-			m_obj.Health = OM_HealthType.healthNew;
+			m_obj.Health = OM_HealthType.Uninitialized;
 			m_obj.ChangeLog = null;
 			m_obj.Any = null;
 			m_obj.OBMSyncID = null;
@@ -39,9 +38,9 @@ namespace JalnoVio.Comp_Imp
 			m_LengthUnits = LengthUnits;
 			// This is the result of Length.As for one unit of LengthUnits against METER. Only the
 			// constructor computes it.
-			m_LengthFac = Length.As(1.0,LengthUnits, Length.Type.METER);
+			m_LengthFac = Length.As(1.0,LengthUnits, Length.Type.Meter);
 			m_ForceUnits = ForceUnits;
-			m_ForceFac = Force.As(1.0,ForceUnits, Force.Type.KN);;
+			m_ForceFac = Force.As(1.0,ForceUnits, Force.Type.Kilonewton);;
 		}
 
 		//Methods
@@ -266,7 +265,7 @@ namespace JalnoVio.Comp_Imp
 			m_obj.Selected = false;
 			m_obj.SelectedSpecified = false;
 			m_obj.ObjectID = null;
-			m_obj.Health = OM_HealthType.healthNew;
+			m_obj.Health = OM_HealthType.Uninitialized;
 			m_obj.ChangeLog = null;
 			m_obj.Any = null;
 			m_obj.OBMSyncID = null;
@@ -277,9 +276,9 @@ namespace JalnoVio.Comp_Imp
 
 			m_pDAL = pDAL;
 			m_LengthUnits = LengthUnits;
-			m_LengthFac = Length.As(1.0,LengthUnits, Length.Type.METER);
+			m_LengthFac = Length.As(1.0,LengthUnits, Length.Type.Meter);
 			m_ForceUnits = ForceUnits;
-			m_ForceFac = Force.As(1.0,ForceUnits, Force.Type.KN);;
+			m_ForceFac = Force.As(1.0,ForceUnits, Force.Type.Kilonewton);;
 		}
 
 		//Methods
@@ -470,7 +469,7 @@ namespace JalnoVio.Comp_Imp
 			m_obj.Selected = false;
 			m_obj.SelectedSpecified = false;
 			m_obj.ObjectID = null;
-			m_obj.Health = OM_HealthType.healthNew;
+			m_obj.Health = OM_HealthType.Uninitialized;
 			m_obj.ChangeLog = null;
 			m_obj.Any = null;
 			m_obj.OBMSyncID = null;
@@ -481,9 +480,9 @@ namespace JalnoVio.Comp_Imp
 
 			m_pDAL = pDAL;
 			m_LengthUnits = LengthUnits;
-			m_LengthFac = Length.As(1.0,LengthUnits, Length.Type.METER);
+			m_LengthFac = Length.As(1.0,LengthUnits, Length.Type.Meter);
 			m_ForceUnits = ForceUnits;
-			m_ForceFac = Force.As(1.0,ForceUnits, Force.Type.KN);;
+			m_ForceFac = Force.As(1.0,ForceUnits, Force.Type.Kilonewton);;
 		}
 
 		//Methods
@@ -674,7 +673,7 @@ namespace JalnoVio.Comp_Imp
 			m_obj.Selected = false;
 			m_obj.SelectedSpecified = false;
 			m_obj.ObjectID = null;
-			m_obj.Health = OM_HealthType.healthNew;
+			m_obj.Health = OM_HealthType.Uninitialized;
 			m_obj.ChangeLog = null;
 			m_obj.Any = null;
 			m_obj.OBMSyncID = null;
@@ -685,9 +684,9 @@ namespace JalnoVio.Comp_Imp
 
 			m_pDAL = pDAL;
 			m_LengthUnits = LengthUnits;
-			m_LengthFac = Length.As(1.0,LengthUnits, Length.Type.METER);
+			m_LengthFac = Length.As(1.0,LengthUnits, Length.Type.Meter);
 			m_ForceUnits = ForceUnits;
-			m_ForceFac = Force.As(1.0,ForceUnits, Force.Type.KN);;
+			m_ForceFac = Force.As(1.0,ForceUnits, Force.Type.Kilonewton);;
 		}
 
 		//Methods

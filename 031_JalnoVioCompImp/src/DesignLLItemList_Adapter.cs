@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using JalnoVio.DAL;
-using JalnoVio.BaseClasses;
 
 
 namespace JalnoVio.Comp_Imp
@@ -32,7 +31,7 @@ namespace JalnoVio.Comp_Imp
                m_obj.Selected = false;
                m_obj.SelectedSpecified = false;
                m_obj.ObjectID = null;
-               m_obj.Health = OM_HealthType.Incomplete;
+               m_obj.Health = OM_HealthType.Broken;
                m_obj.ChangeLog = null;
                m_obj.Any = null;
                m_obj.OBMSyncID = null;
@@ -45,10 +44,10 @@ namespace JalnoVio.Comp_Imp
                 m_LengthUnits = LengthUnits;
                 // Factor is one unit of the chosen length unit in inches; children receive the
                 // unit types, not the factor.
-                m_LengthFac = JalnoVio.EngrUnits.Length.As(1.0, LengthUnits, JalnoVio.EngrUnits.Length.Type.inch);
+                m_LengthFac = JalnoVio.EngrUnits.Length.As(1.0, LengthUnits, JalnoVio.EngrUnits.Length.Type.Inch);
                 m_ForceUnits = ForceUnits;
                 // Factor is one unit of the chosen force unit in pounds.
-                m_ForceFac = JalnoVio.EngrUnits.Force.As(1.0, ForceUnits, JalnoVio.EngrUnits.Force.Type.lb);
+                m_ForceFac = JalnoVio.EngrUnits.Force.As(1.0, ForceUnits, JalnoVio.EngrUnits.Force.Type.Pound);
             }
 
             //***********************

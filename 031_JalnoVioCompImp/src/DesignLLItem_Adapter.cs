@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using JalnoVio.DAL;
-using JalnoVio.BaseClasses;
 
 
 namespace JalnoVio.Comp_Imp
@@ -30,7 +29,7 @@ namespace JalnoVio.Comp_Imp
                m_obj.Selected = false;
                m_obj.SelectedSpecified = false;
                m_obj.ObjectID = null;
-               m_obj.Health = OM_HealthType.Incomplete;
+               m_obj.Health = OM_HealthType.Broken;
                m_obj.ChangeLog = null;
                m_obj.Any = null;
                m_obj.OBMSyncID = null;

@@ -29,7 +29,7 @@ namespace JalnoVio.Comp_Imp
 			m_obj.Selected = false;
 			m_obj.SelectedSpecified = false;
 			m_obj.ObjectID = null;
-			m_obj.Health = OM_HealthType.Unknown;
+			m_obj.Health = OM_HealthType.Uninitialized;
 			m_obj.ChangeLog = null;
 			m_obj.Any = null;
 			m_obj.OBMSyncID = null;
@@ -41,9 +41,9 @@ namespace JalnoVio.Comp_Imp
 			m_obj.LaneRefID = null;
 			m_pDAL = pDAL;
 			m_LengthUnits = LengthUnits;
-			m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.IN);
+			m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Inch);
 			m_ForceUnits = ForceUnits;
-			m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.KIP);
+			m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.Kip);
 		}
 
 		/// <summary>

@@ -38,7 +38,7 @@ namespace JalnoVio.Comp_Imp
 			m_obj.Selected = false;
 			m_obj.SelectedSpecified = false;
 			m_obj.ObjectID = null;
-			m_obj.Health = OM_HealthType.INCOMPLETE;
+			m_obj.Health = OM_HealthType.Broken;
 			m_obj.ChangeLog = null;
 			m_obj.Any = null;
 			m_obj.OBMSyncID = null;
@@ -52,7 +52,7 @@ namespace JalnoVio.Comp_Imp
             m_ForceUnits = ForceUnits;
             // Factor from the caller's force unit to kips, found the same way as the length
             // factor.
-            m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.Kilopound);
+            m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.Kip);
         }
 
 		#endregion

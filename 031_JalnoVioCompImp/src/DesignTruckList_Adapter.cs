@@ -18,9 +18,9 @@ namespace JalnoVio.Comp_Imp
 		{
             m_pDAL = pDAL;
             m_LengthUnits = LengthUnits;
-            m_LengthFac = JalnoVio.EngrUnits.Length.As(1, LengthUnits, JalnoVio.EngrUnits.Length.Type.Meters);
+            m_LengthFac = JalnoVio.EngrUnits.Length.As(1, LengthUnits, JalnoVio.EngrUnits.Length.Type.Meter);
             m_ForceUnits = ForceUnits;
-            m_ForceFac = JalnoVio.EngrUnits.Force.As(1, ForceUnits, JalnoVio.EngrUnits.Force.Type.Newtons);
+            m_ForceFac = JalnoVio.EngrUnits.Force.As(1, ForceUnits, JalnoVio.EngrUnits.Force.Type.Newton);
 		}
         /// <summary>
         /// Name of the object

@@ -35,7 +35,7 @@ namespace JalnoVio.Comp_Imp
 			m_obj.Selected = false;
 			m_obj.SelectedSpecified = false;
 			m_obj.ObjectID = null;
-			m_obj.Health = OM_HealthType.INCOMPLETE;
+			m_obj.Health = OM_HealthType.Broken;
 			m_obj.ChangeLog = null;
 			m_obj.Any = null;
 			m_obj.OBMSyncID = null;
@@ -51,7 +51,7 @@ namespace JalnoVio.Comp_Imp
             // works in inches.
             m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Inch);
             m_ForceUnits = ForceUnits;
-            m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.Kilopound);
+            m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.Kip);
         }
 
 		#endregion

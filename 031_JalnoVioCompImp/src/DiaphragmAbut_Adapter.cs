@@ -48,13 +48,13 @@ namespace JalnoVio.Comp_Imp
 			m_obj.Selected = false;
 			m_obj.SelectedSpecified = false;
 			m_obj.ObjectID = null;
-			m_obj.Health = OM_HealthType.AllHealthy;
+			m_obj.Health = OM_HealthType.Healthy;
 			m_obj.ChangeLog = null;
 			m_obj.Any = null;
 			m_obj.OBMSyncID = null;
-			m_obj.Specs = OM_SpecType.M_OneGirderPier;
+			m_obj.Specs = OM_SpecType.AASHTO_LRFD;
 			m_obj.SpecsSpecified = false;
-			m_obj.StateSpecs = OM_StateSpecType.Invalid;
+			m_obj.StateSpecs = OM_StateSpecType.NONE;
 			m_obj.StateSpecsSpecified = false;
 			m_obj.FdnInfo = null;
 			m_obj.Offset = 0.0;
@@ -237,7 +237,7 @@ namespace JalnoVio.Comp_Imp
 							if (strings[1].Equals("Direct"))
 								Info.elevTop.howGiven = ElevationKindTypes.Direct;
 							else
-								Info.elevTop.howGiven = ElevationKindTypes.Computed;
+								Info.elevTop.howGiven = ElevationKindTypes.ToBeComputed;
 						}
 					}
 				}
@@ -417,7 +417,7 @@ namespace JalnoVio.Comp_Imp
 							if (strings[1].Equals("Direct"))
 								Info.elevTop.howGiven = ElevationKindTypes.Direct;
 							else
-								Info.elevTop.howGiven = ElevationKindTypes.Computed;
+								Info.elevTop.howGiven = ElevationKindTypes.ToBeComputed;
 						}
 					}
 				}
@@ -771,7 +771,7 @@ namespace JalnoVio.Comp_Imp
 		{
 			// SpecTypes is assigned straight into the record's field, so its values must line up
 			// with the stored enum.
-			this.m_obj.Specs = a;
+			this.m_obj.Specs = (OM_SpecType)a;
 			m_obj.SpecsSpecified = true;
 		}
 		
@@ -785,7 +785,7 @@ namespace JalnoVio.Comp_Imp
 		
 		public virtual void StateSpecs(StateSpecTypes a)
 		{
-			m_obj.StateSpecs = a;
+			m_obj.StateSpecs = (OM_StateSpecType)a;
 			m_obj.StateSpecsSpecified = true;
 		}
 
@@ -942,7 +942,7 @@ namespace JalnoVio.Comp_Imp
 					// The elevation is passed through as stored, without dividing by the length
 					// factor.
 					pElevSpec.Elevation(obj.ElevTop.Elevation);
-					pElevSpec.HowSpecified(obj.ElevTop.HowGiven);
+					pElevSpec.HowSpecified((ElevationKindTypes)obj.ElevTop.HowGiven);
 				}
 				pItem.ElevTop(pElevSpec);
 

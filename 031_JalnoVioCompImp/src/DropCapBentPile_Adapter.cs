@@ -28,7 +28,7 @@ namespace JalnoVio.Comp_Imp
                 withBlock.Selected = false;
                 withBlock.SelectedSpecified = false;
                 withBlock.ObjectID = null;
-                withBlock.Health = OM_HealthType.CHO_HEALTHY;
+                withBlock.Health = OM_HealthType.Healthy;
                 withBlock.ChangeLog = null;
                 withBlock.Any = null;
                 withBlock.OBMSyncID = null;
@@ -36,9 +36,9 @@ namespace JalnoVio.Comp_Imp
                 withBlock.Bearing = null;
                 withBlock.Station = null;
                 withBlock.XYZLocation = null;
-                withBlock.Specs = OM_SpecType.CHO_Match;
+                withBlock.Specs = OM_SpecType.AASHTO_LRFD;
                 withBlock.SpecsSpecified = false;
-                withBlock.StateSpecs = OM_StateSpecType.CHO_SameAsState;
+                withBlock.StateSpecs = OM_StateSpecType.NONE;
                 withBlock.StateSpecsSpecified = false;
                 withBlock.Offset = 0.0;
                 withBlock.OffsetSpecified = false;
@@ -77,7 +77,7 @@ namespace JalnoVio.Comp_Imp
                 withBlock.ReinforcementItemList = null;
                 withBlock.Strut1Info = null;
                 withBlock.Strut2Info = null;
-                withBlock.CapParam = OM_CapParam.CHCP_Straight;
+                withBlock.CapParam = OM_CapParam.TopOffset;
                 withBlock.CapParamSpecified = false;
                 withBlock.TopOffset = 0.0;
                 withBlock.TopOffsetSpecified = false;
@@ -96,12 +96,12 @@ namespace JalnoVio.Comp_Imp
             // m_LengthFac is feet per caller length unit, e.g. 1/12 for inches. Setters store feet
             // by multiplying by it and getters divide by it, so a caller value of 24 in is stored
             // as 2.0 ft and read back as 24.
-            this.m_LengthFac = JalnoVio.EngrUnits.Length.As(1.0, LengthUnits, EngrUnits.Length.Type.FOOT);
+            this.m_LengthFac = JalnoVio.EngrUnits.Length.As(1.0, LengthUnits, EngrUnits.Length.Type.Foot);
 
             this.m_ForceUnits = ForceUnits;
             // m_ForceFac is kips per caller force unit. No member of this adapter reads it; the
             // force units reach the list adapters through m_ForceUnits.
-            this.m_ForceFac = JalnoVio.EngrUnits.Force.As(1.0, ForceUnits, EngrUnits.Force.Type.KIP);
+            this.m_ForceFac = JalnoVio.EngrUnits.Force.As(1.0, ForceUnits, EngrUnits.Force.Type.Kip);
         }
 
         public virtual string Name()
@@ -766,70 +766,70 @@ namespace JalnoVio.Comp_Imp
         /// </summary>
         public virtual DAL.EDBentShapeType BentShapeType()
         {
-            DAL.EDBentShapeType pang = DAL.EDBentShapeType.BST_SheetdPileOnly;
+            DAL.EDBentShapeType pang = DAL.EDBentShapeType.bstStraightCapBent;
             {
                 var withBlock = m_obj;
                 if(withBlock != null)
                 {
                     switch(withBlock.BentShapeType)
                     {
-                        case OM_EDBentShapeType.BST_SheetdPileOnly:
+                        case OM_EDBentShapeType.bstStraightCapBent:
                      {
-                                pang = DAL.EDBentShapeType.BST_SheetdPileOnly;
+                                pang = DAL.EDBentShapeType.bstStraightCapBent;
                                 break;
                      }
 
-                        case OM_EDBentShapeType.BST_Web1:
+                        case OM_EDBentShapeType.bstTaperedCapBent:
                      {
-                                pang = DAL.EDBentShapeType.BST_Web1;
+                                pang = DAL.EDBentShapeType.bstTaperedCapBent;
                                 break;
                      }
 
-                        case OM_EDBentShapeType.BST_Web2:
+                        case OM_EDBentShapeType.bstHammerHeadBent:
                      {
-                                pang = DAL.EDBentShapeType.BST_Web2;
+                                pang = DAL.EDBentShapeType.bstHammerHeadBent;
                                 break;
                      }
 
-                        case OM_EDBentShapeType.BST_Trapped:
+                        case OM_EDBentShapeType.bstWallBent:
                      {
-                                pang = DAL.EDBentShapeType.BST_Trapped;
+                                pang = DAL.EDBentShapeType.bstWallBent;
                                 break;
                      }
 
-                        case OM_EDBentShapeType.BST_MSE:
+                        case OM_EDBentShapeType.bstPileBent:
                      {
-                                pang = DAL.EDBentShapeType.BST_MSE;
+                                pang = DAL.EDBentShapeType.bstPileBent;
                                 break;
                      }
 
-                        case OM_EDBentShapeType.BST_FDOT:
+                        case OM_EDBentShapeType.bstIntegralCapBent:
                      {
-                                pang = DAL.EDBentShapeType.BST_FDOT;
+                                pang = DAL.EDBentShapeType.bstIntegralCapBent;
                                 break;
                      }
 
-                        case OM_EDBentShapeType.BST_FDOT_FD1:
+                        case OM_EDBentShapeType.bstInvertedTCapBent:
                      {
-                                pang = DAL.EDBentShapeType.BST_FDOT_FD1;
+                                pang = DAL.EDBentShapeType.bstInvertedTCapBent;
                                 break;
                      }
 
-                        case OM_EDBentShapeType.BST_FDOT_FD2:
+                        case OM_EDBentShapeType.bstSteppedCapBent:
                      {
-                                pang = DAL.EDBentShapeType.BST_FDOT_FD2;
+                                pang = DAL.EDBentShapeType.bstSteppedCapBent;
                                 break;
                      }
 
-                        case OM_EDBentShapeType.BST_FDOT_FD3:
+                        case OM_EDBentShapeType.bstVariableCapBent:
                      {
-                                pang = DAL.EDBentShapeType.BST_FDOT_FD3;
+                                pang = DAL.EDBentShapeType.bstVariableCapBent;
                                 break;
                      }
 
                         default:
                      {
-                                pang = DAL.EDBentShapeType.BST_Unknown;
+                                pang = DAL.EDBentShapeType.bstUndefined;
                                 break;
                      }
                     }
@@ -846,63 +846,63 @@ namespace JalnoVio.Comp_Imp
             OM_EDBentShapeType x;
             switch(a)
             {
-                case DAL.EDBentShapeType.BST_SheetdPileOnly:
+                case DAL.EDBentShapeType.bstStraightCapBent:
              {
-                        x = OM_EDBentShapeType.BST_SheetdPileOnly;
+                        x = OM_EDBentShapeType.bstStraightCapBent;
                         break;
              }
 
-                case DAL.EDBentShapeType.BST_Web1:
+                case DAL.EDBentShapeType.bstTaperedCapBent:
              {
-                        x = OM_EDBentShapeType.BST_Web1;
+                        x = OM_EDBentShapeType.bstTaperedCapBent;
                         break;
              }
 
-                case DAL.EDBentShapeType.BST_Web2:
+                case DAL.EDBentShapeType.bstHammerHeadBent:
              {
-                        x = OM_EDBentShapeType.BST_Web2;
+                        x = OM_EDBentShapeType.bstHammerHeadBent;
                         break;
              }
 
-                case DAL.EDBentShapeType.BST_Trapped:
+                case DAL.EDBentShapeType.bstWallBent:
              {
-                        x = OM_EDBentShapeType.BST_Trapped;
+                        x = OM_EDBentShapeType.bstWallBent;
                         break;
              }
 
-                case DAL.EDBentShapeType.BST_MSE:
+                case DAL.EDBentShapeType.bstPileBent:
              {
-                        x = OM_EDBentShapeType.BST_MSE;
+                        x = OM_EDBentShapeType.bstPileBent;
                         break;
              }
 
-                case DAL.EDBentShapeType.BST_FDOT:
+                case DAL.EDBentShapeType.bstIntegralCapBent:
              {
-                        x = OM_EDBentShapeType.BST_FDOT;
+                        x = OM_EDBentShapeType.bstIntegralCapBent;
                         break;
              }
 
-                case DAL.EDBentShapeType.BST_FDOT_FD1:
+                case DAL.EDBentShapeType.bstInvertedTCapBent:
              {
-                        x = OM_EDBentShapeType.BST_FDOT_FD1;
+                        x = OM_EDBentShapeType.bstInvertedTCapBent;
                         break;
              }
 
-                case DAL.EDBentShapeType.BST_FDOT_FD2:
+                case DAL.EDBentShapeType.bstSteppedCapBent:
              {
-                        x = OM_EDBentShapeType.BST_FDOT_FD2;
+                        x = OM_EDBentShapeType.bstSteppedCapBent;
                         break;
              }
 
-                case DAL.EDBentShapeType.BST_FDOT_FD3:
+                case DAL.EDBentShapeType.bstVariableCapBent:
              {
-                        x = OM_EDBentShapeType.BST_FDOT_FD3;
+                        x = OM_EDBentShapeType.bstVariableCapBent;
                         break;
              }
 
                 default:
              {
-                        x = OM_EDBentShapeType.BST_Unknown;
+                        x = OM_EDBentShapeType.bstUndefined;
                         break;
              }
             }

@@ -1,6 +1,6 @@
 using System;
 using JalnoVio.EngrUnits;
-using ObjModel;
+using JalnoVio.ObjModel;
 using JalnoVio.DAL;
 
 namespace JalnoVio.Comp_Imp
@@ -33,7 +33,7 @@ namespace JalnoVio.Comp_Imp
 			obj.Selected = false;        
 			obj.SelectedSpecified = false;
 			obj.ObjectID = null;         
-			obj.Health = OM_HealthType.OK; 
+			obj.Health = OM_HealthType.Healthy; 
 			obj.ChangeLog = null;		  
             obj.Any = null;                
             obj.OBMSyncID = null;
@@ -50,9 +50,9 @@ namespace JalnoVio.Comp_Imp
 			// BentType Defaults
 			//---------------------------			
             obj.ColumnItemList = null;			
-			obj.Specs = OM_SpecType.Classic;                    
+			obj.Specs = OM_SpecType.AASHTO_Standard;                    
 			obj.SpecsSpecified = false;                			
-			obj.StateSpecs = OM_StateSpecType.Undefined;                    
+			obj.StateSpecs = OM_StateSpecType.NONE;                    
 			obj.StateSpecsSpecified = false;                			
             obj.Offset = 0.0;
             obj.OffsetSpecified = false;                
@@ -98,7 +98,7 @@ namespace JalnoVio.Comp_Imp
 			obj.KapWidthBLedge = 0.0;            
 			obj.KapWidthBLedgeSpecified = false;         
        
-			obj.CapParam = OM_CapParam.HAMMERHEAD;
+			obj.CapParam = OM_CapParam.TopOffset;
 			obj.CapParamSpecified = false;
 			
 			obj.TopOffset = 0.0;
@@ -121,12 +121,12 @@ namespace JalnoVio.Comp_Imp
 			m_LengthUnits = LengthUnits;
 			// Inches per one user length unit. For example, with feet as the user unit the factor
 			// is 12, so a width of 10 is stored as 120.
-			m_LengthFac = JalnoVio.EngrUnits.Length.As(1.0, LengthUnits, JalnoVio.EngrUnits.Length.Type.INCHES);
+			m_LengthFac = JalnoVio.EngrUnits.Length.As(1.0, LengthUnits, JalnoVio.EngrUnits.Length.Type.Inch);
 			
 			m_ForceUnits = ForceUnits;            
 			// Factor from the user force unit to kips. In this class only the force unit itself is
 			// passed on, to the POI and reinforcement adapters.
-			m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.KIPS);
+			m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.Kip);
 			
 			// The record is assigned last, after the DAL and the unit factors are set.
 			m_obj = obj;
@@ -744,35 +744,35 @@ namespace JalnoVio.Comp_Imp
                 // Any stored value not listed here reads as undefined.
                 switch (obj.BentShapeType)
                 {
-                    case OM_EDBentShapeType.Pier_Type_1_Deck_Drainage_Scupper:
-                        type = EDBentShapeType.Pier_Type_1_Deck_Drainage_Scupper;
+                    case OM_EDBentShapeType.bstStraightCapBent:
+                        type = EDBentShapeType.bstStraightCapBent;
                         break;
-                    case OM_EDBentShapeType.Pier_Type_1_Side_Drains:
-                        type = EDBentShapeType.Pier_Type_1_Side_Drains;
+                    case OM_EDBentShapeType.bstTaperedCapBent:
+                        type = EDBentShapeType.bstTaperedCapBent;
                         break;
-                    case OM_EDBentShapeType.Pier_Type_1_Normal_Drainage:
-                        type = EDBentShapeType.Pier_Type_1_Normal_Drainage;
+                    case OM_EDBentShapeType.bstHammerHeadBent:
+                        type = EDBentShapeType.bstHammerHeadBent;
                         break;
-                    case OM_EDBentShapeType.Pier_Type_2_Deck_Drainage_Scupper:
-                        type = EDBentShapeType.Pier_Type_2_Deck_Drainage_Scupper;
+                    case OM_EDBentShapeType.bstWallBent:
+                        type = EDBentShapeType.bstWallBent;
                         break;
-                    case OM_EDBentShapeType.Pier_Type_2_Side_Drains:
-                        type = EDBentShapeType.Pier_Type_2_Side_Drains;
+                    case OM_EDBentShapeType.bstPileBent:
+                        type = EDBentShapeType.bstPileBent;
                         break;
-                    case OM_EDBentShapeType.Pier_Type_2_Normal_Drainage:
-                        type = EDBentShapeType.Pier_Type_2_Normal_Drainage;
+                    case OM_EDBentShapeType.bstIntegralCapBent:
+                        type = EDBentShapeType.bstIntegralCapBent;
                         break;
-                    case OM_EDBentShapeType.Pier_Type_3_Deck_Drainage_Scupper:
-                        type = EDBentShapeType.Pier_Type_3_Deck_Drainage_Scupper;
+                    case OM_EDBentShapeType.bstInvertedTCapBent:
+                        type = EDBentShapeType.bstInvertedTCapBent;
                         break;
-                    case OM_EDBentShapeType.Pier_Type_3_Side_Drains:
-                        type = EDBentShapeType.Pier_Type_3_Side_Drains;
+                    case OM_EDBentShapeType.bstSteppedCapBent:
+                        type = EDBentShapeType.bstSteppedCapBent;
                         break;
-                    case OM_EDBentShapeType.Pier_Type_3_Normal_Drainage:
-                        type = EDBentShapeType.Pier_Type_3_Normal_Drainage;
+                    case OM_EDBentShapeType.bstVariableCapBent:
+                        type = EDBentShapeType.bstVariableCapBent;
                         break;
                     default:
-                        type = EDBentShapeType.undefined;
+                        type = EDBentShapeType.bstUndefined;
                         break;
                 }
             }
@@ -787,36 +787,36 @@ namespace JalnoVio.Comp_Imp
             {
                 // Any value not listed is stored as undefined, and the field is still marked as
                 // specified.
-                case EDBentShapeType.undefined:
+                case EDBentShapeType.bstUndefined:
                 default:
-                    BSType = OM_EDBentShapeType.undefined;
+                    BSType = OM_EDBentShapeType.bstUndefined;
                     break;
-                case EDBentShapeType.Pier_Type_1_Deck_Drainage_Scupper:
-                    BSType = OM_EDBentShapeType.Pier_Type_1_Deck_Drainage_Scupper;
+                case EDBentShapeType.bstStraightCapBent:
+                    BSType = OM_EDBentShapeType.bstStraightCapBent;
                     break;
-                case EDBentShapeType.Pier_Type_1_Side_Drains:
-                    BSType = OM_EDBentShapeType.Pier_Type_1_Side_Drains;
+                case EDBentShapeType.bstTaperedCapBent:
+                    BSType = OM_EDBentShapeType.bstTaperedCapBent;
                     break;
-                case EDBentShapeType.Pier_Type_1_Normal_Drainage:
-                    BSType = OM_EDBentShapeType.Pier_Type_1_Normal_Drainage;
+                case EDBentShapeType.bstHammerHeadBent:
+                    BSType = OM_EDBentShapeType.bstHammerHeadBent;
                     break;
-                case EDBentShapeType.Pier_Type_2_Deck_Drainage_Scupper:
-                    BSType = OM_EDBentShapeType.Pier_Type_2_Deck_Drainage_Scupper;
+                case EDBentShapeType.bstWallBent:
+                    BSType = OM_EDBentShapeType.bstWallBent;
                     break;
-                case EDBentShapeType.Pier_Type_2_Side_Drains:
-                    BSType = OM_EDBentShapeType.Pier_Type_2_Side_Drains;
+                case EDBentShapeType.bstPileBent:
+                    BSType = OM_EDBentShapeType.bstPileBent;
                     break;
-                case EDBentShapeType.Pier_Type_2_Normal_Drainage:
-                    BSType = OM_EDBentShapeType.Pier_Type_2_Normal_Drainage;
+                case EDBentShapeType.bstIntegralCapBent:
+                    BSType = OM_EDBentShapeType.bstIntegralCapBent;
                     break;
-                case EDBentShapeType.Pier_Type_3_Deck_Drainage_Scupper:
-                    BSType = OM_EDBentShapeType.Pier_Type_3_Deck_Drainage_Scupper;
+                case EDBentShapeType.bstInvertedTCapBent:
+                    BSType = OM_EDBentShapeType.bstInvertedTCapBent;
                     break;
-                case EDBentShapeType.Pier_Type_3_Side_Drains:
-                    BSType = OM_EDBentShapeType.Pier_Type_3_Side_Drains;
+                case EDBentShapeType.bstSteppedCapBent:
+                    BSType = OM_EDBentShapeType.bstSteppedCapBent;
                     break;
-                case EDBentShapeType.Pier_Type_3_Normal_Drainage:
-                    BSType = OM_EDBentShapeType.Pier_Type_3_Normal_Drainage;
+                case EDBentShapeType.bstVariableCapBent:
+                    BSType = OM_EDBentShapeType.bstVariableCapBent;
                     break;
             }
             m_obj.BentShapeType = BSType;

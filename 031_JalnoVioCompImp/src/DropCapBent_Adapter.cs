@@ -26,7 +26,7 @@ namespace JalnoVio.Comp_Imp
 	  m_obj.Selected = false;
 	  m_obj.SelectedSpecified = false;
 	  m_obj.ObjectID = null;
-	  m_obj.Health = OM_HealthType.Good;
+	  m_obj.Health = OM_HealthType.Healthy;
 	  m_obj.ChangeLog = null;
 	  m_obj.Any = null;
 	  m_obj.OBMSyncID = null;
@@ -35,9 +35,9 @@ namespace JalnoVio.Comp_Imp
 	  m_obj.ColumnItemList = null;
 	  m_obj.Bearing = null;
 	  // FDOT is only a placeholder while SpecsSpecified is false.
-	  m_obj.Specs = OM_SpecType.FDOT;
+	  m_obj.Specs = OM_SpecType.AASHTO_LRFD;
 	  m_obj.SpecsSpecified = false;
-	  m_obj.StateSpecs = OM_StateSpecType.FDOT;
+	  m_obj.StateSpecs = OM_StateSpecType.NONE;
 	  m_obj.StateSpecsSpecified = false;
 	  m_obj.Offset = 0.0;
 	  m_obj.OffsetSpecified = false;
@@ -77,7 +77,7 @@ namespace JalnoVio.Comp_Imp
 	  m_obj.ReinforcementItemList = null;
 	  m_obj.Strut1Info = null;
 	  m_obj.Strut2Info = null;
-	  m_obj.CapParam = OM_CapParam.ClosedForm;
+	  m_obj.CapParam = OM_CapParam.TopOffset;
 	  m_obj.CapParamSpecified = false;
 	  m_obj.TopOffset = 0.0;
 	  m_obj.TopOffsetSpecified = false;
@@ -738,41 +738,41 @@ public virtual void KapWidthBLedge(double a)
 	public virtual EDBentShapeType BentShapeType()
 	{
 	  // Every known shape maps by name. Any other stored value reads back as BST_UNKNOWN.
-	  EDBentShapeType shapetype = EDBentShapeType.BST_CAPWIDTH;
+	  EDBentShapeType shapetype = EDBentShapeType.bstStraightCapBent;
 	  DropCapBentType obj = (DropCapBentType)m_obj;
 	  if (obj != null) 
 	  {
 		switch (((BentType)m_obj).BentShapeType) 
 		{
-		case (OM_EDBentShapeType.BST_CAPWIDTH):
-		  shapetype = EDBentShapeType.BST_CAPWIDTH;
+		case (OM_EDBentShapeType.bstStraightCapBent):
+		  shapetype = EDBentShapeType.bstStraightCapBent;
 		  break;
-		case (OM_EDBentShapeType.BST_FULLWIDTH):
-		  shapetype = EDBentShapeType.BST_FULLWIDTH;
+		case (OM_EDBentShapeType.bstTaperedCapBent):
+		  shapetype = EDBentShapeType.bstTaperedCapBent;
 		  break;
-		case (OM_EDBentShapeType.BST_TAPERTOCAPWIDTH):
-		  shapetype = EDBentShapeType.BST_TAPERTOCAPWIDTH;
+		case (OM_EDBentShapeType.bstHammerHeadBent):
+		  shapetype = EDBentShapeType.bstHammerHeadBent;
 		  break;
-		case (OM_EDBentShapeType.BST_TAPERTOCAPWIDTHFIRSTROW):
-		  shapetype = EDBentShapeType.BST_TAPERTOCAPWIDTHFIRSTROW;
+		case (OM_EDBentShapeType.bstWallBent):
+		  shapetype = EDBentShapeType.bstWallBent;
 		  break;
-		case (OM_EDBentShapeType.BST_TAPERTOCAPWIDTHSECONDROW):
-		  shapetype = EDBentShapeType.BST_TAPERTOCAPWIDTHSECONDROW;
+		case (OM_EDBentShapeType.bstPileBent):
+		  shapetype = EDBentShapeType.bstPileBent;
 		  break;
-		case (OM_EDBentShapeType.BST_SERIESOFPHANTOMCOLSANDCOLS):
-		  shapetype = EDBentShapeType.BST_SERIESOFPHANTOMCOLSANDCOLS;
+		case (OM_EDBentShapeType.bstIntegralCapBent):
+		  shapetype = EDBentShapeType.bstIntegralCapBent;
 		  break;
-		case (OM_EDBentShapeType.BST_SERIESOFTAPEREDCOLS):
-		  shapetype = EDBentShapeType.BST_SERIESOFTAPEREDCOLS;
+		case (OM_EDBentShapeType.bstInvertedTCapBent):
+		  shapetype = EDBentShapeType.bstInvertedTCapBent;
 		  break;
-		case (OM_EDBentShapeType.BST_SERIESOFCOLUMNSPACINGHAUNCH):
-		  shapetype = EDBentShapeType.BST_SERIESOFCOLUMNSPACINGHAUNCH;
+		case (OM_EDBentShapeType.bstSteppedCapBent):
+		  shapetype = EDBentShapeType.bstSteppedCapBent;
 		  break;
-		case (OM_EDBentShapeType.BST_SERIESOFCOLUMNSPACINGTAPER):
-		  shapetype = EDBentShapeType.BST_SERIESOFCOLUMNSPACINGTAPER;
+		case (OM_EDBentShapeType.bstVariableCapBent):
+		  shapetype = EDBentShapeType.bstVariableCapBent;
 		  break;
 		default:
-			shapetype = EDBentShapeType.BST_UNKNOWN;
+			shapetype = EDBentShapeType.bstUndefined;
 		  break;
 		}
 	  }
@@ -785,35 +785,35 @@ public virtual void KapWidthBLedge(double a)
 	  OM_EDBentShapeType bentshapetype;
 	  switch (shapetype) 
 	  {
-		case (EDBentShapeType.BST_CAPWIDTH):
-		  bentshapetype = OM_EDBentShapeType.BST_CAPWIDTH;
+		case (EDBentShapeType.bstStraightCapBent):
+		  bentshapetype = OM_EDBentShapeType.bstStraightCapBent;
 		  break;
-	  case (EDBentShapeType.BST_FULLWIDTH):
-		  bentshapetype = OM_EDBentShapeType.BST_FULLWIDTH;
+	  case (EDBentShapeType.bstTaperedCapBent):
+		  bentshapetype = OM_EDBentShapeType.bstTaperedCapBent;
 		  break;
-	  case (EDBentShapeType.BST_TAPERTOCAPWIDTH):
-		  bentshapetype = OM_EDBentShapeType.BST_TAPERTOCAPWIDTH;
+	  case (EDBentShapeType.bstHammerHeadBent):
+		  bentshapetype = OM_EDBentShapeType.bstHammerHeadBent;
 		  break;
-	  case (EDBentShapeType.BST_TAPERTOCAPWIDTHFIRSTROW):
-		  bentshapetype = OM_EDBentShapeType.BST_TAPERTOCAPWIDTHFIRSTROW;
+	  case (EDBentShapeType.bstWallBent):
+		  bentshapetype = OM_EDBentShapeType.bstWallBent;
 		  break;
-	  case (EDBentShapeType.BST_TAPERTOCAPWIDTHSECONDROW):
-		  bentshapetype = OM_EDBentShapeType.BST_TAPERTOCAPWIDTHSECONDROW;
+	  case (EDBentShapeType.bstPileBent):
+		  bentshapetype = OM_EDBentShapeType.bstPileBent;
 		  break;
-	  case (EDBentShapeType.BST_SERIESOFPHANTOMCOLSANDCOLS):
-		  bentshapetype = OM_EDBentShapeType.BST_SERIESOFPHANTOMCOLSANDCOLS;
+	  case (EDBentShapeType.bstIntegralCapBent):
+		  bentshapetype = OM_EDBentShapeType.bstIntegralCapBent;
 		  break;
-	  case (EDBentShapeType.BST_SERIESOFTAPEREDCOLS):
-		  bentshapetype = OM_EDBentShapeType.BST_SERIESOFTAPEREDCOLS;
+	  case (EDBentShapeType.bstInvertedTCapBent):
+		  bentshapetype = OM_EDBentShapeType.bstInvertedTCapBent;
 		  break;
-	  case (EDBentShapeType.BST_SERIESOFCOLUMNSPACINGHAUNCH):
-		  bentshapetype = OM_EDBentShapeType.BST_SERIESOFCOLUMNSPACINGHAUNCH;
+	  case (EDBentShapeType.bstSteppedCapBent):
+		  bentshapetype = OM_EDBentShapeType.bstSteppedCapBent;
 		  break;
-	  case (EDBentShapeType.BST_SERIESOFCOLUMNSPACINGTAPER):
-		  bentshapetype = OM_EDBentShapeType.BST_SERIESOFCOLUMNSPACINGTAPER;
+	  case (EDBentShapeType.bstVariableCapBent):
+		  bentshapetype = OM_EDBentShapeType.bstVariableCapBent;
 		  break;
 	  default:
-		  bentshapetype = OM_EDBentShapeType.BST_UNKNOWN;
+		  bentshapetype = OM_EDBentShapeType.bstUndefined;
 		  break;
 	  }
 	  ((BentType)m_obj).BentShapeType = bentshapetype;

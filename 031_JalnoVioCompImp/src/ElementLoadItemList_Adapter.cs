@@ -26,7 +26,7 @@ namespace JalnoVio.Comp_Imp
 			m_obj.Selected = false;
 			m_obj.SelectedSpecified = false;
 			m_obj.ObjectID = null;
-			m_obj.Health = OM_HealthType.HEALTH_UNKNOWN; 
+			m_obj.Health = OM_HealthType.Uninitialized; 
 			m_obj.ChangeLog = null;
 			m_obj.Any  = null;
 			m_obj.OBMSyncID  = null;
@@ -37,12 +37,12 @@ namespace JalnoVio.Comp_Imp
 			m_LengthUnits = LengthUnits;
 			// Factor for converting one unit of the chosen length into inches. For example, if the
 			// units are feet, this is 12.
-			m_LengthFac = Length.As(1, m_LengthUnits, Length.Type.IN);
+			m_LengthFac = Length.As(1, m_LengthUnits, Length.Type.Inch);
 
 			// Force units
 			m_ForceUnits = ForceUnits;
 			// Factor for converting one unit of the chosen force into kips.
-			m_ForceFac = Force.As(1, m_ForceUnits, Force.Type.KIP);
+			m_ForceFac = Force.As(1, m_ForceUnits, Force.Type.Kip);
 		}
 
 

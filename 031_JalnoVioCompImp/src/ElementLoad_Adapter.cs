@@ -25,7 +25,7 @@ namespace JalnoVio.Comp_Imp
 			m_obj.Selected = false;
 			m_obj.SelectedSpecified = false;
 			m_obj.ObjectID = null;
-			m_obj.Health = OM_HealthType.HEALTH_UNKNOWN; 
+			m_obj.Health = OM_HealthType.Uninitialized; 
 			m_obj.ChangeLog = null;
 			m_obj.Any  = null;
 			m_obj.OBMSyncID  = null;
@@ -63,10 +63,10 @@ namespace JalnoVio.Comp_Imp
 			m_pDAL = pDAL;
 			m_LengthUnits = LengthUnits;
 			// One unit of the chosen length converted into inches.
-			m_LengthFac = Length.As(1, m_LengthUnits, Length.Type.IN);
+			m_LengthFac = Length.As(1, m_LengthUnits, Length.Type.Inch);
 			m_ForceUnits = ForceUnits;
 			// One unit of the chosen force converted into kips.
-			m_ForceFac = Force.As(1, m_ForceUnits, Force.Type.KIP);
+			m_ForceFac = Force.As(1, m_ForceUnits, Force.Type.Kip);
 		} 
 
 		public virtual string Name() 
@@ -272,7 +272,7 @@ namespace JalnoVio.Comp_Imp
 
 		public virtual void SetRefType(RefType type) 
 		{
-			m_obj.RefType = type;
+			m_obj.RefType = (OM_RefType)type;
 			m_obj.RefTypeSpecified = true;
 		}
 
@@ -353,7 +353,7 @@ namespace JalnoVio.Comp_Imp
 
 		public virtual RefType GetRefType()
 		{
-			return m_obj.RefType;
+			return (RefType)m_obj.RefType;
 		}
 
 		/// <summary>

@@ -34,7 +34,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.ObjectID = null;
 
             // A fresh adapter always starts with a NEW health state and an unset ObjectID.
-            m_obj.Health = OM_HealthType.NEW;
+            m_obj.Health = OM_HealthType.Uninitialized;
 
             m_obj.ChangeLog = null;
             m_obj.Any = null;
@@ -65,7 +65,7 @@ namespace JalnoVio.Comp_Imp
 
             // RefType starts at X with its Specified flag false, so GetRefType returns X until
             // SetRefType is called.
-            m_obj.RefType = OM_RefType.X;
+            m_obj.RefType = OM_RefType.Span;
             m_obj.RefTypeSpecified = false;
             // Unlike DistributedEL_Adapter, RefNo, RefNo2 and LoadType are not explicitly zeroed
             // here. They keep the record's own defaults.
@@ -80,9 +80,9 @@ namespace JalnoVio.Comp_Imp
             // These are the multipliers from the caller's units to feet and pounds. For example,
             // with inches as the length units, m_LengthFac would be 1/12. No getter or setter
             // shown applies them, so the D values are stored exactly as passed in.
-            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.FT);
+            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Foot);
             m_ForceUnits = ForceUnits;
-            m_ForceFac = Force.As(1, ForceUnits, Force.Type.POUND);
+            m_ForceFac = Force.As(1, ForceUnits, Force.Type.Pound);
         }
         #endregion
         #region Getters
@@ -147,49 +147,49 @@ namespace JalnoVio.Comp_Imp
             // Each D setter also raises its Specified flag, which the constructor leaves false.
             // The getter returns the raw value either way, so a 0 read back may mean the value was
             // never set.
-            m_obj.D1 = (Double)*value;
+            m_obj.D1 = *value;
             m_obj.D1Specified = true;
         }
         public virtual double D2() { return m_obj.D2; }
         public virtual unsafe void D2(Double* value)
         {
-            m_obj.D2 = (Double)*value;
+            m_obj.D2 = *value;
             m_obj.D2Specified = true;
         }
         public virtual double D3() { return m_obj.D3; }
         public virtual unsafe void D3(Double* value)
         {
-            m_obj.D3 = (Double)*value;
+            m_obj.D3 = *value;
             m_obj.D3Specified = true;
         }
         public virtual double D4() { return m_obj.D4; }
         public virtual unsafe void D4(Double* value)
         {
-            m_obj.D4 = (Double)*value;
+            m_obj.D4 = *value;
             m_obj.D4Specified = true;
         }
         public virtual double D5() { return m_obj.D5; }
         public virtual unsafe void D5(Double* value)
         {
-            m_obj.D5 = (Double)*value;
+            m_obj.D5 = *value;
             m_obj.D5Specified = true;
         }
         public virtual double D6() { return m_obj.D6; }
         public virtual unsafe void D6(Double* value)
         {
-            m_obj.D6 = (Double)*value;
+            m_obj.D6 = *value;
             m_obj.D6Specified = true;
         }
         public virtual double D7() { return m_obj.D7; }
         public virtual unsafe void D7(Double* value)
         {
-            m_obj.D7 = (Double)*value;
+            m_obj.D7 = *value;
             m_obj.D7Specified = true;
         }
         public virtual double D8() { return m_obj.D8; }
         public virtual unsafe void D8(Double* value)
         {
-            m_obj.D8 = (Double)*value;
+            m_obj.D8 = *value;
             m_obj.D8Specified = true;
         }
         public virtual void SetRefType(RefType type)
@@ -402,7 +402,7 @@ namespace JalnoVio.Comp_Imp
 
             m_obj.ObjectID = null;
 
-            m_obj.Health = OM_HealthType.NEW;
+            m_obj.Health = OM_HealthType.Uninitialized;
 
             m_obj.ChangeLog = null;
             m_obj.Any = null;
@@ -431,7 +431,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.D8 = 0;
             m_obj.D8Specified = false;
 
-            m_obj.RefType = OM_RefType.X;
+            m_obj.RefType = OM_RefType.Span;
             m_obj.RefTypeSpecified = false;
             m_obj.RefNo = 0;
             m_obj.RefNoSpecified = false;
@@ -444,9 +444,9 @@ namespace JalnoVio.Comp_Imp
 
             m_pDAL = pDAL;
             m_LengthUnits = LengthUnits;
-            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.FT);
+            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Foot);
             m_ForceUnits = ForceUnits;
-            m_ForceFac = Force.As(1, ForceUnits, Force.Type.POUND);
+            m_ForceFac = Force.As(1, ForceUnits, Force.Type.Pound);
         }
         #endregion
         #region Getters
@@ -506,49 +506,49 @@ namespace JalnoVio.Comp_Imp
         public virtual double D1() { return m_obj.D1; }
         public virtual unsafe void D1(Double* value)
         {
-            m_obj.D1 = (Double)*value;
+            m_obj.D1 = *value;
             m_obj.D1Specified = true;
         }
         public virtual double D2() { return m_obj.D2; }
         public virtual unsafe void D2(Double* value)
         {
-            m_obj.D2 = (Double)*value;
+            m_obj.D2 = *value;
             m_obj.D2Specified = true;
         }
         public virtual double D3() { return m_obj.D3; }
         public virtual unsafe void D3(Double* value)
         {
-            m_obj.D3 = (Double)*value;
+            m_obj.D3 = *value;
             m_obj.D3Specified = true;
         }
         public virtual double D4() { return m_obj.D4; }
         public virtual unsafe void D4(Double* value)
         {
-            m_obj.D4 = (Double)*value;
+            m_obj.D4 = *value;
             m_obj.D4Specified = true;
         }
         public virtual double D5() { return m_obj.D5; }
         public virtual unsafe void D5(Double* value)
         {
-            m_obj.D5 = (Double)*value;
+            m_obj.D5 = *value;
             m_obj.D5Specified = true;
         }
         public virtual double D6() { return m_obj.D6; }
         public virtual unsafe void D6(Double* value)
         {
-            m_obj.D6 = (Double)*value;
+            m_obj.D6 = *value;
             m_obj.D6Specified = true;
         }
         public virtual double D7() { return m_obj.D7; }
         public virtual unsafe void D7(Double* value)
         {
-            m_obj.D7 = (Double)*value;
+            m_obj.D7 = *value;
             m_obj.D7Specified = true;
         }
         public virtual double D8() { return m_obj.D8; }
         public virtual unsafe void D8(Double* value)
         {
-            m_obj.D8 = (Double)*value;
+            m_obj.D8 = *value;
             m_obj.D8Specified = true;
         }
         public virtual void SetRefType(RefType type)

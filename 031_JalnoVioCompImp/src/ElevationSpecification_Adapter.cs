@@ -1,7 +1,6 @@
 using System;
 using JalnoVio.DAL;
 using JalnoVio.EngrUnits;
-using JalnoVio.ElevationSpecification_name_space;
 
 namespace JalnoVio.Comp_Imp
 {
@@ -19,15 +18,15 @@ namespace JalnoVio.Comp_Imp
         public ElevationSpecification_Adapter(IDAL pDAL, Length.Type LengthUnits)
         {
             m_obj = new ElevationSpecificationType();
-            m_obj.Name = null; m_obj.PgmGen = false; m_obj.Selected = false; m_obj.SelectedSpecified = false; m_obj.ObjectID = null; m_obj.Health = OM_HealthType.Good; m_obj.ChangeLog = null; m_obj.Any = null; m_obj.OBMSyncID = null;
+            m_obj.Name = null; m_obj.PgmGen = false; m_obj.Selected = false; m_obj.SelectedSpecified = false; m_obj.ObjectID = null; m_obj.Health = OM_HealthType.Healthy; m_obj.ChangeLog = null; m_obj.Any = null; m_obj.OBMSyncID = null;
 
             // The defaults count as unset until a setter turns on the matching Specified flag.
-            m_obj.HowGiven = OM_ElevationKindType.Extant;     m_obj.HowGivenSpecified = false;
+            m_obj.HowGiven = OM_ElevationKindType.Direct;     m_obj.HowGivenSpecified = false;
             m_obj.Elevation = 0.0;                            m_obj.ElevationSpecified = false;
 
             m_pDAL = pDAL;
             m_LengthUnits = LengthUnits;
-            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.m);
+            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Meter);
         }
         public virtual string Name()
         {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using JalnoVio.DAL;
 using JalnoVio.EngrUnits;
-using JalnoVio.Ground_name_space;
 
 namespace JalnoVio.Comp_Imp
 {
@@ -17,7 +16,7 @@ namespace JalnoVio.Comp_Imp
         public FaceList_Adapter(IDAL pDAL)
         {
             m_obj = new FaceListType();
-            m_obj.Name = null; m_obj.PgmGen = false; m_obj.Selected = false; m_obj.SelectedSpecified = false; m_obj.ObjectID = null; m_obj.Health = OM_HealthType.Good; m_obj.ChangeLog = null; m_obj.Any = null; m_obj.OBMSyncID = null;
+            m_obj.Name = null; m_obj.PgmGen = false; m_obj.Selected = false; m_obj.SelectedSpecified = false; m_obj.ObjectID = null; m_obj.Health = OM_HealthType.Healthy; m_obj.ChangeLog = null; m_obj.Any = null; m_obj.OBMSyncID = null;
             m_obj.Face = null;
             m_pDAL = pDAL;
         }

@@ -1,7 +1,6 @@
 using System;
 using JalnoVio.DAL;
 using JalnoVio.EngrUnits;
-using JalnoVio.Ground_name_space;
 
 namespace JalnoVio.Comp_Imp
 {
@@ -15,7 +14,7 @@ namespace JalnoVio.Comp_Imp
         public Face_Adapter()
         {
             m_obj = new FaceType();
-            m_obj.Name = null; m_obj.PgmGen = false; m_obj.Selected = false; m_obj.SelectedSpecified = false; m_obj.ObjectID = null; m_obj.Health = OM_HealthType.Good; m_obj.ChangeLog = null; m_obj.OBMSyncID = null; m_obj.Any = null;
+            m_obj.Name = null; m_obj.PgmGen = false; m_obj.Selected = false; m_obj.SelectedSpecified = false; m_obj.ObjectID = null; m_obj.Health = OM_HealthType.Healthy; m_obj.ChangeLog = null; m_obj.OBMSyncID = null; m_obj.Any = null;
 
             // Defaults are 1 with the Specified flags false, so the values count as unset until a
             // setter runs.

@@ -21,7 +21,7 @@ namespace JalnoVio.Comp_Imp {
 			m_LengthFac   = Length.As(1.0, LengthUnits, Length.Type.Inch);
 			m_ForceUnits = ForceUnits;
 			// Kept alongside the length factor but not used by any conversion in this adapter.
-			m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.PoundForce);
+			m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.Pound);
 		}
 
 	public virtual string        Name()                                      {

@@ -27,7 +27,7 @@ namespace JalnoVio.Comp_Imp
          m_obj.Selected=false;
          m_obj.SelectedSpecified=false;
          m_obj.ObjectID=null;
-         m_obj.Health=OM_HealthType.Undefined;
+         m_obj.Health=OM_HealthType.Uninitialized;
          m_obj.ChangeLog=null;
          m_obj.Any=null;
          m_obj.OBMSyncID=null;
@@ -38,7 +38,7 @@ namespace JalnoVio.Comp_Imp
          m_obj.BegFixity=null;
          m_obj.EndFixity=null;
          // TypeSpecified is not cleared here. Only the Type setter marks it as set.
-         m_obj.Type= OM_FootingType.Undefined;
+         m_obj.Type= OM_FootingType.Spread;
 
          m_obj.Shape= OM_FootingShapesType.Rectangular;
          m_obj.ShapeSpecified=false;
@@ -71,7 +71,7 @@ namespace JalnoVio.Comp_Imp
          m_LengthUnits = LengthUnits;
          m_LengthFac = EngrUnits.Length.As(1.0,LengthUnits,EngrUnits.Length.Type.Meter);
          m_ForceUnits = ForceUnits;
-         m_ForceFac = Force.As(1.0,ForceUnits,Force.Type.Kn);
+         m_ForceFac = Force.As(1.0,ForceUnits,Force.Type.Kilonewton);
 
       }
 
@@ -113,10 +113,10 @@ namespace JalnoVio.Comp_Imp
       public virtual IConnection EndFixity(){IConnection ptr=null;if(m_obj.EndFixity!=null){ptr=new Connection_Adapter(m_pDAL,(int)m_LengthUnits);ptr.ObjModelData(m_obj.EndFixity);}return ptr;}
       public virtual void       EndFixity(IConnection conn){ConnectionType tmp = new ConnectionType();m_pDAL.ConnectionTypeCopy(tmp,(ConnectionType)  conn.ObjModelData()); m_obj.EndFixity = tmp;}
 
-      public virtual FootingTypes Type(){return m_obj.Type;}
-      public virtual void       Type(FootingTypes type){m_obj.Type=type;m_obj.TypeSpecified=true;}
-      public virtual FootingShapes Shape(){return m_obj.Shape;}
-      public virtual void       Shape(FootingShapes shape){m_obj.Shape=shape;m_obj.ShapeSpecified=true;}
+      public virtual FootingTypes Type(){return (FootingTypes)m_obj.Type;}
+      public virtual void       Type(FootingTypes type){m_obj.Type=(OM_FootingType)type;m_obj.TypeSpecified=true;}
+      public virtual FootingShapes Shape(){return (FootingShapes)m_obj.Shape;}
+      public virtual void       Shape(FootingShapes shape){m_obj.Shape=(OM_FootingShapesType)shape;m_obj.ShapeSpecified=true;}
       public virtual double   Width1(){return m_obj.Width1/m_LengthFac;}
       public virtual void     Width1(double width){m_obj.Width1 = m_LengthFac*width;m_obj.Width1Specified=true;}
       public virtual double Width2(){return m_obj.Width2 / m_LengthFac;}

@@ -32,7 +32,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.Selected = false;
             m_obj.SelectedSpecified = false;
             m_obj.ObjectID = null;
-            m_obj.Health = OM_HealthType.UNCHECKED;
+            m_obj.Health = OM_HealthType.Uninitialized;
             m_obj.ChangeLog = null;
             m_obj.Any = null;
             m_obj.OBMSyncID = null;
@@ -40,11 +40,11 @@ namespace JalnoVio.Comp_Imp
             m_obj.GirderRefID = null;
             m_obj.BegSpacingToNext = 0.0;
             m_obj.BegSpacingToNextSpecified = false;
-            m_obj.BegSpacingToNextCoordSystem = OM_MeasureType.UNDEFINED;
+            m_obj.BegSpacingToNextCoordSystem = OM_MeasureType.SKEWED;
             m_obj.BegSpacingToNextCoordSystemSpecified = false;
             m_obj.EndSpacingToNext = 0.0;
             m_obj.EndSpacingToNextSpecified = false;
-            m_obj.EndSpacingToNextCoordSystem = OM_MeasureType.UNDEFINED;
+            m_obj.EndSpacingToNextCoordSystem = OM_MeasureType.SKEWED;
             m_obj.EndSpacingToNextCoordSystemSpecified = false;
             m_obj.BegOffset = 0.0;
             m_obj.BegOffsetSpecified = false;
@@ -55,7 +55,7 @@ namespace JalnoVio.Comp_Imp
 
             m_pDAL = pDAL;
             m_LengthUnits = LengthUnits;
-            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.MILLIMETER);
+            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Millimeter);
         }
 
         public virtual String Name()
@@ -129,12 +129,12 @@ namespace JalnoVio.Comp_Imp
 
         public virtual MeasureTypes BegSpacingToNextCoordSystem()
         {
-            return m_obj.BegSpacingToNextCoordSystem;
+            return (MeasureTypes)m_obj.BegSpacingToNextCoordSystem;
         }
 
         public virtual void BegSpacingToNextCoordSystem(MeasureTypes system)
         {
-            m_obj.BegSpacingToNextCoordSystem = system;
+            m_obj.BegSpacingToNextCoordSystem = (OM_MeasureType)system;
             m_obj.BegSpacingToNextCoordSystemSpecified = true;
         }
 
@@ -151,12 +151,12 @@ namespace JalnoVio.Comp_Imp
 
         public virtual MeasureTypes EndSpacingToNextCoordSystem()
         {
-            return m_obj.EndSpacingToNextCoordSystem;
+            return (MeasureTypes)m_obj.EndSpacingToNextCoordSystem;
         }
 
         public virtual void EndSpacingToNextCoordSystem(MeasureTypes system)
         {
-            m_obj.EndSpacingToNextCoordSystem = system;
+            m_obj.EndSpacingToNextCoordSystem = (OM_MeasureType)system;
             m_obj.EndSpacingToNextCoordSystemSpecified = true;
         }
 

@@ -35,22 +35,22 @@ namespace JalnoVio.Comp_Imp
             m_obj.Selected = false;
             m_obj.SelectedSpecified = false;
             m_obj.ObjectID = null;
-            m_obj.Health = OM_HealthType.UNCHECKED;
+            m_obj.Health = OM_HealthType.Uninitialized;
             m_obj.ChangeLog = null;
             m_obj.Any = null;
             m_obj.OBMSyncID = null;
             m_obj.GirderItem = null;
 
-            m_obj.BegSpacingCoordSystem = OM_MeasureType.UNDEFINED;
+            m_obj.BegSpacingCoordSystem = OM_MeasureType.SKEWED;
             m_obj.BegSpacingCoordSystemSpecified = false;
-            m_obj.EndSpacingCoordSystem = OM_MeasureType.UNDEFINED;
+            m_obj.EndSpacingCoordSystem = OM_MeasureType.SKEWED;
             m_obj.EndSpacingCoordSystemSpecified = false;
 
             m_pDAL = pDAL;
             m_LengthUnits = LengthUnits;
             // Example: if LengthUnits were metres the factor would be 1000, so a value of 2.5
             // would be stored as 2500.
-            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.MILLIMETER);
+            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Millimeter);
         }
 
         public virtual string Name()

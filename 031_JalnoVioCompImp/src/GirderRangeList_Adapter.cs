@@ -41,7 +41,7 @@ namespace JalnoVio.Comp_Imp
 			section.ObjectID = null;
 			// A new list starts UNHEALTHY with no ranges. Callers must set the name and ID
 			// themselves.
-			section.Health = OM_HealthType.UNHEALTHY;
+			section.Health = OM_HealthType.Broken;
 			section.ChangeLog = null;
 			section.Any = null;
 			section.OBMSyncID = null;
@@ -51,7 +51,7 @@ namespace JalnoVio.Comp_Imp
 			m_LengthUnits = LengthUnits;
 			// For example, if LengthUnits is feet, the factor is 0.3048, so 10 ft is stored as
 			// 3.048 m.
-			m_LengthFac = JalnoVio.EngrUnits.Length.As( 1.0, LengthUnits, JalnoVio.EngrUnits.Length.Type.METER ); // length is stored in meters
+			m_LengthFac = JalnoVio.EngrUnits.Length.As( 1.0, LengthUnits, JalnoVio.EngrUnits.Length.Type.Meter ); // length is stored in meters
 		}
 
 		/********************************************************

@@ -8,15 +8,6 @@ using JalnoVio.DAL;
 using JalnoVio.EngrUnits;
 
 // 'generated' files created from C Sharp Xml Serializer
-using OM_BridgeUnitType = JalnoVio.DAL.BridgeUnitTypes;
-using OM_ConcreteCureType = JalnoVio.DAL.ConcreteCureType;
-using OM_ConcreteType = JalnoVio.DAL.ConcreteType;
-using OM_ConcreteWeightType = JalnoVio.DAL.ConcreteWeightType;
-using OM_HealthType = JalnoVio.DAL.HealthIndexTypes;
-using OM_LoadCombinationType = JalnoVio.DAL.LoadCombinationTypes;
-using OM_MeasureType = JalnoVio.DAL.MeasureTypes;
-using OM_SpanType = JalnoVio.DAL.SpanTypes;
-using GirderRangeType = JalnoVio.DAL.GirderRangeType;
 
 namespace JalnoVio.Comp_Imp
 {
@@ -42,25 +33,25 @@ namespace JalnoVio.Comp_Imp
          m_obj.Selected = false;
          m_obj.SelectedSpecified = false;
          m_obj.ObjectID = null;
-         m_obj.Health = JalnoVio.DAL.HealthIndexTypes.Validated;
+         m_obj.Health = OM_HealthType.Healthy;
          m_obj.ChangeLog = null;
          m_obj.Any = null;
          m_obj.OBMSyncID = null;
          m_obj.BegStation = null;
          m_obj.BegOffset = 0;
          m_obj.BegOffsetSpecified = false;
-         m_obj.BegOffsetCoordSystem = MeasureTypes.BridgeLineOrGirderLayoutLine;
+         m_obj.BegOffsetCoordSystem = OM_MeasureType.SKEWED;
          m_obj.BegOffsetCoordSystemSpecified = false;
          m_obj.BegSuppName = null;
          m_obj.EndStation = null;
          m_obj.EndOffset = 0;
          m_obj.EndOffsetSpecified = false;
-         m_obj.EndOffsetCoordSystem = MeasureTypes.BridgeLineOrGirderLayoutLine;
+         m_obj.EndOffsetCoordSystem = OM_MeasureType.SKEWED;
          m_obj.EndOffsetCoordSystemSpecified = false;
          m_obj.EndSuppName = null;
          m_obj.GirderItemList = null;
          m_obj.BridgeUnitNo = null;
-         m_obj.BridgeUnitType = BridgeUnitTypes.Beam;
+         m_obj.BridgeUnitType = OM_BridgeUnitType.Non_continuous;
          m_obj.BridgeUnitTypeSpecified = false;
 
          m_pDAL = pDAL;
@@ -68,7 +59,7 @@ namespace JalnoVio.Comp_Imp
          m_LengthUnits = LengthUnits;
          // Only length is converted here. There is no force factor because no field in this type
          // needs one.
-         m_LengthFac = Length.As(1, LengthUnits, Length.Type.MilliMeter);
+         m_LengthFac = Length.As(1, LengthUnits, Length.Type.Millimeter);
       }
 
 
@@ -120,12 +111,12 @@ namespace JalnoVio.Comp_Imp
       }
       public virtual MeasureTypes BegOffsetCoordSystem()
       {
-          MeasureTypes val = m_obj.BegOffsetCoordSystem;
+          MeasureTypes val = (MeasureTypes)m_obj.BegOffsetCoordSystem;
           return val;
       }
       public virtual void BegOffsetCoordSystem(MeasureTypes system)
       {
-          m_obj.BegOffsetCoordSystem = system;
+          m_obj.BegOffsetCoordSystem = (OM_MeasureType)system;
           m_obj.BegOffsetCoordSystemSpecified = true;
       }
       public virtual string BegSuppName()
@@ -174,12 +165,12 @@ namespace JalnoVio.Comp_Imp
       }
       public virtual MeasureTypes EndOffsetCoordSystem()
       {
-         MeasureTypes val = m_obj.EndOffsetCoordSystem;
+         MeasureTypes val = (MeasureTypes)m_obj.EndOffsetCoordSystem;
          return val;
       }
       public virtual void EndOffsetCoordSystem(MeasureTypes system)
       {
-         m_obj.EndOffsetCoordSystem = system;
+         m_obj.EndOffsetCoordSystem = (OM_MeasureType)system;
          m_obj.EndOffsetCoordSystemSpecified = true;
       }
       public virtual string EndSuppName()
@@ -250,11 +241,11 @@ namespace JalnoVio.Comp_Imp
 
       public virtual BridgeUnitTypes BridgeUnitType()
       {
-         return m_obj.BridgeUnitType;
+         return (BridgeUnitTypes)m_obj.BridgeUnitType;
       }
       public virtual void BridgeUnitType(BridgeUnitTypes type)
       {
-         m_obj.BridgeUnitType = type;
+         m_obj.BridgeUnitType = (OM_BridgeUnitType)type;
          m_obj.BridgeUnitTypeSpecified = true;
       }
 

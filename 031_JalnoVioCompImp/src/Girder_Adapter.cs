@@ -34,7 +34,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.Selected = false;
             m_obj.SelectedSpecified = false;
             m_obj.ObjectID = null;
-            m_obj.Health = OM_HealthType.UNCHECKED;
+            m_obj.Health = OM_HealthType.Uninitialized;
             m_obj.ChangeLog = null;
             m_obj.Any = null;
             m_obj.OBMSyncID = null;
@@ -53,10 +53,10 @@ namespace JalnoVio.Comp_Imp
 
             m_pDAL = pDAL;
             m_LengthUnits = LengthUnits;
-            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.MILLIMETER);
+            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Millimeter);
             m_ForceUnits = ForceUnits;
             // Example: with kilonewtons as the unit the factor would be 1000.
-            m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.NEWTON);
+            m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.Newton);
         }
 
         public virtual String Name()

@@ -1,7 +1,6 @@
 using System;
 using JalnoVio.DAL;
 using JalnoVio.EngrUnits;
-using JalnoVio.Ground_name_space;
 
 namespace JalnoVio.Comp_Imp
 {
@@ -19,14 +18,14 @@ namespace JalnoVio.Comp_Imp
         public Ground_Adapter(IDAL pDAL, Length.Type LengthUnits)
         {
             m_obj = new GroundType();
-            m_obj.Name = null; m_obj.PgmGen = false; m_obj.Selected = false; m_obj.SelectedSpecified = false; m_obj.ObjectID = null; m_obj.Health = OM_HealthType.Good; m_obj.ChangeLog = null; m_obj.Any = null; m_obj.OBMSyncID = null;
+            m_obj.Name = null; m_obj.PgmGen = false; m_obj.Selected = false; m_obj.SelectedSpecified = false; m_obj.ObjectID = null; m_obj.Health = OM_HealthType.Healthy; m_obj.ChangeLog = null; m_obj.Any = null; m_obj.OBMSyncID = null;
             m_obj.CoordList = null;
             m_obj.FaceList = null;
             m_pDAL = pDAL;
             m_LengthUnits = LengthUnits;
             // Metres per one user unit; for example, if the user unit is the foot this is 0.3048,
             // so 10 user units are stored as 3.048.
-            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.m);
+            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Meter);
         }
         public virtual string Name()
         {

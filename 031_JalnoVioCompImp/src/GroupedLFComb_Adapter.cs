@@ -31,7 +31,7 @@ namespace JalnoVio.Comp_Imp
             pObj.Selected = false;
             pObj.SelectedSpecified = false;
             pObj.ObjectID = null;
-            pObj.Health = OM_HealthType.none;
+            pObj.Health = OM_HealthType.Uninitialized;
             pObj.ChangeLog = null;
             pObj.Any = null;
             pObj.OBMSyncID = null;
@@ -42,7 +42,7 @@ namespace JalnoVio.Comp_Imp
             pObj.LoadCombItemList = null;
             // CombinationType starts as GROUP, but CombinationTypeSpecified stays false until
             // SetCombType is called, so this default is not marked as chosen.
-            pObj.CombinationType = OM_CombType.GROUP;
+            pObj.CombinationType = OM_CombType.LFD_GRP_I;
             pObj.CombinationTypeSpecified = false;
             pObj.LF1 = 0;
             pObj.LF1Specified = false;
@@ -85,11 +85,11 @@ namespace JalnoVio.Comp_Imp
             m_LengthUnits = LengthUnits;
             // Factor for converting one caller length unit to inches, for example 1 ft gives 12.
             // It is computed here but not read by any member of this class.
-            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.inch);
+            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Inch);
             m_ForceUnits = ForceUnits;
             // Factor for converting one caller force unit to pounds. Like the length factor, it is
             // not read by this class.
-            m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.lb);
+            m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.Pound);
         }
 
         public virtual string Name()
@@ -211,7 +211,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual void SetCombType(CmbTypes value)
         {
-            m_obj.CombinationType = value;
+            m_obj.CombinationType = (OM_CombType)value;
             // Marking the type as specified is what distinguishes an explicit GROUP from the
             // constructor default.
             m_obj.CombinationTypeSpecified = true;
@@ -433,7 +433,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual CmbTypes GetCombType()
         {
-            return m_obj.CombinationType;
+            return (CmbTypes)m_obj.CombinationType;
         }
 
         /// <summary>

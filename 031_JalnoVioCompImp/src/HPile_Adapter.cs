@@ -32,7 +32,7 @@ namespace JalnoVio.Comp_Imp
 			m_obj.Selected = false;
 			m_obj.SelectedSpecified = false;
 			m_obj.ObjectID = null;
-			m_obj.Health = OM_HealthType.feasible;
+			m_obj.Health = OM_HealthType.Healthy;
 			m_obj.ChangeLog = null;
 			m_obj.Any = null;
 			m_obj.OBMSyncID = null;
@@ -43,7 +43,7 @@ namespace JalnoVio.Comp_Imp
 			m_obj.XSectionList = null;
 			m_obj.BegFixity = null;
 			m_obj.EndFixity = null;
-			m_obj.Type = OM_PileType.End_Bearing;
+			m_obj.Type = OM_PileType.FullyEmbedded;
 			m_pDAL = pDAL;
 			m_LengthUnits = LengthUnits;
 			// Factor is metres per one user length unit. With 0.3048, 10 user units correspond to
@@ -189,7 +189,7 @@ namespace JalnoVio.Comp_Imp
 
 		public virtual PileTypes Type()
 		{
-			return m_obj.Type;
+			return (PileTypes)m_obj.Type;
 		}
 
 		/// <summary>
@@ -197,7 +197,7 @@ namespace JalnoVio.Comp_Imp
 		/// </summary>
 		public virtual void Type(PileTypes type)
 		{
-			m_obj.Type = type;
+			m_obj.Type = (OM_PileType)type;
 			m_obj.TypeSpecified = true;
 		}
 

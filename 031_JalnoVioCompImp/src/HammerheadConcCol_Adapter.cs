@@ -24,7 +24,7 @@ namespace JalnoVio.Comp_Imp
             obj.Selected = false;
             obj.SelectedSpecified = false;
             obj.ObjectID = null;
-            obj.Health = OM_HealthType.CONNECTED;
+            obj.Health = OM_HealthType.Healthy;
             obj.ChangeLog = null;
             obj.Any = null;
             obj.OBMSyncID = null;
@@ -44,11 +44,11 @@ namespace JalnoVio.Comp_Imp
             m_LengthUnits = LengthUnits;
             // Factor that turns one caller length unit into feet. With inches it is 1/12, so a
             // stored value divided by it gives caller units.
-            m_LengthFac = EngrUnits.Length.As(1.0, m_LengthUnits, EngrUnits.Length.Type.ft);
+            m_LengthFac = EngrUnits.Length.As(1.0, m_LengthUnits, EngrUnits.Length.Type.Foot);
             m_ForceUnits = ForceUnits;
             // Factor that turns one caller force unit into kips. Set up next to the length factor,
             // though no member shown here reads it.
-            m_ForceFac = EngrUnits.Force.As(1.0, m_ForceUnits, EngrUnits.Force.Type.kip);
+            m_ForceFac = EngrUnits.Force.As(1.0, m_ForceUnits, EngrUnits.Force.Type.Kip);
         }
 
         // LeapComp

@@ -48,7 +48,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.Selected = false;
             m_obj.SelectedSpecified = false;
             m_obj.ObjectID = null;
-            m_obj.Health = OM_HealthType.attention;
+            m_obj.Health = OM_HealthType.Broken;
             m_obj.ChangeLog = null;
             m_obj.Any = null;
             m_obj.OBMSyncID = null;
@@ -108,10 +108,10 @@ namespace JalnoVio.Comp_Imp
             m_LengthUnits = LengthUnits;
             // Converting 1.0 gives a scale factor rather than a single value; every length getter
             // and setter in this class uses it.
-            m_LengthFac = JalnoVio.EngrUnits.Length.As( 1.0, LengthUnits, JalnoVio.EngrUnits.Length.Type.IN );
+            m_LengthFac = JalnoVio.EngrUnits.Length.As( 1.0, LengthUnits, JalnoVio.EngrUnits.Length.Type.Inch );
 
             m_ForceUnits = ForceUnits;
-            m_ForceFac = Force.As( 1.0, ForceUnits, Force.Type.K );
+            m_ForceFac = Force.As( 1.0, ForceUnits, Force.Type.Kip );
         }
 
         public virtual string Name()
@@ -612,7 +612,7 @@ namespace JalnoVio.Comp_Imp
         /// </summary>
         public virtual EDBentShapeType BentShapeType()
         {
-            EDBentShapeType type = EDBentShapeType.vertical;
+            EDBentShapeType type = EDBentShapeType.bstStraightCapBent;
 
             IntegralBentType obj = this.m_obj;
 
@@ -623,32 +623,32 @@ namespace JalnoVio.Comp_Imp
                     default:
                         type = (EDBentShapeType)(-1);
                         break;
-                    case OM_EDBentShapeType.vertical:
-                        type = EDBentShapeType.vertical;
+                    case OM_EDBentShapeType.bstStraightCapBent:
+                        type = EDBentShapeType.bstStraightCapBent;
                         break;
-                    case OM_EDBentShapeType.vert1BatterSide:
-                        type = EDBentShapeType.vert1BatterSide;
+                    case OM_EDBentShapeType.bstTaperedCapBent:
+                        type = EDBentShapeType.bstTaperedCapBent;
                         break;
-                    case OM_EDBentShapeType.vert2BatterSides:
-                        type = EDBentShapeType.vert2BatterSides;
+                    case OM_EDBentShapeType.bstHammerHeadBent:
+                        type = EDBentShapeType.bstHammerHeadBent;
                         break;
-                    case OM_EDBentShapeType.nearideal:
-                        type = EDBentShapeType.nearideal;
+                    case OM_EDBentShapeType.bstWallBent:
+                        type = EDBentShapeType.bstWallBent;
                         break;
-                    case OM_EDBentShapeType.ideal:
-                        type = EDBentShapeType.ideal;
+                    case OM_EDBentShapeType.bstPileBent:
+                        type = EDBentShapeType.bstPileBent;
                         break;
-                    case OM_EDBentShapeType.multilvlVert:
-                        type = EDBentShapeType.multilvlVert;
+                    case OM_EDBentShapeType.bstIntegralCapBent:
+                        type = EDBentShapeType.bstIntegralCapBent;
                         break;
-                    case OM_EDBentShapeType.multilvl1BatterSide:
-                        type = EDBentShapeType.multilvl1BatterSide;
+                    case OM_EDBentShapeType.bstInvertedTCapBent:
+                        type = EDBentShapeType.bstInvertedTCapBent;
                         break;
-                    case OM_EDBentShapeType.multilvl2BatterSides:
-                        type = EDBentShapeType.multilvl2BatterSides;
+                    case OM_EDBentShapeType.bstSteppedCapBent:
+                        type = EDBentShapeType.bstSteppedCapBent;
                         break;
-                    case OM_EDBentShapeType.multilvlnearideal:
-                        type = EDBentShapeType.multilvlnearideal;
+                    case OM_EDBentShapeType.bstVariableCapBent:
+                        type = EDBentShapeType.bstVariableCapBent;
                         break;
                 }
             }
@@ -664,32 +664,32 @@ namespace JalnoVio.Comp_Imp
 
             switch( a )
             {
-                case EDBentShapeType.vertical:
-                    btype = OM_EDBentShapeType.vertical;
+                case EDBentShapeType.bstStraightCapBent:
+                    btype = OM_EDBentShapeType.bstStraightCapBent;
                     break;
-                case EDBentShapeType.vert1BatterSide:
-                    btype = OM_EDBentShapeType.vert1BatterSide;
+                case EDBentShapeType.bstTaperedCapBent:
+                    btype = OM_EDBentShapeType.bstTaperedCapBent;
                     break;
-                case EDBentShapeType.vert2BatterSides:
-                    btype = OM_EDBentShapeType.vert2BatterSides;
+                case EDBentShapeType.bstHammerHeadBent:
+                    btype = OM_EDBentShapeType.bstHammerHeadBent;
                     break;
-                case EDBentShapeType.nearideal:
-                    btype = OM_EDBentShapeType.nearideal;
+                case EDBentShapeType.bstWallBent:
+                    btype = OM_EDBentShapeType.bstWallBent;
                     break;
-                case EDBentShapeType.ideal:
-                    btype = OM_EDBentShapeType.ideal;
+                case EDBentShapeType.bstPileBent:
+                    btype = OM_EDBentShapeType.bstPileBent;
                     break;
-                case EDBentShapeType.multilvlVert:
-                    btype = OM_EDBentShapeType.multilvlVert;
+                case EDBentShapeType.bstIntegralCapBent:
+                    btype = OM_EDBentShapeType.bstIntegralCapBent;
                     break;
-                case EDBentShapeType.multilvl1BatterSide:
-                    btype = OM_EDBentShapeType.multilvl1BatterSide;
+                case EDBentShapeType.bstInvertedTCapBent:
+                    btype = OM_EDBentShapeType.bstInvertedTCapBent;
                     break;
-                case EDBentShapeType.multilvl2BatterSides:
-                    btype = OM_EDBentShapeType.multilvl2BatterSides;
+                case EDBentShapeType.bstSteppedCapBent:
+                    btype = OM_EDBentShapeType.bstSteppedCapBent;
                     break;
-                case EDBentShapeType.multilvlnearideal:
-                    btype = OM_EDBentShapeType.multilvlnearideal;
+                case EDBentShapeType.bstVariableCapBent:
+                    btype = OM_EDBentShapeType.bstVariableCapBent;
                     break;
                 default:
                     btype = 0;

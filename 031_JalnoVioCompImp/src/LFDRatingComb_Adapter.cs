@@ -29,7 +29,7 @@ namespace JalnoVio.Comp_Imp
             pObj.Selected = false;
             pObj.SelectedSpecified = false;
             pObj.ObjectID = null;
-            pObj.Health = OM_HealthType.none;
+            pObj.Health = OM_HealthType.Uninitialized;
             pObj.ChangeLog = null;
             pObj.Any = null;
             pObj.OBMSyncID = null;
@@ -39,7 +39,7 @@ namespace JalnoVio.Comp_Imp
             pObj.XYZLocation = null;
             pObj.LoadCombItemList = null;
             // GROUP is only a placeholder until SetCombType sets CombinationTypeSpecified.
-            pObj.CombinationType = OM_CombType.GROUP;
+            pObj.CombinationType = OM_CombType.LFD_GRP_I;
             pObj.CombinationTypeSpecified = false;
             pObj.LF1 = 0;
             pObj.LF1Specified = false;
@@ -82,9 +82,9 @@ namespace JalnoVio.Comp_Imp
             m_LengthUnits = LengthUnits;
             // Factor for converting one caller length unit to inches, for example 1 ft gives 12.
             // No member of this class reads it.
-            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.inch);
+            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Inch);
             m_ForceUnits = ForceUnits;
-            m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.lb);
+            m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.Pound);
         }
 
         public virtual string Name()
@@ -198,7 +198,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual void SetCombType(CmbTypes value)
         {
-            m_obj.CombinationType = value;
+            m_obj.CombinationType = (OM_CombType)value;
             m_obj.CombinationTypeSpecified = true;
         }
 
@@ -415,7 +415,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual CmbTypes GetCombType()
         {
-            return m_obj.CombinationType;
+            return (CmbTypes)m_obj.CombinationType;
         }
 
         /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using JalnoVio.EngrUnits;
-using JalnoVio.Comp_Factory;
 using JalnoVio.DAL;
 
 namespace JalnoVio.Comp_Imp
@@ -26,7 +25,7 @@ namespace JalnoVio.Comp_Imp
 		m_obj.Selected = false;
 		m_obj.SelectedSpecified = false;
 		m_obj.ObjectID = null;
-		m_obj.Health = OM_HealthType.Unknown;
+		m_obj.Health = OM_HealthType.Uninitialized;
 		m_obj.ChangeLog = null;
 		m_obj.Any = null;
 		m_obj.OBMSyncID = null;
@@ -35,9 +34,9 @@ namespace JalnoVio.Comp_Imp
 		m_LengthUnits = LengthUnits;
 		// Factors convert one unit of the chosen length and force units into the units named by
 		// the third argument.
-		m_LengthFac = JalnoVio.EngrUnits.Length.As(1.0, LengthUnits, JalnoVio.EngrUnits.Length.Type.h);
+		m_LengthFac = JalnoVio.EngrUnits.Length.As(1.0, LengthUnits, JalnoVio.EngrUnits.Length.Type.Meter);
 		m_ForceUnits = ForceUnits;
-		m_ForceFac = JalnoVio.EngrUnits.Force.As(1.0, ForceUnits, JalnoVio.EngrUnits.Force.Type.n);
+		m_ForceFac = JalnoVio.EngrUnits.Force.As(1.0, ForceUnits, JalnoVio.EngrUnits.Force.Type.Newton);
 	}
 
 

@@ -1,6 +1,5 @@
 using System;
 using JalnoVio.EngrUnits;
-using JalnoVio.Comp_Factory;
 using JalnoVio.DAL;
 
 namespace JalnoVio.Comp_Imp
@@ -25,7 +24,7 @@ namespace JalnoVio.Comp_Imp
 		m_obj.Selected = false;
 		m_obj.SelectedSpecified = false;
 		m_obj.ObjectID = null;
-		m_obj.Health = OM_HealthType.Unknown;
+		m_obj.Health = OM_HealthType.Uninitialized;
 		m_obj.ChangeLog = null;
 		m_obj.Any = null;
 		m_obj.OBMSyncID = null;

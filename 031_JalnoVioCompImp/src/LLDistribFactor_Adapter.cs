@@ -32,7 +32,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.SelectedSpecified = false;
             m_obj.ObjectID = null;
             // The record starts out marked Bad until real data is set.
-            m_obj.Health = OM_HealthType.Bad;
+            m_obj.Health = OM_HealthType.Broken;
             m_obj.ChangeLog = null;
             m_obj.Any = null;
             m_obj.OBMSyncID = null;
@@ -74,10 +74,10 @@ namespace JalnoVio.Comp_Imp
             // Factor for one unit of the chosen length in feet; for example, inches give 1/12. It
             // is stored here, but no shown getter or setter applies it, so values pass through
             // unscaled.
-            m_LengthFac = EngrUnits.Length.As(1.0, LengthUnits, Length.Type.ft);
+            m_LengthFac = EngrUnits.Length.As(1.0, LengthUnits, Length.Type.Foot);
             m_ForceUnits = ForceUnits;
             // Same idea for force, measured against kips.
-            m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.k);
+            m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.Kip);
         }
 
         public virtual String Name()
@@ -207,7 +207,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual void SetRefType(RefType value)
         {
-            m_obj.RefType = value;
+            m_obj.RefType = (OM_RefType)value;
             m_obj.RefTypeSpecified = true;
         }
 
@@ -293,7 +293,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual RefType GetRefType()
         {
-            return (m_obj.RefType);
+            return ((RefType)m_obj.RefType);
         }
 
         public virtual ICompPOI GetPOI()

@@ -1,6 +1,6 @@
 using System;
 using JalnoVio.DAL;
-using ObjModel;
+using JalnoVio.ObjModel;
 using JalnoVio.EngrUnits;
 using System.Runtime.InteropServices;
 
@@ -27,7 +27,7 @@ namespace JalnoVio.Comp_Imp
       m_obj.PgmGen = false;
       m_obj.Selected = false; m_obj.SelectedSpecified = false;
       m_obj.ObjectID = null;
-      m_obj.Health = OM_HealthType.Unknown;
+      m_obj.Health = OM_HealthType.Uninitialized;
       m_obj.ChangeLog = null; 
       m_obj.Any = null;
       m_obj.OBMSyncID = null;

@@ -58,7 +58,7 @@ namespace JalnoVio.Comp_Imp
                 Location = 0,
                 LocationSpecified = false,
                 LocItem = null,
-                RefType = OM_RefType.Elem,
+                RefType = OM_RefType.Girder,
                 RefNoSpecified = false,
                 RefNo = 0,
                 RefNo2 = 0,
@@ -344,11 +344,11 @@ namespace JalnoVio.Comp_Imp
             m_LengthUnits = LengthUnits;
             // Conversion factor from Length.As for one unit of LengthUnits against feet, taken
             // once here so it is fixed for the adapter's lifetime.
-            m_LengthFac = Length.As(1, LengthUnits, Length.Type.Feet);
+            m_LengthFac = Length.As(1, LengthUnits, Length.Type.Foot);
             m_ForceUnits = ForceUnits;
             // Conversion factor from Force.As for one unit of ForceUnits against kips, also fixed
             // at construction.
-            m_ForceFac = Force.As(1, ForceUnits, Force.Type.Kips);
+            m_ForceFac = Force.As(1, ForceUnits, Force.Type.Kip);
         }
 
         /// <summary>
@@ -529,7 +529,7 @@ namespace JalnoVio.Comp_Imp
         /// </summary>
         public virtual void SetRefType(RefType value)
         {
-            m_obj.RefType = value;
+            m_obj.RefType = (OM_RefType)value;
             m_obj.RefTypeSpecified = true;
         }
 
@@ -2116,7 +2116,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual RefType GetRefType()
         {
-            return m_obj.RefType;
+            return (RefType)m_obj.RefType;
         }
 
         /// <summary>

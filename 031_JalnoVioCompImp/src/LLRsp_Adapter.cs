@@ -29,12 +29,12 @@ namespace JalnoVio.Comp_Imp
          m_obj.Selected=false;
          m_obj.SelectedSpecified=false;
          m_obj.ObjectID=null;
-         m_obj.Health=OM_HealthType.Undefined;
+         m_obj.Health=OM_HealthType.Uninitialized;
          m_obj.ChangeLog=null;
          m_obj.Any=null;
          m_obj.OBMSyncID=null;
 
-         m_obj.RspKind = OM_RspKind.Deflection;
+         m_obj.RspKind = OM_RspKind.Disp;
          m_obj.RspKindSpecified=false;
          m_obj.P_Row="";
          m_obj.V2_Row="";
@@ -53,7 +53,7 @@ namespace JalnoVio.Comp_Imp
          m_LengthFac = Length.As(1.0,LengthUnits,Length.Type.Meter);
          m_ForceUnits = ForceUnits;
          // This is the number of kilonewtons in one caller force unit.
-         m_ForceFac = Force.As(1.0,ForceUnits,Force.Type.Kn);
+         m_ForceFac = Force.As(1.0,ForceUnits,Force.Type.Kilonewton);
 
       }
 
@@ -150,7 +150,7 @@ namespace JalnoVio.Comp_Imp
          {
             // RspKind is set only after the size check passes, so it always matches the rows
             // written below.
-            m_obj.RspKind=rspKind;
+            m_obj.RspKind=(OM_RspKind)rspKind;
 
             string line;
 
@@ -190,6 +190,21 @@ namespace JalnoVio.Comp_Imp
 	  
 
       /// <summary>
+      /// Reads the 12 space-separated invariant-culture values written by BuildLineRsp. Missing
+      /// values read as 0.
+      /// </summary>
+      private double[] ParseLineRsp(string line)
+      {
+         double[] buff = new double[12];
+         string[] vals = line.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+         for (int i = 0; i < vals.Length && i < 12; i++)
+         {
+            buff[i] = Convert.ToDouble(vals[i], CultureInfo.InvariantCulture);
+         }
+         return buff;
+      }
+
+      /// <summary>
       /// Formats 12 values as invariant-culture text, separated by spaces. This keeps the decimal
       /// point a period in every locale. Any other array length gives an empty string.
       /// </summary>
@@ -201,7 +216,7 @@ namespace JalnoVio.Comp_Imp
          // forces, fac1 is force times length, as for moments. For example, with a length factor
          // of 0.5 and a force factor of 2, a value of 10 stores as 20 or 10. For other kinds,
          // positions 3-5 and 9-11 are stored unscaled.
-         if(rspKind==RspKinds.Forces)
+         if(rspKind==RspKinds.Force)
          {
             fac = m_ForceFac;
             fac1 = m_LengthFac*m_ForceFac;

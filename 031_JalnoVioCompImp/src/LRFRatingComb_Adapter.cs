@@ -39,7 +39,7 @@ namespace JalnoVio.Comp_Imp
       m_obj.Selected = false;
       m_obj.SelectedSpecified = false;
       m_obj.ObjectID = null;
-      m_obj.Health = OM_HealthType.OBM_NONE;
+      m_obj.Health = OM_HealthType.Uninitialized;
       m_obj.ChangeLog = null;
       m_obj.Any = null;
       m_obj.OBMSyncID = null;
@@ -232,7 +232,7 @@ namespace JalnoVio.Comp_Imp
     }
     public virtual void SetCombType(CmbTypes value)
     {
-      m_obj.CombinationType = value;
+      m_obj.CombinationType = (OM_CombType)value;
       m_obj.CombinationTypeSpecified = true;
     }
     public virtual double LF1()
@@ -413,7 +413,7 @@ namespace JalnoVio.Comp_Imp
     }
     public virtual CmbTypes GetCombType()
     {
-      return m_obj.CombinationType;
+      return (CmbTypes)m_obj.CombinationType;
     }
 
     /// <summary>

@@ -32,9 +32,9 @@ namespace JalnoVio.Comp_Imp {
 			this.m_obj.Lane = null;
 			this.m_pDAL = pDAL;
 			this.m_LengthUnits = LengthUnits;
-			this.m_LengthFac = Length.As(1,LengthUnits, Length.Type.METERS);
+			this.m_LengthFac = Length.As(1,LengthUnits, Length.Type.Meter);
 			this.m_ForceUnits = ForceUnits;
-			this.m_ForceFac = Force.As(1,ForceUnits, Force.Type.KILONEWTONS);
+			this.m_ForceFac = Force.As(1,ForceUnits, Force.Type.Kilonewton);
 		}
 		#region ILaneObj Members
 

@@ -40,9 +40,9 @@ namespace JalnoVio.Comp_Imp{
 			this.m_LengthUnits = LengthUnits;
 			// Factor from one unit of the caller's length unit to metres; the force factor below
 			// goes to kilonewtons.
-			this.m_LengthFac = Length.As(1,LengthUnits, Length.Type.METERS);
+			this.m_LengthFac = Length.As(1,LengthUnits, Length.Type.Meter);
 			this.m_ForceUnits = ForceUnits;
-			this.m_ForceFac = Force.As(1,ForceUnits, Force.Type.KILONEWTONS);
+			this.m_ForceFac = Force.As(1,ForceUnits, Force.Type.Kilonewton);
 		}
 		#region ILeapComp Members
 

@@ -27,7 +27,7 @@ namespace JalnoVio.Comp_Imp
          m_obj.Selected = false;
          m_obj.SelectedSpecified = false;
          m_obj.ObjectID = null;
-         m_obj.Health = OM_HealthType.unknown;
+         m_obj.Health = OM_HealthType.Uninitialized;
          m_obj.ChangeLog = null;
          m_obj.Any = null;
          m_obj.OBMSyncID = null;
@@ -38,7 +38,7 @@ namespace JalnoVio.Comp_Imp
 			  m_LengthUnits        = LengthUnits;
 			  m_LengthFac		     = Length.As(1.0, LengthUnits, Length.Type.Foot);
 			  m_ForceUnits         = ForceUnits;
-			  m_ForceFac		     = Force.As(1.0, ForceUnits, Force.Type.Pounds);
+			  m_ForceFac		     = Force.As(1.0, ForceUnits, Force.Type.Pound);
 		}
 
 		// property methods

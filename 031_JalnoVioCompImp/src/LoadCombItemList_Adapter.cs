@@ -39,7 +39,7 @@ public class LoadCombItemList_Adapter : ILoadCombItemList
       m_obj.SelectedSpecified = false;
 
       m_obj.ObjectID = null;
-      m_obj.Health = OM_HealthType.GOOD;
+      m_obj.Health = OM_HealthType.Healthy;
       m_obj.ChangeLog = null;
       m_obj.Any = null;
       m_obj.OBMSyncID = null;
@@ -47,9 +47,9 @@ public class LoadCombItemList_Adapter : ILoadCombItemList
       m_obj.LoadCombItem = null;
       m_pDAL = pDAL;
       m_LengthUnits = LengthUnits;
-      m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.MTR);
+      m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Meter);
       m_ForceUnits = ForceUnits;
-      m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.NEWTON);
+      m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.Newton);
       }
 
     public virtual string Name()
@@ -447,7 +447,7 @@ public class LoadCombItemList_Adapter : ILoadCombItemList
       m_obj.SelectedSpecified=false;
 
       m_obj.ObjectID = null;
-      m_obj.Health = OM_HealthType.GOOD;
+      m_obj.Health = OM_HealthType.Healthy;
       m_obj.ChangeLog = null;
       m_obj.Any = null;
       m_obj.OBMSyncID = null;
@@ -571,7 +571,7 @@ public class LoadCombItemList_Adapter : ILoadCombItemList
       m_obj.SelectedSpecified=false;
 
       m_obj.ObjectID = null;
-      m_obj.Health = OM_HealthType.GOOD;
+      m_obj.Health = OM_HealthType.Healthy;
       m_obj.ChangeLog = null;
       m_obj.Any = null;
       m_obj.OBMSyncID = null;
@@ -585,9 +585,9 @@ public class LoadCombItemList_Adapter : ILoadCombItemList
       m_pDAL = pDAL;
 
       m_LengthUnits = LengthUnits;
-      m_LengthFac = Length.As(1.0, LengthUnits,Length.Type.MTR);
+      m_LengthFac = Length.As(1.0, LengthUnits,Length.Type.Meter);
       m_ForceUnits = ForceUnits;
-      m_ForceFac = Force.As(1.0, ForceUnits,Force.Type.NEWTON);
+      m_ForceFac = Force.As(1.0, ForceUnits,Force.Type.Newton);
 
       }
 
@@ -785,7 +785,7 @@ public class LoadCombItemList_Adapter : ILoadCombItemList
       m_obj.SelectedSpecified=false;
 
       m_obj.ObjectID = null;
-      m_obj.Health = OM_HealthType.GOOD;
+      m_obj.Health = OM_HealthType.Healthy;
       m_obj.ChangeLog = null;
       m_obj.Any = null;
       m_obj.OBMSyncID = null;
@@ -799,9 +799,9 @@ public class LoadCombItemList_Adapter : ILoadCombItemList
       m_pDAL = pDAL;
 
       m_LengthUnits = LengthUnits;
-      m_LengthFac = Length.As(1.0, LengthUnits,Length.Type.MTR);
+      m_LengthFac = Length.As(1.0, LengthUnits,Length.Type.Meter);
       m_ForceUnits = ForceUnits;
-      m_ForceFac = Force.As(1.0, ForceUnits,Force.Type.NEWTON);
+      m_ForceFac = Force.As(1.0, ForceUnits,Force.Type.Newton);
       }
 
     public virtual string Name()

@@ -32,7 +32,7 @@ namespace JalnoVio.Comp_Imp
             this.m_obj.Selected          = false;
             this.m_obj.SelectedSpecified = false;
             this.m_obj.ObjectID          = null;
-            this.m_obj.Health            = OM_HealthType.Good;
+            this.m_obj.Health            = OM_HealthType.Healthy;
             this.m_obj.ChangeLog         = null;
             this.m_obj.Any               = null;
             this.m_obj.OBMSyncID         = null;
@@ -43,9 +43,9 @@ namespace JalnoVio.Comp_Imp
             // Factor that converts one chosen length unit into feet; the Force factor below does
             // the same for pounds. Both are computed once here, so changing units means building a
             // new adapter.
-            this.m_LengthFac   = Length.As(1.0,LengthUnits,Length.Type.Feet);
+            this.m_LengthFac   = Length.As(1.0,LengthUnits,Length.Type.Foot);
             this.m_ForceUnits  = ForceUnits;
-            this.m_ForceFac    = Force.As(1.0,ForceUnits,Force.Type.Pounds);
+            this.m_ForceFac    = Force.As(1.0,ForceUnits,Force.Type.Pound);
         }
 
         /// <summary>

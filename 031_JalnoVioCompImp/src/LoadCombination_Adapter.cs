@@ -31,7 +31,7 @@ namespace JalnoVio.Comp_Imp
             this.m_obj.Selected           = false;
             this.m_obj.SelectedSpecified  = false;
             this.m_obj.ObjectID           = null;
-            this.m_obj.Health             = OM_HealthType.Good;
+            this.m_obj.Health             = OM_HealthType.Healthy;
             this.m_obj.ChangeLog          = null;
             this.m_obj.Any                = null;
             this.m_obj.OBMSyncID          = null;
@@ -40,7 +40,7 @@ namespace JalnoVio.Comp_Imp
             this.m_obj.POIList            = null;
             this.m_obj.XYZLocation        = null;
             this.m_obj.LoadCombItemList   = null;
-            this.m_obj.CombinationType    = OM_CombType.Undefined;
+            this.m_obj.CombinationType    = OM_CombType.CT_Invalid;
             this.m_obj.CombinationTypeSpecified = false;
             this.m_obj.LF1                = 0.0;
             this.m_obj.LF1Specified       = false;
@@ -80,9 +80,9 @@ namespace JalnoVio.Comp_Imp
             this.m_pDAL        = pDAL;
             this.m_LengthUnits = LengthUnits;
             // Unit factors for converting to feet and pounds, computed once at construction.
-            this.m_LengthFac   = Length.As(1.0,LengthUnits,Length.Type.Feet);
+            this.m_LengthFac   = Length.As(1.0,LengthUnits,Length.Type.Foot);
             this.m_ForceUnits  = ForceUnits;
-            this.m_ForceFac    = Force.As(1.0,ForceUnits,Force.Type.Pounds);
+            this.m_ForceFac    = Force.As(1.0,ForceUnits,Force.Type.Pound);
         }
 
         public string Name() 
@@ -213,7 +213,7 @@ namespace JalnoVio.Comp_Imp
         }
         public void SetCombType( CmbTypes value )
         {
-            this.m_obj.CombinationType      = value;
+            this.m_obj.CombinationType      = (OM_CombType)value;
             this.m_obj.CombinationTypeSpecified = true;
         }
         public double LF1()
@@ -392,7 +392,7 @@ namespace JalnoVio.Comp_Imp
         }
         public CmbTypes GetCombType()
         {
-            return this.m_obj.CombinationType;
+            return (CmbTypes)this.m_obj.CombinationType;
         }
         /// <summary>
         /// Returns a copy of the POI only when the list holds exactly one. Zero POIs or several

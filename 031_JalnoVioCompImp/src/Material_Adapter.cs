@@ -31,7 +31,7 @@ namespace JalnoVio.Comp_Imp
 			m_obj.Selected = false;
 			m_obj.SelectedSpecified = false;
 			m_obj.ObjectID = null;
-			m_obj.Health =OM_HealthType.OM_ACTIVE;
+			m_obj.Health =OM_HealthType.Healthy;
 			m_obj.UsageCountSpecified = false;
 			m_obj.ChangeLog = null;
 			m_obj.Any = null;
@@ -57,12 +57,12 @@ namespace JalnoVio.Comp_Imp
 
 			m_pDAL = pDAL;
 			m_LengthUnits = LengthUnits;
-			m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.MILLIMETRES);
+			m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Millimeter);
 			m_ForceUnits = ForceUnits;
 			// Each derived factor comes from the length factor f and the force factor df. For
 			// metres and kilonewtons, f = 1000 and df = 1000, so area is 1e6, volume is 1e9,
 			// stress is 1000/1e6 = 0.001, and density is 1000/1e9 = 1e-6.
-			double df = Force.As(1.0, ForceUnits, Force.Type.NEWTONS);
+			double df = Force.As(1.0, ForceUnits, Force.Type.Newton);
 			m_ForceFac = df;
 			double dfda, f = m_LengthFac;
 			dfda = f * f;

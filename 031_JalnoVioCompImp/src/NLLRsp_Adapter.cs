@@ -30,11 +30,11 @@ public class NLLRsp_Adapter
         this.m_obj.Selected = false;
         this.m_obj.SelectedSpecified = false;
         this.m_obj.ObjectID = null;
-        this.m_obj.Health = OM_HealthType.OutOfDate;
+        this.m_obj.Health = OM_HealthType.Broken;
         this.m_obj.ChangeLog = null;
         this.m_obj.Any = null;
         this.m_obj.OBMSyncID = null;
-        this.m_obj.RspKind = OM_RspKind.Deformation;
+        this.m_obj.RspKind = OM_RspKind.Disp;
         this.m_obj.RspKindSpecified = false;
         // P_Row starts empty rather than null, and RspKind starts as Deformation and unspecified.
         this.m_obj.P_Row = "";
@@ -59,6 +59,23 @@ public class NLLRsp_Adapter
     public virtual void Name(string name)
     {
         this.m_obj.Name = name;
+    }
+
+    /// <summary>
+    /// Reads the stored row back in the caller's units, undoing the scaling of the setter. An empty
+    /// row gives six zeros.
+    /// </summary>
+    public virtual double[] Rsp()
+    {
+        double[] rsp = new double[6];
+        double rotFac = this.m_obj.RspKind == OM_RspKind.Force ? this.m_ForceFac : this.m_LengthFac;
+        double denom = this.m_obj.RspKind == OM_RspKind.Force ? this.m_LengthFac * this.m_ForceFac : 1;
+        string[] vals = (this.m_obj.P_Row ?? "").Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+        for (int i = 0; i < vals.Length && i < 6; i++)
+        {
+            rsp[i] = Convert.ToDouble(vals[i], CultureInfo.InvariantCulture) / (i < 3 ? rotFac : denom);
+        }
+        return rsp;
     }
 
     /// <summary>
@@ -103,7 +120,7 @@ public class NLLRsp_Adapter
             Rsp.Append(Convert.ToString(rsp[5] * denom, invariantCulture));
             // RspKind changes only when a six-entry row is written, so the kind and the row always
             // change together.
-            this.m_obj.RspKind = rspKind;
+            this.m_obj.RspKind = (OM_RspKind)rspKind;
             this.m_obj.P_Row = Rsp.ToString();
         }
     }

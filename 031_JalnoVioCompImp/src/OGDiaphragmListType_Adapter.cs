@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using JalnoVio.EngrUnits ;
-using ObjModel ;
+using JalnoVio.ObjModel;
 
 
 namespace JalnoVio.Comp_Imp
@@ -29,7 +29,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.Selected = false;
             m_obj.SelectedSpecified = false;
             m_obj.ObjectID = null;
-            m_obj.Health = OM_HealthType.Good;
+            m_obj.Health = OM_HealthType.Healthy;
             m_obj.ChangeLog = null;
             m_obj.Any = null;
             m_obj.OBMSyncID = null;
@@ -39,7 +39,7 @@ namespace JalnoVio.Comp_Imp
             this.m_LengthUnits = LengthUnits;
             m_LengthFac = JalnoVio.EngrUnits.Length.As (1.0,
                                                         LengthUnits,
-                                                        JalnoVio.EngrUnits.Length.Type.inch);
+                                                        JalnoVio.EngrUnits.Length.Type.Inch);
         }
 
         public virtual string Name()

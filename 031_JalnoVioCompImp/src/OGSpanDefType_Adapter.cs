@@ -24,7 +24,7 @@ namespace JalnoVio.Comp_Imp
 			m_obj.Selected = false;
 			m_obj.SelectedSpecified = false;
 			m_obj.ObjectID = null;
-			m_obj.Health = OM_HealthType.empty;
+			m_obj.Health = OM_HealthType.Uninitialized;
 			m_obj.ChangeLog = null;
 			m_obj.Any = null;
 			m_obj.OBMSyncID = null;
@@ -51,9 +51,9 @@ namespace JalnoVio.Comp_Imp
 			m_LengthUnits = LengthUnits;
 			// Setters multiply by this factor and getters divide by it, e.g. with inches the
 			// factor is 1/12, so a 96 in deck width is kept as 8 ft and read back as 96.
-			m_LengthFac = EngrUnits.Length.As(1.0, LengthUnits, EngrUnits.Length.Type.FT);
+			m_LengthFac = EngrUnits.Length.As(1.0, LengthUnits, EngrUnits.Length.Type.Foot);
 			m_ForceUnits = ForceUnits;
-			m_ForceFac = EngrUnits.Force.As(1.0, ForceUnits, EngrUnits.Force.Type.KSF);
+			m_ForceFac = EngrUnits.Force.As(1.0, ForceUnits, EngrUnits.Force.Type.Kip);
 		}
 
 		virtual public string Name()

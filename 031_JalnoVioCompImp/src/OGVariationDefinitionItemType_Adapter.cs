@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using ObjModel ;
+using JalnoVio.ObjModel;
 using JalnoVio.EngrUnits ;
 namespace JalnoVio.Comp_Imp
 {
@@ -28,7 +28,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.Selected = false;
             m_obj.SelectedSpecified = false;
             m_obj.ObjectID = null;
-            m_obj.Health = OM_HealthType.Good;
+            m_obj.Health = OM_HealthType.Healthy;
             m_obj.ChangeLog = null;
             m_obj.Any = null;
             m_obj.OBMSyncID = null;
@@ -44,7 +44,7 @@ namespace JalnoVio.Comp_Imp
             this.m_LengthUnits = LengthUnits;
             m_LengthFac = JalnoVio.EngrUnits.Length.As (1.0,
                                                         LengthUnits,
-                                                        JalnoVio.EngrUnits.Length.Type.inch);
+                                                        JalnoVio.EngrUnits.Length.Type.Inch);
         }
 
         public virtual string Name()

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using JalnoVio.EngrUnits ;
-using ObjModel ;
+using JalnoVio.ObjModel;
 
 
 namespace JalnoVio.Comp_Imp
@@ -31,7 +31,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.Selected = false;
             m_obj.SelectedSpecified = false;
             m_obj.ObjectID = null;
-            m_obj.Health = OM_HealthType.Good;
+            m_obj.Health = OM_HealthType.Healthy;
             m_obj.ChangeLog = null;
             m_obj.Any = null;
             m_obj.OBMSyncID = null;
@@ -43,7 +43,7 @@ namespace JalnoVio.Comp_Imp
             // uses the same conversion.
             m_LengthFac = JalnoVio.EngrUnits.Length.As (1.0,
                                                         LengthUnits,
-                                                        JalnoVio.EngrUnits.Length.Type.inch);
+                                                        JalnoVio.EngrUnits.Length.Type.Inch);
         }
 
         public virtual string Name()

@@ -38,7 +38,7 @@ namespace JalnoVio.Comp_Imp
 			m_obj.SelectedSpecified = false;
 
 			m_obj.ObjectID = null;
-			m_obj.Health = OM_HealthType.HID_VALID;
+			m_obj.Health = OM_HealthType.Healthy;
 			m_obj.ChangeLog = null;
 			m_obj.Any = null;
 			m_obj.OBMSyncID = null;
@@ -99,12 +99,12 @@ namespace JalnoVio.Comp_Imp
 			m_LengthUnits = LengthUnits;
 			// Inches per one user length unit; for example, feet give 12. A length set as 100 ft
 			// is stored as 1200 and read back as 100.
-			m_LengthFac = JalnoVio.EngrUnits.Length.As( 1.0, LengthUnits, JalnoVio.EngrUnits.Length.Type.LENGTH_INCH );
+			m_LengthFac = JalnoVio.EngrUnits.Length.As( 1.0, LengthUnits, JalnoVio.EngrUnits.Length.Type.Inch );
 
 			m_ForceUnits = ForceUnits;
 			// Pounds per one user force unit. Within this class it is not applied to any value;
 			// the force units are only passed on to the child list adapters.
-			m_ForceFac = JalnoVio.EngrUnits.Force.As( 1.0, ForceUnits, Force.Type.FORCE_POUND );
+			m_ForceFac = JalnoVio.EngrUnits.Force.As( 1.0, ForceUnits, Force.Type.Pound );
 		}
 
 

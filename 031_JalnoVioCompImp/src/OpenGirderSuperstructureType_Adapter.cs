@@ -29,7 +29,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.Selected = false;
             m_obj.SelectedSpecified = false;
             m_obj.ObjectID = null;
-            m_obj.Health = OM_HealthType.WellFormed;
+            m_obj.Health = OM_HealthType.Healthy;
             m_obj.ChangeLog = null;
             m_obj.Any = null;
             m_obj.OBMSyncID = null;
@@ -75,9 +75,9 @@ namespace JalnoVio.Comp_Imp
 
             m_pDAL = pDAL;
             m_LengthUnits = LengthUnits;
-            m_LengthFac = JalnoVio.EngrUnits.Length.As(1, LengthUnits, Length.Type.ft);
+            m_LengthFac = JalnoVio.EngrUnits.Length.As(1, LengthUnits, Length.Type.Foot);
             m_ForceUnits = ForceUnits;
-            m_ForceFac = JalnoVio.EngrUnits.Force.As(1, ForceUnits, Force.Type.kip);
+            m_ForceFac = JalnoVio.EngrUnits.Force.As(1, ForceUnits, Force.Type.Kip);
         }
 
         #region CompWithName interface

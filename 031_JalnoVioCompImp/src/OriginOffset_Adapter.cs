@@ -25,7 +25,7 @@ namespace JalnoVio.Comp_Imp
             obj.Selected = false;
             obj.SelectedSpecified = false;
             obj.ObjectID = null;
-            obj.Health = OM_HealthType.CONNECTED;
+            obj.Health = OM_HealthType.Healthy;
             obj.ChangeLog = null;
             obj.Any = null;
             obj.OBMSyncID = null;
@@ -44,7 +44,7 @@ namespace JalnoVio.Comp_Imp
             node.Offset.ySpecified = false;
             pt.z = 0.0;
             node.Offset.zSpecified = false;
-            node.CoordSystem = OM_MeasureType.LOCAL;
+            node.CoordSystem = OM_MeasureType.SKEWED;
             node.CoordSystemSpecified = false;
 
             // Not included in OMData
@@ -52,7 +52,7 @@ namespace JalnoVio.Comp_Imp
             m_LengthUnits = LengthUnits;
             // Feet per caller length unit, as in the other adapters. No member shown here reads
             // it.
-            m_LengthFac = EngrUnits.Length.As(1.0, m_LengthUnits, EngrUnits.Length.Type.ft);
+            m_LengthFac = EngrUnits.Length.As(1.0, m_LengthUnits, EngrUnits.Length.Type.Foot);
         }
 
         public virtual String Name()

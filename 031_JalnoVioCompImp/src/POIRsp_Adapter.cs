@@ -26,24 +26,24 @@ namespace JalnoVio.Comp_Imp
             m_obj.Selected = false;
             m_obj.SelectedSpecified = false;
             m_obj.ObjectID = null;
-            m_obj.Health = OM_HealthType.Unknown;
+            m_obj.Health = OM_HealthType.Uninitialized;
             m_obj.ChangeLog = null;
             m_obj.Any = null;
             m_obj.OBMSyncID = null;
             // New responses start with all type enums undefined and unspecified.
-            m_obj.RspType = OM_RspType.Not_Defined;
+            m_obj.RspType = OM_RspType.NLL;
             m_obj.RspTypeSpecified = false;
-            m_obj.NLL_LoadType = OM_LoadType.Not_Defined;
+            m_obj.NLL_LoadType = OM_LoadType.DC;
             m_obj.NLL_LoadTypeSpecified = false;
-            m_obj.CombType = OM_CombType.Not_Defined;
+            m_obj.CombType = OM_CombType.CT_Invalid;
             m_obj.CombTypeSpecified = false;
             m_obj.Force = null;
             m_obj.Disp = null;
             m_pDAL = pDAL;
 			m_LengthUnits = LengthUnits;
-			m_LengthFac = JalnoVio.EngrUnits.Length.As(1.0, LengthUnits, JalnoVio.EngrUnits.Length.Type.Feet);
+			m_LengthFac = JalnoVio.EngrUnits.Length.As(1.0, LengthUnits, JalnoVio.EngrUnits.Length.Type.Foot);
 			m_ForceUnits = ForceUnits;
-			m_ForceFac = JalnoVio.EngrUnits.Force.As(1.0, ForceUnits, JalnoVio.EngrUnits.Force.Type.Kips);
+			m_ForceFac = JalnoVio.EngrUnits.Force.As(1.0, ForceUnits, JalnoVio.EngrUnits.Force.Type.Kip);
         }
 
 		#region IPOIRsp Members
@@ -82,17 +82,17 @@ namespace JalnoVio.Comp_Imp
 
         public RspTypes RspType()
         {
-            return m_obj.RspType;
+            return (RspTypes)m_obj.RspType;
         }
 
         public LoadTypes GetNLL_LoadType()
         {
-            return m_obj.NLL_LoadType;
+            return (LoadTypes)m_obj.NLL_LoadType;
         }
 
         public CmbTypes GetCombType()
         {
-            return m_obj.CombType;
+            return (CmbTypes)m_obj.CombType;
         }
 
         /// <summary>
@@ -102,7 +102,7 @@ namespace JalnoVio.Comp_Imp
         public INLLRsp GetNLLRsp(RspKinds rspKind)
         {
             INLLRsp pNLLRsp = null;            
-            if (rspKind == RspKinds.FORCE)
+            if (rspKind == RspKinds.Force)
             {
                 if (m_obj.Force != null && m_obj.Force.GetType() == typeof(NLLRspType))
                 {
@@ -110,7 +110,7 @@ namespace JalnoVio.Comp_Imp
                     m_pDAL.NLLRspTypeCopy((NLLRspType)pNLLRsp.ObjModelData(), (NLLRspType)m_obj.Force);
                 }
             }
-            else if (rspKind == RspKinds.DISP)
+            else if (rspKind == RspKinds.Disp)
             {
                 if (m_obj.Disp != null && m_obj.Disp.GetType() == typeof(NLLRspType))
                 {
@@ -128,7 +128,7 @@ namespace JalnoVio.Comp_Imp
         public ILLRsp GetLLRsp(RspKinds rspKind)
         {
             ILLRsp pLLRsp = null;
-            if (rspKind == RspKinds.FORCE)
+            if (rspKind == RspKinds.Force)
             {
                 if (m_obj.Force != null && m_obj.Force.GetType() == typeof(LLRspType))
                 {
@@ -136,7 +136,7 @@ namespace JalnoVio.Comp_Imp
                     m_pDAL.LLRspTypeCopy((LLRspType)pLLRsp.ObjModelData(), (LLRspType)m_obj.Force);
                 }
             }
-            if (rspKind == RspKinds.DISP)
+            if (rspKind == RspKinds.Disp)
             {
                 if (m_obj.Disp != null && m_obj.Disp.GetType() == typeof(LLRspType))
                 {

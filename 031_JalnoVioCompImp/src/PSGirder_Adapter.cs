@@ -30,7 +30,7 @@ namespace JalnoVio.Comp_Imp
 			((JalnoVio.ObjModel.BaseType)this.m_obj).Selected  = false;
 			((JalnoVio.ObjModel.BaseType)this.m_obj).SelectedSpecified  = false;
 			((JalnoVio.ObjModel.BaseType)this.m_obj).ObjectID  = null;
-			((JalnoVio.ObjModel.BaseType)this.m_obj).Health  = OM_HealthType.UndefinedHealthFix;
+			((JalnoVio.ObjModel.BaseType)this.m_obj).Health  = OM_HealthType.Uninitialized;
 			((JalnoVio.ObjModel.BaseType)this.m_obj).ChangeLog  = null;
 			((JalnoVio.ObjModel.BaseType)this.m_obj).Any  = null;
 			((JalnoVio.ObjModel.BaseType)this.m_obj).OBMSyncID  = null;
@@ -48,11 +48,11 @@ namespace JalnoVio.Comp_Imp
             this.m_LengthUnits = LengthUnits;
             // Number of inches in one unit of the chosen length unit; stored but not read by any
             // member of this class.
-            this.m_LengthFac = JalnoVio.EngrUnits.Length.As(1, LengthUnits, JalnoVio.EngrUnits.Length.Type.Inches);
+            this.m_LengthFac = JalnoVio.EngrUnits.Length.As(1, LengthUnits, JalnoVio.EngrUnits.Length.Type.Inch);
             this.m_ForceUnits = ForceUnits;
             // Number of kips in one unit of the chosen force unit; stored but not read by any
             // member of this class.
-            this.m_ForceFac = JalnoVio.EngrUnits.Force.As(1, ForceUnits, JalnoVio.EngrUnits.Force.Type.Kips);
+            this.m_ForceFac = JalnoVio.EngrUnits.Force.As(1, ForceUnits, JalnoVio.EngrUnits.Force.Type.Kip);
         }
 
         public virtual string Name()

@@ -22,9 +22,9 @@ namespace JalnoVio.Comp_Imp
         {
             m_pDAL = pDAL;
             m_LengthUnits = LengthUnits;
-            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.meters);
+            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Meter);
             m_ForceUnits = ForceUnits;
-            m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.kips);
+            m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.Kip);
         }
         #region IObj Interface
         public virtual string Name()

@@ -28,7 +28,7 @@ namespace JalnoVio.Comp_Imp
 			m_obj.Selected = false;
 			m_obj.SelectedSpecified = false;
 			m_obj.ObjectID = null;
-			m_obj.Health = OM_HealthType.NotAssigned;
+			m_obj.Health = OM_HealthType.Uninitialized;
 			m_obj.ChangeLog = null;
 			m_obj.Any = null;
 			m_obj.OBMSyncID = null;
@@ -43,7 +43,7 @@ namespace JalnoVio.Comp_Imp
 			m_obj.Eccentricity = 0.0;
 			m_obj.EccentricitySpecified = false;
       
-			m_obj.EccentricityRef = OM_EccenRefType.CGS;
+			m_obj.EccentricityRef = OM_EccenRefType.Bottom;
 			m_obj.EccentricityRefSpecified = false;
       
 			m_obj.Variation = OM_PathVariationType.Linear;
@@ -110,20 +110,20 @@ namespace JalnoVio.Comp_Imp
 		}
 		virtual public EccenRefTypes EccentricityRef()
 		{
-			return m_obj.EccentricityRef;
+			return (EccenRefTypes)m_obj.EccentricityRef;
 		}
 		virtual public void EccentricityRef(EccenRefTypes @ref)
 		{
-			m_obj.EccentricityRef = @ref;
+			m_obj.EccentricityRef = (OM_EccenRefType)@ref;
 			m_obj.EccentricityRefSpecified = true;
 		}
 		virtual public PathVariationTypes Variation()
 		{
-			return m_obj.Variation;
+			return (PathVariationTypes)m_obj.Variation;
 		}
 		virtual public void Variation(PathVariationTypes @var)
 		{
-			m_obj.Variation = @var;
+			m_obj.Variation = (OM_PathVariationType)@var;
 			m_obj.VariationSpecified = true;
 		}
 		virtual public double HorizontalLocation()

@@ -32,7 +32,7 @@ namespace JalnoVio.Comp_Imp
             type.Selected = false;
             type.SelectedSpecified = false;
             type.ObjectID = null;
-            type.Health = OM_HealthType.pass;
+            type.Health = OM_HealthType.Healthy;
             type.ChangeLog = null;
             type.Any = null;
             type.OBMSyncID = null;
@@ -46,9 +46,9 @@ namespace JalnoVio.Comp_Imp
             m_LengthUnits = LengthUnits;
             // m_LengthFac and m_ForceFac hold how many feet and kips one caller unit equals.
             // Nothing in this class reads them.
-            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.feet);
+            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Foot);
             m_ForceUnits = ForceUnits;
-            m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.kip);
+            m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.Kip);
         }
 
         /// <summary>

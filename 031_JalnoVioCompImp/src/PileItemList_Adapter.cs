@@ -18,7 +18,7 @@ namespace JalnoVio.Comp_Imp
 			m_obj.Selected = (false);
 			m_obj.SelectedSpecified = (false);
 			m_obj.ObjectID = null;
-			m_obj.Health = OM_HealthType.good;
+			m_obj.Health = OM_HealthType.Healthy;
 			m_obj.ChangeLog = null;
 			m_obj.Any = null;
 			m_obj.OBMSyncID = null;
@@ -27,9 +27,9 @@ namespace JalnoVio.Comp_Imp
 			m_LengthUnits = LengthUnits;
 			// Factor from the caller's length unit to meters; stored lengths are in meters and are
 			// divided by this factor on the way out.
-			m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.meter);
+			m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Meter);
 			m_ForceUnits = ForceUnits;
-			m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.kN);
+			m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.Kilonewton);
 		}
 		/// <summary> recover the name of this component
 		/// </summary>

@@ -18,7 +18,7 @@ namespace JalnoVio.Comp_Imp
 			m_obj.Selected = (false);
 			m_obj.SelectedSpecified = (false);
 			m_obj.ObjectID = null;
-			m_obj.Health = OM_HealthType.good;
+			m_obj.Health = OM_HealthType.Healthy;
 			m_obj.ChangeLog = null;
 			m_obj.Any = null;
 			m_obj.OBMSyncID = null;
@@ -38,9 +38,9 @@ namespace JalnoVio.Comp_Imp
 			m_LengthUnits = LengthUnits;
 			// Meters per caller length unit, used in both directions. For example, if the factor
 			// is 0.3048, a value of 10 is stored as 3.048 and read back as 10.
-			m_LengthFac = JalnoVio.EngrUnits.Length.As(1.0, LengthUnits, JalnoVio.EngrUnits.Length.Type.meter);
+			m_LengthFac = JalnoVio.EngrUnits.Length.As(1.0, LengthUnits, JalnoVio.EngrUnits.Length.Type.Meter);
 			m_ForceUnits = ForceUnits;
-			m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.kN);
+			m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.Kilonewton);
 		}
 		/// <summary> recover the name of this component
 		/// </summary>

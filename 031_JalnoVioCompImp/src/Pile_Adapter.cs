@@ -19,7 +19,7 @@ namespace JalnoVio.Comp_Imp
 			m_obj.Selected = (false);
 			m_obj.SelectedSpecified = (false);
 			m_obj.ObjectID = null;
-			m_obj.Health = OM_HealthType.good;
+			m_obj.Health = OM_HealthType.Healthy;
 			m_obj.ChangeLog = null;
 			m_obj.Any = null;
 			m_obj.OBMSyncID = null;
@@ -30,12 +30,12 @@ namespace JalnoVio.Comp_Imp
 			m_obj.BegFixity = null;
 			m_obj.EndFixity = null;
 			// Type starts as other with TypeSpecified left false until Type(...) is called.
-			m_obj.Type = OM_PileType.other;
+			m_obj.Type = OM_PileType.FullyEmbedded;
 			m_pDAL = pDAL;
 			m_LengthUnits = LengthUnits;
-			m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.meter);
+			m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Meter);
 			m_ForceUnits = ForceUnits;
-			m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.kN);
+			m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.Kilonewton);
 		}
 		/// <summary> recover the name of this component
 		/// </summary>
@@ -233,7 +233,7 @@ namespace JalnoVio.Comp_Imp
 		/// </returns>
 		public virtual PileTypes Type()
 		{
-			return m_obj.Type;
+			return (PileTypes)m_obj.Type;
 		}
 		
 		/// <summary> set the type of this pile
@@ -242,7 +242,7 @@ namespace JalnoVio.Comp_Imp
 		/// </param>
 		public virtual void  Type(PileTypes type)
 		{
-			m_obj.Type = type;
+			m_obj.Type = (OM_PileType)type;
 			m_obj.TypeSpecified = (true);
 		}
 		

@@ -25,7 +25,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.Selected = false;
             m_obj.SelectedSpecified = false;
             m_obj.ObjectID = null;
-            m_obj.Health = OM_HealthType.GOOD;
+            m_obj.Health = OM_HealthType.Healthy;
             m_obj.ChangeLog = null;
             m_obj.Any = null;
             m_obj.OBMSyncID = null;
@@ -39,9 +39,9 @@ namespace JalnoVio.Comp_Imp
 
             m_pDAL = pDAL;
             m_LengthUnits = LengthUnits;
-            m_LengthFac = Length.As(1, LengthUnits, JalnoVio.EngrUnits.Length.Type.m);
+            m_LengthFac = Length.As(1, LengthUnits, JalnoVio.EngrUnits.Length.Type.Meter);
             m_ForceUnits = ForceUnits;
-            m_ForceFac = Force.As(1, m_ForceUnits, JalnoVio.EngrUnits.Force.Type.kN);
+            m_ForceFac = Force.As(1, m_ForceUnits, JalnoVio.EngrUnits.Force.Type.Kilonewton);
         }
         #region IPrestressItem Members
 

@@ -32,7 +32,7 @@ namespace JalnoVio.Comp_Imp
             // actually set.
             m_obj.SelectedSpecified = false;
             m_obj.ObjectID = null;
-            m_obj.Health = OM_HealthType.OBM_SUCCESS;
+            m_obj.Health = OM_HealthType.Healthy;
             m_obj.ChangeLog = null;
             m_obj.Any = null;
             m_obj.OBMSyncID = null;
@@ -48,11 +48,11 @@ namespace JalnoVio.Comp_Imp
             m_pDAL = pDAL;
             m_LengthUnits = LengthUnits;
             // Conversion factor from the chosen unit to metres. For a foot unit this is 0.3048.
-            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Meters);
+            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Meter);
             m_ForceUnits = ForceUnits;
             // Conversion factor from the chosen force unit to newtons. For a pound-force unit this
             // is about 4.448.
-            m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.Newtons);
+            m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.Newton);
         }
 
         #region ILeapComp Methods - Leave as it is. Don't alter

@@ -41,7 +41,7 @@ namespace JalnoVio.Comp_Imp
 			m_obj.Selected = false;
 			m_obj.SelectedSpecified = false;
 			m_obj.ObjectID = null;
-			m_obj.Health = OM_HealthType.NotAssigned;
+			m_obj.Health = OM_HealthType.Uninitialized;
 			m_obj.ChangeLog = null;
 			m_obj.Any = null;
 			m_obj.OBMSyncID = null;
@@ -65,7 +65,7 @@ namespace JalnoVio.Comp_Imp
 			m_obj.WobbleFac = 0.0;
 			m_obj.WobbleFacSpecified = false;
       
-			m_obj.JackingSide = OM_JackingSideType.None;
+			m_obj.JackingSide = OM_JackingSideType.Left;
 			m_obj.JackingSideSpecified = false;
       
 			m_obj.PJackLeft = 0.0;
@@ -83,7 +83,7 @@ namespace JalnoVio.Comp_Imp
 			m_obj.DebondingLength = 0.0;
 			m_obj.DebondingLengthSpecified = false;
       
-			m_obj.DebondAt = OM_DebondType.Left;
+			m_obj.DebondAt = OM_DebondType.End;
 			m_obj.DebondAtSpecified = false;
       
 			m_obj.Transform = false;
@@ -91,16 +91,16 @@ namespace JalnoVio.Comp_Imp
 
 			m_obj.PathPointList = null;
 
-			m_obj.Type = OM_PrestressType.Pretension;
+			m_obj.Type = OM_PrestressType.Prestressed;
 			m_obj.TypeSpecified = false;
       
-			m_obj.JackedBy = OM_JackingType.EndOfBeam;
+			m_obj.JackedBy = OM_JackingType.Force;
 			m_obj.JackedBySpecified = false;
       
-			m_obj.PathPointsLocatedBy = OM_LocationMethodType.LocationFromEnd;
+			m_obj.PathPointsLocatedBy = OM_LocationMethodType.Value;
 			m_obj.PathPointsLocatedBySpecified = false;
       
-			m_obj.StressType = OM_StressType.BeforeTransfer;
+			m_obj.StressType = OM_StressType.LowRelax;
 			m_obj.StressTypeSpecified = false;
       
 			m_obj.DuctType = null;
@@ -269,11 +269,11 @@ namespace JalnoVio.Comp_Imp
 		}
 		virtual public JackingSideTypes JackingSide()
 		{
-			return m_obj.JackingSide;
+			return (JackingSideTypes)m_obj.JackingSide;
 		}
 		virtual public void JackingSide(JackingSideTypes jackingSide)
 		{
-			m_obj.JackingSide = jackingSide;
+			m_obj.JackingSide = (OM_JackingSideType)jackingSide;
 			m_obj.JackingSideSpecified = true;
 		}
 		virtual public double PJackLeft()
@@ -324,11 +324,11 @@ namespace JalnoVio.Comp_Imp
 		}
 		virtual public DebondTypes DebondAt()
 		{
-			return m_obj.DebondAt;
+			return (DebondTypes)m_obj.DebondAt;
 		}
 		virtual public void DebondAt(DebondTypes debondAt)
 		{
-			m_obj.DebondAt = debondAt;
+			m_obj.DebondAt = (OM_DebondType)debondAt;
 			m_obj.DebondAtSpecified = true;
 		}
 		virtual public bool Transform()
@@ -362,38 +362,38 @@ namespace JalnoVio.Comp_Imp
 		}
 		virtual public PrestressTypes Type()
 		{
-			return m_obj.Type;
+			return (PrestressTypes)m_obj.Type;
 		}
 		virtual public void Type(PrestressTypes type)
 		{
-			m_obj.Type = type;
+			m_obj.Type = (OM_PrestressType)type;
 			m_obj.TypeSpecified = true;
 		}
 		virtual public JackingTypes JackedBy()
 		{
-			return m_obj.JackedBy;
+			return (JackingTypes)m_obj.JackedBy;
 		}
 		virtual public void JackedBy(JackingTypes jackedBy)
 		{
-			m_obj.JackedBy = jackedBy;
+			m_obj.JackedBy = (OM_JackingType)jackedBy;
 			m_obj.JackedBySpecified = true;
 		}
 		virtual public LocationMethodTypes PathPointsLocatedBy()
 		{
-			return m_obj.PathPointsLocatedBy;
+			return (LocationMethodTypes)m_obj.PathPointsLocatedBy;
 		}
 		virtual public void PathPointsLocatedBy(LocationMethodTypes pathPointsLocatedBy)
 		{
-			m_obj.PathPointsLocatedBy = pathPointsLocatedBy;
+			m_obj.PathPointsLocatedBy = (OM_LocationMethodType)pathPointsLocatedBy;
 			m_obj.PathPointsLocatedBySpecified = true;
 		}
 		virtual public StressTypes StressType()
 		{
-			return m_obj.StressType;
+			return (StressTypes)m_obj.StressType;
 		}
 		virtual public void StressType(StressTypes stressType)
 		{
-			m_obj.StressType = stressType;
+			m_obj.StressType = (OM_StressType)stressType;
 			m_obj.StressTypeSpecified = true;
 		}
 		virtual public int DuctType()

@@ -34,7 +34,7 @@ namespace JalnoVio.Comp_Imp
 
             m_obj.ObjectID = null;
 
-            m_obj.Health = OM_HealthType.HID_VALID;
+            m_obj.Health = OM_HealthType.Healthy;
             m_obj.ChangeLog = null;
             m_obj.Any = null;
             m_obj.OBMSyncID = null;
@@ -53,16 +53,16 @@ namespace JalnoVio.Comp_Imp
             m_obj.JobNumber = null;
 
 
-            m_obj.Units = OM_UnitType.UT_English;
+            m_obj.Units = OM_UnitType.US;
             m_obj.UnitsSpecified = false;
 
-            m_obj.Specs = OM_SpecType.ST_AASHTO;
+            m_obj.Specs = OM_SpecType.AASHTO_LRFD;
             m_obj.SpecsSpecified = false;
 
-            m_obj.StateSpecs = OM_StateSpecType.STSPEC_NONE;
+            m_obj.StateSpecs = OM_StateSpecType.NONE;
             m_obj.StateSpecsSpecified = false;
 
-            m_obj.DesignCodeGroup = OM_DesignCodeGroupType.HDDCG_AASHTO_LRFD_2004;
+            m_obj.DesignCodeGroup = OM_DesignCodeGroupType.US_AASHTO;
             m_obj.DesignCodeGroupSpecified = false;
 
             m_obj.SuffixPage = null;
@@ -277,7 +277,7 @@ namespace JalnoVio.Comp_Imp
         /// </summary>
         public virtual UnitTypes Units()
         {
-            int val1 = (int)UnitTypes.UT_English;
+            int val1 = (int)UnitTypes.US;
             {
                 ProjectInfoType val2 = m_obj;
                 if (val2 != null)
@@ -304,7 +304,7 @@ namespace JalnoVio.Comp_Imp
         /// </summary>
         public virtual SpecTypes Specs()
         {
-            int val1 = (int)SpecTypes.SPEC_AASHTO_1998;
+            int val1 = (int)SpecTypes.AASHTO_LRFD;
             {
                 ProjectInfoType val2 = m_obj;
                 if (val2 != null)
@@ -328,7 +328,7 @@ namespace JalnoVio.Comp_Imp
         public virtual StateSpecTypes StateSpecs()
         {
 
-            int val1 = (int)StateSpecTypes.STSPEC_NONE;
+            int val1 = (int)StateSpecTypes.NONE;
             {
                 ProjectInfoType val2 = m_obj;
                 if (val2 != null)
@@ -346,36 +346,27 @@ namespace JalnoVio.Comp_Imp
             m_obj.StateSpecsSpecified = true;
         }
 
+        public virtual DesignCodeGroupTypes DesignCodeGroup()
+        {
+            return (DesignCodeGroupTypes)m_obj.DesignCodeGroup;
+        }
+
         /// <summary>
-        /// DCG_UNDEFINED only clears the flag and leaves the previous DesignCodeGroup value in
+        /// Undefined only clears the flag and leaves the previous DesignCodeGroup value in
         /// place. Any value not listed leaves both the value and the flag unchanged.
         /// </summary>
         public virtual void DesignCodeGroup(DesignCodeGroupTypes a)
         {
             switch (a)
             {
-                case DesignCodeGroupTypes.DCG_UNDEFINED:
+                case DesignCodeGroupTypes.Undefined:
                     {
                         m_obj.DesignCodeGroupSpecified = false;
                     }
                     break;
-                case DesignCodeGroupTypes.DCG_AASHTO_LRFD_2004:
+                case DesignCodeGroupTypes.US_AASHTO:
                     {
-                        m_obj.DesignCodeGroup = OM_DesignCodeGroupType.HDDCG_AASHTO_LRFD_2004;
-                        m_obj.DesignCodeGroupSpecified = true;
-                    }
-                    break;
-
-                case DesignCodeGroupTypes.DCG_AASHTO_LRFD_2007:
-                    {
-                        m_obj.DesignCodeGroup = OM_DesignCodeGroupType.HDDCG_AASHTO_LRFD_2007;
-                        m_obj.DesignCodeGroupSpecified = true;
-                    }
-                    break;
-
-                case DesignCodeGroupTypes.DCG_AASHTO_LRFD_2010:
-                    {
-                        m_obj.DesignCodeGroup = OM_DesignCodeGroupType.HDDCG_AASHTO_LRFD_2010;
+                        m_obj.DesignCodeGroup = OM_DesignCodeGroupType.US_AASHTO;
                         m_obj.DesignCodeGroupSpecified = true;
                     }
                     break;

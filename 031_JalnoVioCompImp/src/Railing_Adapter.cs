@@ -1,9 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using JalnoVio.EngrUnits;
-using JalnoVio.OM;
 using JalnoVio.DAL;
-using JalnoVio.Comp;
 namespace JalnoVio.Comp_Imp
 {
 
@@ -24,7 +22,7 @@ namespace JalnoVio.Comp_Imp
 		    m_obj.Selected = false;
 		    m_obj.SelectedSpecified = false;
 		    m_obj.ObjectID = null;
-		    m_obj.Health = OM_HealthType.Initialized;
+		    m_obj.Health = OM_HealthType.Healthy;
 		    m_obj.ChangeLog = null;
 		    m_obj.Any = null;
 		    m_obj.OBMSyncID = null;
@@ -63,11 +61,11 @@ namespace JalnoVio.Comp_Imp
 			// Factor from the caller's length unit to feet; setters multiply by it and getters
 			// divide by it. If the caller works in inches, the factor is 1/12, so a stored 0.5
 			// reads back as 6.
-			m_LengthFac   =  Length.As(1.0,(Length.Type)LengthUnits,Length.Type.ft);
+			m_LengthFac   =  Length.As(1.0,(Length.Type)LengthUnits,Length.Type.Foot);
 			m_ForceUnits = ForceUnits;
 			// Force factor is computed but no shown member reads it, so weight goes through the
 			// length factor only.
-			m_ForceFac   =  Force.As(1.0,(Force.Type)ForceUnits,Force.Type.kip);
+			m_ForceFac   =  Force.As(1.0,(Force.Type)ForceUnits,Force.Type.Kip);
 		}
 		//----------Methods ---------------
 		public virtual string Name()

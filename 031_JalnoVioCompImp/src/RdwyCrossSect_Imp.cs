@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using JalnoVio;
 using JalnoVio.DAL;
 using JalnoVio.EngrUnits;
-using JalnoVio.OBM;
 
 namespace JalnoVio.Comp_Imp
 {
@@ -27,7 +26,7 @@ namespace JalnoVio.Comp_Imp
 			//		ObjectID
 			tmp_m_Obj.ObjectID = null;
 			//		Health
-			tmp_m_Obj.Health = OM_HealthType.HEALTHY;
+			tmp_m_Obj.Health = OM_HealthType.Healthy;
 			//		ChangeLog
 			tmp_m_Obj.ChangeLog = null;
 			//		Any
@@ -42,7 +41,7 @@ namespace JalnoVio.Comp_Imp
 			m_LengthUnits = LengthUnits;
 			// The stored values are in feet. m_LengthFac is the number of feet in one unit of
 			// LengthUnits, and the getters divide by it while the setters multiply by it.
-			m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.FOOT);
+			m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Foot);
 		}
 
 		public virtual string Name()
@@ -235,10 +234,10 @@ namespace JalnoVio.Comp_Imp
 										pln2 = pl2.GetRealPlaneByPos(n2);
 										pNewPlane = m_pDAL.CreateRdwyPlane();
 										rd = m_pDAL.DoubleVarIntp(pln1.Distance(), pln2.Distance(), bsta, esta,
-																  XSecVarType.ConstBeg);
+																  XSecVarType.Jump);
 										pNewPlane.Distance(rd);
 										rs = m_pDAL.DoubleVarIntp(pln1.Slope(), pln2.Slope(), bsta, esta,
-																  XSecVarType.ConstBeg);
+																  XSecVarType.Jump);
 										pNewPlane.Slope(rs);
 										pl.AddPlane(pNewPlane);
 									}
@@ -461,7 +460,7 @@ namespace JalnoVio.Comp_Imp
 											m_pDAL.DoubleVarIntp(dist_constant, myDist,
 																 (sdsta2 - dist_constantSta),
 																 (sect.BegSta() - dist_constantSta),
-																 XSecVarType.ConstBeg);
+																 XSecVarType.Jump);
 									else
 										botOffset = dist_constant;
 								}
@@ -482,7 +481,7 @@ namespace JalnoVio.Comp_Imp
 											m_pDAL.DoubleVarIntp(slope_constant, mySlope,
 																 (ssta2 - slope_constantSta),
 																 (sect.BegSta() - slope_constantSta),
-																 XSecVarType.ConstBeg);
+																 XSecVarType.Jump);
 									else
 										topOffset = slope_constant;
 								}
@@ -539,6 +538,24 @@ namespace JalnoVio.Comp_Imp
 			}
 		}
 	
+		/// <summary>
+		/// Adds a copy of every section of the other list, in station order, and returns the count
+		/// after the merge.
+		/// </summary>
+		public virtual int CombineWith(IRdwyXSectionList list)
+		{
+			if (list != null)
+			{
+				for (int i = 1; i <= list.NumberOfSects(); i++)
+				{
+					IRdwyXSection pSect = list.GetSectByPos(i);
+					if (pSect != null)
+						AddSect(pSect);
+				}
+			}
+			return NumberOfSects();
+		}
+
 		/// <summary>
 		/// This flips the slope signs of every section and returns the count of sections that
 		/// remain.
@@ -618,7 +635,7 @@ namespace JalnoVio.Comp_Imp
 			//		ObjectID
 			tmp_m_Obj.ObjectID = null;
 			//		Health
-			tmp_m_Obj.Health = OM_HealthType.HEALTHY;
+			tmp_m_Obj.Health = OM_HealthType.Healthy;
 			//		ChangeLog
 			tmp_m_Obj.ChangeLog = null;
 			//		Any
@@ -640,7 +657,7 @@ namespace JalnoVio.Comp_Imp
 
 			m_pDAL = pDAL;
 			m_LengthUnits = LengthUnits;
-			m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.FOOT);
+			m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Foot);
 		}
 
 		public virtual string Name()
@@ -762,7 +779,7 @@ namespace JalnoVio.Comp_Imp
 			//		ObjectID
 			tmp_m_Obj.ObjectID = null;
 			//		Health
-			tmp_m_Obj.Health = OM_HealthType.HEALTHY;
+			tmp_m_Obj.Health = OM_HealthType.Healthy;
 			//		ChangeLog
 			tmp_m_Obj.ChangeLog = null;
 			//		Any
@@ -777,7 +794,7 @@ namespace JalnoVio.Comp_Imp
 			tmp_m_Obj.AlignmentRefName = null;
 			m_pDAL = pDAL;
 			m_LengthUnits = LengthUnits;
-			m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.FOOT);
+			m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Foot);
 			m_isModel = false;
 		}
 

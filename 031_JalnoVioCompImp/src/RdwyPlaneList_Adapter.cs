@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using mtxdm;
 
 using JalnoVio.DAL;
 using JalnoVio.EngrUnits;
@@ -22,7 +21,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.Selected = false;
             m_obj.SelectedSpecified = false;
             m_obj.ObjectID = null;
-            m_obj.Health = OM_HealthType.H;
+            m_obj.Health = OM_HealthType.Healthy;
             m_obj.ChangeLog = null;
             m_obj.Any = null;
             m_obj.OBMSyncID = null;
@@ -33,7 +32,7 @@ namespace JalnoVio.Comp_Imp
             m_LengthUnits = LengthUnits;
             // Same inch factor as the node adapters, though plane lists only handle slopes
             // directly.
-            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.inch);
+            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Inch);
         }
 
         public virtual string Name()

@@ -1,4 +1,3 @@
-using Types = JalnoVio.DAL.Comp_DAL.Types;
 //-----------------------------------------------------------------------------
 namespace JalnoVio.Comp_Imp
 {
@@ -37,7 +36,7 @@ namespace JalnoVio.Comp_Imp
 	  m_obj.Selected = false;
 	  m_obj.SelectedSpecified = false;
 	  m_obj.ObjectID = null;
-	  m_obj.Health = OM_HealthType.NOTSET;
+	  m_obj.Health = OM_HealthType.Uninitialized;
 	  m_obj.ChangeLog = null;
 	  m_obj.Any = null;
 	  m_obj.OBMSyncID = null;
@@ -52,28 +51,28 @@ namespace JalnoVio.Comp_Imp
 	  m_obj.ReinfArea = 0.0;
 	  m_obj.ReinfAreaSpecified = false;
 	  m_obj.MatRefID = null;
-	  m_obj.RefType = OM_RefType.NOTSET;
+	  m_obj.RefType = OM_RefType.Span;
 	  m_obj.RefTypeSpecified = false;
 	  m_obj.RefNum = null;
 	  m_obj.RefStart = 0.0;
 	  m_obj.RefStartSpecified = false;
 	  m_obj.RefEnd = 0.0;
 	  m_obj.RefEndSpecified = false;
-	  m_obj.RefLocatedBy = OM_LocationMethodType.FromDatum;
+	  m_obj.RefLocatedBy = OM_LocationMethodType.Value;
 	  m_obj.StartLoc = 0.0;
 	  m_obj.StartLocSpecified = false;
 	  m_obj.EndLoc = 0.0;
 	  m_obj.EndLocSpecified = false;
-      m_obj.LocatedFrom = OM_RebarRefType.NotLocBySpreadOrINC;
+      m_obj.LocatedFrom = OM_RebarRefType.Top;
       m_obj.LocatedFromOffset = 0.0;
       m_obj.LocatedFromOffsetSpecified = false;
       m_obj.LateralOffset = 0.0;
       m_obj.LateralOffsetSpecified = false;
       m_obj.NumberOfBars = null;
-      m_obj.Hook = OM_HookSideType.NONE;
+      m_obj.Hook = OM_HookSideType.None;
 	  m_obj.PathList = null;
       m_obj.LayerNumber = null;
-      m_obj.Direction = OM_RebarDirection.None;
+      m_obj.Direction = OM_RebarDirection.X;
       m_obj.LocationX = 0;
       m_obj.LocationXSpecified = false;
       m_obj.LocationZ = 0;
@@ -82,15 +81,15 @@ namespace JalnoVio.Comp_Imp
       m_obj.StrapHeadNumber = null;
       m_obj.IsInStrap = false;
       m_obj.IsInStrapSpecified = false;
-	  m_obj.LedgeType = OM_LedgeType.Regular;
+	  m_obj.LedgeType = OM_LedgeType.LedgeN;
       m_pDAL = pDAL;
       m_LengthUnits = LengthUnits;
       // Metres in one user length unit; for millimetres this is 0.001, so a 16 mm diameter is
       // stored as 0.016.
-      m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.METRE);
+      m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Meter);
       m_ForceUnits = ForceUnits;
       // Kept for force conversions; no member shown here reads it.
-      m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.KILONEWTON);
+      m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.Kilonewton);
     } // constructor
     
     
@@ -266,7 +265,7 @@ namespace JalnoVio.Comp_Imp
 	//-------------------------------------------------------------------------
 	public virtual JalnoVio.DAL.RefTypes RefType()
 	{
-	  return m_obj.RefType;
+	  return (RefTypes)m_obj.RefType;
     } // RefType
 
     
@@ -274,7 +273,7 @@ namespace JalnoVio.Comp_Imp
     
     public virtual void RefType(JalnoVio.DAL.RefTypes refType)
 	{
-	  m_obj.RefType = refType;
+	  m_obj.RefType = (OM_RefType)refType;
 	  m_obj.RefTypeSpecified = true;
 	}
     
@@ -330,7 +329,7 @@ namespace JalnoVio.Comp_Imp
 	//-------------------------------------------------------------------------
 	public virtual JalnoVio.DAL.LocationMethodTypes RefLocatedBy()
 	{
-	  return m_obj.RefLocatedBy;
+	  return (LocationMethodTypes)m_obj.RefLocatedBy;
     } // RefLocatedBy
 
     
@@ -338,7 +337,7 @@ namespace JalnoVio.Comp_Imp
     
     public virtual void RefLocatedBy(JalnoVio.DAL.LocationMethodTypes refLocatedBy)
 	{
-	  m_obj.RefLocatedBy = refLocatedBy;
+	  m_obj.RefLocatedBy = (OM_LocationMethodType)refLocatedBy;
 	}
     
     
@@ -378,12 +377,12 @@ namespace JalnoVio.Comp_Imp
 	  switch (m_obj.LocatedFrom)
 	  {
 	  default:
-	  case OM_RebarRefType.NotLocBySpreadOrINC:
-		return RebarRefTypes.NotLocatedBySpreadOrINC;
-	  case OM_RebarRefType.End:
-		return RebarRefTypes.End;
-	  case OM_RebarRefType.ReverseEnd:
-		return RebarRefTypes.ReverseEnd;
+	  case OM_RebarRefType.Top:
+		return RebarRefTypes.Top;
+	  case OM_RebarRefType.Left:
+		return RebarRefTypes.Left;
+	  case OM_RebarRefType.Rite:
+		return RebarRefTypes.Rite;
 	  } // switch
     } // LocatedFrom
 
@@ -396,14 +395,14 @@ namespace JalnoVio.Comp_Imp
 	  switch (refType)
 	  {
 	  default:
-	  case RebarRefTypes.NotLocatedBySpreadOrINC:
-		m_obj.LocatedFrom = OM_RebarRefType.NotLocBySpreadOrINC;
+	  case RebarRefTypes.Top:
+		m_obj.LocatedFrom = OM_RebarRefType.Top;
         break;
-	  case RebarRefTypes.End:
-		m_obj.LocatedFrom = OM_RebarRefType.End;
+	  case RebarRefTypes.Left:
+		m_obj.LocatedFrom = OM_RebarRefType.Left;
 		break;
-	  case RebarRefTypes.ReverseEnd:
-		m_obj.LocatedFrom = OM_RebarRefType.ReverseEnd;
+	  case RebarRefTypes.Rite:
+		m_obj.LocatedFrom = OM_RebarRefType.Rite;
 		break;
 	  } // switch
 	}
@@ -465,26 +464,26 @@ namespace JalnoVio.Comp_Imp
 	  HookSideTypes Out = HookSideTypes.None;
       switch (m_obj.Hook)
       {
-      case OM_HookSideType.NONE:
+      case OM_HookSideType.None:
         Out = HookSideTypes.None;
 	    break;
-      case OM_HookSideType.NO22:
-        Out = HookSideTypes.Top;
+      case OM_HookSideType.Left:
+        Out = HookSideTypes.Left;
 	    break;
-      case OM_HookSideType.MUL2:
-        Out = HookSideTypes.Front;
+      case OM_HookSideType.Left90:
+        Out = HookSideTypes.Left90;
 	    break;
-      case OM_HookSideType.IN11:
+      case OM_HookSideType.Both:
         Out = HookSideTypes.Both;
 	    break;
-      case OM_HookSideType.NOT2:
-        Out = HookSideTypes.Bottom;
+      case OM_HookSideType.Rite:
+        Out = HookSideTypes.Rite;
 	    break;
-      case OM_HookSideType.MUT2:
-        Out = HookSideTypes.Rear;
+      case OM_HookSideType.Rite90:
+        Out = HookSideTypes.Rite90;
 	    break;
-      case OM_HookSideType.XXX:
-        Out = HookSideTypes.Custom;
+      case OM_HookSideType.Both90:
+        Out = HookSideTypes.Both90;
 	    break;
       } // switch
       return Out;
@@ -499,25 +498,25 @@ namespace JalnoVio.Comp_Imp
       switch (hook)
       {
       case HookSideTypes.None:
-        m_obj.Hook = OM_HookSideType.NONE;
+        m_obj.Hook = OM_HookSideType.None;
         break;
-      case HookSideTypes.Top:
-        m_obj.Hook = OM_HookSideType.NO22;
+      case HookSideTypes.Left:
+        m_obj.Hook = OM_HookSideType.Left;
         break;
-      case HookSideTypes.Bottom:
-        m_obj.Hook = OM_HookSideType.NOT2;
+      case HookSideTypes.Rite:
+        m_obj.Hook = OM_HookSideType.Rite;
         break;
-      case HookSideTypes.Front:
-        m_obj.Hook = OM_HookSideType.MUL2;
+      case HookSideTypes.Left90:
+        m_obj.Hook = OM_HookSideType.Left90;
         break;
-      case HookSideTypes.Rear:
-        m_obj.Hook = OM_HookSideType.MUT2;
+      case HookSideTypes.Rite90:
+        m_obj.Hook = OM_HookSideType.Rite90;
         break;
       case HookSideTypes.Both:
-        m_obj.Hook = OM_HookSideType.IN11;
+        m_obj.Hook = OM_HookSideType.Both;
         break;
-      case HookSideTypes.Custom:
-        m_obj.Hook = OM_HookSideType.XXX;
+      case HookSideTypes.Both90:
+        m_obj.Hook = OM_HookSideType.Both90;
         break;
       } // switch
     } // Hook
@@ -563,13 +562,13 @@ namespace JalnoVio.Comp_Imp
 
 	public virtual JalnoVio.DAL.RebarDirections Direction()
 	{
-      return m_obj.Direction;
+      return (RebarDirections)m_obj.Direction;
     }
     
     
 	public virtual void Direction(JalnoVio.DAL.RebarDirections dir) 
 	{
-	  m_obj.Direction = dir;
+	  m_obj.Direction = (OM_RebarDirection)dir;
     }
     
 
@@ -652,13 +651,13 @@ namespace JalnoVio.Comp_Imp
 
 	public virtual JalnoVio.DAL.LedgeTypes LedgeType()
 	{
-      return m_obj.LedgeType;
+      return (LedgeTypes)m_obj.LedgeType;
     }
     
     
 	public virtual void LedgeType(JalnoVio.DAL.LedgeTypes type) 
 	{
-	  m_obj.LedgeType = type;
+	  m_obj.LedgeType = (OM_LedgeType)type;
     }
     
 

@@ -25,7 +25,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.Selected = false;
             m_obj.SelectedSpecified = false;
             m_obj.ObjectID = null;
-            m_obj.Health = OM_HealthType.GOOD;
+            m_obj.Health = OM_HealthType.Healthy;
             m_obj.ChangeLog = null;
             m_obj.Any = null;
             m_obj.OBMSyncID = null;
@@ -46,11 +46,11 @@ namespace JalnoVio.Comp_Imp
             m_LengthUnits = LengthUnits;
             // Metres per user length unit. For example, with millimetre input the factor is 0.001,
             // so a height of 1500 is stored as 1.5.
-            m_LengthFac = Length.As(1, LengthUnits, JalnoVio.EngrUnits.Length.Type.m);
+            m_LengthFac = Length.As(1, LengthUnits, JalnoVio.EngrUnits.Length.Type.Meter);
             m_ForceUnits = ForceUnits;
             // Kilonewtons per user force unit. This class never reads it, because no force value
             // is exposed here.
-            m_ForceFac = Force.As(1, m_ForceUnits, JalnoVio.EngrUnits.Force.Type.kN);
+            m_ForceFac = Force.As(1, m_ForceUnits, JalnoVio.EngrUnits.Force.Type.Kilonewton);
         }
 
         #region IRectangularShaft Members

@@ -29,7 +29,7 @@ namespace JalnoVio.Comp_Imp
           newobj.Selected = false;
           newobj.SelectedSpecified = false;
           newobj.ObjectID = null;
-          newobj.Health = OM_HealthType.Unknown;
+          newobj.Health = OM_HealthType.Uninitialized;
           newobj.ChangeLog = null;
           newobj.Any = null;
           newobj.OBMSyncID = null;
@@ -41,10 +41,10 @@ namespace JalnoVio.Comp_Imp
           m_LengthUnits = LengthUnits;       
           // Factor that turns one of the caller's length units into feet; for example, with inches
           // it would be 1/12.
-          m_LengthFac   = JalnoVio.EngrUnits.Length.As( 1.0,  LengthUnits, JalnoVio.EngrUnits.Length.Type.feet );
+          m_LengthFac   = JalnoVio.EngrUnits.Length.As( 1.0,  LengthUnits, JalnoVio.EngrUnits.Length.Type.Foot );
           m_ForceUnits = ForceUnits;  
           // Factor that turns one of the caller's force units into kips.
-          m_ForceFac = JalnoVio.EngrUnits.Force.As( 1.0, ForceUnits, JalnoVio.EngrUnits.Force.Type.kips );
+          m_ForceFac = JalnoVio.EngrUnits.Force.As( 1.0, ForceUnits, JalnoVio.EngrUnits.Force.Type.Kip );
            
         }
 

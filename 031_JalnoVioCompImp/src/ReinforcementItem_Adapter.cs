@@ -25,7 +25,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.Selected = false;
             m_obj.SelectedSpecified = false;
             m_obj.ObjectID = null;
-            m_obj.Health = OM_HealthType.OM_HLTH_NORMAL;
+            m_obj.Health = OM_HealthType.Healthy;
             m_obj.ChangeLog = null;
             m_obj.Any = null;
             m_obj.OBMSyncID = null;
@@ -38,9 +38,9 @@ namespace JalnoVio.Comp_Imp
             m_LengthUnits = LengthUnits;
             // Stored lengths are in inches; m_LengthFac is inches per one user unit, so with feet
             // as the user unit it is 12 and 2 ft is stored as 24.
-            m_LengthFac = EngrUnits.Length.As(1.0, LengthUnits, EngrUnits.Length.Type.Inches);
+            m_LengthFac = EngrUnits.Length.As(1.0, LengthUnits, EngrUnits.Length.Type.Inch);
             m_ForceUnits = ForceUnits;
-            m_ForceFac = EngrUnits.Force.As(1.0, ForceUnits, EngrUnits.Force.Type.Pounds);
+            m_ForceFac = EngrUnits.Force.As(1.0, ForceUnits, EngrUnits.Force.Type.Pound);
         }
 
         public virtual string Name()

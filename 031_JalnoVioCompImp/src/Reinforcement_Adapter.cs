@@ -25,7 +25,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.Selected = false;
             m_obj.SelectedSpecified = false;
             m_obj.ObjectID = null;
-            m_obj.Health = OM_HealthType.OM_HLTH_NORMAL;
+            m_obj.Health = OM_HealthType.Healthy;
             m_obj.ChangeLog = null;
             m_obj.Any = null;
             m_obj.OBMSyncID = null;
@@ -42,29 +42,29 @@ namespace JalnoVio.Comp_Imp
             m_obj.ReinfArea = 0.0;
             m_obj.ReinfAreaSpecified = false;
             m_obj.MatRefID = null;
-            m_obj.RefType = OM_RefType.OM_RT_DISTANCE;
+            m_obj.RefType = OM_RefType.Span;
             m_obj.RefTypeSpecified = false;
             m_obj.RefNum = null;
             m_obj.RefStart = 0.0;
             m_obj.RefStartSpecified = false;
             m_obj.RefEnd = 0.0;
             m_obj.RefEndSpecified = false;
-            m_obj.RefLocatedBy = OM_LocationMethodType.OM_LM_CLEAR;
+            m_obj.RefLocatedBy = OM_LocationMethodType.Value;
             m_obj.StartLoc = 0.0;
             m_obj.StartLocSpecified = false;
             m_obj.EndLoc = 0.0;
             m_obj.EndLocSpecified = false;
             m_obj.PathList = null;
             m_obj.PartNumber = null;
-            m_obj.LedgeType = OM_LedgeType.OM_LT_NOLEDGE;
+            m_obj.LedgeType = OM_LedgeType.LedgeN;
 
             m_pDAL = pDAL;
             m_LengthUnits = LengthUnits;
             // Inches per one user length unit; getters divide by it and setters multiply, so a
             // value round-trips in user units.
-            m_LengthFac = EngrUnits.Length.As(1.0, LengthUnits, EngrUnits.Length.Type.Inches);
+            m_LengthFac = EngrUnits.Length.As(1.0, LengthUnits, EngrUnits.Length.Type.Inch);
             m_ForceUnits = ForceUnits;
-            m_ForceFac = EngrUnits.Force.As(1.0, ForceUnits, EngrUnits.Force.Type.Pounds);
+            m_ForceFac = EngrUnits.Force.As(1.0, ForceUnits, EngrUnits.Force.Type.Pound);
         }
         public virtual string Name()
         {
@@ -199,7 +199,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual DAL.RefTypes RefType()
         {
-            return m_obj.RefType;
+            return (JalnoVio.DAL.RefTypes)m_obj.RefType;
         }
         /// <summary>
         /// Setting the Specified flag marks the value as set; the constructor leaves it false, so a
@@ -207,7 +207,7 @@ namespace JalnoVio.Comp_Imp
         /// </summary>
         public virtual void RefType(DAL.RefTypes refType)
         {
-            m_obj.RefType = refType;
+            m_obj.RefType = (OM_RefType)refType;
             m_obj.RefTypeSpecified = true;
         }
 
@@ -247,14 +247,14 @@ namespace JalnoVio.Comp_Imp
 
         public virtual DAL.LocationMethodTypes RefLocatedBy()
         {
-            return m_obj.RefLocatedBy;
+            return (JalnoVio.DAL.LocationMethodTypes)m_obj.RefLocatedBy;
         }
         /// <summary>
         /// Unlike RefType, no Specified flag is kept for this value.
         /// </summary>
         public virtual void RefLocatedBy(DAL.LocationMethodTypes refLocatedBy)
         {
-            m_obj.RefLocatedBy = refLocatedBy;
+            m_obj.RefLocatedBy = (OM_LocationMethodType)refLocatedBy;
         }
         public virtual double StartLoc()
         {
@@ -313,11 +313,11 @@ namespace JalnoVio.Comp_Imp
 
         public virtual DAL.LedgeTypes LedgeType()
         {
-            return m_obj.LedgeType;
+            return (JalnoVio.DAL.LedgeTypes)m_obj.LedgeType;
         }
         public virtual void LedgeType(DAL.LedgeTypes type)
         {
-            m_obj.LedgeType = type;
+            m_obj.LedgeType = (OM_LedgeType)type;
         }
 
         /// <summary>

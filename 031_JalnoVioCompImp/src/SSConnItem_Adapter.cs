@@ -32,7 +32,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.Selected = false;
             m_obj.SelectedSpecified = false;
             m_obj.ObjectID = null;
-            m_obj.Health = OM_HealthType.OM_HLTH_GOOD;
+            m_obj.Health = OM_HealthType.Healthy;
             m_obj.ChangeLog = null;
             m_obj.Any = null;
             m_obj.OBMSyncID = null;
@@ -42,7 +42,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.POIList = null;
 
             m_obj.ConnectionName = null;
-            m_obj.ConnectionType = SSConnTypes.ABUTMENT;
+            m_obj.ConnectionType = OM_SSConnType.Abut;
             m_obj.ConnectionTypeSpecified = false;
             m_obj.Bearing = null;
             m_obj.Station = null;
@@ -59,7 +59,7 @@ namespace JalnoVio.Comp_Imp
             
             m_obj.Offset = 0;
             m_obj.OffsetSpecified = false;
-            m_obj.OffsetCoordSystem = MeasureTypes.ALONGPIERREF;
+            m_obj.OffsetCoordSystem = OM_MeasureType.SKEWED;
             m_obj.OffsetCoordSystemSpecified = false;
 
             m_obj.NormalToAlignBearing = null;
@@ -67,12 +67,12 @@ namespace JalnoVio.Comp_Imp
             m_obj.FactMI = 1;
             m_obj.FactMISpecified = false;
 
-            m_obj.MatConcType = MatConcTypes.DEFAULT;
+            m_obj.MatConcType = OM_MatConcType.Normal;
             m_obj.MatConcTypeSpecified = false;
             m_obj.MatSteelYield = 0;
             m_obj.MatSteelYieldSpecified = false;
 
-            m_obj.CapAnalysisType = CapAnalysisTypes.OLDMETHOD;
+            m_obj.CapAnalysisType = OM_CapAnalysisType.ContinuousBeam;
             m_obj.CapAnalysisTypeSpecified = false;
             m_obj.AutoComputeBeamSeat = false;
             m_obj.AutoComputeBeamSeatSpecified = false;
@@ -201,12 +201,12 @@ namespace JalnoVio.Comp_Imp
 
         public virtual SSConnTypes Type()
         {
-            return m_obj.ConnectionType;
+            return (SSConnTypes)m_obj.ConnectionType;
         }
 
         public virtual void Type(SSConnTypes type)
         {
-            m_obj.ConnectionType = type;
+            m_obj.ConnectionType = (OM_SSConnType)type;
             m_obj.ConnectionTypeSpecified = true;
         }
 
@@ -397,12 +397,12 @@ namespace JalnoVio.Comp_Imp
 
         public virtual MeasureTypes OffsetCoordSystem()
         {
-            return m_obj.OffsetCoordSystem;
+            return (MeasureTypes)m_obj.OffsetCoordSystem;
         }
 
         public virtual void OffsetCoordSystem(MeasureTypes system)
         {
-            m_obj.OffsetCoordSystem = system;
+            m_obj.OffsetCoordSystem = (OM_MeasureType)system;
             m_obj.OffsetCoordSystemSpecified = true;
         }
 
@@ -441,12 +441,12 @@ namespace JalnoVio.Comp_Imp
 
         public virtual MatConcTypes MatConcType()
         {
-            return m_obj.MatConcType;
+            return (MatConcTypes)m_obj.MatConcType;
         }
 
         public virtual void MatConcType(MatConcTypes type)
         {
-            m_obj.MatConcType = type;
+            m_obj.MatConcType = (OM_MatConcType)type;
             m_obj.MatConcTypeSpecified = true;
         }
 
@@ -467,12 +467,12 @@ namespace JalnoVio.Comp_Imp
 
         public virtual CapAnalysisTypes CapAnalysisType()
         {
-            return m_obj.CapAnalysisType;
+            return (CapAnalysisTypes)m_obj.CapAnalysisType;
         }
 
         public virtual void CapAnalysisType(CapAnalysisTypes type)
         {
-            m_obj.CapAnalysisType = type;
+            m_obj.CapAnalysisType = (OM_CapAnalysisType)type;
             m_obj.CapAnalysisTypeSpecified = true;
         }
         public virtual Boolean AutoComputeBeamSeat()
@@ -509,9 +509,13 @@ namespace JalnoVio.Comp_Imp
         }
 
         /// <summary>
-        /// Stored as text in inches. No getter is provided for it, and the same holds for the
-        /// step-height values below.
+        /// Stored as text in inches, as are the step-height values below; an unset value reads 0.
         /// </summary>
+        public virtual double MinBeamSeatDepth()
+        {
+            return Convert.ToDouble(m_obj.MinBeamSeatDepth) / m_LengthFac;
+        }
+
         public virtual void MinBeamSeatDepth(double offset)
         {
             m_obj.MinBeamSeatDepth = Convert.ToString(m_LengthFac * offset);
@@ -539,14 +543,29 @@ namespace JalnoVio.Comp_Imp
             m_obj.FaceOfSupRSpecified = true;
         }
 
+        public virtual double MinStepHeight()
+        {
+            return Convert.ToDouble(m_obj.MinStepHeight) / m_LengthFac;
+        }
+
         public virtual void MinStepHeight(double val)
         {
             m_obj.MinStepHeight = Convert.ToString(m_LengthFac * val);
         }
 
+        public virtual double MinIncrementalStepHeight()
+        {
+            return Convert.ToDouble(m_obj.MinIncrementalStepHeight) / m_LengthFac;
+        }
+
         public virtual void MinIncrementalStepHeight(double val)
         {
             m_obj.MinIncrementalStepHeight = Convert.ToString(m_LengthFac * val);
+        }
+
+        public virtual double StepHeightRoundedUp()
+        {
+            return Convert.ToDouble(m_obj.StepHeightRoundedUp) / m_LengthFac;
         }
 
         public virtual void StepHeightRoundedUp(double val)
@@ -646,7 +665,7 @@ namespace JalnoVio.Comp_Imp
                 dataBase.Selected(this, TF);
 
                 // Other connection types select no bent or abutment, only the linked connections.
-                if (Type() == SSConnTypes.BENT)
+                if (Type() == SSConnTypes.Bent)
                 {
                     n = dataBase.NumberOfBents();
                     for (i = 1; i <= n; i++)
@@ -659,7 +678,7 @@ namespace JalnoVio.Comp_Imp
                         }
                     }
                 }
-                else if (Type() == SSConnTypes.ABUTMENT)
+                else if (Type() == SSConnTypes.Abut)
                 {
                     n = dataBase.NumberOfAbutments();
                     for (i = 1; i <= n; i++)

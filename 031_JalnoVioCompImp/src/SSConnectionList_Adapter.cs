@@ -29,7 +29,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.Selected = false;
             m_obj.SelectedSpecified = false;    
             m_obj.ObjectID = null;              
-            m_obj.Health = OM_HealthType.OM_Good;
+            m_obj.Health = OM_HealthType.Healthy;
             m_obj.ChangeLog = null;
             m_obj.Any = null;                   
             m_obj.SSConnItem = null;
@@ -38,9 +38,9 @@ namespace JalnoVio.Comp_Imp
             m_LengthUnits = LengthUnits;
             // The length factor converts to inches and the force factor converts to kips. For
             // example, m_ForceFac is 0.001 when ForceUnits is pounds.
-            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.inch);
+            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Inch);
             m_ForceUnits = ForceUnits;
-            m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.kip);
+            m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.Kip);
         }
 
         public virtual string Name()

@@ -31,7 +31,7 @@ namespace JalnoVio.Comp_Imp
             type.Selected = false;
             type.SelectedSpecified = false;
             type.ObjectID = null;
-            type.Health = OM_HealthType.pass;
+            type.Health = OM_HealthType.Healthy;
             type.ChangeLog = null;
             type.Any = null;
             type.OBMSyncID = null;
@@ -43,9 +43,9 @@ namespace JalnoVio.Comp_Imp
             m_LengthUnits = LengthUnits;
             // These factors give feet per caller length unit and kips per caller force unit. They
             // are kept but never read in this class.
-            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.feet);
+            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Foot);
             m_ForceUnits = ForceUnits;
-            m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.kip);
+            m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.Kip);
         }
 
         /// <summary>

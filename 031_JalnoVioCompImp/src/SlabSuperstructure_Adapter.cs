@@ -37,7 +37,7 @@ namespace JalnoVio.Comp_Imp
 			superstructureType.Selected = false;
 			superstructureType.SelectedSpecified = false;
 			superstructureType.ObjectID = null;
-			superstructureType.Health = OM_HealthType.INCOMPLETE;
+			superstructureType.Health = OM_HealthType.Broken;
 			superstructureType.ChangeLog = null;
 			superstructureType.Any = null;
 			superstructureType.OBMSyncID = null;
@@ -78,9 +78,9 @@ namespace JalnoVio.Comp_Imp
 			m_LengthUnits = LengthUnits;
 			// This is meters per one user length unit. For feet it is 0.3048, so a setter given 10
 			// stores 3.048 and the getter returns 3.048 / 0.3048 = 10.
-			m_LengthFac = Length.As(1, LengthUnits, Length.Type.METER);
+			m_LengthFac = Length.As(1, LengthUnits, Length.Type.Meter);
 			m_ForceUnits = ForceUnits;
-			m_ForceFac = Force.As(1, ForceUnits, Force.Type.KSI);
+			m_ForceFac = Force.As(1, ForceUnits, Force.Type.Kip);
 		}
 
 		/// <summary>

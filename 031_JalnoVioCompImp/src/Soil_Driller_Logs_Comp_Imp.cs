@@ -32,7 +32,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.Selected = false;
             m_obj.SelectedSpecified = false;
             m_obj.ObjectID = null;
-            m_obj.Health = OM_HealthType.Good;
+            m_obj.Health = OM_HealthType.Healthy;
             m_obj.ChangeLog = null;
             m_obj.Any = null;
             m_obj.OBMSyncID = null;
@@ -46,13 +46,36 @@ namespace JalnoVio.Comp_Imp
             m_LengthUnits = LengthUnits;
             // Factor giving the stored feet per one user length unit. The unit weight getters and
             // setters use it as its cube.
-            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Feet);
+            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Foot);
             m_ForceUnits = ForceUnits;
             // Factor giving the stored pound-force per one user force unit.
-            m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.PoundForce);
+            m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.Pound);
         }
 
         // Over-riden functions from ILeapComp
+        public virtual string Name()
+        {
+            string name = "";
+            if (m_obj.Name != null)
+            {
+                name = m_obj.Name;
+            }
+            return name;
+        }
+        public virtual void Name(string name)
+        {
+            m_obj.Name = name;
+        }
+        public virtual ICompPOIList RealCompPOIList()
+        {
+            ICompPOIList pPOIList = null;
+            if (m_obj.POIList != null)
+            {
+                pPOIList = new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
+                ((ILeapComp)pPOIList).ObjModelData(m_obj.POIList);
+            }
+            return pPOIList;
+        }
         public virtual ICompPOIList CompPOIList()
         {
             ICompPOIList pPOIList = null;
@@ -251,7 +274,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.Selected = false;
             m_obj.SelectedSpecified = false;
             m_obj.ObjectID = null;
-            m_obj.Health = OM_HealthType.Good;
+            m_obj.Health = OM_HealthType.Healthy;
             m_obj.ChangeLog = null;
             m_obj.Any = null;
             m_obj.OBMSyncID = null;
@@ -263,12 +286,35 @@ namespace JalnoVio.Comp_Imp
             m_obj.XYZLocation = null;
 
             m_LengthUnits = LengthUnits;
-            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Feet);
+            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Foot);
             m_ForceUnits = ForceUnits;
-            m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.PoundForce);
+            m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.Pound);
         }
 
         // Over-riden functions from ILeapComp
+        public virtual string Name()
+        {
+            string name = "";
+            if (m_obj.Name != null)
+            {
+                name = m_obj.Name;
+            }
+            return name;
+        }
+        public virtual void Name(string name)
+        {
+            m_obj.Name = name;
+        }
+        public virtual ICompPOIList RealCompPOIList()
+        {
+            ICompPOIList pPOIList = null;
+            if (m_obj.POIList != null)
+            {
+                pPOIList = new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
+                ((ILeapComp)pPOIList).ObjModelData(m_obj.POIList);
+            }
+            return pPOIList;
+        }
         public virtual ICompPOIList CompPOIList()
         {
             ICompPOIList pPOIList = null;

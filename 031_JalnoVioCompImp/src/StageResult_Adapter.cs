@@ -25,20 +25,20 @@ namespace JalnoVio.Comp_Imp
 			m_obj.Selected = false;
 			m_obj.SelectedSpecified = false;
 			m_obj.ObjectID = null;
-			m_obj.Health = OM_HealthType.Unknown;
+			m_obj.Health = OM_HealthType.Uninitialized;
 			m_obj.ChangeLog = null;
 			m_obj.Any = null;
 			m_obj.OBMSyncID = null;
             // A new stage result defaults to a construction stage, and the type is marked
             // specified so it is always written out.
-            m_obj.TypeOfStage = OM_StageType.CONSTRUCTION;
+            m_obj.TypeOfStage = OM_StageType.Initial;
             m_obj.TypeOfStageSpecified = true;
             m_obj.RspList = null;
             m_pDAL = pDAL;
 			m_LengthUnits = LengthUnits;
-			m_LengthFac = JalnoVio.EngrUnits.Length.As(1.0, LengthUnits, JalnoVio.EngrUnits.Length.Type.Feet);
+			m_LengthFac = JalnoVio.EngrUnits.Length.As(1.0, LengthUnits, JalnoVio.EngrUnits.Length.Type.Foot);
 			m_ForceUnits = ForceUnits;
-			m_ForceFac = JalnoVio.EngrUnits.Force.As(1.0, ForceUnits, JalnoVio.EngrUnits.Force.Type.Kips);
+			m_ForceFac = JalnoVio.EngrUnits.Force.As(1.0, ForceUnits, JalnoVio.EngrUnits.Force.Type.Kip);
             
 		}
 

@@ -8,16 +8,6 @@ using JalnoVio.DAL;
 using JalnoVio.EngrUnits;
 
 // 'generated' files created from C Sharp Xml Serializer
-using OM_BridgeUnitType = JalnoVio.DAL.BridgeUnitTypes;
-using OM_ConcreteCureType = JalnoVio.DAL.ConcreteCureType;
-using OM_ConcreteType = JalnoVio.DAL.ConcreteType;
-using OM_ConcreteWeightType = JalnoVio.DAL.ConcreteWeightType;
-using OM_HealthType = JalnoVio.DAL.HealthIndexTypes;
-using OM_LoadCombinationType = JalnoVio.DAL.LoadCombinationTypes;
-using OM_MeasureType = JalnoVio.DAL.MeasureTypes;
-using OM_SpanType = JalnoVio.DAL.SpanTypes;
-using TDConcreteMaterialType = JalnoVio.DAL.TDConcreteMaterialType;
-using SteelMaterialType = JalnoVio.DAL.SteelMaterialType;
 
 namespace JalnoVio.Comp_Imp
 {
@@ -49,7 +39,7 @@ namespace JalnoVio.Comp_Imp
          m_obj.Selected = false;
          m_obj.SelectedSpecified = false;
          m_obj.ObjectID = null;
-         m_obj.Health = JalnoVio.DAL.HealthIndexTypes.Validated;
+         m_obj.Health = OM_HealthType.Healthy;
          m_obj.ChangeLog = null;
          m_obj.Any = null;
          m_obj.OBMSyncID = null;
@@ -65,10 +55,10 @@ namespace JalnoVio.Comp_Imp
          m_LengthUnits = LengthUnits;
          // Millimetres per caller length unit. For inches this is 25.4, so the area factor is
          // 645.16.
-         m_LengthFac = Length.As(1, LengthUnits, Length.Type.MilliMeter);
+         m_LengthFac = Length.As(1, LengthUnits, Length.Type.Millimeter);
 
 			m_ForceUnits = ForceUnits;
-         m_ForceFac = Force.As(1, ForceUnits, Force.Type.Newtons);
+         m_ForceFac = Force.As(1, ForceUnits, Force.Type.Newton);
 
 			m_AreaFac = m_LengthFac * m_LengthFac;
 			m_VolumeFac = m_LengthFac * m_LengthFac * m_LengthFac;

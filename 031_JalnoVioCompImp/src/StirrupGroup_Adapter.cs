@@ -23,10 +23,10 @@ namespace JalnoVio.Comp_Imp
             m_LengthUnits = LengthUnits;
             // Metres per one user length unit. With feet, 1 ft = 0.3048 m, so 10 ft is stored as
             // 3.048.
-            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.meters);
+            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Meter);
             m_ForceUnits = ForceUnits;
             // This is kips per one user force unit. No member in this class reads it.
-            m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.kips);
+            m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.Kip);
         }
         #region IObj Interface
         public virtual string Name()
@@ -171,10 +171,10 @@ namespace JalnoVio.Comp_Imp
         #endregion
 
         #region IReference Interface
-        public virtual RefTypes RefType() { return m_obj.RefType; }
+        public virtual RefTypes RefType() { return (RefTypes)m_obj.RefType; }
         public virtual void RefType(RefTypes refType)
         {
-            m_obj.RefType = refType;
+            m_obj.RefType = (OM_RefType)refType;
             m_obj.RefTypeSpecified = true;
         }
 
@@ -211,8 +211,8 @@ namespace JalnoVio.Comp_Imp
             m_obj.RefEndSpecified = true;
         }
 
-        public virtual LocationMethodTypes RefLocatedBy() { return m_obj.RefLocatedBy; }
-        public virtual void RefLocatedBy(LocationMethodTypes refLocatedBy) { m_obj.RefLocatedBy = refLocatedBy; }
+        public virtual LocationMethodTypes RefLocatedBy() { return (LocationMethodTypes)m_obj.RefLocatedBy; }
+        public virtual void RefLocatedBy(LocationMethodTypes refLocatedBy) { m_obj.RefLocatedBy = (OM_LocationMethodType)refLocatedBy; }
 
         public virtual double StartLoc()
         {
@@ -310,8 +310,8 @@ namespace JalnoVio.Comp_Imp
             m_obj.PartNumber = i.ToString();
         }
 
-        public virtual LedgeTypes LedgeType() { return m_obj.LedgeType; }
-        public virtual void LedgeType(LedgeTypes type) { m_obj.LedgeType = type; }
+        public virtual LedgeTypes LedgeType() { return (LedgeTypes)m_obj.LedgeType; }
+        public virtual void LedgeType(LedgeTypes type) { m_obj.LedgeType = (OM_LedgeType)type; }
 
         public virtual int LayerNumber()
         {

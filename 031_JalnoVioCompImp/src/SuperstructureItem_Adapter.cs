@@ -1,7 +1,6 @@
 using System;
 using JalnoVio.DAL;
 using JalnoVio.EngrUnits;
-using JalnoVio.Superstructure_name_space;
 
 namespace JalnoVio.Comp_Imp
 {
@@ -19,7 +18,7 @@ namespace JalnoVio.Comp_Imp
         public SuperstructureItem_Adapter(IDAL pDAL, Length.Type LengthUnits)
         {
             m_obj = new SuperstructureItemType();
-            m_obj.Name = null; m_obj.PgmGen = false; m_obj.Selected = false; m_obj.SelectedSpecified = false; m_obj.ObjectID = null; m_obj.Health = OM_HealthType.Good; m_obj.ChangeLog = null; m_obj.Any = null; m_obj.OBMSyncID = null;
+            m_obj.Name = null; m_obj.PgmGen = false; m_obj.Selected = false; m_obj.SelectedSpecified = false; m_obj.ObjectID = null; m_obj.Health = OM_HealthType.Healthy; m_obj.ChangeLog = null; m_obj.Any = null; m_obj.OBMSyncID = null;
 
             m_obj.SuperstructureRefID = null;
             m_obj.BegSta = null;
@@ -27,7 +26,7 @@ namespace JalnoVio.Comp_Imp
 
             m_pDAL = pDAL;
             m_LengthUnits = LengthUnits;
-            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.m);
+            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Meter);
         }
         public virtual string Name()
         {

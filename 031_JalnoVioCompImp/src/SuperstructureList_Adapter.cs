@@ -28,7 +28,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.Selected = false;
             m_obj.SelectedSpecified = false;    
             m_obj.ObjectID = null;              
-            m_obj.Health = OM_HealthType.OM_Good;
+            m_obj.Health = OM_HealthType.Healthy;
             m_obj.ChangeLog = null;
             m_obj.Any = null;                   
             m_obj.SuperstructureItem = null;
@@ -37,7 +37,7 @@ namespace JalnoVio.Comp_Imp
             m_LengthUnits = LengthUnits;
             // This is the factor from the caller's length unit to inches, so m_LengthFac is 12
             // when LengthUnits is feet.
-            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.inch);
+            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Inch);
         }
 
         /// <summary>

@@ -20,7 +20,7 @@ public class Superstructure_Adapter :
 			PgmGen = false,
 			Selected = false, SelectedSpecified=false,
 			ObjectID = null,
-			Health = OM_HealthType.healthGood,
+			Health = OM_HealthType.Healthy,
 			ChangeLog = null,
 			Any = null,
 			OBMSyncID = null,
@@ -61,11 +61,11 @@ public class Superstructure_Adapter :
 		// This is the factor that converts one unit of the caller's length into inches. For
 		// example, feet gives 12. It is kept alongside the unit and is not read anywhere in this
 		// class.
-		m_LengthFac = Length.As(1, LengthUnits, Length.Type.DISTANCE_IN_INCH);
+		m_LengthFac = Length.As(1, LengthUnits, Length.Type.Inch);
 		m_ForceUnits = ForceUnits;
 		// This is the factor that converts one unit of the caller's force into kips, for example 1
 		// for kips.
-		m_ForceFac = Force.As(1, ForceUnits, Force.Type.FORCE_IN_KIP);
+		m_ForceFac = Force.As(1, ForceUnits, Force.Type.Kip);
 	}
 
 	/*- = StructDef_String Name = -*/ 

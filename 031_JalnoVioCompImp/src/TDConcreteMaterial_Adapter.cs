@@ -8,15 +8,6 @@ using JalnoVio.DAL;
 using JalnoVio.EngrUnits;
 
 // 'generated' files created from C Sharp Xml Serializer
-using OM_BridgeUnitType = JalnoVio.DAL.BridgeUnitTypes;
-using OM_ConcreteCureType = JalnoVio.DAL.ConcreteCureType;
-using OM_ConcreteType = JalnoVio.DAL.ConcreteType;
-using OM_ConcreteWeightType = JalnoVio.DAL.ConcreteWeightType;
-using OM_HealthType = JalnoVio.DAL.HealthIndexTypes;
-using OM_LoadCombinationType = JalnoVio.DAL.LoadCombinationTypes;
-using OM_MeasureType = JalnoVio.DAL.MeasureTypes;
-using OM_SpanType = JalnoVio.DAL.SpanTypes;
-using TDConcreteMaterialType = JalnoVio.DAL.TDConcreteMaterialType;
 
 namespace JalnoVio.Comp_Imp
 {
@@ -53,7 +44,7 @@ namespace JalnoVio.Comp_Imp
          m_obj.Selected = false;
          m_obj.SelectedSpecified = false;
          m_obj.ObjectID = null;
-         m_obj.Health = JalnoVio.DAL.HealthIndexTypes.Validated;
+         m_obj.Health = OM_HealthType.Healthy;
          m_obj.ChangeLog = null;
          m_obj.Any = null;
          m_obj.OBMSyncID = null;
@@ -71,11 +62,11 @@ namespace JalnoVio.Comp_Imp
          m_obj.fctkSpecified = false;
          m_obj.epcu = 0;
          m_obj.epcuSpecified = false;
-         m_obj.TypeOfConcrete = ConcreteType.Normal;
+         m_obj.TypeOfConcrete = OM_ConcreteType.I;
          m_obj.TypeOfConcreteSpecified = false;
-         m_obj.TypeOfCuring = ConcreteCureType.Uncured;
+         m_obj.TypeOfCuring = OM_ConcreteCureType.Moist;
          m_obj.TypeOfCuringSpecified = false;
-         m_obj.TypeOfWeight = ConcreteWeightType.Normal;
+         m_obj.TypeOfWeight = OM_ConcreteWeightType.Normal;
          m_obj.TypeOfWeightSpecified = false;
          m_obj.Humidity = 0;
          m_obj.HumiditySpecified = false;
@@ -97,11 +88,11 @@ namespace JalnoVio.Comp_Imp
          m_LengthUnits = LengthUnits;
          // Length.As(1, ...) gives millimetres per caller length unit. With metres it is 1000, so
          // a 2 m value is stored as 2000.
-         m_LengthFac = Length.As(1, LengthUnits, Length.Type.MilliMeter);
+         m_LengthFac = Length.As(1, LengthUnits, Length.Type.Millimeter);
 
 			m_ForceUnits = ForceUnits;
          // This is newtons per caller force unit. With kilonewtons it is 1000.
-         m_ForceFac = Force.As(1, ForceUnits, Force.Type.Newtons);
+         m_ForceFac = Force.As(1, ForceUnits, Force.Type.Newton);
 
 			m_AreaFac = m_LengthFac * m_LengthFac;
 			m_VolumeFac = m_LengthFac * m_LengthFac * m_LengthFac;
@@ -303,31 +294,31 @@ namespace JalnoVio.Comp_Imp
 
 		public virtual ConcreteType TypeOfConcrete()
       {
-         return m_obj.TypeOfConcrete;
+         return (ConcreteType)m_obj.TypeOfConcrete;
       }
       public virtual void TypeOfConcrete(ConcreteType type)
       {
-         m_obj.TypeOfConcrete = type;
+         m_obj.TypeOfConcrete = (OM_ConcreteType)type;
          m_obj.TypeOfConcreteSpecified = true;
       }
 
 		public virtual ConcreteCureType TypeOfCuring()
       {
-         return m_obj.TypeOfCuring;
+         return (ConcreteCureType)m_obj.TypeOfCuring;
       }
       public virtual void TypeOfCuring(ConcreteCureType type)
       {
-         m_obj.TypeOfCuring = type;
+         m_obj.TypeOfCuring = (OM_ConcreteCureType)type;
          m_obj.TypeOfCuringSpecified = true;
       }
 
 		public virtual ConcreteWeightType TypeOfWeight()
       {
-         return m_obj.TypeOfWeight;
+         return (ConcreteWeightType)m_obj.TypeOfWeight;
       }
       public virtual void TypeOfWeight(ConcreteWeightType type)
       {
-         m_obj.TypeOfWeight = type;
+         m_obj.TypeOfWeight = (OM_ConcreteWeightType)type;
          m_obj.TypeOfWeightSpecified = true;
       }
 

@@ -28,7 +28,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.Selected = false;
             m_obj.SelectedSpecified = false;
             m_obj.ObjectID = null;
-            m_obj.Health = OM_HealthType.Empty;
+            m_obj.Health = OM_HealthType.Uninitialized;
             m_obj.ChangeLog = null;
             m_obj.Any = null;
             m_obj.OBMSyncID = null;
@@ -40,9 +40,9 @@ namespace JalnoVio.Comp_Imp
             m_LengthUnits = LengthUnits;
             // Conversion of 1.0 in the given length units to Length.Type.In; the force factor
             // below is the same for Force.Type.Lbf.
-            m_LengthFac = JalnoVio.EngrUnits.Length.As(1.0, LengthUnits, Length.Type.In);
+            m_LengthFac = JalnoVio.EngrUnits.Length.As(1.0, LengthUnits, Length.Type.Inch);
             m_ForceUnits = ForceUnits;
-            m_ForceFac = JalnoVio.EngrUnits.Force.As(1.0, ForceUnits, Force.Type.Lbf);
+            m_ForceFac = JalnoVio.EngrUnits.Force.As(1.0, ForceUnits, Force.Type.Pound);
         }
         #endregion
         #region "Public Methods"

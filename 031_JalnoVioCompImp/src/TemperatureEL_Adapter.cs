@@ -4,8 +4,6 @@ using JalnoVio;
 using JalnoVio.DAL;
 using JalnoVio.EngrUnits;
 
-using OM;
-
 namespace JalnoVio.Comp_Imp
 {
     /// <summary>
@@ -396,7 +394,7 @@ namespace JalnoVio.Comp_Imp
 			m_obj.Selected = false;
 			m_obj.SelectedSpecified = false;
 			m_obj.ObjectID = null;
-			m_obj.Health = OM_HealthType.H_OK;
+			m_obj.Health = OM_HealthType.Healthy;
 			m_obj.ChangeLog = null;
 			m_obj.Any = null;
 			m_obj.OBMSyncID = null;
@@ -420,7 +418,7 @@ namespace JalnoVio.Comp_Imp
 			m_obj.D7Specified = false;
 			m_obj.D8 = ( 0 );
 			m_obj.D8Specified = false;
-			m_obj.RefType = OM_RefType.RT_NoRef;
+			m_obj.RefType = OM_RefType.Span;
 			m_obj.RefTypeSpecified = false;
 			m_obj.RefNo = 0;
 			m_obj.RefNoSpecified = false;
@@ -431,9 +429,9 @@ namespace JalnoVio.Comp_Imp
 			m_obj.Description = null;
 			m_pDAL = ( pDAL );
 			m_LengthUnits = ( LengthUnits );
-			m_LengthFac = ( Length.As( 1.0, LengthUnits, Length.Type.INCHES ) );
+			m_LengthFac = ( Length.As( 1.0, LengthUnits, Length.Type.Inch ) );
 			m_ForceUnits = ( ForceUnits );
-			m_ForceFac = ( Force.As( 1.0, ForceUnits, Force.Type.KIPS ) );
+			m_ForceFac = ( Force.As( 1.0, ForceUnits, Force.Type.Kip ) );
         }
         #endregion
         #endregion

@@ -25,7 +25,7 @@ namespace JalnoVio.Comp_Imp
 			((JalnoVio.ObjModel.BaseType)this.m_obj).Selected  = false;
 			((JalnoVio.ObjModel.BaseType)this.m_obj).SelectedSpecified  = false;
 			((JalnoVio.ObjModel.BaseType)this.m_obj).ObjectID  = null;
-			((JalnoVio.ObjModel.BaseType)this.m_obj).Health  = OM_HealthType.UndefinedHealthFix;
+			((JalnoVio.ObjModel.BaseType)this.m_obj).Health  = OM_HealthType.Uninitialized;
 			((JalnoVio.ObjModel.BaseType)this.m_obj).ChangeLog  = null;
 			((JalnoVio.ObjModel.BaseType)this.m_obj).Any  = null;
 			((JalnoVio.ObjModel.BaseType)this.m_obj).OBMSyncID  = null;
@@ -35,7 +35,7 @@ namespace JalnoVio.Comp_Imp
             this.m_LengthUnits = LengthUnits;
             // Number of inches in one unit of the chosen length unit; not read by any member of
             // this class.
-            this.m_LengthFac = JalnoVio.EngrUnits.Length.As(1, LengthUnits, JalnoVio.EngrUnits.Length.Type.Inches);
+            this.m_LengthFac = JalnoVio.EngrUnits.Length.As(1, LengthUnits, JalnoVio.EngrUnits.Length.Type.Inch);
         }
 
         public virtual string Name()

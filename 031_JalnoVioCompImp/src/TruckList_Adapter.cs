@@ -28,7 +28,7 @@ namespace JalnoVio.Comp_Imp
 			m_obj.Selected = false;
 			m_obj.SelectedSpecified = false;
 			m_obj.ObjectID = null;
-			m_obj.Health =OM_HealthType.OM_ACTIVE;
+			m_obj.Health =OM_HealthType.Healthy;
 			m_obj.ChangeLog = null;
 			m_obj.Any = null;
 			m_obj.OBMSyncID = null;
@@ -40,11 +40,11 @@ namespace JalnoVio.Comp_Imp
 			m_LengthUnits = LengthUnits;
 			// m_LengthFac is millimetres per one user length unit. For example, if the user unit
 			// is metres, the factor is 1000.
-			m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.MILLIMETRES);
+			m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Millimeter);
 			m_ForceUnits = ForceUnits;
 			// m_ForceFac is newtons per one user force unit, found the same way as the length
 			// factor.
-			m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.NEWTONS);
+			m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.Newton);
 		}
 		public virtual String Name()
 	{

@@ -1,5 +1,4 @@
 using System;
-using mtxdm;
 using JalnoVio.DAL;
 using JalnoVio.EngrUnits;
 
@@ -20,7 +19,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.Selected = false;
             m_obj.SelectedSpecified = false;
             m_obj.ObjectID = null;
-            m_obj.Health = OM_HealthType.H;
+            m_obj.Health = OM_HealthType.Healthy;
             m_obj.ChangeLog = null;
             m_obj.Any = null;
             m_obj.OBMSyncID = null;
@@ -41,7 +40,7 @@ namespace JalnoVio.Comp_Imp
 
 
             m_LengthUnits = LengthUnits;
-            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.inch);
+            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Inch);
         }
 
         public virtual string Name()

@@ -26,7 +26,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.Selected = false;
             m_obj.SelectedSpecified = false;
             m_obj.ObjectID = null;
-            m_obj.Health = OM_HealthType.Incomplete;
+            m_obj.Health = OM_HealthType.Broken;
             m_obj.ChangeLog = null;
             m_obj.Any = null;
             m_obj.OBMSyncID = null;
@@ -40,7 +40,7 @@ namespace JalnoVio.Comp_Imp
 
             this.m_LengthUnits = LengthUnits;
             // Factor from one caller unit to feet, used to multiply on set and divide on get.
-            this.m_LengthFac = Length.As(1, LengthUnits, Length.Type.ft);
+            this.m_LengthFac = Length.As(1, LengthUnits, Length.Type.Foot);
         }
 
         public virtual String Name()

@@ -2,9 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 
 using JalnoVio.EngrUnits;
-
-using com.jalnovio.util;
-using OBMSchemaType;
 using JalnoVio.DAL;
 
 namespace JalnoVio.Comp_Imp
@@ -31,7 +28,7 @@ namespace JalnoVio.Comp_Imp
 			m_obj.Selected = false;
 			m_obj.SelectedSpecified = false;
 			m_obj.ObjectID = null;
-			m_obj.Health = OM_HealthType.Undefined;
+			m_obj.Health = OM_HealthType.Uninitialized;
 			m_obj.ChangeLog = null;
 			m_obj.Any = null;
 			m_obj.IntervalIn = null;
@@ -56,11 +53,11 @@ namespace JalnoVio.Comp_Imp
 			m_LengthUnits = LengthUnits;
 			// Metres per user length unit. For a foot this is 0.3048, so a width of 10 is stored
 			// as 3.048 and read back as 10.
-			m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.METER);
+			m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Meter);
 			
 			m_ForceUnits = ForceUnits;
 			// Newtons per user force unit. It is computed here but no shown member reads it.
-			m_ForceFac =  Force.As(1.0, ForceUnits, Force.Type.NEWTON);
+			m_ForceFac =  Force.As(1.0, ForceUnits, Force.Type.Newton);
 		}
 
         #region IWearingSurface Members

@@ -1,4 +1,3 @@
-using Types = JalnoVio.DAL.Comp_DAL.Types;
 //-----------------------------------------------------------------------------
 namespace JalnoVio.Comp_Imp
 {
@@ -36,7 +35,7 @@ namespace JalnoVio.Comp_Imp
 	  m_obj.Selected = false;
 	  m_obj.SelectedSpecified = false;
 	  m_obj.ObjectID = null;
-	  m_obj.Health = OM_HealthType.NOTSET;
+	  m_obj.Health = OM_HealthType.Uninitialized;
 	  m_obj.ChangeLog = null;
 	  m_obj.Any = null;
 	  m_obj.OBMSyncID = null;
@@ -51,31 +50,31 @@ namespace JalnoVio.Comp_Imp
 	  m_obj.ReinfArea = 0.0;
 	  m_obj.ReinfAreaSpecified = false;
 	  m_obj.MatRefID = null;
-	  m_obj.RefType = OM_RefType.NOTSET;
+	  m_obj.RefType = OM_RefType.Span;
 	  m_obj.RefTypeSpecified = false;
 	  m_obj.RefNum = null;
 	  m_obj.RefStart = 0.0;
 	  m_obj.RefStartSpecified = false;
 	  m_obj.RefEnd = 0.0;
 	  m_obj.RefEndSpecified = false;
-	  m_obj.RefLocatedBy = OM_LocationMethodType.FromDatum;
+	  m_obj.RefLocatedBy = OM_LocationMethodType.Value;
 	  m_obj.StartLoc = 0.0;
 	  m_obj.StartLocSpecified = false;
 	  m_obj.EndLoc = 0.0;
 	  m_obj.EndLocSpecified = false;
-      m_obj.RebarType = OM_WebRebarGroupType.Vertical;
+      m_obj.RebarType = OM_WebRebarGroupType.Transverse;
       // Spacing, TopCover and EndCover start at 0 but their Specified flags are not set here; the
       // setters set them to true.
       m_obj.Spacing = 0.0;
       m_obj.TopCover = 0.0;
       m_obj.EndCover = 0.0;
 	  m_obj.PartNumber = null;
-	  m_obj.LedgeType = OM_LedgeType.Regular;
+	  m_obj.LedgeType = OM_LedgeType.LedgeN;
       m_pDAL = pDAL;
       m_LengthUnits = LengthUnits;
-      m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.METRE);
+      m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Meter);
       m_ForceUnits = ForceUnits;
-      m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.KILONEWTON);
+      m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.Kilonewton);
     } // constructor
     
     
@@ -243,7 +242,7 @@ namespace JalnoVio.Comp_Imp
 	//-------------------------------------------------------------------------
 	public virtual JalnoVio.DAL.RefTypes RefType()
 	{
-	  return m_obj.RefType;
+	  return (RefTypes)m_obj.RefType;
     } // RefType
 
     
@@ -251,7 +250,7 @@ namespace JalnoVio.Comp_Imp
     
     public virtual void RefType(JalnoVio.DAL.RefTypes refType)
 	{
-	  m_obj.RefType = refType;
+	  m_obj.RefType = (OM_RefType)refType;
 	  m_obj.RefTypeSpecified = true;
 	}
     
@@ -307,7 +306,7 @@ namespace JalnoVio.Comp_Imp
 	//-------------------------------------------------------------------------
 	public virtual JalnoVio.DAL.LocationMethodTypes RefLocatedBy()
 	{
-	  return m_obj.RefLocatedBy;
+	  return (LocationMethodTypes)m_obj.RefLocatedBy;
     } // RefLocatedBy
 
     
@@ -315,7 +314,7 @@ namespace JalnoVio.Comp_Imp
     
     public virtual void RefLocatedBy(JalnoVio.DAL.LocationMethodTypes refLocatedBy)
 	{
-	  m_obj.RefLocatedBy = refLocatedBy;
+	  m_obj.RefLocatedBy = (OM_LocationMethodType)refLocatedBy;
 	}
     
     
@@ -351,7 +350,7 @@ namespace JalnoVio.Comp_Imp
 	//-------------------------------------------------------------------------
 	public virtual WebRebarGroupTypes RebarType()
 	{
-      return m_obj.RebarType;
+      return (WebRebarGroupTypes)m_obj.RebarType;
     } // RebarType
 
     
@@ -359,7 +358,7 @@ namespace JalnoVio.Comp_Imp
     
     public virtual void RebarType(WebRebarGroupTypes type)
 	{
-	  m_obj.RebarType = type;
+	  m_obj.RebarType = (OM_WebRebarGroupType)type;
 	  m_obj.RebarTypeSpecified = true;
 	}
     
@@ -448,13 +447,13 @@ namespace JalnoVio.Comp_Imp
 
 	public virtual JalnoVio.DAL.LedgeTypes LedgeType()
 	{
-      return m_obj.LedgeType;
+      return (LedgeTypes)m_obj.LedgeType;
     }
     
     
 	public virtual void LedgeType(JalnoVio.DAL.LedgeTypes type) 
 	{
-	  m_obj.LedgeType = type;
+	  m_obj.LedgeType = (OM_LedgeType)type;
     }
     
 

@@ -25,7 +25,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.Selected = false;
             m_obj.SelectedSpecified = false;
             m_obj.ObjectID = null;
-            m_obj.Health = OM_HealthType.GOOD;
+            m_obj.Health = OM_HealthType.Healthy;
             m_obj.Any = null;
             m_obj.OBMSyncID = null;
 
@@ -68,10 +68,10 @@ namespace JalnoVio.Comp_Imp
             m_LengthUnits = LengthUnits;
             // Metres per user length unit. For example, with centimetre input it is 0.01, so a
             // radius of 250 is stored as 2.5.
-            m_LengthFac = JalnoVio.EngrUnits.Length.As(1, LengthUnits, JalnoVio.EngrUnits.Length.Type.m);
+            m_LengthFac = JalnoVio.EngrUnits.Length.As(1, LengthUnits, JalnoVio.EngrUnits.Length.Type.Meter);
             m_ForceUnits = ForceUnits;
             // Kilonewtons per user force unit. No member of this class uses it.
-            m_ForceFac = Force.As(1, m_ForceUnits, JalnoVio.EngrUnits.Force.Type.kN);
+            m_ForceFac = Force.As(1, m_ForceUnits, JalnoVio.EngrUnits.Force.Type.Kilonewton);
         }
 
         #region IWellFoundation Members
@@ -219,11 +219,11 @@ namespace JalnoVio.Comp_Imp
         /// </summary>
         public virtual WellFoundationShapes Shape()
         {
-            return m_obj.Shape;
+            return (WellFoundationShapes)m_obj.Shape;
         }
         public virtual void Shape(WellFoundationShapes shape)
         {
-            m_obj.Shape = shape;
+            m_obj.Shape = (OM_WellFoundationShapesType)shape;
             m_obj.ShapeSpecified = true;
         }
         /// <summary>

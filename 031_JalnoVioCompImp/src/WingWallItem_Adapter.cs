@@ -25,7 +25,7 @@ namespace JalnoVio.Comp_Imp
 			m_obj.Selected = false;
 			m_obj.SelectedSpecified = false;
 			m_obj.ObjectID = null;
-			m_obj.Health = OM_HealthType.YES;
+			m_obj.Health = OM_HealthType.Healthy;
 			m_obj.ChangeLog = null;
 			m_obj.Any = null;
 			m_obj.OBMSyncID = null;
@@ -41,7 +41,7 @@ namespace JalnoVio.Comp_Imp
 			m_LengthUnits = LengthUnits;
 			// Factor from user units into feet. Stored values are divided by it on read and
 			// multiplied by it on write.
-			m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.FEET);
+			m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Foot);
 		}
 
 		// Return a copy of the component's name
@@ -101,9 +101,9 @@ namespace JalnoVio.Comp_Imp
 							// Any kind other than "Direct", including the "ToBeComputed" that the
 							// setter writes, maps to CALCULATE_AS_ACI_SOIL.
 							if (strs[1].Equals("Direct"))
-								fi.elevTop.howGiven = DAL.ElevationKindTypes.DIRECT;
+								fi.elevTop.howGiven = DAL.ElevationKindTypes.Direct;
 							else
-								fi.elevTop.howGiven = DAL.ElevationKindTypes.CALCULATE_AS_ACI_SOIL;
+								fi.elevTop.howGiven = DAL.ElevationKindTypes.ToBeComputed;
 						}
 					}
 				}
@@ -170,7 +170,7 @@ namespace JalnoVio.Comp_Imp
 
 				// Any kind other than DIRECT is written as "ToBeComputed", which the getter reads
 				// back as CALCULATE_AS_ACI_SOIL.
-				if (fi.elevTop.howGiven == DAL.ElevationKindTypes.DIRECT)
+				if (fi.elevTop.howGiven == DAL.ElevationKindTypes.Direct)
 					sb.Append("Direct");
 				else
 					sb.Append("ToBeComputed");
@@ -428,9 +428,9 @@ namespace JalnoVio.Comp_Imp
 
 						if (strs[1].Length > 0) {
 							if (strs[1].Equals("Direct"))
-								fi.elevTop.howGiven = DAL.ElevationKindTypes.DIRECT;
+								fi.elevTop.howGiven = DAL.ElevationKindTypes.Direct;
 							else
-								fi.elevTop.howGiven = DAL.ElevationKindTypes.CALCULATE_AS_ACI_SOIL;
+								fi.elevTop.howGiven = DAL.ElevationKindTypes.ToBeComputed;
 						}
 					}
 				}

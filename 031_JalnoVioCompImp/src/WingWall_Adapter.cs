@@ -29,7 +29,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.Selected = false;
             m_obj.SelectedSpecified = false;
             m_obj.ObjectID = null;
-            m_obj.Health = OM_HealthType.YES;
+            m_obj.Health = OM_HealthType.Healthy;
             m_obj.Any = null;
             m_obj.OBMSyncID = null;
             m_obj.IntervalIn = null;
@@ -69,11 +69,11 @@ namespace JalnoVio.Comp_Imp
             m_LengthUnits = LengthUnits;
             // Factor that converts one user length unit into feet. If the units are inches, for
             // example, the factor is 1/12, so a width of 24 in is stored as 2.0 ft.
-            m_LengthFac = EngrUnits.Length.As(1.0, LengthUnits, EngrUnits.Length.Type.FEET);
+            m_LengthFac = EngrUnits.Length.As(1.0, LengthUnits, EngrUnits.Length.Type.Foot);
             m_ForceUnits = ForceUnits;
             // The force factor converts into kips. No member shown here uses it, but it is the
             // force unit the POI and reinforcement list adapters receive.
-            m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.K);
+            m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.Kip);
         }
 
         // Return a copy of the component's name

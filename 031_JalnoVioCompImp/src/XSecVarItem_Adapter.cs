@@ -30,16 +30,16 @@ public class XSecVarItem_Adapter
         this.m_obj.Selected = false;
         this.m_obj.SelectedSpecified = false;
         this.m_obj.ObjectID = null;
-        this.m_obj.Health = OM_HealthType.OutOfDate;
+        this.m_obj.Health = OM_HealthType.Broken;
         this.m_obj.ChangeLog = null;
         this.m_obj.Any = null;
         this.m_obj.OBMSyncID = null;
         this.m_obj.XSecRefID = null;
         this.m_obj.Along = null;
         this.m_obj.SpanNumber = null;
-        this.m_obj.SectionType = OM_SecType.SecGroup;
+        this.m_obj.SectionType = OM_SecType.Full;
         this.m_obj.SectionTypeSpecified = false;
-        this.m_obj.VarType = OM_SecVarType.Constant;
+        this.m_obj.VarType = OM_SecVarType.Jump;
         this.m_obj.VarTypeSpecified = false;
         this.m_obj.RecallXSecVarID = null;
         this.m_pDAL = pDAL;
@@ -141,23 +141,23 @@ public class XSecVarItem_Adapter
 
     public virtual XSecType SectionType()
     {
-        return this.m_obj.SectionType;
+        return (XSecType)this.m_obj.SectionType;
     }
 
     public virtual void SectionType(XSecType type)
     {
-        this.m_obj.SectionType = type;
+        this.m_obj.SectionType = (OM_SecType)type;
         this.m_obj.SectionTypeSpecified = true;
     }
 
     public virtual XSecVarType Variation()
     {
-        return this.m_obj.VarType;
+        return (XSecVarType)this.m_obj.VarType;
     }
 
     public virtual void Variation(XSecVarType varType)
     {
-        this.m_obj.VarType = varType;
+        this.m_obj.VarType = (OM_SecVarType)varType;
         this.m_obj.VarTypeSpecified = true;
     }
 

@@ -41,7 +41,7 @@ namespace JalnoVio.Comp_Imp
             bt.Selected = false;
             bt.SelectedSpecified = false;
             bt.ObjectID = null;
-            bt.Health = OM_HealthType.Good;
+            bt.Health = OM_HealthType.Healthy;
             bt.ChangeLog = null;
             bt.Any = null;
             bt.OBMSyncID = null;
@@ -261,47 +261,47 @@ namespace JalnoVio.Comp_Imp
 			{
 				retVal = m_obj.A / m_AreaFac;
 			}
-			else if(prop == XSPropType.Area2)
+			else if(prop == XSPropType.A22)
 			{
 				retVal = m_obj.A22 / m_AreaFac;
 			}
-			else if(prop == XSPropType.Area3)
+			else if(prop == XSPropType.A33)
 			{
 				retVal = m_obj.A33 / m_AreaFac;
 			}
-			else if(prop == XSPropType.Inertia1)
+			else if(prop == XSPropType.I11)
 			{
 				retVal = m_obj.I11 / m_InertiaFac;
 			}
-			else if(prop == XSPropType.Inertia2)
+			else if(prop == XSPropType.I22)
 			{
 				retVal = m_obj.I22 / m_InertiaFac;
 			}
-			else if(prop == XSPropType.Inertia3)
+			else if(prop == XSPropType.I33)
 			{
 				retVal = m_obj.I33 / m_InertiaFac;
 			}
-			else if(prop == XSPropType.Zpos2)
+			else if(prop == XSPropType.X2)
 			{
 				retVal = m_obj.X2 / m_LengthFac;
 			}
-			else if(prop == XSPropType.Zpos3)
+			else if(prop == XSPropType.X3)
 			{
 				retVal = m_obj.X3 / m_LengthFac;
 			}
-			else if(prop == XSPropType.Zpos2Min)
+			else if(prop == XSPropType.X2Min)
 			{
 				retVal = m_obj.X2Min / m_LengthFac;
 			}
-			else if(prop == XSPropType.Zpos2Max)
+			else if(prop == XSPropType.X2Max)
 			{
 				retVal = m_obj.X2Max / m_LengthFac;
 			}
-			else if(prop == XSPropType.Zpos3Min)
+			else if(prop == XSPropType.X3Min)
 			{
 				retVal = m_obj.X3Min / m_LengthFac;
 			}
-			else if(prop == XSPropType.Zpos3Max)
+			else if(prop == XSPropType.X3Max)
 			{
 				retVal = m_obj.X3Max / m_LengthFac;
 			}
@@ -309,7 +309,7 @@ namespace JalnoVio.Comp_Imp
 			{
 				retVal = m_obj.EquivRadius / m_LengthFac;
 			}
-			else if(prop == XSPropType.VolSurfRatio)
+			else if(prop == XSPropType.VSRatio)
 			{
 				retVal = m_obj.VSRatio; // Treated as unitless
 			}
@@ -325,57 +325,57 @@ namespace JalnoVio.Comp_Imp
 				m_obj.A		= m_AreaFac * val;
 				m_obj.ASpecified = true;
 			}
-			else if(prop == XSPropType.Area2)
+			else if(prop == XSPropType.A22)
 			{
 				m_obj.A22	= m_AreaFac * val;
 				m_obj.A22Specified = true;
 			}
-			else if(prop == XSPropType.Area3)
+			else if(prop == XSPropType.A33)
 			{
 				m_obj.A33	= m_AreaFac * val;
 				m_obj.A33Specified = true;
 			}
-			else if(prop == XSPropType.Inertia1)
+			else if(prop == XSPropType.I11)
 			{
 				m_obj.I11	= m_InertiaFac * val;
 				m_obj.I11Specified = true;
 			}
-			else if(prop == XSPropType.Inertia2)
+			else if(prop == XSPropType.I22)
 			{
 				m_obj.I22	= m_InertiaFac * val;
 				m_obj.I22Specified = true;
 			}
-			else if(prop == XSPropType.Inertia3)
+			else if(prop == XSPropType.I33)
 			{
 				m_obj.I33	= m_InertiaFac * val;
 				m_obj.I33Specified = true;
 			}
-			else if(prop == XSPropType.Zpos2)
+			else if(prop == XSPropType.X2)
 			{
 				m_obj.X2	= m_LengthFac * val;
 				m_obj.X2Specified = true;
 			}
-			else if(prop == XSPropType.Zpos3)
+			else if(prop == XSPropType.X3)
 			{
 				m_obj.X3	= m_LengthFac * val;
 				m_obj.X3Specified = true;
 			}
-			else if(prop == XSPropType.Zpos2Min)
+			else if(prop == XSPropType.X2Min)
 			{
 				m_obj.X2Min	= m_LengthFac * val;
 				m_obj.X2MinSpecified = true;
 			}
-			else if(prop == XSPropType.Zpos2Max)
+			else if(prop == XSPropType.X2Max)
 			{
 				m_obj.X2Max	= m_LengthFac * val;
 				m_obj.X2MaxSpecified = true;
 			}
-			else if(prop == XSPropType.Zpos3Min)
+			else if(prop == XSPropType.X3Min)
 			{
 				m_obj.X3Min	= m_LengthFac * val;
 				m_obj.X3MinSpecified = true;
 			}
-			else if(prop == XSPropType.Zpos3Max)
+			else if(prop == XSPropType.X3Max)
 			{
 				m_obj.X3Max	= m_LengthFac * val;
 				m_obj.X3MaxSpecified = true;
@@ -385,7 +385,7 @@ namespace JalnoVio.Comp_Imp
 				m_obj.EquivRadius	= m_LengthFac * val;
 				m_obj.EquivRadiusSpecified = true;
 			}
-			else if(prop == XSPropType.VolSurfRatio)
+			else if(prop == XSPropType.VSRatio)
 			{
 				m_obj.VSRatio	= val; // Treated as unitless
 				m_obj.VSRatioSpecified = true;

@@ -33,7 +33,7 @@ public class XSectionCellularConcreteBox_Adapter
         this.m_obj.Selected = false;
         this.m_obj.SelectedSpecified = false;
         this.m_obj.ObjectID = null;
-        this.m_obj.Health = OM_HealthType.OutOfDate;
+        this.m_obj.Health = OM_HealthType.Broken;
         this.m_obj.ChangeLog = null;
         this.m_obj.Any = null;
         this.m_obj.OBMSyncID = null;
@@ -224,7 +224,7 @@ public class XSectionCellularConcreteBox_Adapter
         double val = 0;
         switch (prop)
         {
-            case XSPropType.A:
+            case XSPropType.Area:
                 val = this.m_obj.A / this.m_AreaFac;
                 break;
             case XSPropType.A22:
@@ -278,7 +278,7 @@ public class XSectionCellularConcreteBox_Adapter
     {
         switch (prop)
         {
-            case XSPropType.A:
+            case XSPropType.Area:
                 this.m_obj.A = this.m_AreaFac * val;
                 this.m_obj.ASpecified = true;
                 break;

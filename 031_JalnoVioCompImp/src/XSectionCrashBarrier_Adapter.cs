@@ -2,9 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 
 using JalnoVio.EngrUnits;
-
-using com.jalnovio.util;
-using OBMSchemaType;
 using JalnoVio.DAL;
 
 namespace JalnoVio.Comp_Imp
@@ -26,7 +23,7 @@ namespace JalnoVio.Comp_Imp
 			m_obj.Selected = false;
 			m_obj.SelectedSpecified = false;
 			m_obj.ObjectID = null;
-			m_obj.Health = OM_HealthType.Undefined;
+			m_obj.Health = OM_HealthType.Uninitialized;
 			m_obj.ChangeLog = null;
 			m_obj.Any = null;
 			m_obj.OBMSyncID = null;
@@ -90,10 +87,10 @@ namespace JalnoVio.Comp_Imp
 
 			m_pDAL = pDAL;
 			m_LengthUnits = LengthUnits;
-			m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.METER);
+			m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Meter);
 			
 			m_ForceUnits = ForceUnits;
-			m_ForceFac =  Force.As(1.0, ForceUnits, Force.Type.NEWTON);
+			m_ForceFac =  Force.As(1.0, ForceUnits, Force.Type.Newton);
 
 			// Area scales with length squared. With feet that gives 0.3048² ≈ 0.0929 m² per ft².
 			m_AreaFac = m_LengthFac*m_LengthFac;
@@ -180,7 +177,7 @@ namespace JalnoVio.Comp_Imp
 
             double ret = 0.0;
 
-            if (prop == XSPropType.A)
+            if (prop == XSPropType.Area)
             {
                 ret= m_obj.A / m_AreaFac;
 		    }
@@ -249,7 +246,7 @@ namespace JalnoVio.Comp_Imp
 
             switch (prop)
             {
-                case XSPropType.A:
+                case XSPropType.Area:
                     m_obj.A = m_AreaFac * val;
                     m_obj.ASpecified = true;
                     break;

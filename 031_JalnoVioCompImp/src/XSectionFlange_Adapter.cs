@@ -23,7 +23,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.ObjectID = null;
             // A fresh record starts in the new health state. Every *Specified flag starts false,
             // so no optional numeric value counts as set until its setter runs.
-            m_obj.Health = OM_HealthType.@new;
+            m_obj.Health = OM_HealthType.Uninitialized;
             m_obj.ChangeLog = null;
             m_obj.Any = null;
             m_obj.OBMSyncID = null;
@@ -242,7 +242,7 @@ namespace JalnoVio.Comp_Imp
             // Stored values are in inches, so each branch divides by the factor for its dimension:
             // length, length squared or length to the fourth. A prop that matches no branch
             // returns 0.0, the same as a value that was never set.
-            if (prop == XSPropType.A)
+            if (prop == XSPropType.Area)
                 value = m_obj.A / m_AreaFac;
             else if (prop == XSPropType.A22)
                 value = m_obj.A22 / m_AreaFac;
@@ -281,7 +281,7 @@ namespace JalnoVio.Comp_Imp
             // Each branch converts to inches and then marks the field Specified. Without the flag
             // the value would be treated as unset even though it is stored. A prop that matches no
             // branch changes nothing.
-            if (prop == XSPropType.A)
+            if (prop == XSPropType.Area)
             {
                 m_obj.A = m_AreaFac * val;
                 m_obj.ASpecified = true;
@@ -434,29 +434,29 @@ namespace JalnoVio.Comp_Imp
             double value = 0.0;
             // Every flange dimension here is a plain length, so all branches use m_LengthFac. An
             // unmatched prop returns 0.0.
-            if (prop == XSFlangePropType.TopFlangeb)
+            if (prop == XSFlangePropType.TopFlange_b)
                 value = m_obj.TopFlange_b / m_LengthFac;
-            else if (prop == XSFlangePropType.TopFlangebf)
+            else if (prop == XSFlangePropType.TopFlange_bf)
                 value = m_obj.TopFlange_bf / m_LengthFac;
-            else if (prop == XSFlangePropType.TopFlanget)
+            else if (prop == XSFlangePropType.TopFlange_t)
                 value = m_obj.TopFlange_t / m_LengthFac;
-            else if (prop == XSFlangePropType.TopFlangeti)
+            else if (prop == XSFlangePropType.TopFlange_ti)
                 value = m_obj.TopFlange_ti / m_LengthFac;
-            else if (prop == XSFlangePropType.TopFlangetf)
+            else if (prop == XSFlangePropType.TopFlange_tf)
                 value = m_obj.TopFlange_tf / m_LengthFac;
-            else if (prop == XSFlangePropType.Webh)
+            else if (prop == XSFlangePropType.Web_h)
                 value = m_obj.Web_h / m_LengthFac;
-            else if (prop == XSFlangePropType.Webt)
+            else if (prop == XSFlangePropType.Web_t)
                 value = m_obj.Web_t / m_LengthFac;
-            else if (prop == XSFlangePropType.Webtt)
+            else if (prop == XSFlangePropType.Web_tt)
                 value = m_obj.Web_tt / m_LengthFac;
-            else if (prop == XSFlangePropType.Webs)
+            else if (prop == XSFlangePropType.Web_spacing)
                 value = m_obj.Web_spacing / m_LengthFac;
-            else if (prop == XSFlangePropType.BottomFlangeb)
+            else if (prop == XSFlangePropType.BotFlange_b)
                 value = m_obj.BotFlange_b / m_LengthFac;
-            else if (prop == XSFlangePropType.BottomFlanget)
+            else if (prop == XSFlangePropType.BotFlange_t)
                 value = m_obj.BotFlange_t / m_LengthFac;
-            else if (prop == XSFlangePropType.BottomFlangeti)
+            else if (prop == XSFlangePropType.BotFlange_ti)
                 value = m_obj.BotFlange_ti / m_LengthFac;
             else if (prop == XSFlangePropType.T1)
                 value = m_obj.T1 / m_LengthFac;
@@ -481,62 +481,62 @@ namespace JalnoVio.Comp_Imp
         {
             // Each branch stores the value in inches and sets its Specified flag. An unmatched
             // prop is ignored.
-            if (prop == XSFlangePropType.TopFlangeb)
+            if (prop == XSFlangePropType.TopFlange_b)
             {
                 m_obj.TopFlange_b = m_LengthFac * val;
                 m_obj.TopFlange_bSpecified = true;
             }
-            else if (prop == XSFlangePropType.TopFlangebf)
+            else if (prop == XSFlangePropType.TopFlange_bf)
             {
                 m_obj.TopFlange_bf = m_LengthFac * val;
                 m_obj.TopFlange_bfSpecified = true;
             }
-            else if (prop == XSFlangePropType.TopFlanget)
+            else if (prop == XSFlangePropType.TopFlange_t)
             {
                 m_obj.TopFlange_t = m_LengthFac * val;
                 m_obj.TopFlange_tSpecified = true;
             }
-            else if (prop == XSFlangePropType.TopFlangeti)
+            else if (prop == XSFlangePropType.TopFlange_ti)
             {
                 m_obj.TopFlange_ti = m_LengthFac * val;
                 m_obj.TopFlange_tiSpecified = true;
             }
-            else if (prop == XSFlangePropType.TopFlangetf)
+            else if (prop == XSFlangePropType.TopFlange_tf)
             {
                 m_obj.TopFlange_tf = m_LengthFac * val;
                 m_obj.TopFlange_tfSpecified = true;
             }
-            else if (prop == XSFlangePropType.Webh)
+            else if (prop == XSFlangePropType.Web_h)
             {
                 m_obj.Web_h = m_LengthFac * val;
                 m_obj.Web_hSpecified = true;
             }
-            else if (prop == XSFlangePropType.Webt)
+            else if (prop == XSFlangePropType.Web_t)
             {
                 m_obj.Web_t = m_LengthFac * val;
                 m_obj.Web_tSpecified = true;
             }
-            else if (prop == XSFlangePropType.Webtt)
+            else if (prop == XSFlangePropType.Web_tt)
             {
                 m_obj.Web_tt = m_LengthFac * val;
                 m_obj.Web_ttSpecified = true;
             }
-            else if (prop == XSFlangePropType.Webs)
+            else if (prop == XSFlangePropType.Web_spacing)
             {
                 m_obj.Web_spacing = m_LengthFac * val;
                 m_obj.Web_spacingSpecified = true;
             }
-            else if (prop == XSFlangePropType.BottomFlangeb)
+            else if (prop == XSFlangePropType.BotFlange_b)
             {
                 m_obj.BotFlange_b = m_LengthFac * val;
                 m_obj.BotFlange_bSpecified = true;
             }
-            else if (prop == XSFlangePropType.BottomFlanget)
+            else if (prop == XSFlangePropType.BotFlange_t)
             {
                 m_obj.BotFlange_t = m_LengthFac * val;
                 m_obj.BotFlange_tSpecified = true;
             }
-            else if (prop == XSFlangePropType.BottomFlangeti)
+            else if (prop == XSFlangePropType.BotFlange_ti)
             {
                 m_obj.BotFlange_ti = m_LengthFac * val;
                 m_obj.BotFlange_tiSpecified = true;

@@ -25,7 +25,7 @@ namespace JalnoVio.Comp_Imp
 			m_obj.Selected = false;
 			m_obj.SelectedSpecified = false;
 			m_obj.ObjectID = null;
-			m_obj.Health = OM_HealthType.UNKNOWN;
+			m_obj.Health = OM_HealthType.Uninitialized;
 			m_obj.ChangeLog = null;
 			m_obj.Any = null;
 			m_obj.OBMSyncID = null;
@@ -192,59 +192,59 @@ namespace JalnoVio.Comp_Imp
 		public virtual double XSProp(XSPropType prop)
 		{
 			double retVal = 0.0;
-			if (prop == XSPropType.xsArea)
+			if (prop == XSPropType.Area)
 			{
 				retVal = m_obj.A / m_AreaFac;
 			}
-			else if (prop == XSPropType.xsArea2)
+			else if (prop == XSPropType.A22)
 			{
 				retVal = m_obj.A22 / m_AreaFac;
 			}
-			else if (prop == XSPropType.xsArea3)
+			else if (prop == XSPropType.A33)
 			{
 				retVal = m_obj.A33 / m_AreaFac;
 			}
-			else if (prop == XSPropType.xsM11)
+			else if (prop == XSPropType.I11)
 			{
 				retVal = m_obj.I11 / m_InertiaFac;
 			}
-			else if (prop == XSPropType.xsM22)
+			else if (prop == XSPropType.I22)
 			{
 				retVal = m_obj.I22 / m_InertiaFac;
 			}
-			else if (prop == XSPropType.xsM33)
+			else if (prop == XSPropType.I33)
 			{
 				retVal = m_obj.I33 / m_InertiaFac;
 			}
-			else if (prop == XSPropType.xsZ2)
+			else if (prop == XSPropType.X2)
 			{
 				retVal = m_obj.X2 / m_LengthFac;
 			}
-			else if (prop == XSPropType.xsZ3)
+			else if (prop == XSPropType.X3)
 			{
 				retVal = m_obj.X3 / m_LengthFac;
 			}
-			else if (prop == XSPropType.xsZ2Min)
+			else if (prop == XSPropType.X2Min)
 			{
 				retVal = m_obj.X2Min / m_LengthFac;
 			}
-			else if (prop == XSPropType.xsZ2Max)
+			else if (prop == XSPropType.X2Max)
 			{
 				retVal = m_obj.X2Max / m_LengthFac;
 			}
-			else if (prop == XSPropType.xsZ3Min)
+			else if (prop == XSPropType.X3Min)
 			{
 				retVal = m_obj.X3Min / m_LengthFac;
 			}
-			else if (prop == XSPropType.xsZ3Max)
+			else if (prop == XSPropType.X3Max)
 			{
 				retVal = m_obj.X3Max / m_LengthFac;
 			}
-			else if (prop == XSPropType.xsEquivRadius)
+			else if (prop == XSPropType.EquivRadius)
 			{
 				retVal = m_obj.EquivRadius / m_LengthFac;
 			}
-			else if (prop == XSPropType.xsVSRatio)
+			else if (prop == XSPropType.VSRatio)
 			{
 				retVal = m_obj.VSRatio;
 			}
@@ -256,72 +256,72 @@ namespace JalnoVio.Comp_Imp
 		/// </summary>
 		public virtual void XSProp(XSPropType prop, double val)
 		{
-			if (prop == XSPropType.xsArea)
+			if (prop == XSPropType.Area)
 			{
 				m_obj.A = m_AreaFac * val;
 				m_obj.ASpecified = true;
 			}
-			else if (prop == XSPropType.xsArea2)
+			else if (prop == XSPropType.A22)
 			{
 				m_obj.A22 = m_AreaFac * val;
 				m_obj.A22Specified = true;
 			}
-			else if (prop == XSPropType.xsArea3)
+			else if (prop == XSPropType.A33)
 			{
 				m_obj.A33 = m_AreaFac * val;
 				m_obj.A33Specified = true;
 			}
-			else if (prop == XSPropType.xsM11)
+			else if (prop == XSPropType.I11)
 			{
 				m_obj.I11 = m_InertiaFac * val;
 				m_obj.I11Specified = true;
 			}
-			else if (prop == XSPropType.xsM22)
+			else if (prop == XSPropType.I22)
 			{
 				m_obj.I22 = m_InertiaFac * val;
 				m_obj.I22Specified = true;
 			}
-			else if (prop == XSPropType.xsM33)
+			else if (prop == XSPropType.I33)
 			{
 				m_obj.I33 = m_InertiaFac * val;
 				m_obj.I33Specified = true;
 			}
-			else if (prop == XSPropType.xsZ2)
+			else if (prop == XSPropType.X2)
 			{
 				m_obj.X2 = m_LengthFac * val;
 				m_obj.X2Specified = true;
 			}
-			else if (prop == XSPropType.xsZ3)
+			else if (prop == XSPropType.X3)
 			{
 				m_obj.X3 = m_LengthFac * val;
 				m_obj.X3Specified = true;
 			}
-			else if (prop == XSPropType.xsZ2Min)
+			else if (prop == XSPropType.X2Min)
 			{
 				m_obj.X2Min = m_LengthFac * val;
 				m_obj.X2MinSpecified = true;
 			}
-			else if (prop == XSPropType.xsZ2Max)
+			else if (prop == XSPropType.X2Max)
 			{
 				m_obj.X2Max = m_LengthFac * val;
 				m_obj.X2MaxSpecified = true;
 			}
-			else if (prop == XSPropType.xsZ3Min)
+			else if (prop == XSPropType.X3Min)
 			{
 				m_obj.X3Min = m_LengthFac * val;
 				m_obj.X3MinSpecified = true;
 			}
-			else if (prop == XSPropType.xsZ3Max)
+			else if (prop == XSPropType.X3Max)
 			{
 				m_obj.X3Max = m_LengthFac * val;
 				m_obj.X3MaxSpecified = true;
 			}
-			else if (prop == XSPropType.xsEquivRadius)
+			else if (prop == XSPropType.EquivRadius)
 			{
 				m_obj.EquivRadius = m_LengthFac * val;
 				m_obj.EquivRadiusSpecified = true;
 			}
-			else if (prop == XSPropType.xsVSRatio)
+			else if (prop == XSPropType.VSRatio)
 			{
 				// VSRatio is stored as given, with no unit conversion.
 				m_obj.VSRatio = val;
@@ -391,19 +391,19 @@ namespace JalnoVio.Comp_Imp
 		public virtual double XSHollowCoreProp(XSHollowCorePropType prop)
 		{
 			double retVal = 0.0;
-			if (prop == XSHollowCorePropType.xsHollowCoreDepth)
+			if (prop == XSHollowCorePropType.Depth)
 			{
 				retVal = m_obj.Depth / m_LengthFac;
 			}
-			else if (prop == XSHollowCorePropType.xsHollowCoreSpacingExt)
+			else if (prop == XSHollowCorePropType.SpacingExt)
 			{
 				retVal = m_obj.SpacingExt / m_LengthFac;
 			}
-			else if (prop == XSHollowCorePropType.xsHollowCoreSpacingInt)
+			else if (prop == XSHollowCorePropType.SpacingInt)
 			{
 				retVal = m_obj.SpacingInt / m_LengthFac;
 			}
-			else if (prop == XSHollowCorePropType.xsHollowCoreDiameter)
+			else if (prop == XSHollowCorePropType.Diameter)
 			{
 				retVal = m_obj.Diameter / m_LengthFac;
 			}
@@ -412,22 +412,22 @@ namespace JalnoVio.Comp_Imp
 		}
 		public virtual void XSHollowCoreProp(XSHollowCorePropType prop, double val)
 		{
-			if (prop == XSHollowCorePropType.xsHollowCoreDepth)
+			if (prop == XSHollowCorePropType.Depth)
 			{
 				m_obj.Depth = m_LengthFac * val;
 				m_obj.DepthSpecified = true;
 			}
-			else if (prop == XSHollowCorePropType.xsHollowCoreSpacingExt)
+			else if (prop == XSHollowCorePropType.SpacingExt)
 			{
 				m_obj.SpacingExt = m_LengthFac * val;
 				m_obj.SpacingExtSpecified = true;
 			}
-			else if (prop == XSHollowCorePropType.xsHollowCoreSpacingInt)
+			else if (prop == XSHollowCorePropType.SpacingInt)
 			{
 				m_obj.SpacingInt = m_LengthFac * val;
 				m_obj.SpacingIntSpecified = true;
 			}
-			else if (prop == XSHollowCorePropType.xsHollowCoreDiameter)
+			else if (prop == XSHollowCorePropType.Diameter)
 			{
 				m_obj.Diameter = m_LengthFac * val;
 				m_obj.DiameterSpecified = true;
@@ -440,7 +440,7 @@ namespace JalnoVio.Comp_Imp
 		public virtual int XSHollowCorePropInt(XSHollowCorePropType prop)
 		{
 			int retVal = 0;
-			if (prop == XSHollowCorePropType.xsHollowCoreHollowsCount)
+			if (prop == XSHollowCorePropType.HollowsCount)
 			{
 				retVal = m_obj.HollowsCount;
 			}
@@ -448,7 +448,7 @@ namespace JalnoVio.Comp_Imp
 		}
 		public virtual void XSHollowCorePropInt(XSHollowCorePropType prop, int val)
 		{
-			if (prop == XSHollowCorePropType.xsHollowCoreHollowsCount)
+			if (prop == XSHollowCorePropType.HollowsCount)
 			{
 				m_obj.HollowsCount = val;
 				m_obj.HollowsCountSpecified = true;

@@ -30,7 +30,7 @@ namespace JalnoVio.Comp_Imp
 			m_obj.Selected = false;
 	        m_obj.SelectedSpecified = false;
 			m_obj.ObjectID = null;
-			m_obj.Health = OM_HealthType.Default;
+			m_obj.Health = OM_HealthType.Uninitialized;
 			m_obj.ChangeLog = null;
 			m_obj.Any = null;
 			m_obj.OBMSyncID = null;
@@ -40,7 +40,7 @@ namespace JalnoVio.Comp_Imp
 			/* Initialize the private variables */
 			m_pDAL = pDAL;
             m_LengthUnits= LengthUnits;
-   			m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Ft);
+   			m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Foot);
 
 
 		}

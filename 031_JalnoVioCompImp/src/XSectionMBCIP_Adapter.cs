@@ -1,7 +1,6 @@
 using System;
 using JalnoVio.DAL;
 using JalnoVio.EngrUnits;
-using JalnoVio.OM;
 using System.Runtime.InteropServices;
 
 
@@ -29,7 +28,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.Selected = false;
             m_obj.SelectedSpecified = false;
             m_obj.ObjectID = null;
-            m_obj.Health = OM_HealthType.OK;
+            m_obj.Health = OM_HealthType.Healthy;
             m_obj.ChangeLog = null;
             m_obj.Any = null;
             m_obj.OBMSyncID = null;
@@ -89,7 +88,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.ParamBitCode = null;
             m_obj.LeftExtGirderPresent = false;
             m_obj.LeftExtGirderPresentSpecified = false;
-            m_obj.LeftExtGirderType = OM_MBCIPExtGirderType.NONE;
+            m_obj.LeftExtGirderType = OM_MBCIPExtGirderType.Vertical;
             m_obj.LeftExtGirderTypeSpecified = false;
             m_obj.LeftExtGirder_L = 0;
             m_obj.LeftExtGirder_LSpecified = false;
@@ -106,7 +105,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.LeftParamBitCode = null;
             m_obj.RiteExtGirderPresent = false;
             m_obj.RiteExtGirderPresentSpecified = false;
-            m_obj.RiteExtGirderType = OM_MBCIPExtGirderType.NONE;
+            m_obj.RiteExtGirderType = OM_MBCIPExtGirderType.Vertical;
             m_obj.RiteExtGirderTypeSpecified = false;
             m_obj.RiteExtGirder_L = 0;
             m_obj.RiteExtGirder_LSpecified = false;
@@ -123,7 +122,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.RiteParamBitCode = null;
             m_obj.UseOtherParam = false;
             m_obj.UseOtherParamSpecified = false;
-            m_obj.OtherParam = OM_XSMBCIPPropType.PROP_INVALID;
+            m_obj.OtherParam = OM_XSMBCIPPropType.Top_b;
             m_obj.OtherParamSpecified = false;
             m_obj.OtherParamValue = 0;
             m_obj.OtherParamValueSpecified = false;
@@ -137,9 +136,9 @@ namespace JalnoVio.Comp_Imp
             // The conversion factors are fixed here, so changing the caller's units later means
             // building a new adapter. Stored values are always in feet, and the getters divide by
             // these factors to return the caller's units.
-            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.FOOT);
+            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Foot);
             m_ForceUnits = ForceUnits;
-            m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.KIP);
+            m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.Kip);
 
             double facT = m_LengthFac;
             // Area scales with the square of length and inertia with the fourth power. For
@@ -218,40 +217,40 @@ namespace JalnoVio.Comp_Imp
             // An unrecognised property returns 0 rather than throwing, so callers cannot tell an
             // unknown property from a zero value.
             double value = 0;
-            if (prop == XSPropType.AREA_A) value = m_obj.A / m_AreaFac;
-            else if (prop == XSPropType.AREA_A22) value = m_obj.A22 / m_AreaFac;
-            else if (prop == XSPropType.AREA_A33) value = m_obj.A33 / m_AreaFac;
-            else if (prop == XSPropType.I_11) value = m_obj.I11 / m_InertiaFac;
-            else if (prop == XSPropType.I_22) value = m_obj.I22 / m_InertiaFac;
-            else if (prop == XSPropType.I_33) value = m_obj.I33 / m_InertiaFac;
+            if (prop == XSPropType.Area) value = m_obj.A / m_AreaFac;
+            else if (prop == XSPropType.A22) value = m_obj.A22 / m_AreaFac;
+            else if (prop == XSPropType.A33) value = m_obj.A33 / m_AreaFac;
+            else if (prop == XSPropType.I11) value = m_obj.I11 / m_InertiaFac;
+            else if (prop == XSPropType.I22) value = m_obj.I22 / m_InertiaFac;
+            else if (prop == XSPropType.I33) value = m_obj.I33 / m_InertiaFac;
             else if (prop == XSPropType.X2) value = m_obj.X2 / m_LengthFac;
             else if (prop == XSPropType.X3) value = m_obj.X3 / m_LengthFac;
-            else if (prop == XSPropType.X2_MIN) value = m_obj.X2Min / m_LengthFac;
-            else if (prop == XSPropType.X2_MAX) value = m_obj.X2Max / m_LengthFac;
-            else if (prop == XSPropType.X3_MIN) value = m_obj.X3Min / m_LengthFac;
-            else if (prop == XSPropType.X3_MAX) value = m_obj.X3Max / m_LengthFac;
-            else if (prop == XSPropType.EQUIV_RADIUS) value = m_obj.EquivRadius / m_LengthFac;
-            else if (prop == XSPropType.V_SRATIO) value = m_obj.VSRatio;
+            else if (prop == XSPropType.X2Min) value = m_obj.X2Min / m_LengthFac;
+            else if (prop == XSPropType.X2Max) value = m_obj.X2Max / m_LengthFac;
+            else if (prop == XSPropType.X3Min) value = m_obj.X3Min / m_LengthFac;
+            else if (prop == XSPropType.X3Max) value = m_obj.X3Max / m_LengthFac;
+            else if (prop == XSPropType.EquivRadius) value = m_obj.EquivRadius / m_LengthFac;
+            else if (prop == XSPropType.VSRatio) value = m_obj.VSRatio;
             return value;
         }
         public virtual void XSProp(XSPropType prop, double val)
         {
             // Each setter also raises the matching Specified flag, so the value is serialized from
             // then on. An unrecognised property is silently ignored.
-            if (prop == XSPropType.AREA_A) { m_obj.A = m_AreaFac * val; m_obj.ASpecified = true; }
-            else if (prop == XSPropType.AREA_A22) { m_obj.A22 = m_AreaFac * val; m_obj.A22Specified = true; }
-            else if (prop == XSPropType.AREA_A33) { m_obj.A33 = m_AreaFac * val; m_obj.A33Specified = true; }
-            else if (prop == XSPropType.I_11) { m_obj.I11 = m_InertiaFac * val; m_obj.I11Specified = true; }
-            else if (prop == XSPropType.I_22) { m_obj.I22 = m_InertiaFac * val; m_obj.I22Specified = true; }
-            else if (prop == XSPropType.I_33) { m_obj.I33 = m_InertiaFac * val; m_obj.I33Specified = true; }
+            if (prop == XSPropType.Area) { m_obj.A = m_AreaFac * val; m_obj.ASpecified = true; }
+            else if (prop == XSPropType.A22) { m_obj.A22 = m_AreaFac * val; m_obj.A22Specified = true; }
+            else if (prop == XSPropType.A33) { m_obj.A33 = m_AreaFac * val; m_obj.A33Specified = true; }
+            else if (prop == XSPropType.I11) { m_obj.I11 = m_InertiaFac * val; m_obj.I11Specified = true; }
+            else if (prop == XSPropType.I22) { m_obj.I22 = m_InertiaFac * val; m_obj.I22Specified = true; }
+            else if (prop == XSPropType.I33) { m_obj.I33 = m_InertiaFac * val; m_obj.I33Specified = true; }
             else if (prop == XSPropType.X2) { m_obj.X2 = m_LengthFac * val; m_obj.X2Specified = true; }
             else if (prop == XSPropType.X3) { m_obj.X3 = m_LengthFac * val; m_obj.X3Specified = true; }
-            else if (prop == XSPropType.X2_MIN) { m_obj.X2Min = m_LengthFac * val; m_obj.X2MinSpecified = true; }
-            else if (prop == XSPropType.X2_MAX) { m_obj.X2Max = m_LengthFac * val; m_obj.X2MaxSpecified = true; }
-            else if (prop == XSPropType.X3_MIN) { m_obj.X3Min = m_LengthFac * val; m_obj.X3MinSpecified = true; }
-            else if (prop == XSPropType.X3_MAX) { m_obj.X3Max = m_LengthFac * val; m_obj.X3MaxSpecified = true; }
-            else if (prop == XSPropType.EQUIV_RADIUS) { m_obj.EquivRadius = m_LengthFac * val; m_obj.EquivRadiusSpecified = true; }
-            else if (prop == XSPropType.V_SRATIO) { m_obj.VSRatio = val; m_obj.VSRatioSpecified = true; }
+            else if (prop == XSPropType.X2Min) { m_obj.X2Min = m_LengthFac * val; m_obj.X2MinSpecified = true; }
+            else if (prop == XSPropType.X2Max) { m_obj.X2Max = m_LengthFac * val; m_obj.X2MaxSpecified = true; }
+            else if (prop == XSPropType.X3Min) { m_obj.X3Min = m_LengthFac * val; m_obj.X3MinSpecified = true; }
+            else if (prop == XSPropType.X3Max) { m_obj.X3Max = m_LengthFac * val; m_obj.X3MaxSpecified = true; }
+            else if (prop == XSPropType.EquivRadius) { m_obj.EquivRadius = m_LengthFac * val; m_obj.EquivRadiusSpecified = true; }
+            else if (prop == XSPropType.VSRatio) { m_obj.VSRatio = val; m_obj.VSRatioSpecified = true; }
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool PropsDefinedByUser()
@@ -315,25 +314,25 @@ namespace JalnoVio.Comp_Imp
         public virtual double XSMBCIPProp(XSMBCIPPropType prop)
         {
             double value = 0;
-            if (prop == XSMBCIPPropType.TOP_B) value = m_obj.Top_b / m_LengthFac;
-            else if (prop == XSMBCIPPropType.TOP_T) value = m_obj.Top_t / m_LengthFac;
-            else if (prop == XSMBCIPPropType.DEPTH) value = m_obj.Depth / m_LengthFac;
-            else if (prop == XSMBCIPPropType.INT_T) value = m_obj.Int_t / m_LengthFac;
-            else if (prop == XSMBCIPPropType.BOT_T) value = m_obj.Bot_t / m_LengthFac;
-            else if (prop == XSMBCIPPropType.TOP_FILLET_T) value = m_obj.TopFillet_t / m_LengthFac;
-            else if (prop == XSMBCIPPropType.BOT_FILLET_T) value = m_obj.BotFillet_t / m_LengthFac;
-            else if (prop == XSMBCIPPropType.LEFT_L) value = m_obj.LeftExtGirder_L / m_LengthFac;
-            else if (prop == XSMBCIPPropType.LEFT_F) value = m_obj.LeftExtGirder_F / m_LengthFac;
-            else if (prop == XSMBCIPPropType.LEFT_EXT_T) value = m_obj.LeftExtGirderExt_t / m_LengthFac;
-            else if (prop == XSMBCIPPropType.LEFT_INT_T) value = m_obj.LeftExtGirderInt_t / m_LengthFac;
-            else if (prop == XSMBCIPPropType.LEFT_WEB_T) value = m_obj.LeftExtGirderWeb_t / m_LengthFac;
-            else if (prop == XSMBCIPPropType.LEFT_RADIUS) value = m_obj.LeftExtGirderRadius / m_LengthFac;
-            else if (prop == XSMBCIPPropType.RITE_L) value = m_obj.RiteExtGirder_L / m_LengthFac;
-            else if (prop == XSMBCIPPropType.RITE_F) value = m_obj.RiteExtGirder_F / m_LengthFac;
-            else if (prop == XSMBCIPPropType.RITE_EXT_T) value = m_obj.RiteExtGirderExt_t / m_LengthFac;
-            else if (prop == XSMBCIPPropType.RITE_INT_T) value = m_obj.RiteExtGirderInt_t / m_LengthFac;
-            else if (prop == XSMBCIPPropType.RITE_WEB_T) value = m_obj.RiteExtGirderWeb_t / m_LengthFac;
-            else if (prop == XSMBCIPPropType.RITE_RADIUS) value = m_obj.RiteExtGirderRadius / m_LengthFac;
+            if (prop == XSMBCIPPropType.Top_b) value = m_obj.Top_b / m_LengthFac;
+            else if (prop == XSMBCIPPropType.Top_t) value = m_obj.Top_t / m_LengthFac;
+            else if (prop == XSMBCIPPropType.Depth) value = m_obj.Depth / m_LengthFac;
+            else if (prop == XSMBCIPPropType.Int_t) value = m_obj.Int_t / m_LengthFac;
+            else if (prop == XSMBCIPPropType.Bot_t) value = m_obj.Bot_t / m_LengthFac;
+            else if (prop == XSMBCIPPropType.TopFillet_t) value = m_obj.TopFillet_t / m_LengthFac;
+            else if (prop == XSMBCIPPropType.BotFillet_t) value = m_obj.BotFillet_t / m_LengthFac;
+            else if (prop == XSMBCIPPropType.LeftExtGirder_L) value = m_obj.LeftExtGirder_L / m_LengthFac;
+            else if (prop == XSMBCIPPropType.LeftExtGirder_F) value = m_obj.LeftExtGirder_F / m_LengthFac;
+            else if (prop == XSMBCIPPropType.LeftExtGirderExt_t) value = m_obj.LeftExtGirderExt_t / m_LengthFac;
+            else if (prop == XSMBCIPPropType.LeftExtGirderInt_t) value = m_obj.LeftExtGirderInt_t / m_LengthFac;
+            else if (prop == XSMBCIPPropType.LeftExtGirderWeb_t) value = m_obj.LeftExtGirderWeb_t / m_LengthFac;
+            else if (prop == XSMBCIPPropType.LeftExtGirderRadius) value = m_obj.LeftExtGirderRadius / m_LengthFac;
+            else if (prop == XSMBCIPPropType.RiteExtGirder_L) value = m_obj.RiteExtGirder_L / m_LengthFac;
+            else if (prop == XSMBCIPPropType.RiteExtGirder_F) value = m_obj.RiteExtGirder_F / m_LengthFac;
+            else if (prop == XSMBCIPPropType.RiteExtGirderExt_t) value = m_obj.RiteExtGirderExt_t / m_LengthFac;
+            else if (prop == XSMBCIPPropType.RiteExtGirderInt_t) value = m_obj.RiteExtGirderInt_t / m_LengthFac;
+            else if (prop == XSMBCIPPropType.RiteExtGirderWeb_t) value = m_obj.RiteExtGirderWeb_t / m_LengthFac;
+            else if (prop == XSMBCIPPropType.RiteExtGirderRadius) value = m_obj.RiteExtGirderRadius / m_LengthFac;
             return value;
         }
         /// <summary>
@@ -341,25 +340,25 @@ namespace JalnoVio.Comp_Imp
         /// </summary>
         public virtual void XSMBCIPProp(XSMBCIPPropType prop, double val)
         {
-            if (prop == XSMBCIPPropType.TOP_B) { m_obj.Top_b = m_LengthFac * val; m_obj.Top_bSpecified = true; }
-            else if (prop == XSMBCIPPropType.TOP_T) { m_obj.Top_t = m_LengthFac * val; m_obj.Top_tSpecified = true; }
-            else if (prop == XSMBCIPPropType.DEPTH) { m_obj.Depth = m_LengthFac * val; m_obj.DepthSpecified = true; }
-            else if (prop == XSMBCIPPropType.INT_T) { m_obj.Int_t = m_LengthFac * val; m_obj.Int_tSpecified = true; }
-            else if (prop == XSMBCIPPropType.BOT_T) { m_obj.Bot_t = m_LengthFac * val; m_obj.Bot_tSpecified = true; }
-            else if (prop == XSMBCIPPropType.TOP_FILLET_T) { m_obj.TopFillet_t = m_LengthFac * val; m_obj.TopFillet_tSpecified = true; }
-            else if (prop == XSMBCIPPropType.BOT_FILLET_T) { m_obj.BotFillet_t = m_LengthFac * val; m_obj.BotFillet_tSpecified = true; }
-            else if (prop == XSMBCIPPropType.LEFT_L) { m_obj.LeftExtGirder_L = m_LengthFac * val; m_obj.LeftExtGirder_LSpecified = true; }
-            else if (prop == XSMBCIPPropType.LEFT_F) { m_obj.LeftExtGirder_F = m_LengthFac * val; m_obj.LeftExtGirder_FSpecified = true; }
-            else if (prop == XSMBCIPPropType.LEFT_EXT_T) { m_obj.LeftExtGirderExt_t = m_LengthFac * val; m_obj.LeftExtGirderExt_tSpecified = true; }
-            else if (prop == XSMBCIPPropType.LEFT_INT_T) { m_obj.LeftExtGirderInt_t = m_LengthFac * val; m_obj.LeftExtGirderInt_tSpecified = true; }
-            else if (prop == XSMBCIPPropType.LEFT_WEB_T) { m_obj.LeftExtGirderWeb_t = m_LengthFac * val; m_obj.LeftExtGirderWeb_tSpecified = true; }
-            else if (prop == XSMBCIPPropType.LEFT_RADIUS) { m_obj.LeftExtGirderRadius = m_LengthFac * val; m_obj.LeftExtGirderRadiusSpecified = true; }
-            else if (prop == XSMBCIPPropType.RITE_L) { m_obj.RiteExtGirder_L = m_LengthFac * val; m_obj.RiteExtGirder_LSpecified = true; }
-            else if (prop == XSMBCIPPropType.RITE_F) { m_obj.RiteExtGirder_F = m_LengthFac * val; m_obj.RiteExtGirder_FSpecified = true; }
-            else if (prop == XSMBCIPPropType.RITE_EXT_T) { m_obj.RiteExtGirderExt_t = m_LengthFac * val; m_obj.RiteExtGirderExt_tSpecified = true; }
-            else if (prop == XSMBCIPPropType.RITE_INT_T) { m_obj.RiteExtGirderInt_t = m_LengthFac * val; m_obj.RiteExtGirderInt_tSpecified = true; }
-            else if (prop == XSMBCIPPropType.RITE_WEB_T) { m_obj.RiteExtGirderWeb_t = m_LengthFac * val; m_obj.RiteExtGirderWeb_tSpecified = true; }
-            else if (prop == XSMBCIPPropType.RITE_RADIUS) { m_obj.RiteExtGirderRadius = m_LengthFac * val; m_obj.RiteExtGirderRadiusSpecified = true; }
+            if (prop == XSMBCIPPropType.Top_b) { m_obj.Top_b = m_LengthFac * val; m_obj.Top_bSpecified = true; }
+            else if (prop == XSMBCIPPropType.Top_t) { m_obj.Top_t = m_LengthFac * val; m_obj.Top_tSpecified = true; }
+            else if (prop == XSMBCIPPropType.Depth) { m_obj.Depth = m_LengthFac * val; m_obj.DepthSpecified = true; }
+            else if (prop == XSMBCIPPropType.Int_t) { m_obj.Int_t = m_LengthFac * val; m_obj.Int_tSpecified = true; }
+            else if (prop == XSMBCIPPropType.Bot_t) { m_obj.Bot_t = m_LengthFac * val; m_obj.Bot_tSpecified = true; }
+            else if (prop == XSMBCIPPropType.TopFillet_t) { m_obj.TopFillet_t = m_LengthFac * val; m_obj.TopFillet_tSpecified = true; }
+            else if (prop == XSMBCIPPropType.BotFillet_t) { m_obj.BotFillet_t = m_LengthFac * val; m_obj.BotFillet_tSpecified = true; }
+            else if (prop == XSMBCIPPropType.LeftExtGirder_L) { m_obj.LeftExtGirder_L = m_LengthFac * val; m_obj.LeftExtGirder_LSpecified = true; }
+            else if (prop == XSMBCIPPropType.LeftExtGirder_F) { m_obj.LeftExtGirder_F = m_LengthFac * val; m_obj.LeftExtGirder_FSpecified = true; }
+            else if (prop == XSMBCIPPropType.LeftExtGirderExt_t) { m_obj.LeftExtGirderExt_t = m_LengthFac * val; m_obj.LeftExtGirderExt_tSpecified = true; }
+            else if (prop == XSMBCIPPropType.LeftExtGirderInt_t) { m_obj.LeftExtGirderInt_t = m_LengthFac * val; m_obj.LeftExtGirderInt_tSpecified = true; }
+            else if (prop == XSMBCIPPropType.LeftExtGirderWeb_t) { m_obj.LeftExtGirderWeb_t = m_LengthFac * val; m_obj.LeftExtGirderWeb_tSpecified = true; }
+            else if (prop == XSMBCIPPropType.LeftExtGirderRadius) { m_obj.LeftExtGirderRadius = m_LengthFac * val; m_obj.LeftExtGirderRadiusSpecified = true; }
+            else if (prop == XSMBCIPPropType.RiteExtGirder_L) { m_obj.RiteExtGirder_L = m_LengthFac * val; m_obj.RiteExtGirder_LSpecified = true; }
+            else if (prop == XSMBCIPPropType.RiteExtGirder_F) { m_obj.RiteExtGirder_F = m_LengthFac * val; m_obj.RiteExtGirder_FSpecified = true; }
+            else if (prop == XSMBCIPPropType.RiteExtGirderExt_t) { m_obj.RiteExtGirderExt_t = m_LengthFac * val; m_obj.RiteExtGirderExt_tSpecified = true; }
+            else if (prop == XSMBCIPPropType.RiteExtGirderInt_t) { m_obj.RiteExtGirderInt_t = m_LengthFac * val; m_obj.RiteExtGirderInt_tSpecified = true; }
+            else if (prop == XSMBCIPPropType.RiteExtGirderWeb_t) { m_obj.RiteExtGirderWeb_t = m_LengthFac * val; m_obj.RiteExtGirderWeb_tSpecified = true; }
+            else if (prop == XSMBCIPPropType.RiteExtGirderRadius) { m_obj.RiteExtGirderRadius = m_LengthFac * val; m_obj.RiteExtGirderRadiusSpecified = true; }
         }
         public virtual Int32 ParamBitCode()
         {
@@ -390,11 +389,11 @@ namespace JalnoVio.Comp_Imp
         }
         public virtual MBCIPExtGirderType LeftExtGirderType()
         {
-            return m_obj.LeftExtGirderType;
+            return (MBCIPExtGirderType)m_obj.LeftExtGirderType;
         }
         public virtual void LeftExtGirderType(MBCIPExtGirderType type)
         {
-            m_obj.LeftExtGirderType = type;
+            m_obj.LeftExtGirderType = (OM_MBCIPExtGirderType)type;
             m_obj.LeftExtGirderTypeSpecified = true;
         }
         public virtual Int32 LeftParamBitCode()
@@ -430,11 +429,11 @@ namespace JalnoVio.Comp_Imp
         }
         public virtual MBCIPExtGirderType RiteExtGirderType()
         {
-            return m_obj.RiteExtGirderType;
+            return (MBCIPExtGirderType)m_obj.RiteExtGirderType;
         }
         public virtual void RiteExtGirderType(MBCIPExtGirderType type)
         {
-            m_obj.RiteExtGirderType = type;
+            m_obj.RiteExtGirderType = (OM_MBCIPExtGirderType)type;
             m_obj.RiteExtGirderTypeSpecified = true;
         }
         public virtual Int32 RiteParamBitCode()

@@ -19,7 +19,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.Selected = false;
             m_obj.SelectedSpecified = false;
             m_obj.ObjectID = null;
-            m_obj.Health = OM_HealthType.EXISTS;
+            m_obj.Health = OM_HealthType.Healthy;
             m_obj.ChangeLog = null;
             m_obj.Any = null;
             m_obj.OBMSyncID = null;
@@ -61,19 +61,19 @@ namespace JalnoVio.Comp_Imp
             m_obj.MatRefID = null;
             m_obj.TemplateItemList = null;
             m_obj.XSectionPartList = null;
-            m_obj.PartCode = OM_MiscPartCodeType.NA;
+            m_obj.PartCode = OM_MiscPartCodeType.RectPC;
             m_obj.PartCodeSpecified = false;
-            m_obj.Quad = OM_MiscQuadType.NA;
+            m_obj.Quad = OM_MiscQuadType.Q1BL;
             m_obj.QuadSpecified = false;
-            m_obj.PartType = OM_MiscPartType.NA;
+            m_obj.PartType = OM_MiscPartType.SOLID;
             m_obj.PartTypeSpecified = false;
             m_pDAL   = pDAL;
             m_LengthUnits = LengthUnits;
             // Metres per user length unit. This factor is the base for both derived factors below.
-            m_LengthFac = EngrUnits.Length.As(1, LengthUnits, EngrUnits.Length.Type.m);
+            m_LengthFac = EngrUnits.Length.As(1, LengthUnits, EngrUnits.Length.Type.Meter);
             m_ForceUnits = ForceUnits;
             // One user force unit expressed in pounds.
-            m_ForceFac = EngrUnits.Force.As(1, ForceUnits, EngrUnits.Force.Type.lb);
+            m_ForceFac = EngrUnits.Force.As(1, ForceUnits, EngrUnits.Force.Type.Pound);
             double lfac2 = m_LengthFac;
             // The area factor is the length factor squared. With feet, 0.3048 squared gives about
             // 0.0929 square metres per square foot.
@@ -183,60 +183,60 @@ namespace JalnoVio.Comp_Imp
         public virtual double XSProp(DAL.XSPropType prop)
         {
             double ret = 0.0;
-            if (prop == DAL.XSPropType.AREA)
+            if (prop == DAL.XSPropType.Area)
             {
                 // For example, a stored area of 0.0929 with feet gives about 1.0.
                 ret = m_obj.A / m_AreaFac;
             }
-            else if (prop == DAL.XSPropType.ASHEARMIN)
+            else if (prop == DAL.XSPropType.A22)
             {
                 ret = m_obj.A22 / m_AreaFac;
             }
-            else if (prop == DAL.XSPropType.ASHEARMAX)
+            else if (prop == DAL.XSPropType.A33)
             {
                 ret = m_obj.A33 / m_AreaFac;
             }
-            else if (prop == DAL.XSPropType.IXX)
+            else if (prop == DAL.XSPropType.I11)
             {
                 ret = m_obj.I11 / m_InertiaFac;
             }
-            else if (prop == DAL.XSPropType.IYY)
+            else if (prop == DAL.XSPropType.I22)
             {
                 ret = m_obj.I22 / m_InertiaFac;
             }
-            else if (prop == DAL.XSPropType.IZZ)
+            else if (prop == DAL.XSPropType.I33)
             {
                 ret = m_obj.I33 / m_InertiaFac;
             }
-            else if (prop == DAL.XSPropType.Y2)
+            else if (prop == DAL.XSPropType.X2)
             {
                 ret = m_obj.X2 / m_LengthFac;
             }
-            else if (prop == DAL.XSPropType.Y3)
+            else if (prop == DAL.XSPropType.X3)
             {
                 ret = m_obj.X3 / m_LengthFac;
             }
-            else if (prop == DAL.XSPropType.Y2MIN)
+            else if (prop == DAL.XSPropType.X2Min)
             {
                 ret = m_obj.X2Min / m_LengthFac;
             }
-            else if (prop == DAL.XSPropType.Y2MAX)
+            else if (prop == DAL.XSPropType.X2Max)
             {
                 ret = m_obj.X2Max / m_LengthFac;
             }
-            else if (prop == DAL.XSPropType.Y3MIN)
+            else if (prop == DAL.XSPropType.X3Min)
             {
                 ret = m_obj.X3Min / m_LengthFac;
             }
-            else if (prop == DAL.XSPropType.Y3MAX)
+            else if (prop == DAL.XSPropType.X3Max)
             {
                 ret = m_obj.X3Max / m_LengthFac;
             }
-            else if (prop == DAL.XSPropType.EQVRADIUS)
+            else if (prop == DAL.XSPropType.EquivRadius)
             {
                 ret = m_obj.EquivRadius / m_LengthFac;
             }
-            else if (prop == DAL.XSPropType.SHEARASPECTRATIO)
+            else if (prop == DAL.XSPropType.VSRatio)
             {
                 // A ratio, so no unit factor applies.
                 ret = m_obj.VSRatio;
@@ -250,73 +250,73 @@ namespace JalnoVio.Comp_Imp
         /// </summary>
         public virtual void XSProp(DAL.XSPropType prop, double val)
         {
-            if (prop == DAL.XSPropType.AREA)
+            if (prop == DAL.XSPropType.Area)
             {
                 // For example, 1.0 square foot is stored as about 0.0929.
                 m_obj.A = m_AreaFac * val;
                 m_obj.ASpecified = true;
             }
-            else if (prop == DAL.XSPropType.ASHEARMIN)
+            else if (prop == DAL.XSPropType.A22)
             {
                 m_obj.A22 = m_AreaFac * val;
                 m_obj.A22Specified = true;
             }
-            else if (prop == DAL.XSPropType.ASHEARMAX)
+            else if (prop == DAL.XSPropType.A33)
             {
                 m_obj.A33 = m_AreaFac * val;
                 m_obj.A33Specified = true;
             }
-            else if (prop == DAL.XSPropType.IXX)
+            else if (prop == DAL.XSPropType.I11)
             {
                 m_obj.I11 = m_InertiaFac * val;
                 m_obj.I11Specified = true;
             }
-            else if (prop == DAL.XSPropType.IYY)
+            else if (prop == DAL.XSPropType.I22)
             {
                 m_obj.I22 = m_InertiaFac * val;
                 m_obj.I22Specified = true;
             }
-            else if (prop == DAL.XSPropType.IZZ)
+            else if (prop == DAL.XSPropType.I33)
             {
                 m_obj.I33 = m_InertiaFac * val;
                 m_obj.I33Specified = true;
             }
-            else if (prop == DAL.XSPropType.Y2)
+            else if (prop == DAL.XSPropType.X2)
             {
                 m_obj.X2 = m_LengthFac * val;
                 m_obj.X2Specified = true;
             }
-            else if (prop == DAL.XSPropType.Y3)
+            else if (prop == DAL.XSPropType.X3)
             {
                 m_obj.X3 = m_LengthFac * val;
                 m_obj.X3Specified = true;
             }
-            else if (prop == DAL.XSPropType.Y2MIN)
+            else if (prop == DAL.XSPropType.X2Min)
             {
                 m_obj.X2Min = m_LengthFac * val;
                 m_obj.X2MinSpecified = true;
             }
-            else if (prop == DAL.XSPropType.Y2MAX)
+            else if (prop == DAL.XSPropType.X2Max)
             {
                 m_obj.X2Max = m_LengthFac * val;
                 m_obj.X2MaxSpecified = true;
             }
-            else if (prop == DAL.XSPropType.Y3MIN)
+            else if (prop == DAL.XSPropType.X3Min)
             {
                 m_obj.X3Min = m_LengthFac * val;
                 m_obj.X3MinSpecified = true;
             }
-            else if (prop == DAL.XSPropType.Y3MAX)
+            else if (prop == DAL.XSPropType.X3Max)
             {
                 m_obj.X3Max = m_LengthFac * val;
                 m_obj.X3MaxSpecified = true;
             }
-            else if (prop == DAL.XSPropType.EQVRADIUS)
+            else if (prop == DAL.XSPropType.EquivRadius)
             {
                 m_obj.EquivRadius = m_LengthFac * val;
                 m_obj.EquivRadiusSpecified = true;
             }
-            else if (prop == DAL.XSPropType.SHEARASPECTRATIO)
+            else if (prop == DAL.XSPropType.VSRatio)
             {
                 // A ratio, so it is stored without a unit factor.
                 m_obj.VSRatio = val;
@@ -433,34 +433,34 @@ namespace JalnoVio.Comp_Imp
 
         public virtual DAL.MiscPartCodeType PartCode()
         {
-            return m_obj.PartCode;
+            return (JalnoVio.DAL.MiscPartCodeType)m_obj.PartCode;
         }
 
         public virtual void PartCode(DAL.MiscPartCodeType type)
         {
-            m_obj.PartCode = type;
+            m_obj.PartCode = (OM_MiscPartCodeType)type;
             m_obj.PartCodeSpecified = true;
         }
 
         public virtual DAL.MiscQuadType Quad()
         {
-            return m_obj.Quad;
+            return (JalnoVio.DAL.MiscQuadType)m_obj.Quad;
         }
 
         public virtual void Quad(DAL.MiscQuadType type)
         {
-            m_obj.Quad = type;
+            m_obj.Quad = (OM_MiscQuadType)type;
             m_obj.QuadSpecified = true;
         }
 
         public virtual DAL.MiscPartType PartType()
         {
-            return m_obj.PartType;
+            return (JalnoVio.DAL.MiscPartType)m_obj.PartType;
         }
 
         public virtual void PartType(DAL.MiscPartType type)
         {
-            m_obj.PartType = type;
+            m_obj.PartType = (OM_MiscPartType)type;
             m_obj.PartTypeSpecified = true;
         }
 

@@ -18,7 +18,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.Selected = false;
             m_obj.SelectedSpecified = false;
             m_obj.ObjectID = null;
-            m_obj.Health = OM_HealthType.EXISTS;
+            m_obj.Health = OM_HealthType.Healthy;
             m_obj.ChangeLog = null;
             m_obj.Any = null;
             m_obj.OBMSyncID = null;
@@ -26,7 +26,7 @@ namespace JalnoVio.Comp_Imp
             m_pDAL   = pDAL;
             m_LengthUnits = LengthUnits;
             // One user length unit expressed in metres. For example, feet give 0.3048.
-            m_LengthFac = EngrUnits.Length.As(1, LengthUnits, EngrUnits.Length.Type.m);
+            m_LengthFac = EngrUnits.Length.As(1, LengthUnits, EngrUnits.Length.Type.Meter);
         }
 
         public virtual string Name()

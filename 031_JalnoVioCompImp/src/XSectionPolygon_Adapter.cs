@@ -1,12 +1,11 @@
 using System;
 
 using JalnoVio.EngrUnits;
-using CM;
 
 namespace JalnoVio.Comp_Imp
 {
     /// <summary>
-    /// Adapter over a CM.XSectionPolygonType record: stored values are in meters and newtons, and
+    /// Adapter over a XSectionPolygonType record: stored values are in meters and newtons, and
     /// every getter and setter converts to and from the length and force units fixed at
     /// construction.
     /// </summary>
@@ -31,13 +30,13 @@ namespace JalnoVio.Comp_Imp
         {
             // Each numeric field starts at 0.0 with its Specified flag false, so a fresh record
             // leaves those fields unset until a setter marks them. Health starts as STALE.
-            m_obj = new CM.XSectionPolygonType();
+            m_obj = new XSectionPolygonType();
             m_obj.Name = null;
             m_obj.PgmGen = false;
             m_obj.Selected = false;
             m_obj.SelectedSpecified = false;
             m_obj.ObjectID = null;
-            m_obj.Health = OM_HealthType.STALE;
+            m_obj.Health = OM_HealthType.Broken;
             m_obj.ChangeLog = null;
             m_obj.Any = null;
             m_obj.OBMSyncID = null;
@@ -127,10 +126,10 @@ namespace JalnoVio.Comp_Imp
             m_LengthUnits = LengthUnits;
             // Meters per one user length unit. For example, with feet the factor is 0.3048, so a
             // stored 3.048 m width reads back as 10.0.
-            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Meters);
+            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Meter);
 
             m_ForceUnits = ForceUnits;
-            m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.Newtons);
+            m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.Newton);
 
             // Area and inertia factors are the length factor squared and to the fourth power. With
             // feet, area uses 0.3048² ≈ 0.0929 and inertia uses 0.3048⁴ ≈ 0.00863, so 1 ft⁴ is
@@ -211,7 +210,7 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.POIList != null)
             {
                 pPOIList = new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                m_pDAL.CompPOIListTypeCopy((CM.CompPOIListType)pPOIList.ObjModelData(), m_obj.POIList);
+                m_pDAL.CompPOIListTypeCopy((CompPOIListType)pPOIList.ObjModelData(), m_obj.POIList);
             }
             return pPOIList;
         }
@@ -222,8 +221,8 @@ namespace JalnoVio.Comp_Imp
         /// </summary>
         public virtual void CompPOIList(DAL.ICompPOIList pPOIList)
         {
-            CM.CompPOIListType pTemp = new CM.CompPOIListType();
-            m_pDAL.CompPOIListTypeCopy(pTemp, (CM.CompPOIListType)pPOIList.ObjModelData());
+            CompPOIListType pTemp = new CompPOIListType();
+            m_pDAL.CompPOIListTypeCopy(pTemp, (CompPOIListType)pPOIList.ObjModelData());
             m_obj.POIList = pTemp;
         }
 
@@ -255,7 +254,7 @@ namespace JalnoVio.Comp_Imp
         public virtual double XSProp(DAL.XSPropType prop)
         {
             double val = 0.0;
-            if (prop == DAL.XSPropType.A)
+            if (prop == DAL.XSPropType.Area)
             {
                 val = m_obj.A / m_AreaFac;
             }
@@ -321,7 +320,7 @@ namespace JalnoVio.Comp_Imp
         /// </summary>
         public virtual void XSProp(DAL.XSPropType prop, double val)
         {
-            if (prop == DAL.XSPropType.A)
+            if (prop == DAL.XSPropType.Area)
             {
                 m_obj.A = m_AreaFac * val;
                 m_obj.ASpecified = true;
@@ -708,7 +707,7 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.TemplateItemList != null)
             {
                 pTemplate = new TemplateItemList_Adapter(m_pDAL, m_LengthUnits);
-                m_pDAL.TemplateItemListTypeCopy((CM.TemplateItemListType)pTemplate.ObjModelData(), m_obj.TemplateItemList);
+                m_pDAL.TemplateItemListTypeCopy((TemplateItemListType)pTemplate.ObjModelData(), m_obj.TemplateItemList);
             }
             return pTemplate;
         }
@@ -718,8 +717,8 @@ namespace JalnoVio.Comp_Imp
         /// </summary>
         public virtual void TemplateItemList(DAL.ITemplateItemList pTemplate)
         {
-            CM.TemplateItemListType pTemp = new CM.TemplateItemListType();
-            m_pDAL.TemplateItemListTypeCopy(pTemp, (CM.TemplateItemListType)pTemplate.ObjModelData());
+            TemplateItemListType pTemp = new TemplateItemListType();
+            m_pDAL.TemplateItemListTypeCopy(pTemp, (TemplateItemListType)pTemplate.ObjModelData());
             m_obj.TemplateItemList = pTemp;
         }
 
@@ -732,7 +731,7 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.XSectionPartList != null)
             {
                 pXSectionPartList = new XSectionPartList_Adapter(m_pDAL, m_LengthUnits);
-                m_pDAL.XSectionPartListTypeCopy((CM.XSectionPartListType)pXSectionPartList.ObjModelData(), m_obj.XSectionPartList);
+                m_pDAL.XSectionPartListTypeCopy((XSectionPartListType)pXSectionPartList.ObjModelData(), m_obj.XSectionPartList);
             }
             return pXSectionPartList;
         }
@@ -742,8 +741,8 @@ namespace JalnoVio.Comp_Imp
         /// </summary>
         public virtual void XSectionPartList(DAL.IXSectionPartList pXSectionPartList)
         {
-            CM.XSectionPartListType pTemp = new CM.XSectionPartListType();
-            m_pDAL.XSectionPartListTypeCopy(pTemp, (CM.XSectionPartListType)pXSectionPartList.ObjModelData());
+            XSectionPartListType pTemp = new XSectionPartListType();
+            m_pDAL.XSectionPartListTypeCopy(pTemp, (XSectionPartListType)pXSectionPartList.ObjModelData());
             m_obj.XSectionPartList = pTemp;
         }
 
@@ -848,7 +847,7 @@ namespace JalnoVio.Comp_Imp
             }
         }
 
-        public virtual CM.BaseType ObjModelData()
+        public virtual BaseType ObjModelData()
         {
             return m_obj;
         }
@@ -857,9 +856,9 @@ namespace JalnoVio.Comp_Imp
         /// The cast throws InvalidCastException when the argument is not an XSectionPolygonType.
         /// The record is then shared, not copied.
         /// </summary>
-        public virtual void ObjModelData(CM.BaseType pObj)
+        public virtual void ObjModelData(BaseType pObj)
         {
-            m_obj = (CM.XSectionPolygonType)pObj;
+            m_obj = (XSectionPolygonType)pObj;
         }
     }
 }

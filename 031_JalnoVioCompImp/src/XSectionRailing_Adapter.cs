@@ -1,7 +1,6 @@
 using System;
 using EngrUnits = JalnoVio.EngrUnits;
 using DAL = JalnoVio.DAL;
-using ObjModel = Leap.OM;
 namespace JalnoVio.Comp_Imp
 {
     /// <summary>
@@ -11,7 +10,7 @@ namespace JalnoVio.Comp_Imp
     /// </summary>
     public class XSectionRailing_Adapter : DAL.IXSectionRailing
     {
-        private ObjModel.XSectionRailingType m_obj;
+        private XSectionRailingType m_obj;
         private DAL.IDAL m_pDAL;
         private JalnoVio.EngrUnits.Length.Type m_LengthUnits;
         private double m_LengthFac;
@@ -22,7 +21,7 @@ namespace JalnoVio.Comp_Imp
 
         public XSectionRailing_Adapter(DAL.IDAL pDAL, EngrUnits.Length.Type LengthUnits, EngrUnits.Force.Type ForceUnits)
         {
-            m_obj = new ObjModel.XSectionRailingType();
+            m_obj = new XSectionRailingType();
             m_obj.Name = null;
             m_obj.PgmGen = false;
             m_obj.Selected = false;
@@ -31,7 +30,7 @@ namespace JalnoVio.Comp_Imp
             // The record starts with every numeric field at zero and every Specified flag false.
             // Getters ignore these flags, so an unset value reads back as 0 (LeftFlag reads back
             // as true).
-            m_obj.Health = ObjModel.OM_HealthType.NormalSpecified;
+            m_obj.Health = OM_HealthType.Healthy;
             m_obj.ChangeLog = null;
             m_obj.Any = null;
             m_obj.OBMSyncID = null;
@@ -96,9 +95,9 @@ namespace JalnoVio.Comp_Imp
             m_LengthUnits = LengthUnits;
             // The factor is meters per caller length unit. If As returns 0.3048 (feet), then
             // m_AreaFac is 0.0929 and m_InertiaFac is about 0.00863.
-            m_LengthFac = JalnoVio.EngrUnits.Length.As(1.0, LengthUnits, JalnoVio.EngrUnits.Length.Type.meter);
+            m_LengthFac = JalnoVio.EngrUnits.Length.As(1.0, LengthUnits, JalnoVio.EngrUnits.Length.Type.Meter);
             m_ForceUnits = ForceUnits;
-            m_ForceFac = JalnoVio.EngrUnits.Force.As(1.0, ForceUnits, JalnoVio.EngrUnits.Force.Type.newton);
+            m_ForceFac = JalnoVio.EngrUnits.Force.As(1.0, ForceUnits, JalnoVio.EngrUnits.Force.Type.Newton);
             // Areas scale with length squared. Every A, A22 and A33 conversion uses this.
             m_AreaFac = m_LengthFac * m_LengthFac;
             // Moments of inertia scale with length to the fourth power, so this is the area factor
@@ -168,7 +167,7 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.POIList != null)
             {
                 pCompPOIList = new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                m_pDAL.CompPOIListTypeCopy((ObjModel.CompPOIListType)pCompPOIList.ObjModelData(), m_obj.POIList);
+                m_pDAL.CompPOIListTypeCopy((CompPOIListType)pCompPOIList.ObjModelData(), m_obj.POIList);
             }
             return pCompPOIList;
         }
@@ -179,8 +178,8 @@ namespace JalnoVio.Comp_Imp
         /// </summary>
         public virtual void CompPOIList(DAL.ICompPOIList pPOIList)
         {
-            ObjModel.CompPOIListType obj = new ObjModel.CompPOIListType();
-            m_pDAL.CompPOIListTypeCopy(obj, (ObjModel.CompPOIListType)pPOIList.ObjModelData());
+            CompPOIListType obj = new CompPOIListType();
+            m_pDAL.CompPOIListTypeCopy(obj, (CompPOIListType)pPOIList.ObjModelData());
             m_obj.POIList = obj;
         }
 
@@ -206,33 +205,33 @@ namespace JalnoVio.Comp_Imp
         public virtual double XSProp(DAL.XSPropType prop)
         {
             double dVal = 0.0;
-            if (prop == DAL.XSPropType.kA)
+            if (prop == DAL.XSPropType.Area)
                 dVal = m_obj.A / m_AreaFac;
-            else if (prop == DAL.XSPropType.kA22)
+            else if (prop == DAL.XSPropType.A22)
                 dVal = m_obj.A22 / m_AreaFac;
-            else if (prop == DAL.XSPropType.kA33)
+            else if (prop == DAL.XSPropType.A33)
                 dVal = m_obj.A33 / m_AreaFac;
-            else if (prop == DAL.XSPropType.kI11)
+            else if (prop == DAL.XSPropType.I11)
                 dVal = m_obj.I11 / m_InertiaFac;
-            else if (prop == DAL.XSPropType.kI22)
+            else if (prop == DAL.XSPropType.I22)
                 dVal = m_obj.I22 / m_InertiaFac;
-            else if (prop == DAL.XSPropType.kI33)
+            else if (prop == DAL.XSPropType.I33)
                 dVal = m_obj.I33 / m_InertiaFac;
-            else if (prop == DAL.XSPropType.kX2)
+            else if (prop == DAL.XSPropType.X2)
                 dVal = m_obj.X2 / m_LengthFac;
-            else if (prop == DAL.XSPropType.kX3)
+            else if (prop == DAL.XSPropType.X3)
                 dVal = m_obj.X3 / m_LengthFac;
-            else if (prop == DAL.XSPropType.kX2Min)
+            else if (prop == DAL.XSPropType.X2Min)
                 dVal = m_obj.X2Min / m_LengthFac;
-            else if (prop == DAL.XSPropType.kX2Max)
+            else if (prop == DAL.XSPropType.X2Max)
                 dVal = m_obj.X2Max / m_LengthFac;
-            else if (prop == DAL.XSPropType.kX3Min)
+            else if (prop == DAL.XSPropType.X3Min)
                 dVal = m_obj.X3Min / m_LengthFac;
-            else if (prop == DAL.XSPropType.kX3Max)
+            else if (prop == DAL.XSPropType.X3Max)
                 dVal = m_obj.X3Max / m_LengthFac;
-            else if (prop == DAL.XSPropType.kEquivRadius)
+            else if (prop == DAL.XSPropType.EquivRadius)
                 dVal = m_obj.EquivRadius / m_LengthFac;
-            else if (prop == DAL.XSPropType.kVSRatio)
+            else if (prop == DAL.XSPropType.VSRatio)
                 dVal = m_obj.VSRatio;
 
             return dVal;
@@ -245,72 +244,72 @@ namespace JalnoVio.Comp_Imp
         /// </summary>
         public virtual void XSProp(DAL.XSPropType prop, double val)
         {
-            if (prop == DAL.XSPropType.kA)
+            if (prop == DAL.XSPropType.Area)
             {
                 m_obj.A = m_AreaFac * val;
                 m_obj.ASpecified = true;
             }
-            else if (prop == DAL.XSPropType.kA22)
+            else if (prop == DAL.XSPropType.A22)
             {
                 m_obj.A22 = m_AreaFac * val;
                 m_obj.A22Specified = true;
             }
-            else if (prop == DAL.XSPropType.kA33)
+            else if (prop == DAL.XSPropType.A33)
             {
                 m_obj.A33 = m_AreaFac * val;
                 m_obj.A33Specified = true;
             }
-            else if (prop == DAL.XSPropType.kI11)
+            else if (prop == DAL.XSPropType.I11)
             {
                 m_obj.I11 = m_InertiaFac * val;
                 m_obj.I11Specified = true;
             }
-            else if (prop == DAL.XSPropType.kI22)
+            else if (prop == DAL.XSPropType.I22)
             {
                 m_obj.I22 = m_InertiaFac * val;
                 m_obj.I22Specified = true;
             }
-            else if (prop == DAL.XSPropType.kI33)
+            else if (prop == DAL.XSPropType.I33)
             {
                 m_obj.I33 = m_InertiaFac * val;
                 m_obj.I33Specified = true;
             }
-            else if (prop == DAL.XSPropType.kX2)
+            else if (prop == DAL.XSPropType.X2)
             {
                 m_obj.X2 = m_LengthFac * val;
                 m_obj.X2Specified = true;
             }
-            else if (prop == DAL.XSPropType.kX3)
+            else if (prop == DAL.XSPropType.X3)
             {
                 m_obj.X3 = m_LengthFac * val;
                 m_obj.X3Specified = true;
             }
-            else if (prop == DAL.XSPropType.kX2Min)
+            else if (prop == DAL.XSPropType.X2Min)
             {
                 m_obj.X2Min = m_LengthFac * val;
                 m_obj.X2MinSpecified = true;
             }
-            else if (prop == DAL.XSPropType.kX2Max)
+            else if (prop == DAL.XSPropType.X2Max)
             {
                 m_obj.X2Max = m_LengthFac * val;
                 m_obj.X2MaxSpecified = true;
             }
-            else if (prop == DAL.XSPropType.kX3Min)
+            else if (prop == DAL.XSPropType.X3Min)
             {
                 m_obj.X3Min = m_LengthFac * val;
                 m_obj.X3MinSpecified = true;
             }
-            else if (prop == DAL.XSPropType.kX3Max)
+            else if (prop == DAL.XSPropType.X3Max)
             {
                 m_obj.X3Max = m_LengthFac * val;
                 m_obj.X3MaxSpecified = true;
             }
-            else if (prop == DAL.XSPropType.kEquivRadius)
+            else if (prop == DAL.XSPropType.EquivRadius)
             {
                 m_obj.EquivRadius = m_LengthFac * val;
                 m_obj.EquivRadiusSpecified = true;
             }
-            else if (prop == DAL.XSPropType.kVSRatio)
+            else if (prop == DAL.XSPropType.VSRatio)
             {
                 m_obj.VSRatio = val;
                 m_obj.VSRatioSpecified = true;
@@ -349,7 +348,7 @@ namespace JalnoVio.Comp_Imp
         /// </summary>
         public virtual void ReferencePt(DAL.ICoord pt)
         {
-            m_obj.ReferencePt = (ObjModel.CoordType)pt.ObjModelData().Clone();
+            m_obj.ReferencePt = (CoordType)pt.ObjModelData().Clone();
         }
 
         /// <summary>
@@ -391,7 +390,7 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.TemplateItemList != null)
             {
                 pTemplate = new TemplateItemList_Adapter(m_pDAL, m_LengthUnits);
-                m_pDAL.TemplateItemListTypeCopy((ObjModel.TemplateItemListType)pTemplate.ObjModelData(), m_obj.TemplateItemList);
+                m_pDAL.TemplateItemListTypeCopy((TemplateItemListType)pTemplate.ObjModelData(), m_obj.TemplateItemList);
             }
             return pTemplate;
         }
@@ -401,8 +400,8 @@ namespace JalnoVio.Comp_Imp
         /// </summary>
         public virtual void TemplateItemList(DAL.ITemplateItemList pTemplate)
         {
-            ObjModel.TemplateItemListType obj = new ObjModel.TemplateItemListType();
-            m_pDAL.TemplateItemListTypeCopy(obj, (ObjModel.TemplateItemListType)pTemplate.ObjModelData());
+            TemplateItemListType obj = new TemplateItemListType();
+            m_pDAL.TemplateItemListTypeCopy(obj, (TemplateItemListType)pTemplate.ObjModelData());
             m_obj.TemplateItemList = obj;
         }
 
@@ -416,7 +415,7 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.XSectionPartList != null)
             {
                 pXSectionPartList = new XSectionPartList_Adapter(m_pDAL, m_LengthUnits);
-                m_pDAL.XSectionPartListTypeCopy((ObjModel.XSectionPartListType)pXSectionPartList.ObjModelData(), m_obj.XSectionPartList);
+                m_pDAL.XSectionPartListTypeCopy((XSectionPartListType)pXSectionPartList.ObjModelData(), m_obj.XSectionPartList);
             }
             return pXSectionPartList;
         }
@@ -426,8 +425,8 @@ namespace JalnoVio.Comp_Imp
         /// </summary>
         public virtual void XSectionPartList(DAL.IXSectionPartList pXSectionPartList)
         {
-            ObjModel.XSectionPartListType obj = new ObjModel.XSectionPartListType();
-            m_pDAL.XSectionPartListTypeCopy(obj, (ObjModel.XSectionPartListType)pXSectionPartList.ObjModelData());
+            XSectionPartListType obj = new XSectionPartListType();
+            m_pDAL.XSectionPartListTypeCopy(obj, (XSectionPartListType)pXSectionPartList.ObjModelData());
             m_obj.XSectionPartList = obj;
         }
 
@@ -634,7 +633,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.POIList = null;
         }
 
-        public virtual ObjModel.BaseType ObjModelData()
+        public virtual BaseType ObjModelData()
         {
             return m_obj;
         }
@@ -643,9 +642,9 @@ namespace JalnoVio.Comp_Imp
         /// Replaces the whole record. The unit factors set at construction stay in force. An object
         /// of another type throws InvalidCastException.
         /// </summary>
-        public virtual void ObjModelData(ObjModel.BaseType pObj)
+        public virtual void ObjModelData(BaseType pObj)
         {
-            m_obj = (ObjModel.XSectionRailingType)pObj;
+            m_obj = (XSectionRailingType)pObj;
         }
 
         #endregion
@@ -657,7 +656,7 @@ namespace JalnoVio.Comp_Imp
     /// </summary>
     public class XSecPartItem_Adapter : DAL.IXSecPartItem
     {
-        private ObjModel.XSecPartItemType m_obj;
+        private XSecPartItemType m_obj;
         private DAL.IDAL m_pDAL;
         private JalnoVio.EngrUnits.Length.Type m_LengthUnits;
         /// <summary>
@@ -667,13 +666,13 @@ namespace JalnoVio.Comp_Imp
 
         public XSecPartItem_Adapter(DAL.IDAL pDAL, EngrUnits.Length.Type LengthUnits)
         {
-            m_obj = new ObjModel.XSecPartItemType();
+            m_obj = new XSecPartItemType();
             m_obj.Name = null;
             m_obj.PgmGen = false;
             m_obj.Selected = false;
             m_obj.SelectedSpecified = false;
             m_obj.ObjectID = null;
-            m_obj.Health = ObjModel.OM_HealthType.NormalSpecified;
+            m_obj.Health = OM_HealthType.Healthy;
             m_obj.ChangeLog = null;
             m_obj.Any = null;
             m_obj.OBMSyncID = null;
@@ -682,7 +681,7 @@ namespace JalnoVio.Comp_Imp
 
             m_pDAL = pDAL;
             m_LengthUnits = LengthUnits;
-            m_LengthFac = JalnoVio.EngrUnits.Length.As(1.0, LengthUnits, JalnoVio.EngrUnits.Length.Type.meter);
+            m_LengthFac = JalnoVio.EngrUnits.Length.As(1.0, LengthUnits, JalnoVio.EngrUnits.Length.Type.Meter);
         }
 
         #region IXSecPartItem Members
@@ -758,7 +757,7 @@ namespace JalnoVio.Comp_Imp
             }
         }
 
-        public virtual ObjModel.BaseType ObjModelData()
+        public virtual BaseType ObjModelData()
         {
             return m_obj;
         }
@@ -766,9 +765,9 @@ namespace JalnoVio.Comp_Imp
         /// <summary>
         /// Replaces the whole record. An object of another type throws InvalidCastException.
         /// </summary>
-        public virtual void ObjModelData(ObjModel.BaseType pObj)
+        public virtual void ObjModelData(BaseType pObj)
         {
-            m_obj = (ObjModel.XSecPartItemType)pObj;
+            m_obj = (XSecPartItemType)pObj;
         }
 
         #endregion

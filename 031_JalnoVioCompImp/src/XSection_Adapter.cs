@@ -26,7 +26,7 @@ namespace JalnoVio.Comp_Imp
             obj.Selected = false;
             obj.SelectedSpecified = false;
             obj.ObjectID = null;
-            obj.Health = OM_HealthType.CONNECTED;
+            obj.Health = OM_HealthType.Healthy;
             obj.ChangeLog = null;
             obj.Any = null;
             obj.OBMSyncID = null;
@@ -74,9 +74,9 @@ namespace JalnoVio.Comp_Imp
             // Not included in OMData
             m_pDAL = pDAL;
             m_LengthUnits = LengthUnits;
-            m_LengthFac = EngrUnits.Length.As(1.0, m_LengthUnits, EngrUnits.Length.Type.ft);
+            m_LengthFac = EngrUnits.Length.As(1.0, m_LengthUnits, EngrUnits.Length.Type.Foot);
             m_ForceUnits = ForceUnits;
-            m_ForceFac = EngrUnits.Force.As(1.0, m_ForceUnits, EngrUnits.Force.Type.kip);
+            m_ForceFac = EngrUnits.Force.As(1.0, m_ForceUnits, EngrUnits.Force.Type.Kip);
             // Area and inertia factors come from the length factor. With inches, areaFac = 1/144
             // and inertiaFac = 1/20736, so 144 in² is stored as 1 ft² and reads back as 144.
             m_AreaFac = m_LengthFac * m_LengthFac;
@@ -198,56 +198,56 @@ namespace JalnoVio.Comp_Imp
             // are not checked.
             double result = 0.0;
 
-            if (prop == XSPropType.AREA)
+            if (prop == XSPropType.Area)
             {
                 // Stored values are in feet, so dividing by the factor returns caller units.
                 result = m_obj.A / m_AreaFac;
             }
             else
             
-            if (prop == XSPropType.SHEAR_AREA_22)
+            if (prop == XSPropType.A22)
             {
                 result = m_obj.A22 / m_AreaFac;
             }
             else
             
-            if (prop == XSPropType.SHEAR_AREA_33)
+            if (prop == XSPropType.A33)
             {
                 result = m_obj.A33 / m_AreaFac;
             }
             else
             
-            if (prop == XSPropType.TORSIONAL_INERTIA)
+            if (prop == XSPropType.I11)
             {
                 result = m_obj.I11 / m_InertiaFac;
             }
             else
             
-            if (prop == XSPropType.MOMENT_INERTIA_AROUND_SMAJOR_AXIS)
+            if (prop == XSPropType.I22)
             {
                 result = m_obj.I22 / m_InertiaFac;
             }
             else
             
-            if (prop == XSPropType.MOMENT_INERTIA_AROUND_SMINOR_AXIS)
+            if (prop == XSPropType.I33)
             {
                 result = m_obj.I33 / m_InertiaFac;
             }
             else
             
-            if (prop == XSPropType.CG_DIST_FROM_SZERO)
+            if (prop == XSPropType.X2)
             {
                 result = m_obj.X2 / m_LengthFac;
             }
             else
             
-            if (prop == XSPropType.CG_DIST_FROM_MAJOR_AXIS)
+            if (prop == XSPropType.X3)
             {
                 result = m_obj.X3 / m_LengthFac;
             }
             else
             
-            if (prop == XSPropType.CG_DIST_FROM_MINOR_AXIS)
+            if (prop == XSPropType.X2Min)
             {
                 // The CG_DIST_FROM_MINOR_AXIS to MAX_DIST_FROM_MINOR_AXIS entries map to X2Min,
                 // X2Max, X3Min and X3Max in this order. The setter uses the same mapping, so any
@@ -256,31 +256,31 @@ namespace JalnoVio.Comp_Imp
             }
             else
             
-            if (prop == XSPropType.MAX_DIST_FROM_SZERO)
+            if (prop == XSPropType.X2Max)
             {
                 result = m_obj.X2Max / m_LengthFac;
             }
             else
             
-            if (prop == XSPropType.MAX_DIST_FROM_MAJOR_AXIS)
+            if (prop == XSPropType.X3Min)
             {
                 result = m_obj.X3Min / m_LengthFac;
             }
             else
             
-            if (prop == XSPropType.MAX_DIST_FROM_MINOR_AXIS)
+            if (prop == XSPropType.X3Max)
             {
                 result = m_obj.X3Max / m_LengthFac;
             }
             else
             
-            if (prop == XSPropType.EQUIVALENT_RADIUS)
+            if (prop == XSPropType.EquivRadius)
             {
                 result = m_obj.EquivRadius / m_LengthFac;
             }
             else
             
-            if (prop == XSPropType.SHAPE_FACTOR)
+            if (prop == XSPropType.VSRatio)
             {
                 // The shape factor has no units and is passed through unchanged.
                 result = m_obj.VSRatio;
@@ -294,98 +294,98 @@ namespace JalnoVio.Comp_Imp
         {
             // Each branch also sets its Specified flag so the value is kept even when it is zero.
             // An unknown prop is ignored.
-            if (prop == XSPropType.AREA)
+            if (prop == XSPropType.Area)
             {
                 m_obj.A = m_AreaFac * val;
                 m_obj.ASpecified = true;
             }
             else
             
-            if (prop == XSPropType.SHEAR_AREA_22)
+            if (prop == XSPropType.A22)
             {
                 m_obj.A22 = m_AreaFac * val;
                 m_obj.A22Specified = true;
             }
             else
             
-            if (prop == XSPropType.SHEAR_AREA_33)
+            if (prop == XSPropType.A33)
             {
                 m_obj.A33 = m_AreaFac * val;
                 m_obj.A33Specified = true;
             }
             else
             
-            if (prop == XSPropType.TORSIONAL_INERTIA)
+            if (prop == XSPropType.I11)
             {
                 m_obj.I11 = m_InertiaFac * val;
                 m_obj.I11Specified = true;
             }
             else
             
-            if (prop == XSPropType.MOMENT_INERTIA_AROUND_SMAJOR_AXIS)
+            if (prop == XSPropType.I22)
             {
                 m_obj.I22 = m_InertiaFac * val;
                 m_obj.I22Specified = true;
             }
             else
             
-            if (prop == XSPropType.MOMENT_INERTIA_AROUND_SMINOR_AXIS)
+            if (prop == XSPropType.I33)
             {
                 m_obj.I33 = m_InertiaFac * val;
                 m_obj.I33Specified = true;
             }
             else
             
-            if (prop == XSPropType.CG_DIST_FROM_SZERO)
+            if (prop == XSPropType.X2)
             {
                 m_obj.X2 = m_LengthFac * val;
                 m_obj.X2Specified = true;
             }
             else
             
-            if (prop == XSPropType.CG_DIST_FROM_MAJOR_AXIS)
+            if (prop == XSPropType.X3)
             {
                 m_obj.X3 = m_LengthFac * val;
                 m_obj.X3Specified = true;
             }
             else
             
-            if (prop == XSPropType.CG_DIST_FROM_MINOR_AXIS)
+            if (prop == XSPropType.X2Min)
             {
                 m_obj.X2Min = m_LengthFac * val;
                 m_obj.X2MinSpecified = true;
             }
             else
             
-            if (prop == XSPropType.MAX_DIST_FROM_SZERO)
+            if (prop == XSPropType.X2Max)
             {
                 m_obj.X2Max = m_LengthFac * val;
                 m_obj.X2MaxSpecified = true;
             }
             else
             
-            if (prop == XSPropType.MAX_DIST_FROM_MAJOR_AXIS)
+            if (prop == XSPropType.X3Min)
             {
                 m_obj.X3Min = m_LengthFac * val;
                 m_obj.X3MinSpecified = true;
             }
             else
             
-            if (prop == XSPropType.MAX_DIST_FROM_MINOR_AXIS)
+            if (prop == XSPropType.X3Max)
             {
                 m_obj.X3Max = m_LengthFac * val;
                 m_obj.X3MaxSpecified = true;
             }
             else
             
-            if (prop == XSPropType.EQUIVALENT_RADIUS)
+            if (prop == XSPropType.EquivRadius)
             {
                 m_obj.EquivRadius = m_LengthFac * val;
                 m_obj.EquivRadiusSpecified = true;
             }
             else
             
-            if (prop == XSPropType.SHAPE_FACTOR)
+            if (prop == XSPropType.VSRatio)
             {
                 m_obj.VSRatio = val;
                 m_obj.VSRatioSpecified = true;

@@ -41,7 +41,19 @@ namespace JalnoVio.Comp_Imp
 
 	}
 
+	/// <summary>
+	/// Orders superstructure connections by ascending station. Nulls and items without a station
+	/// compare equal.
+	/// </summary>
 	public partial class mySorterClass : IComparer
 	{
+		public int Compare(object x, object y)
+		{
+			StationType s1 = (x as SSConnItemType)?.Station;
+			StationType s2 = (y as SSConnItemType)?.Station;
+			if (s1 == null || s2 == null)
+				return 0;
+			return s1.station.CompareTo(s2.station);
+		}
 	}
 }

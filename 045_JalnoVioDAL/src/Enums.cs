@@ -145,6 +145,7 @@ namespace JalnoVio.DAL
         US_AASHTO,
         India_IRC,
         Canada_CSAS6,
+        Undefined,
     }
 
     public enum EDBentShapeType

@@ -69,6 +69,8 @@ namespace JalnoVio.DAL
     new void SelectAll([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool TF);
   }
 
+  public delegate void ComponentChanged();
+
   /// <summary>
   /// Base contract for every model object. Each one carries a name and a BaseType payload from
   /// JalnoVio.ObjModel, and both are read and written through overloaded getter and setter pairs

@@ -201,6 +201,7 @@ public enum OM_DesignCodeGroupType
     US_AASHTO,
     India_IRC,
     Canada_CSAS6,
+    Undefined,
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
