@@ -1,6 +1,6 @@
 using System;
 using JalnoVio.DAL;
-using Comp_Factory_Imp;
+using JalnoVio.Comp_Imp;
 using JalnoVio.EngrUnits;
 
 namespace JalnoVio.DAL_Imp

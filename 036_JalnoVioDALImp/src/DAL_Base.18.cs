@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using JalnoVio.DAL;
 using JalnoVio.EngrUnits;
-using Comp_Factory_Imp;
+using JalnoVio.Comp_Imp;
 
 
 

@@ -1,8 +1,7 @@
 using System;
-using Comp_Factory_Imp;
+using JalnoVio.Comp_Imp;
 using JalnoVio.DAL;
 using JalnoVio.EngrUnits;
-using LeapModel;
 using System.Windows.Forms;
 
 namespace JalnoVio.DAL_Imp

@@ -271,7 +271,7 @@ namespace JalnoVio.DAL_Imp
 						}
 
 						if (i<=count)
-							retVal = CopyShaft(m_pDB.ShaftList[i-1]);
+							retVal = (JalnoVio.DAL.ICircularShaft)CopyShaft(m_pDB.ShaftList[i-1]);
 					}
 				}
 			}
@@ -312,7 +312,7 @@ namespace JalnoVio.DAL_Imp
 						}
 
 						if (i<=count)
-							retVal = CopyShaft(m_pDB.ShaftList[i-1]);
+							retVal = (JalnoVio.DAL.ICircularShaft)CopyShaft(m_pDB.ShaftList[i-1]);
 					}
 				}
 			}
@@ -359,7 +359,7 @@ namespace JalnoVio.DAL_Imp
 						}
 
 						if (i<=count)
-							retVal = GetRealShaft(m_pDB.ShaftList[i-1]);
+							retVal = (JalnoVio.DAL.ICircularShaft)GetRealShaft(m_pDB.ShaftList[i-1]);
 					}
 				}
 			}
@@ -400,7 +400,7 @@ namespace JalnoVio.DAL_Imp
 						}
 
 						if (i<=count)
-							retVal = GetRealShaft(m_pDB.ShaftList[i-1]);
+							retVal = (JalnoVio.DAL.ICircularShaft)GetRealShaft(m_pDB.ShaftList[i-1]);
 					}
 				}
 			}
@@ -585,7 +585,7 @@ namespace JalnoVio.DAL_Imp
 						}
 
 						if (i<=count)
-							retVal = CopyShaft(m_pDB.ShaftList[i-1]);
+							retVal = (JalnoVio.DAL.IRectangularShaft)CopyShaft(m_pDB.ShaftList[i-1]);
 					}
 				}
 			}
@@ -626,7 +626,7 @@ namespace JalnoVio.DAL_Imp
 						}
 
 						if (i<=count)
-							retVal = CopyShaft(m_pDB.ShaftList[i-1]);
+							retVal = (JalnoVio.DAL.IRectangularShaft)CopyShaft(m_pDB.ShaftList[i-1]);
 					}
 				}
 			}
@@ -672,7 +672,7 @@ namespace JalnoVio.DAL_Imp
 						}
 
 						if (i<=count)
-							retVal = GetRealShaft(m_pDB.ShaftList[i-1]);
+							retVal = (JalnoVio.DAL.IRectangularShaft)GetRealShaft(m_pDB.ShaftList[i-1]);
 					}
 				}
 			}
@@ -713,7 +713,7 @@ namespace JalnoVio.DAL_Imp
 						}
 
 						if (i<=count)
-							retVal = GetRealShaft(m_pDB.ShaftList[i-1]);
+							retVal = (JalnoVio.DAL.IRectangularShaft)GetRealShaft(m_pDB.ShaftList[i-1]);
 					}
 				}
 			}

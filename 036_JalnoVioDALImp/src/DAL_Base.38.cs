@@ -1,9 +1,9 @@
 using System; 
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
-using EngrUnits;
-using Comp_Factory_Imp;
-using ObjModel;
+using JalnoVio.EngrUnits;
+using JalnoVio.Comp_Imp;
+using JalnoVio.ObjModel;
 using JalnoVio.DAL;
 using System.Text;
 
@@ -146,18 +146,18 @@ namespace JalnoVio.DAL_Imp
 		//////////////////////////////////////////
 		public virtual HealthTypes Health(ILeapComp pComp)
 		{
-			// HealthTypes_Other is the fallback when the state cannot be read.
-			HealthTypes retval = HealthTypes.HealthTypes_Other;
+			// Uninitialized is the fallback when the state cannot be read.
+			HealthTypes retval = HealthTypes.Uninitialized;
 			if(m_pDB != null && pComp != null)
 				if(pComp.ObjModelData() != null)
-					retval = pComp.ObjModelData().Health;
+					retval = (HealthTypes)pComp.ObjModelData().Health;
 			return retval;
 		}
 		public virtual void Health(ILeapComp pComp, HealthTypes health)
 		{
 			if(m_pDB != null && pComp != null)
 				if(pComp.ObjModelData() != null)
-					pComp.ObjModelData().Health = health;
+					pComp.ObjModelData().Health = (OM_HealthType)health;
 		}
 		//////////////////////////////////////////
 		public virtual void DeSelectAll()

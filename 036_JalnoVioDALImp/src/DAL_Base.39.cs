@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using System.Windows;
 using System.Windows.Forms;
 using System.Xml;
-using JalnoVio.Comp_Factory;
 using JalnoVio.DAL;
 
 namespace JalnoVio.DAL_Imp

@@ -1,5 +1,4 @@
 using System.Xml.Schema;
-using JalnoVio.Comp_Factory;
 using JalnoVio.DAL;
 
 namespace JalnoVio.DAL_Imp

@@ -1,5 +1,5 @@
 using JalnoVio.DAL;
-using EngrUnits;
+using JalnoVio.EngrUnits;
 
 namespace JalnoVio.DAL_Imp
 {

@@ -1237,7 +1237,7 @@ namespace JalnoVio.DAL_Imp
 
 				// The cast throws InvalidCastException when the model data is not a
 				// DiaphragmAbutType. A null obj throws NullReferenceException here.
-				DiaphragmAbutTypeCopy(pNewData, (DiaphragmAbutType)obj.ObjModelData());
+				DiaphragmAbutTypeCopy((DiaphragmAbutType)pNewData, (DiaphragmAbutType)obj.ObjModelData());
 
 				// Convert.ToInt32 throws for a non-numeric or out-of-range ObjectID, before
 				// AbutmentList changes.

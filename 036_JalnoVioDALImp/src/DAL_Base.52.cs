@@ -703,25 +703,25 @@ public virtual double DoubleVarIntp(double Left, double Right, double Length, do
     // A zero length is checked before the division below, so Percent is never computed from a zero
     // divisor. Constant variation then yields Right and every other kind yields Left.
     if (Length == 0)
-        return (VarType == XSecVarType.xsvtConstant) ? Right : Left;
+        return (VarType == XSecVarType.Jump) ? Right : Left;
     // Constant variation is a step: Left only at the start point (Dist near zero), Right
     // everywhere after it, with no blending between them.
-    if (VarType == XSecVarType.xsvtConstant)
+    if (VarType == XSecVarType.Jump)
         return (Zeroish(Dist) ? Left : Right);
     // Dist is not clamped, so a Dist outside 0..Length gives a Percent outside 0..1 and the
     // formulas extrapolate past Left and Right.
     double Percent = Dist/Length;
     switch (VarType)
         {
-        case XSecVarType.xsvtLinear:
+        case XSecVarType.Linear:
             return ((1 - Percent) * Left + Percent * Right);
         // Slope is zero at the start: with Left 2, Right 6 and Percent 0.5 this gives 4*0.25 + 2 =
         // 3, below the linear value of 4.
-        case XSecVarType.xsvtParabolicPos:
+        case XSecVarType.Par_S:
             return (((Right - Left)  * Percent * Percent) + Left);
         // Mirror of the positive parabola with zero slope at the end: with Left 2, Right 6 and
         // Percent 0.5 this gives -4*0.25 + 6 = 5, above the linear value of 4.
-        case XSecVarType.xsvtParabolicNeg:
+        case XSecVarType.Par_E:
             double TempDouble = 1 - Percent;
             return (((Left - Right)  * TempDouble * TempDouble) + Right);
         // Any other variation kind, including one added later to XSecVarType, falls back to the

@@ -227,6 +227,9 @@ namespace JalnoVio.DAL_Imp {
                 }
             }
 		}
+		public virtual void ObjModelTypeDelete(SSConnItemType pObj) {
+            ObjModelTypeDelete((ComponentType)pObj);
+		}
 		public virtual void ObjModelTypeDelete(SSConnectionListType pObj) {
             ObjModelTypeDelete((BaseType)pObj);
             if (null!=pObj.SSConnItem) {
@@ -312,10 +315,10 @@ namespace JalnoVio.DAL_Imp {
             int len = path.Length;
             char[] value = path.ToCharArray();
             StringBuilder con = new StringBuilder(path);
-            // DirectoryName already ends in a backslash only for a drive root, so the separator is
+            // DirectoryName already ends in the directory separator only for a root, so the separator is
             // added only when missing. For example, "C:\" with "a.xml" gives "C:\a.xml", and
             // "C:\data" gives "C:\data\a.xml".
-            if(value[len-1] != @"\"[0])con.Append(@"\");
+            if(value[len-1] != Path.DirectorySeparatorChar)con.Append(Path.DirectorySeparatorChar);
             con.Append(fileName);
             m_connection = con.ToString();
 			m_user = user;
@@ -335,6 +338,7 @@ namespace JalnoVio.DAL_Imp {
 		public virtual bool IsFileWatcherUsed() {
 			return false;
 		}
+		public virtual void SetFileWatcherUsed(bool state) {}
 		public virtual void SetWindowHandle(IntPtr hWnd) {
 			m_hWnd = hWnd;
 		}

@@ -1,8 +1,7 @@
 using System;
-using JalnoVio.Comp_Factory_Imp;
+using JalnoVio.Comp_Imp;
 using JalnoVio.DAL;
 using JalnoVio.ObjModel;
-using Bridge.OM;
 /**
  * This file defines the DAL_Base object class.
  * The DAL_Base class supports the requirements specified in the IDAL interface.
@@ -97,7 +96,7 @@ namespace JalnoVio.DAL_Imp
             ProjectInfoType ObjProInfor;
 
             int bb9, cc9, dd9, ee9, ff9, gg9, hh9, ii9;
-            int uu, ll, ww, vv, uu9, gg, ss9, rr9, qq9, ee;
+            int uu, ll, ww, vv, uu9, gg, ss9, rr9, qq9, ee, jj;
             bool found;
 
             // All counts are read once, before any entry is handled. The loops below treat them as

@@ -3,10 +3,6 @@ using System;
 
 using JalnoVio.DAL;
 using JalnoVio.EngrUnits;
-using JalnoVio.EngrUnits.Length;
-using JalnoVio.EngrUnits.Force;
-using JalnoVio.EngrUnits.Angle;
-using Comp_Factory_Imp_Pub;
 
 namespace JalnoVio.DAL_Imp
 {

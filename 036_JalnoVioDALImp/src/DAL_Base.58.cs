@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using JalnoVio.EngrUnits;
 using JalnoVio.Comp_Imp;
 using JalnoVio.DAL;
-using JalnoVio.DALGridRepresentation;
 
 namespace JalnoVio.DAL_Imp
 {

@@ -5,8 +5,6 @@ using System.Data.SqlTypes;
 
 using JalnoVio.DAL;
 using JalnoVio.EngrUnits;
-using Comp_Factory;
-using DAL;
 
 namespace JalnoVio.DAL_Imp
 {

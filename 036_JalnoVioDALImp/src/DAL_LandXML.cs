@@ -9,6 +9,7 @@ namespace JalnoVio.DAL_Imp
     using System.Windows.Forms;
     using System.Globalization;
     using JalnoVio.DAL;
+    using Application = JalnoVio.Application;
 
 	public partial class DAL_LandXML : DAL_Base
 	{
@@ -51,6 +52,8 @@ namespace JalnoVio.DAL_Imp
 		{
 			// Resets the document, the tangent state and the unit factors before any Open.
 			InitializeData();
+			// InitializeData clears the connection that the base constructor set.
+			Connection(connection, user, app);
         }
 		
         //Called directly, this c-tor assumes client will set and connect
@@ -180,7 +183,7 @@ namespace JalnoVio.DAL_Imp
 		{
 			// The object model is switched to feet before data is gathered, because SaveUnits
 			// always declares feet in the written file.
-			LengthUnitType(UnitType.UnitOfLENGTH_FT);
+			LengthUnitType((int)JalnoVio.EngrUnits.Length.Type.Foot);
 			SaveData();
 			Close();
 		}
@@ -307,10 +310,10 @@ namespace JalnoVio.DAL_Imp
 			{
 				// The file always declares imperial feet, square feet, cubic feet and decimal
 				// degrees, whatever the object model held.
-				pImper.linearUnit = impLinear.linFOOT;
-				pImper.areaUnit = impArea.areSquareFOOT;
-				pImper.volumeUnit = impVolume.volCUBICFOOT;
-				pImper.angularUnit = angularType.angularUnitDecimalDegs;
+				pImper.linearUnit = impLinear.foot;
+				pImper.areaUnit = impArea.squareFoot;
+				pImper.volumeUnit = impVolume.cubicFeet;
+				pImper.angularUnit = angularType.decimaldegrees;
 
 				pUnits.Item = pImper;
 
@@ -517,7 +520,7 @@ namespace JalnoVio.DAL_Imp
 						if (pOMBCtoECSegment != null)
 						{
 							// A segment of any other shape leaves its slot null.
-							if (pOMBCtoECSegment.Shape().Equals(OM_BCtoECShapeTypes.OM_BCtoECShapeLine))
+							if (pOMBCtoECSegment.Shape().Equals(BCtoECShapeTypes.Tangent))
 							{
                                 Line pLine = new Line();
                                 pLine.Start = new PointType();
@@ -540,7 +543,7 @@ namespace JalnoVio.DAL_Imp
                                 pLine.dirSpecified = true;
                                 pCoordGeom.Items.SetValue(pLine, i);
 							}
-							else if (pOMBCtoECSegment.Shape().Equals(OM_BCtoECShapeTypes.OM_BCtoECShapeSpiral))
+							else if (pOMBCtoECSegment.Shape().Equals(BCtoECShapeTypes.Spiral))
 							{
 								Spiral pSpiral = new Spiral();
 								pSpiral.Start = new PointType();
@@ -582,7 +585,7 @@ namespace JalnoVio.DAL_Imp
 								pSpiral.length = pOMBCtoECSegment.Length();
 								pCoordGeom.Items.SetValue(pSpiral, i);
 							}
-							else if (pOMBCtoECSegment.Shape().Equals(OM_BCtoECShapeTypes.OM_BCtoECShapeCCurve))
+							else if (pOMBCtoECSegment.Shape().Equals(BCtoECShapeTypes.Arc))
 							{
                                 // ItemsChoiceType entries run parallel to Items, so the serializer
                                 // knows whether each PointType is written as Start, End, Center or
@@ -861,7 +864,7 @@ namespace JalnoVio.DAL_Imp
 						pDCross2.CrossSectPnt = new CrossSectPnt[ngNode];
 						//First point, if valid
 						CrossSectPnt pCrossSectPnt = new CrossSectPnt();
-						pCrossSectPnt.dataFormat = dataFormatType.ElevationOffset;
+						pCrossSectPnt.dataFormat = dataFormatType.OffsetElevation;
                         x = pOMRdwyXSection.PGOff();
                         double y = pOMRdwyXSection.PGElev();
                         string str = TextFrom2Fields(x, y);
@@ -907,7 +910,7 @@ namespace JalnoVio.DAL_Imp
 						
 						//First point, if valid
 						CrossSectPnt pCrossSectPnt = new CrossSectPnt();
-						pCrossSectPnt.dataFormat = dataFormatType.ElevationOffset;
+						pCrossSectPnt.dataFormat = dataFormatType.OffsetElevation;
                         x = pOMRdwyXSection.PGOff();
                         double y = pOMRdwyXSection.PGElev();
                         string str = TextFrom2Fields(x, y);
@@ -959,7 +962,7 @@ namespace JalnoVio.DAL_Imp
 							pDCrossSurf.CrossSectPnt = new CrossSectPnt[numPlanes+1];
 							//First point, if valid
 							CrossSectPnt pCrossSectPnt = new CrossSectPnt();
-							pCrossSectPnt.dataFormat = dataFormatType.ElevationOffset;
+							pCrossSectPnt.dataFormat = dataFormatType.OffsetElevation;
                             x = pOMRdwyXSection.PGOff();
                             double y = pOMRdwyXSection.PGElev();
                             string str = TextFrom2Fields(x, y);
@@ -1006,7 +1009,7 @@ namespace JalnoVio.DAL_Imp
 							pDCrossSurf.CrossSectPnt = new CrossSectPnt[numPlanes+1];
 							//First point, if valid
 							CrossSectPnt pCrossSectPnt = new CrossSectPnt();
-							pCrossSectPnt.dataFormat = dataFormatType.ElevationOffset;
+							pCrossSectPnt.dataFormat = dataFormatType.OffsetElevation;
                             x = pOMRdwyXSection.PGOff();
                             double y = pOMRdwyXSection.PGElev();
                             string str = TextFrom2Fields(x, y);
@@ -1216,7 +1219,7 @@ namespace JalnoVio.DAL_Imp
 						for (i = 1; i <= maxRight; i++)
 						{
 							zoneL = new Zone();
-							zoneL.category = zoneCategoryType.normal;
+							zoneL.category = zoneCategoryType.roadsurface;
 						    zoneL.priority = i;
 						    zoneL.name = Convert.ToString(i);
 						    // Only sections after the first matching one that still have a
@@ -1253,7 +1256,7 @@ namespace JalnoVio.DAL_Imp
 												// Left-side slopes are stored negated; right-side
 												// slopes are stored as they are.
 												zoneL.startVertValue = -pPlane.Slope();
-												zoneL.startVertType = zoneVertType.discrete;
+												zoneL.startVertType = zoneVertType.slope;
 												first = false;
 											}
 											else
@@ -1278,7 +1281,7 @@ namespace JalnoVio.DAL_Imp
 															pZoneSlope.staStart = pSect.BegSta();
 															pZoneSlope.startVertValue = -pPlane.Slope();
 															pZoneSlope.startVertValueSpecified = true;
-															pZoneSlope.startVertType = zoneVertType.discrete;
+															pZoneSlope.startVertType = zoneVertType.slope;
 															pZoneSlope.startVertTypeSpecified = true;
 															pZoneSlope.staEnd = pSectNext.BegSta();
 															if (pNextPlane != null)
@@ -1291,7 +1294,7 @@ namespace JalnoVio.DAL_Imp
 																// slope is held constant over the span.
 																pZoneSlope.endVertValue = pZoneSlope.startVertValue;
 															}
-                                                            pZoneSlope.endVertType = zoneVertType.discrete;
+                                                            pZoneSlope.endVertType = zoneVertType.slope;
 															//For the pZoneWidth
 															pZoneWidth.staStart = pSect.BegSta();
 															pZoneWidth.startWidth = pPlane.Distance();
@@ -1327,7 +1330,7 @@ namespace JalnoVio.DAL_Imp
 						for (x = 1; x <= maxLeft; x++)
 						{
 							zoneR = new Zone();
-							zoneR.category = zoneCategoryType.normal;
+							zoneR.category = zoneCategoryType.roadsurface;
 							zoneR.priority = (int)x;
 							zoneR.name = Convert.ToString((int)x);
 							int numPart = numRdwyXSects*numRdwyXSects;
@@ -1355,7 +1358,7 @@ namespace JalnoVio.DAL_Imp
 												zoneR.staStart = pSect.BegSta();
 												zoneR.startWidth = pPlane.Distance();
 												zoneR.startVertValue = pPlane.Slope();
-												zoneR.startVertType = zoneVertType.discrete;
+												zoneR.startVertType = zoneVertType.slope;
 												first = false;
 											}
 											else
@@ -1380,7 +1383,7 @@ namespace JalnoVio.DAL_Imp
 															pZoneSlope.staStart = pSect.BegSta();
 															pZoneSlope.startVertValue = pPlane.Slope();
 															pZoneSlope.startVertValueSpecified = true;
-															pZoneSlope.startVertType = zoneVertType.discrete;
+															pZoneSlope.startVertType = zoneVertType.slope;
 															pZoneSlope.startVertTypeSpecified = true;
 															pZoneSlope.staEnd = pSectNext.BegSta();
 															if (pNextPlane != null)
@@ -1391,7 +1394,7 @@ namespace JalnoVio.DAL_Imp
 															{
 																pZoneSlope.endVertValue = pZoneSlope.startVertValue;
 															}
-                                                            pZoneSlope.endVertType = zoneVertType.discrete;
+                                                            pZoneSlope.endVertType = zoneVertType.slope;
 															//For the pZoneWidth
 															pZoneWidth.staStart = pSect.BegSta();
 															pZoneWidth.startWidth = pPlane.Distance();
@@ -1688,7 +1691,7 @@ namespace JalnoVio.DAL_Imp
         private void RestoreUnits(Units pUnits)
         {
             IProjectInfo pPInfo = null;
-            UnitTypes result = UnitTypes.eENGLISH;
+            UnitTypes result = UnitTypes.US;
 
             if (pUnits != null && pUnits.Item != null)
 			{
@@ -1706,7 +1709,7 @@ namespace JalnoVio.DAL_Imp
 				if (pUnits.Item is Metric pMetric)
                 {
                     RestoreMetric(pMetric);
-                    result = UnitTypes.eMETRIC;
+                    result = UnitTypes.SI;
 				}
 				
 				//return the most recent data retrieved
@@ -1715,7 +1718,7 @@ namespace JalnoVio.DAL_Imp
                     // Metric and Imperial are alternatives for the same Item, so at most one
                     // branch runs.
                     RestoreImperial(pImperial);
-                    result = UnitTypes.eENGLISH;
+                    result = UnitTypes.US;
 				}
 
 				if(pPInfo != null)
@@ -1740,28 +1743,28 @@ namespace JalnoVio.DAL_Imp
             if (pMetric != null)
             {
                 // Linear units not listed here leave the current length unit unchanged.
-                if (pMetric.linearUnit == metLinear.linMETER)
+                if (pMetric.linearUnit == metLinear.meter)
                 {
-                    LengthUnitType(UnitType.UnitOfLENGTH_M);
+                    LengthUnitType((int)JalnoVio.EngrUnits.Length.Type.Meter);
                 }
-                else if (pMetric.linearUnit == metLinear.linKILOMETER)
+                else if (pMetric.linearUnit == metLinear.kilometer)
                 {
-                    LengthUnitType(UnitType.UnitOfLENGTH_KILOM);
+                    LengthUnitType((int)JalnoVio.EngrUnits.Length.Type.Kilometer);
                 }
-                else if (pMetric.linearUnit == metLinear.linCENTIMETER)
+                else if (pMetric.linearUnit == metLinear.centimeter)
                 {
-                    LengthUnitType(UnitType.UnitOfLENGTH_CM);
+                    LengthUnitType((int)JalnoVio.EngrUnits.Length.Type.Centimeter);
                 }
-                else if (pMetric.linearUnit == metLinear.linMILLIMETER)
+                else if (pMetric.linearUnit == metLinear.millimeter)
                 {
-                    LengthUnitType(UnitType.UnitOfLENGTH_MM);
+                    LengthUnitType((int)JalnoVio.EngrUnits.Length.Type.Millimeter);
                 }
 				
-				if (pMetric.angularUnit == angularType.angularUnitDecimalDegs)
+				if (pMetric.angularUnit == angularType.decimaldegrees)
 				{
 					m_angularCF = 1.0;
 				}
-				else if (pMetric.angularUnit == angularType.angularUnitRadians)
+				else if (pMetric.angularUnit == angularType.radians)
 				{
 					// Radians give 2π/360 ≈ 0.0174533. Any angular unit other than decimal degrees
 					// or radians falls back to 1.0.
@@ -1773,11 +1776,11 @@ namespace JalnoVio.DAL_Imp
 				}
 				
 				// The direction factor follows the same angular unit and gets the same values.
-				if (pMetric.angularUnit == angularType.angularUnitDecimalDegs)
+				if (pMetric.angularUnit == angularType.decimaldegrees)
 				{
 					m_directionCF = 1.0;
 				}
-				else if (pMetric.angularUnit == angularType.angularUnitRadians)
+				else if (pMetric.angularUnit == angularType.radians)
 				{
 					m_directionCF = (2.0 * Math.PI) / 360.0;
 				}
@@ -1793,28 +1796,28 @@ namespace JalnoVio.DAL_Imp
         {
             if (pImperial != null)
             {
-                if (pImperial.linearUnit == impLinear.linFOOT)
+                if (pImperial.linearUnit == impLinear.foot)
                 {
-                    LengthUnitType(UnitType.UnitOfLENGTH_FT);
+                    LengthUnitType((int)JalnoVio.EngrUnits.Length.Type.Foot);
                 }
-                else if (pImperial.linearUnit == impLinear.linFOOT_DECIMAL)
+                else if (pImperial.linearUnit == impLinear.USSurveyFoot)
                 {
-                    LengthUnitType(UnitType.UnitOfLENGTH_FT);
+                    LengthUnitType((int)JalnoVio.EngrUnits.Length.Type.Foot);
                 }
-                else if (pImperial.linearUnit == impLinear.linINCH_DECIMAL)
+                else if (pImperial.linearUnit == impLinear.inch)
                 {
-                    LengthUnitType(UnitType.UnitOfLENGTH_IN);
+                    LengthUnitType((int)JalnoVio.EngrUnits.Length.Type.Inch);
                 }
-                else if (pImperial.linearUnit == impLinear.linMILE_DECIMAL)
+                else if (pImperial.linearUnit == impLinear.mile)
                 {
-                    LengthUnitType(UnitType.UnitOfLENGTH_MILE);
+                    LengthUnitType((int)JalnoVio.EngrUnits.Length.Type.Mile);
                 }
 				
-				if (pImperial.angularUnit == angularType.angularUnitDecimalDegs)
+				if (pImperial.angularUnit == angularType.decimaldegrees)
 				{
 					m_angularCF = 1.0;
 				}
-				else if (pImperial.angularUnit == angularType.angularUnitRadians)
+				else if (pImperial.angularUnit == angularType.radians)
 				{
 					m_angularCF = (2.0 * Math.PI) / 360.0;
 				}
@@ -1823,11 +1826,11 @@ namespace JalnoVio.DAL_Imp
 					m_angularCF = 1.0;
 				}
 				
-				if (pImperial.angularUnit == angularType.angularUnitDecimalDegs)
+				if (pImperial.angularUnit == angularType.decimaldegrees)
 				{
 					m_directionCF = 1.0;
 				}
-				else if (pImperial.angularUnit == angularType.angularUnitRadians)
+				else if (pImperial.angularUnit == angularType.radians)
 				{
 					m_directionCF = (2 * Math.PI) / 360.0;
 				}
@@ -2258,8 +2261,8 @@ namespace JalnoVio.DAL_Imp
 			if (pZone != null && pOMRdwyXSectionList != null)
 			{
 				pOMRdwyXSectionList.ResetSects();
-				// Only normal zones are restored; other categories leave priority untouched.
-				if (pZone.category == zoneCategoryType.normal)
+				// Only road surface zones are restored; other categories leave priority untouched.
+				if (pZone.category == zoneCategoryType.roadsurface)
 				{
 					*priority = pZone.priority;
 
@@ -2275,13 +2278,13 @@ namespace JalnoVio.DAL_Imp
 					IRdwyPlane pPlane = CreateRdwyPlane();
 					pPlane.Distance(planeWidth);
 					pPlane.DistUserInput(true);
-					if (vertType == zoneVertType.discrete)
+					if (vertType == zoneVertType.slope)
 					{
 						planeSlope = startVertValue;
 					}
 					else
 					{
-						// A non-discrete value is taken as a rise over the plane width and turned
+						// A vertical distance is taken as a rise over the plane width and turned
 						// into a percent: 0.3 over a width of 12.0 gives 2.5. A zero width gives
 						// 0.0.
 						if (!Zeroish(planeWidth))
@@ -2384,7 +2387,7 @@ namespace JalnoVio.DAL_Imp
 								vertType = pZone.startVertType;
 							}
 
-							if (vertType == zoneVertType.discrete)
+							if (vertType == zoneVertType.slope)
 							{
 								endVertValue = startVertValue;
 							}
@@ -2655,11 +2658,11 @@ namespace JalnoVio.DAL_Imp
 						// Without a start type, the end type is used.
 						vertType = pZoneSlope.endVertType;
 					}
-					// A non-discrete value becomes a percent of the plane's current distance, so a
+					// A vertical distance becomes a percent of the plane's current distance, so a
 					// ZoneWidth at this station handled earlier changes the result: 0.5 over 20.0
 					// gives 2.5.
 					double dist = pPlane.Distance();
-					if (vertType == zoneVertType.discrete)
+					if (vertType == zoneVertType.slope)
 					{
 						planeSlope = startVertValue;
 					}
@@ -2735,7 +2738,7 @@ namespace JalnoVio.DAL_Imp
 				zoneVertType endVertType = pZoneSlope.endVertType;
 
 				double endDist = pPlane.Distance();
-				if (endVertType == zoneVertType.discrete)
+				if (endVertType == zoneVertType.slope)
 				{
 					planeSlope = endVertValue;
 				}
@@ -3294,10 +3297,10 @@ namespace JalnoVio.DAL_Imp
         {
 			double pcent;
 
-            // With zero length, Const gives Right and every other type gives Left.
+            // With zero length, Jump gives Right and every other type gives Left.
             if (Length == 0.0)
 			{	
-				if (VarType == JalnoVio.DAL.XSecVarType.Const)
+				if (VarType == JalnoVio.DAL.XSecVarType.Jump)
 				{
 					return Right;
 				}
@@ -3308,9 +3311,9 @@ namespace JalnoVio.DAL_Imp
 			}
 			else
 			{
-                if (VarType == JalnoVio.DAL.XSecVarType.Const)
+                if (VarType == JalnoVio.DAL.XSecVarType.Jump)
 				{
-					// Const over a real interval gives Left only at Dist ≈ 0 and Right elsewhere.
+					// Jump over a real interval gives Left only at Dist ≈ 0 and Right elsewhere.
 					if (Zeroish(Dist))
 					{
                         return Left;
@@ -3323,17 +3326,17 @@ namespace JalnoVio.DAL_Imp
 				else
 				{
                     // With Left 2, Right 6, Length 10 and Dist 2.5, pcent is 0.25: Linear gives
-                    // 3.0, ParabolicRight 2.25, ParabolicLeft 3.75.
+                    // 3.0, Par_S 2.25, Par_E 3.75.
                     pcent = Dist / Length;        /*  Precent into interval  */
                     if (VarType == JalnoVio.DAL.XSecVarType.Linear)
 					{
 						return ((1.0 - pcent) * Left + pcent * Right);
 					}
-					else if (VarType == JalnoVio.DAL.XSecVarType.ParabolicRight)
+					else if (VarType == JalnoVio.DAL.XSecVarType.Par_S)
 					{
                         return ((Right - Left) * pcent * pcent + Left);
                     }
-					else if (VarType == JalnoVio.DAL.XSecVarType.ParabolicLeft)
+					else if (VarType == JalnoVio.DAL.XSecVarType.Par_E)
 					{
 						double pcent2 = 1.0 - pcent;
                         return ((Left - Right) * pcent2 * pcent2 + Right);

@@ -5,11 +5,8 @@ using JalnoVio.DAL;
 using System.IO;
 using System.Xml.Serialization;
 using System.Xml;
-using EngrUnits;
+using JalnoVio.EngrUnits;
 using System.Xml.XPath;
-using Comp_Factory;
-using JalnoVio.DALService;
-using JalnoVio.ObjModel_v1;
 using System.Text;
 
 
@@ -63,6 +60,8 @@ namespace JalnoVio.DAL_Imp
         public DAL_XML(string connection, string user, string app) : base(connection, user, app)
         {
             InitializeData();
+            // InitializeData clears the connection that the base constructor set.
+            Connection(connection, user, app);
             if (m_fileWatcher != null)
             {
                 m_fileWatcher.SetFile(connection);
@@ -308,7 +307,7 @@ namespace JalnoVio.DAL_Imp
             // With watching off the handler is not attached, and only a console line is written.
             if (m_fileWatcherUsed == true)
             {
-                m_fileWatcher.E += eh;
+                m_fileWatcher.FileChanged += eh;
             }
             else
             {
@@ -320,7 +319,7 @@ namespace JalnoVio.DAL_Imp
         {
             if (m_fileWatcherUsed == true)
             {
-                m_fileWatcher.E -= eh;
+                m_fileWatcher.FileChanged -= eh;
             }
         }
 
@@ -655,6 +654,32 @@ namespace JalnoVio.DAL_Imp
             }
 
         }
+
+        /// <summary>
+        /// Reads the ObjModelVersion element of the file: a version 1 file is upgraded through
+        /// DoConversion, any other is read as it is by DoRead.
+        /// </summary>
+        int ReadXML(string fileName)
+        {
+            string documentVersion = "";
+            XmlTextReader xmlReader = new XmlTextReader(fileName);
+            xmlReader.XmlResolver = null;
+            while (xmlReader.Read())
+            {
+                if (xmlReader.NodeType == XmlNodeType.Element && xmlReader.LocalName == "ObjModelVersion")
+                {
+                    documentVersion = xmlReader.ReadElementString().Trim();
+                    break;
+                }
+            }
+            xmlReader.Close();
+
+            if (documentVersion == "1")
+                DoConversion(fileName);
+            else
+                DoRead(fileName);
+            return 0;
+        }
         #endregion
         #region V1 to V2 Conversions
 
@@ -714,7 +739,7 @@ namespace JalnoVio.DAL_Imp
                                     ID(m_pDB.BridgeList[bi].SuperstructureItemList);
                                     DoCreateChangeLogEntry(m_pDB.BridgeList[bi].SuperstructureItemList);
                                     m_pDB.BridgeList[bi].SuperstructureItemList.PgmGen = pLftmp.BridgeList[bi].SuperstructureList.PgmGen;
-                                    m_pDB.BridgeList[bi].SuperstructureItemList.Health = pLftmp.BridgeList[bi].SuperstructureList.Health;
+                                    m_pDB.BridgeList[bi].SuperstructureItemList.Health = (OM_HealthType)pLftmp.BridgeList[bi].SuperstructureList.Health;
                                     //Superstructure Item List - Could be more than one superstructure
                                     //Do for each item in item list
                                     pLftmpSSList = pLftmp.BridgeList[bi].SuperstructureList.Superstructure;
@@ -788,13 +813,13 @@ namespace JalnoVio.DAL_Imp
                     {
                         pSSItem.Name = pSSv1.Name;
                         pSSItem.PgmGen = pSSv1.PgmGen;
-                        pSSItem.Health = pSSv1.Health;
+                        pSSItem.Health = (OM_HealthType)pSSv1.Health;
 
                         if (pSSv1.StartSta != null)
                         {
                             StationType pstmpType1 = new StationType();
                             pSSItem.BegSta = pstmpType1;
-                            pSSItem.BegSta.Health = pSSv1.StartSta.Health;
+                            pSSItem.BegSta.Health = (OM_HealthType)pSSv1.StartSta.Health;
                             pSSItem.BegSta.station = pSSv1.StartSta.station;
                             pSSItem.BegSta.stationSpecified = pSSv1.StartSta.stationSpecified;
                         }
@@ -803,7 +828,7 @@ namespace JalnoVio.DAL_Imp
                         {
                             StationType pstmpType2 = new StationType();
                             pSSItem.EndSta = pstmpType2;
-                            pSSItem.EndSta.Health = pSSv1.EndSta.Health;
+                            pSSItem.EndSta.Health = (OM_HealthType)pSSv1.EndSta.Health;
                             pSSItem.EndSta.station = pSSv1.EndSta.station;
                             pSSItem.EndSta.stationSpecified = pSSv1.EndSta.stationSpecified;
                         }
@@ -829,7 +854,7 @@ namespace JalnoVio.DAL_Imp
                     {
                         pSS.Name = pSSv1.Name;                      
                         pSS.PgmGen = pSSv1.PgmGen;
-                        pSS.Health = pSSv1.Health;
+                        pSS.Health = (OM_HealthType)pSSv1.Health;
                         //Only create a cross section list if the source has one
                         if (pSSv1.XSectionList != null)
                         {
@@ -841,7 +866,7 @@ namespace JalnoVio.DAL_Imp
                             ID(tmpXSectionList);
                             pSS.XSectionList.Name = pSSv1.XSectionList.Name;
                             pSS.XSectionList.PgmGen = pSSv1.XSectionList.PgmGen;
-                            pSS.XSectionList.Health = pSSv1.XSectionList.Health;
+                            pSS.XSectionList.Health = (OM_HealthType)pSSv1.XSectionList.Health;
 
                             //Do for each cross section in the SS XSectionList
                             int nC = (pSSv1.XSectionList.XSecVarItem != null) ? pSSv1.XSectionList.XSecVarItem.Length : 0;
@@ -888,7 +913,7 @@ namespace JalnoVio.DAL_Imp
                     {
                         pXSecVarItem.Name = pXSecVarItemV1.Name;
                         pXSecVarItem.PgmGen = pXSecVarItemV1.PgmGen;
-                        pXSecVarItem.Health = pXSecVarItemV1.Health;
+                        pXSecVarItem.Health = (OM_HealthType)pXSecVarItemV1.Health;
 
                         pXSecVarItem.XSecRefID = pXSecVarItemV1.XSecRefID;
                         if (pXSecVarItemV1.Along != null)
@@ -898,7 +923,7 @@ namespace JalnoVio.DAL_Imp
                             // The along-location gets its own new ID rather than the v1 one.
                             ID(pXSecVarItem.Along);
                             pXSecVarItem.Along.Name = pXSecVarItemV1.Along.Name;
-                            pXSecVarItem.Along.Health = pXSecVarItemV1.Along.Health;
+                            pXSecVarItem.Along.Health = (OM_HealthType)pXSecVarItemV1.Along.Health;
                             pXSecVarItem.Along.AbsAlong = pXSecVarItemV1.Along.AbsAlong;
                             pXSecVarItem.Along.AbsAlongSpecified = pXSecVarItemV1.Along.AbsAlongSpecified;
                             pXSecVarItem.Along.BegAlong = pXSecVarItemV1.Along.BegAlong;
@@ -915,9 +940,9 @@ namespace JalnoVio.DAL_Imp
                             pXSecVarItem.Along.IsInPercentSpecified = pXSecVarItemV1.Along.IsInPercentSpecified;
                         }
                         pXSecVarItem.SpanNumber = pXSecVarItemV1.SpanNumber;
-                        pXSecVarItem.SectionType= pXSecVarItemV1.SectionType;
+                        pXSecVarItem.SectionType= (OM_SecType)pXSecVarItemV1.SectionType;
                         pXSecVarItem.SectionTypeSpecified = pXSecVarItemV1.SectionTypeSpecified;
-                        pXSecVarItem.VarType = pXSecVarItemV1.VarType;
+                        pXSecVarItem.VarType = (OM_SecVarType)pXSecVarItemV1.VarType;
                         pXSecVarItem.VarTypeSpecified = pXSecVarItemV1.VarTypeSpecified;
                         pXSecVarItem.RecallXSecVarID = pXSecVarItemV1.RecallXSecVarID;
                     }
