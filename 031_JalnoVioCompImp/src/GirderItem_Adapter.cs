@@ -19,8 +19,7 @@ namespace JalnoVio.Comp_Imp
         private IDAL m_pDAL;
         private Length.Type m_LengthUnits;
         /// <summary>
-        /// Setters multiply by this factor, but getters return the stored millimetre value
-        /// unconverted, so reading back a written value only matches when the unit is millimetres.
+        /// Millimetres per caller length unit: setters multiply by it and getters divide by it.
         /// </summary>
         private double m_LengthFac;
 
@@ -115,7 +114,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual Double BegSpacingToNext()
         {
-            return m_obj.BegSpacingToNext;
+            return m_obj.BegSpacingToNext / m_LengthFac;
         }
 
         public virtual void BegSpacingToNext(Double a)
@@ -140,7 +139,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual Double EndSpacingToNext()
         {
-            return m_obj.EndSpacingToNext;
+            return m_obj.EndSpacingToNext / m_LengthFac;
         }
 
         public virtual void EndSpacingToNext(Double a)
@@ -162,7 +161,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual Double BegOffset()
         {
-            return m_obj.BegOffset;
+            return m_obj.BegOffset / m_LengthFac;
         }
 
         public virtual void BegOffset(Double a)
@@ -173,7 +172,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual Double EndOffset()
         {
-            return m_obj.EndOffset;
+            return m_obj.EndOffset / m_LengthFac;
         }
 
         public virtual void EndOffset(Double a)
