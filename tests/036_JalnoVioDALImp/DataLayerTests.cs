@@ -92,18 +92,20 @@ namespace Tests.JalnoVioDALImpTests
         public void ChangedFileIsReloadedWhileWatching()
         {
             string file = NewFile("watched.xml", Project);
-            IDAL dal = new DAL_Factory_Imp().CreateDAL(1, file, "t", "t");
-            dal.Open();
-            dal.SetFileWatcherUsed(true);
-            dal.Connection(file, "t", "t");
+            using (var dal = (DAL_XML)new DAL_Factory_Imp().CreateDAL(1, file, "t", "t"))
+            {
+                dal.Open();
+                dal.SetFileWatcherUsed(true);
+                dal.Connection(file, "t", "t");
 
-            // Another program writes a second bridge into the file in one write, without truncating it.
-            byte[] text = Encoding.UTF8.GetBytes(Project.Replace("</Bridge>", "</Bridge><Bridge><ObjectID>4</ObjectID><Name>B9</Name></Bridge>"));
-            using (var stream = new FileStream(file, FileMode.Open, FileAccess.Write))
-                stream.Write(text, 0, text.Length);
-            for (int i = 0; i < 100 && dal.NumberOfBridges() < 2; i++)
-                Thread.Sleep(50);
-            Assert.Equal("B1 B9", Bridges(dal));
+                // Another program writes a second bridge into the file in one write, without truncating it.
+                byte[] text = Encoding.UTF8.GetBytes(Project.Replace("</Bridge>", "</Bridge><Bridge><ObjectID>4</ObjectID><Name>B9</Name></Bridge>"));
+                using (var stream = new FileStream(file, FileMode.Open, FileAccess.Write))
+                    stream.Write(text, 0, text.Length);
+                for (int i = 0; i < 100 && dal.NumberOfBridges() < 2; i++)
+                    Thread.Sleep(50);
+                Assert.Equal("B1 B9", Bridges(dal));
+            }
         }
 
         private const string Roadway =
