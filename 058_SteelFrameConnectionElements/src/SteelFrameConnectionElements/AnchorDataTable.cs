@@ -1,7 +1,6 @@
 using System;
 
 using Bentley.SXPlatform.Core;
-using ConnectionDesignFramework.Generic;
 using ConnectionDesignFramework.Reports;
 using MathExtensions.XYZ;
 using SteelFrameConnectionElements.LanguageStrings;

@@ -1,7 +1,7 @@
 namespace SteelFrameConnectionElements {
    using System;
-   using SteelFrameConnectionElements.Connector;
-   using SteelFrameConnectionElements.Members;
+   using global::SteelFrameConnectionElements.Connector;
+   using global::SteelFrameConnectionElements.Members;
    using Bentley.SXPlatform.Data;
 
    /// <summary>

@@ -1,7 +1,7 @@
 namespace SteelFrameConnectionElements {
    using System;
    using System.Collections;
-   using SteelFrameConnectionElements.Connector;
+   using global::SteelFrameConnectionElements.Connector;
    using Bentley.SXPlatform.Data;
    /// <summary>
    /// Base for the report set of the gusset interface connectors: beam, column and the centre

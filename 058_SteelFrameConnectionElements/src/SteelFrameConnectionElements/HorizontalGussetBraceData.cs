@@ -29,7 +29,7 @@ namespace SteelFrameConnectionElements
                     case SectionShapes.L:
                     case SectionShapes.C:
                         return Section.T;
-                    case SectionShapes.WT:
+                    case SectionShapes.T:
                         return Section.tf;
                     default:
                         throw new ArgumentException();
@@ -97,8 +97,8 @@ namespace SteelFrameConnectionElements
                         return ConnectedAngleLegLength;
                     case SectionShapes.C:
                         return 2 * ConnectedAngleLegLength;
-                    case SectionShapes.WT:
-                    case SectionShapes.HSS:
+                    case SectionShapes.T:
+                    case SectionShapes.HSS_RECT:
                         return Section.bf;
                     default:
                         throw new ArgumentException();
@@ -117,7 +117,7 @@ namespace SteelFrameConnectionElements
                     case SectionShapes.L:
                     case SectionShapes.C:
                         return Math.Max(Section.a, Section.b);
-                    case SectionShapes.WT:
+                    case SectionShapes.T:
                         return Math.Max(Section.bf, Section.d);
                     default:
                         throw new ArgumentException();
@@ -128,7 +128,7 @@ namespace SteelFrameConnectionElements
         {
             get
             {
-                return Section.Shape == SectionShapes.WT;
+                return Section.Shape == SectionShapes.T;
             }
         }
     }

@@ -5,8 +5,6 @@ using ConnectionDesignFramework.Framework;
 using ConnectionDesignFramework.Model;
 
 using Bentley.Structural.Units;
-using Bentley.SXP.Core;
-using Bentley.SXP.Data;
 
 namespace SteelFrameConnectionElements
 {

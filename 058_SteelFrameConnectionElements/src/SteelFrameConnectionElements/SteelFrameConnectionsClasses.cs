@@ -3,13 +3,8 @@ using ConnectionDesignFramework.Framework;
 using ConnectionDesignFramework.LanguageStrings;
 using ConnectionDesignFramework.Model;
 using ConnectionDesignFramework.Registry;
-using ConnectionDesignFramework.SxpCore;
-using ConnectionDesignFramework.Utilities;
-using SteelFrameConnectionElements.Properties;
 using MathExtensions;
-using MathExtensions.XY;
 using MathExtensions.XYZ;
-using ConnectionDesignFramework.Math;
 
 namespace SteelFrameConnectionElements
 {

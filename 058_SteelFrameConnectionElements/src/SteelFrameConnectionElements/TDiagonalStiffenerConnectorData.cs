@@ -1,9 +1,6 @@
 using ConnectionDesignFramework;
 using ConnectionDesignFramework.Framework;
-using ConnectionDesignFramework.Attributes;
 using ConnectionDesignFramework.Database;
-using ConnectionDesignFramework.Units;
-using ConnectionDesignFramework.Utilities;
 
 //Conceptual Design
 using SteelFrameConnectionElements.Definitions.Elements;

@@ -3,39 +3,13 @@ using System.CodeDom;
 using System.Collections;
 using System.Linq;
 using System.Xml.Serialization;
-using Bentley.GeometryNET;
-using Bentley.Str.Analytd;
-using Bentley.Str.Connection.Prototypes;
-using Bentley.Str.FrameworkCivilVersion;
-using Bentley.Units;
 using ConnectionDesignFramework.Database;
-using ConnectionDesignFramework.ParametricConnection.Calc;
-using ConnectionDesignFramework.StructuredData;
 using MathExtensions;
-using SteelFrameConnectionElements.Design.SteelMembers;
 using SteelFrameConnectionElements.Drawing._3D;
-using SteelFrameConnectionElements.Drawing._3D.Bolts;
-using SteelFrameConnectionElements.Drawing._3D.Hollow_Sections;
-using SteelFrameConnectionElements.Drawing._3D.Plates;
-using SteelFrameConnectionElements.Drawing._3D.Welds;
-using SteelFrameConnectionElements.Drawing._ShortCuts;
-using SteelFrameConnectionElements.Drawing.Connectors.I.Moment_End_Plate;
-using SteelFrameConnectionElements.Design.ReportItems;
 using SteelFrameConnectionElements.Definitions.Data;
 using SteelFrameConnectionElements.Definitions.Elements;
 using SteelFrameConnectionElements.Definitions.Connectors;
-using SteelFrameConnectionElements.Definitions.Base;
 using SteelFrameConnectionElements.Definitions.DataReport;
-using SteelFrameConnectionElements.Drawing.Base.Alert;
-using SteelFrameConnectionElements.Drawing.Plates;
-using SteelFrameConnectionElements.Drawing.Base;
-using SteelFrameConnectionElements.Design.SteelConnections.Moment_End_Plate;
-using SteelFrameConnectionElements.Design.Base;
-using SteelFrameConnectionElements.Calculations.Verifications.Welds;
-using ConnectionDesignFramework.StructuredData.Factored_Loads;
-using ConnectionDesignFramework.StructuredData.Sections;
-using ConnectionDesignFramework.StructuredData.Materials;
-using Bentley.Str.Wrappers.Widgets;
 
 namespace SteelFrameConnectionElements
 {
@@ -295,13 +269,9 @@ namespace SteelFrameConnectionElements
         {
             switch (HaunchSection.Shape)
             {
-                case SectionShapes.BUILTUP_I:
+                case SectionShapes.I:
                     {
                         return HaunchSection.tfBot;
-                    }
-                case SectionShapes.BUILTUP_ARBITRARY:
-                    {
-                        return HaunchSection.tf;
                     }
                 default:
                     {
@@ -313,13 +283,9 @@ namespace SteelFrameConnectionElements
         {
             switch (BeamSection.Shape)
             {
-                case SectionShapes.BUILTUP_I:
+                case SectionShapes.I:
                     {
                         return BeamSection.tfTop;
-                    }
-                case SectionShapes.BUILTUP_ARBITRARY:
-                    {
-                        return BeamSection.tf;
                     }
                 default:
                     {
@@ -331,13 +297,9 @@ namespace SteelFrameConnectionElements
         {
             switch (BeamSection.Shape)
             {
-                case SectionShapes.BUILTUP_I:
+                case SectionShapes.I:
                     {
                         return BeamSection.tfBot;
-                    }
-                case SectionShapes.BUILTUP_ARBITRARY:
-                    {
-                        return BeamSection.tf;
                     }
                 default:
                     {

@@ -3,7 +3,6 @@ using SteelFrameConnectionElements.Definitions.Elements;
 using SteelFrameConnectionElements.Drawing._3D;
 using SteelFrameConnectionElements.Drawing.Dxf;
 using SteelFrameConnectionElements.Drawing.Plate;
-using SteelFrameConnectionElements.Drawing.TableInterface;
 using SteelFrameConnectionElements.Plates;
 namespace SteelFrameConnectionElements
 {

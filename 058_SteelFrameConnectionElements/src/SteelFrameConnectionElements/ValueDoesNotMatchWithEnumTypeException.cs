@@ -1,7 +1,7 @@
 namespace SteelFrameConnectionElements
 {
     using System;
-    using SteelFrameConnectionElements.LanguageStrings;
+    using global::SteelFrameConnectionElements.LanguageStrings;
 
     /// <summary>
     /// Thrown when text given for an enum names none of its members.

@@ -8,7 +8,6 @@ using Bentley.Structural.Units;
 using SteelFrameConnectionElements.Definitions.Elements;
 
 using MathExtensions;
-using Bentley.Structural;
 
 namespace SteelFrameConnectionElements
 {

@@ -1,7 +1,6 @@
 using ConnectionDesignFramework.Design;
 using ConnectionDesignFramework.Model;
 using ConnectionDesignFramework.Registry;
-using ConnectionDesignFramework.SxpCore;
 using SteelFrameConnectionElements;
 
 namespace ConnectionDesignFramework.Framework

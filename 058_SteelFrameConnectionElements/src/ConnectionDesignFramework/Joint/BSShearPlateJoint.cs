@@ -6,26 +6,15 @@ using SteelFrameConnectionElements.Definitions.Elements;
 using SteelFrameConnectionElements.Plates;
 using ConnectionDesignFramework.Database;
 using SteelFrameConnectionElements.LanguageStrings;
-using SteelFrameConnectionElements.Annotation;
 using SteelFrameConnectionElements;
 using SteelFrameConnectionElements.Drawing.Dxf;
 using SteelFrameConnectionElements.Connector;
 using SteelFrameConnectionElements.Drawing._3D;
 using SteelFrameConnectionElements.Drawing;
 
-using StructuralSetup.V1.Objects;
 using MathExtensions;
 using SteelFrameConnectionElements.Elements;
 using SteelFrameConnectionElements.Definitions.Graphics;
-using SteelFrameConnectionElements.Geometry;
-using ScalarGeometry;
-using Bentley.GeometryNET;
-using BentleyStructures.Units;
-using SectionTools;
-using GradeTools;
-using StructuralSetup.V1.Hardware;
-using StructuralSetupTools.V1.Hardware;
-using StructuralSetup.V1.Locations;
 using SteelFrameConnectionElements.Design;
 
 namespace ConnectionDesignFramework.Joint

@@ -247,7 +247,7 @@ namespace ConnectionDesignFramework.Joint
                 }
                 switch (Section.Shape)
                 {
-                    case SectionShapes.IShape:
+                    case SectionShapes.I:
                         SectionIInfo info = CreateBeamSectionInfo(Section, flangePosition);
                         return new RSectionIDimensions(
                             info.d, info.tw, info.k1,
@@ -736,9 +736,9 @@ namespace ConnectionDesignFramework.Joint
         {
             switch (GetHaunchSection().Shape)
             {
-                case SectionShapes.IShape:
+                case SectionShapes.I:
                     return GetHaunchSection().tfBot;
-                case SectionShapes.TShape:
+                case SectionShapes.T:
                     return GetHaunchSection().tf;
                 default:
                     break;
@@ -1714,11 +1714,11 @@ namespace ConnectionDesignFramework.Joint
         private void AssignConnectionElements(TConnectionElementList ConnectionElementList)
         {
             TElementsCollector ConnectionElementsCollector = new TElementsCollector(
-                GetBoltGroupElementReportInfo(LanguageStrings.LocationDescriptors.Description(LocationDescriptors.Support), LanguageStrings.ElementLocations.SupportSide),
-                GetWeldGroupElementReportInfo(LanguageStrings.LocationDescriptors.Description(LocationDescriptors.Support),
-                                              LanguageStrings.ElementLocations.BeamSide, CreateWeldsSectionILengthsInfo()),
-                GetPlateGroupElementReportInfo(LanguageStrings.LocationDescriptors.Description(LocationDescriptors.Support),
-                                               LanguageStrings.ElementLocations.SupportSide));
+                GetBoltGroupElementReportInfo(global::SteelFrameConnectionElements.LanguageStrings.LocationDescriptors.Description(LocationDescriptors.Support), global::SteelFrameConnectionElements.LanguageStrings.ElementLocations.SupportSide),
+                GetWeldGroupElementReportInfo(global::SteelFrameConnectionElements.LanguageStrings.LocationDescriptors.Description(LocationDescriptors.Support),
+                                              global::SteelFrameConnectionElements.LanguageStrings.ElementLocations.BeamSide, CreateWeldsSectionILengthsInfo()),
+                GetPlateGroupElementReportInfo(global::SteelFrameConnectionElements.LanguageStrings.LocationDescriptors.Description(LocationDescriptors.Support),
+                                               global::SteelFrameConnectionElements.LanguageStrings.ElementLocations.SupportSide));
             ConnectionElementsCollector.Collect(ConnectionElementList);
         }
 
@@ -2337,7 +2337,7 @@ namespace ConnectionDesignFramework.Joint
         {
             switch (SupportSection.Shape)
             {
-                case SectionShapes.IShape:
+                case SectionShapes.I:
                     switch (SupportPositionType)
                     {
                         case JointType.BeamToGirder:
@@ -2352,7 +2352,7 @@ namespace ConnectionDesignFramework.Joint
                         default:
                             throw new ArgumentException("Invalid joint type");
                     }
-                case SectionShapes.ChannelShape:
+                case SectionShapes.C:
                     switch (SupportPositionType)
                     {
                         case JointType.BeamToGirder:
@@ -2365,7 +2365,7 @@ namespace ConnectionDesignFramework.Joint
                         default:
                             throw new ArgumentException("Invalid joint type");
                     }
-                case SectionShapes.HSSShape:
+                case SectionShapes.HSS_RECT:
                     if (SupportPositionType == JointType.ColumnToBase)
                     {
                         return 0;

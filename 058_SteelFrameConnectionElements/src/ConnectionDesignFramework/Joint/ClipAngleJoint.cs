@@ -256,7 +256,7 @@ namespace ConnectionDesignFramework.Joint
         {
             // For a channel support, the T dimension is used for every joint type. For column
             // flanges, the chosen flange thickness is used, and every other case uses the web.
-            if (SupportSection.Shape == SectionShapes.Channel)
+            if (SupportSection.Shape == SectionShapes.C)
             {
                 return SupportSection.T;
             }
@@ -417,7 +417,7 @@ namespace ConnectionDesignFramework.Joint
         /// </summary>
         private void AdjustBeamCoped()
         {
-            if ((!((SupportSection == null) || (BeamSection == null)) && (SupportSection.Shape == SectionShapes.IBeam)) && (BeamSection.Shape == SectionShapes.IBeam))
+            if ((!((SupportSection == null) || (BeamSection == null)) && (SupportSection.Shape == SectionShapes.I)) && (BeamSection.Shape == SectionShapes.I))
             {
                 double dc;
                 double num2;
@@ -467,10 +467,10 @@ namespace ConnectionDesignFramework.Joint
             // from inside, and any other shape throws.
             switch (SupportSection.Shape)
             {
-                case SectionShapes.IBeam:
+                case SectionShapes.I:
                     break;
 
-                case SectionShapes.Channel:
+                case SectionShapes.C:
                     switch (SupportPositionType)
                     {
                         case JointType.BeamToColumnWeb:
@@ -485,7 +485,7 @@ namespace ConnectionDesignFramework.Joint
                 default:
                     throw new ArgumentException("Invalid support section shape");
             }
-            SteelFrameConnectionElements.JointType supportPositionType = SupportPositionType;
+            global::SteelFrameConnectionElements.JointType supportPositionType = SupportPositionType;
             switch (supportPositionType)
             {
                 case JointType.BeamToColumnWeb:
@@ -528,10 +528,10 @@ namespace ConnectionDesignFramework.Joint
             // allowed. Splices and bases get zero in-plane length.
             switch (SupportSection.Shape)
             {
-                case SectionShapes.IBeam:
+                case SectionShapes.I:
                     break;
 
-                case SectionShapes.Channel:
+                case SectionShapes.C:
                     switch (SupportPositionType)
                     {
                         case JointType.BeamToColumnWeb:
@@ -546,7 +546,7 @@ namespace ConnectionDesignFramework.Joint
                     }
                     throw new ArgumentException("Invalid joint type");
 
-                case SectionShapes.TBar:
+                case SectionShapes.T:
                     if (SupportPositionType != JointType.ColumnToBase)
                     {
                         return SupportSection.d;
@@ -556,7 +556,7 @@ namespace ConnectionDesignFramework.Joint
                 default:
                     throw new ArgumentException("Invalid support section shape");
             }
-            SteelFrameConnectionElements.JointType supportPositionType = SupportPositionType;
+            global::SteelFrameConnectionElements.JointType supportPositionType = SupportPositionType;
             switch (supportPositionType)
             {
                 case JointType.ColumnSplice:
@@ -717,11 +717,11 @@ namespace ConnectionDesignFramework.Joint
         private double GetSupportFlangeFreeLength()
         {
             double num = MathEx.INFINITE;
-            if (SupportSection.Shape != SectionShapes.IBeam)
+            if (SupportSection.Shape != SectionShapes.I)
             {
                 return num;
             }
-            SteelFrameConnectionElements.JointType supportPositionType = SupportPositionType;
+            global::SteelFrameConnectionElements.JointType supportPositionType = SupportPositionType;
             switch (supportPositionType)
             {
                 case JointType.BeamToColumnFlange:
@@ -1602,7 +1602,7 @@ namespace ConnectionDesignFramework.Joint
         {
             // Only I-shaped beams are accepted here. Other shapes throw instead of returning
             // false.
-            if (m_beam.Section.Shape != SectionShapes.IBeam)
+            if (m_beam.Section.Shape != SectionShapes.I)
                 throw new InvalidOperationException("Joint supports only I shaped beams");
 
             return WarningsChecks.ConnectorFitInBeam(CreateGeometricLimits(), m_beam.Section.T, m_beam.Section.Depth, m_copeData.TopCopeDepth, m_copeData.BottomCopeDepth);
@@ -2435,7 +2435,7 @@ namespace ConnectionDesignFramework.Joint
             {
                 switch (SupportSection.Shape)
                 {
-                    case SectionShapes.IBeam:
+                    case SectionShapes.I:
                         // Flange thickness is chosen by flange position only for column flange and
                         // girder supports. None counts as the bottom flange, and other joint types
                         // use the web.
@@ -2454,11 +2454,11 @@ namespace ConnectionDesignFramework.Joint
                         }
                         return SupportSection.tw;
 
-                    case SectionShapes.Channel:
-                    case SectionShapes.TBar:
+                    case SectionShapes.C:
+                    case SectionShapes.T:
                         return SupportSection.T;
 
-                    case SectionShapes.Angle:
+                    case SectionShapes.L:
                         return SupportSection.tf;
                 }
                 throw new ArgumentException("No more shapes implemented");
@@ -2526,8 +2526,8 @@ namespace ConnectionDesignFramework.Joint
             {
                 switch (SupportSection.Shape)
                 {
-                    case SectionShapes.IBeam:
-                    case SectionShapes.Angle:
+                    case SectionShapes.I:
+                    case SectionShapes.L:
                         return SupportSection.k - SupportSectionTf;
 
                     default:
@@ -2543,12 +2543,12 @@ namespace ConnectionDesignFramework.Joint
             {
                 switch (SupportSection.Shape)
                 {
-                    case SectionShapes.IBeam:
-                    case SectionShapes.Angle:
+                    case SectionShapes.I:
+                    case SectionShapes.L:
                         return SupportSection.d;
 
-                    case SectionShapes.Channel:
-                    case SectionShapes.TBar:
+                    case SectionShapes.C:
+                    case SectionShapes.T:
                         return SupportSection.Depth;
                 }
                 throw new ArgumentException("No more shapes implemented");
@@ -2561,12 +2561,12 @@ namespace ConnectionDesignFramework.Joint
             {
                 switch (SupportSection.Shape)
                 {
-                    case SectionShapes.IBeam:
-                    case SectionShapes.Angle:
+                    case SectionShapes.I:
+                    case SectionShapes.L:
                         return SupportSection.tw;
 
-                    case SectionShapes.Channel:
-                    case SectionShapes.TBar:
+                    case SectionShapes.C:
+                    case SectionShapes.T:
                         return SupportSection.T;
                 }
                 throw new ArgumentException("No more shapes implemented");

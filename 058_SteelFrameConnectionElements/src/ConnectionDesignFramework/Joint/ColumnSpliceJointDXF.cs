@@ -55,7 +55,7 @@ namespace ConnectionDesignFramework.Joint
         /// </summary>
         private SteelFrameConnectionElements.Drawing.REccentricity CreateEccentricityForTopColumn()
         {
-            if (m_topColumnSection.Shape == SectionShapes.Wide_Flange_W_Shape)
+            if (m_topColumnSection.Shape == SectionShapes.I)
             {
                 return new REccentricity(0, 0, 0);
             }
@@ -65,7 +65,7 @@ namespace ConnectionDesignFramework.Joint
 
         private SteelFrameConnectionElements.Drawing.REccentricity CreateEccentricityForBottomColumn()
         {
-            if (m_bottomColumnSection.Shape == SectionShapes.Wide_Flange_W_Shape)
+            if (m_bottomColumnSection.Shape == SectionShapes.I)
             {
                 return new REccentricity(0, 0, 0);
             }
@@ -181,7 +181,7 @@ namespace ConnectionDesignFramework.Joint
             // The sign of the offset depends on the top column's shape: for a wide-flange top
             // column the top moves up and the bottom down, otherwise the directions swap, which
             // pairs with the non-zero eccentricity given to non-wide-flange sections.
-            if (m_topColumnSection.Shape == SectionShapes.Wide_Flange_W_Shape)
+            if (m_topColumnSection.Shape == SectionShapes.I)
             {
                 m_dxf.Translate(0, m_setBack / 2);
             }else
@@ -192,7 +192,7 @@ namespace ConnectionDesignFramework.Joint
             m_dxf.PopMatrix();
 
             m_dxf.PushMatrix();
-            if (m_topColumnSection.Shape == SectionShapes.Wide_Flange_W_Shape)
+            if (m_topColumnSection.Shape == SectionShapes.I)
             {
                 m_dxf.Translate(0, -m_setBack / 2);
             }else
@@ -217,7 +217,7 @@ namespace ConnectionDesignFramework.Joint
             m_dxf.PushMatrix();
 
             m_dxf.PushMatrix();
-            if (m_topColumnSection.Shape == SectionShapes.Wide_Flange_W_Shape)
+            if (m_topColumnSection.Shape == SectionShapes.I)
             {
                 m_dxf.Translate(0, m_setBack / 2);
             }else
@@ -228,7 +228,7 @@ namespace ConnectionDesignFramework.Joint
             m_dxf.PopMatrix();
 
             m_dxf.PushMatrix();
-            if (m_topColumnSection.Shape == SectionShapes.Wide_Flange_W_Shape)
+            if (m_topColumnSection.Shape == SectionShapes.I)
             {
                 m_dxf.Translate(0, -m_setBack / 2);
             }

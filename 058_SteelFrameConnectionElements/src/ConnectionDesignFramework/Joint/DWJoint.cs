@@ -5,7 +5,6 @@ using ConnectionDesignFramework.Database;
 using ConnectionDesignFramework.Registry;
 using MathExtensions;
 using MathExtensions.XYZ;
-using MathExtensions.XY;
 using SteelFrameConnectionElements;
 using SteelFrameConnectionElements.Connector;
 using SteelFrameConnectionElements.Definitions;
@@ -190,7 +189,7 @@ namespace ConnectionDesignFramework.Joint {
 
 
         private double GetSupportFlangeFreeLength() {
-            if (this.SupportSection.Shape != SectionShapes.ISHAPED)
+            if (this.SupportSection.Shape != SectionShapes.I)
                 return MathEx.INFINITE;
             switch (this.SupportPositionType) {
                 case JointType.BeamToColumnFlange:
@@ -210,21 +209,21 @@ namespace ConnectionDesignFramework.Joint {
         /// a flange-side connection, b otherwise. Any other shape, including round, throws.
         /// </summary>
         private double GetSupportMemberDepth() {
-            if (this.SupportSection.Shape == SectionShapes.RECTANGULAR) {
+            if (this.SupportSection.Shape == SectionShapes.HSS_RECT) {
                 if (this.SupportPositionType == JointType.BeamToColumnFlange)
                     return SupportSection.a;
                 else
                     return SupportSection.b;
             }
 
-            if (this.SupportSection.Shape == SectionShapes.ISHAPED)
+            if (this.SupportSection.Shape == SectionShapes.I)
                 return SupportSection.d;
 
             throw new ArgumentException("Invalid support width for the current support section shape");
         }
 
         private bool GetIsBeamEndInsideSupport() {
-            if (this.SupportSection.Shape == SectionShapes.ISHAPED)
+            if (this.SupportSection.Shape == SectionShapes.I)
                 return (new ArrayList(new JointType[] { JointType.BeamToColumnWeb, default(JointType) })).Contains(this.SupportPositionType)
                        && IsBeamInsideSupport();
 
@@ -433,7 +432,7 @@ namespace ConnectionDesignFramework.Joint {
         /// </summary>
         private double GetSupportDrawingInPlaneLength() {
             switch (this.SupportSection.Shape) {
-                case SectionShapes.ISHAPED:
+                case SectionShapes.I:
                     switch (this.SupportPositionType) {
                         case JointType.BeamToGirder:
                         case JointType.BeamToColumnWeb:
@@ -443,7 +442,7 @@ namespace ConnectionDesignFramework.Joint {
                         default:
                             throw new ArgumentException("Invalid support position type");
                     }
-                case SectionShapes.RECTANGULAR:
+                case SectionShapes.HSS_RECT:
                     switch (this.SupportPositionType) {
                         case JointType.BeamToGirder:
                         case JointType.BeamToColumnWeb:
@@ -631,7 +630,7 @@ namespace ConnectionDesignFramework.Joint {
         /// or listed for them.
         /// </summary>
         private DirectlyWeldedExtentionPlateAndStiffenerDrawingInfo CreateDirectlyWeldedExtentionPlateDrawingInfo() {
-            if (this.SupportSection.Shape == SectionShapes.RECTANGULAR)
+            if (this.SupportSection.Shape == SectionShapes.HSS_RECT)
                 return new DirectlyWeldedExtentionPlateAndStiffenerDrawingInfo();
             return new DirectlyWeldedExtentionPlateAndStiffenerDrawingInfo(this.ExtentionPlateThickness, this.ExtentionLength, this.ExtentionWidth, this.ExtentionPlateCornerClip, this.VerticalStiffenerThickness);
         }
@@ -669,7 +668,7 @@ namespace ConnectionDesignFramework.Joint {
             // even when nothing is drawn. Stiffeners are drawn only for an I-shaped support at a
             // column flange.
             TColumnStiffenersDrawer3D columnStiffenersDrawer3D = new TColumnStiffenersDrawer3D(d3d, this.SupportSection, this.SupportFlangePosition, this.CreateStiffenersGeometry(), this.CreateTransverseWeldInfo(), this.CreateDiagonalWeldInfo(), this.CreateDoublerWeldInfo(), this.CreateDoublerWeldInfo(), this.TransverseStiffenersLocation, this.WebPanelZoneStiffenersType, this.CreateDoublerGeometry().ConsiderTopBottomWelds);
-            if (this.SupportSection.Shape == SectionShapes.RECTANGULAR || this.SupportPositionType != JointType.BeamToColumnFlange)
+            if (this.SupportSection.Shape == SectionShapes.HSS_RECT || this.SupportPositionType != JointType.BeamToColumnFlange)
                 return;
             // A doubler needs its geometry assigned before Draw. Other panel-zone types draw from
             // the stiffener geometry alone.
@@ -711,7 +710,7 @@ namespace ConnectionDesignFramework.Joint {
             DrawDxfConnector(Dxf, viewPositions);
 
             // Rectangular supports have no continuity plates or doublers to draw.
-            if (SupportSection.Shape == SectionShapes.RECTANGULAR) return;
+            if (SupportSection.Shape == SectionShapes.HSS_RECT) return;
 
             DrawDxfColumnStiffeners(Dxf, viewPositions);
         }
@@ -983,7 +982,7 @@ namespace ConnectionDesignFramework.Joint {
         /// </summary>
         public double ExtentionWidth {
             get {
-                return SupportSection.Shape == SectionShapes.ISHAPED ? SupportSection.d - SupportSection.tfTop - SupportSection.tfBot : 0;
+                return SupportSection.Shape == SectionShapes.I ? SupportSection.d - SupportSection.tfTop - SupportSection.tfBot : 0;
             }
         }
 
@@ -995,7 +994,7 @@ namespace ConnectionDesignFramework.Joint {
         public double ExtentionLength {
             get {
 
-                if (this.SupportSection.Shape != SectionShapes.ISHAPED)
+                if (this.SupportSection.Shape != SectionShapes.I)
                     return 0.0;
 
                 if (this.IsExtentionPlateWeldedToColumnWeb)
@@ -1011,7 +1010,7 @@ namespace ConnectionDesignFramework.Joint {
         /// </summary>
         public double ExtentionPlateCornerClip {
             get {
-                if (this.IsExtentionPlateWeldedToColumnWeb && this.SupportSection.Shape == SectionShapes.ISHAPED)
+                if (this.IsExtentionPlateWeldedToColumnWeb && this.SupportSection.Shape == SectionShapes.I)
                     return Math.Max(this.SupportSection.tw / 2.0, this.SupportSection.k1 - this.SupportSection.tw / 2.0);
                 else
                     return 0.0;
@@ -1279,7 +1278,7 @@ namespace ConnectionDesignFramework.Joint {
                 if (this.BeamSection == null)
                     return 0.0;
                 switch (this.BeamSection.Shape) {
-                    case SectionShapes.ISHAPED:
+                    case SectionShapes.I:
                         return (this.BeamSection.d - this.BeamSection.tfTop / 2.0 - this.BeamSection.tfBot / 2.0) / this.SlopeAngle.CosDeg();
                     default:
                         throw new ArgumentException("Section shape not implemented");
@@ -1294,7 +1293,7 @@ namespace ConnectionDesignFramework.Joint {
         public double Setback {
             get { return m_setback; }
             set {
-                if (this.SupportSection.Shape == SectionShapes.RECTANGULAR) {
+                if (this.SupportSection.Shape == SectionShapes.HSS_RECT) {
                     this.m_setback = 0.0;
                     return;
                 }
@@ -1389,7 +1388,7 @@ namespace ConnectionDesignFramework.Joint {
         }
 
         public bool CheckConnectorFitInBeam() {
-            if (this.BeamSection.Shape == SectionShapes.ISHAPED) return WarningsChecks.ConnectorFitInBeam(this.CreateGeometricLimits(), this.BeamSection.T, this.BeamSection.Depth, m_copeData.TopCopeDepth, m_copeData.BottomCopeDepth);
+            if (this.BeamSection.Shape == SectionShapes.I) return WarningsChecks.ConnectorFitInBeam(this.CreateGeometricLimits(), this.BeamSection.T, this.BeamSection.Depth, m_copeData.TopCopeDepth, m_copeData.BottomCopeDepth);
             else
                 throw new InvalidOperationException("Joint supports only I shaped beams");
         }
@@ -1402,7 +1401,7 @@ namespace ConnectionDesignFramework.Joint {
         /// </summary>
         private double GetInPlaneLength() {
             switch (this.SupportSection.Shape) {
-                case SectionShapes.ISHAPED:
+                case SectionShapes.I:
                     switch (this.SupportPositionType) {
                         case JointType.BeamToGirder:
                         case JointType.BeamToColumnWeb:
@@ -1415,7 +1414,7 @@ namespace ConnectionDesignFramework.Joint {
                         default:
                             throw new ArgumentException("Invalid joint type");
                     }
-                case SectionShapes.RECTANGULAR:
+                case SectionShapes.HSS_RECT:
                     switch (this.SupportPositionType) {
                         case JointType.BeamToGirder:
                         case JointType.BeamToColumnWeb:
@@ -1427,7 +1426,7 @@ namespace ConnectionDesignFramework.Joint {
                         default:
                             throw new ArgumentException("Invalid joint type");
                     }
-                case SectionShapes.ROUND:
+                case SectionShapes.HSS_CIRC:
                     {
                         if (this.SupportPositionType == JointType.ColumnToBase) return 0;
 
@@ -1444,7 +1443,7 @@ namespace ConnectionDesignFramework.Joint {
         private void AddTopExtentionPlatesElement(TConnectionElementList ConnectionElementList) {
             // Extension plates are listed only for an I-shaped column web. They are described by
             // the descriptors at indices 3 for the top and 4 for the bottom.
-            bool flag = this.SupportPositionType == JointType.BeamToColumnWeb && this.SupportSection.Shape == SectionShapes.ISHAPED;
+            bool flag = this.SupportPositionType == JointType.BeamToColumnWeb && this.SupportSection.Shape == SectionShapes.I;
 
             if (flag) {
                 ConnectionElementList.AddPlate(Material.Name, this.Description, this.CreateDirectlyWeldedExtentionPlateDrawingInfo().Length,
@@ -1456,7 +1455,7 @@ namespace ConnectionDesignFramework.Joint {
         }
 
         private void AddBottomExtentionPlatesElement(TConnectionElementList ConnectionElementList) {
-            bool flag = this.SupportPositionType == JointType.BeamToColumnWeb && this.SupportSection.Shape == SectionShapes.ISHAPED;
+            bool flag = this.SupportPositionType == JointType.BeamToColumnWeb && this.SupportSection.Shape == SectionShapes.I;
 
             if (flag) {
                 ConnectionElementList.AddPlate(this.Material.Name, this.Description, this.CreateDirectlyWeldedExtentionPlateDrawingInfo().Length,

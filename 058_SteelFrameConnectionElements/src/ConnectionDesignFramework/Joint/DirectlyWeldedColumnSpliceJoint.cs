@@ -1,7 +1,5 @@
 using System;
 using System.Linq;
-using Bentley.SXP.Data;
-using Bentley.SXP.Data.Database;
 using Bentley.Structural.Units;
 using ConnectionDesignFramework.Database;
 using ConnectionDesignFramework.Registry;
@@ -16,8 +14,6 @@ using SteelFrameConnectionElements.Elements;
 using SteelFrameConnectionElements.Plates;
 using ConnectionDesignFramework.Joint;
 using SteelFrameConnectionElements.Drawing.Geometry;
-using ConnectionDesignFramework.Registry.UI;
-using SteelFrameConnectionElements.Database;
 using SteelFrameConnectionElements;
 
 namespace ConnectionDesignFramework.Joint

@@ -27,7 +27,7 @@ namespace ConnectionDesignFramework.Joint
         {
             // Only rectangular sections are drawn with no X offset; any other shape is shifted by
             // half its width.
-            if (m_column.Section.Shape == SectionShapes.Rectangular)
+            if (m_column.Section.Shape == SectionShapes.HSS_RECT)
                 return 0.0;
             else
                 return m_column.Section.Width / 2.0;
@@ -161,7 +161,7 @@ namespace ConnectionDesignFramework.Joint
 
         private bool IsColumnRectangular()
         {
-            return m_column.Section.Shape == SectionShapes.Rectangular;
+            return m_column.Section.Shape == SectionShapes.HSS_RECT;
         }
 
         private double GetRectangularPlateWidth()
@@ -264,11 +264,11 @@ namespace ConnectionDesignFramework.Joint
                 // Only rectangular and circular sections are described; any other shape throws.
                 switch (m_column.Section.Shape)
                 {
-                    case SectionShapes.Rectangular:
+                    case SectionShapes.HSS_RECT:
                         return TGenericPlate.BuildPlateDescription(GetPlateLength(),
                                                                    GetPlateWidth(),
                                                                    m_endPlate.Thickness);
-                    case SectionShapes.Circular:
+                    case SectionShapes.HSS_CIRC:
                         // A circular plate is described by a single size plus thickness, so the
                         // width is not used.
                         return TGenericPlate.BuildCircularPlateDescription(GetPlateLength(),

@@ -250,7 +250,7 @@ namespace ConnectionDesignFramework.Joint
                 Bentley.SXPlatform.Core.Drawing.HorizontalTextAlignment.Right,
                 Bentley.SXPlatform.Core.Drawing.VerticalTextAlignment.Bottom);
 
-            m_dxf.TextDirection(Bentley.SXPlatform.Core.Drawing.StackedTextDirection.Stacked2);
+            m_dxf.TextDirection(Bentley.SXPlatform.Core.Drawing.StackedTextDirection.DOWN);
             m_dxf.TextColor(dxfConnectionConstants.DXF_COLOR_FIXED_SECTION);
             m_dxf.cdxfLeaderHyphen(5,
                 PossitionLeaderPlateInfo,
@@ -362,12 +362,12 @@ namespace ConnectionDesignFramework.Joint
 
         bool IsColumnSectionRectangular()
         {
-            return (m_columnSection.Shape == SectionShapes.RectangularShape);
+            return (m_columnSection.Shape == SectionShapes.HSS_RECT);
         }
 
         bool IsColumnSectionCircular()
         {
-            return (m_columnSection.Shape == SectionShapes.CircularShape);
+            return (m_columnSection.Shape == SectionShapes.HSS_CIRC);
         }
 
         /// <summary>

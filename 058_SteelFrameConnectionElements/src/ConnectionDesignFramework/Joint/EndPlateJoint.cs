@@ -5,7 +5,6 @@ namespace ConnectionDesignFramework.Joint
     using ConnectionDesignFramework.Registry;
     using MathExtensions;
     using SteelFrameConnectionElements;
-    using SteelFrameConnectionElements.CommonAssignments;
     using SteelFrameConnectionElements.Connector;
     using SteelFrameConnectionElements.Definitions.Elements;
     using SteelFrameConnectionElements.Definitions.Graphics;
@@ -153,7 +152,7 @@ namespace ConnectionDesignFramework.Joint
 
                     break;
 
-                case SectionShapes.ReC:
+                case SectionShapes.HSS_RECT:
                     switch (SupportPositionType)
                     {
                         case JointType.BeamToGirder:
@@ -340,9 +339,9 @@ namespace ConnectionDesignFramework.Joint
             }
         }
 
-        private SteelFrameConnectionElements.Plates.TCoped CreateCopedData()
+        private global::SteelFrameConnectionElements.Plates.TCoped CreateCopedData()
         {
-            var result = new SteelFrameConnectionElements.Plates.TCoped
+            var result = new global::SteelFrameConnectionElements.Plates.TCoped
             {
                 dc1 = m_copeData.TopCopeDepth,
                 dc2 = m_copeData.BottomCopeDepth,
@@ -414,7 +413,7 @@ namespace ConnectionDesignFramework.Joint
 
         private double GetSupportConnectedMemberThickness()
         {
-            if (SupportSection.Shape == SectionShapes.ReC)
+            if (SupportSection.Shape == SectionShapes.HSS_RECT)
             {
                 return SupportSection.T;
             }
@@ -677,7 +676,7 @@ namespace ConnectionDesignFramework.Joint
 
                     break;
 
-                case SectionShapes.ReC:
+                case SectionShapes.HSS_RECT:
                     switch (SupportPositionType)
                     {
                         case JointType.BeamToGirder:
@@ -693,7 +692,7 @@ namespace ConnectionDesignFramework.Joint
 
                     break;
 
-                case SectionShapes.RHS:
+                case SectionShapes.HSS_RECT:
                     switch (SupportPositionType)
                     {
                         case JointType.ColumnToBase:

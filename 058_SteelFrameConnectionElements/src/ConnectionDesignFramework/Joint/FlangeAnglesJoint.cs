@@ -1,6 +1,5 @@
 using System;
 using MathExtensions;
-using MathExtensions.Geometry3D;
 using MathExtensions.XYZ;
 using SteelFrameConnectionElements;
 using SteelFrameConnectionElements.Drawing;
@@ -49,16 +48,16 @@ namespace ConnectionDesignFramework.Joint
       private void AddAngleElements(TConnectionElementList list)
       {
          list.AddSection(SeatAngleSection.Name, SeatAngleMaterial.Name, AngleTotalLength(),
-                         SectionShapes.ShapeAngle, DefaultLocationDescriptor(), ElementLocations.BeamSideBottom);
+                         SectionShapes.L, DefaultLocationDescriptor(), ElementLocations.BeamSideBottom);
          if (SymmetricAngleConfiguration)
          {
             list.AddSection(SeatAngleSection.Name, SeatAngleMaterial.Name, AngleTotalLength(),
-                            SectionShapes.ShapeAngle, DefaultLocationDescriptor(), ElementLocations.BeamSideTop);
+                            SectionShapes.L, DefaultLocationDescriptor(), ElementLocations.BeamSideTop);
          }
          else
          {
             list.AddSection(TopAngleSection.Name, TopAngleMaterial.Name, AuxiliarAngleTotalLength(),
-                            SectionShapes.ShapeAngle, DefaultLocationDescriptor(), ElementLocations.BeamSideTop);
+                            SectionShapes.L, DefaultLocationDescriptor(), ElementLocations.BeamSideTop);
          }
       }
 
@@ -961,7 +960,7 @@ namespace ConnectionDesignFramework.Joint
          Draw3DConnectors(d3d);// Dual angles
          // Stiffeners are drawn only for column supports. The DXF path below draws them for every
          // support shape.
-         if (m_support.Section.Shape == SectionShapes.ShapeColumn)
+         if (m_support.Section.Shape == SectionShapes.I)
             Draw3DColumnStiffeners(d3d);
          if (HasOppositeBeam)
             Draw3DOppositeMember(d3d);
@@ -1108,7 +1107,7 @@ namespace ConnectionDesignFramework.Joint
       {
          switch (SupportSection.Shape)
          {
-            case SectionShapes.ShapeColumn:
+            case SectionShapes.I:
                switch (SupportPositionType)
                {
                   case JointType.BeamToColumnWeb:
@@ -1118,7 +1117,7 @@ namespace ConnectionDesignFramework.Joint
                   default:
                      throw new ArgumentException("Invalid support position type");
                }
-            case SectionShapes.ShapeGirder:
+            case SectionShapes.HSS_RECT:
                switch (SupportPositionType)
                {
                   case JointType.BeamToColumnWeb:
@@ -1128,7 +1127,7 @@ namespace ConnectionDesignFramework.Joint
                   default:
                      throw new ArgumentException("Invalid support position type");
                }
-            case SectionShapes.ShapeBeam:
+            case SectionShapes.HSS_CIRC:
               return SupportSection.d;
             default:
                throw new ArgumentException("Invalid support section shape");

@@ -1387,7 +1387,7 @@ namespace ConnectionDesignFramework.Joint
 
                 switch (BeamSection.Shape)
                 {
-                    case(SectionShapes.IPE):
+                    case(SectionShapes.I):
                         {
                             return BeamSection.d - BeamSection.tfTop / 2 - BeamSection.tfBot / 2; 
                         }
@@ -1462,7 +1462,7 @@ namespace ConnectionDesignFramework.Joint
         {
             switch (BeamSection.Shape)
             {
-                case SectionShapes.IPE:
+                case SectionShapes.I:
                     return WarningsChecks.ConnectorFitInBeam(CreateGeometricLimits(),
                                                              BeamSection.T,
                                                              BeamSection.Depth,

@@ -11,15 +11,9 @@ using SteelFrameConnectionElements.Drawing._3D;
 using SteelFrameConnectionElements.Drawing.Geometry;
 using SteelFrameConnectionElements.Definitions.Graphics;
 using SteelFrameConnectionElements.Definitions.Elements;
-using PUDrawingUtilities.DrawingUtilities.TDrawingUtilities3D;
-using PUDrawingUtilities.DrawingUtilities.TDrawingWelds;
 using ConnectionDesignFramework;
 using ConnectionDesignFramework.Database;
-using ConnectionDesignFramework.Database.Events;
-using ConnectionDesignFramework.Journal;
 using ConnectionDesignFramework.Registry;
-using ConnectionDesignFramework.Components;
-using ConnectionDesignFramework.Reporting;
 
 namespace ConnectionDesignFramework.Joint
 {

@@ -1,31 +1,19 @@
 using System;
 using System.Linq;
 using ConnectionDesignFramework;
-using ConnectionDesignFramework.Check.Result;
 using ConnectionDesignFramework.Database;
-using ConnectionDesignFramework.Memento;
 using ConnectionDesignFramework.Registry;
-using Bentley.GeometryNET;
-using Bentley.Str.Units;
-using Bentley.Str.UnitsApi1;
 using SteelFrameConnectionElements;
-using SteelFrameConnectionElements.BoltGroup;
 using SteelFrameConnectionElements.Connector;
 using SteelFrameConnectionElements.Definitions.Elements;
 using SteelFrameConnectionElements.Definitions.Graphics;
-using SteelFrameConnectionElements.Delimiters.ConnectionPlates;
-using SteelFrameConnectionElements.DesignRules.Geometry;
 using SteelFrameConnectionElements.Drawing;
 using SteelFrameConnectionElements.Drawing._2D;
 using SteelFrameConnectionElements.Drawing._3D;
 using SteelFrameConnectionElements.Drawing.Dxf;
 using SteelFrameConnectionElements.Drawing.Geometry;
-using SteelFrameConnectionElements.Forces;
 using SteelFrameConnectionElements.Loads;
 using SteelFrameConnectionElements.Plates;
-using SteelFrameConnectionElements.SupportMembers;
-using SteelFrameConnectionElements.Utilities;
-using SteelFrameConnectionElements.Weld;
 
 namespace ConnectionDesignFramework.Joint
 {

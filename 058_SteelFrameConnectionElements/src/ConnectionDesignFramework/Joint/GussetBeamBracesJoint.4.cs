@@ -1,10 +1,7 @@
-using BMathExt = Bentley.Str.Dep.MathExtensions;
 using ConnectionDesignFramework;
 using SteelFrameConnectionElements;
 using ConnectionDesignFramework.Database;
-using BU = Bentley.Str.Units;
 using BG = Bentley.GeometryNET;
-using Bentley.Str.UnitsApi1;
 namespace ConnectionDesignFramework.Joint
 {
     public abstract partial class GussetBeamBracesJoint : GussetJointDXF

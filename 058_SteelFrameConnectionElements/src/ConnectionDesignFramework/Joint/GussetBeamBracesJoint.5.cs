@@ -1,7 +1,3 @@
-using ConnectionDesignFramework.DesignData;
-using ConnectionDesignFramework.Entity;
-using ConnectionDesignFramework.Joint.Steel;
-using ConnectionDesignFramework.ModelDB;
 
 using ConnectionDesignFramework.Database;
 using SteelConnectionElements;

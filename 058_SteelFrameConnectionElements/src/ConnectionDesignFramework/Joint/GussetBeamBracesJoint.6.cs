@@ -1,12 +1,3 @@
-using Bentley.ProjectWise.ConnectionDesign.Common;
-using Bentley.ProjectWise.ConnectionDesign.Middleware.Enums;
-using Bentley.ProjectWise.ConnectionDesign.Parts.Constraint;
-using Bentley.ProjectWise.ConnectionDesign.Parts.Shape.Model.Extensions;
-using Bentley.ProjectWise.ConnectionDesign.StructuralCommon;
-using Bentley.SteelConnectionDesigner;
-using Bentley.SteelConnectionDesigner.Database;
-using Bentley.SXP.Core.Interfaces;
-using Bentley.SXP.Data.Serialization;
 
 
 namespace ConnectionDesignFramework.Joint
@@ -15,9 +6,6 @@ namespace ConnectionDesignFramework.Joint
     using System;
     using SteelFrameConnectionElements;
     using ConnectionDesignFramework.Database;
-    using ConnectionDesignFramework.BaseParts;
-    using Bentley.ProjectWise.ConnectionDesign.Common.Exceptions;
-    using Bentley.ProjectWise.ConnectionDesign.Common.Interface;
     #endregion
 
     public abstract partial class GussetBeamBracesJoint : GussetJointDXF

@@ -1,12 +1,8 @@
 using System;
 using SteelFrameConnectionElements;
-using SteelFrameConnectionElements.Constants;
 using SteelFrameConnectionElements.Connector;
-using SteelFrameConnectionElements.Database;
 using SteelFrameConnectionElements.Definitions;
-using SteelFrameConnectionElements.Definitions.DataConnector;
 using SteelFrameConnectionElements.Members;
-using SteelFrameConnectionElements.NR3DElements;
 using ConnectionDesignFramework.Database;
 using ConnectionDesignFramework.Framework;
 

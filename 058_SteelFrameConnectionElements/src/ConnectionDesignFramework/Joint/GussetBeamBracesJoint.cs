@@ -1,4 +1,3 @@
-using ConnectionDesignFramework.JType.Prequalification;
 using MathExtensions;
 using SteelFrameConnectionElements;
 using SteelFrameConnectionElements.Connector;
@@ -11,7 +10,6 @@ using System.Collections;
 using System.Collections.Generic;
 using ConnectionDesignFramework;
 using ConnectionDesignFramework.Database;
-using ConnectionDesignFramework.DXF;
 using Bentley.SXPlatform.Data;
 
 namespace ConnectionDesignFramework.Joint

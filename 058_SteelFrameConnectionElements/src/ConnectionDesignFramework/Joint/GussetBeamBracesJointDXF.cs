@@ -1,19 +1,14 @@
 using System;
 using MathExtensions;
 using Bentley.SXPlatform.Core.Drawing;
-using ConnectionDesignFramework.CommunicationReports;
 using SteelFrameConnectionElements;
 using SteelFrameConnectionElements.Connector;
-using SteelFrameConnectionElements.Constants;
 using SteelFrameConnectionElements.Definitions;
-using ConnectionDesignFramework.Exceptions;
 using SteelFrameConnectionElements.Drawing;
 using SteelFrameConnectionElements.Drawing.Dxf;
 using SteelFrameConnectionElements.Drawing._3D;
 using SteelFrameConnectionElements.Members;
-using SteelFrameConnectionElements.SubConnectors;
 using ConnectionDesignFramework.Registry;
-using ConnectionDesignFramework.Report;
 using ConnectionDesignFramework.Framework;
 
 namespace ConnectionDesignFramework.Joint
@@ -33,8 +28,8 @@ namespace ConnectionDesignFramework.Joint
         {
             UpdateMembersData();
             Dxf.PushAttrib();
-            Dxf.Disable(Element.element_forcelevel60);
-            Dxf.Disable(Element.element_text);
+            Dxf.Disable(Element.Dimension);
+            Dxf.Disable(Element.Text);
             DrawMembers_DrawColumn(Dxf);
             DrawMembers_DrawBeamLeft(Dxf);
             DrawMembers_DrawBeamRight(Dxf);

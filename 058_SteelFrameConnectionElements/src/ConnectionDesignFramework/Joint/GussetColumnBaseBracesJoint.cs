@@ -1,3 +1,4 @@
+using MathExtensions;
 using SteelFrameConnectionElements;
 using SteelFrameConnectionElements.Connector;
 using SteelFrameConnectionElements.Drawing;
@@ -5,20 +6,15 @@ using SteelFrameConnectionElements.Drawing.Dxf;
 using SteelFrameConnectionElements.Drawing.Geometry;
 using ConnectionDesignFramework;
 using ConnectionDesignFramework.Database;
-using ConnectionDesignFramework.Exceptions;
 using ConnectionDesignFramework.Framework;
-using ConnectionDesignFramework.Util;
-using Bentley.Str.Dep.MathExtensions;
 using SteelFrameConnectionElements.Members;
 using SteelFrameConnectionElements.Drawing._3D;
-using SteelFrameConnectionElements.Results;
 
 namespace ConnectionDesignFramework.Joint
 {
     using System;
     using System.Collections.Generic;
     using System.Collections;
-    using Bentley.GeometryNET.Structs;
 
     /// <summary>
     /// This is the representative class of the column base gusset joints with braces.
@@ -328,7 +324,7 @@ namespace ConnectionDesignFramework.Joint
             // The base plate diagram name is added after the base class names, so existing names
             // keep their positions in the list.
             connectorNames.AddRange(base.DxfConnectorNames());
-            connectorNames.Add("Base plate" + "-" + LanguageStrings.LanguageDXF.DxfDiagramName);
+            connectorNames.Add("Base plate" + "-" + global::SteelFrameConnectionElements.LanguageStrings.LanguageDXF.DxfDiagramName);
             return connectorNames.ToArray();
         }
 

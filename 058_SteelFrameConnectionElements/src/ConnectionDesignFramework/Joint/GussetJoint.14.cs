@@ -1,11 +1,6 @@
 using ConnectionDesignFramework;
 using ConnectionDesignFramework.Database;
-using ConnectionDesignFramework.Dimension;
 using ConnectionDesignFramework.Drawing;
-using ConnectionDesignFramework.Element;
-using ConnectionDesignFramework.Length;
-using ConnectionDesignFramework.Plate;
-using ConnectionDesignFramework.Weld;
 using SteelFrameConnectionElements;
 
 namespace ConnectionDesignFramework.Joint

@@ -1,11 +1,5 @@
-using Bentley.GeometryNET;
-using Bentley.Units;
 using MathExtensions;
-using MathExtensions.Dxf;
 using ConnectionDesignFramework.Database;
-using ConnectionDesignFramework.LoadCombination;
-using ConnectionDesignFramework.Load;
-using ConnectionDesignFramework.LimitStates;
 
 namespace ConnectionDesignFramework.Joint
 {

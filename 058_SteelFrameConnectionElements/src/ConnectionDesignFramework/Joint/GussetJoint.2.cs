@@ -2,25 +2,19 @@
 
 using System;
 
-using Bentley.GeometryNET;
 using Bentley.SXPlatform.Data;
 using MathExtensions.XYZ;
 
 using SteelFrameConnectionElements;
-using SteelFrameConnectionElements.Parameters;
 using SteelFrameConnectionElements.Design;
-using SteelFrameConnectionElements.Connection;
 using SteelFrameConnectionElements.Connector;
 using SteelFrameConnectionElements.Drawing._3D;
 using SteelFrameConnectionElements.Loads;
 using SteelFrameConnectionElements.Plates;
 using SteelFrameConnectionElements.LanguageStrings;
 
-using ConnectionDesignFramework.Design.Properties;
 using ConnectionDesignFramework.Database;
 using ConnectionDesignFramework.Design;
-using ConnectionDesignFramework.Design.Properties.Capacities.Bolts;
-using CalculationMessages;
 
 #endregion
 

@@ -6,17 +6,11 @@ using Bentley.SXPlatform.Data;
 using SteelFrameConnectionElements;
 using SteelFrameConnectionElements.Members;
 using SteelFrameConnectionElements.Connector;
-using SteelFrameConnectionElements.GeometricCurves;
-using SteelFrameConnectionElements.GeometricLocations;
 using SteelFrameConnectionElements.LanguageStrings;
 using SteelFrameConnectionElements.Drawing;
 using SteelFrameConnectionElements.Drawing._3D;
 using SteelFrameConnectionElements.Plates;
-using SteelFrameConnectionElements.Utilities;
-using SteelFrameConnectionElements.UI;
 using ConnectionDesignFramework.Database;
-using ConnectionDesignFramework.AnalysisEngine.Db;
-using ConnectionDesignFramework.Loadings;
 
 
 

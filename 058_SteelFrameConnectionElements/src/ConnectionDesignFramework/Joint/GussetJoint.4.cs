@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using System.Linq;
 using SteelFrameConnectionElements;
-using SteelFrameConnectionElements.Checks;
-using SteelFrameConnectionElements.Constructability;
 using SteelFrameConnectionElements.Drawing;
 
 namespace ConnectionDesignFramework.Joint {

@@ -1,8 +1,4 @@
 using ConnectionDesignFramework.Database;
-using ConnectionDesignFramework.Database.Shape;
-using ConnectionDesignFramework.Database.UnitWrappers;
-using ConnectionDesignFramework.AutoDesign;
-using ConnectionDesignFramework.DrawingLibrary;
 using ConnectionDesignFramework.Joint;
 
 using SteelFrameConnectionElements;

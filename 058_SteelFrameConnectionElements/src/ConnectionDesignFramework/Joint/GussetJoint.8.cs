@@ -1,5 +1,4 @@
 using ConnectionDesignFramework.Database;
-using ConnectionDesignFramework.IOMapping;
 using SteelFrameConnectionElements;
 using ConnectorPosition = SteelFrameConnectionElements.ConnectorPosition;
 

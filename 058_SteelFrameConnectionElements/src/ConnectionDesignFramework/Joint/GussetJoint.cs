@@ -192,20 +192,20 @@
 
                     //C, SC
                     case SectionShapes.C:
-                    case SectionShapes.SC: 
+                    case SectionShapes.I2C: 
                         return new TBraceCDxf(Section);
 
                     //L
                     case SectionShapes.L:
-                    case SectionShapes.LD: 
+                    case SectionShapes.T2L: 
                         return new TBraceLDxf(Section, LongSideOverGusset, BraceOSLonBeamSide);
 
                     //HSSRect
-                    case SectionShapes.HSSRect:
+                    case SectionShapes.HSS_RECT:
                         return new TBraceHSSRectDxf(Section, LongSideOverGusset);
 
                     //HSSCirc
-                    case SectionShapes.HSSCirc: 
+                    case SectionShapes.HSS_CIRC: 
                         return new TBraceHSSCircDxf(Section);
 
                     default: 

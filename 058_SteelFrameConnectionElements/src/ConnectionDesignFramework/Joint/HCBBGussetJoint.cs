@@ -2,21 +2,13 @@ using System;
 using System.Collections.Generic;
 using Bentley.Structural.Units;
 using ConnectionDesignFramework.Database;
-using ConnectionDesignFramework.Definitions.Graphics;
 using ConnectionDesignFramework.Registry;
-using ConnectionDesignFramework.Utility;
 using MathExtensions;
 using MathExtensions.XYZ;
 using SteelFrameConnectionElements;
 using SteelFrameConnectionElements.Connector;
-using SteelFrameConnectionElements.Connections.Bolted;
-using SteelFrameConnectionElements.Connections.Gussets;
-using SteelFrameConnectionElements.Connections.Gussets.Geometry;
-using SteelFrameConnectionElements.Connections.Profiles;
-using SteelFrameConnectionElements.Connections.Welded;
 using SteelFrameConnectionElements.Definitions.Elements;
 using SteelFrameConnectionElements.Definitions.Graphics;
-using SteelFrameConnectionElements.Definitions.WeldDrawing;
 using SteelFrameConnectionElements.Design;
 using SteelFrameConnectionElements.Drawing;
 using SteelFrameConnectionElements.Drawing._3D;
@@ -25,9 +17,7 @@ using SteelFrameConnectionElements.Drawing.Dxf;
 using SteelFrameConnectionElements.Drawing.Geometry;
 using SteelFrameConnectionElements.Drawing.Members;
 using SteelFrameConnectionElements.Elements;
-using SteelFrameConnectionElements.Member;
 using SteelFrameConnectionElements.Members;
-using SteelFrameConnectionElements.MemberSetters;
 
 namespace ConnectionDesignFramework.Joint
 {
@@ -54,7 +44,7 @@ namespace ConnectionDesignFramework.Joint
 		/// </summary>
 		RBoltGroupElementReportInfo CreateBoltGroupElementReportInfo(Bolt Bolt, int NRows, int NCols, double Length, int Location, string ElementLocation)
 		{
-			return new RBoltGroupElementReportInfo(Bolt.Name, Bolt.Grade, NRows, NCols, Length, Bolt.Diameter, LanguageStrings.LocationDescriptors.Description(Location), ElementLocation);
+			return new RBoltGroupElementReportInfo(Bolt.Name, Bolt.Grade, NRows, NCols, Length, Bolt.Diameter, global::SteelFrameConnectionElements.LanguageStrings.LocationDescriptors.Description(Location), ElementLocation);
 		}
 		RBoltGroupElementReportInfo[] CreateAllBoltGroupsReportInfo()
 		{
@@ -76,8 +66,8 @@ namespace ConnectionDesignFramework.Joint
 		void AddDBBoltGroups(List<RBoltGroupElementReportInfo> groups)
 		{
 			// The grip length given is the gusset thickness plus the beam's top flange thickness.
-			groups.Add(CreateBoltGroupElementReportInfo(m_frontBeamDB.Bolts, m_frontBeamDB.Nrows, m_frontBeamDB.Ncols, m_gusset.Thickness + m_frontBeam.Section.tfTop, 26, LanguageStrings.ElementLocations.BeamSide));
-			groups.Add(CreateBoltGroupElementReportInfo(m_rightBeamDB.Bolts, m_rightBeamDB.Nrows, m_rightBeamDB.Ncols, m_gusset.Thickness + m_rightBeam.Section.tfTop, 25, LanguageStrings.ElementLocations.BeamSide));
+			groups.Add(CreateBoltGroupElementReportInfo(m_frontBeamDB.Bolts, m_frontBeamDB.Nrows, m_frontBeamDB.Ncols, m_gusset.Thickness + m_frontBeam.Section.tfTop, 26, global::SteelFrameConnectionElements.LanguageStrings.ElementLocations.BeamSide));
+			groups.Add(CreateBoltGroupElementReportInfo(m_rightBeamDB.Bolts, m_rightBeamDB.Nrows, m_rightBeamDB.Ncols, m_gusset.Thickness + m_rightBeam.Section.tfTop, 25, global::SteelFrameConnectionElements.LanguageStrings.ElementLocations.BeamSide));
 		}
 		void AddCABoltGroups(List<RBoltGroupElementReportInfo> groups)
 		{
@@ -85,24 +75,24 @@ namespace ConnectionDesignFramework.Joint
 			{
 				// Each clip-angle side is reported only when it is bolted. A welded side goes to
 				// the weld list instead.
-				groups.Add(CreateBoltGroupElementReportInfo(m_frontBeamCA.BeamSideBolts, m_frontBeamCA.BeamSideBoltNrows, m_frontBeamCA.BeamSideBoltNcols, m_gusset.Thickness + m_frontBeam.Section.tw, 26, LanguageStrings.ElementLocations.BeamSide));
+				groups.Add(CreateBoltGroupElementReportInfo(m_frontBeamCA.BeamSideBolts, m_frontBeamCA.BeamSideBoltNrows, m_frontBeamCA.BeamSideBoltNcols, m_gusset.Thickness + m_frontBeam.Section.tw, 26, global::SteelFrameConnectionElements.LanguageStrings.ElementLocations.BeamSide));
 			}
 			if (m_frontBeamCA.SupportSideConnectionType == ConnectionTypes.Bolted)
 			{
-				groups.Add(CreateBoltGroupElementReportInfo(m_frontBeamCA.SupportSideBolts, m_frontBeamCA.SupportSideBoltNrows, m_frontBeamCA.SupportSideBoltNcols, m_frontBeamCA.Thickness + m_gusset.Thickness, 26, LanguageStrings.ElementLocations.SupportSide));
+				groups.Add(CreateBoltGroupElementReportInfo(m_frontBeamCA.SupportSideBolts, m_frontBeamCA.SupportSideBoltNrows, m_frontBeamCA.SupportSideBoltNcols, m_frontBeamCA.Thickness + m_gusset.Thickness, 26, global::SteelFrameConnectionElements.LanguageStrings.ElementLocations.SupportSide));
 			}
 			if (m_rightBeamCA.BeamSideConnectionType == ConnectionTypes.Bolted)
 			{
-				groups.Add(CreateBoltGroupElementReportInfo(m_rightBeamCA.BeamSideBolts, m_rightBeamCA.BeamSideBoltNrows, m_rightBeamCA.BeamSideBoltNcols, m_gusset.Thickness + m_rightBeam.Section.tw, 25, LanguageStrings.ElementLocations.BeamSide));
+				groups.Add(CreateBoltGroupElementReportInfo(m_rightBeamCA.BeamSideBolts, m_rightBeamCA.BeamSideBoltNrows, m_rightBeamCA.BeamSideBoltNcols, m_gusset.Thickness + m_rightBeam.Section.tw, 25, global::SteelFrameConnectionElements.LanguageStrings.ElementLocations.BeamSide));
 			}
 			if (m_rightBeamCA.SupportSideConnectionType == ConnectionTypes.Bolted)
 			{
-				groups.Add(CreateBoltGroupElementReportInfo(m_rightBeamCA.SupportSideBolts, m_rightBeamCA.SupportSideBoltNrows, m_rightBeamCA.SupportSideBoltNcols, m_rightBeamCA.Thickness + m_gusset.Thickness, 25, LanguageStrings.ElementLocations.SupportSide));
+				groups.Add(CreateBoltGroupElementReportInfo(m_rightBeamCA.SupportSideBolts, m_rightBeamCA.SupportSideBoltNrows, m_rightBeamCA.SupportSideBoltNcols, m_rightBeamCA.Thickness + m_gusset.Thickness, 25, global::SteelFrameConnectionElements.LanguageStrings.ElementLocations.SupportSide));
 			}
 		}
 		RWeldGroupElementReportInfo CreateWeldGroupElementReportInfo(Weld Welds, WeldTypeDraw WeldType, double WeldSize, double Length, int Location, string ElementLocation)
 		{
-			return new RWeldGroupElementReportInfo(Welds.Name, WeldType, Welds.Fexx, Length, WeldSize, LanguageStrings.LocationDescriptors.Description(Location), ElementLocation);
+			return new RWeldGroupElementReportInfo(Welds.Name, WeldType, Welds.Fexx, Length, WeldSize, global::SteelFrameConnectionElements.LanguageStrings.LocationDescriptors.Description(Location), ElementLocation);
 		}
 		/// <summary>
 		/// The weld list does not check the alignment mode. It reads the clip-angle data whether or
@@ -114,19 +104,19 @@ namespace ConnectionDesignFramework.Joint
 
 			if (m_frontBeamCA.BeamSideConnectionType == ConnectionTypes.Welded)
 			{
-				groups.Add(CreateWeldGroupElementReportInfo(m_frontBeamCA.BeamSideWeld, WeldTypeDraw.Fillet, m_frontBeamCA.BeamSideWeldSize, m_frontBeamCA.Length, 26, LanguageStrings.ElementLocations.BeamSide));
+				groups.Add(CreateWeldGroupElementReportInfo(m_frontBeamCA.BeamSideWeld, WeldTypeDraw.Fillet, m_frontBeamCA.BeamSideWeldSize, m_frontBeamCA.Length, 26, global::SteelFrameConnectionElements.LanguageStrings.ElementLocations.BeamSide));
 			}
 			if (m_frontBeamCA.SupportSideConnectionType == ConnectionTypes.Welded)
 			{
-				groups.Add(CreateWeldGroupElementReportInfo(m_frontBeamCA.SupportSideWeld, WeldTypeDraw.Fillet, m_frontBeamCA.SupportSideWeldSize, m_frontBeamCA.Length, 26, LanguageStrings.ElementLocations.SupportSide));
+				groups.Add(CreateWeldGroupElementReportInfo(m_frontBeamCA.SupportSideWeld, WeldTypeDraw.Fillet, m_frontBeamCA.SupportSideWeldSize, m_frontBeamCA.Length, 26, global::SteelFrameConnectionElements.LanguageStrings.ElementLocations.SupportSide));
 			}
 			if (m_rightBeamCA.BeamSideConnectionType == ConnectionTypes.Welded)
 			{
-				groups.Add(CreateWeldGroupElementReportInfo(m_rightBeamCA.BeamSideWeld, WeldTypeDraw.Fillet, m_rightBeamCA.BeamSideWeldSize, m_rightBeamCA.Length, 25, LanguageStrings.ElementLocations.BeamSide));
+				groups.Add(CreateWeldGroupElementReportInfo(m_rightBeamCA.BeamSideWeld, WeldTypeDraw.Fillet, m_rightBeamCA.BeamSideWeldSize, m_rightBeamCA.Length, 25, global::SteelFrameConnectionElements.LanguageStrings.ElementLocations.BeamSide));
 			}
 			if (m_rightBeamCA.SupportSideConnectionType == ConnectionTypes.Welded)
 			{
-				groups.Add(CreateWeldGroupElementReportInfo(m_rightBeamCA.SupportSideWeld, WeldTypeDraw.Fillet, m_rightBeamCA.SupportSideWeldSize, m_rightBeamCA.Length, 25, LanguageStrings.ElementLocations.SupportSide));
+				groups.Add(CreateWeldGroupElementReportInfo(m_rightBeamCA.SupportSideWeld, WeldTypeDraw.Fillet, m_rightBeamCA.SupportSideWeldSize, m_rightBeamCA.Length, 25, global::SteelFrameConnectionElements.LanguageStrings.ElementLocations.SupportSide));
 			}
 
 			return groups.ToArray();
@@ -140,8 +130,8 @@ namespace ConnectionDesignFramework.Joint
 		{
 			TElementsCollector elementsCollector = new TElementsCollector(CreateAllBoltGroupsReportInfo(), CreateAllWeldGroupsReportInfo());
 
-			connectionElementList.AddSection(m_frontBeamCA.AngleSection.Name, m_frontBeamCA.AngleMaterial.Name, m_frontBeamCA.Length, SectionShapes.Angle, LanguageStrings.LocationDescriptors.Description(26), LanguageStrings.ElementLocations.BothMembers);
-			connectionElementList.AddSection(m_rightBeamCA.AngleSection.Name, m_rightBeamCA.AngleMaterial.Name, m_rightBeamCA.Length, SectionShapes.Angle, LanguageStrings.LocationDescriptors.Description(25), LanguageStrings.ElementLocations.BothMembers);
+			connectionElementList.AddSection(m_frontBeamCA.AngleSection.Name, m_frontBeamCA.AngleMaterial.Name, m_frontBeamCA.Length, SectionShapes.L, global::SteelFrameConnectionElements.LanguageStrings.LocationDescriptors.Description(26), global::SteelFrameConnectionElements.LanguageStrings.ElementLocations.BothMembers);
+			connectionElementList.AddSection(m_rightBeamCA.AngleSection.Name, m_rightBeamCA.AngleMaterial.Name, m_rightBeamCA.Length, SectionShapes.L, global::SteelFrameConnectionElements.LanguageStrings.LocationDescriptors.Description(25), global::SteelFrameConnectionElements.LanguageStrings.ElementLocations.BothMembers);
 
 			elementsCollector.Collect(connectionElementList);
 		}
@@ -717,7 +707,7 @@ namespace ConnectionDesignFramework.Joint
 			{
 				for (int i = 0; i < Nrows; i++)
 				{
-					boltCoordinates.Add(xyz.MathXYZ.RotateAboutZ(angle, new xyz((Xstart + i * longSpacing), (Ystart - j * transvSpacing))));
+					boltCoordinates.Add(MathXYZ.RotateAboutZ(angle, new xyz((Xstart + i * longSpacing), (Ystart - j * transvSpacing))));
 				}
 			}
 
@@ -751,7 +741,7 @@ namespace ConnectionDesignFramework.Joint
 		/// </summary>
 		private double BraceConnectorTransversalEccentricity()
 		{
-			if (m_brace.Section.Shape == SectionShapes.Angle)
+			if (m_brace.Section.Shape == SectionShapes.L)
 			{
 				if (m_brace.TopConnected)
 				{
@@ -838,7 +828,7 @@ namespace ConnectionDesignFramework.Joint
 				}
 				else
 				{
-					if (m_column.Section.Shape == SectionShapes.Tube)
+					if (m_column.Section.Shape == SectionShapes.HSS_RECT)
 					{
 						d3d.Translate(ColumnRightSideDepth() / 2, 0, 0);
 					}
@@ -1231,13 +1221,13 @@ namespace ConnectionDesignFramework.Joint
 		void SetGussetDrawingColors(IDxf dxf)
 		{
 			dxf.ConnectorGeometry();
-			dxf.LineWidth(1);
+			dxf.LineWidth(LineWidth.Default);
 			dxf.Color(dxfConnectionConstants.DXF_COLOR_CONNECTION_PLATE);
 		}
 		void SetConnectorDrawingColors(IDxf dxf)
 		{
 			dxf.ConnectorGeometry();
-			dxf.LineWidth(1);
+			dxf.LineWidth(LineWidth.Default);
 			dxf.Color(dxfConnectionConstants.DXF_COLOR_CONNECTIONS);
 		}
 		void DrawBeamDXF(IDxf dxf, RDrawingBeamData beamInfo, DxfDrawingView view)
@@ -1282,7 +1272,7 @@ namespace ConnectionDesignFramework.Joint
 				}
 				else
 				{
-					if (m_column.Section.Shape == SectionShapes.Tube)
+					if (m_column.Section.Shape == SectionShapes.HSS_RECT)
 					{
 						dxf.Translate(ColumnRightSideDepth() / 2, 0);
 					}
@@ -1664,10 +1654,10 @@ namespace ConnectionDesignFramework.Joint
 			// With 2 in text and a 12 in face that is 6 + 8 = 14 in.
 			double offset = ColumnFrontSideDepth() / 2 + (4 * textSize);
 			dxf.FontSize(textSize);
-			dxf.Begin(5);
+			dxf.Begin(Element.Text);
 			dxf.TextColor(dxfConnectionConstants.DXF_COLOR_TEXT);
-			dxf.TextJustify(1, 1);
-			dxf.TextDirection(2);
+			dxf.TextJustify(HorizontalTextAlignment.Center, VerticalTextAlignment.Center);
+			dxf.TextDirection(StackedTextDirection.DOWN);
 			dxf.Text(text);
 			dxf.Vertex(position.x, position.y + offset);
 			dxf.End();
@@ -1677,10 +1667,10 @@ namespace ConnectionDesignFramework.Joint
 			dxf.PushAll();
 			try
 			{
-			    DXFText(dxf, positions.TopLeftInsertionPoint, LanguageStrings.LanguageDXF.MainViewTitle);
-			    DXFText(dxf, positions.TopCenterInsertionPoint, LanguageStrings.LanguageDXF.BeamOnColumnFlangeDetailTitle);
-			    DXFText(dxf, positions.BottomLeftInsertionPoint, LanguageStrings.LanguageDXF.GussetDetailTitle);
-			    DXFText(dxf, positions.BottomCenterInsertionPoint, LanguageStrings.LanguageDXF.BeamOnColumnWebDetailTitle);
+			    DXFText(dxf, positions.TopLeftInsertionPoint, global::SteelFrameConnectionElements.LanguageStrings.LanguageDXF.MainViewTitle);
+			    DXFText(dxf, positions.TopCenterInsertionPoint, global::SteelFrameConnectionElements.LanguageStrings.LanguageDXF.BeamOnColumnFlangeDetailTitle);
+			    DXFText(dxf, positions.BottomLeftInsertionPoint, global::SteelFrameConnectionElements.LanguageStrings.LanguageDXF.GussetDetailTitle);
+			    DXFText(dxf, positions.BottomCenterInsertionPoint, global::SteelFrameConnectionElements.LanguageStrings.LanguageDXF.BeamOnColumnWebDetailTitle);
 			}
 			finally
 			{

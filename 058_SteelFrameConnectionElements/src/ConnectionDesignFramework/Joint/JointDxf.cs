@@ -1,7 +1,6 @@
 using ConnectionDesignFramework.Database;
 using System;
 using SteelFrameConnectionElements.Drawing.Dxf;
-using SteelFrameConnectionElements.Definitions.Joint;
 
 namespace ConnectionDesignFramework.Joint {
 	/// <summary>

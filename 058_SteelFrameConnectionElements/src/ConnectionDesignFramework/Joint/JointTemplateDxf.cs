@@ -1,9 +1,7 @@
 using System;
 using Bentley.SXPlatform.Core.Drawing;
 using Bentley.Structural.Units;
-using Bentley.SXP.Core.Applications;
 using ConnectionDesignFramework.Database;
-using SteelFrameConnectionElements.RCOnnectorsOld;
 using MathExtensions.XYZ;
 using static SteelFrameConnectionElements.Drawing.Dxf.dxfConnectionConstants;
 using System.Diagnostics;
@@ -42,7 +40,7 @@ namespace ConnectionDesignFramework.Joint
             // keep their own attributes.
             m_dxf.PushAttrib();
             m_dxf.Color(Color);
-            m_dxf.Begin(Element.gcPointList);
+            m_dxf.Begin(Element.Circle);
             {
                 m_dxf.Radius(0.2 * GlobalUnitSystem.Length.In);
                 m_dxf.Vertex(0.0, 0.0);

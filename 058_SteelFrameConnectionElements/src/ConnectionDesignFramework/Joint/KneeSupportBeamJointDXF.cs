@@ -1,7 +1,6 @@
 using System;
 using Bentley.Structural.Units;
 using MathExtensions;
-using Bentley.SXP.Framework.Hooks;
 using Bentley.SXPlatform.Core.Drawing;
 using SteelFrameConnectionElements;
 using SteelFrameConnectionElements.Connector;
@@ -11,7 +10,6 @@ using SteelFrameConnectionElements.Drawing.Dxf;
 using SteelFrameConnectionElements.LanguageStrings;
 using ConnectionDesignFramework.Framework;
 using ConnectionDesignFramework.Registry;
-using ConnectionDesignFramework.Report;
 
 namespace ConnectionDesignFramework.Joint
 {

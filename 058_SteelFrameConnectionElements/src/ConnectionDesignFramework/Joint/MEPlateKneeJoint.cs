@@ -1,5 +1,4 @@
 using ConnectionDesignFramework.Database;
-using ConnectionDesignFramework.DataManager.XmlDefinitions.Report;
 using ConnectionDesignFramework.Registry;
 using MathExtensions;
 using SteelFrameConnectionElements;

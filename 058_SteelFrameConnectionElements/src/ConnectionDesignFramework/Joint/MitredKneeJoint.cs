@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
-using ConnectionDesignFramework.Tools.Geometry2D;
 
 using Bentley.GeometryNET;
 using MathExtensions;
@@ -10,9 +9,7 @@ using MathExtensions.XYZ;
 using SteelFrameConnectionElements;
 using SteelFrameConnectionElements.Definitions;
 using ConnectionDesignFramework.Database;
-using ConnectionDesignFramework.Exceptions;
 using ConnectionDesignFramework.Framework;
-using ConnectionDesignFramework.Tools;
 using SteelFrameConnectionElements.Drawing;
 using SteelFrameConnectionElements.Drawing.Bolts;
 using SteelFrameConnectionElements.Drawing.Dxf;
@@ -76,7 +73,7 @@ namespace ConnectionDesignFramework.Joint
 
         private double GetHaunchTf()
         {
-            if (HaunchSection.Shape != SectionShapes.Custom)
+            if (HaunchSection.Shape != SectionShapes.I)
                 return HaunchSection.tf;
             else
                 return HaunchSection.tfBot;
@@ -84,7 +81,7 @@ namespace ConnectionDesignFramework.Joint
 
         private double GetHaunchBf()
         {
-            if (HaunchSection.Shape != SectionShapes.Custom)
+            if (HaunchSection.Shape != SectionShapes.I)
                 return HaunchSection.bf;
             else
                 return HaunchSection.bfBot;
@@ -357,7 +354,7 @@ namespace ConnectionDesignFramework.Joint
                 bool haunchIsSymmetric = false;
 
                 // A W haunch counts as symmetric so that its own k and k1 are used.
-                if (HaunchSection.Shape == SectionShapes.W || HaunchSection.SymmetricFlanges())
+                if (HaunchSection.Shape == SectionShapes.I || HaunchSection.SymmetricFlanges())
                 {
                     haunchK = HaunchSection.k;
                     haunchK1 = HaunchSection.k1;
@@ -1633,7 +1630,7 @@ namespace ConnectionDesignFramework.Joint
 
             private double GetHaunchTf()
             {
-                if (m_haunchSection.Shape != SectionShapes.Custom)
+                if (m_haunchSection.Shape != SectionShapes.I)
                     return m_haunchSection.tf;
                 else
                     return m_haunchSection.tfBot;
@@ -2283,7 +2280,7 @@ namespace ConnectionDesignFramework.Joint
 
             private void DrawLine(DPoint3d pointA, DPoint3d pointB)
             {
-                m_dxf.Begin(SXPlatform.Core.Drawing.Element.LineSegment);
+                m_dxf.Begin(SXPlatform.Core.Drawing.Element.Lines);
 
                 try
                 {
@@ -2431,8 +2428,8 @@ namespace ConnectionDesignFramework.Joint
                 try
                 {
                     m_dxf.FontWeights(SXPlatform.Core.Drawing.FontWeights.Bold);
-                    m_dxf.FontStyle(SXPlatform.Core.Drawing.FontStyles.Regular);
-                    m_dxf.TextJustify(SXPlatform.Core.Drawing.HorizontalTextAlignment.Center, SXPlatform.Core.Drawing.VerticalTextAlignment.Baseline);
+                    m_dxf.FontStyle(SXPlatform.Core.Drawing.FontStyles.Normal);
+                    m_dxf.TextJustify(SXPlatform.Core.Drawing.HorizontalTextAlignment.Center, SXPlatform.Core.Drawing.VerticalTextAlignment.Bottom);
                     // Section and material labels are anchored at the outer bottom flange's limit
                     // point.
                     m_dxf.cdxfVariables(points[3].ToXYZ(), m_onDXFVariable, new int[2], member.SectionDXFName, member.MaterialDXFName);
@@ -2688,7 +2685,7 @@ namespace ConnectionDesignFramework.Joint
             public void Draw(IDxf dxf, TOnDxfVariable onDxfVariable)
             {
                 dxf.DimSize(m_size);
-                dxf.Begin(SXPlatform.Core.Drawing.Element.LinearDimension);
+                dxf.Begin(SXPlatform.Core.Drawing.Element.Dimension);
 
                 try
                 {

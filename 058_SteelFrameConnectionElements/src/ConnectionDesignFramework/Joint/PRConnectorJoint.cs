@@ -273,7 +273,7 @@ namespace ConnectionDesignFramework.Joint
                                             PRConnectorBeamLeV +
                                             (PRConnectorBeamNcol-1) * PRConnectorBeamSpaH;
           //It's needed due to the differences between xsections and sections in Connections
-          if (SupportPositionType == JointType.BeamToColumnWeb && GetSupportPlate().Section.Shape == SectionShapes.Square)
+          if (SupportPositionType == JointType.BeamToColumnWeb && GetSupportPlate().Section.Shape == SectionShapes.I)
             m_connector.PRConnectorLength -= (GetSupportPlate().Section.bf - GetSupportPlate().tp)/ 2;
         }
       }

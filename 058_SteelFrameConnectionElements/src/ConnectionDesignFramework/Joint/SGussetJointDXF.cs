@@ -253,8 +253,8 @@ namespace ConnectionDesignFramework.Joint
 			// The ellipse and reference elements are disabled only for this connector. PopAttrib
 			// restores them before the marker is drawn.
 			Dxf.PushAttrib();			
-			Dxf.Disable(Element.ellipse);
-			Dxf.Disable(Element.@ref);
+			Dxf.Disable(Element.Ellipse);
+			Dxf.Disable(Element.Leader);
 			// Continuous connectors are drawn without the section, whatever their type.
 			if (this.IsContinuous(ConnectorIndex))
 			{

@@ -440,7 +440,7 @@ namespace ConnectionDesignFramework.Joint
 
         private double GetSupportFlangeFreeLength()
         {
-            if (SupportSection.Shape != SectionShapes.IShape)
+            if (SupportSection.Shape != SectionShapes.I)
             {
                 return MathEx.INFINITE;
             }
@@ -554,7 +554,7 @@ namespace ConnectionDesignFramework.Joint
         {
             if (SupportSection is null || BeamSection is null)
                 return;
-            if (SupportSection.Shape != SectionShapes.IShape || BeamSection.Shape != SectionShapes.IShape)
+            if (SupportSection.Shape != SectionShapes.I || BeamSection.Shape != SectionShapes.I)
                 return;
 
             double dc1, ct, dc2, cb;
@@ -670,7 +670,7 @@ namespace ConnectionDesignFramework.Joint
         /// </summary>
         private double GetConnectedMemberThickness()
         {
-            if (GetSupportSection().Shape == SectionShapes.HSS)
+            if (GetSupportSection().Shape == SectionShapes.HSS_RECT)
             {
                 return GetSupportSection().T;
             }
@@ -1112,7 +1112,7 @@ namespace ConnectionDesignFramework.Joint
         /// </summary>
         private double GetInPlaneLength()
         {
-            if (SupportSection.Shape == SectionShapes.IShape)
+            if (SupportSection.Shape == SectionShapes.I)
             {
                 switch (SupportPositionType)
                 {
@@ -1131,7 +1131,7 @@ namespace ConnectionDesignFramework.Joint
                         throw new ArgumentException("Invalid joint type");
                 }
             }
-            else if (SupportSection.Shape == SectionShapes.HSS)
+            else if (SupportSection.Shape == SectionShapes.HSS_RECT)
             {
                 switch (SupportPositionType)
                 {
@@ -1149,7 +1149,7 @@ namespace ConnectionDesignFramework.Joint
                         throw new ArgumentException("Invalid joint type");
                 }
             }
-            else if (SupportSection.Shape == SectionShapes.CShape)
+            else if (SupportSection.Shape == SectionShapes.C)
             {
                 if (SupportPositionType == JointType.ColumnToBase)
                     return 0;
@@ -1362,7 +1362,7 @@ namespace ConnectionDesignFramework.Joint
             {
                 return true;
             }
-            else if (m_beam.Section.Shape == SectionShapes.IShape)
+            else if (m_beam.Section.Shape == SectionShapes.I)
             {
                 // Only partial plates reach here, and they are checked against the web clear depth
                 // and the copes.

@@ -93,7 +93,7 @@ namespace ConnectionDesignFramework.Joint
         /// <returns></returns>
         private double GetSupportFlangeFreeLength()
         {
-            if (SupportSection.Shape == SectionShapes.Rolled)
+            if (SupportSection.Shape == SectionShapes.I)
             {
                 switch (SupportPositionType)
                 {
@@ -121,7 +121,7 @@ namespace ConnectionDesignFramework.Joint
         {
             // Non-rolled supports give an unbounded depth. Callers adding this to other lengths
             // get INFINITE.
-            if (SupportSection.Shape != SectionShapes.Rolled)
+            if (SupportSection.Shape != SectionShapes.I)
                 return MathEx.INFINITE;
             switch (SupportPositionType)
             {
@@ -237,7 +237,7 @@ namespace ConnectionDesignFramework.Joint
 
             // Copes are only derived between two rolled sections. Other shapes keep whatever cope
             // values were set.
-            if (SupportSection.Shape != SectionShapes.Rolled || BeamSection.Shape != SectionShapes.Rolled)
+            if (SupportSection.Shape != SectionShapes.I || BeamSection.Shape != SectionShapes.I)
                 return;
 
             //In the case of extended with the beam end outside the support, the cope is not taken into account by the RSL layout
@@ -309,7 +309,7 @@ namespace ConnectionDesignFramework.Joint
         /// <returns></returns>
         private double GetStiffenerLength()
         {
-            if (SupportSection.Shape == SectionShapes.Rolled && this.SupportPositionType == JointType.BeamToColumnWeb)
+            if (SupportSection.Shape == SectionShapes.I && this.SupportPositionType == JointType.BeamToColumnWeb)
                 return SupportSection.d - SupportSection.tfTop - SupportSection.tfBot;
             return 0.0;
         }
@@ -317,7 +317,7 @@ namespace ConnectionDesignFramework.Joint
         // Calculation of the width of the transversal stiffener
         private double GetStiffenerWidth()
         {
-            if (SupportSection.Shape == SectionShapes.Rolled)
+            if (SupportSection.Shape == SectionShapes.I)
                 if (this.SupportPositionType == JointType.BeamToGirder || this.SupportPositionType == JointType.BeamToColumnWeb)
                     return (MathEx.Max(SupportSection.bfTop, SupportSection.bfBot) - SupportSection.tw) / 2.0;
             return 0.0;
@@ -331,7 +331,7 @@ namespace ConnectionDesignFramework.Joint
         {
             // The top stiffener matches the beam top flange thickness on column webs and is 0
             // otherwise. The bottom stiffener always uses the bottom flange.
-            if (SupportSection.Shape == SectionShapes.Rolled && this.SupportPositionType == JointType.BeamToColumnWeb)
+            if (SupportSection.Shape == SectionShapes.I && this.SupportPositionType == JointType.BeamToColumnWeb)
                 return BeamSection.tfTop;
             return 0.0;
         }
@@ -420,7 +420,7 @@ namespace ConnectionDesignFramework.Joint
         {
             if (this.IsBeamEndInsideSupport)
                 return 0.0;
-            if (this.SupportSection.Shape == SectionShapes.Rolled)
+            if (this.SupportSection.Shape == SectionShapes.I)
                 switch (this.SupportPositionType)
                 {
                     case JointType.BeamToColumnWeb:
@@ -490,7 +490,7 @@ namespace ConnectionDesignFramework.Joint
         {
             switch (SupportSection.Shape)
             {
-                case SectionShapes.Rolled:
+                case SectionShapes.I:
                     switch (this.SupportPositionType)
                     {
                         case JointType.BeamToGirder:
@@ -501,7 +501,7 @@ namespace ConnectionDesignFramework.Joint
                         default:
                             throw new ArgumentException("Invalid support position type");
                     }
-                case SectionShapes.Tubular:
+                case SectionShapes.HSS_RECT:
                     switch (this.SupportPositionType)
                     {
                         case JointType.BeamToGirder:
@@ -512,7 +512,7 @@ namespace ConnectionDesignFramework.Joint
                         default:
                             throw new ArgumentException("Invalid support position type");
                     }
-                case SectionShapes.Other:
+                case SectionShapes.HSS_CIRC:
                     return SupportSection.d;
                 default:
                     throw new ArgumentException("Invalid support section shape");
@@ -561,9 +561,9 @@ namespace ConnectionDesignFramework.Joint
         /// Definition of the I section with the rstheel data structure prepared in the framework
         /// </summary>
         /// <returns></returns>
-        private Design.SectionIInfo CreateBeamSectionInfo()
+        private global::SteelFrameConnectionElements.Design.SectionIInfo CreateBeamSectionInfo()
         {
-            return new Design.SectionIInfo(this.BeamSection, this.BeamFlangePosition);
+            return new global::SteelFrameConnectionElements.Design.SectionIInfo(this.BeamSection, this.BeamFlangePosition);
         }
         /// <summary>
         /// Definition of the I beam topology with the rstheel data structure prepared in the framework
@@ -671,27 +671,27 @@ namespace ConnectionDesignFramework.Joint
         /// Creation of the Weld data for the drawing
         /// </summary>
         /// <returns></returns>
-        private Drawing._3D.SinglePlateWeldDrawingInfo CreateSinglePlateWeldDrawingInfo()
+        private global::SteelFrameConnectionElements.Drawing._3D.SinglePlateWeldDrawingInfo CreateSinglePlateWeldDrawingInfo()
         {
-            return new Drawing._3D.SinglePlateWeldDrawingInfo(null, SinglePlateWeld, 0.0, SinglePlateWeldSize);
+            return new global::SteelFrameConnectionElements.Drawing._3D.SinglePlateWeldDrawingInfo(null, SinglePlateWeld, 0.0, SinglePlateWeldSize);
         }
 
         /// <summary>
         /// Creation of the bolt data for the drawing
         /// </summary>
         /// <returns></returns>
-        private Drawing._3D.SinglePlateBoltDrawingInfo CreateSinglePlateBoltDrawingInfo()
+        private global::SteelFrameConnectionElements.Drawing._3D.SinglePlateBoltDrawingInfo CreateSinglePlateBoltDrawingInfo()
         {
-            return new Drawing._3D.SinglePlateBoltDrawingInfo(SinglePlateNrow, SinglePlateNcol, BoltsPlate.Diameter, SinglePlateSpaV, SinglePlateSpaH, DistanceBoltLineWeldLine);
+            return new global::SteelFrameConnectionElements.Drawing._3D.SinglePlateBoltDrawingInfo(SinglePlateNrow, SinglePlateNcol, BoltsPlate.Diameter, SinglePlateSpaV, SinglePlateSpaH, DistanceBoltLineWeldLine);
         }
         
         /// <summary>
         /// Creation of the plate and stiffeners data for the drawing
         /// </summary>
         /// <returns></returns>
-        private Drawing._3D.SinglePlateAndStiffenerDrawingInfo CreateSinglePlateAndStiffenerDrawingInfo()
+        private global::SteelFrameConnectionElements.Drawing._3D.SinglePlateAndStiffenerDrawingInfo CreateSinglePlateAndStiffenerDrawingInfo()
         {
-            return new Drawing._3D.SinglePlateAndStiffenerDrawingInfo(SinglePlateType, SinglePlateTp, ShearPlateBeamLength, ShearPlateSupportLength, ShearPlateBeamWidth, ShearPlateSupportWidth, 
+            return new global::SteelFrameConnectionElements.Drawing._3D.SinglePlateAndStiffenerDrawingInfo(SinglePlateType, SinglePlateTp, ShearPlateBeamLength, ShearPlateSupportLength, ShearPlateBeamWidth, ShearPlateSupportWidth, 
                 SinglePlateLeH, SinglePlateLeV, GetDistTopEdge(), DistTopEdge, DoublePlate, IsStandardSinglePlate, IsExtendedSinglePlate, IsValidStiffener(),
                 GetStiffenerWidth(), GetStiffenerLength(), GetTopStiffenerThickness(), GetBottomStiffenerThickness(), StiffenPlate);
         }
@@ -700,9 +700,9 @@ namespace ConnectionDesignFramework.Joint
         /// Creation of the joint member data for the drawing
         /// </summary>
         /// <returns></returns>
-        private Drawing._3D.SinglePlateMembersDrawingInfo CreateSinglePlateMembersDrawingInfo()
+        private global::SteelFrameConnectionElements.Drawing._3D.SinglePlateMembersDrawingInfo CreateSinglePlateMembersDrawingInfo()
         {
-            return new Drawing._3D.SinglePlateMembersDrawingInfo(BeamConnectionType, SupportConnectionType, SupportSection, BeamSection, m_copeData, SlopeAngle, SkewAngle, HorizontalEccentricity, GetBeamVerticalEccentricityForDrawing(), Setback, DoublePlate, SupportPositionType, RotationAngle, UserBeamThickness, GetBeamLengthOverSupport(), SinglePlateBeveledEdge, GetExtendedPlateSupportSideEccentricity(), IsBeamEndInsideSupport, GetVerticalTranslate(), GetSupportExtraOffset(), GetConnectedMemberThickness(), MomentConnection, GetShearPlateSupportSideEccentricity());
+            return new global::SteelFrameConnectionElements.Drawing._3D.SinglePlateMembersDrawingInfo(BeamConnectionType, SupportConnectionType, SupportSection, BeamSection, m_copeData, SlopeAngle, SkewAngle, HorizontalEccentricity, GetBeamVerticalEccentricityForDrawing(), Setback, DoublePlate, SupportPositionType, RotationAngle, UserBeamThickness, GetBeamLengthOverSupport(), SinglePlateBeveledEdge, GetExtendedPlateSupportSideEccentricity(), IsBeamEndInsideSupport, GetVerticalTranslate(), GetSupportExtraOffset(), GetConnectedMemberThickness(), MomentConnection, GetShearPlateSupportSideEccentricity());
         }
 
         /// <summary>
@@ -744,7 +744,7 @@ namespace ConnectionDesignFramework.Joint
         /// Gathering the Data to draw the beam
         /// </summary>
         /// <returns></returns>
-        private Drawing.RDrawingBeamData GetBeamDrawingData()
+        private global::SteelFrameConnectionElements.Drawing.RDrawingBeamData GetBeamDrawingData()
         {
             // A Standard plate with the end outside offsets the beam by the setback alone. Other
             // cases also clear the support flange overhang.
@@ -752,9 +752,9 @@ namespace ConnectionDesignFramework.Joint
             double objectDimension = addSetBack ? Setback : GetSupportExtraOffset() + Setback;
             // The beam origin is shifted sideways by offset times tan(skew) and raised by the
             // slope over that offset, on top of the girder vertical eccentricity.
-            Drawing.REccentricity eccentricity = new Drawing.REccentricity(HorizontalEccentricity + objectDimension * MathEx.TanDeg(-SkewAngle), GetBeamVerticalEccentricityForDrawing() + objectDimension / MathEx.CosDeg(-SkewAngle) * MathEx.TanDeg(SlopeAngle), objectDimension);
+            global::SteelFrameConnectionElements.Drawing.REccentricity eccentricity = new global::SteelFrameConnectionElements.Drawing.REccentricity(HorizontalEccentricity + objectDimension * MathEx.TanDeg(-SkewAngle), GetBeamVerticalEccentricityForDrawing() + objectDimension / MathEx.CosDeg(-SkewAngle) * MathEx.TanDeg(SlopeAngle), objectDimension);
             
-            return new Drawing.RDrawingBeamData(CreateBeamSectionInfo(), eccentricity, GetSupportBeamJointGeometry().BeamDrawingLength, 0.0,
+            return new global::SteelFrameConnectionElements.Drawing.RDrawingBeamData(CreateBeamSectionInfo(), eccentricity, GetSupportBeamJointGeometry().BeamDrawingLength, 0.0,
                 SlopeAngle, SkewAngle, false, 0, SteelFrameConnectionElements.PlateDirection.NotConsidered, BeamFlangePosition);
         }
 
@@ -775,11 +775,11 @@ namespace ConnectionDesignFramework.Joint
         /// Collect support drawing data for drawing the support
         /// </summary>
         /// <returns></returns>
-        private Drawing.RDrawingSupportData GetSupportDrawingData()
+        private global::SteelFrameConnectionElements.Drawing.RDrawingSupportData GetSupportDrawingData()
         {
-                Drawing.REccentricity eccentricity = new Drawing.REccentricity(0, GetSupportVerticalEccentricityForDrawing(), 0);
+                global::SteelFrameConnectionElements.Drawing.REccentricity eccentricity = new global::SteelFrameConnectionElements.Drawing.REccentricity(0, GetSupportVerticalEccentricityForDrawing(), 0);
 
-                return new Drawing.RDrawingSupportData(SupportSection, eccentricity, GetSupportBeamJointGeometry().SupportDrawingLength, 0.0, 0, 
+                return new global::SteelFrameConnectionElements.Drawing.RDrawingSupportData(SupportSection, eccentricity, GetSupportBeamJointGeometry().SupportDrawingLength, 0.0, 0, 
                     SteelFrameConnectionElements.PlateDirection.NotConsidered, SupportFlangePosition);
         }
 
@@ -787,9 +787,9 @@ namespace ConnectionDesignFramework.Joint
         /// Collect the rotational support and beam data to draw
         /// </summary>
         /// <returns></returns>
-        private Drawing.TSupportBeamMembersDataToDraw GetJointMembersDataToDraw()
+        private global::SteelFrameConnectionElements.Drawing.TSupportBeamMembersDataToDraw GetJointMembersDataToDraw()
         {
-            Drawing.TSupportBeamMembersDataToDraw JointMembers = new Drawing.TSupportBeamMembersDataToDraw(this.GetBeamDrawingData(), this.GetSupportDrawingData(), this.SupportPositionType);
+            global::SteelFrameConnectionElements.Drawing.TSupportBeamMembersDataToDraw JointMembers = new global::SteelFrameConnectionElements.Drawing.TSupportBeamMembersDataToDraw(this.GetBeamDrawingData(), this.GetSupportDrawingData(), this.SupportPositionType);
             // Copes must be attached after construction so both drawings cut the beam.
             JointMembers.AssignCoped(CreateCopedData());
             return JointMembers;
@@ -801,18 +801,18 @@ namespace ConnectionDesignFramework.Joint
         /// Draw the supporting members
         /// </summary>
         /// <param name="d3d"></param>
-        private void Draw3DMembers(Drawing._3D.Id3d d3d)
+        private void Draw3DMembers(global::SteelFrameConnectionElements.Drawing._3D.Id3d d3d)
         {
-            new Drawing._3D.TPrismaticSupportBeamJointDraw3D(d3d, GetJointMembersDataToDraw()).Draw();
+            new global::SteelFrameConnectionElements.Drawing._3D.TPrismaticSupportBeamJointDraw3D(d3d, GetJointMembersDataToDraw()).Draw();
         }
 
         /// <summary>
         /// Draw the connectors and bolts
         /// </summary>
         /// <param name="d3d"></param>
-        private void Draw3DConnectors(Drawing._3D.Id3d d3d)
+        private void Draw3DConnectors(global::SteelFrameConnectionElements.Drawing._3D.Id3d d3d)
         {
-            new Drawing._3D.SinglePlateConnectorDraw3D(CreateSinglePlateMembersDrawingInfo(), CreateSinglePlateAndStiffenerDrawingInfo(), CreateSinglePlateBoltDrawingInfo(), CreateSinglePlateWeldDrawingInfo()).DrawSupportPointView(d3d);
+            new global::SteelFrameConnectionElements.Drawing._3D.SinglePlateConnectorDraw3D(CreateSinglePlateMembersDrawingInfo(), CreateSinglePlateAndStiffenerDrawingInfo(), CreateSinglePlateBoltDrawingInfo(), CreateSinglePlateWeldDrawingInfo()).DrawSupportPointView(d3d);
         }
 
 
@@ -820,7 +820,7 @@ namespace ConnectionDesignFramework.Joint
         /// Draw the supporting members from 3D perspective
         /// </summary>
         /// <param name="d3d"></param>
-        private void DrawMembersAndConnectors(Drawing._3D.Id3d d3d)
+        private void DrawMembersAndConnectors(global::SteelFrameConnectionElements.Drawing._3D.Id3d d3d)
         {
             Draw3DMembers(d3d);
 
@@ -836,9 +836,9 @@ namespace ConnectionDesignFramework.Joint
         /// Draw the joint members in the dxf drawing
         /// </summary>
         /// <param name="Dxf"></param>
-        private void DrawDxfMembers(Drawing.Dxf.IDxf Dxf, out Definitions.Graphics.RViewPositionsDXF ViewPositionsDXF)
+        private void DrawDxfMembers(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf, out Definitions.Graphics.RViewPositionsDXF ViewPositionsDXF)
         {
-            Drawing.TSupportBeamMembersDataToDraw JointMembers = this.GetJointMembersDataToDraw();
+            global::SteelFrameConnectionElements.Drawing.TSupportBeamMembersDataToDraw JointMembers = this.GetJointMembersDataToDraw();
             PrismaticSupportBeamJointDXF drawingConnector = new PrismaticSupportBeamJointDXF(Dxf, JointMembers, this.IsColumnEnd, this.OnDxfVariable);
             // The front view is hidden when the beam is sloped or skewed.
             if (Math.Abs(SlopeAngle) > MathEx.ZERO || Math.Abs(SkewAngle) > MathEx.ZERO)
@@ -854,7 +854,7 @@ namespace ConnectionDesignFramework.Joint
         /// Draw the connector in the Dxf drawing
         /// </summary>
         /// <param name="Dxf"></param>
-        private void DrawDxfConnector(Drawing.Dxf.IDxf Dxf, Definitions.Graphics.RViewPositionsDXF viewPositions)
+        private void DrawDxfConnector(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf, Definitions.Graphics.RViewPositionsDXF viewPositions)
         {
             Connector.TConnectorTemplateDXF drawingConnector =
                 new Connector.SingleAndExtendedPlateConnectorDXF(Dxf, viewPositions , CreateSinglePlateMembersDrawingInfo(),
@@ -882,7 +882,7 @@ namespace ConnectionDesignFramework.Joint
         {
             switch (SupportSection.Shape)
             {
-                case SectionShapes.Rolled:
+                case SectionShapes.I:
                     switch (this.SupportPositionType)
                     {
                         case JointType.BeamToGirder:
@@ -898,7 +898,7 @@ namespace ConnectionDesignFramework.Joint
                         default:
                             throw new ArgumentException("Invalid joint type");
                     }
-                case SectionShapes.Tubular:
+                case SectionShapes.HSS_RECT:
                     switch (this.SupportPositionType)
                     {
                         case JointType.BeamToGirder:
@@ -911,7 +911,7 @@ namespace ConnectionDesignFramework.Joint
                         default:
                             throw new ArgumentException("Invalid joint type");
                     }
-                case SectionShapes.Other:
+                case SectionShapes.HSS_CIRC:
                     if (SupportPositionType == JointType.ColumnToBase)
                         return 0.0;
                     return SupportSection.d;
@@ -928,7 +928,7 @@ namespace ConnectionDesignFramework.Joint
             // overhang it crosses.
             if (!this.IsBeamEndInsideSupport) 
                 length += GetSupportFlangeFreeLength();
-            ConnectionElementList.AddPlate(m_material.Name, this.Description, this.ShearPlateBeamLength, length, m_singlePlateTp, LanguageStrings.LocationDescriptors.Description(2), LanguageStrings.ElementLocations.SupportSide);
+            ConnectionElementList.AddPlate(m_material.Name, this.Description, this.ShearPlateBeamLength, length, m_singlePlateTp, global::SteelFrameConnectionElements.LanguageStrings.LocationDescriptors.Description(2), global::SteelFrameConnectionElements.LanguageStrings.ElementLocations.SupportSide);
         }
 
         private void AddBasicPlatesElement(Elements.TConnectionElementList ConnectionElementList)
@@ -937,13 +937,13 @@ namespace ConnectionDesignFramework.Joint
             double offset = m_beamSection.tw + m_singlePlateTp;
 
             ConnectionElementList.AddBoltGroup(m_shearPlateBolt.Name, m_shearPlateBolt.Grade, m_shearPlateNrow, m_shearPlateNcol, offset, m_shearPlateBolt.Diameter,
-                                               LanguageStrings.LocationDescriptors.Description(2), LanguageStrings.ElementLocations.BeamSide);
-            Drawing._3D.SinglePlateWeldDrawingInfo weldInformation = CreateSinglePlateWeldDrawingInfo();
+                                               global::SteelFrameConnectionElements.LanguageStrings.LocationDescriptors.Description(2), global::SteelFrameConnectionElements.LanguageStrings.ElementLocations.BeamSide);
+            global::SteelFrameConnectionElements.Drawing._3D.SinglePlateWeldDrawingInfo weldInformation = CreateSinglePlateWeldDrawingInfo();
             double length = this.SinglePlateLength;
             if(StiffenPlate)
                 length = 2 * GetSupportFlangeFreeLength() + GetWeldedFreeDepth();
             ConnectionElementList.AddWeldGroup(weldInformation.SinglePlateSupportWeld.Name, SteelFrameConnectionElements.WeldTypeDrawExtension.GetConvertedWeldTypeDraw(SteelFrameConnectionElements.WeldTypeDraw.Fillet),
-                                               weldInformation.SinglePlateSupportWeld.Fexx, length * 2.0, weldInformation.SinglePlateSupportWeldSize, LanguageStrings.LocationDescriptors.Description(2), LanguageStrings.ElementLocations.SupportSide);
+                                               weldInformation.SinglePlateSupportWeld.Fexx, length * 2.0, weldInformation.SinglePlateSupportWeldSize, global::SteelFrameConnectionElements.LanguageStrings.LocationDescriptors.Description(2), global::SteelFrameConnectionElements.LanguageStrings.ElementLocations.SupportSide);
 
         }
 
@@ -993,7 +993,7 @@ namespace ConnectionDesignFramework.Joint
         /// </summary>
         /// <param name="d3d"></param>
         [Rendering3DMethod]
-        public void Render3D(Drawing._3D.Id3d d3d, bool DrawMembers)
+        public void Render3D(global::SteelFrameConnectionElements.Drawing._3D.Id3d d3d, bool DrawMembers)
         {
             // Without members, only the plate, bolts and welds are drawn.
             if (DrawMembers)
@@ -1008,7 +1008,7 @@ namespace ConnectionDesignFramework.Joint
         /// <param name="Dxf"></param>
         /// <param name="Index"></param>
         [RenderingDxfMethod]
-        public void RenderDxf(Drawing.Dxf.IDxf Dxf, int Index)
+        public void RenderDxf(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf, int Index)
         {
             Definitions.Graphics.RViewPositionsDXF viewPositions;
             // Members are drawn first because their view positions place the connector.
@@ -1149,7 +1149,7 @@ namespace ConnectionDesignFramework.Joint
                         return true;
                     return !IsStiffenPlateApplicable(SinglePlateType) && this.SinglePlateNcol < 2;
                 }
-                if (SupportSection.Shape == SectionShapes.Rolled)
+                if (SupportSection.Shape == SectionShapes.I)
                 {
                     // Only web and girder positions can honour the stored inside flag on a rolled
                     // support. Flange joints always fall back to the Standard test.
@@ -1806,7 +1806,7 @@ namespace ConnectionDesignFramework.Joint
             {
                 // This is true in many cases, including whenever no stiffener is set or the
                 // support is non-rolled. It can be true together with IsExtendedSinglePlate.
-                return (this.SinglePlateType == SinglePlateTypes.Standard || this.IsExtendedPlateInsideSupport(this.SinglePlateType) || !this.m_stiffenPlate || this.SupportSection.Shape != SectionShapes.Rolled);
+                return (this.SinglePlateType == SinglePlateTypes.Standard || this.IsExtendedPlateInsideSupport(this.SinglePlateType) || !this.m_stiffenPlate || this.SupportSection.Shape != SectionShapes.I);
             }
         }
 
@@ -1968,7 +1968,7 @@ namespace ConnectionDesignFramework.Joint
         {
             get
             {
-                if (SupportSection.Shape != SectionShapes.Rolled)
+                if (SupportSection.Shape != SectionShapes.I)
                     return 0.0;
                 return MathEx.Max(SupportSection.bfTop, SupportSection.bfBot) / 2.0 - SupportSection.tw / 2.0;
             }
@@ -2279,7 +2279,7 @@ namespace ConnectionDesignFramework.Joint
         /// <returns></returns>
         public bool CheckConnectorFitInBeam()
         {
-            if (BeamSection.Shape != SectionShapes.Rolled)
+            if (BeamSection.Shape != SectionShapes.I)
                 throw new InvalidOperationException("Joint supports only I shaped beams");
             return SteelFrameConnectionElements.WarningsChecks.ConnectorFitInBeam(CreateGeometricLimits(), BeamSection.T, BeamSection.Depth, m_copeData.TopCopeDepth, m_copeData.BottomCopeDepth);
         }
@@ -2303,7 +2303,7 @@ namespace ConnectionDesignFramework.Joint
             AdjustBeamCoped();
             // For non-rolled supports the bolt-line-to-weld-line distance keeps its previous
             // value.
-            if (SupportSection.Shape != SectionShapes.Rolled)
+            if (SupportSection.Shape != SectionShapes.I)
                 return;
             // An unstiffened plate that is not standard, with the beam end outside, must reach
             // past the support flange. The bolt line is pushed out by the free flange length plus

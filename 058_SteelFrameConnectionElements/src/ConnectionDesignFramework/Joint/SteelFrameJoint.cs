@@ -1,18 +1,9 @@
 using Bentley.Structural.Units;
 using ConnectionDesignFramework.Database;
-using ConnectionDesignFramework.Design.Checks;
 using ConnectionDesignFramework.Framework;
 using ConnectionDesignFramework.Registry;
-using ConnectionDesignFramework.Tools;
 using MathExtensions.XYZ;
 using System;
-using ConnectionDesignFramework.Global;
-using Bentley.SXP.Common.General.Utilities;
-using Bentley.Structural.Units.UnitsClasses.MeasurementTypes;
-using Bentley.SXP.Data.Database;
-using Bentley.Math.Utils;
-using SteelFrameConnectionElements.Database;
-using Bentley.SXP.Data;
 using SteelFrameConnectionElements.Drawing._3D;
 using SteelFrameConnectionElements.Drawing.Dxf;
 using SteelFrameConnectionElements.Definitions.Graphics;
@@ -22,7 +13,6 @@ using SteelFrameConnectionElements.Definitions.Elements;
 using SteelFrameConnectionElements.Drawing;
 using SteelFrameConnectionElements.Plates;
 using SteelFrameConnectionElements.Design;
-using ConnectionDesignFramework.Registry.UI;
 
 namespace ConnectionDesignFramework.Joint
 {

@@ -174,7 +174,7 @@ namespace ConnectionDesignFramework.Joint
         }
         protected bool IsRectangularColumn()
         {
-            return m_support.Section.Shape == SectionShapes.Rectangle;
+            return m_support.Section.Shape == SectionShapes.HSS_RECT;
         }
         protected double GetHorizontalEccentricity()
         {
@@ -296,7 +296,7 @@ namespace ConnectionDesignFramework.Joint
             // A wide-flange support holds the beam end inside only for a web or default position,
             // and only when the connector reports it. Every other section shape always counts as
             // inside.
-            if (SupportSection.Shape == SectionShapes.Wideflange)
+            if (SupportSection.Shape == SectionShapes.I)
             {
                 JointType[] supportPositionTypeList = {
 					JointType.BeamToColumnWeb,
@@ -649,7 +649,7 @@ namespace ConnectionDesignFramework.Joint
 		private double GetDistanceStartSupportToWebSupport()
 		{
 			// For a wide flange the web is at mid-width. Other shapes use the full width.
-			if (SupportSection.Shape != SectionShapes.Wideflange)
+			if (SupportSection.Shape != SectionShapes.I)
 			{
 				return Support.SectionWidth;
 			}

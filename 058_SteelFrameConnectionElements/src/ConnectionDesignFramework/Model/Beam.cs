@@ -191,7 +191,7 @@ namespace ConnectionDesignFramework.Model
 
             // Flange symmetry only decides equality for W sections, since other shapes have no
             // separate top and bottom flanges here.
-            if (localSection.Shape == SectionShapes.WSection)
+            if (localSection.Shape == SectionShapes.I)
             {
                 if(localSection.SymmetricFlanges() != otherSection.SymmetricFlanges())
                     return false;

@@ -173,10 +173,10 @@ namespace ConnectionDesignFramework.Model
 
                 if (localSection == null)
                     return false;
-                if (localSection.Shape != SectionShapes.WSection)
+                if (localSection.Shape != SectionShapes.I)
                     return true;
 
-                if(localSection.Shape == SectionShapes.WSection && (localSection.tfTop.IsEqual(localSection.tfBot) && localSection.bfTop.IsEqual(localSection.bfBot)))
+                if(localSection.Shape == SectionShapes.I && (localSection.tfTop.IsEqual(localSection.tfBot) && localSection.bfTop.IsEqual(localSection.bfBot)))
                     return true;
                 return false;
             }

@@ -59,7 +59,7 @@ namespace ConnectionDesignFramework.Model
         /// Only kinds that some template provides count, so asking for shear, moment and combined
         /// with no combined template yields the shear and moment set.
         /// </summary>
-        private IAssigner CreateAssignerByConnectorTypes(SteelFrameConnectionElements.ConnectorType [] ValidConnectorTypes)
+        private IAssigner CreateAssignerByConnectorTypes(global::SteelFrameConnectionElements.ConnectorType [] ValidConnectorTypes)
         {
             HashSet<ConnectorType> connectorTypes;
             ConnectionClassTemplate[] acceptedTemplates;

@@ -1,11 +1,7 @@
 using System;
-using Bentley.Structural.Analysis.ModelObjects;
 using Bentley.SXPlatform.Core;
 using ConnectionDesignFramework.Database;
-using ConnectionDesignFramework.Math;
 using ConnectionDesignFramework.Model;
-using ConnectionDesignFramework.Utilities;
-using MathExtensions.XY;
 
 namespace ConnectionDesignFramework.Model
 {

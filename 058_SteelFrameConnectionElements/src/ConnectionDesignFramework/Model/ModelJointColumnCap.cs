@@ -1,14 +1,8 @@
 using System;
-using Bentley.Structural.Analysis.ModelObjects;
 using ConnectionDesignFramework.Database;
-using ConnectionDesignFramework.Diagnostics;
 using ConnectionDesignFramework.Framework;
-using ConnectionDesignFramework.Math;
 using ConnectionDesignFramework.Model;
-using ConnectionDesignFramework.Units;
-using ConnectionDesignFramework.Utilities;
 using MathExtensions;
-using MathExtensions.XY;
 using MathExtensions.XYZ;
 using SteelFrameConnectionElements;
 

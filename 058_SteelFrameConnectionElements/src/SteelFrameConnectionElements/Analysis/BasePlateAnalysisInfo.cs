@@ -5,7 +5,6 @@ using MathExtensions.Solvers;
 using MathExtensions.XYZ;
 
 using Bentley.Structural.Units;
-using ConnectionDesignFramework.API.RepStringManaging;
 
 namespace SteelFrameConnectionElements.Analysis
 {

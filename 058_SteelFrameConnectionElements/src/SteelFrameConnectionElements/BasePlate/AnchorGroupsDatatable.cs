@@ -1,6 +1,5 @@
 using MathExtensions.XYZ;
 using System;
-using Bentley.GeometryNET;
 using Bentley.Structural.Units;
 using ConnectionDesignFramework.Reports;
 

@@ -1,5 +1,4 @@
 using MathExtensions.XYZ;
-using Bentley.GeometryNET;
 
 namespace SteelFrameConnectionElements.BasePlate
 {

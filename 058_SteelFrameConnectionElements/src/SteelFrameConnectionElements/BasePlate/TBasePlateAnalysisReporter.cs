@@ -1,16 +1,12 @@
 using System;
 using System.IO;
-using Bentley.GeometryNET.Linear;
 using Bentley.SXPlatform.Core;
 using Bentley.SXPlatform.Core.Drawing;
 using ConnectionDesignFramework.Database;
-using ConnectionDesignFramework.Databases;
 using ConnectionDesignFramework.Design;
 using ConnectionDesignFramework.Framework;
 using ConnectionDesignFramework.Reports;
-using ConnectionDesignFramework.STAAD;
 using SteelFrameConnectionElements.Definitions;
-using SteelFrameConnectionElements.Definitions.Geometry;
 using SteelFrameConnectionElements.Definitions.Graphics;
 using SteelFrameConnectionElements.Loads;
 using SteelFrameConnectionElements.Drawing._2D;

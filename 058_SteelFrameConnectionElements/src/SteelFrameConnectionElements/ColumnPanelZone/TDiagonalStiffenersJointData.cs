@@ -1,7 +1,7 @@
 namespace SteelFrameConnectionElements.ColumnPanelZone
 {
     using ConnectionDesignFramework.Database;
-    using SteelFrameConnectionElements.Definitions.Elements;
+    using global::SteelFrameConnectionElements.Definitions.Elements;
 
     /// <summary>
     /// Holds the plate sizes, material and weld settings for the diagonal stiffeners of the panel

@@ -2,7 +2,7 @@ namespace SteelFrameConnectionElements.ColumnPanelZone
 {
     using Bentley.Structural.Units;
     using ConnectionDesignFramework.Database;
-    using SteelFrameConnectionElements.Definitions.Elements;
+    using global::SteelFrameConnectionElements.Definitions.Elements;
 
     /// <summary>
     /// Holds the stiffener sizes, material and weld settings for the Morris stiffener. The corner

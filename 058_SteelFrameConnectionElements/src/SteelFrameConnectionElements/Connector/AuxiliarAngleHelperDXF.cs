@@ -12,7 +12,7 @@ namespace SteelFrameConnectionElements.Connector
     /// </summary>
     class AuxiliarAngleHelperDXF : TConnectorTemplateDXF
     {
-        readonly SteelFrameConnectionElements.Drawing.Dxf.IDxf m_dxf;
+        readonly global::SteelFrameConnectionElements.Drawing.Dxf.IDxf m_dxf;
         readonly RViewPositionsDXF m_viewPositions;
         readonly AngleBasicGeometryInfo m_angleInfo;
         readonly REccentricity m_eccentricity;
@@ -28,7 +28,7 @@ namespace SteelFrameConnectionElements.Connector
         /// The topAngle names are kept as given. Both sides start unbolted until an Add method is
         /// called.
         /// </summary>
-        public AuxiliarAngleHelperDXF(SteelFrameConnectionElements.Drawing.Dxf.IDxf dxf, RViewPositionsDXF viewPositions, AngleBasicGeometryInfo topAngleInfo, REccentricity topAngleEccentricity, bool isAuxiliarAngleHorizontal) : base(dxf)
+        public AuxiliarAngleHelperDXF(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf dxf, RViewPositionsDXF viewPositions, AngleBasicGeometryInfo topAngleInfo, REccentricity topAngleEccentricity, bool isAuxiliarAngleHorizontal) : base(dxf)
         {
             m_dxf = dxf;
             m_viewPositions = viewPositions;

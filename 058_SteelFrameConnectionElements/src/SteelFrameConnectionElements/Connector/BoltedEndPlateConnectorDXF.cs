@@ -1,5 +1,4 @@
 using ConnectionDesignFramework.Database;
-using ConnectionDesignFramework.DesignApi;
 using ConnectionDesignFramework.Framework;
 
 using MathExtensions;

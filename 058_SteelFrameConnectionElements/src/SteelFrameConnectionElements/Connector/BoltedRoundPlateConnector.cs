@@ -1,5 +1,4 @@
 using MathExtensions;
-using SteelFrameConnectionElements.Definitions.Plates;
 using SteelFrameConnectionElements.Definitions.Elements;
 using System;
 using SteelFrameConnectionElements.Drawing;

@@ -4,7 +4,6 @@ using System;
 using SteelFrameConnectionElements.LanguageStrings;
 using SteelFrameConnectionElements.Definitions.Connectors;
 using SteelFrameConnectionElements.Drawing.Dxf;
-using SteelFrameConnectionElements.Tools;
 using Bentley.Structural.Units;
 using SteelFrameConnectionElements.Plates;
 
@@ -299,7 +298,7 @@ namespace SteelFrameConnectionElements.Connector
                     // The detail is placed three plate widths below the current origin, and its
                     // geometry a further 6 in under the title.
                     Dxf.Translate(0, -DrawingInfo.BoltedPlateWidth * 3);
-                    Dxf.TextJustify(Bentley.SXPlatform.Core.Drawing.HorizontalTextAlignment.Middle, Bentley.SXPlatform.Core.Drawing.VerticalTextAlignment.Bottom);
+                    Dxf.TextJustify(Bentley.SXPlatform.Core.Drawing.HorizontalTextAlignment.Center, Bentley.SXPlatform.Core.Drawing.VerticalTextAlignment.Bottom);
                     Dxf.dxfMainTitleViews(LanguageDXF.FrontViewTitle);
                     Dxf.Translate(0, -6 * GlobalUnitSystem.Length.In);
                     DrawDetailConnector(Dxf);

@@ -2,10 +2,6 @@ using System;
 using Bentley.SXPlatform.Core.Drawing;
 using ConnectionDesignFramework.Database;
 using MathExtensions;
-using ConnectionDesignFramework.CustomExceptions;
-using SteelFrameConnectionElements.CommonGraphics.Base;
-using SteelFrameConnectionElements.CommonGraphics.Fundamentals;
-using SteelFrameConnectionElements.CommonGraphics.Parameters;
 using SteelFrameConnectionElements.Drawing._3D;
 using SteelFrameConnectionElements.Drawing.Dxf;
 using SteelFrameConnectionElements.Drawing.WeldedPlate;
@@ -91,8 +87,8 @@ namespace SteelFrameConnectionElements.Connector
             // Horizontal reach of the leader depends on the support shape. An I-shape uses the
             // flange width. An HSS uses a when the beam frames into the column web and b
             // otherwise. Any other shape gives 0.
-            double x = ((m_membersInfo.SectionSupport.Shape == SectionShapes.IShape) ? m_membersInfo.SectionSupport.bfTop :
-                        ((m_membersInfo.SectionSupport.Shape == SectionShapes.HSSShape) ? ((m_membersInfo.SupportPositionType == JointType.BeamToColumnWeb) ? m_membersInfo.SectionSupport.a : m_membersInfo.SectionSupport.b) : 0));
+            double x = ((m_membersInfo.SectionSupport.Shape == SectionShapes.I) ? m_membersInfo.SectionSupport.bfTop :
+                        ((m_membersInfo.SectionSupport.Shape == SectionShapes.HSS_RECT) ? ((m_membersInfo.SupportPositionType == JointType.BeamToColumnWeb) ? m_membersInfo.SectionSupport.a : m_membersInfo.SectionSupport.b) : 0));
             // Depths are divided by cos(slope) because a sloped beam cut by a vertical plane shows
             // a taller section. With d = 20, the top flange point sits at y = 10 for slope 0 and
             // at y = 20 for slope 60. The bottom flange point is raised by tfTop so the arrow
@@ -104,7 +100,7 @@ namespace SteelFrameConnectionElements.Connector
 
         private XYZ[] GetLateralViewWeldsDimBeamFlangePoints(bool topFlange)
         {
-            double x = ((m_membersInfo.SectionSupport.Shape == SectionShapes.IShape) ? (m_membersInfo.SectionSupport.bfTop /2) :
+            double x = ((m_membersInfo.SectionSupport.Shape == SectionShapes.I) ? (m_membersInfo.SectionSupport.bfTop /2) :
                         ((m_membersInfo.SupportPositionType == JointType.BeamToColumnWeb) ? m_membersInfo.SectionSupport.Depth : m_membersInfo.SectionSupport.Width));
             return new XYZ[]{new XYZ(0, (topFlange ? 1 : -1) * m_membersInfo.SectionBeam.d / 2 / MathEx.CosDeg(m_membersInfo.SlopeAngle) + (topFlange ? 0 : m_membersInfo.SectionBeam.tfTop)),
                                                  new XYZ(m_membersInfo.SectionBeam.bfTop / 4 + x, (topFlange ? 1 : -1) * m_membersInfo.SectionBeam.d / 2 / MathEx.CosDeg(m_membersInfo.SlopeAngle) + 5 * GlobalUnitSystem.Length.In)
@@ -130,7 +126,7 @@ namespace SteelFrameConnectionElements.Connector
 
         private bool IsValidExtentionPlate()
         {
-            return (m_membersInfo.SupportPositionType == JointType.BeamToColumnWeb && m_membersInfo.SectionSupport.Shape == SectionShapes.IShape);
+            return (m_membersInfo.SupportPositionType == JointType.BeamToColumnWeb && m_membersInfo.SectionSupport.Shape == SectionShapes.I);
         }
 
         private bool IsExtentionPlateWeldedToColumnWeb()
@@ -148,7 +144,7 @@ namespace SteelFrameConnectionElements.Connector
         {
             // A nonzero start distance applies only when the beam frames into the column web and
             // the beam section is I-shaped. It equals k1 - tw/2.
-            return ((m_membersInfo.SupportPositionType == JointType.BeamToColumnWeb && m_membersInfo.SectionBeam.Shape == SectionShapes.IShape) ? (m_membersInfo.SectionSupport.k1 - m_membersInfo.SectionSupport.tw / 2) : 0);
+            return ((m_membersInfo.SupportPositionType == JointType.BeamToColumnWeb && m_membersInfo.SectionBeam.Shape == SectionShapes.I) ? (m_membersInfo.SectionSupport.k1 - m_membersInfo.SectionSupport.tw / 2) : 0);
         }
 
         private double GetDepthForVerticalStiffener()
@@ -256,7 +252,7 @@ namespace SteelFrameConnectionElements.Connector
             // The stiffener lies under other parts in the top view, so it is drawn with a hidden
             // line style.
             m_dxf.Translate(m_extentionPlateInfo.Length / 2, 0);
-            m_dxf.LineStyle(LineStyles.Hidden);
+            m_dxf.LineStyle(LineStyles.Dash);
             m_dxf.Color(dxfConnectionConstants.DXF_COLOR_STIFFENER);
             m_dxf.cdxfGeneralPlate(m_extentionPlateInfo.Length, m_extentionPlateInfo.VerticalStiffenerThickness, 0, false);
             m_dxf.PopMatrix();

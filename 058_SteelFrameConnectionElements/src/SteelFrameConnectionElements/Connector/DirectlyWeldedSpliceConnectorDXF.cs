@@ -1,6 +1,4 @@
 using Bentley.SXPlatform.Core.Drawing;
-using Bentley.Structural.Data;
-using Bentley.Structural.Environment;
 using Bentley.Structural.Units;
 using MathExtensions.XYZ;
 using SteelFrameConnectionElements.Definitions.Graphics;

@@ -276,7 +276,7 @@ namespace SteelFrameConnectionElements.Connector
             if (m_membersInfo.SupportPositionType == JointType.BeamToColumnWeb)
             {
                 // Special line style
-                m_dxf.LineStyle(Bentley.SXPlatform.Core.Drawing.LineStyles.SHORT4_3);
+                m_dxf.LineStyle(Bentley.SXPlatform.Core.Drawing.LineStyles.Dash);
             }
 
             // The half gap is divided by the skew cosine so that, after rotation, the

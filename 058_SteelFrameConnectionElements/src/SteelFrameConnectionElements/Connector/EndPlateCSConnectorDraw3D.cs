@@ -188,7 +188,7 @@ namespace SteelFrameConnectionElements.Connector
 
 		private bool IsCircularHollowSection()
 		{
-			return m_columnSection.Shape == ConnectionDesignFramework.Database.SectionShapes.CHS;
+			return m_columnSection.Shape == ConnectionDesignFramework.Database.SectionShapes.HSS_CIRC;
 		}
 
 		/// <summary>

@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using Bentley.SXPlatform.Core.Drawing;
-using Bentley.Structural.Data;
-using Bentley.Structural.Environment;
 using Bentley.Structural.Units;
 using ConnectionDesignFramework.Database;
 using MathExtensions;
@@ -235,7 +233,7 @@ namespace SteelFrameConnectionElements.Connector
         {
             if (m_membersInfo.SectionBeam != null)
             {
-                if (m_membersInfo.SectionBeam.Shape == SectionShapes.IShape)
+                if (m_membersInfo.SectionBeam.Shape == SectionShapes.I)
                 {
                     return MathEx.Max(m_membersInfo.SectionBeam.Depth, m_membersInfo.SectionBeam.bfTop,
                         m_membersInfo.SectionBeam.bfBot);
@@ -272,7 +270,7 @@ namespace SteelFrameConnectionElements.Connector
             {
                 // Only the column-flange case switches to the center line style. The change is
                 // undone by the PopMatrix below only if the writer saves styles with the matrix.
-                m_dxf.LineStyle(LineStyles.CENTER);
+                m_dxf.LineStyle(LineStyles.DashDot);
             }
 
             // The plate is shifted by half its thickness so that its face lies at x = 0 and the
@@ -474,10 +472,10 @@ namespace SteelFrameConnectionElements.Connector
                 //color is the default
 
                 //text  justify
-                m_dxf.TextJustify(HorizontalTextAlignment.Right, VerticalTextAlignment.Baseline);
+                m_dxf.TextJustify(HorizontalTextAlignment.Right, VerticalTextAlignment.Bottom);
 
                 //text  stack direction (for the text mayor)
-                m_dxf.TextDirection(StackedTextDirection.BottomTop);
+                m_dxf.TextDirection(StackedTextDirection.UP);
 
                 //color used to show cut items
                 m_dxf.TextColor(dxfConnectionConstants.DXF_COLOR_FIXED_SECTION);

@@ -1,7 +1,5 @@
 using ConnectionDesignFramework.Framework;
-using ConnectionDesignFramework.Framework.ConnectionGeometry;
 using SteelFrameConnectionElements.Drawing;
-using SteelFrameConnectionElements.Definitions.Orientations;
 using SteelFrameConnectionElements.Definitions.Elements;
 using SteelFrameConnectionElements.LanguageStrings;
 using SteelFrameConnectionElements.Definitions.Connectors;

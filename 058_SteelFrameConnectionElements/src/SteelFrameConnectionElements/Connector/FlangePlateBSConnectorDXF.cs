@@ -4,13 +4,13 @@ namespace SteelFrameConnectionElements.Connector
 
 	#region Connection Using Steel Plates
 
-	using SteelFrameConnectionElements.Calculators;
-	using SteelFrameConnectionElements.Definitions.Connectors;
-	using SteelFrameConnectionElements.Definitions.Elements;
-	using SteelFrameConnectionElements.Definitions.Graphics;
-	using SteelFrameConnectionElements.Design;
-	using SteelFrameConnectionElements.LanguageStrings;
-	using SteelFrameConnectionElements.Plates;
+	using global::SteelFrameConnectionElements.Calculators;
+	using global::SteelFrameConnectionElements.Definitions.Connectors;
+	using global::SteelFrameConnectionElements.Definitions.Elements;
+	using global::SteelFrameConnectionElements.Definitions.Graphics;
+	using global::SteelFrameConnectionElements.Design;
+	using global::SteelFrameConnectionElements.LanguageStrings;
+	using global::SteelFrameConnectionElements.Plates;
 
 	using System;
 
@@ -18,17 +18,17 @@ namespace SteelFrameConnectionElements.Connector
 
 	using MathExtensions.XYZ;
 
-	using SteelFrameConnectionElements.Drawing._3D;
-	using SteelFrameConnectionElements.Drawing.BoltedPlate;
-	using SteelFrameConnectionElements.Drawing.BoltInfo;
-	using SteelFrameConnectionElements.Drawing.Dxf;
-	using SteelFrameConnectionElements.Drawing.WeldedPlate;
+	using global::SteelFrameConnectionElements.Drawing._3D;
+	using global::SteelFrameConnectionElements.Drawing.BoltedPlate;
+	using global::SteelFrameConnectionElements.Drawing.BoltInfo;
+	using global::SteelFrameConnectionElements.Drawing.Dxf;
+	using global::SteelFrameConnectionElements.Drawing.WeldedPlate;
 
 	using static System.Math;
 	using static MathExtensions.MathEx;
 
 	using static Bentley.Structural.Units.GlobalUnitSystem.Length;
-	using static SteelFrameConnectionElements.Drawing.Dxf.dxfConnectionConstants;
+	using static global::SteelFrameConnectionElements.Drawing.Dxf.dxfConnectionConstants;
 
 	using XYZ = MathExtensions.XYZ.xyz;
 
@@ -552,7 +552,7 @@ namespace SteelFrameConnectionElements.Connector
 			m_dxf.PushAttrib();
 			m_dxf.TextJustify(Bentley.SXPlatform.Core.Drawing.HorizontalTextAlignment.Right,
 								Bentley.SXPlatform.Core.Drawing.VerticalTextAlignment.Top);
-			m_dxf.TextDirection(Bentley.SXPlatform.Core.Drawing.StackedTextDirection.CCW);
+			m_dxf.TextDirection(Bentley.SXPlatform.Core.Drawing.StackedTextDirection.DOWN);
 			m_dxf.TextColor(DXF_COLOR_FIXED_SECTION);
 			m_dxf.cdxfLeaderHyphen(GetCompleteDimensionID(5), pointAtTop, textLocation.x,
 									textLocation.y, OnDxfVariable, new[] { 0 },
@@ -1419,7 +1419,7 @@ namespace SteelFrameConnectionElements.Connector
 		{
 			m_dxf.PushMatrix();
 			m_dxf.PushAttrib();
-			m_dxf.LineWidth(Bentley.SXPlatform.Core.Drawing.LineWidth.Normal);
+			m_dxf.LineWidth(Bentley.SXPlatform.Core.Drawing.LineWidth.Default);
 			m_dxf.Color(DXF_COLOR_CONNECTIONS);
 			m_dxf.cdxfGeneralPlate(m_firstQuadrantBottomOutsidePlate.Width + m_fourthQuadrantBottomOutsidePlate.Width,
 								   m_firstQuadrantBottomOutsidePlate.Length + m_fourthQuadrantBottomOutsidePlate.Length);

@@ -415,7 +415,7 @@ namespace SteelFrameConnectionElements.Connector
         private void DrawLateralDimensionLength(double plateLength, int varName, int location, bool topMember)
         {
             m_dxf.PushAttrib();
-            m_dxf.DimStyle(DimStyles.DimStyleSmall);
+            m_dxf.DimStyle(DimStyles.InSide);
             // Styles set here stay inside the attribute push and pop.
             RDimensionValues values = new RDimensionValues(m_dxf, GetCompleteDimensionID(81), (topMember == true ? -1 : 1) * MathEx.Max(m_topMembersInfo.BeamSection.d, m_bottomMembersInfo.BeamSection.d) / 2.0, 0);
             values.DrawInY((topMember == true ? 1 : -1) * plateLength, 5.0 * GlobalUnitSystem.Length.In, OnDxfVariable, location, varName);
@@ -635,7 +635,7 @@ namespace SteelFrameConnectionElements.Connector
                 m_dxf.PushAttrib();
                 // Linear underlays are turned off only for the circular bolts; the attribute push
                 // restores them.
-                m_dxf.Disable(Element.ElementUnderlaysLinear);
+                m_dxf.Disable(Element.Lines);
                 m_dxf.Rotate((topColumn == true ? 1 : -1) * 90);
                 // Moves the grid so its last row ends LeV from the plate end and centres the
                 // columns across the gage span.
@@ -680,7 +680,7 @@ namespace SteelFrameConnectionElements.Connector
         private void DrawFrontPlateFillPlateLeft(ConnectionTypes connectionType, double plateLength, double flangeWidth, double flangePlateWidthCS, bool developedFillers)
         {
             m_dxf.PushAll();
-            m_dxf.LineStyle(LineStyles.LineStyleDashed);
+            m_dxf.LineStyle(LineStyles.Dash);
             m_dxf.Translate(plateLength / 2.0, 0);
             // The half-turn draws the overlapping part, with its open side toward the plate end.
             m_dxf.Rotate(180);
@@ -717,11 +717,11 @@ namespace SteelFrameConnectionElements.Connector
                 // plate is drawn solid and the overlap dashed.
                 if (GetUserPlateWidth(flangePlateWidthCS) < GetUserFillPlateWidth(connectionType, flangeWidth, flangePlateWidthCS, developedFillers))
                 {
-                    DrawFrontPlateFillPlate(connectionType, plateLength, flangeWidth, flangePlateWidthCS, developedFillers, LineStyles.LineStyleLine);
+                    DrawFrontPlateFillPlate(connectionType, plateLength, flangeWidth, flangePlateWidthCS, developedFillers, LineStyles.Solid);
                 }
                 else if (m_topMembersInfo.BeamConnectorType == ConnectionTypes.Bolted)
                 {
-                    DrawFrontPlateFillPlate(connectionType, plateLength, flangeWidth, flangePlateWidthCS, developedFillers, LineStyles.LineStyleDashed);
+                    DrawFrontPlateFillPlate(connectionType, plateLength, flangeWidth, flangePlateWidthCS, developedFillers, LineStyles.Dash);
                 }
                 else
                 {
@@ -763,9 +763,9 @@ namespace SteelFrameConnectionElements.Connector
             m_dxf.PushAll();
             // The element is begun, its texts and variable added, its position set, and then it is
             // ended; the vertex must come before End.
-            m_dxf.Begin(Element.ElementText); // The next objects are text.
+            m_dxf.Begin(Element.Text); // The next objects are text.
             m_dxf.TextColor(dxfConnectionConstants.DXF_COLOR_TEXT);
-            m_dxf.TextDirection(StackedTextDirection.StackedTextDirectionVertLeftToRight);
+            m_dxf.TextDirection(StackedTextDirection.DOWN);
             m_dxf.Text(title);
             m_dxf.Text(description);
             // The variable is sent only when a handler is attached.
@@ -778,8 +778,8 @@ namespace SteelFrameConnectionElements.Connector
         private void DrawDxfDetailingTitleFrontViewTitle()
         {
             m_dxf.PushAttrib();
-            m_dxf.TextJustify(HorizontalTextAlignment.TextAlignCenter, VerticalTextAlignment.TextAlignCenter);
-            m_dxf.TextDirection(StackedTextDirection.StackedTextDirectionVertLeftToRight);
+            m_dxf.TextJustify(HorizontalTextAlignment.Center, VerticalTextAlignment.Center);
+            m_dxf.TextDirection(StackedTextDirection.DOWN);
             DrawTopBottomDetailingTitle(new xyz(0, GetDetailingTitleTopViewTitleSeparateY()), LanguageDXF.FrontViewTitle, GetTopBottomDetailingTitlePlateBeamDescription(m_topPlateInfo.TopFlangePlateLength, m_bottomPlateInfo.TopFlangePlateLength, m_topPlateInfo.TopFlangePlateWidth, m_topPlateInfo.TopFlangePlateThickness));
             m_dxf.PopAttrib();
         }
@@ -848,7 +848,7 @@ namespace SteelFrameConnectionElements.Connector
 
             RDimensionValues values = new RDimensionValues(m_dxf, GetCompleteDimensionID(44), 0, -GetGageSpaH(plateNcol, plateSpaH));
             values.AssignTextForSectionDimension(plateNcol - 1, GetGageSpaH(plateNcol, plateSpaH));
-            values.Style = DimStyles.DimStyleSmall;
+            values.Style = DimStyles.InSide;
             values.DrawInY(GetGageSpaH(plateNcol, plateSpaH), -3.0 * GlobalUnitSystem.Length.In, OnDxfVariable, location, varName);
         }
 

@@ -1,5 +1,4 @@
 using Bentley.SXPlatform.Core.Drawing;
-using Bentley.Str.Units;
 using ConnectionDesignFramework.Database;
 using MathExtensions;
 using SteelFrameConnectionElements.Definitions.Graphics;
@@ -225,7 +224,7 @@ namespace SteelFrameConnectionElements.Connector
 
             m_dxf.PushAttrib();
             // Holes are turned off so the bolts appear as plain circles in plan.
-            m_dxf.Disable(Element.kHoleAttribute);
+            m_dxf.Disable(Element.Circle);
             m_dxf.Translate(plateLength, plateWidth / 2);
             m_dxf.Translate(-(plateLeV + GetSPitchSpaV()), -(plateLeH + GetGageSpaH()));
             m_dxfBolted.dxfCircularBolts(m_boltInfo.FlangePlateBeamNcol, m_boltInfo.FlangePlateBeamNrow, m_boltInfo.FlangePlateBeamSpaH, m_boltInfo.FlangePlateBeamSpaV, m_boltInfo.Diameter);
@@ -249,7 +248,7 @@ namespace SteelFrameConnectionElements.Connector
         }
         private void DrawTopViewConnectorBCF()
         {
-            if (m_membersInfo.SupportSection.Shape != SectionShapes.IShape)
+            if (m_membersInfo.SupportSection.Shape != SectionShapes.I)
                 return;
 
             if (m_membersInfo.SupportPositionType != JointType.BeamToColumnFlange)
@@ -305,7 +304,7 @@ namespace SteelFrameConnectionElements.Connector
         /// </summary>
         private void DrawTopViewConnectorDimensionBCF()
         {
-            if (m_membersInfo.SupportSection.Shape != SectionShapes.IShape)
+            if (m_membersInfo.SupportSection.Shape != SectionShapes.I)
                 return;
 
             if (m_membersInfo.SupportPositionType != JointType.BeamToColumnFlange)
@@ -337,9 +336,9 @@ namespace SteelFrameConnectionElements.Connector
         {
             switch (m_membersInfo.SupportSection.Shape)
             {
-                case SectionShapes.IShape:
+                case SectionShapes.I:
                     return m_membersInfo.SupportSection.d - m_membersInfo.SupportSection.tfTop - m_membersInfo.SupportSection.tfBot;
-                case SectionShapes.Tube:
+                case SectionShapes.HSS_RECT:
                     return (m_membersInfo.SupportSection.Depth - (2.0 * m_membersInfo.SupportSection.T));
                 default:
                     throw new ArgumentException("Invalid section shape");
@@ -406,7 +405,7 @@ namespace SteelFrameConnectionElements.Connector
         }
         private void DrawTopViewConnectorBCW()
         {
-            if (m_membersInfo.SupportSection.Shape != SectionShapes.IShape)
+            if (m_membersInfo.SupportSection.Shape != SectionShapes.I)
                 return;
 
             if (m_membersInfo.SupportPositionType != JointType.BeamToColumnWeb)
@@ -494,7 +493,7 @@ namespace SteelFrameConnectionElements.Connector
         {
             m_dxf.PushMatrix();
             RDimensionValues DimBCW = new RDimensionValues(m_dxf, GetCompleteCommandID(Commands.IdDimTopXSide), 0.0, -(this.GetBaseY() / 2.0 + m_membersInfo.BeamSection.tfTop));
-            DimBCW.Style = DimStyles.kDimensionSticExt;
+            DimBCW.Style = DimStyles.InSide;
             DimBCW.DrawInX(this.GetBaseXTop(), -3 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
             m_dxf.PopMatrix();
         }
@@ -505,7 +504,7 @@ namespace SteelFrameConnectionElements.Connector
         /// </summary>
         private void DrawTopViewConnectorDimensionBCW()
         {
-            if (m_membersInfo.SupportSection.Shape != SectionShapes.IShape)
+            if (m_membersInfo.SupportSection.Shape != SectionShapes.I)
                 return;
 
             if (m_membersInfo.SupportPositionType != JointType.BeamToColumnWeb)
@@ -553,7 +552,7 @@ namespace SteelFrameConnectionElements.Connector
         }
         private void DrawTopViewConnectorBG()
         {
-            if (m_membersInfo.SupportSection.Shape != SectionShapes.IShape)
+            if (m_membersInfo.SupportSection.Shape != SectionShapes.I)
                 return;
 
             if (m_membersInfo.SupportPositionType != JointType.BeamToGirder)
@@ -644,7 +643,7 @@ namespace SteelFrameConnectionElements.Connector
         }
         private void DrawTopViewConnectorDimensionBG()
         {
-            if (m_membersInfo.SupportSection.Shape != SectionShapes.IShape)
+            if (m_membersInfo.SupportSection.Shape != SectionShapes.I)
                 return;
 
             if (m_membersInfo.SupportPositionType != JointType.BeamToGirder)
@@ -678,7 +677,7 @@ namespace SteelFrameConnectionElements.Connector
         }
         private void DrawTopViewConnectorHSS()
         {
-            if (m_membersInfo.SupportSection.Shape != SectionShapes.Tube)
+            if (m_membersInfo.SupportSection.Shape != SectionShapes.HSS_RECT)
                 return;
 
             this.DrawTopViewFlangePlateHSS(m_plateInfo.TopFlangePlateLength, m_plateInfo.TopFlangePlateWidth);
@@ -693,7 +692,7 @@ namespace SteelFrameConnectionElements.Connector
         {
             m_dxf.PushMatrix();
             m_dxf.Translate(m_plateInfo.FlangePlateExtraWidth + plateLength, plateWidth / 2.0);          //Sistema Temporal
-            RDimensionValues Dimb = new RDimensionValues(m_dxf, GetCompleteCommandID(58), 0.0, 0.0, DimStyles.kDimensionSticExt);
+            RDimensionValues Dimb = new RDimensionValues(m_dxf, GetCompleteCommandID(58), 0.0, 0.0, DimStyles.InSide);
             int varName;
             if (isTopPlate)
                 varName = Variables.IdDimWidthTopViewConnector;
@@ -716,7 +715,7 @@ namespace SteelFrameConnectionElements.Connector
         /// </summary>
         private void DrawTopBottomWidthDimensionSideHSS(double plateLength, double plateWidth, bool isTopPlate)
         {
-            RDimensionValues DimHP = new RDimensionValues(m_dxf, GetCompleteCommandID(Commands.IdDimDetailingLateralPlateTopWidth), m_plateInfo.FlangePlateExtraWidth + plateLength, plateWidth / 2.0, DimStyles.kDimensionSticExt);
+            RDimensionValues DimHP = new RDimensionValues(m_dxf, GetCompleteCommandID(Commands.IdDimDetailingLateralPlateTopWidth), m_plateInfo.FlangePlateExtraWidth + plateLength, plateWidth / 2.0, DimStyles.InSide);
             DimHP.DrawInY(m_plateInfo.FlangePlateExtraWidth + this.GetBaseYHSS() / 2.0 - plateWidth / 2.0, -5.0 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
         }
         private void DrawTopBottomViewLengthDimensionHSS(double plateLength, bool isTopPlate)
@@ -762,7 +761,7 @@ namespace SteelFrameConnectionElements.Connector
         }
         private void DrawTopViewConnectorDimensionHSS()
         {
-            if (m_membersInfo.SupportSection.Shape != SectionShapes.Tube)
+            if (m_membersInfo.SupportSection.Shape != SectionShapes.HSS_RECT)
                 return;
 
             this.DrawDxfTopDimensionHSS();
@@ -814,7 +813,7 @@ namespace SteelFrameConnectionElements.Connector
 
         private void DrawLateralViewConnectorBCF()
         {
-            if (m_membersInfo.SupportSection.Shape != SectionShapes.IShape)
+            if (m_membersInfo.SupportSection.Shape != SectionShapes.I)
                 return;
 
             if (m_membersInfo.SupportPositionType != JointType.BeamToColumnFlange)
@@ -913,7 +912,7 @@ namespace SteelFrameConnectionElements.Connector
         }
         private void DrawLateralViewConnectorDimensionBCF()
         {
-            if (m_membersInfo.SupportSection.Shape != SectionShapes.IShape)
+            if (m_membersInfo.SupportSection.Shape != SectionShapes.I)
                 return;
 
             if (m_membersInfo.SupportPositionType != JointType.BeamToColumnFlange)
@@ -951,7 +950,7 @@ namespace SteelFrameConnectionElements.Connector
         }
         private void DrawLateralViewConnectorBCW()
         {
-            if (m_membersInfo.SupportSection.Shape != SectionShapes.IShape)
+            if (m_membersInfo.SupportSection.Shape != SectionShapes.I)
                 return;
 
             if (m_membersInfo.SupportPositionType != JointType.BeamToColumnWeb)
@@ -1004,7 +1003,7 @@ namespace SteelFrameConnectionElements.Connector
         }
         private void DrawLateralViewConnectorDimensionBCW()
         {
-            if (m_membersInfo.SupportSection.Shape != SectionShapes.IShape)
+            if (m_membersInfo.SupportSection.Shape != SectionShapes.I)
                 return;
 
             if (m_membersInfo.SupportPositionType != JointType.BeamToColumnWeb)
@@ -1063,7 +1062,7 @@ namespace SteelFrameConnectionElements.Connector
         }
         private void DrawLateralViewConnectorBG()
         {
-            if (m_membersInfo.SupportSection.Shape != SectionShapes.IShape)
+            if (m_membersInfo.SupportSection.Shape != SectionShapes.I)
                 return;
 
             if (m_membersInfo.SupportPositionType != JointType.BeamToGirder)
@@ -1104,7 +1103,7 @@ namespace SteelFrameConnectionElements.Connector
         }
         private void DrawLateralViewConnectorDimensionBG()
         {
-            if (m_membersInfo.SupportSection.Shape != SectionShapes.IShape)
+            if (m_membersInfo.SupportSection.Shape != SectionShapes.I)
                 return;
 
             if (m_membersInfo.SupportPositionType != JointType.BeamToGirder)
@@ -1146,7 +1145,7 @@ namespace SteelFrameConnectionElements.Connector
 
         private void DrawLateralViewConnectorHSS()
         {
-            if (m_membersInfo.SupportSection.Shape != SectionShapes.Tube)
+            if (m_membersInfo.SupportSection.Shape != SectionShapes.HSS_RECT)
                 return;
 
             DrawLateralViewTopBottomFlangePlateHSS(GetLateralPlateTopLength(), m_plateInfo.TopFlangePlateThickness, true);
@@ -1238,7 +1237,7 @@ namespace SteelFrameConnectionElements.Connector
 
         private void DrawLateralViewConnectorDimensionHSS()
         {
-            if (m_membersInfo.SupportSection.Shape != SectionShapes.Tube)
+            if (m_membersInfo.SupportSection.Shape != SectionShapes.HSS_RECT)
                 return;
 
             this.DrawDxfLateralDimensionHSS();
@@ -1246,7 +1245,7 @@ namespace SteelFrameConnectionElements.Connector
 
         private void DrawBottomViewConnectorHSS()
         {
-            if (m_membersInfo.SupportSection.Shape != SectionShapes.Tube)
+            if (m_membersInfo.SupportSection.Shape != SectionShapes.HSS_RECT)
                 return;
 
             this.DrawTopViewFlangePlateHSS(m_plateInfo.BottomFlangePlateLength, m_plateInfo.BottomFlangePlateWidth);
@@ -1285,7 +1284,7 @@ namespace SteelFrameConnectionElements.Connector
         }
         private void DrawBottomViewConnectorBCW()
         {
-            if (m_membersInfo.SupportSection.Shape != SectionShapes.IShape)
+            if (m_membersInfo.SupportSection.Shape != SectionShapes.I)
                 return;
 
             if (m_membersInfo.SupportPositionType != JointType.BeamToColumnWeb)
@@ -1306,7 +1305,7 @@ namespace SteelFrameConnectionElements.Connector
         }
         private void DrawBottomViewConnectorBCF()
         {
-            if (m_membersInfo.SupportSection.Shape != SectionShapes.IShape)
+            if (m_membersInfo.SupportSection.Shape != SectionShapes.I)
                 return;
 
             if (m_membersInfo.SupportPositionType != JointType.BeamToColumnFlange)
@@ -1358,7 +1357,7 @@ namespace SteelFrameConnectionElements.Connector
         }
         private void DrawBottomViewConnectorDimensionHSS()
         {
-            if (m_membersInfo.SupportSection.Shape != SectionShapes.Tube)
+            if (m_membersInfo.SupportSection.Shape != SectionShapes.HSS_RECT)
                 return;
 
             this.DrawDxfBottomDimensionHSS();
@@ -1426,13 +1425,13 @@ namespace SteelFrameConnectionElements.Connector
         {
             m_dxf.PushMatrix();
             RDimensionValues DimBCW = new RDimensionValues(m_dxf, GetCompleteCommandID(Commands.IdDimBotBaseXSide), 0.0, -(GetBaseY() / 2.0 + m_membersInfo.BeamSection.tfBot));
-            DimBCW.Style = DimStyles.kDimensionSticExt;
+            DimBCW.Style = DimStyles.InSide;
             DimBCW.DrawInX(GetBaseXBottom(), -3 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
             m_dxf.PopMatrix();
         }
         private void DrawBottomViewConnectorDimensionBCW()
         {
-            if (m_membersInfo.SupportSection.Shape != SectionShapes.IShape)
+            if (m_membersInfo.SupportSection.Shape != SectionShapes.I)
                 return;
 
             if (m_membersInfo.SupportPositionType != JointType.BeamToColumnWeb)
@@ -1523,7 +1522,7 @@ namespace SteelFrameConnectionElements.Connector
 
         private void DrawBottomViewConnectorDimensionBCF()
         {
-            if (m_membersInfo.SupportSection.Shape != SectionShapes.IShape)
+            if (m_membersInfo.SupportSection.Shape != SectionShapes.I)
                 return;
 
             if (m_membersInfo.SupportPositionType != JointType.BeamToColumnFlange)
@@ -1570,7 +1569,7 @@ namespace SteelFrameConnectionElements.Connector
         }
         private void DrawFrontViewConnectorBCF()
         {
-            if (m_membersInfo.SupportSection.Shape != SectionShapes.IShape)
+            if (m_membersInfo.SupportSection.Shape != SectionShapes.I)
                 return;
 
             if (m_membersInfo.SupportPositionType != JointType.BeamToColumnFlange)
@@ -1593,7 +1592,7 @@ namespace SteelFrameConnectionElements.Connector
 
         private void DrawFrontViewConnectorBCW()
         {
-            if (m_membersInfo.SupportSection.Shape != SectionShapes.IShape)
+            if (m_membersInfo.SupportSection.Shape != SectionShapes.I)
                 return;
 
             if (m_membersInfo.SupportPositionType != JointType.BeamToColumnWeb)
@@ -1626,7 +1625,7 @@ namespace SteelFrameConnectionElements.Connector
         }
         private void DrawFrontViewConnectorBG()
         {
-            if (m_membersInfo.SupportSection.Shape != SectionShapes.IShape)
+            if (m_membersInfo.SupportSection.Shape != SectionShapes.I)
                 return;
 
             if (m_membersInfo.SupportPositionType != JointType.BeamToGirder)
@@ -1677,7 +1676,7 @@ namespace SteelFrameConnectionElements.Connector
 
         private void DrawFrontViewConnectorHSS()
         {
-            if (m_membersInfo.SupportSection.Shape != SectionShapes.Tube)
+            if (m_membersInfo.SupportSection.Shape != SectionShapes.HSS_RECT)
                 return;
 
             DrawFrontViewTopBottomFlangePlateHSS(m_plateInfo.TopFlangePlateThickness, m_plateInfo.TopFlangePlateWidth, true);
@@ -1821,7 +1820,7 @@ namespace SteelFrameConnectionElements.Connector
 
             RDimensionValues DimGS = new RDimensionValues(m_dxf, GetCompleteCommandID(Commands.IdDimGPITCH), 0.0, -(plateLeH + GetGageSpaH()));
             DimGS.AssignTextForSectionDimension(m_boltInfo.FlangePlateBeamNcol - 1, GetGageSpaH());
-            DimGS.Style = DimStyles.kDimensionSticExt;
+            DimGS.Style = DimStyles.InSide;
             DimGS.DrawInY(GetGageSpaH(), -3.0 * Bentley.Structural.Units.GlobalUnitSystem.Length.In, OnDxfVariable, m_location, 2);
         }
         /// <summary>
@@ -1908,9 +1907,9 @@ namespace SteelFrameConnectionElements.Connector
         private void DrawTopBottomDetailingTitle(XYZ.xyz position, String title, String description)
         {                                              
             m_dxf.PushAll();
-            m_dxf.Begin(Element.kText);
+            m_dxf.Begin(Element.Text);
             m_dxf.TextColor(dxfConnectionConstants.DXF_COLOR_TEXT);
-            m_dxf.TextDirection(StackedTextDirection.Horizontal);    
+            m_dxf.TextDirection(StackedTextDirection.DOWN);    
             m_dxf.Text(title);
             m_dxf.Text(description);
 
@@ -1928,7 +1927,7 @@ namespace SteelFrameConnectionElements.Connector
         {
             m_dxf.PushAttrib();
             m_dxf.TextJustify(HorizontalTextAlignment.Center, VerticalTextAlignment.Bottom);
-            m_dxf.TextDirection(StackedTextDirection.Horizontal);    
+            m_dxf.TextDirection(StackedTextDirection.DOWN);    
 
             DrawTopBottomDetailingTitle(new XYZ.xyz(m_plateInfo.TopFlangePlateLength / 2.0, GetDetailingTitleTopViewTitleSeparateY()), GetDetailingTopConnectorTitle(), GetTopBottomDetailingTitlePlateBeamDescription(m_plateInfo.TopFlangePlateLength, m_plateInfo.TopFlangePlateWidth, m_plateInfo.TopFlangePlateThickness, m_plateInfo.TopFlangePlateDescription, true));
             m_dxf.PopAttrib();
@@ -1938,7 +1937,7 @@ namespace SteelFrameConnectionElements.Connector
             m_dxf.PushAll();
             m_dxf.Rotate(-m_membersInfo.SkewAngle);
             m_dxf.TextJustify(HorizontalTextAlignment.Center, VerticalTextAlignment.Bottom);
-            m_dxf.TextDirection(StackedTextDirection.Horizontal);    
+            m_dxf.TextDirection(StackedTextDirection.DOWN);    
             DrawTopBottomDetailingTitle(new XYZ.xyz(m_plateInfo.BottomFlangePlateLength / 2.0, GetDetailingTitleBottomViewTitleSeparateY()), GetBottomConnectorTitle(), GetTopBottomDetailingTitlePlateBeamDescription(m_plateInfo.BottomFlangePlateLength, m_plateInfo.BottomFlangePlateWidth, m_plateInfo.BottomFlangePlateThickness, m_plateInfo.BottomFlangePlateDescription, false));
             m_dxf.PopAll();
         }
@@ -1961,7 +1960,7 @@ namespace SteelFrameConnectionElements.Connector
             m_dxf.Rotate(Rotate);
             if (Math.Abs(Rotate) < MathEx.ZERO)
             {
-                m_dxf.DimStyle(DimStyles.kDimensionSticExt);
+                m_dxf.DimStyle(DimStyles.InSide);
             }
             m_dxf.dxfConnectionDim(OnDxfVariable, GetCompleteCommandID(Commands.IdDimensionExtraWidth), m_location, Variables.IdExtraWidth, new XYZ.xyz(0.0, 0.0), new XYZ.xyz(0.0, -m_plateInfo.FlangePlateExtraWidth), 3.0 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
             m_dxf.PopAll();
@@ -2030,14 +2029,14 @@ namespace SteelFrameConnectionElements.Connector
         {
             m_dxf.PushAttrib();
             m_dxf.ConnectorDimension();
-            if (m_membersInfo.SupportSection.Shape == SectionShapes.IShape)
+            if (m_membersInfo.SupportSection.Shape == SectionShapes.I)
             {
                 if (m_membersInfo.SupportPositionType == JointType.BeamToColumnFlange)
                 {
                     DrawDxfDetailingDimensionTopBottomView(m_plateInfo.BottomFlangePlateLength, m_plateInfo.BottomFlangePlateWidth, m_boltInfo.BottomFlangePlateBeamLeV, m_boltInfo.BottomFlangePlateBeamLeH, false);
                 }
             }
-            if (m_membersInfo.SupportSection.Shape == SectionShapes.IShape)
+            if (m_membersInfo.SupportSection.Shape == SectionShapes.I)
             {
                 if (m_membersInfo.SupportPositionType == JointType.BeamToColumnWeb)
                 {
@@ -2045,7 +2044,7 @@ namespace SteelFrameConnectionElements.Connector
                 }
             }
 
-            if (m_membersInfo.SupportSection.Shape == SectionShapes.Tube)
+            if (m_membersInfo.SupportSection.Shape == SectionShapes.HSS_RECT)
             {
                 DrawDxfDetailingTopBottomViewHSS(m_plateInfo.BottomFlangePlateLength, m_plateInfo.BottomFlangePlateWidth, m_boltInfo.BottomFlangePlateBeamLeV, m_boltInfo.BottomFlangePlateBeamLeH, false);
             }
@@ -2056,14 +2055,14 @@ namespace SteelFrameConnectionElements.Connector
         {
             m_dxf.PushAttrib();
             m_dxf.ConnectorDimension();
-            if (m_membersInfo.SupportSection.Shape == SectionShapes.IShape)
+            if (m_membersInfo.SupportSection.Shape == SectionShapes.I)
             {
                 if (m_membersInfo.SupportPositionType == JointType.BeamToColumnFlange)
                 {
                     DrawDxfDetailingDimensionTopBottomView(m_plateInfo.TopFlangePlateLength, m_plateInfo.TopFlangePlateWidth, m_boltInfo.TopFlangePlateBeamLeV, m_boltInfo.TopFlangePlateBeamLeH, true);
                 }
             }
-            if (m_membersInfo.SupportSection.Shape == SectionShapes.IShape)
+            if (m_membersInfo.SupportSection.Shape == SectionShapes.I)
             {
                 if (m_membersInfo.SupportPositionType == JointType.BeamToColumnWeb)
                 {
@@ -2071,7 +2070,7 @@ namespace SteelFrameConnectionElements.Connector
                 }
             }
 
-            if (m_membersInfo.SupportSection.Shape == SectionShapes.Tube)
+            if (m_membersInfo.SupportSection.Shape == SectionShapes.HSS_RECT)
             {
                 DrawDxfDetailingTopBottomViewHSS(m_plateInfo.TopFlangePlateLength, m_plateInfo.TopFlangePlateWidth, m_boltInfo.TopFlangePlateBeamLeV, m_boltInfo.TopFlangePlateBeamLeH, true);
             }
@@ -2091,7 +2090,7 @@ namespace SteelFrameConnectionElements.Connector
         }
         private void DrawBottomViewDetailingSupportBeamDimensionsHSS()
         {
-            if (m_membersInfo.SupportSection.Shape == SectionShapes.Tube)
+            if (m_membersInfo.SupportSection.Shape == SectionShapes.HSS_RECT)
             {
                 DrawDxfDetailingBeamSideTopBottomViewHSS(m_plateInfo.BottomFlangePlateLength, m_plateInfo.BottomFlangePlateWidth, m_boltInfo.BottomFlangePlateBeamLeV, m_boltInfo.BottomFlangePlateBeamLeH, false);
                 DrawDxfDetailingSupportSideTopBottomViewHSS(Variables.IdWeldSuppIW6);
@@ -2099,7 +2098,7 @@ namespace SteelFrameConnectionElements.Connector
         }
         private void DrawTopViewDetailingSupportBeamDimensionsHSS()
         {
-            if (m_membersInfo.SupportSection.Shape == SectionShapes.Tube)
+            if (m_membersInfo.SupportSection.Shape == SectionShapes.HSS_RECT)
             {
                 DrawDxfDetailingBeamSideTopBottomViewHSS(m_plateInfo.TopFlangePlateLength, m_plateInfo.TopFlangePlateWidth, m_boltInfo.TopFlangePlateBeamLeV, m_boltInfo.TopFlangePlateBeamLeH, true);
                 DrawDxfDetailingSupportSideTopBottomViewHSS(Variables.IdWeldSuppIW2);
@@ -2121,7 +2120,7 @@ namespace SteelFrameConnectionElements.Connector
         }
         private void DrawBottomViewDetailingSupportBeamDimensionsBCW()
         {
-            if (m_membersInfo.SupportSection.Shape == SectionShapes.IShape)
+            if (m_membersInfo.SupportSection.Shape == SectionShapes.I)
             {
                 if (m_membersInfo.SupportPositionType == JointType.BeamToColumnWeb)
                 {
@@ -2132,7 +2131,7 @@ namespace SteelFrameConnectionElements.Connector
         }
         private void DrawTopViewDetailingSupportBeamDimensionsBCW()
         { 
-            if (m_membersInfo.SupportSection.Shape == SectionShapes.IShape)
+            if (m_membersInfo.SupportSection.Shape == SectionShapes.I)
             {
                 if (m_membersInfo.SupportPositionType == JointType.BeamToColumnWeb)
                 {
@@ -2253,7 +2252,7 @@ namespace SteelFrameConnectionElements.Connector
         }
         private void DrawBottomViewDetailingSupportBeamDimensionsBCF()
         {
-            if (m_membersInfo.SupportSection.Shape == SectionShapes.IShape)
+            if (m_membersInfo.SupportSection.Shape == SectionShapes.I)
             {
                 if (m_membersInfo.SupportPositionType == JointType.BeamToColumnFlange)
                 {
@@ -2264,7 +2263,7 @@ namespace SteelFrameConnectionElements.Connector
         }
         private void DrawTopViewDetailingSupportBeamDimensionsBCF()
         {
-            if (m_membersInfo.SupportSection.Shape == SectionShapes.IShape)
+            if (m_membersInfo.SupportSection.Shape == SectionShapes.I)
             {
                 if (m_membersInfo.SupportPositionType == JointType.BeamToColumnFlange)
                 {
@@ -2276,14 +2275,14 @@ namespace SteelFrameConnectionElements.Connector
         private void DrawBottomViewDetailingConnector()
         {
             m_dxf.PushAttrib();
-            m_dxf.LineWidth(LineWidth.One);
+            m_dxf.LineWidth(LineWidth.Default);
             DrawBottomConnectorView();
             m_dxf.PopAttrib();
         }
         private void DrawTopViewDetailingConnector()
         {
             m_dxf.PushAttrib();
-            m_dxf.LineWidth(LineWidth.One);
+            m_dxf.LineWidth(LineWidth.Default);
             DrawTopConnectorView();
             m_dxf.PopAttrib();
         }
@@ -2396,7 +2395,7 @@ namespace SteelFrameConnectionElements.Connector
             m_dxf.PushMatrix();            
             m_dxf.PushAttrib();
             m_dxf.ConnectorGeometry();
-            m_dxf.LineWidth(LineWidth.One);
+            m_dxf.LineWidth(LineWidth.Default);
             m_dxf.Color(dxfConnectionConstants.DXF_COLOR_CONNECTIONS);
             DrawBottomViewConnectorBCF();
             DrawBottomViewConnectorBCW();

@@ -209,7 +209,7 @@ namespace SteelFrameConnectionElements.Connector
             // do not leak past the leader.
             m_dxf.PushAttrib();
             m_dxf.TextJustify(HorizontalTextAlignment.Right, VerticalTextAlignment.Top);
-            m_dxf.TextDirection(StackedTextDirection.RightToLeft);
+            m_dxf.TextDirection(StackedTextDirection.DOWN);
             m_dxf.TextColor(dxfConnectionConstants.DXF_COLOR_FIXED_SECTION);
             m_dxf.cdxfLeaderHyphen(GetCompleteCommandID(5), start, end.x, end.y,
                 OnDxfVariable, new[] { 0 }, new[] { 54 }, m_endPlateInfo.Description);

@@ -9,7 +9,6 @@ using SteelFrameConnectionElements.Drawing.WeldedPlate;
 using SteelFrameConnectionElements.LanguageStrings;
 using System;
 using System.Linq;
-using SteelFrameConnectionElements.Drawing._3D.Models;
 using SteelFrameConnectionElements.Plates;
 using Bentley.SXPlatform.Core.Drawing;
 using MathExtensions;
@@ -42,9 +41,9 @@ namespace SteelFrameConnectionElements.Connector
         /// </summary>
         private int GetCompleteCommandID(int Id) => Id + m_location;
 
-        private bool IsISectionSupport() => m_membersInfo.SectionSupport.Shape == SectionShapes.S_Shape;
+        private bool IsISectionSupport() => m_membersInfo.SectionSupport.Shape == SectionShapes.I;
 
-        private bool IsISectionBeam() => m_membersInfo.SectionBeam.Shape == SectionShapes.S_Shape;
+        private bool IsISectionBeam() => m_membersInfo.SectionBeam.Shape == SectionShapes.I;
 
         /// <summary>
         /// The beam counts as slanted when either the slope or the skew exceeds the zero tolerance,
@@ -636,7 +635,7 @@ namespace SteelFrameConnectionElements.Connector
             m_dxf.PushMatrix();
             var rdv = new RDimensionValues(m_dxf, GetCompleteCommandID(106), 0,
                 -m_singlePlateInfo.PlateLengthOnBeam / 2);
-            rdv.Style = DimStyles.DimTics;
+            rdv.Style = DimStyles.InSide;
             rdv.DrawInX(m_singlePlateInfo.PlateWidthOnBeam, -GetVerticalSizeForDims() * 0.5);
             m_dxf.PopMatrix();
         }

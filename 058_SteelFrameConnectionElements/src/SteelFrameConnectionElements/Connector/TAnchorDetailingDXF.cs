@@ -11,7 +11,6 @@ using SteelFrameConnectionElements.Drawing.Bolts;
 using SteelFrameConnectionElements.Drawing.Dxf;
 using SteelFrameConnectionElements.LanguageStrings;
 using SteelFrameConnectionElements.Plates;
-using SSteelConnection;
 
 namespace SteelFrameConnectionElements.Connector
 {

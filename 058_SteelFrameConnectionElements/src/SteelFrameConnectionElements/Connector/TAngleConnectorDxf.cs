@@ -1,7 +1,7 @@
 namespace SteelFrameConnectionElements.Connector
 {
-    using SteelFrameConnectionElements.Drawing.Dxf;
-    using SteelFrameConnectionElements.Plates;
+    using global::SteelFrameConnectionElements.Drawing.Dxf;
+    using global::SteelFrameConnectionElements.Plates;
 
     /// <summary>
     /// Angle connector drawn in DXF views.
@@ -187,7 +187,7 @@ namespace SteelFrameConnectionElements.Connector
             // PushAttrib and PopAttrib keep that setting from reaching later drawing.
             if (this.AngleIsTopLocated == true)
             {
-                Dxf.Disable(Bentley.SXPlatform.Core.Drawing.Element.DIMENSIONS);
+                Dxf.Disable(Bentley.SXPlatform.Core.Drawing.Element.Dimension);
             }
             Dxf.PushMatrix();
             Dxf.Translate(-this.AngleSupport.b + this.AngleSupport.LeV, -((this.AngleSupport.ncol - 1) * this.AngleSupport.SpaH / 2.0));
@@ -344,7 +344,7 @@ namespace SteelFrameConnectionElements.Connector
             // for a side-located angle, so each bolt group is dimensioned in just one view.
             if (this.AngleIsTopLocated == false)
             {
-                Dxf.Disable(Bentley.SXPlatform.Core.Drawing.Element.DIMENSIONS);
+                Dxf.Disable(Bentley.SXPlatform.Core.Drawing.Element.Dimension);
             }
             Dxf.PushMatrix();
             Dxf.Translate((-this.AngleSupport.BoltLength / 2.0) + this.AngleSupport.tp, -((this.AngleSupport.ncol - 1) * this.AngleSupport.SpaH / 2.0));

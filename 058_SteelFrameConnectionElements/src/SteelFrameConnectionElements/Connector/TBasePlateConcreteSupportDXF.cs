@@ -6,11 +6,11 @@ namespace SteelFrameConnectionElements.Connector
   /// </summary>
   public class TBasePlateConcreteSupportDXF : TConnectorTemplateDXF
   {
-    private readonly SteelFrameConnectionElements.Drawing.Dxf.IDxf mDxf;
-    private SteelFrameConnectionElements.Definitions.Connectors.ConcreteSupportGeometry FConcreteSupport;
+    private readonly global::SteelFrameConnectionElements.Drawing.Dxf.IDxf mDxf;
+    private global::SteelFrameConnectionElements.Definitions.Connectors.ConcreteSupportGeometry FConcreteSupport;
     private readonly double FConnectorVerticalOffset;
     private readonly ConnectionDesignFramework.Framework.TOnDxfVariable FOnDXFVariable;
-    private SteelFrameConnectionElements.Definitions.Graphics.RViewPositionsDXF FViewPositions;
+    private global::SteelFrameConnectionElements.Definitions.Graphics.RViewPositionsDXF FViewPositions;
 
     /// <summary>
     /// Identity mapping: the dimension ID passed in is used unchanged.
@@ -23,7 +23,7 @@ namespace SteelFrameConnectionElements.Connector
     private void DrawTopDimensionSupportDimLength()
     {
       // Dimension ID 5 labels the longitudinal size of the support.
-      SteelFrameConnectionElements.Drawing.Dxf.RDimensionValues rdimensionValues = new SteelFrameConnectionElements.Drawing.Dxf.RDimensionValues(this.mDxf, this.GetCompleteDimensionID(5), 0.0, 0.0);
+      global::SteelFrameConnectionElements.Drawing.Dxf.RDimensionValues rdimensionValues = new global::SteelFrameConnectionElements.Drawing.Dxf.RDimensionValues(this.mDxf, this.GetCompleteDimensionID(5), 0.0, 0.0);
       double metric = FConcreteSupport.LongitudinalDim;
       // The dimension line sits 6 in from the support edge, converted to the active length unit.
       double number = 6.0 * Bentley.Structural.Units.GlobalUnitSystem.Length.In;
@@ -37,7 +37,7 @@ namespace SteelFrameConnectionElements.Connector
 
     private void DrawTopDimensionSupportDimWidth()
     {
-      SteelFrameConnectionElements.Drawing.Dxf.RDimensionValues rdimensionValues = new SteelFrameConnectionElements.Drawing.Dxf.RDimensionValues(this.mDxf, this.GetCompleteDimensionID(4), 0.0, 0.0);
+      global::SteelFrameConnectionElements.Drawing.Dxf.RDimensionValues rdimensionValues = new global::SteelFrameConnectionElements.Drawing.Dxf.RDimensionValues(this.mDxf, this.GetCompleteDimensionID(4), 0.0, 0.0);
       double metric = FConcreteSupport.TransversalDim;
       // The negative offset puts the transversal dimension on the opposite side of the
       // longitudinal one, 6 in away.
@@ -165,7 +165,7 @@ namespace SteelFrameConnectionElements.Connector
     }
 
     // Constructors
-    public TBasePlateConcreteSupportDXF(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf, SteelFrameConnectionElements.Definitions.Connectors.ConcreteSupportGeometry ConcreteSupport, double ConnectorVerticalOffset, SteelFrameConnectionElements.Definitions.Graphics.RViewPositionsDXF viewPositions, ConnectionDesignFramework.Framework.TOnDxfVariable OnDXFVariable) : base(Dxf)
+    public TBasePlateConcreteSupportDXF(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf, global::SteelFrameConnectionElements.Definitions.Connectors.ConcreteSupportGeometry ConcreteSupport, double ConnectorVerticalOffset, global::SteelFrameConnectionElements.Definitions.Graphics.RViewPositionsDXF viewPositions, ConnectionDesignFramework.Framework.TOnDxfVariable OnDXFVariable) : base(Dxf)
     {
       mDxf = Dxf;
       FOnDXFVariable = OnDXFVariable;

@@ -19,12 +19,12 @@ namespace SteelFrameConnectionElements.Connector
     // Constants
     private const double OFFSET_DIST_TITLE = 5.0 /*INCH*/;
 
-    private readonly SteelFrameConnectionElements.Drawing.Dxf.IDxf m_dxf;
-    private readonly SteelFrameConnectionElements.BasePlate.TBasePlateConnectorData m_basePlateConnectorData;
-    private SteelFrameConnectionElements.Definitions.Connectors.RAnchorGeometricalInfo m_anchors;
+    private readonly global::SteelFrameConnectionElements.Drawing.Dxf.IDxf m_dxf;
+    private readonly global::SteelFrameConnectionElements.BasePlate.TBasePlateConnectorData m_basePlateConnectorData;
+    private global::SteelFrameConnectionElements.Definitions.Connectors.RAnchorGeometricalInfo m_anchors;
     private readonly ConnectionDesignFramework.Database.Section m_columnSection;
     private readonly JointType m_columnPositionType;
-    private SteelFrameConnectionElements.Definitions.Graphics.RViewPositionsDXF m_viewPositions;
+    private global::SteelFrameConnectionElements.Definitions.Graphics.RViewPositionsDXF m_viewPositions;
     private readonly double m_horizontalOffsetForDetailingTitle;
     private readonly double m_verticalOffsetForDetailingTitle;
     private double m_offsetX;
@@ -449,7 +449,7 @@ namespace SteelFrameConnectionElements.Connector
       m_dxf.Rotate(90);
       m_dxf.Scale(m_detailingFactor, m_detailingFactor);
 
-      var dxfAnchorDetailing = new SteelFrameConnectionElements.Connector.TAnchorDetailingDXF(m_dxf, m_anchors, OnDxfVariable, GetDetailingDimSize());
+      var dxfAnchorDetailing = new global::SteelFrameConnectionElements.Connector.TAnchorDetailingDXF(m_dxf, m_anchors, OnDxfVariable, GetDetailingDimSize());
       dxfAnchorDetailing.DrawDxf();
       m_dxf.PopMatrix();
     }
@@ -461,7 +461,7 @@ namespace SteelFrameConnectionElements.Connector
       m_dxf.Rotate(90);
       m_dxf.Scale(m_detailingFactor, m_detailingFactor);
 
-      var dxfAnchorDetailing = new SteelFrameConnectionElements.Connector.TAnchorDetailingDXF(m_dxf, m_anchors, OnDxfVariable, GetDetailingDimSize());
+      var dxfAnchorDetailing = new global::SteelFrameConnectionElements.Connector.TAnchorDetailingDXF(m_dxf, m_anchors, OnDxfVariable, GetDetailingDimSize());
       dxfAnchorDetailing.DrawDimensionsDXF();
       m_dxf.PopMatrix();
     }
@@ -518,7 +518,7 @@ namespace SteelFrameConnectionElements.Connector
     }
 
     // Constructors
-    public TBasePlateConnectorDXF(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf, ConnectionDesignFramework.Database.Section ColumnSection, JointType ColumnPositionType, SteelFrameConnectionElements.Definitions.Graphics.RViewPositionsDXF viewPositions, double DetailingFactor, 
+    public TBasePlateConnectorDXF(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf, ConnectionDesignFramework.Database.Section ColumnSection, JointType ColumnPositionType, global::SteelFrameConnectionElements.Definitions.Graphics.RViewPositionsDXF viewPositions, double DetailingFactor, 
       double HorizontaOffsetForTitle, double VerticalOffsetForTitle, BuiltUpIFlangePosition columnFlangePosition)
       : base(Dxf)
     {

@@ -28,8 +28,8 @@ namespace SteelFrameConnectionElements.Connector
     {
       mDxf.PushAll();
       mDxf.Translate(X, Y);
-      mDxf.LineStyle(Bentley.SXPlatform.Core.Drawing.LineStyles.Dashed);
-      mDxf.Begin(Bentley.SXPlatform.Core.Drawing.Element.Line);
+      mDxf.LineStyle(Bentley.SXPlatform.Core.Drawing.LineStyles.Dash);
+      mDxf.Begin(Bentley.SXPlatform.Core.Drawing.Element.Lines);
       mDxf.Vertex(0, 0);
       mDxf.Vertex(Length, 0);
       mDxf.End();

@@ -222,16 +222,16 @@ namespace SteelFrameConnectionElements.Connector
         private void cdxfLeaderSectionMaterial(double EndsOutSideShape)
         {
             m_dxf.PushAttrib();
-            m_dxf.TextDirection(StackedTextDirection.LeftToRight);
+            m_dxf.TextDirection(StackedTextDirection.DOWN);
             if (Math.Abs(GetSlopeAngle()) < MathEx.ZERO)
             {
-                m_dxf.TextJustify(HorizontalTextAlignment.TextCenter,
-                    VerticalTextAlignment.TextBottom);
+                m_dxf.TextJustify(HorizontalTextAlignment.Center,
+                    VerticalTextAlignment.Bottom);
             }
             else
             {
-                m_dxf.TextJustify(HorizontalTextAlignment.TextLeft,
-                    VerticalTextAlignment.TextBottom);
+                m_dxf.TextJustify(HorizontalTextAlignment.Left,
+                    VerticalTextAlignment.Bottom);
             }
             var StartPos = GetLeaderSectionMaterialInitialPoint(EndsOutSideShape);
             var Locations = new int[2] { m_data.Location, m_data.Location };
@@ -625,7 +625,7 @@ namespace SteelFrameConnectionElements.Connector
             m_dxf.PushAttrib();
             // Light weight with regular style keeps the section label in a plain font.
             m_dxf.FontWeights(FontWeights.Light); // For checking the dimensions, I have forced the font to be normal.
-            m_dxf.FontStyle(FontStyles.Regular);
+            m_dxf.FontStyle(FontStyles.Normal);
             m_dxf.cdxfVariables(StartPos, m_onDxfVariable, Location, VarsName);
             m_dxf.PopAttrib();
         }

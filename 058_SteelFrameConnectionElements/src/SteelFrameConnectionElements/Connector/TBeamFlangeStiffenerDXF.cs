@@ -60,7 +60,7 @@ namespace SteelFrameConnectionElements.Connector
         /// </summary>
         private void DrawStiffenerLateralView(xyz[] Points)
         {
-            m_dxf.Begin(Element.ePOLYLINE);
+            m_dxf.Begin(Element.LineStrip);
             for (var i = 0; i < Points.Length; i++)
             {
                 m_dxf.Vertex(Points[i].x, Points[i].y);
@@ -274,7 +274,7 @@ namespace SteelFrameConnectionElements.Connector
                 // PushAll/PopAll also restores the dashed line style so later geometry is drawn
                 // solid again.
                 m_dxf.PushAll();
-                m_dxf.LineStyle(LineStyles.ecoLINE_STYLE_DASH);
+                m_dxf.LineStyle(LineStyles.Dash);
                 // Centred at half its length plus the plate thickness, so the plate begins at the
                 // plate face.
                 m_dxf.Translate(m_bottomBeamStiffener.Length / 2 + m_plateThickness, 0);

@@ -1,4 +1,3 @@
-using SteelFrameConnectionElements.Components;
 using ConnectionDesignFramework.Database;
 using SteelFrameConnectionElements.Plates;
 using Bentley.Structural.Units;
@@ -187,7 +186,7 @@ namespace SteelFrameConnectionElements.Connector
             Dxf.PushAttrib();
             if (!IncludeDimension)
             {
-                Dxf.Disable(Element.eDIMENSION);
+                Dxf.Disable(Element.Dimension);
             }
             dxfBoltsForGeneralSupport(Dxf, LeftBentPlateSupport, ViewType.Front);
             Dxf.PopAttrib();
@@ -262,7 +261,7 @@ namespace SteelFrameConnectionElements.Connector
         {
             Dxf.PushAll();
             Dxf.Translate(0, - BeamPlate.tp / 2);
-            if (!includeDims) Dxf.Disable(Element.eDIMENSION);
+            if (!includeDims) Dxf.Disable(Element.Dimension);
             dxfBoltsForGeneralSupport(Dxf, LeftBentPlateSupport, ViewType.Top);
             Dxf.PopAll();
         }
@@ -317,7 +316,7 @@ namespace SteelFrameConnectionElements.Connector
             Dxf.PushAll();
             Dxf.Translate(0, BeamPlate.tp / 2);
             if (IsBeamToGirder())
-                Dxf.LineStyle(LineStyles.ecoLINE_STYLE_DASH);
+                Dxf.LineStyle(LineStyles.Dash);
             if (DoublePlate || RightSide)
             {
                 Dxf.dxfBentPlateRight(BentPlateBeam.b, LeftBentPlateSupport.b,
@@ -427,7 +426,7 @@ namespace SteelFrameConnectionElements.Connector
             if (RightSide && !DoublePlate) return;
             if (!IsSupportPlateBolted()) return;
             Dxf.PushAttrib();
-            Dxf.Disable(Element.eDIMENSION);
+            Dxf.Disable(Element.Dimension);
             dxfBoltsForGeneralSupport(Dxf, LeftBentPlateSupport, ViewType.Lateral);
             Dxf.PopAttrib();
         }

@@ -1,6 +1,5 @@
 using MathExtensions;
 using MathExtensions.XYZ;
-using SteelFrameConnectionElements.Components;
 using SteelFrameConnectionElements.Drawing.Dxf;
 using SteelFrameConnectionElements.Plates;
 using Bentley.Structural.Units;
@@ -236,7 +235,7 @@ namespace SteelFrameConnectionElements.Connector
         {
             Dxf.PushAll();
             Dxf.Translate(BracketSupport.b / 2, 0);
-            Dxf.Disable(Bentley.SXPlatform.Core.Drawing.Element.Line);
+            Dxf.Disable(Bentley.SXPlatform.Core.Drawing.Element.Lines);
             // A plate's bolt strip is narrower than the support, so it is shifted by half the
             // difference, e.g. b 10 and strip 6 shift it by 2.
             if (IsBracketPlate())
@@ -449,7 +448,7 @@ namespace SteelFrameConnectionElements.Connector
             // For tees, only the bolt symbols are drawn and their lines are suppressed. PushAll
             // restores the flag afterwards.
             if (IsBracketTee())
-                Dxf.Disable(Bentley.SXPlatform.Core.Drawing.Element.Line);
+                Dxf.Disable(Bentley.SXPlatform.Core.Drawing.Element.Lines);
             Dxf.Translate(0, GetTopSupportSideInitialYToInitialBolts());
             dxfBoltsForGeneralSupport(Dxf, BracketSupport, ViewType.Top);
             Dxf.PopAll();

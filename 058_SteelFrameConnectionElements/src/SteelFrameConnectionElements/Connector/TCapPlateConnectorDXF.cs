@@ -8,7 +8,7 @@ namespace SteelFrameConnectionElements.Connector
 
 
 
-    using SteelFrameConnectionElements.Drawing.Dxf;
+    using global::SteelFrameConnectionElements.Drawing.Dxf;
 
     using Bentley.SXPlatform.Core.Drawing;
 
@@ -16,7 +16,7 @@ namespace SteelFrameConnectionElements.Connector
 
     using MathExtensions.XYZ;
 
-    using SteelFrameConnectionElements.Plates;
+    using global::SteelFrameConnectionElements.Plates;
 
     using Bentley.Structural.Units;
 
@@ -98,7 +98,7 @@ namespace SteelFrameConnectionElements.Connector
             if (StiffenerNumber != CapPlateStiffeners.TwoStiffener) return;
             Dxf.PushAll();
             Dxf.StiffenerGeometry();
-            Dxf.LineStyle(LineStyles.eLsDash);
+            Dxf.LineStyle(LineStyles.Dash);
             DrawStiffenersTopStiffener(Dxf);
             Dxf.FlipHorizontal();
             DrawStiffenersTopStiffener(Dxf);
@@ -244,7 +244,7 @@ namespace SteelFrameConnectionElements.Connector
         protected override void DrawDxfTopPlate(IDxf Dxf)
         {
             Dxf.PushAttrib();
-            Dxf.LineStyle(LineStyles.eLsDash);
+            Dxf.LineStyle(LineStyles.Dash);
             Dxf.cdxfGeneralPlate(GetCapPlateLength(), GetCapPlateWidth(), 0, false);
             Dxf.PopAttrib();
             DrawStiffenersTop(Dxf);

@@ -4,7 +4,6 @@ using Bentley.Structural.Units;
 
 using ConnectionDesignFramework.Database;
 
-using DXFGenerator;
 
 using SteelFrameConnectionElements.Drawing._3D;
 using SteelFrameConnectionElements.Elements;
@@ -303,13 +302,13 @@ namespace SteelFrameConnectionElements.Connector
 			// Shapes not listed leave the BeamPlate unchanged.
 			switch (this.BeamPlate.Section.Shape)
 			{
-				case SectionShapes.IWside:
+				case SectionShapes.I:
 					this.BeamPlate.tp = this.BeamPlate.Section.tf;
 					this.BeamPlate.L = this.BeamPlate.Section.bf;
 					this.BeamPlate.h = this.BeamPlate.Section.bf;
 					this.BeamPlate.b = this.BeamPlate.Section.bf;
 					break;
-				case SectionShapes.WTTop:
+				case SectionShapes.T:
 					this.BeamPlate.tp = this.BeamPlate.Section.tf;
 					this.BeamPlate.L = this.BeamPlate.Section.bf;
 					this.BeamPlate.h = this.BeamPlate.Section.bf;
@@ -436,7 +435,7 @@ namespace SteelFrameConnectionElements.Connector
 					case SectionShapes.L:
 						this.DoubleConnector = false;
 						break;
-					case SectionShapes.LLBB:
+					case SectionShapes.T2L:
 						this.DoubleConnector = true;
 						break;
 				}

@@ -6,7 +6,7 @@ namespace SteelFrameConnectionElements.Connector
 
 
 
-    using SteelFrameConnectionElements.Drawing.Dxf;
+    using global::SteelFrameConnectionElements.Drawing.Dxf;
 
     using Bentley.SXPlatform.Core.Drawing;
 
@@ -14,7 +14,7 @@ namespace SteelFrameConnectionElements.Connector
 
     using MathExtensions.XYZ;
 
-    using SteelFrameConnectionElements.Plates;
+    using global::SteelFrameConnectionElements.Plates;
 
     using Bentley.Structural.Units;
 
@@ -31,7 +31,7 @@ namespace SteelFrameConnectionElements.Connector
         private void DrawTitle(IDxf Dxf)
         {
             Dxf.PushAll();
-            Dxf.TextJustify(HorizontalTextAlignment.eTxCentre, VerticalTextAlignment.eTxBottom);
+            Dxf.TextJustify(HorizontalTextAlignment.Center, VerticalTextAlignment.Bottom);
             // The title sits above the top angle, at beam depth plus separation plus leg, with a
             // six-inch margin converted to the global length unit.
             Dxf.Translate(0, BeamSectionD + ExtraSeparation + GussetSideLeg + (GlobalUnitSystem.Length.In * 6));

@@ -1,6 +1,4 @@
-using SteelFrameConnectionElements.Member;
 using SteelFrameConnectionElements.Drawing;
-using SteelFrameConnectionElements.Components;
 using SteelFrameConnectionElements.Drawing.Dxf;
 using MathExtensions.XYZ;
 using ConnectionDesignFramework.Database;

@@ -477,7 +477,7 @@ namespace SteelFrameConnectionElements.Connector
         if ((IsRightBeamSectionI() && IsLeftBeamSectionI()) && (LocatedAtColumnTop || DoublersFlush))
         {
           // As it has stiffeners, we cant devide the top or the bottom.
-          Dxf.LineStyle(LineStyles.dashed);
+          Dxf.LineStyle(LineStyles.Dash);
           DrawDoublersPlateTopViewBottomGeneralPlate(Dxf);
         }
         else
@@ -503,7 +503,7 @@ namespace SteelFrameConnectionElements.Connector
       {
         if (LocatedAtColumnTop || DoublersFlush)
         {
-          Dxf.LineStyle(LineStyles.dashed);
+          Dxf.LineStyle(LineStyles.Dash);
         }
       }
       Dxf.Translate(- (GetDoublersWidth() / 2.0 + GetSupportPlateTf()),  (GetSupportPlateTw() + WebStiffenerThickness) / 2.0);
@@ -1052,7 +1052,7 @@ namespace SteelFrameConnectionElements.Connector
     protected override void DrawDxfLateralPlate(IDxf Dxf)
     {
       Dxf.PushAttrib();
-      Dxf.LineWidth(LineWidth.LineWeightDefault);
+      Dxf.LineWidth(LineWidth.Default);
       Dxf.Color(DXF_COLOR_DOUBLERS);
       DrawDoublersPlateLateralView(Dxf);
       Dxf.Color(dxfConnectionConstants.DXF_COLOR_STIFFENER);
@@ -1092,7 +1092,7 @@ namespace SteelFrameConnectionElements.Connector
     protected override void DrawDxfFrontPlate(IDxf Dxf)
     {
       Dxf.PushAttrib();
-      Dxf.LineWidth(LineWidth.LineWeightDefault);
+      Dxf.LineWidth(LineWidth.Default);
       Dxf.Color(DXF_COLOR_DOUBLERS);
       DrawDoublersPlateFrontView(Dxf);
       Dxf.Color(dxfConnectionConstants.DXF_COLOR_STIFFENER);

@@ -258,11 +258,11 @@ namespace SteelFrameConnectionElements.Connector
 
             switch (GetSupportSection().Shape)
             {
-                case SectionShapes.IShape:
+                case SectionShapes.I:
                     rv = SupportPlate.Section.tw;
                     break;
-                case SectionShapes.HollowRectangleShape:
-                case SectionShapes.HollowSquareShape:
+                case SectionShapes.HSS_RECT:
+                case SectionShapes.HSS_RECT:
                     rv = SupportPlate.Section.T;
                     break;
                 default:
@@ -362,7 +362,7 @@ namespace SteelFrameConnectionElements.Connector
             // as a cope length, will therefore be very large rather than zero.
             double rv = MathExtensions.MathEx.INFINITE;
 
-            if (FSupportPlate.Section.Shape != SectionShapes.IShape) return rv;
+            if (FSupportPlate.Section.Shape != SectionShapes.I) return rv;
 
             // A column flange support has no free flange overhang, so its free length is 0.
             switch (FSupportPositionType)
@@ -474,8 +474,8 @@ namespace SteelFrameConnectionElements.Connector
 
             if (FSupportPlate.Section is null
                 || FBeamPlate.Section is null) return;
-            if (FSupportPlate.Section.Shape != SectionShapes.IShape
-                || FBeamPlate.Section.Shape != SectionShapes.IShape) return;
+            if (FSupportPlate.Section.Shape != SectionShapes.I
+                || FBeamPlate.Section.Shape != SectionShapes.I) return;
 
             GetMinimumCoped(out double Dc1, out double Ct, out double Dc2, out double Cb);
 
@@ -504,7 +504,7 @@ namespace SteelFrameConnectionElements.Connector
         /// <returns></returns>
         private bool GetIsRectangularSectionSupport()
         {
-            bool rv = GetSupportSection().Shape == SectionShapes.HollowRectangleShape;
+            bool rv = GetSupportSection().Shape == SectionShapes.HSS_RECT;
             return rv;
         }
 
@@ -514,7 +514,7 @@ namespace SteelFrameConnectionElements.Connector
         /// <returns></returns>
         private bool GetIsISectionSupport()
         {
-            bool rv = GetSupportSection().Shape == SectionShapes.IShape;
+            bool rv = GetSupportSection().Shape == SectionShapes.I;
             return rv;
         }
 
@@ -524,7 +524,7 @@ namespace SteelFrameConnectionElements.Connector
         /// <returns></returns>
         private bool GetIsISectionBeam()
         {
-            bool rv = GetBeamSection().Shape == SectionShapes.IShape;
+            bool rv = GetBeamSection().Shape == SectionShapes.I;
             return rv;
         }
 
@@ -888,7 +888,7 @@ namespace SteelFrameConnectionElements.Connector
 
             switch (Shape)
             {
-                case SectionShapes.IShape:
+                case SectionShapes.I:
                     ConnectionDesignFramework.Database.Section I = FBeamPlate.Section;
                     // This is the distance between flange mid-thicknesses, measured along the
                     // sloped cut. For example, d 16 with 0.5 in flanges gives 15.5. At a 30 degree
@@ -955,7 +955,7 @@ namespace SteelFrameConnectionElements.Connector
 
             switch (FSupportPlate.Section.Shape)
             {
-                case SectionShapes.IShape:
+                case SectionShapes.I:
                     ConnectionDesignFramework.Database.Section I = FSupportPlate.Section;
                     this.FSupportPlate.h = I.d;
                     // When the beam frames into the column flange, the support plate takes the
@@ -990,7 +990,7 @@ namespace SteelFrameConnectionElements.Connector
                         this.FSupportPlate.h = I.T;
                     }
                     break;
-                case SectionShapes.HollowRectangleShape:
+                case SectionShapes.HSS_RECT:
                     ConnectionDesignFramework.Database.Section R = FSupportPlate.Section;
                     this.FSupportPlate.tp = R.T;
                     // The rectangle's sides are swapped depending on which face the beam meets.
@@ -1006,13 +1006,13 @@ namespace SteelFrameConnectionElements.Connector
                         this.FSupportPlate.h = R.b;
                     }
                     break;
-                case SectionShapes.HollowSquareShape:
+                case SectionShapes.HSS_RECT:
                     ConnectionDesignFramework.Database.Section S = FSupportPlate.Section;
                     this.FSupportPlate.tp = S.T;
                     this.FSupportPlate.b = S.d;
                     this.FSupportPlate.h = this.FSupportPlate.b;
                     break;
-                case SectionShapes.TubeShape:
+                case SectionShapes.HSS_RECT:
                     ConnectionDesignFramework.Database.Section T = FSupportPlate.Section;
                     this.FSupportPlate.tp = T.T;
                     this.FSupportPlate.b = T.a;
@@ -1022,7 +1022,7 @@ namespace SteelFrameConnectionElements.Connector
                         this.FSupportPlate.b = T.b;
                     this.FSupportPlate.h = this.FSupportPlate.b;
                     break;
-                case SectionShapes.ChannelShape:
+                case SectionShapes.C:
                     ConnectionDesignFramework.Database.Section C = FSupportPlate.Section;
                     this.FSupportPlate.tp = C.tf;
                     this.FSupportPlate.b = C.bf;
@@ -1128,14 +1128,14 @@ namespace SteelFrameConnectionElements.Connector
             double rv;
             switch (this.GetSupportSection().Shape)
             {
-                case SectionShapes.IShape:
-                case SectionShapes.ChannelShape:
+                case SectionShapes.I:
+                case SectionShapes.C:
                     rv = this.GetSupportSection().d;
                     break;
-                case SectionShapes.HollowRectangleShape:
+                case SectionShapes.HSS_RECT:
                     rv = this.GetSupportSection().a;
                     break;
-                case SectionShapes.HollowSquareShape:
+                case SectionShapes.HSS_RECT:
                     rv = this.GetSupportSection().d;
                     break;
                 default:
@@ -1155,17 +1155,17 @@ namespace SteelFrameConnectionElements.Connector
 
             switch (this.GetSupportSection().Shape)
             {
-                case SectionShapes.IShape:
+                case SectionShapes.I:
                     rv = Math.Max(this.GetSupportSection().bfTop, this.GetSupportSection().bfBot);
                     break;
-                case SectionShapes.ChannelShape:
+                case SectionShapes.C:
                     // A channel's width is reported as twice its flange width.
                     rv = 2 * this.GetSupportSection().bf;
                     break;
-                case SectionShapes.HollowRectangleShape:
+                case SectionShapes.HSS_RECT:
                     rv = this.GetSupportSection().b;
                     break;
-                case SectionShapes.HollowSquareShape:
+                case SectionShapes.HSS_RECT:
                     rv = this.GetSupportSection().d;
                     break;
                 default:
@@ -1187,19 +1187,19 @@ namespace SteelFrameConnectionElements.Connector
             // going through the virtual GetSupportSection.
             switch (this.FSupportPlate.Section.Shape)
             {
-                case SectionShapes.IShape:
+                case SectionShapes.I:
                     ConnectionDesignFramework.Database.Section I = this.FSupportPlate.Section;
                     // The support length is the beam plate length plus the full depth of the
                     // support. For example, L 14.5 plus d 12 gives 26.5.
                     rv = this.FBeamPlate.L + I.d;
                     break;
-                case SectionShapes.HollowRectangleShape:
+                case SectionShapes.HSS_RECT:
                     ConnectionDesignFramework.Database.Section R = this.FSupportPlate.Section;
                     // A rectangular support adds its longer side, so the result does not depend on
                     // orientation.
                     rv = this.FBeamPlate.L + Math.Max(R.a, R.b);
                     break;
-                case SectionShapes.HollowSquareShape:
+                case SectionShapes.HSS_RECT:
                     ConnectionDesignFramework.Database.Section S = this.FSupportPlate.Section;
                     rv = this.FBeamPlate.L + S.d;
                     break;

@@ -15,11 +15,11 @@ namespace SteelFrameConnectionElements.Connector
         {
             switch (SupportPlateSection.Shape)
             {
-                case SectionShapes.Solid:       //Chapa                    
+                case SectionShapes.I:       //Chapa                    
                     return SupportPlateSection.d;
                 case SectionShapes.L:           //Cantoneira AS
                     return SupportPlateSection.a;
-                case SectionShapes.Hedge:       //Hedge
+                case SectionShapes.HSS_CIRC:       //Hedge
                     return SupportPlateSection.d;                
                 default:
                     return 0;
@@ -34,11 +34,11 @@ namespace SteelFrameConnectionElements.Connector
         {
             switch (SupportPlateSection.Shape)
             {
-                case SectionShapes.Solid:       //Chapa                    
+                case SectionShapes.I:       //Chapa                    
                     return SupportPlateSection.bf;
                 case SectionShapes.L:           //Cantoneira AS
                     return SupportPlateSection.b;
-                case SectionShapes.Hedge:       //Hedge
+                case SectionShapes.HSS_CIRC:       //Hedge
                     return SupportPlateSection.d;
                 default:
                     return 0;

@@ -524,7 +524,7 @@ namespace SteelFrameConnectionElements.Connector
                 // The second push lets LineWidth_1 apply to the plate only. The beam and support
                 // sides are drawn after the inner pop, with only the geometry attributes applied.
                 Dxf.PushAttrib();
-                Dxf.LineWidth(LineWidth.LineWidth_1);
+                Dxf.LineWidth(LineWidth.Default);
 
                 DrawDxfLateralPlate(Dxf);
 

@@ -245,12 +245,12 @@ namespace SteelFrameConnectionElements.Connector
             m_dxf.Vertex(-GetLeftSideViewWidth() * 2.0, GetTopSideViewHeight() * 2.0);
             m_dxf.End();
 
-            m_dxf.Begin(Element.Line);
+            m_dxf.Begin(Element.Lines);
             m_dxf.Vertex(-GetLeftSideViewWidth() * 2.0, 0);
             m_dxf.Vertex(GetLeftSideViewWidth() * 2.0, 0);
             m_dxf.End();
 
-            m_dxf.Begin(Element.Line);
+            m_dxf.Begin(Element.Lines);
             m_dxf.Vertex(0, GetTopSideViewHeight() * 2.0);
             m_dxf.Vertex(0, -GetTopSideViewHeight() * 2.0);
             m_dxf.End();

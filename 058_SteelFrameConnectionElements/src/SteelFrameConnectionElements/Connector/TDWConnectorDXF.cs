@@ -212,7 +212,7 @@ namespace SteelFrameConnectionElements.Connector
         {
             Dxf.PushMatrix();
             Dxf.Translate(ExtentionLength/2,0);
-            Dxf.LineStyle(Bentley.SXPlatform.Core.Drawing.LineStyles.Bold);
+            Dxf.LineStyle(Bentley.SXPlatform.Core.Drawing.LineStyles.Solid);
             Dxf.Color(dxfConnectionConstants.DXF_COLOR_STIFFENER);
             Dxf.cdxfGeneralPlate(ExtentionLength,VerticalStiffenerThickness);
             Dxf.PopMatrix();

@@ -1,5 +1,4 @@
 using ConnectionDesignFramework.Database;
-using ConnectionDesignFramework.DesignLibrary.Bolts;
 
 using MathExtensions;
 using MathExtensions.XYZ;
@@ -9,7 +8,6 @@ using SteelFrameConnectionElements.Drawing._3D;
 using SteelFrameConnectionElements.Plates;
 
 using Bentley.Structural.Units;
-using SteelFrameConnectionElements.BasicConnections.Bolted;
 
 namespace SteelFrameConnectionElements.Connector
 {
@@ -145,16 +143,16 @@ namespace SteelFrameConnectionElements.Connector
 		{
 			switch(BeamPlate.Section.Shape)
 			{
-				case SectionShapes.HollowRound:
-				case SectionShapes.HollowRectangular:
+				case SectionShapes.HSS_CIRC:
+				case SectionShapes.HSS_RECT:
 					return System.Math.Max(1,(int)MathEx.Trunc(((BeamPlate.b-BeamPlate.Section.T
 						- FPlate.LeV - FPlate.Bolt.Diameter)/FPlate.SpaV)-MathEx.ZERO)+1);
-				case SectionShapes.HollowSquare:
-				case SectionShapes.HollowRectangular1:
+				case SectionShapes.HSS_RECT:
+				case SectionShapes.HSS_RECT:
 					return System.Math.Max(1,(int)MathEx.Trunc(((BeamPlate.b-2*BeamPlate.Section.tf-2*FPlate.Bolt.Diameter)
 						/FPlate.SpaV)-MathEx.ZERO)+1);
-				case SectionShapes.WideFlangeShape:
-				case SectionShapes.Channel:
+				case SectionShapes.I:
+				case SectionShapes.C:
 					return System.Math.Max(1,(int)MathEx.Trunc((BeamPlate.b/FPlate.SpaV)-MathEx.ZERO)+1);
 				default:
 					return 1;

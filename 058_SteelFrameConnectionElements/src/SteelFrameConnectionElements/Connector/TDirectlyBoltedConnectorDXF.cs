@@ -37,7 +37,7 @@ namespace SteelFrameConnectionElements.Connector
         {   
             Dxf.PushAttrib();
             Dxf.Color( RGBAColor.Red );
-            Dxf.Begin( Element.lines  );
+            Dxf.Begin( Element.Lines  );
             Dxf.Vertex( 0, 0 );
             Dxf.Vertex( 2, 2 );
             Dxf.End();
@@ -82,8 +82,8 @@ namespace SteelFrameConnectionElements.Connector
 
         protected virtual double TitleVerticalOffset()
         {
-            if ( BeamPlate.Section.Shape == ConnectionDesignFramework.Database.SectionShapes.HSSRect ||
-                BeamPlate.Section.Shape == ConnectionDesignFramework.Database.SectionShapes.Rectangle )
+            if ( BeamPlate.Section.Shape == ConnectionDesignFramework.Database.SectionShapes.HSS_RECT ||
+                BeamPlate.Section.Shape == ConnectionDesignFramework.Database.SectionShapes.HSS_RECT )
             {   // If the section is one of above then use the 'a' for reference
                 // For rectangular sections the title is placed using the section's 'a' dimension
                 // instead of the plate's b.
@@ -162,8 +162,8 @@ namespace SteelFrameConnectionElements.Connector
             }
 
             // Depending on the section the dimensioning should start in different position
-            if ( BeamPlate.Section.Shape == ConnectionDesignFramework.Database.SectionShapes.HSSRect ||
-                BeamPlate.Section.Shape == ConnectionDesignFramework.Database.SectionShapes.Rectangle  )
+            if ( BeamPlate.Section.Shape == ConnectionDesignFramework.Database.SectionShapes.HSS_RECT ||
+                BeamPlate.Section.Shape == ConnectionDesignFramework.Database.SectionShapes.HSS_RECT  )
             {
                 Dxf.PushMatrix();
 

@@ -1,7 +1,6 @@
 using MathExtensions;
 using MathExtensions.XYZ;
 using ConnectionDesignFramework.Database;
-using ConnectionDesignFramework.DesignApi;
 using SteelFrameConnectionElements.Design;
 using SteelFrameConnectionElements.Drawing;
 using SteelFrameConnectionElements.Drawing.Dxf;

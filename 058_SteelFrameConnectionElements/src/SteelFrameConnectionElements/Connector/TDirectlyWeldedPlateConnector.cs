@@ -4,7 +4,6 @@ using ConnectionDesignFramework.Database;
 
 using SteelFrameConnectionElements.Drawing._3D;
 using SteelFrameConnectionElements.Elements;
-using SteelFrameConnectionElements.Joints;
 using SteelFrameConnectionElements.Plates;
 
 namespace SteelFrameConnectionElements.Connector
@@ -61,7 +60,7 @@ namespace SteelFrameConnectionElements.Connector
 		{
 			switch (this.SupportPlate.Section.Shape)
 			{
-				case SectionShapes.IWside:
+				case SectionShapes.I:
 					{
 						var section = this.SupportPlate.Section;
 						if (this.IsBeamToColumnFlange() || this.SupportPositionType == JointType.ChevronBraces)
@@ -119,17 +118,17 @@ namespace SteelFrameConnectionElements.Connector
 
 						return section.tw;
 					}
-				case SectionShapes.WTSide:
+				case SectionShapes.T:
 					{
 						var section = this.SupportPlate.Section;
 						return section.T;
 					}
-				case SectionShapes.LD:
+				case SectionShapes.T2L:
 					{
 						var section = this.SupportPlate.Section;
 						return section.T;
 					}
-				case SectionShapes.HSSrnd:
+				case SectionShapes.HSS_CIRC:
 					{
 						var section = this.SupportPlate.Section;
 						return section.tf;
@@ -145,7 +144,7 @@ namespace SteelFrameConnectionElements.Connector
 		/// </summary>
 		private double GetSupportingMemberKValue()
 		{
-			if (this.SupportPlate.Section.Shape == SectionShapes.IWside)
+			if (this.SupportPlate.Section.Shape == SectionShapes.I)
 			{
 				var section = this.SupportPlate.Section;
 				switch (this.SupportingMemberFlangePosition)

@@ -18,7 +18,7 @@ namespace SteelFrameConnectionElements.Connector
         private void DrawTitle(IDxf Dxf)
         {
             Dxf.PushAll();
-            Dxf.TextJustify(HorizontalTextAlignment.Center, VerticalTextAlignment.TopAligned);
+            Dxf.TextJustify(HorizontalTextAlignment.Center, VerticalTextAlignment.Top);
             // Keeps the title at least 30 inches above the origin, converted to the global length
             // unit, so short plates do not put the title on top of the drawing.
             Dxf.Translate(GetTitlePositionX(), System.Math.Max(30 * Bentley.Structural.Units.GlobalUnitSystem.Length.In, GetTitlePositionY()));

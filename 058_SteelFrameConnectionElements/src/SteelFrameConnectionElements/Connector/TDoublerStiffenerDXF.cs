@@ -135,7 +135,7 @@ namespace SteelFrameConnectionElements.Connector
             m_dxf.PushAll();
             m_dxf.Translate(m_drawOffset.LateralOffset,m_drawOffset.VerticalOffset);
             m_dxf.StiffenerGeometry();
-            m_dxf.LineStyle(LineStyles.Bold);
+            m_dxf.LineStyle(LineStyles.Solid);
             m_dxf.cdxfGeneralPlate(m_doublerGeometry.Thickness,m_doublerGeometry.Length,0,false);
              if(m_doublerGeometry.Location == WebDoublerLocation.BothSide)
              {
@@ -205,7 +205,7 @@ namespace SteelFrameConnectionElements.Connector
             // Flush doublers are drawn bold. Otherwise the plate outline keeps the default style.
             if (m_doublerGeometry.IsDoublersFlush)
             {
-                m_dxf.LineStyle(LineStyles.Bold);
+                m_dxf.LineStyle(LineStyles.Solid);
             }
              m_dxf.Translate(-m_doublerGeometry.Width / 2,0);
              m_dxf.cdxfGeneralPlate(m_doublerGeometry.Width, m_doublerGeometry.Thickness,0,false);
@@ -230,7 +230,7 @@ namespace SteelFrameConnectionElements.Connector
             m_dxf.StiffenerGeometry();
             if (m_doublerGeometry.IsDoublersFlush)
             {
-                m_dxf.LineStyle(LineStyles.Bold);
+                m_dxf.LineStyle(LineStyles.Solid);
             }
              m_dxf.Translate(-m_doublerGeometry.Width / 2,0);
              m_dxf.cdxfGeneralPlate(m_doublerGeometry.Width, m_doublerGeometry.Thickness,0,false);

@@ -85,15 +85,15 @@ namespace SteelFrameConnectionElements.Connector
         // (0.5, 0.7)-(0.75, 0.45), then hidden on to (1.0, 0.2).
         if (Setback < k)
         {
-            mDxf.LineStyle(LineStyles.lsCONTINUOUS);
-            mDxf.Begin(Element.ELE_LINES);
+            mDxf.LineStyle(LineStyles.Solid);
+            mDxf.Begin(Element.Lines);
             mDxf.Vertex(tf, tw / 2 + k1);
             mDxf.Vertex(Setback, tw / 2 + k1 - (Setback - tf));
             mDxf.Vertex(tf, -tw / 2 - k1);
             mDxf.Vertex(Setback, -tw / 2 - k1 + (Setback - tf));
             mDxf.End();
-            mDxf.LineStyle(LineStyles.lsHIDDEN);
-            mDxf.Begin(Element.ELE_LINES);
+            mDxf.LineStyle(LineStyles.Dash);
+            mDxf.Begin(Element.Lines);
             mDxf.Vertex(Setback, tw / 2 + k1 - (Setback - tf));
             mDxf.Vertex(tf + k1, tw / 2);
             mDxf.Vertex(Setback, -tw / 2 - k1 + (Setback - tf));
@@ -101,7 +101,7 @@ namespace SteelFrameConnectionElements.Connector
             mDxf.End();
         }
         else
-            DrawAnglesTee(LineStyles.lsCONTINUOUS);
+            DrawAnglesTee(LineStyles.Solid);
         mDxf.PopAttrib();
     }
 
@@ -112,15 +112,15 @@ namespace SteelFrameConnectionElements.Connector
       // the whole stem.
       if (Setback > k)
       {
-        mDxf.LineStyle(LineStyles.lsCONTINUOUS);
-        mDxf.Begin(Element.ELE_LINES);
+        mDxf.LineStyle(LineStyles.Solid);
+        mDxf.Begin(Element.Lines);
         mDxf.Vertex(tf + k1, tw / 2);
         mDxf.Vertex(Setback, tw / 2);
         mDxf.Vertex(tf + k1, -tw / 2);
         mDxf.Vertex(Setback, -tw / 2);
         mDxf.End();
-        mDxf.LineStyle(LineStyles.lsHIDDEN);
-        mDxf.Begin(Element.ELE_3DFACE);
+        mDxf.LineStyle(LineStyles.Dash);
+        mDxf.Begin(Element.SolidPolygon);
         mDxf.Vertex(Setback, tw / 2);
         mDxf.Vertex(d, tw / 2);
         mDxf.Vertex(d, -tw / 2);
@@ -128,13 +128,13 @@ namespace SteelFrameConnectionElements.Connector
         mDxf.End();
       }
       else
-        DrawStickTee(LineStyles.lsHIDDEN);
+        DrawStickTee(LineStyles.Dash);
       mDxf.PopAttrib();
     }
 
     private void DrawTeeBCForBCW(double Setback)
     {
-      DrawHeadTee(LineStyles.lsCONTINUOUS);
+      DrawHeadTee(LineStyles.Solid);
       // A setback equal to tf matches none of these branches, so only the flange is drawn.
       if (Setback < d && Setback > tf)
       {
@@ -143,13 +143,13 @@ namespace SteelFrameConnectionElements.Connector
       }
       if (Setback < tf)
       {
-        DrawAnglesTee(LineStyles.lsHIDDEN);
-        DrawStickTee(LineStyles.lsHIDDEN);
+        DrawAnglesTee(LineStyles.Dash);
+        DrawStickTee(LineStyles.Dash);
       }
       if (Setback >= d)
       {
-        DrawAnglesTee(LineStyles.lsCONTINUOUS);
-        DrawStickTee(LineStyles.lsCONTINUOUS);
+        DrawAnglesTee(LineStyles.Solid);
+        DrawStickTee(LineStyles.Solid);
       }
     }
 
@@ -157,7 +157,7 @@ namespace SteelFrameConnectionElements.Connector
     {
       mDxf.PushAttrib();
       mDxf.LineStyle(LineStyle);
-      mDxf.Begin(Element.ELE_3DFACE);
+      mDxf.Begin(Element.SolidPolygon);
       mDxf.Vertex(tf, tw / 2 + k1);
       mDxf.Vertex(tf, bf / 2);
       mDxf.Vertex(0, bf / 2);
@@ -176,11 +176,11 @@ namespace SteelFrameConnectionElements.Connector
         return;
       mDxf.PushAttrib();
       mDxf.LineStyle(LineStyle);
-      mDxf.Begin(Element.ELE_VERTEX);
-      mDxf.Angles(180, 270, ArrowPosition.apPOST);
+      mDxf.Begin(Element.Arc);
+      mDxf.Angles(180, 270, ArrowPosition.Right);
       mDxf.Radius(k1);
       mDxf.Vertex(k, tw / 2 + k1);
-      mDxf.Angles(90, 180, ArrowPosition.apPOST);
+      mDxf.Angles(90, 180, ArrowPosition.Right);
       mDxf.Radius(k1);
       mDxf.Vertex(k, -(tw / 2 + k1));
       mDxf.End();
@@ -191,7 +191,7 @@ namespace SteelFrameConnectionElements.Connector
     {
       mDxf.PushAttrib();
       mDxf.LineStyle(LineStyle);
-      mDxf.Begin(Element.ELE_3DFACE);
+      mDxf.Begin(Element.SolidPolygon);
       mDxf.Vertex(tf + k1, -tw / 2);
       mDxf.Vertex(d, -tw / 2);
       mDxf.Vertex(d, tw / 2);
@@ -209,9 +209,9 @@ namespace SteelFrameConnectionElements.Connector
 
     public void DrawForBG()
     {
-        DrawHeadTee(LineStyles.lsHIDDEN);
-        DrawAnglesTee(LineStyles.lsHIDDEN);
-        DrawStickTee(LineStyles.lsHIDDEN);
+        DrawHeadTee(LineStyles.Dash);
+        DrawAnglesTee(LineStyles.Dash);
+        DrawStickTee(LineStyles.Dash);
     }
     #endregion Sobrecargas
   }

@@ -1,7 +1,4 @@
 using Bentley.SXPlatform.Core.Drawing;
-using Bentley.SXPlatform.Core.Database;
-using Bentley.SXPlatform.Data.Framework;
-using Bentley.GeometryNET.Structs;
 
 using Bentley.Structural.Units;
 
@@ -12,10 +9,8 @@ using MathExtensions.XYZ;
 
 using SteelFrameConnectionElements.Plates;
 using SteelFrameConnectionElements.Drawing;
-using SteelFrameConnectionElements.Drawing.SpecialBolts;
 
 using SteelFrameConnectionElements.Drawing.Dxf;
-using SteelFrameConnectionElements.Utils;
 
 namespace SteelFrameConnectionElements.Connector
 {
@@ -52,7 +47,7 @@ namespace SteelFrameConnectionElements.Connector
             // must not leak into later drawing.
             Dxf.PushAll();
             Dxf.Translate(0.0, -EndPlateSupport.b / 2.0);
-            Dxf.Disable(Element.IMAGE);
+            Dxf.Disable(Element.Dimension);
             Dxf.FlipVertical();
             this.dxfBoltsForGeneralSupport(Dxf, EndPlateSupport, ViewType.Top);
             Dxf.PopAll();
@@ -73,7 +68,7 @@ namespace SteelFrameConnectionElements.Connector
         private void DrawFrontSupportSideBoltRight(IDxf Dxf)
         {
             Dxf.PushAll();
-            Dxf.Disable(Element.IMAGE);
+            Dxf.Disable(Element.Dimension);
             Dxf.FlipHorizontal();
             this.DrawFrontSupportSideBoltLeft(Dxf);
             Dxf.PopAll();
@@ -96,7 +91,7 @@ namespace SteelFrameConnectionElements.Connector
             Dxf.Translate(EndPlateSupport.tp / 2.0, 0.0);
             // Shown dashed when the support is a column frame, since the plate is then hidden
             // behind it in this view.
-            if (this.SupportPositionType == JointType.BeamToColumnFrame) Dxf.LineStyle(LineStyles.DASHED_DASHED);
+            if (this.SupportPositionType == JointType.BeamToColumnFrame) Dxf.LineStyle(LineStyles.Dash);
             Dxf.cdxfGeneralPlate(EndPlateSupport.tp, EndPlateSupport.b);
             Dxf.PopAll();
         }
@@ -144,7 +139,7 @@ namespace SteelFrameConnectionElements.Connector
             Dxf.PushAll();
             Dxf.Translate(EndPlateSupport.tp / 2.0, 0.0);
             // Dashed only for column web supports, where the plate is hidden in the lateral view.
-            if (this.SupportPositionType == JointType.BeamToColumnWeb) Dxf.LineStyle(LineStyles.DASHED_DASHED);
+            if (this.SupportPositionType == JointType.BeamToColumnWeb) Dxf.LineStyle(LineStyles.Dash);
             Dxf.cdxfGeneralPlate(EndPlateSupport.tp, EndPlateLength);
             Dxf.PopAll();
         }                
@@ -164,7 +159,7 @@ namespace SteelFrameConnectionElements.Connector
             Dxf.PushAttrib();
             // Without a slanted beam the lateral bolts are drawn without images, so they are not
             // repeated from another view.
-            if (!ExistSlantedBeam()) Dxf.Disable(Element.IMAGE);
+            if (!ExistSlantedBeam()) Dxf.Disable(Element.Dimension);
             this.dxfBoltsForGeneralSupport(Dxf, EndPlateSupport, ViewType.Lateral);
             Dxf.PopAttrib();
 
@@ -190,9 +185,9 @@ namespace SteelFrameConnectionElements.Connector
             var p8 = new xyz(- 4.0 * GlobalUnitSystem.Length.In, -5.0 * GlobalUnitSystem.Length.In);
 
             Dxf.PushAttrib();
-            Dxf.TextJustify(HorizontalTextAlignment.MIDDLE, VerticalTextAlignment.TOP);
+            Dxf.TextJustify(HorizontalTextAlignment.Center, VerticalTextAlignment.Top);
             // Vertical stacked text so the label reads along the plate in lateral view.
-            Dxf.TextDirection(StackedTextDirection.BUTTOM_TOP); 
+            Dxf.TextDirection(StackedTextDirection.UP); 
             Dxf.TextColor(dxfConnectionConstants.DXF_COLOR_FIXED_SECTION);                     
             Dxf.cdxfLeaderHyphen(GetCompleteCommandID(5), kk, p8.x, p8.y, OnDxfVariable, new int[] { 0 }, new int[] { 54 }, this.EndPlateSupport.Description);
             Dxf.PopAttrib();

@@ -2,10 +2,7 @@ using SteelFrameConnectionElements.Drawing.Dxf;
 using SteelFrameConnectionElements.Plates;
 using SteelFrameConnectionElements.Drawing._3D;
 using SteelFrameConnectionElements.Drawing;
-using SteelFrameConnectionElements.Sections;
 using ConnectionDesignFramework.Framework;
-using SteelFrameConnectionElements.Common;
-using SteelFrameConnectionElements.Fasteners;
 using MathExtensions.XYZ;
 
 namespace SteelFrameConnectionElements.Connector

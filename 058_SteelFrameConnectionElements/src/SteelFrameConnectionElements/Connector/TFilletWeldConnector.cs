@@ -30,10 +30,10 @@ namespace SteelFrameConnectionElements.Connector
 			// side sign.
 			return new ArrayList(new object[]
 			{
-				SectionShapes.RoundHss,
-				SectionShapes.PipeStd,
-				SectionShapes.WRefStd,
-				SectionShapes.WRefMetric
+				SectionShapes.HSS_CIRC,
+				SectionShapes.HSS_CIRC,
+				SectionShapes.HSS_RECT,
+				SectionShapes.HSS_RECT
 			})
 				.Contains(BeamPlate.Section.Shape);
 		}

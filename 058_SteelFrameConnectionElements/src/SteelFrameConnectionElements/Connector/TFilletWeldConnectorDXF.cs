@@ -23,10 +23,10 @@ namespace SteelFrameConnectionElements.Connector
         {
             UpdateDxf(Dxf);
             Dxf.PushAll();
-            Dxf.TextJustify(HorizontalTextAlignment.htaLEFT, VerticalTextAlignment.vtaBASELINE);
+            Dxf.TextJustify(HorizontalTextAlignment.Left, VerticalTextAlignment.Bottom);
             // HP sections place the title 1.5 times the length on gusset above the view, and other
             // shapes 2.5 times, both plus 6 in.
-            if (new ArrayList { SectionShapes.sdbHP_X, SectionShapes.sdbHP_Y }.Contains(BeamPlate.Section.Shape))
+            if (new ArrayList { SectionShapes.I, SectionShapes.I }.Contains(BeamPlate.Section.Shape))
                 Dxf.Translate(0, GetLengthOnGusset() * 1.5 + 6 * GlobalUnitSystem.Length.In);
             else
                 Dxf.Translate(0, GetLengthOnGusset() * 2.5 + 6 * GlobalUnitSystem.Length.In);

@@ -3,12 +3,9 @@ using MathExtensions;
 using MathExtensions.XYZ;
 using Bentley.Structural.Units;
 using Bentley.SXPlatform.Core.Drawing;
-using SteelFrameConnectionElements.ArrengementStructures;
 using SteelFrameConnectionElements.Drawing.Dxf;
 using SteelFrameConnectionElements.Drawing;
 using SteelFrameConnectionElements.Plates;
-using SteelConnectionElements.Utilities;
-using ConnectionDesignFramework.BoltEditbox;
 namespace SteelFrameConnectionElements.Connector
 {
     public abstract class TFlangePlateConnectorBaseDxf : TFlangePlateConnectorBase
@@ -150,9 +147,9 @@ namespace SteelFrameConnectionElements.Connector
         private void DrawDetailingTitleTopViewTitle(IDxf Dxf)
         {
             Dxf.PushAttrib();
-            Dxf.TextJustify(HorizontalTextAlignment.TEXT_JUSTIFY_CENTER,
-                            VerticalTextAlignment.TEXT_JUSTIFY_VER_CENTER);
-            Dxf.TextDirection(StackedTextDirection.TEXT_DIRECTION_DOWN);
+            Dxf.TextJustify(HorizontalTextAlignment.Center,
+                            VerticalTextAlignment.Center);
+            Dxf.TextDirection(StackedTextDirection.DOWN);
             DrawTopDetailingTitle(Dxf, new xyz(TopFPLength / 2.0, GetDetailingTitleTopViewTitleSeparateY()), GetTopConnectorTitle());
             Dxf.PopAttrib();
         }
@@ -582,9 +579,9 @@ namespace SteelFrameConnectionElements.Connector
         protected void DrawTopDetailingTitle(IDxf Dxf, xyz Position, string Title)
         {
             Dxf.PushAll();
-            Dxf.Begin(Element.ELT_TEXT);
+            Dxf.Begin(Element.Text);
             Dxf.TextColor(dxfConnectionConstants.DXF_COLOR_TEXT);
-            Dxf.TextDirection(StackedTextDirection.TEXT_DIRECTION_DOWN);
+            Dxf.TextDirection(StackedTextDirection.DOWN);
             Dxf.Text(Title);
             Dxf.Text(GetTopDetailingTitleTopPlateBeamDescription());
             if (OnDxfVariable != null)
@@ -622,9 +619,9 @@ namespace SteelFrameConnectionElements.Connector
         protected void DrawBottomDetailingTitle(IDxf Dxf, xyz Position)
         {
             Dxf.PushAll();
-            Dxf.Begin(Element.ELT_TEXT);
+            Dxf.Begin(Element.Text);
             Dxf.TextColor(dxfConnectionConstants.DXF_COLOR_TEXT);
-            Dxf.TextDirection(StackedTextDirection.TEXT_DIRECTION_DOWN);
+            Dxf.TextDirection(StackedTextDirection.DOWN);
             Dxf.Text(GetBottomConnectorTitle());
             Dxf.Text(GetBottomDetailingTitleBottomPlateBeamDescription());
             if (OnDxfVariable != null)
@@ -742,7 +739,7 @@ namespace SteelFrameConnectionElements.Connector
             // beam. For example, a 30 degree slope shows a 10 in plate as about 8.66 in.
             Dxf.Scale(CosSlopeAngle(), 1.0);
             Dxf.PushAttrib();
-            Dxf.Disable(Element.ELT_TYPE);
+            Dxf.Disable(Element.Dimension);
             dxfBoltsForBeamFlange(Dxf, TopFlangePlateBeam, ViewType.Top, false);
             Dxf.PopAttrib();
             Dxf.PopMatrix();
@@ -824,7 +821,7 @@ namespace SteelFrameConnectionElements.Connector
             Dxf.Rotate(-SkewAngle);
             Dxf.Scale(CosSlopeAngle(), 1.0);
             Dxf.PushAttrib();
-            Dxf.Disable(Element.ELT_TYPE);
+            Dxf.Disable(Element.Dimension);
             dxfBoltsForBeamFlange(Dxf, BottomFlangePlateBeam, ViewType.Top, true);
             Dxf.PopAttrib();
             Dxf.PopMatrix();
@@ -864,7 +861,7 @@ namespace SteelFrameConnectionElements.Connector
            
 
             Dxf.PushAttrib();
-                Dxf.LineWidth(LineWidth.LW_NORMAL);
+                Dxf.LineWidth(LineWidth.Default);
                 DrawDxfDetailingPlateTopView(Dxf);
                 Dxf.PopAttrib();
                 DrawDxfDetailingBeamSideTopView(Dxf);
@@ -902,7 +899,7 @@ namespace SteelFrameConnectionElements.Connector
             {
                 Dxf.PushAttrib();
 
-                Dxf.LineWidth(LineWidth.LW_NORMAL);
+                Dxf.LineWidth(LineWidth.Default);
                 DrawDxfDetailingPlateBottomView(Dxf);
                 Dxf.PopAttrib();
                 DrawDxfDetailingBeamSideBottomView(Dxf);
@@ -974,9 +971,9 @@ namespace SteelFrameConnectionElements.Connector
         {
             Dxf.PushAll();
             Dxf.Rotate(SkewAngle);
-            Dxf.TextJustify(HorizontalTextAlignment.TEXT_JUSTIFY_CENTER,
-                            VerticalTextAlignment.TEXT_JUSTIFY_VER_CENTER);
-            Dxf.TextDirection(StackedTextDirection.TEXT_DIRECTION_DOWN);
+            Dxf.TextJustify(HorizontalTextAlignment.Center,
+                            VerticalTextAlignment.Center);
+            Dxf.TextDirection(StackedTextDirection.DOWN);
             DrawBottomDetailingTitle(Dxf, new xyz(BottomFPLength / 2.0, GetDetailingTitleBottomViewSeparateY()));
             Dxf.PopAll();
         }
@@ -1037,7 +1034,7 @@ namespace SteelFrameConnectionElements.Connector
                Dxf.PushAttrib();
                      SetGeometroProperties(Dxf);
                      Dxf.PushAttrib();
-                     Dxf.LineWidth(LineWidth.LW_NORMAL);
+                     Dxf.LineWidth(LineWidth.Default);
                      DrawDxfBottomPlate(Dxf);
                      Dxf.PopAttrib();
                      DrawDxfBottomBeamSide(Dxf);

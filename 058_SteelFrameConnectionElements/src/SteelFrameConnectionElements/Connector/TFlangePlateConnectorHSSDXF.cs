@@ -75,7 +75,7 @@ namespace SteelFrameConnectionElements.Connector
             // Only the unrotated call gets the XLarge style; the rotated call keeps the style
             // already in effect.
             if (Math.Abs(Rotate) < MathExtensions.MathEx.ZERO)
-                Dxf.DimStyle(Bentley.SXPlatform.Core.Drawing.DimStyles.XLarge);
+                Dxf.DimStyle(Bentley.SXPlatform.Core.Drawing.DimStyles.InSide);
             Dxf.dxfConnectionDim(OnDxfVariable, GetCompleteDimensionID(193), Location, 80,
                 new MathExtensions.XYZ.xyz(0, 0),
                 new MathExtensions.XYZ.xyz(0, -(FlangePlateExtraWidth)),
@@ -118,7 +118,7 @@ namespace SteelFrameConnectionElements.Connector
             Dxf.PushMatrix();
             Dxf.Translate(FlangePlateExtraWidth + TopFPLength, TopFPWidth / 2);
             Drawing.Dxf.RDimensionValues Dimension = new Drawing.Dxf.RDimensionValues(Dxf, GetCompleteDimensionID(58), 0, 0,
-                                                        DimStyle: Bentley.SXPlatform.Core.Drawing.DimStyles.XLarge);
+                                                        DimStyle: Bentley.SXPlatform.Core.Drawing.DimStyles.InSide);
             if (IsTopFlangePlateBolted())
                 Dimension.DrawInY(-TopFPWidth, 7 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
             else
@@ -135,7 +135,7 @@ namespace SteelFrameConnectionElements.Connector
         private void DrawTopDimensionSideWidth(Drawing.Dxf.IDxf Dxf)
         {
             Drawing.Dxf.RDimensionValues Dimension = new Drawing.Dxf.RDimensionValues(Dxf, GetCompleteDimensionID(59), FlangePlateExtraWidth + TopFPLength, TopFPWidth / 2,
-                                                        DimStyle: Bentley.SXPlatform.Core.Drawing.DimStyles.XLarge);
+                                                        DimStyle: Bentley.SXPlatform.Core.Drawing.DimStyles.InSide);
 
             // The span is half the plate width minus half the beam-side width. For example, a base
             // of 10 with extra width 1 and TopFPWidth 8 gives 1 + 5 - 4 = 2.
@@ -160,7 +160,7 @@ namespace SteelFrameConnectionElements.Connector
             Dxf.PushMatrix();
             Dxf.Translate(FlangePlateExtraWidth + BottomFPLength, BottomFPWidth / 2);
             Drawing.Dxf.RDimensionValues Dimension = new Drawing.Dxf.RDimensionValues(Dxf, GetCompleteDimensionID(61), 0, 0,
-                                                        DimStyle: Bentley.SXPlatform.Core.Drawing.DimStyles.XLarge);
+                                                        DimStyle: Bentley.SXPlatform.Core.Drawing.DimStyles.InSide);
             if (IsBottomFlangePlateBolted())
                 Dimension.DrawInY(-BottomFPWidth, 7 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
             else
@@ -174,7 +174,7 @@ namespace SteelFrameConnectionElements.Connector
         {
             Drawing.Dxf.RDimensionValues Dimension = new Drawing.Dxf.RDimensionValues(Dxf, GetCompleteDimensionID(62), 
                                                            FlangePlateExtraWidth + BottomFPLength, BottomFPWidth / 2,
-                                                           DimStyle: Bentley.SXPlatform.Core.Drawing.DimStyles.XLarge
+                                                           DimStyle: Bentley.SXPlatform.Core.Drawing.DimStyles.InSide
                                                          );
 
             Dimension.DrawInY(FlangePlateExtraWidth + (GetBaseY() / 2 - BottomFPWidth / 2), -5 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);

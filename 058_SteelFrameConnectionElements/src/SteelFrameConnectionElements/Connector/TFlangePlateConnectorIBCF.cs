@@ -1,16 +1,10 @@
 using System;
 using MathExtensions;
 using MathExtensions.XYZ;
-using MathExtensions.BasicMat;
 using SteelFrameConnectionElements.Plates;
-using SteelFrameConnectionElements.Data;
-using SteelFrameConnectionElements.DataReport;
-using SteelFrameConnectionElements.DesignRules;
 using SteelFrameConnectionElements.Drawing._3D;
 using SteelFrameConnectionElements.Drawing.Dxf;
-using SteelConnectionElements.wrapper;
 using ConnectionDesignFramework;
-using ConnectionDesignFramework.DesignCheckUI;
 
 namespace SteelFrameConnectionElements.Connector
 {

@@ -41,7 +41,7 @@ namespace SteelFrameConnectionElements.Connector
             return Result;
         }
 
-        private void DrawTopPlate(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf, double ScaleX)
+        private void DrawTopPlate(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf, double ScaleX)
         {
             if (TopFlangePlateBeam.PlateType == ConnectionTypes.Bolted)
             {
@@ -53,7 +53,7 @@ namespace SteelFrameConnectionElements.Connector
             }
         }
 
-        private void DrawBottomPlate(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf, double ScaleX)
+        private void DrawBottomPlate(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf, double ScaleX)
         {
             if (BottomFlangePlateBeam.PlateType == ConnectionTypes.Bolted)
             {
@@ -72,7 +72,7 @@ namespace SteelFrameConnectionElements.Connector
         /// restored by PopAttrib so weld styling does not carry over. The top and bottom welds use
         /// separate variable ids, 560/580 and 570/590.
         /// </summary>
-        private void DrawWeldSupport(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf, bool IsTopFlangeWeld)
+        private void DrawWeldSupport(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf, bool IsTopFlangeWeld)
         {
             Dxf.PushAttrib();
             this.SetWeldedProperties(Dxf);
@@ -131,87 +131,87 @@ namespace SteelFrameConnectionElements.Connector
             return Result;
         }
 
-        private void DrawTopPlateForBolted(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf, double ScaleX)
+        private void DrawTopPlateForBolted(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf, double ScaleX)
         {
             Dxf.dxfFlangePlateBCW(GetBaseX(), TopFPLength, 0, GetBaseY(), TopFPWidth, SkewAngle, ScaleX);
         }
 
-        private void DrawTopPlateForWelded(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf, double ScaleX)
+        private void DrawTopPlateForWelded(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf, double ScaleX)
         {
             Dxf.dxfFlangePlateBCW(GetBaseX(), GetTopPlateForWeldedX2(), GetTopPlateForWeldedX3(), GetBaseY(), TopFPWidth, SkewAngle, ScaleX);
         }
 
-        private void DrawTopDimensionBaseX(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
+        private void DrawTopDimensionBaseX(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
         {
-            var Dimension = new SteelFrameConnectionElements.Drawing.Dxf.RDimensionValues(Dxf, GetCompleteDimensionID(64), 0, -(this.GetBaseY() / 2 + this.BeamSectionTf));
+            var Dimension = new global::SteelFrameConnectionElements.Drawing.Dxf.RDimensionValues(Dxf, GetCompleteDimensionID(64), 0, -(this.GetBaseY() / 2 + this.BeamSectionTf));
             Dimension.Style = (Bentley.SXPlatform.Core.Drawing.DimStyles)1;
             Dimension.DrawInX(GetBaseX(), -3 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
         }
 
-        private void DrawTopDimensionLength(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
+        private void DrawTopDimensionLength(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
         {
-            var Dimension = new SteelFrameConnectionElements.Drawing.Dxf.RDimensionValues(Dxf, GetCompleteDimensionID(65), GetBaseX() + TopFPLength, -GetBaseY() / 2);
+            var Dimension = new global::SteelFrameConnectionElements.Drawing.Dxf.RDimensionValues(Dxf, GetCompleteDimensionID(65), GetBaseX() + TopFPLength, -GetBaseY() / 2);
             Dimension.DrawInX(-TopFPLength, 5 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
         }
 
-        private void DrawTopDimensionBaseYSide(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
+        private void DrawTopDimensionBaseYSide(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
         {
-            var Dimension = new SteelFrameConnectionElements.Drawing.Dxf.RDimensionValues(Dxf, GetCompleteDimensionID(66), GetBaseX() + TopFPLength, -GetBaseY() / 2);
+            var Dimension = new global::SteelFrameConnectionElements.Drawing.Dxf.RDimensionValues(Dxf, GetCompleteDimensionID(66), GetBaseX() + TopFPLength, -GetBaseY() / 2);
             Dimension.DrawInY(GetBaseY() / 2 - TopFPWidth / 2, -7 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
         }
 
-        private void DrawTopDimensionWidth(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
+        private void DrawTopDimensionWidth(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
         {
-            var Dimension = new SteelFrameConnectionElements.Drawing.Dxf.RDimensionValues(Dxf, GetCompleteDimensionID(67), GetBaseX() + TopFPLength, TopFPWidth / 2);
+            var Dimension = new global::SteelFrameConnectionElements.Drawing.Dxf.RDimensionValues(Dxf, GetCompleteDimensionID(67), GetBaseX() + TopFPLength, TopFPWidth / 2);
             Dimension.DrawInY(-TopFPWidth, 5 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
         }
 
-        private void DrawTopDimensionWidthForWelded(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
+        private void DrawTopDimensionWidthForWelded(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
         {
             Dxf.dxfConnectionDim(OnDxfVariable, GetCompleteDimensionID(195), Location, 516, new MathExtensions.XYZ.xyz(GetBaseX() + TopFPLength, TopFPWidth / 2), new MathExtensions.XYZ.xyz(0, -TopFPWidth), -5 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
         }
 
-        private void DrawTopDimensionLenghtForWelded(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
+        private void DrawTopDimensionLenghtForWelded(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
         {
             Dxf.dxfConnectionDim(OnDxfVariable, GetCompleteDimensionID(196), Location, 515, new MathExtensions.XYZ.xyz(GetBaseX(), -GetBaseY() / 2), new MathExtensions.XYZ.xyz(TopFPLength, 0), 5 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
         }
 
-        private void DrawBottomDimensionBaseX(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
+        private void DrawBottomDimensionBaseX(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
         {
-            var Dimension = new SteelFrameConnectionElements.Drawing.Dxf.RDimensionValues(Dxf, GetCompleteDimensionID(68), 0, -(GetBaseY() / 2 + BeamSectionTf));
+            var Dimension = new global::SteelFrameConnectionElements.Drawing.Dxf.RDimensionValues(Dxf, GetCompleteDimensionID(68), 0, -(GetBaseY() / 2 + BeamSectionTf));
             Dimension.Style = (Bentley.SXPlatform.Core.Drawing.DimStyles)1;
             Dimension.DrawInX(GetBaseX(), -3 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
         }
 
-        private void DrawBottomDimensionLength(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
+        private void DrawBottomDimensionLength(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
         {
-            var Dimension = new SteelFrameConnectionElements.Drawing.Dxf.RDimensionValues(Dxf, GetCompleteDimensionID(69), GetBaseX() + BottomFPLength, -GetBaseY() / 2);
+            var Dimension = new global::SteelFrameConnectionElements.Drawing.Dxf.RDimensionValues(Dxf, GetCompleteDimensionID(69), GetBaseX() + BottomFPLength, -GetBaseY() / 2);
             Dimension.DrawInX(-BottomFPLength, 5 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
         }
 
-        private void DrawBottomDimensionBaseYSide(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
+        private void DrawBottomDimensionBaseYSide(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
         {
-            var Dimension = new SteelFrameConnectionElements.Drawing.Dxf.RDimensionValues(Dxf, GetCompleteDimensionID(70), GetBaseX() + BottomFPLength, -GetBaseY() / 2);
+            var Dimension = new global::SteelFrameConnectionElements.Drawing.Dxf.RDimensionValues(Dxf, GetCompleteDimensionID(70), GetBaseX() + BottomFPLength, -GetBaseY() / 2);
             Dimension.DrawInY(GetBaseY() / 2 - BottomFPWidth / 2, -7 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
         }
 
-        private void DrawBottomDimensionWidth(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
+        private void DrawBottomDimensionWidth(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
         {
-            var Dimension = new SteelFrameConnectionElements.Drawing.Dxf.RDimensionValues(Dxf, GetCompleteDimensionID(71), GetBaseX() + BottomFPLength, BottomFPWidth / 2);
+            var Dimension = new global::SteelFrameConnectionElements.Drawing.Dxf.RDimensionValues(Dxf, GetCompleteDimensionID(71), GetBaseX() + BottomFPLength, BottomFPWidth / 2);
             Dimension.DrawInY(-BottomFPWidth, 5 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
         }
 
-        private void DrawBottomDimensionWidthForWelded(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
+        private void DrawBottomDimensionWidthForWelded(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
         {
             Dxf.dxfConnectionDim(OnDxfVariable, GetCompleteDimensionID(197), Location, 545, new MathExtensions.XYZ.xyz(GetBaseX() + BottomFPLength, BottomFPWidth / 2), new MathExtensions.XYZ.xyz(0, -BottomFPWidth), -5 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
         }
 
-        private void DrawBottomDimensionLenghtForWelded(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
+        private void DrawBottomDimensionLenghtForWelded(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
         {
             Dxf.dxfConnectionDim(OnDxfVariable, GetCompleteDimensionID(198), Location, 544, new MathExtensions.XYZ.xyz(GetBaseX(), -GetBaseY() / 2), new MathExtensions.XYZ.xyz(BottomFPLength, 0), 5 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
         }
 
-        private void DrawFrontPlateTopPlate(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
+        private void DrawFrontPlateTopPlate(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
         {
             Dxf.PushMatrix();
             Dxf.Translate(0, GetLateralDistanceToBeamEdge() + TopFPThickness / 2);
@@ -221,7 +221,7 @@ namespace SteelFrameConnectionElements.Connector
             Dxf.PopMatrix();
         }
 
-        private void DrawFrontPlateBottomPlate(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
+        private void DrawFrontPlateBottomPlate(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
         {
             Dxf.PushMatrix();
             // The bottom plate mirrors the top plate, so it gets the same offset with a negative
@@ -231,9 +231,9 @@ namespace SteelFrameConnectionElements.Connector
             Dxf.PopMatrix();
         }
 
-        private void DrawLateralDimensionLengthForTop(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
+        private void DrawLateralDimensionLengthForTop(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
         {
-            var Dimension = new SteelFrameConnectionElements.Drawing.Dxf.RDimensionValues(Dxf, GetCompleteDimensionID(72), 0, TopFPThickness / 2);
+            var Dimension = new global::SteelFrameConnectionElements.Drawing.Dxf.RDimensionValues(Dxf, GetCompleteDimensionID(72), 0, TopFPThickness / 2);
             if (IsTopFlangePlateBolted())
             {
                 Dimension.DrawInX(TopFPLength, 5 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
@@ -244,9 +244,9 @@ namespace SteelFrameConnectionElements.Connector
             Dimension.DrawInX(TopFPLength, 5 * Bentley.Structural.Units.GlobalUnitSystem.Length.In, OnDxfVariable, Location, 515);
         }
 
-        private void DrawLateralDimensionLengthForBottom(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
+        private void DrawLateralDimensionLengthForBottom(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
         {
-            var Dimension = new SteelFrameConnectionElements.Drawing.Dxf.RDimensionValues(Dxf, GetCompleteDimensionID(73), 0, -BottomFPThickness / 2);
+            var Dimension = new global::SteelFrameConnectionElements.Drawing.Dxf.RDimensionValues(Dxf, GetCompleteDimensionID(73), 0, -BottomFPThickness / 2);
             if (IsBottomFlangePlateBolted())
             {
                 Dimension.DrawInX(BottomFPLength, -7 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
@@ -256,7 +256,7 @@ namespace SteelFrameConnectionElements.Connector
             Dimension.DrawInX(BottomFPLength, -7 * Bentley.Structural.Units.GlobalUnitSystem.Length.In, OnDxfVariable, Location, 544);
         }
 
-        private void DrawLateralPlateTopPlate(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
+        private void DrawLateralPlateTopPlate(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
         {
             Dxf.PushMatrix();
             // The half thickness is divided by cos(slope) because the plate is sloped; its
@@ -275,7 +275,7 @@ namespace SteelFrameConnectionElements.Connector
             Dxf.PopMatrix();
         }
 
-        private void DrawLateralPlateBottomPlate(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
+        private void DrawLateralPlateBottomPlate(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
         {
             Dxf.PushMatrix();
             Dxf.Translate(0, -(GetLateralDistanceToBeamEdge() + BottomFPThickness / 2 / CosSlope()));
@@ -291,7 +291,7 @@ namespace SteelFrameConnectionElements.Connector
             Dxf.PopMatrix();
         }
 
-        private void DrawSupportWeldedFlange(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf, int VarName)
+        private void DrawSupportWeldedFlange(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf, int VarName)
         {
             var Points = new MathExtensions.XYZ.xyz[2];
             Points[0] = new MathExtensions.XYZ.xyz(GetBaseX() / 2, GetBaseY() / 2);
@@ -305,7 +305,7 @@ namespace SteelFrameConnectionElements.Connector
         /// The flange weld is drawn again under a vertical flip so the same leader appears on the
         /// opposite flange edge; the matrix is restored afterwards.
         /// </summary>
-        private void DrawWeldSupportWeldedFlangeMirror(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf, bool IsTopFlangeWeld)
+        private void DrawWeldSupportWeldedFlangeMirror(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf, bool IsTopFlangeWeld)
         {
             Dxf.PushMatrix();
             Dxf.FlipVertical();
@@ -320,7 +320,7 @@ namespace SteelFrameConnectionElements.Connector
             Dxf.PopMatrix();
         }
 
-        private void DrawWeldSupportWeldedWeb(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf, int VarName)
+        private void DrawWeldSupportWeldedWeb(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf, int VarName)
         {
             var Points = new MathExtensions.XYZ.xyz[2];
             Points[0] = MathExtensions.XYZ.xyz.ZERO;
@@ -328,18 +328,18 @@ namespace SteelFrameConnectionElements.Connector
             this.dxfWeldFilletBasic(Dxf, Points, Location, VarName, 3);
         }
 
-        protected override void DrawDxfTopPlate(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
+        protected override void DrawDxfTopPlate(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
         {
             // The top view passes the slope angle as the x scale, while the detail view passes 0
             // to draw the plate unscaled.
             DrawTopPlate(Dxf, SlopeAngle);
         }
 
-        protected override void DrawDxfTopSupportSide(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
+        protected override void DrawDxfTopSupportSide(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
         {
         }
 
-        protected override void DrawDxfTopBeamSide(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
+        protected override void DrawDxfTopBeamSide(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
         {
             // For a welded top plate the beam side is not drawn, because there are no bolts to
             // show on that side.
@@ -356,7 +356,7 @@ namespace SteelFrameConnectionElements.Connector
             Dxf.PopMatrix();
         }
 
-        protected override void DrawDxfTopDimension(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
+        protected override void DrawDxfTopDimension(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
         {
             // Plan dimensions along x are skipped for a slanted beam; the lateral view draws the
             // sloped length instead. The width dimension below is always drawn, rotated to the
@@ -389,7 +389,7 @@ namespace SteelFrameConnectionElements.Connector
             Dxf.PopMatrix();
         }
 
-        protected override void DrawDxfBottomBeamSide(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
+        protected override void DrawDxfBottomBeamSide(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
         {
             if (IsBottomFlangePlateBolted() == false)
             {
@@ -401,7 +401,7 @@ namespace SteelFrameConnectionElements.Connector
             Dxf.PopMatrix();
         }
 
-        protected override void DrawDxfBottomDimension(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
+        protected override void DrawDxfBottomDimension(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
         {
             if (!ExistSlantedBeam())
             {
@@ -429,35 +429,35 @@ namespace SteelFrameConnectionElements.Connector
             Dxf.PopMatrix();
         }
 
-        protected override void DrawDxfBottomPlate(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
+        protected override void DrawDxfBottomPlate(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
         {
             DrawBottomPlate(Dxf, this.SlopeAngle);
         }
 
-        protected override void DrawDxfBottomSupportSide(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
+        protected override void DrawDxfBottomSupportSide(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
         {
         }
 
-        protected override void DrawDxfFrontBeamSide(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
+        protected override void DrawDxfFrontBeamSide(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
         {
             base.DrawDxfFrontBeamSide(Dxf);
         }
 
-        protected override void DrawDxfFrontDimension(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
+        protected override void DrawDxfFrontDimension(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
         {
         }
 
-        protected override void DrawDxfFrontPlate(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
+        protected override void DrawDxfFrontPlate(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
         {
             DrawFrontPlateTopPlate(Dxf);
             DrawFrontPlateBottomPlate(Dxf);
         }
 
-        protected override void DrawDxfFrontSupportSide(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
+        protected override void DrawDxfFrontSupportSide(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
         {
         }
 
-        protected override void DrawDxfLateralBeamSide(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
+        protected override void DrawDxfLateralBeamSide(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
         {
             Dxf.PushMatrix();
             Dxf.Translate(GetBaseX(), GetBaseX() * this.SinSlope() / this.CosSlope());
@@ -465,7 +465,7 @@ namespace SteelFrameConnectionElements.Connector
             Dxf.PopMatrix();
         }
 
-        protected override void DrawDxfLateralDimension(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
+        protected override void DrawDxfLateralDimension(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
         {
             Dxf.PushMatrix();
             // The shift puts the origin at the web face on the sloped beam line: x = GetBaseX, y =
@@ -492,17 +492,17 @@ namespace SteelFrameConnectionElements.Connector
             Dxf.PopMatrix();
         }
 
-        protected override void DrawDxfLateralPlate(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
+        protected override void DrawDxfLateralPlate(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
         {
             DrawLateralPlateTopPlate(Dxf);
             DrawLateralPlateBottomPlate(Dxf);
         }
 
-        protected override void DrawDxfLateralSupportSide(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
+        protected override void DrawDxfLateralSupportSide(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
         {
         }
 
-        protected override void DrawDxfDetailingTitleTopView(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
+        protected override void DrawDxfDetailingTitleTopView(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
         {
             Dxf.PushAttrib();
             // Sets the title text alignment only between PushAttrib and PopAttrib, so later text
@@ -512,12 +512,12 @@ namespace SteelFrameConnectionElements.Connector
             Dxf.PopAttrib();
         }
 
-        protected override void DrawDxfDetailingPlateTopView(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
+        protected override void DrawDxfDetailingPlateTopView(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
         {
             DrawTopPlate(Dxf, 0);
         }
 
-        protected override void DrawDxfDetailingBeamSideTopView(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
+        protected override void DrawDxfDetailingBeamSideTopView(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
         {
             Dxf.PushMatrix();
             Dxf.Translate(GetBaseX(), GetBaseX() * this.SinSkew() / this.CosSkew());
@@ -525,12 +525,12 @@ namespace SteelFrameConnectionElements.Connector
             Dxf.PopMatrix();
         }
 
-        protected override void DrawDxfDetailingSupportSideTopView(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
+        protected override void DrawDxfDetailingSupportSideTopView(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
         {
             DrawWeldSupport(Dxf, true);
         }
 
-        protected override void DrawDxfDetailingDimensionTopView(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
+        protected override void DrawDxfDetailingDimensionTopView(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
         {
             Dxf.PushMatrix();
             Dxf.Translate(GetBaseX(), GetBaseX() * this.SinSkew() / this.CosSkew());
@@ -538,7 +538,7 @@ namespace SteelFrameConnectionElements.Connector
             Dxf.PopMatrix();
         }
 
-        protected override void DrawDxfDetailingTitleBottomView(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
+        protected override void DrawDxfDetailingTitleBottomView(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
         {
             Dxf.PushAttrib();
             Dxf.TextJustify((Bentley.SXPlatform.Core.Drawing.HorizontalTextAlignment)2, (Bentley.SXPlatform.Core.Drawing.VerticalTextAlignment)2);
@@ -546,12 +546,12 @@ namespace SteelFrameConnectionElements.Connector
             Dxf.PopAttrib();
         }
 
-        protected override void DrawDxfDetailingPlateBottomView(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
+        protected override void DrawDxfDetailingPlateBottomView(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
         {
             DrawBottomPlate(Dxf, 0);
         }
 
-        protected override void DrawDxfDetailingBeamSideBottomView(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
+        protected override void DrawDxfDetailingBeamSideBottomView(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
         {
             Dxf.PushMatrix();
             Dxf.Translate(GetBaseX(), GetBaseX() * this.SinSkew() / this.CosSkew());
@@ -559,12 +559,12 @@ namespace SteelFrameConnectionElements.Connector
             Dxf.PopMatrix();
         }
 
-        protected override void DrawDxfDetailingSupportSideBottomView(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
+        protected override void DrawDxfDetailingSupportSideBottomView(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
         {
             DrawWeldSupport(Dxf, false);
         }
 
-        protected override void DrawDxfDetailingDimensionBottomView(SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
+        protected override void DrawDxfDetailingDimensionBottomView(global::SteelFrameConnectionElements.Drawing.Dxf.IDxf Dxf)
         {
             Dxf.PushMatrix();
             Dxf.Translate(GetBaseX(), GetBaseX() * this.SinSkew() / this.CosSkew());
@@ -572,7 +572,7 @@ namespace SteelFrameConnectionElements.Connector
             Dxf.PopMatrix();
         }
 
-        public TFlangePlateConnectorIBCWDxf(SteelFrameConnectionElements.Plates.TGenericPlate BeamPlate, SteelFrameConnectionElements.Plates.TGenericPlate SupportPlate) : base(BeamPlate, SupportPlate)
+        public TFlangePlateConnectorIBCWDxf(global::SteelFrameConnectionElements.Plates.TGenericPlate BeamPlate, global::SteelFrameConnectionElements.Plates.TGenericPlate SupportPlate) : base(BeamPlate, SupportPlate)
         {
         }
     }

@@ -1,11 +1,8 @@
 using MathExtensions.XYZ;
 using SteelFrameConnectionElements.Drawing.Dxf;
-using SteelFrameConnectionElements.Graphics.Dxf;
 using SteelFrameConnectionElements.Plates;
 using ConnectionDesignFramework.Framework;
-using ConnectionDesignFramework.Units;
 using Bentley.Structural.Units;
-using SteelFrameConnectionElements.Tables;
 
 namespace SteelFrameConnectionElements.Connector
 {

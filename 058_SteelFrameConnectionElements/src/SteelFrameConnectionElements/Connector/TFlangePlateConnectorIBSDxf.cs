@@ -1,14 +1,10 @@
 using System;
 using System.Linq;
-using MathExtensions.Angles;
-using MathExtensions.Numeric;
 using MathExtensions.XYZ;
 using SteelFrameConnectionElements.Drawing.Dxf;
 using SteelFrameConnectionElements.Plates;
 using ConnectionDesignFramework.Framework;
-using ConnectionDesignFramework.Units;
 using Bentley.Structural.Units;
-using SteelFrameConnectionElements.Tables;
 
 namespace SteelFrameConnectionElements.Connector
 {

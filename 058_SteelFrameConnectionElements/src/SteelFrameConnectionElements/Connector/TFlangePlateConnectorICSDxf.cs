@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using Bentley.Structural.Units;
 using ConnectionDesignFramework.Drawing;
-using ConnectionDesignFramework.Exceptions;
 using ConnectionDesignFramework.Framework;
 using MathExtensions;
 using MathExtensions.XYZ;
@@ -278,7 +277,7 @@ namespace SteelFrameConnectionElements.Connector
         {
             // The dimension style change stays inside this attribute push.
             Dxf.PushAttrib();
-            Dxf.DimStyle(DimStyles.DimStyle_Length_1);
+            Dxf.DimStyle(DimStyles.InSide);
             var drawingValues =
                 new RDimensionValues(Dxf,
                     GetCompleteDimensionID(81), 0,
@@ -324,7 +323,7 @@ namespace SteelFrameConnectionElements.Connector
         private void DrawFrontPlateFillPlateLeft(IDxf Dxf)
         {
             Dxf.PushAll();
-            Dxf.LineStyle(LineStyles.LineStyle_Dashed);
+            Dxf.LineStyle(LineStyles.Dash);
             Dxf.Translate(TopFPLength / 2.0, 0);
             // The 180° rotation turns the open side to the right, so the hidden outline joins the
             // solid extension.
@@ -515,9 +514,9 @@ namespace SteelFrameConnectionElements.Connector
             // dashed when bolted, and for welded plates split into a hidden part and a visible
             // extension.
             if (GetUserPlateWidth() < GetUserFillPlateWidth())
-                DrawFrontPlateFillPlate(Dxf, LineStyles.LineStyle_Continuous);
+                DrawFrontPlateFillPlate(Dxf, LineStyles.Solid);
             else if (IsTopFlangePlateBolted())
-                DrawFrontPlateFillPlate(Dxf, LineStyles.LineStyle_Dashed);
+                DrawFrontPlateFillPlate(Dxf, LineStyles.Dash);
             else
             {
                 DrawFrontPlateFillPlateRight(Dxf);

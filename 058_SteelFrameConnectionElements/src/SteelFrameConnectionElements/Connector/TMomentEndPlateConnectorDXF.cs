@@ -360,7 +360,7 @@ namespace SteelFrameConnectionElements.Connector
             m_dxf.PushAll();
             try
             {
-                m_dxf.LineStyle(LineStyles.Custom02);
+                m_dxf.LineStyle(LineStyles.Dash);
                 m_dxf.Translate(m_columnFlangeDoublerWidth / 2d - m_columnBf / 2 + m_columnFlangeDoublerWeldSize, deltaY + length / 2d);
                 m_dxf.cdxfGeneralPlate(m_columnFlangeDoublerWidth, length);
 
@@ -452,7 +452,7 @@ namespace SteelFrameConnectionElements.Connector
                 if (stiffenerPoints == null)
                     continue;
 
-                m_dxf.Begin(Element.LineString);
+                m_dxf.Begin(Element.LineStrip);
                 foreach (xyz stiffenerPoint in stiffenerPoints)
                 {
                     m_dxf.Vertex(stiffenerPoint.x, stiffenerPoint.y);

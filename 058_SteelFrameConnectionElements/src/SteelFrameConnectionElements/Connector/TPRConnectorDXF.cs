@@ -2,8 +2,6 @@
 
 using System;
 using ConnectionDesignFramework.Database;
-using ConnectionDesignFramework.Extensions.DatabaseExtension;
-using ConnectionDesignFramework.Extensions.Framework;
 using MathExtensions;
 using MathExtensions.XYZ;
 using SteelFrameConnectionElements.Drawing;

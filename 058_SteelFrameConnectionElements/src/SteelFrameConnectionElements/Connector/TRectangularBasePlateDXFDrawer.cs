@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 
-using SteelFrameConnectionElements.Statics;
 
 using MathExtensions;
 using MathExtensions.XYZ;
@@ -42,7 +41,7 @@ namespace SteelFrameConnectionElements.Connector
 
 			switch (FColumnSection.Shape) {
 				
-				case ConnectionDesignFramework.Database.SectionShapes.FLANGED_I_SECTION: 
+				case ConnectionDesignFramework.Database.SectionShapes.I: 
 					{
 						if (mExternalFlangeFaceWeldOnly)
 						{
@@ -59,7 +58,7 @@ namespace SteelFrameConnectionElements.Connector
 						break;
 					}
 				
-				case ConnectionDesignFramework.Database.SectionShapes.TUBE: 
+				case ConnectionDesignFramework.Database.SectionShapes.HSS_RECT: 
 					{
 						if (mExternalFlangeFaceWeldOnly)
 						{
@@ -94,8 +93,8 @@ namespace SteelFrameConnectionElements.Connector
 			Result[0] = new xyz(0,  FColumnSection.Depth / 2d);
 			switch (FColumnSection.Shape) {
 				
-				case ConnectionDesignFramework.Database.SectionShapes.FLANGED_I_SECTION: 
-				case ConnectionDesignFramework.Database.SectionShapes.TUBE: 
+				case ConnectionDesignFramework.Database.SectionShapes.I: 
+				case ConnectionDesignFramework.Database.SectionShapes.HSS_RECT: 
 					{
 						// The leader end reaches at least half the plate width and at least 1.2 Bf
 						// from the centre, so the text stays clear of the column.
@@ -103,8 +102,8 @@ namespace SteelFrameConnectionElements.Connector
 						break;
 					} 
 				
-				case ConnectionDesignFramework.Database.SectionShapes.HSS_RECT_2D: 
-				case ConnectionDesignFramework.Database.SectionShapes.HSS_ROUND_D: 
+				case ConnectionDesignFramework.Database.SectionShapes.HSS_RECT: 
+				case ConnectionDesignFramework.Database.SectionShapes.HSS_CIRC: 
 					{
 						Result[1] = new xyz(Math.Max(1.2 * FColumnSection.Depth / 2d, FWidth / 2d), FColumnSection.Depth);
 						break;
@@ -174,7 +173,7 @@ namespace SteelFrameConnectionElements.Connector
 			mDxf.Translate(-FWeldTransversalOffset, - FWeldLongitudinalOffset);
 
 			TWeldsGroupDimBaseDXF WeldDims = new TWeldsGroupDimBaseDXF(mDxf, FOnDXFVariable, OriginLeaders(), 3, 0, 37);
-			ArrayList Conditions = new ArrayList{ConnectionDesignFramework.Database.SectionShapes.FLANGED_I_SECTION, ConnectionDesignFramework.Database.SectionShapes.TUBE};
+			ArrayList Conditions = new ArrayList{ConnectionDesignFramework.Database.SectionShapes.I, ConnectionDesignFramework.Database.SectionShapes.HSS_RECT};
 			if (Conditions.Contains(FColumnSection.Shape))
 			{
 				WeldDims.AddAdittionalLeaders(AdditionalLeaders(mExternalFlangeFaceWeldOnly));

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using SteelFrameConnectionElements.Designs;
 using SteelFrameConnectionElements.Elements;
 using SteelFrameConnectionElements.Drawing;
 using SteelFrameConnectionElements.Drawing._3D;

@@ -1,12 +1,9 @@
 using SteelFrameConnectionElements;
-using SteelFrameConnectionElements.Common;
 using SteelFrameConnectionElements.Plates;
-using SteelFrameConnectionElements.Sections;
 using SteelFrameConnectionElements.Drawing._3D;
 using SteelFrameConnectionElements.Drawing.Dxf;
 using SteelFrameConnectionElements.Drawing;
 using MathExtensions.XYZ;
-using SteelFrameConnectionElements.Fasteners;
 using ConnectionDesignFramework.Framework;
 using Bentley.SXPlatform.Core.Drawing;
 
@@ -139,7 +136,7 @@ namespace SteelFrameConnectionElements.Connector
         {
             RDimensionValues dimHTicket;
             dimHTicket = new RDimensionValues(Dxf, GetCompleteCommandID(106), 0, ShearPlateBeamLength / 2);
-            dimHTicket.Style = DimStyles.BottomRight;
+            dimHTicket.Style = DimStyles.InSide;
             dimHTicket.DrawInX(ShearPlateBeamWidth, GetVerticalSizeForDims() * 0.5);
         }
 

@@ -203,13 +203,13 @@ namespace SteelFrameConnectionElements.Connector
 			SectionShapes shape = BeamPlate.Section.Shape;
 			switch (shape)
 			{
-				case SectionShapes.W:
+				case SectionShapes.I:
 					BeamPlate.tp = BeamPlate.Section.tw;
 					BeamPlate.L = BeamPlate.Section.d;
 					BeamPlate.h = BeamPlate.Section.T;
 					BeamPlate.b = BeamPlate.Section.d;
 					break;
-				case SectionShapes.WT:
+				case SectionShapes.T:
 					BeamPlate.tp = BeamPlate.Section.tw;
 					BeamPlate.L = BeamPlate.Section.d;
 					BeamPlate.h = BeamPlate.Section.d - BeamPlate.Section.k;

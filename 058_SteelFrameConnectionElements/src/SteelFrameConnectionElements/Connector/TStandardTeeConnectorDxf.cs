@@ -1,7 +1,4 @@
 using Bentley.SXPlatform.Core.Drawing;
-using Bentley.SXPlatform.Core.Database;
-using Bentley.SXPlatform.Data.Framework;
-using Bentley.GeometryNET.Structs;
 
 using Bentley.Structural.Units;
 
@@ -14,7 +11,6 @@ using SteelFrameConnectionElements.Plates;
 using SteelFrameConnectionElements.Drawing;
 
 using SteelFrameConnectionElements.Drawing.Dxf;
-using SteelFrameConnectionElements.Utils;
 
 namespace SteelFrameConnectionElements.Connector
 {
@@ -91,7 +87,7 @@ namespace SteelFrameConnectionElements.Connector
         protected override void DrawDxfLateralSupportSide(IDxf Dxf)
         {
             Dxf.PushAttrib();
-            if (!ExistSlantedBeam()) Dxf.Disable(Element.IMAGE);
+            if (!ExistSlantedBeam()) Dxf.Disable(Element.Dimension);
             this.dxfBoltsForGeneralSupport(Dxf, this.TeeSupport, ViewType.Lateral);
             Dxf.PopAttrib();
 
@@ -138,7 +134,7 @@ namespace SteelFrameConnectionElements.Connector
             Dxf.Translate(0.0, -this.Section.tw / 2.0 - this.BeamPlate.tp / 2.0);
             Dxf.PushAttrib();
             // First bolt set has images disabled; the mirrored set drawn next carries the image.
-            Dxf.Disable(Element.IMAGE);
+            Dxf.Disable(Element.Dimension);
             this.dxfBoltsForGeneralSupport(Dxf, this.TeeSupport, ViewType.Top);
             Dxf.PopAttrib();
             Dxf.PushMatrix();
@@ -182,7 +178,7 @@ namespace SteelFrameConnectionElements.Connector
             Dxf.PushAll();
             // The mirrored bolt set is drawn without images and inside PushAll, so the flip is
             // undone before the welds are drawn.
-            Dxf.Disable(Element.IMAGE);
+            Dxf.Disable(Element.Dimension);
             Dxf.FlipHorizontal();
             dxfBoltsForGeneralSupport(Dxf, TeeSupport, ViewType.Front);
             Dxf.PopAll();

@@ -1,9 +1,6 @@
 using System;
 
 using Bentley.SXPlatform.Core.Drawing;
-using Bentley.SXPlatform.Core.Database;
-using Bentley.SXPlatform.Data.Framework;
-using Bentley.GeometryNET.Structs;
 
 using Bentley.Structural.Units;
 
@@ -15,10 +12,8 @@ using MathExtensions.XYZ;
 using SteelFrameConnectionElements.Plates;
 using SteelFrameConnectionElements.Drawing;
 using SteelFrameConnectionElements.Drawing.Dxf;
-using SteelFrameConnectionElements.Drawing.SpecialBolts;
 
 using SteelFrameConnectionElements.Drawing.StiffenedSeatedConnector;
-using SteelFrameConnectionElements.Utils;
 
 namespace SteelFrameConnectionElements.Connector
 {

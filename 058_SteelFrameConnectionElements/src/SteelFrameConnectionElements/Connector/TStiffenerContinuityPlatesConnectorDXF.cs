@@ -1,13 +1,9 @@
 using SteelFrameConnectionElements.Drawing.Dxf;
-using Bentley.GeometryNET.Structs;
-using ConnectionDesignFramework.Commands;
 using ConnectionDesignFramework.Database;
 using ConnectionDesignFramework.Framework;
 using SteelFrameConnectionElements.Definitions.Elements;
 using SteelFrameConnectionElements.Design;
 using SteelFrameConnectionElements.Drawing;
-using SteelFrameConnectionElements.Section.Catalog;
-using SteelFrameConnectionElements.Sloped;
 
 namespace SteelFrameConnectionElements.Connector
 {
@@ -129,7 +125,7 @@ namespace SteelFrameConnectionElements.Connector
             {
                 // Under a cap, the corner clip stiffeners are drawn hidden because the cap covers
                 // them in the top view.
-                m_dxf.LineStyle(Bentley.SXPlatform.Core.Drawing.LineStyles.IN_HIDDEN);
+                m_dxf.LineStyle(Bentley.SXPlatform.Core.Drawing.LineStyles.Dash);
                 DrawTopConnectorViewCornerClip();
             }
         }

@@ -3,7 +3,6 @@ using Bentley.SXPlatform.Core.Drawing;
 using MathExtensions;
 using MathExtensions.XYZ;
 using Bentley.Structural.Units;
-using SteelFrameConnectionElements.Design.SectionsDataBase;
 using SteelFrameConnectionElements.Drawing;
 using SteelFrameConnectionElements.Drawing.Dxf;
 using SteelFrameConnectionElements.Drawing.Members;
@@ -54,7 +53,7 @@ namespace SteelFrameConnectionElements.Connector
 
         bool IsSectionShapeI()
         {
-            return GetSection().Shape == SectionShapes.W;
+            return GetSection().Shape == SectionShapes.I;
         }
 
         /// <summary>
@@ -65,19 +64,19 @@ namespace SteelFrameConnectionElements.Connector
         void cdxfLeaderSectionMaterialLateralView()
         {
             m_dxf.PushAttrib();
-            m_dxf.TextDirection(StackedTextDirection.Rotated90Degrees);
+            m_dxf.TextDirection(StackedTextDirection.DOWN);
             switch (m_jointType)
             {
                 case JointType.BeamToColumnWeb: // BeamToColumnWeb
-                    m_dxf.TextJustify(HorizontalTextAlignment.Right, VerticalTextAlignment.Baseline);
+                    m_dxf.TextJustify(HorizontalTextAlignment.Right, VerticalTextAlignment.Bottom);
                     break;
                 case JointType.ColumnSplice: //Column Splice
                 case JointType.ColumnToBase: //Column BaseCase
-                    m_dxf.TextDirection(StackedTextDirection.Rotated270Degrees);
+                    m_dxf.TextDirection(StackedTextDirection.DOWN);
                     m_dxf.TextJustify(HorizontalTextAlignment.Left, VerticalTextAlignment.Top);
                     break;
                 default:
-                    m_dxf.TextJustify(HorizontalTextAlignment.Left, VerticalTextAlignment.Baseline);
+                    m_dxf.TextJustify(HorizontalTextAlignment.Left, VerticalTextAlignment.Bottom);
                     break;
             }
 
@@ -91,8 +90,8 @@ namespace SteelFrameConnectionElements.Connector
         void cdxfLeaderSectionMaterialTopView()
         {
             m_dxf.PushAttrib();
-            m_dxf.TextDirection(StackedTextDirection.Rotated90Degrees);
-            m_dxf.TextJustify(HorizontalTextAlignment.Right, VerticalTextAlignment.Baseline);
+            m_dxf.TextDirection(StackedTextDirection.DOWN);
+            m_dxf.TextJustify(HorizontalTextAlignment.Right, VerticalTextAlignment.Bottom);
 
             // Shifted one inch further left than in the lateral view and kept at Y zero.
             var startPos = new xyz(GetLeaderSectionMaterialStarPosX() - GlobalUnitSystem.Length.In, 0);
@@ -291,7 +290,7 @@ namespace SteelFrameConnectionElements.Connector
                 case JointType.ColumnSplice:
                     return -m_data.SectionDepth / 2;
                 case JointType.ColumnToBase:
-                    if(GetSection().Shape == SectionShapes.C2)
+                    if(GetSection().Shape == SectionShapes.I2C)
                         return -m_data.SectionWidth;
                     return -m_data.SectionWidth / 2;
             }
@@ -335,7 +334,7 @@ namespace SteelFrameConnectionElements.Connector
             m_dxf.MemberDimension();
 
             m_dxf.FontWeights(FontWeights.Bold);
-            m_dxf.FontStyle(FontStyles.Bold);
+            m_dxf.FontStyle(FontStyles.Normal);
             
             m_dxf.cdxfVariables(StartPos, m_onDxfVariable, Location, VarsName);
 
@@ -378,16 +377,16 @@ namespace SteelFrameConnectionElements.Connector
             m_dxf.Translate(GetLateralAbsoluteEccentricity(), -GetHorizontalAbsoluteEccentricity());
             switch (GetSection().Shape)
             {
-                case SectionShapes.W:
+                case SectionShapes.I:
                     DrawTopSupportI();
                     break;
-                case SectionShapes.HSSR:
+                case SectionShapes.HSS_RECT:
                     DrawTopSupportHSSRect();
                     break;
-                case SectionShapes.HSSC:
+                case SectionShapes.HSS_CIRC:
                     DrawTopSupportHSSCIRC();
                     break;
-                case SectionShapes.C2:
+                case SectionShapes.I2C:
                     DrawTopSupportI2C();
                     break;
             }
@@ -410,16 +409,16 @@ namespace SteelFrameConnectionElements.Connector
             m_dxf.Translate(GetLateralAbsoluteEccentricity(), -GetVerticalAbsoluteEccentricity());
             switch (GetSection().Shape)
             {
-                case SectionShapes.W:
+                case SectionShapes.I:
                     DrawLateralSupportI();
                     break;
-                case SectionShapes.HSSR:
+                case SectionShapes.HSS_RECT:
                     DrawLateralSupportHSSRect();
                     break;
-                case SectionShapes.HSSC:
+                case SectionShapes.HSS_CIRC:
                     DrawLateralSupportHSSCirc();
                     break;
-                case SectionShapes.C2:
+                case SectionShapes.I2C:
                     DrawLateralSupportI2C();
                     break;
                     
@@ -441,16 +440,16 @@ namespace SteelFrameConnectionElements.Connector
             m_dxf.Translate(-GetHorizontalAbsoluteEccentricity(), -GetVerticalAbsoluteEccentricity());
             switch (GetSection().Shape)
             {
-                case SectionShapes.W:
+                case SectionShapes.I:
                     DrawFrontSupportI();
                     break;
-                case SectionShapes.HSSR:
+                case SectionShapes.HSS_RECT:
                     DrawFrontSupportHSSRect();
                     break;
-                case SectionShapes.HSSC:
+                case SectionShapes.HSS_CIRC:
                     DrawFrontSupportHSSCirc();
                     break;
-                case SectionShapes.C2:
+                case SectionShapes.I2C:
                     DrawFrontSupportI2C();
                     break;
             }

@@ -1,5 +1,4 @@
 using SteelFrameConnectionElements.Design;
-using SteelFrameConnectionElements.Design.SectionsDataBase;
 using SteelFrameConnectionElements.Drawing;
 using SteelFrameConnectionElements.Drawing.Dxf;
 using SteelFrameConnectionElements.Drawing.Members;
@@ -104,10 +103,10 @@ namespace SteelFrameConnectionElements.Connector
         {
             m_dxf.PushAttrib();
 
-            m_dxf.TextJustify(HorizontalTextAlignment.Left, VerticalTextAlignment.Baseline);
-            m_dxf.TextDirection(StackedTextDirection.Rotated90Degrees);
+            m_dxf.TextJustify(HorizontalTextAlignment.Left, VerticalTextAlignment.Bottom);
+            m_dxf.TextDirection(StackedTextDirection.DOWN);
             m_dxf.FontWeights(FontWeights.Bold);
-            m_dxf.FontStyle(FontStyles.Bold);
+            m_dxf.FontStyle(FontStyles.Normal);
 
             // The two label lines use variables 109 and 16 for the same member location.
             m_dxf.cdxfVariables(new xyz(GetLateralStarPointX(), GetLateralStarPointY()), m_onDxfVariable,

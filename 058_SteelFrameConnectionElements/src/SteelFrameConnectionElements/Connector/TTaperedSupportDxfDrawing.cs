@@ -1,7 +1,6 @@
 using Bentley.SXPlatform.Core.Drawing;
 using MathExtensions;
 using MathExtensions.XYZ;
-using SteelFrameConnectionElements.Design.SectionsDataBase;
 using SteelFrameConnectionElements.Drawing;
 using SteelFrameConnectionElements.Drawing.Dxf;
 using SteelFrameConnectionElements.Drawing.Members;
@@ -50,10 +49,10 @@ namespace SteelFrameConnectionElements.Connector
         {
             m_dxf.PushAttrib();
 
-            m_dxf.TextDirection(StackedTextDirection.Rotated90Degrees);
-            m_dxf.TextJustify(HorizontalTextAlignment.Left, VerticalTextAlignment.Baseline);
+            m_dxf.TextDirection(StackedTextDirection.DOWN);
+            m_dxf.TextJustify(HorizontalTextAlignment.Left, VerticalTextAlignment.Bottom);
             m_dxf.FontWeights(FontWeights.Bold);
-            m_dxf.FontStyle(FontStyles.Bold);
+            m_dxf.FontStyle(FontStyles.Normal);
             m_dxf.cdxfVariables(StartPos, m_onDxfVariable, Location, VarsName);
 
             m_dxf.PopAttrib();
@@ -74,7 +73,7 @@ namespace SteelFrameConnectionElements.Connector
             {
                 m_dxf.Translate(-m_tapered.InitialDepth / 2, 0);
                 m_dxf.Translate(m_data.HorizontalEccentricity, 0);
-                m_dxf.LineStyle(LineStyles.Dashed);
+                m_dxf.LineStyle(LineStyles.Dash);
             }
 
             var dxf = new TDxfTaperedSupport(m_dxf, GetSection(), GetLength(), m_tapered, m_tapered.BuiltupIFlangePosition);

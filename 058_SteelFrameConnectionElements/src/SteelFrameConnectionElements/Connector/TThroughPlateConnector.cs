@@ -89,7 +89,7 @@ namespace SteelFrameConnectionElements.Connector
         public double SupportDistanceH()
         {
             double SupportDistanceRes = 0.0;
-            if (SupportPlate.Section.Shape == SectionShapes.I_WideFlange)
+            if (SupportPlate.Section.Shape == SectionShapes.I)
             {
                 switch (SupportPositionType)
                 {
@@ -103,7 +103,7 @@ namespace SteelFrameConnectionElements.Connector
                         break;
                 }
             }
-            if (SupportPlate.Section.Shape == SectionShapes.HSS_Round)
+            if (SupportPlate.Section.Shape == SectionShapes.HSS_CIRC)
             {
                 SupportDistanceRes = SupportPlate.Section.d;
             }
@@ -117,11 +117,11 @@ namespace SteelFrameConnectionElements.Connector
         public double SupportThickness()
         {
             double SupportThicknessRes = 0.0;
-            if (SupportPlate.Section.Shape == SectionShapes.I_WideFlange)
+            if (SupportPlate.Section.Shape == SectionShapes.I)
             {
                 SupportThicknessRes = SupportPlate.Section.T;
             }
-            if (SupportPlate.Section.Shape == SectionShapes.HSS_Round)
+            if (SupportPlate.Section.Shape == SectionShapes.HSS_CIRC)
             {
                 SupportThicknessRes = SupportPlate.Section.T;
             }

@@ -1,7 +1,6 @@
 namespace SteelFrameConnectionElements.Connector
 {
     using ConnectionDesignFramework.Framework;
-    using ConnectionElementsResources;
     using global::SteelFrameConnectionElements.Definitions;
     using global::SteelFrameConnectionElements.Definitions.Elements;
     using global::SteelFrameConnectionElements.Definitions.Graphics;

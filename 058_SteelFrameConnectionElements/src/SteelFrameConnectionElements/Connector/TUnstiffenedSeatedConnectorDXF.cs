@@ -388,7 +388,7 @@ namespace SteelFrameConnectionElements.Connector
             Dxf.PushAll();
             Dxf.Translate(GetSeatAngleBeamWidth() / 2.0, 0);
             // The top view dashes the seat plate because the beam flange covers it.
-            Dxf.LineStyle(LineStyles.LS_DASHED);
+            Dxf.LineStyle(LineStyles.Dash);
             Dxf.cdxfGeneralPlate(GetSeatAngleBeamWidth(), GetSeatAngleLength(), GetSeatAngleBeamTp(), false);
             Dxf.PopAll();
         }

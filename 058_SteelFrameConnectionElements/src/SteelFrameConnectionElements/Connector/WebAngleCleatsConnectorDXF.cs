@@ -1,5 +1,4 @@
 using ConnectionDesignFramework.Framework;
-using ConnectionDesignFramework.Framework.ConnectionGeometry;
 using SteelFrameConnectionElements.Drawing;
 using SteelFrameConnectionElements.Drawing.Dxf;
 using SteelFrameConnectionElements.Drawing._3D;

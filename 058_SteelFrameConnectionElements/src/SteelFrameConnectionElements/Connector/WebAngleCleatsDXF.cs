@@ -8,7 +8,6 @@ using SteelFrameConnectionElements.LanguageStrings;
 using MathExtensions;
 using ConnectionDesignFramework.Framework;
 using MathExtensions.XYZ;
-using Bentley.Structural;
 using Bentley.SXPlatform.Core.Drawing;
 
 namespace SteelFrameConnectionElements.Connector

@@ -1,5 +1,4 @@
 using ConnectionDesignFramework.Database;
-using MathExtensions.Vectors;
 using MathExtensions.XYZ;
 using SteelFrameConnectionElements.Design;
 using System;

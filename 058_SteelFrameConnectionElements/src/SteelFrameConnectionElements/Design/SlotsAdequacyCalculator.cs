@@ -1,7 +1,7 @@
 namespace SteelFrameConnectionElements.Design
 {
     using MathExtensions;
-    using SteelFrameConnectionElements.Plates;
+    using global::SteelFrameConnectionElements.Plates;
     using global::SteelFrameConnectionElements.Warnings;
 
     /// <summary>

@@ -1,7 +1,4 @@
 using SteelFrameConnectionElements.Analysis;
-using SteelFrameConnectionElements.ComponentGeometry;
-using SteelFrameConnectionElements.Database;
-using SteelFrameConnectionElements.Geometry;
 
 namespace SteelFrameConnectionElements.Drawing
 {

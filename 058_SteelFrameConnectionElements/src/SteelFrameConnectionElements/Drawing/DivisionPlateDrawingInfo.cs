@@ -1,7 +1,6 @@
 using Bentley.Structural.Units;
 using ConnectionDesignFramework.Database;
 using System;
-using SteelFrameConnectionElements.Database;
 using static System.Math;
 using static Bentley.Structural.Units.GlobalUnitSystem;
 

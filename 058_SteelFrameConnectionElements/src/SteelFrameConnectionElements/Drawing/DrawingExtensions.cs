@@ -1,5 +1,4 @@
 using Bentley.GeometryNET;
-using Bentley.Structural;
 using MathExtensions.XYZ;
 using SteelFrameConnectionElements.Drawing._3D;
 using System.Linq;

@@ -1,5 +1,4 @@
 using ConnectionDesignFramework.Database;
-using SteelFrameConnectionElements.Definitions.Helpers;
 using System;
 using Bentley.Structural.Units;
 using MathExtensions;

@@ -1,13 +1,10 @@
 using System;
 using Bentley.Structural.Units;
-using ConnectionDesignFramework.Drawing.View;
 using ConnectionDesignFramework.Framework;
 using SteelFrameConnectionElements.Analysis;
 using SteelFrameConnectionElements.Drawing.BoltInfo;
 using SteelFrameConnectionElements.Drawing.Dxf;
-using SteelFrameConnectionElements.Drawing.View;
 using SteelFrameConnectionElements.LanguageStrings;
-using SteelFrameConnectionElements.Results;
 using XYZ = MathExtensions.XYZ.xyz;
 
 namespace SteelFrameConnectionElements.Drawing

@@ -3,7 +3,6 @@ using Bentley.Structural.Units;
 using ConnectionDesignFramework.Framework;
 using SteelFrameConnectionElements.Drawing.BoltInfo;
 using SteelFrameConnectionElements.Drawing.Dxf;
-using SteelFrameConnectionElements.Drawing.View;
 using SteelFrameConnectionElements.LanguageStrings;
 using XYZ = MathExtensions.XYZ.xyz;
 

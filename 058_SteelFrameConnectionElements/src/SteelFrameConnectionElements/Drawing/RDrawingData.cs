@@ -242,10 +242,6 @@ namespace SteelFrameConnectionElements.Drawing
                     result = m_section.bf;
                     break;
 
-                case SectionShapes.ASYMETRICAL_I:
-                    result = m_section.bfBot;
-                    break;
-
                 default:
                     result = 0;
                     break;
@@ -268,10 +264,6 @@ namespace SteelFrameConnectionElements.Drawing
             {
                 case SectionShapes.I:
                     result = m_section.tf;
-                    break;
-
-                case SectionShapes.ASYMETRICAL_I:
-                    result = m_section.tfBot;
                     break;
 
                 default:

@@ -1,4 +1,3 @@
-using BridgeWorks.LanguageStrings;
 
 namespace SteelFrameConnectionElements.LanguageStrings
 {

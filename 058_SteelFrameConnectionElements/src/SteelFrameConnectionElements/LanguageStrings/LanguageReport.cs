@@ -1,6 +1,4 @@
 using System;
-using ConnectionDesignFramework.Data;
-using BridgeWorks.LanguageStrings;
 
 namespace SteelFrameConnectionElements.LanguageStrings
 {

@@ -1,4 +1,3 @@
-using BridgeWorks.LanguageStrings;
 using System;
 
 namespace SteelFrameConnectionElements.LanguageStrings

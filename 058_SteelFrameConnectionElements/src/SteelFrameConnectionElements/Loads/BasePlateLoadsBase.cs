@@ -1,11 +1,9 @@
 using System;
 using ConnectionDesignFramework.Design;
 using MathExtensions;
-using MathExtensions.GC;
 using SteelFrameConnectionElements.BasePlate;
 using SteelFrameConnectionElements.Definitions;
 using SteelFrameConnectionElements.Definitions.Connectors;
-using SteelFrameConnectionElements.StiffenerPlates;
 
 namespace SteelFrameConnectionElements.Loads
 {

@@ -8,9 +8,7 @@ using ConnectionDesignFramework.Model;
 
 using SteelFrameConnectionElements.Analysis;
 using SteelFrameConnectionElements.BasePlate;
-using SteelFrameConnectionElements.Connectors;
 using SteelFrameConnectionElements.Definitions.Connectors;
-using SteelFrameConnectionElements.UI.DesignResults;
 
 using static MathExtensions.MathEx;
 

@@ -2,8 +2,8 @@ namespace SteelFrameConnectionElements.Members {
     using ConnectionDesignFramework;
     using ConnectionDesignFramework.Database;
     using MathExtensions;
-    using SteelFrameConnectionElements.Plates;
-    using SteelFrameConnectionElements.Definitions.Data;
+    using global::SteelFrameConnectionElements.Plates;
+    using global::SteelFrameConnectionElements.Definitions.Data;
     using Bentley.Structural.Units;
     using System;
 

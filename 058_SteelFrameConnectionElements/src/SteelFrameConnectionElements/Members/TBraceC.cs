@@ -1,7 +1,6 @@
 using System;
 
 using ConnectionDesignFramework.Database;
-using ConnectionDesignFramework.Materials;
 
 using MathExtensions;
 
@@ -87,7 +86,7 @@ namespace SteelFrameConnectionElements.Members
             {
                 // Only the W2C8 shape counts as a double channel; every other channel shape is
                 // drawn and sized as a single.
-                return SectionShape == SectionShapes.W2C8;
+                return SectionShape == SectionShapes.I2C;
             }
 #endregion 
 

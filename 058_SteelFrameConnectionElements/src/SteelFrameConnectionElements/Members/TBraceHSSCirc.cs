@@ -1,13 +1,10 @@
 using System;
 
 using ConnectionDesignFramework.Database;
-using ConnectionDesignFramework.Engineering;
-using ConnectionDesignFramework.Reinforcements;
 
 using MathExtensions;
 
 using SteelFrameConnectionElements.Connector;
-using SteelFrameConnectionElements.ConnectorsCPP.HollowSection;
 using SteelFrameConnectionElements.Definitions;
 using SteelFrameConnectionElements.Definitions.Elements;
 using SteelFrameConnectionElements.Drawing._3D;

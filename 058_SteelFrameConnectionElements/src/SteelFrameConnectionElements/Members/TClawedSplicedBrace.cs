@@ -1,7 +1,6 @@
 using SteelFrameConnectionElements.Definitions.Elements;
 using SteelFrameConnectionElements.Drawing._3D;
 using SteelFrameConnectionElements.Connector;
-using SteelConnectionElements.Framework;
 using SteelFrameConnectionElements.Plates;
 
 namespace SteelFrameConnectionElements.Members

@@ -1,6 +1,5 @@
 using ConnectionDesignFramework.Database;
 using ConnectionDesignFramework.Drawing;
-using ConnectionDesignFramework.Plugins;
 using MathExtensions;
 using MSection = ConnectionDesignFramework.Database.Section;
 using SteelFrameConnectionElements.Connector;

@@ -35,7 +35,7 @@ namespace SteelFrameConnectionElements.Members {
                      break;
                }
                break;
-            case SectionShapes.W:
+            case SectionShapes.I:
                switch ( m_positionType ) {
                   case JointType.BeamToGirder:
                   case JointType.BeamToColumnWeb:
@@ -49,7 +49,7 @@ namespace SteelFrameConnectionElements.Members {
                      break;
                }
                break;
-            case SectionShapes.HSS:
+            case SectionShapes.HSS_RECT:
                if( m_positionType == JointType.ColumnToBase ) {
                   lLength = 0;
                } else {
@@ -58,7 +58,7 @@ namespace SteelFrameConnectionElements.Members {
                break;
             // For SHSS every joint type gives 0, because only the ColumnToBase case is set here
             // and it also sets 0.
-            case SectionShapes.SHSS:
+            case SectionShapes.HSS_RECT:
                if( m_positionType == JointType.ColumnToBase ) {
                   lLength = 0;
                }

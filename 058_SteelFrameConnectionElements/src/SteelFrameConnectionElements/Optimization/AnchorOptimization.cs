@@ -2,7 +2,6 @@ using System;
 using ConnectionDesignFramework;
 using ConnectionDesignFramework.Database;
 using ConnectionDesignFramework.Design;
-using ConnectionDesignFramework.Diagnostics;
 
 namespace SteelFrameConnectionElements.Optimization
 {

@@ -23,7 +23,7 @@ namespace SteelFrameConnectionElements.Plates
 
         #region Methods
 
-        private SteelFrameConnectionElements.Drawing._3D.BoltsGroup[] GetBolts()
+        private global::SteelFrameConnectionElements.Drawing._3D.BoltsGroup[] GetBolts()
         {
             // Uniform groups come first and staggered groups follow, offset by the uniform count;
             // for 2 uniform and 1 staggered, the staggered group lands at index 2.
@@ -70,7 +70,7 @@ namespace SteelFrameConnectionElements.Plates
         /// A null group info is ignored, so callers can pass optional groups unchecked. The group's
         /// own hole type and slot direction are used, not the plate's.
         /// </summary>
-        public void AssignUniformBoltsGroup(SteelFrameConnectionElements.Definitions.Elements.BoltGroupInfo? boltGroupsInfo)
+        public void AssignUniformBoltsGroup(global::SteelFrameConnectionElements.Definitions.Elements.BoltGroupInfo? boltGroupsInfo)
         {
             if (!boltGroupsInfo.HasValue)
                 return;
@@ -84,7 +84,7 @@ namespace SteelFrameConnectionElements.Plates
         /// <summary>
         /// Null is ignored here too; FlipBolts picks which checkerboard cells hold bolts.
         /// </summary>
-        public void AssignStaggeredBoltsGroup(SteelFrameConnectionElements.Definitions.Elements.BoltGroupInfo? boltGroupsInfo)
+        public void AssignStaggeredBoltsGroup(global::SteelFrameConnectionElements.Definitions.Elements.BoltGroupInfo? boltGroupsInfo)
         {
             if (!boltGroupsInfo.HasValue)
                 return;
@@ -103,7 +103,7 @@ namespace SteelFrameConnectionElements.Plates
         /// <summary>
         /// Builds a new array on every read; staggered positions are also recomputed each time.
         /// </summary>
-        public SteelFrameConnectionElements.Drawing._3D.BoltsGroup[] Bolts { get { return GetBolts(); } }
+        public global::SteelFrameConnectionElements.Drawing._3D.BoltsGroup[] Bolts { get { return GetBolts(); } }
         #endregion
     }
 }

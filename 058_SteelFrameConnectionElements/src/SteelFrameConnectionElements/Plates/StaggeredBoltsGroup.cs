@@ -1,8 +1,6 @@
 using MathExtensions;
-using MathExtensions.XY;
 using MathExtensions.XYZ;
 using ConnectionDesignFramework.Database;
-using ConnectionDesignFramework.Tables;
 using ConnectionDesignFramework.Drawing;
 
 namespace SteelFrameConnectionElements.Plates

@@ -618,8 +618,8 @@ namespace SteelFrameConnectionElements.Plates
             double k;
             switch (this.FSection.Shape)
             {
-                case SectionShapes.Tee:
-                case SectionShapes.Channel:
+                case SectionShapes.T:
+                case SectionShapes.C:
                     k = this.FSection.k;
                     break;
                 default:
@@ -641,7 +641,7 @@ namespace SteelFrameConnectionElements.Plates
             switch (this.FSection.Shape)
             {
                 case SectionShapes.I:
-                case SectionShapes.Channel:
+                case SectionShapes.C:
                     PlateWidth = this.FSection.d - 2 * this.FSection.k;
                     break;
                 default:

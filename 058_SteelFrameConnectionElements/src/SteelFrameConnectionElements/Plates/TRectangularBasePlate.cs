@@ -314,7 +314,7 @@ namespace SteelFrameConnectionElements.Plates
             {
                 switch (m_columnSection.Shape)
                 {
-                    case ConnectionDesignFramework.Database.SectionShapes.CBuiltUpIWeak:
+                    case ConnectionDesignFramework.Database.SectionShapes.I:
                         // Uses the overridable depth from GetColumnDepth, while the other shapes
                         // use the section's catalog d.
                         return new Drawing._3D.RSectionIDimensions(GetColumnDepth(),
@@ -326,7 +326,7 @@ namespace SteelFrameConnectionElements.Plates
                             m_columnFlangePosition == BuiltUpIFlangePosition.TopFlange ? m_columnSection.tfBot : m_columnSection.tfTop,
                             m_columnFlangePosition == BuiltUpIFlangePosition.TopFlange ? m_columnSection.kBot : m_columnSection.kTop);
 
-                    case ConnectionDesignFramework.Database.SectionShapes.CWTBuilt:
+                    case ConnectionDesignFramework.Database.SectionShapes.I2C:
                         // Web thickness and flange width are doubled for this shape, so tw 0.5 and
                         // bf 6 are reported as 1.0 and 12.
                         return new Drawing._3D.RSectionIDimensions(
@@ -401,12 +401,12 @@ namespace SteelFrameConnectionElements.Plates
             {
                 switch (m_columnSection.Shape)
                 {
-                    case ConnectionDesignFramework.Database.SectionShapes.CBuiltUpIWeak:
+                    case ConnectionDesignFramework.Database.SectionShapes.I:
                         return new Drawing._3D.RSectionDXFData(
                             m_columnSection.bfTop, m_columnSection.bfBot, m_columnSection.tfTop, m_columnSection.tfBot,
                             m_columnSection.tw, GetColumnDepth());
 
-                    case ConnectionDesignFramework.Database.SectionShapes.CWTBuilt:
+                    case ConnectionDesignFramework.Database.SectionShapes.I2C:
                         return new Drawing._3D.RSectionDXFData(m_columnSection.bf, m_columnSection.d,
                             m_columnSection.tw, m_columnSection.tf, m_columnSection.Shape);
 

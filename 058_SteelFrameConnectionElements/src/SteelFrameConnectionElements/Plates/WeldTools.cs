@@ -1,4 +1,3 @@
-using Bentley.GeometryNET;
 using Bentley.Structural.Units;
 using System;
 using SteelFrameConnectionElements.LanguageStrings;

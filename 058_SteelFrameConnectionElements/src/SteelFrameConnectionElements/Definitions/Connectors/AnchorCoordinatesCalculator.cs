@@ -1,4 +1,3 @@
-using SteelFrameConnectionElements.Connectors.BasePlates.Core;
 using MathExtensions.XYZ;
 
 namespace SteelFrameConnectionElements.Definitions.Connectors

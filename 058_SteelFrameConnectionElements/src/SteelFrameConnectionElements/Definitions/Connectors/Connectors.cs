@@ -1,8 +1,4 @@
 using ConnectionDesignFramework.Database;
-using ConnectionDesignFramework.Loads;
-using ConnectionDesignFramework.Messages;
-using ConnectionDesignFramework.General;
-using MathExtensions.Algebraic;
 using MathExtensions.XYZ;
 using SteelConnectionElements;
 

@@ -1,7 +1,5 @@
 using SteelFrameConnectionElements.Definitions.Elements;
 using ConnectionDesignFramework.Database;
-using ConnectionDesignFramework.Design.Definitions;
-using ConnectionDesignFramework.Design.PlateWashers;
 using MathExtensions;
 
 namespace SteelFrameConnectionElements.Definitions.Connectors

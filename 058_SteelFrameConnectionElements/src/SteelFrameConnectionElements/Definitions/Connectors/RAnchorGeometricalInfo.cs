@@ -1,4 +1,3 @@
-using SteelFrameConnectionElements.Connectors.BasePlates.Core;
 using ConnectionDesignFramework.Database;
 using MathExtensions.XYZ;
 

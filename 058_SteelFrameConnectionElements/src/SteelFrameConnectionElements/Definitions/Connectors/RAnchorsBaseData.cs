@@ -1,4 +1,3 @@
-using SteelFrameConnectionElements.Connectors.BasePlates.Core;
 using ConnectionDesignFramework.Database;
 using Bentley.Structural.Units;
 using MathExtensions.XYZ;

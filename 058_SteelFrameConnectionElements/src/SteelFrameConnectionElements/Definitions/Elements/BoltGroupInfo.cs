@@ -1,5 +1,4 @@
 using ConnectionDesignFramework.Database;
-using Bentley.Str.Units.Units;
 using MathExtensions;
 using MathExtensions.XYZ;
 

@@ -1,4 +1,3 @@
-using Bentley.Str.Units.Units;
 
 using ConnectionDesignFramework.Database;
 

@@ -1,6 +1,6 @@
 namespace SteelFrameConnectionElements.Definitions.Graphics
 {
-    using SteelFrameConnectionElements.Members;
+    using global::SteelFrameConnectionElements.Members;
     /// <summary>
     /// Immutable record of a beam with its longitudinal offset and horizontal eccentricity for
     /// drawing.

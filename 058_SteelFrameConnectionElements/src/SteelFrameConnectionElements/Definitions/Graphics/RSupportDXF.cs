@@ -1,6 +1,6 @@
 namespace SteelFrameConnectionElements.Definitions.Graphics
 {
-    using SteelFrameConnectionElements.Members;
+    using global::SteelFrameConnectionElements.Members;
     /// <summary>
     /// Holds a support with its vertical eccentricity. The length is not stored here; it is written
     /// into the support's DrawingLength.

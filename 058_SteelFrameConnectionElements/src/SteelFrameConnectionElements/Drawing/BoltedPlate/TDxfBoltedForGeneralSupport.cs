@@ -1,6 +1,5 @@
 using MathExtensions.XYZ;
 using SteelFrameConnectionElements.Definitions.Connectors;
-using SteelFrameConnectionElements.Definitions.Properties;
 using SteelFrameConnectionElements.Drawing.Dxf;
 using SteelFrameConnectionElements.Plates;
 
@@ -60,7 +59,7 @@ namespace SteelFrameConnectionElements.Drawing.BoltedPlate
             // the sectioned one.
             if (FBolts.nrow == 2)
             {
-                DimSpaV.Style = Bentley.SXPlatform.Core.Drawing.DimStyles.Ordinate;
+                DimSpaV.Style = Bentley.SXPlatform.Core.Drawing.DimStyles.InSide;
             }
             DimSpaV.DrawInY(GetSPitchSpaV(), GetHorizontalSizeForDims() * 0.5, FOnDxfVariable, FLocation, 25);
         }

@@ -1,7 +1,7 @@
 namespace SteelFrameConnectionElements.Drawing.Bolts
 {
-    using SteelFrameConnectionElements.Drawing.Dxf;
-    using SteelFrameConnectionElements.Definitions;
+    using global::SteelFrameConnectionElements.Drawing.Dxf;
+    using global::SteelFrameConnectionElements.Definitions;
 
     using MathExtensions;
 
@@ -85,7 +85,7 @@ namespace SteelFrameConnectionElements.Drawing.Bolts
             this.mDxf.PushAll();
             this.mDxf.Translate(X, Y);
             this.mDxf.Translate(Width / 2.0, 0.0);
-            this.mDxf.LineWidth(Bentley.SXPlatform.Core.Drawing.LineWidth.Thin);
+            this.mDxf.LineWidth(Bentley.SXPlatform.Core.Drawing.LineWidth.Light);
             this.mDxf.cdxfGeneralPlate(Width, 2.0 * FAnchor.HeadRadius, 0.0, false);
             this.mDxf.PopAll();
         }
@@ -124,7 +124,7 @@ namespace SteelFrameConnectionElements.Drawing.Bolts
             for (int I = 0; I < this.GetBoltBodyTotalThreads(ThreadLength); I++)
             {
                 this.mDxf.Translate(-1.0 / BoltConstants.ThreadsPerInch(FAnchor.Diameter) * Bentley.Structural.Units.GlobalUnitSystem.Length.In, 0.0);
-                this.mDxf.Begin(Bentley.SXPlatform.Core.Drawing.Element.Line);
+                this.mDxf.Begin(Bentley.SXPlatform.Core.Drawing.Element.Lines);
                 this.mDxf.Vertex(0.0, 0.0);
                 this.mDxf.Vertex(0.0, FAnchor.Diameter);
                 this.mDxf.End();
@@ -252,13 +252,13 @@ namespace SteelFrameConnectionElements.Drawing.Bolts
             this.mDxf.PushMatrix();
             this.HeadTranslationOnY();
             this.mDxf.Translate(-FAnchor.Length / 2.0, 0.0);
-            this.mDxf.Begin(Bentley.SXPlatform.Core.Drawing.Element.Line);
+            this.mDxf.Begin(Bentley.SXPlatform.Core.Drawing.Element.Lines);
             this.mDxf.Vertex(0.0, -FAnchor.Diameter / 2.0);
             this.mDxf.Vertex(-FAnchor.HookRadius, -FAnchor.Diameter / 2.0);
             this.mDxf.Vertex(0.0, FAnchor.Diameter / 2.0);
             this.mDxf.Vertex(-FAnchor.HookRadius, FAnchor.Diameter / 2.0);
             this.mDxf.End();
-            this.mDxf.Begin(Bentley.SXPlatform.Core.Drawing.Element.Curve);
+            this.mDxf.Begin(Bentley.SXPlatform.Core.Drawing.Element.Arc);
             this.mDxf.Radius(FAnchor.Radius);
             this.mDxf.Vertex(-FAnchor.HookRadius, 0.0);
             this.mDxf.End();
@@ -288,7 +288,7 @@ namespace SteelFrameConnectionElements.Drawing.Bolts
             this.mDxf.PushMatrix();
             this.HeadTranslationOnY();
             this.mDxf.Translate(-FAnchor.Length / 2.0, 0.0);
-            this.mDxf.Begin(Bentley.SXPlatform.Core.Drawing.Element.Line);
+            this.mDxf.Begin(Bentley.SXPlatform.Core.Drawing.Element.Lines);
             // The first line closes the tail end at the hook extra length, which the L version
             // omits.
             this.mDxf.Vertex(FAnchor.HookExtraLength, -FAnchor.Diameter / 2.0);

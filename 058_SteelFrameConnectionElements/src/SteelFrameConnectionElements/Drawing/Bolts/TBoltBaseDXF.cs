@@ -96,7 +96,7 @@ namespace SteelFrameConnectionElements.Drawing.Bolts
             {
                 // The polygon is turned 90 degrees before it is drawn.
                 mDxf.Rotate(90);
-                mDxf.Begin(Element.PolyLine);
+                mDxf.Begin(Element.LineStrip);
                 for (int i = 0; i <= Points.GetUpperBound(0); i++)
                 {
                     mDxf.Vertex(Points[i].x, Points[i].y);
@@ -119,8 +119,8 @@ namespace SteelFrameConnectionElements.Drawing.Bolts
         {
             mDxf.PushAttrib();
             {
-                mDxf.LineStyle(LineStyles.Linex2);
-                mDxf.Begin(Element.Line);                    
+                mDxf.LineStyle(LineStyles.Solid);
+                mDxf.Begin(Element.Lines);                    
                     // The axis line runs past the body by half a diameter at each end.
                     mDxf.Vertex((FBolt.Diameter + FBolt.Length) / 2, 0);
                     mDxf.Vertex(-(FBolt.Diameter + FBolt.Length) / 2, 0);
@@ -138,9 +138,9 @@ namespace SteelFrameConnectionElements.Drawing.Bolts
             {
                 mDxf.PushAttrib();
                 {
-                    mDxf.LineStyle(LineStyles.Linex2);
+                    mDxf.LineStyle(LineStyles.Solid);
 
-                    mDxf.Begin(Element.Line);
+                    mDxf.Begin(Element.Lines);
                     mDxf.Vertex(-FBolt.Diameter, 0);
                     mDxf.Vertex(FBolt.Diameter, 0);
                     mDxf.Vertex(0, -FBolt.Diameter);

@@ -1,7 +1,7 @@
 namespace SteelFrameConnectionElements.Drawing.Bolts
 {
-    using SteelFrameConnectionElements.Drawing.Dxf;
-    using SteelFrameConnectionElements.Definitions;
+    using global::SteelFrameConnectionElements.Drawing.Dxf;
+    using global::SteelFrameConnectionElements.Definitions;
     using MathExtensions;
 
     /// <summary>

@@ -1,16 +1,11 @@
 using System;
 
 using ConnectionDesignFramework.Database;
-using ConnectionDesignFramework.Materials;
-using ConnectionDesignFramework.Reinforcements;
 
 using SteelFrameConnectionElements.Connector;
-using SteelFrameConnectionElements.ConnectorDXF;
-using SteelFrameConnectionElements.ConnectorsCPP;
 using SteelFrameConnectionElements.Definitions;
 using SteelFrameConnectionElements.Drawing._2D;
 using SteelFrameConnectionElements.Drawing.Dxf;
-using SteelFrameConnectionElements.ConnectorsCPP.HollowSection;
 using SteelFrameConnectionElements.Members;
 
 

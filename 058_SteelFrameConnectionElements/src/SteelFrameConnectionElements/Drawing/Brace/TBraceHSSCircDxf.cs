@@ -4,12 +4,10 @@ using Bentley.Structural.Units;
 using Bentley.SXPlatform.Core;
 
 using ConnectionDesignFramework.Database;
-using ConnectionDesignFramework.Reinforcements;
 
 using MathExtensions;
 
 using SteelFrameConnectionElements.Connector;
-using SteelFrameConnectionElements.ConnectorsCPP.HollowSection;
 using SteelFrameConnectionElements.LanguageStrings;
 using SteelFrameConnectionElements.Members;
 using SteelFrameConnectionElements.Drawing.Dxf;

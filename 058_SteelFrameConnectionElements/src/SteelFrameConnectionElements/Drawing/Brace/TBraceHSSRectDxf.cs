@@ -3,12 +3,10 @@ using System;
 using Bentley.Structural.Units;
 
 using ConnectionDesignFramework.Database;
-using ConnectionDesignFramework.Reinforcements;
 
 using MathExtensions;
 
 using SteelFrameConnectionElements.Connector;
-using SteelFrameConnectionElements.ConnectorsCPP.HollowSection;
 using SteelFrameConnectionElements.Members;
 using SteelFrameConnectionElements.Drawing._2D;
 using SteelFrameConnectionElements.Drawing.Dxf;

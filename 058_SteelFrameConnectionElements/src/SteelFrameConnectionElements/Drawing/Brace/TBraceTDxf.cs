@@ -1,6 +1,5 @@
 using System;
 using ConnectionDesignFramework.Database;
-using ConnectionDesignFramework.Plugins;
 using MathExtensions;
 using SteelFrameConnectionElements.Connector;
 using SteelFrameConnectionElements.Drawing.Dxf;

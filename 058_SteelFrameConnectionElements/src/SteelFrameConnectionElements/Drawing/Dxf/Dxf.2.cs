@@ -1,12 +1,6 @@
 using Bentley.SXPlatform.Core.Drawing;
-using Bentley.SXPlatform.Core.Structural;
-using Bentley.SXPlatform.Data.Spreadsheets;
 using ConnectionDesignFramework.Framework;
-using CoordinateSystem.Point.Origin;
-using Geometries.Geometry;
 using MathExtensions.XYZ;
-using SteelFrameConnectionElements.Utility;
-using SteelFrameConnectionElements.Utility.SectionProperties;
 using System;
 using System.Drawing;
 

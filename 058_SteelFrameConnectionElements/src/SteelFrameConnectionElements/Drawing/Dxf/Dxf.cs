@@ -40,7 +40,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 			mDrawingDxf.PushAttrib();
 			mDrawingDxf.Color(Color);
 			
-			mDrawingDxf.Begin(Element.ptElement);
+			mDrawingDxf.Begin(Element.Points);
 			mDrawingDxf.Vertex(0, 0);
 			mDrawingDxf.End();
 			
@@ -66,7 +66,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 				dxfHorizontalBrokenLine(XSide, XSide * Factor / 2, XSide * Factor, 0, -YSide);
 			else
 			{
-				mDrawingDxf.Begin(Element.ptLine);
+				mDrawingDxf.Begin(Element.Lines);
 				mDrawingDxf.Vertex(0, -YSide);
 				mDrawingDxf.Vertex(XSide, -YSide);
 				mDrawingDxf.End();
@@ -79,7 +79,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 				dxfHorizontalBrokenLine(XSide, XSide * Factor / 2, XSide * Factor, 0, 0);
 			else
 			{
-				mDrawingDxf.Begin(Element.ptLine);
+				mDrawingDxf.Begin(Element.Lines);
 				mDrawingDxf.Vertex(0, 0);
 				mDrawingDxf.Vertex(XSide, 0);
 				mDrawingDxf.End();
@@ -162,7 +162,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 
 		private void cdxfSlantedBox_DrawBox(double YSide, double CosA, XYZ.xyz P1, XYZ.xyz P2)
 		{
-			mDrawingDxf.Begin(Element.ptPolygon);
+			mDrawingDxf.Begin(Element.LineLoop);
 			mDrawingDxf.Vertex(0, cdxfSlantedBox_GetYSideMiddleSlanted(YSide, CosA));
 			mDrawingDxf.Vertex(P1.x, P1.y);
 			mDrawingDxf.Vertex(P2.x, P2.y);
@@ -177,8 +177,8 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 		{
 			mDrawingDxf.PushAttrib();
 			if (IsDashedInLeft)
-				mDrawingDxf.LineStyle(LineStyles.lsDashed);			
-			mDrawingDxf.Begin(Element.ptPolyline);
+				mDrawingDxf.LineStyle(LineStyles.Dash);			
+			mDrawingDxf.Begin(Element.LineStrip);
 			mDrawingDxf.Vertex(PosSetbackTop.x, PosSetbackTop.y);
 			mDrawingDxf.Vertex(0, cdxfSlantedBox_GetYSideMiddleSlanted(YSide, CosA));
 			mDrawingDxf.Vertex(0, -cdxfSlantedBox_GetYSideMiddleSlanted(YSide, CosA));
@@ -186,10 +186,10 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 			mDrawingDxf.End();
 			// The right part is dashed by default. When IsDashedInLeft is set, the styles swap, so
 			// exactly one of the two parts is dashed.
-			mDrawingDxf.LineStyle(LineStyles.lsDashed);
+			mDrawingDxf.LineStyle(LineStyles.Dash);
 			if (IsDashedInLeft)
-				mDrawingDxf.LineStyle(LineStyles.lsSolid);			
-			mDrawingDxf.Begin(Element.ptPolyline);
+				mDrawingDxf.LineStyle(LineStyles.Solid);			
+			mDrawingDxf.Begin(Element.LineStrip);
 			mDrawingDxf.Vertex(PosSetbackTop.x, PosSetbackTop.y);
 			mDrawingDxf.Vertex(PosRightTop.x, PosRightTop.y);
 			mDrawingDxf.Vertex(PosRightBottom.x, PosRightBottom.y);
@@ -264,9 +264,9 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 			if (Math.Abs(Angle) > 5 * GlobalUnitSystem.Length.In)
 			{
 				if (Angle > MathEx.ZERO)
-					mDrawingDxf.TextAlignment(HorizontalTextAlignment.haLeft, VerticalTextAlignment.vaBottom);
+					mDrawingDxf.TextAlignment(HorizontalTextAlignment.Left, VerticalTextAlignment.Bottom);
 				else
-					mDrawingDxf.TextAlignment(HorizontalTextAlignment.haLeft, VerticalTextAlignment.vaTop);
+					mDrawingDxf.TextAlignment(HorizontalTextAlignment.Left, VerticalTextAlignment.Top);
 				mDrawingDxf.TextColor(dxfConnectionConstants.DXF_COLOR_FIXED_SECTION);
 				// Prints |cot(Angle)| to three decimals, for example "1.000" at 45°. This is the
 				// run per unit rise of the slope.
@@ -279,9 +279,9 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 			int Location, int VarName, double Angle, string Text, double DeltaX)
 		{
 			if (Angle > MathEx.ZERO)
-				mDrawingDxf.TextAlignment(HorizontalTextAlignment.haLeft, VerticalTextAlignment.vaTop);
+				mDrawingDxf.TextAlignment(HorizontalTextAlignment.Left, VerticalTextAlignment.Top);
 			else
-				mDrawingDxf.TextAlignment(HorizontalTextAlignment.haLeft, VerticalTextAlignment.vaBottom);
+				mDrawingDxf.TextAlignment(HorizontalTextAlignment.Left, VerticalTextAlignment.Bottom);
 			// The callback is asked for the angle value with Text plus ":" as the prefix and "°"
 			// as the suffix.
 			if (OnDxfVariable !=  null)
@@ -309,7 +309,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 		{
 			if (Text == string.Empty) return;
 			if (IsLeft)
-				mDrawingDxf.TextAlignment(HorizontalTextAlignment.haRight,VerticalTextAlignment.vaTop);
+				mDrawingDxf.TextAlignment(HorizontalTextAlignment.Right,VerticalTextAlignment.Top);
 			mDrawingDxf.Text(Text);
 		}
 		#endregion
@@ -318,8 +318,8 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 
 		public void cdxfVariables(XYZ.xyz StartPoint, TOnDxfVariable OnDxfVariable, int[] Location, int[] VarsName)
 		{
-			mDrawingDxf.Begin(Element.ptText);
-			mDrawingDxf.TextDirection(StackedTextDirection.stInverted);			
+			mDrawingDxf.Begin(Element.Text);
+			mDrawingDxf.TextDirection(StackedTextDirection.DOWN);			
 			cdxfLaunchVariables(OnDxfVariable, Location, VarsName);
 			mDrawingDxf.Vertex(StartPoint.x, StartPoint.y);
 			mDrawingDxf.End();
@@ -341,7 +341,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 		{
 			mDrawingDxf.PushAttrib();
 			mDrawingDxf.Color(Color);
-			mDrawingDxf.Begin(Element.ptSolidCircle);
+			mDrawingDxf.Begin(Element.SolidCircle);
 			mDrawingDxf.Radius(Radius);
 			mDrawingDxf.Vertex(0, 0);
 			mDrawingDxf.End();
@@ -359,7 +359,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 		{
 			mDrawingDxf.PushMatrix();
 			mDrawingDxf.Translate(Xini, Yini);
-			mDrawingDxf.Begin(Element.ptPolyline);
+			mDrawingDxf.Begin(Element.LineStrip);
 	
 			// The colour is pushed after Begin, so the broken-line colour applies to the vertices
 			// of this one polyline and is restored before End.
@@ -426,7 +426,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 
 		public void cdxfLeader(XYZ.xyz[] Points)
 		{
-			mDrawingDxf.Begin(Element.ptLeader);
+			mDrawingDxf.Begin(Element.Leader);
 			// Vertices are sent last to first, so the leader starts at the final array point.
 			// cdxfPlaceMarker passes {P2, P1} and therefore starts at P1.
 			for (int i = Points.GetUpperBound(0); i >= 0; i--)
@@ -451,8 +451,8 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 			mDrawingDxf.PushAll();
 			mDrawingDxf.Translate(X, Y);
 			if (IsDashed)
-				mDrawingDxf.LineStyle(LineStyles.lsDashed);
-			mDrawingDxf.Begin(Element.ptLine);
+				mDrawingDxf.LineStyle(LineStyles.Dash);
+			mDrawingDxf.Begin(Element.Lines);
 			mDrawingDxf.Vertex(0, 0);
 			mDrawingDxf.Vertex(Length, 0);
 			mDrawingDxf.End();				
@@ -573,12 +573,12 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 			
 			mDrawingDxf.PushAll();
 			mDrawingDxf.Color(dxfConnectionConstants.DXF_COLOR_DIMS);
-			mDrawingDxf.LineWidth(Bentley.SXPlatform.Core.Drawing.LineWidth.lw25);
+			mDrawingDxf.LineWidth(Bentley.SXPlatform.Core.Drawing.LineWidth.Default);
 
 			// Arrow size is 20 % of the smaller bounding extent, and negative unless Invert is
 			// set. A 100 × 40 outline gives −8.
 			mDrawingDxf.DimSize((Invert?1:-1) * 0.2 * Factor);
-			mDrawingDxf.DimStyle(DimStyles.dmBothR);
+			mDrawingDxf.DimStyle(DimStyles.InSide);
 			for (int A = 0; A < VertexPoints.Length; A++)
 			{
 				// The last vertex pairs with the first, so the closing edge is dimensioned as
@@ -589,7 +589,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 					xvarB = A + 1;
 				// Each edge gets its own command id, offset by 300 from Location, in vertex order.
 				mDrawingDxf.CommandId(Location + 300 + A);
-				mDrawingDxf.Begin(Element.ptDimLine);
+				mDrawingDxf.Begin(Element.Dimension);
 				mDrawingDxf.Vertex(VertexPoints[A].x, VertexPoints[A].y);
 				mDrawingDxf.Vertex(VertexPoints[xvarB].x, VertexPoints[xvarB].y);
 				mDrawingDxf.End();
@@ -622,7 +622,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 			var suu = new TDxfRectangle(this, XSide, YSide, FromTheCorner); 
 			mDrawingDxf.PushAttrib();		
 			if (IsLineDashed)
-				mDrawingDxf.LineStyle(LineStyles.lsDashed);
+				mDrawingDxf.LineStyle(LineStyles.Dash);
 			// A line distance within MathEx.ZERO of zero means no inner line.
 			if (Math.Abs(Line1DistanceInX) > MathEx.ZERO)
 				suu.AddLine(Line1DistanceInX);
@@ -638,7 +638,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 			// The origin moves to the top left corner, so the plate is centred on the current
 			// origin.
 			mDrawingDxf.Translate(-XSide / 2, YSide / 2);
-			mDrawingDxf.Begin(Element.ptLine);
+			mDrawingDxf.Begin(Element.Lines);
 			mDrawingDxf.Vertex(0, 0);
 			mDrawingDxf.Vertex(0, -YSide);
 			mDrawingDxf.Vertex(XSide, 0);
@@ -648,10 +648,10 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 			cdxfGeneralPlateCut_DrawBotLine(XSide, YSide, brokenLineBottom, 0.1);
 			mDrawingDxf.PushAttrib();
 			if (IsLineDashed)
-				mDrawingDxf.LineStyle(LineStyles.lsDashed);
+				mDrawingDxf.LineStyle(LineStyles.Dash);
 			if (Math.Abs(DistanceInX) > MathEx.ZERO)
 			{
-				mDrawingDxf.Begin(Element.ptLine);
+				mDrawingDxf.Begin(Element.Lines);
 				mDrawingDxf.Vertex(cdxfGeneralPlateCut_GetDistanceInX(XSide, DistanceInX), 0);
 				mDrawingDxf.Vertex(cdxfGeneralPlateCut_GetDistanceInX(XSide, DistanceInX), -YSide);
 				mDrawingDxf.End();
@@ -682,7 +682,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 		
 		public void cdxfGeneralPlateWithoutLeftSide(double XSide, double YSide)
 		{
-			mDrawingDxf.Begin(Element.ptPolyline);
+			mDrawingDxf.Begin(Element.LineStrip);
 			mDrawingDxf.Vertex(-cdxfGeneralPlateWithoutLeftSide_XMiddle(XSide),
 			                   cdxfGeneralPlateWithoutLeftSide_YMiddle(YSide));
 			mDrawingDxf.Vertex(cdxfGeneralPlateWithoutLeftSide_XMiddle(XSide),
@@ -699,7 +699,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 		/// </summary>
 		public void cdxfPlate(XYZ.xyz[] Points)
 		{
-			mDrawingDxf.Begin(Element.ptPolyline);
+			mDrawingDxf.Begin(Element.LineStrip);
 			for (int i = 0; i < Points.Length; i++)
 				mDrawingDxf.Vertex(Points[i].x, Points[i].y);			
 			// The first point is repeated to close the outline. An empty array throws at
@@ -774,7 +774,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 			
 			cdxfLoopAngle_GetDeltaXYCtt(Angle, out DeltaX, out DeltaY);
 			mDrawingDxf.PushAttrib();			
-			mDrawingDxf.Begin(Element.ptPolygon);
+			mDrawingDxf.Begin(Element.LineLoop);
 			cdxfLoopAngle_dxfVertex1(Angle);
 			cdxfLoopAngle_dxfVertex2(OnDxfVariable, Location, VarName, Angle, Text, DeltaX);
 			mDrawingDxf.Vertex(DeltaX, DeltaY);
@@ -791,21 +791,21 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 			mDrawingDxf.GroupLayer(LanguageDXF.DxfLayerReferenceLines);
 			mDrawingDxf.Layer(LanguageDXF.DxfLayerPlaceMarkers);
 			mDrawingDxf.FontSize((2.5) * GlobalUnitSystem.Length.In);
-			mDrawingDxf.LineWidth(Bentley.SXPlatform.Core.Drawing.LineWidth.lw25);
+			mDrawingDxf.LineWidth(Bentley.SXPlatform.Core.Drawing.LineWidth.Default);
 			mDrawingDxf.Color(dxfConnectionConstants.DXF_COLOR_DIMS);
 			cdxfLeader(new XYZ.xyz[] { P2, P1 });
 			// The marker centre is moved along the P2–P1 line by half the marker diameter, so the
 			// circle sits at the end of the leader rather than over it.
 			XYZ.xyz xvarP = XYZ.MathXYZ.LinearInterpolation(P2, P1, 
 				-(PLACE_MARKER_DIAMETER * GlobalUnitSystem.Length.In) / 2);
-			mDrawingDxf.Begin(Element.ptCircle);
+			mDrawingDxf.Begin(Element.Circle);
 			// The radius is half of PLACE_MARKER_DIAMETER inches, that is 1.5 in.
 			mDrawingDxf.Radius(PLACE_MARKER_DIAMETER * GlobalUnitSystem.Length.In/2);
 			mDrawingDxf.Vertex(xvarP.x, xvarP.y);
 			mDrawingDxf.End();
-			mDrawingDxf.Begin(Element.ptText);
+			mDrawingDxf.Begin(Element.Text);
 			mDrawingDxf.TextColor(dxfConnectionConstants.DXF_COLOR_TEXT);
-			mDrawingDxf.TextAlignment(HorizontalTextAlignment.haCenter, VerticalTextAlignment.vaMiddle);
+			mDrawingDxf.TextAlignment(HorizontalTextAlignment.Center, VerticalTextAlignment.Center);
 			mDrawingDxf.Text(Caption);
 			mDrawingDxf.Vertex(xvarP.x, xvarP.y);
 			mDrawingDxf.End();
@@ -815,7 +815,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 		{
 			mDrawingDxf.PushAttrib();			
 			mDrawingDxf.Color(dxfConnectionConstants.DXF_COLOR_WELD);
-			mDrawingDxf.Begin(Element.ptSolidPolygon);
+			mDrawingDxf.Begin(Element.SolidPolygon);
 	    	mDrawingDxf.Vertex(-Length / 2, -Size / 2);
 			mDrawingDxf.Vertex(Length / 2, -Size / 2);
 			mDrawingDxf.Vertex(Length / 2, Size / 2);
@@ -831,7 +831,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 			mDrawingDxf.GroupLayer(LanguageDXF.DxfLayerReferenceLines);
 			mDrawingDxf.Layer(LanguageDXF.DxfLayerPlaceMarkers);
 			mDrawingDxf.Color(dxfConnectionConstants.DXF_COLOR_DIMS);
-			mDrawingDxf.Begin(Element.ptLine);
+			mDrawingDxf.Begin(Element.Lines);
 			mDrawingDxf.Vertex(0, 0);
 			mDrawingDxf.Vertex(Length, 0);
 			mDrawingDxf.End();
@@ -846,7 +846,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 			// 10 strokes; the remainder is left unhatched.
 			for (int i = 0; i < Math.Truncate(Math.Abs(Length) / HatchWidth); i++)
 			{
-				mDrawingDxf.Begin(Element.ptLine);
+				mDrawingDxf.Begin(Element.Lines);
 				mDrawingDxf.Vertex(0, 0);
 				mDrawingDxf.Vertex(HatchWidth, -HatchHeight);
 				mDrawingDxf.End();
@@ -883,7 +883,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 			dxfVerticalLine(SupportLength, - D / 2, - SupportLength / 2);		
 		
 			mDrawingDxf.PushAttrib();					
-			mDrawingDxf.LineStyle(LineStyles.lsDashed);										
+			mDrawingDxf.LineStyle(LineStyles.Dash);										
 			dxfVerticalLine(SupportLength, 
 			                (-D / 2) + Tp, 
 			                -SupportLength/2);										
@@ -903,7 +903,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 		
 		private void dxfTaperedISectionLateral_DrawBottomFlange(XYZ.xyz[] WebCoordinates, double BotTf, double BotSlopeAngle)
 		{
-			mDrawingDxf.Begin(Element.ptPolygon);
+			mDrawingDxf.Begin(Element.LineLoop);
 			mDrawingDxf.Vertex(0, WebCoordinates[1].y);
 			mDrawingDxf.Vertex(0, WebCoordinates[1].y - BotTf / Math.Cos(MathEx.DegToRad(BotSlopeAngle)));
 			mDrawingDxf.Vertex(WebCoordinates[2].x, WebCoordinates[2].y - BotTf / Math.Cos(MathEx.DegToRad(BotSlopeAngle)));
@@ -932,7 +932,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 		
 		private void dxfSectionBuiltUpI_DrawFlange(double Depth, double Tf, double Bf)
 		{
-			mDrawingDxf.Begin(Element.ptPolygon);
+			mDrawingDxf.Begin(Element.LineLoop);
 			mDrawingDxf.Vertex(-Bf / 2, Depth / 2 - Tf);
 			mDrawingDxf.Vertex(-Bf / 2, Depth / 2);
 			mDrawingDxf.Vertex(Bf / 2, Depth/ 2);
@@ -942,12 +942,12 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 		
 		private void dxfSectionBuiltUpI_DrawWeb(double Depth, double TfTop, double TfBot, double Tw)
 		{
-			mDrawingDxf.Begin(Element.ptPolyline);
+			mDrawingDxf.Begin(Element.LineStrip);
 			mDrawingDxf.Vertex(-Tw / 2, Depth / 2 - TfTop);
 			mDrawingDxf.Vertex(-Tw / 2, -Depth / 2 + TfBot);
 			mDrawingDxf.End();
 			
-			mDrawingDxf.Begin(Element.ptPolyline);
+			mDrawingDxf.Begin(Element.LineStrip);
 			mDrawingDxf.Vertex(Tw / 2, Depth / 2 - TfTop);
 			mDrawingDxf.Vertex(Tw / 2, -Depth / 2 + TfBot);
 			mDrawingDxf.End();			
@@ -961,7 +961,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 		
 		private void dxfSectionI_DrawHeadTop(double Depth, double BfTop, double TfTop, double Tw, double k1)
 		{
-			mDrawingDxf.Begin(Element.ptPolyline);
+			mDrawingDxf.Begin(Element.LineStrip);
 			mDrawingDxf.Vertex(-Tw / 2 - k1, Depth / 2 - TfTop);
 			mDrawingDxf.Vertex(-BfTop / 2, Depth / 2 - TfTop);
 			mDrawingDxf.Vertex(-BfTop / 2 , Depth / 2);
@@ -1010,25 +1010,25 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 			// Because dxfSectionI clamps k1 at zero, this early return never fires from that
 			// caller. A zero radius still emits the arcs.
 			if (k1 < MathEx.ZERO) return;
-			mDrawingDxf.Begin(Element.ptSpiral);			
+			mDrawingDxf.Begin(Element.Arc);			
 			// Each arc quadrant is chosen to open toward the corner between the web and the
 			// flange. The bottom pair is always drawn, and the top pair only when the top head is
 			// drawn.
-			mDrawingDxf.Angles(270, 360, ArrowPosition.apIn); 
+			mDrawingDxf.Angles(270, 360, ArrowPosition.Both); 
 			mDrawingDxf.Radius(k1);
 			mDrawingDxf.Vertex(-Tw/2 - k1, -Depth/2 + KBot);
 			
-			mDrawingDxf.Angles(180, 270, ArrowPosition.apIn);
+			mDrawingDxf.Angles(180, 270, ArrowPosition.Both);
 			mDrawingDxf.Radius(k1); 
 			mDrawingDxf.Vertex(Tw/2 + k1,-Depth/2 + KBot);
 			
 			if (WithHeadTop)
 			{
-				mDrawingDxf.Angles(0, 90, ArrowPosition.apIn); 
+				mDrawingDxf.Angles(0, 90, ArrowPosition.Both); 
 				mDrawingDxf.Radius(k1);
 				mDrawingDxf.Vertex(-Tw/2 - k1, Depth/2 - KTop);
 				
-				mDrawingDxf.Angles(90, 180, ArrowPosition.apIn); 
+				mDrawingDxf.Angles(90, 180, ArrowPosition.Both); 
 				mDrawingDxf.Radius(k1);
 				mDrawingDxf.Vertex(Tw/2 + k1,Depth/2 - KTop);
 			}
@@ -1043,7 +1043,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 		private void dxfSectionC_CHalfShapeTop(
 			double Depth, double Bf, double Tf, double Tw, double k)
 		{
-			mDrawingDxf.Begin(Element.ptPolyline);
+			mDrawingDxf.Begin(Element.LineStrip);
 			mDrawingDxf.Vertex(0, 0);
 			mDrawingDxf.Vertex(0, Depth/2);
 			mDrawingDxf.Vertex(-(Bf), Depth/2);
@@ -1051,7 +1051,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 			mDrawingDxf.Vertex(-Tw - k, (Depth/2) - Tf);
 			mDrawingDxf.End();
 
-			mDrawingDxf.Begin(Element.ptLine);
+			mDrawingDxf.Begin(Element.Lines);
 			mDrawingDxf.Vertex(-Tw, (Depth/2) - Tf - k);
 			mDrawingDxf.Vertex(-Tw, 0);
 			mDrawingDxf.End();
@@ -1059,8 +1059,8 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 		
 		private void dxfSectionC_CornerFillet(double Depth, double Tf, double Tw, double k)
 		{
-			mDrawingDxf.Begin(Element.ptSpiral);
-			mDrawingDxf.Angles(0, 90, ArrowPosition.apIn);
+			mDrawingDxf.Begin(Element.Arc);
+			mDrawingDxf.Angles(0, 90, ArrowPosition.Both);
 			mDrawingDxf.Radius(k);
 			mDrawingDxf.Vertex(-k - Tw, (Depth / 2) - k - Tf);
 			mDrawingDxf.End();			
@@ -1097,14 +1097,14 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 		{
 			mDrawingDxf.PushAttrib();
 			mDrawingDxf.TextColor(dxfConnectionConstants.DXF_COLOR_TEXT);
-			mDrawingDxf.FontName(FontFamily.ffArial);
+			mDrawingDxf.FontName(FontFamily.Arial);
 			mDrawingDxf.FontSize(dxfConnectionConstants.dxfGetFontSizeTitle());
-			mDrawingDxf.FontDecoration(Bentley.SXPlatform.Core.Drawing.FontDecoration.fdUnderlined);
-			mDrawingDxf.FontWeights(Bentley.SXPlatform.Core.Drawing.FontWeights.fwBold);
+			mDrawingDxf.FontDecoration(Bentley.SXPlatform.Core.Drawing.FontDecoration.Underline);
+			mDrawingDxf.FontWeights(Bentley.SXPlatform.Core.Drawing.FontWeights.Bold);
 			mDrawingDxf.GroupLayer(LanguageDXF.DxfLayerLabels);
 			mDrawingDxf.Layer(LanguageDXF.DxfLayerTitles);
-			mDrawingDxf.TextAlignment(HorizontalTextAlignment.haCenter, VerticalTextAlignment.vaTop);
-			mDrawingDxf.Begin(Element.ptText);
+			mDrawingDxf.TextAlignment(HorizontalTextAlignment.Center, VerticalTextAlignment.Top);
+			mDrawingDxf.Begin(Element.Text);
 			mDrawingDxf.Text(Title);
 			mDrawingDxf.Vertex(0,0);
 			mDrawingDxf.End();
@@ -1116,12 +1116,12 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 		{
 			mDrawingDxf.PushAttrib();
 			mDrawingDxf.TextColor(dxfConnectionConstants.DXF_COLOR_TEXT);
-			mDrawingDxf.FontName(FontFamily.ffArial);
+			mDrawingDxf.FontName(FontFamily.Arial);
 			mDrawingDxf.FontSize(dxfConnectionConstants.dxfGetFontSizeTitle());
-			mDrawingDxf.FontWeights(Bentley.SXPlatform.Core.Drawing.FontWeights.fwBold);
+			mDrawingDxf.FontWeights(Bentley.SXPlatform.Core.Drawing.FontWeights.Bold);
 			mDrawingDxf.GroupLayer(LanguageDXF.DxfLayerLabels);
 			mDrawingDxf.Layer(LanguageDXF.DxfLayerTitles);
-			mDrawingDxf.Begin(Element.ptText);
+			mDrawingDxf.Begin(Element.Text);
 			mDrawingDxf.Text(Title);
 			mDrawingDxf.Vertex(0, 0);
 			mDrawingDxf.End();
@@ -1135,7 +1135,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 		{
 			mDrawingDxf.PushMatrix();
 			mDrawingDxf.Translate(X, Y);
-			mDrawingDxf.Begin(Element.ptLine);
+			mDrawingDxf.Begin(Element.Lines);
 			mDrawingDxf.Vertex(0, 0);
 			mDrawingDxf.Vertex(Length, 0);
 			mDrawingDxf.End();
@@ -1170,7 +1170,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 			// The origin moves to the top left corner. The tab is shifted by offsetY only for its
 			// four vertices, through the nested matrix.
 			mDrawingDxf.Translate(-Width/2, Height/2);
-			mDrawingDxf.Begin(Element.ptPolygon);
+			mDrawingDxf.Begin(Element.LineLoop);
 			mDrawingDxf.Vertex(0,0);
 			mDrawingDxf.Vertex(0,-Height);
 			mDrawingDxf.Vertex(Width, -Height);
@@ -1199,7 +1199,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 			// With a web of 10 and a 30° skew: 5·(1.1547 − 1) ≈ 0.77.
 			var xvarOffsetLengthHalfFlange = (BeamTw / 2) * ((1 / xvarCosAngle) - 1);
 			
-			mDrawingDxf.Begin(Element.ptPolygon);
+			mDrawingDxf.Begin(Element.LineLoop);
 			mDrawingDxf.Vertex(Tp, 
 			                   ((Tp + R) * (xvarSinAngle + 1) * xvarTanAngle) + 
 			                   ((Tp + R) * xvarCosAngle) +
@@ -1233,7 +1233,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 		{
 			mDrawingDxf.PushMatrix();
 			mDrawingDxf.Translate(0, Heigth/2);
-			mDrawingDxf.Begin(Element.ptPolygon);
+			mDrawingDxf.Begin(Element.LineLoop);
 			mDrawingDxf.Vertex(0,0);
 			mDrawingDxf.Vertex(Width,0);
 			mDrawingDxf.Vertex(Width, -ShortHeigth);
@@ -1255,7 +1255,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 			// The same skew offset as in dxfBentPlateRight. Here the plate is built below the beam
 			// web, which is why BeamTw is subtracted.
 			var xvarOffsetLengthHalfFlange = (BeamTw / 2) * ((1 / xvarCosAngle) - 1);
-			mDrawingDxf.Begin(Element.ptPolygon);
+			mDrawingDxf.Begin(Element.LineLoop);
 			mDrawingDxf.Vertex((Tp + R) * (1 - xvarSinAngle), 
 			                   (xvarOffsetLengthHalfFlange) + ((Tp + R) * (1 - xvarSinAngle) * xvarTanAngle) -
 			                   (BeamTw / xvarCosAngle));
@@ -1295,7 +1295,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 			// those segments about the end of X1.
 			var xvarCosSlopeAngle = Math.Cos(SlopeAngle * Math.PI / 180);
 			
-			mDrawingDxf.Begin(Element.ptPolygon);
+			mDrawingDxf.Begin(Element.LineLoop);
 			mDrawingDxf.Vertex(0,Y1/2);
 			
 			mDrawingDxf.Vertex(X1, Y1 / 2);
@@ -1323,7 +1323,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 		
 		public void dxfFlangePlateHSS(double X1, double X2, double X3, double Y1, double Y2, double Y3)
 		{
-			mDrawingDxf.Begin(Element.ptPolygon);
+			mDrawingDxf.Begin(Element.LineLoop);
 			mDrawingDxf.Vertex(0,Y1/2);
 			mDrawingDxf.Vertex(-X1, Y1/2);
 			mDrawingDxf.Vertex(-X1, Y1/2 + Y2);
@@ -1344,7 +1344,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 			// The long side is centred on the X axis, and the short side at L is inset equally top
 			// and bottom.
 			mDrawingDxf.Translate(0, -LongSide / 2);
-			mDrawingDxf.Begin(Element.ptPolygon);
+			mDrawingDxf.Begin(Element.LineLoop);
 			mDrawingDxf.Vertex(0, 0);
 			mDrawingDxf.Vertex(L, dxfTrapecio_GetDistLongToShortSide(LongSide, ShortSide));
 			mDrawingDxf.Vertex(L, LongSide - dxfTrapecio_GetDistLongToShortSide(LongSide, ShortSide));
@@ -1384,7 +1384,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 			dxfMemberSupportBase(SupportLength, Width, BrokenX, BrokenY);
 			mDrawingDxf.PushAttrib();
 			if (IsFlangeDashed)
-				mDrawingDxf.LineStyle(LineStyles.lsDashed);
+				mDrawingDxf.LineStyle(LineStyles.Dash);
 			dxfMemberSupportFlange_DrawLineFlangeLeft(SupportLength, Width, LeftThickness);
 			dxfMemberSupportFlange_DrawLineFlangeRight(SupportLength, Width, RightThickness);
 			mDrawingDxf.PopAttrib();
@@ -1396,7 +1396,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 			
 			mDrawingDxf.PushAttrib();
 			if (IsWebDashed)
-				mDrawingDxf.LineStyle(LineStyles.lsDashed);
+				mDrawingDxf.LineStyle(LineStyles.Dash);
 			dxfVerticalBrokenLineWeb(Length, Thickness, BrokenX,BrokenY, 0, -Length / 2);
 			mDrawingDxf.PopAttrib();
 		}
@@ -1432,7 +1432,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 			dxfMemberBeamBase(Length, Height, BrokenX, BrokenY);
 			mDrawingDxf.PushAttrib();					
 			if (IsFlangeDashed)
-				mDrawingDxf.LineStyle(LineStyles.lsDashed);										
+				mDrawingDxf.LineStyle(LineStyles.Dash);										
 			dxfHorizontalLine(Length, 0, - Height / 2 + LeftThickness);
 			dxfHorizontalLine(Length, 0, Height / 2 - RightThickness);																	
 			mDrawingDxf.PopAttrib();			
@@ -1450,27 +1450,27 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 			dxfMemberBeamBase(Length, Height, BrokenX, BrokenY, doubleBrokenLine, leftBroken);
 			mDrawingDxf.PushAttrib();
 			if (IsWebDashed)
-				mDrawingDxf.LineStyle(LineStyles.lsDashed);
+				mDrawingDxf.LineStyle(LineStyles.Dash);
 			dxfHorizontalBrokenLineWeb(Length, Thickness, BrokenX, BrokenY, 0, 0, false);
 			mDrawingDxf.PopAttrib();			
 		}
 		
 		public void dxfHorizontalCircularBrokenLine(double Diameter)
 		{
-			mDrawingDxf.Begin(Element.ptCircleSpiral);
+			mDrawingDxf.Begin(Element.ArrowArc);
 			
 			// Each radius call passes separate X and Y radii. The break is two half ellipses of
 			// quarter-diameter width, with the return arc at 60 % of the bulge.
 			mDrawingDxf.Radius(Diameter * 0.25, Diameter * 0.08);
-			mDrawingDxf.Angles(0, 180, ArrowPosition.apNone);
+			mDrawingDxf.Angles(0, 180, ArrowPosition.None);
 			mDrawingDxf.Vertex(-Diameter * 0.25, 0);
 			
 			mDrawingDxf.Radius(Diameter * 0.25, Diameter * 0.08);
-			mDrawingDxf.Angles(180, 360, ArrowPosition.apNone);
+			mDrawingDxf.Angles(180, 360, ArrowPosition.None);
 			mDrawingDxf.Vertex(Diameter * 0.25, 0);
 			
 			mDrawingDxf.Radius(Diameter * 0.25, (Diameter * 0.08) * 0.6);
-			mDrawingDxf.Angles(0, 180, ArrowPosition.apNone);
+			mDrawingDxf.Angles(0, 180, ArrowPosition.None);
 			mDrawingDxf.Vertex(+Diameter * 0.25, 0);
 			
 			mDrawingDxf.End();
@@ -1478,22 +1478,22 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 		
 		public void dxfVerticalCircularBrokenLine(double Diameter)
 		{
-			mDrawingDxf.Begin(Element.ptCircleSpiral);
+			mDrawingDxf.Begin(Element.ArrowArc);
 			
 			mDrawingDxf.Radius(Diameter * 0.08, Diameter * 0.25);
-			mDrawingDxf.Angles(0, 90, ArrowPosition.apNone);
+			mDrawingDxf.Angles(0, 90, ArrowPosition.None);
 			mDrawingDxf.Vertex(0, Diameter * 0.25);
 			
 			mDrawingDxf.Radius(Diameter * 0.08, Diameter * 0.25);
-			mDrawingDxf.Angles(270, 360, ArrowPosition.apNone);
+			mDrawingDxf.Angles(270, 360, ArrowPosition.None);
 			mDrawingDxf.Vertex(0, Diameter * 0.25);
 			
 			mDrawingDxf.Radius((Diameter * 0.08) * 0.6, Diameter * 0.25);
-			mDrawingDxf.Angles(0, 270, ArrowPosition.apNone);
+			mDrawingDxf.Angles(0, 270, ArrowPosition.None);
 			mDrawingDxf.Vertex(0, -Diameter * 0.25);
 			
 			mDrawingDxf.Radius((Diameter * 0.08) * 0.6, Diameter* 0.25);
-			mDrawingDxf.Angles(270, 360, ArrowPosition.apNone);
+			mDrawingDxf.Angles(270, 360, ArrowPosition.None);
 			mDrawingDxf.Vertex(0, -Diameter * 0.25);
 			
 			mDrawingDxf.End();
@@ -1604,12 +1604,12 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 					break;
 				case 1:
 					if (!DoubleSection)
-						mDrawingDxf.LineStyle(LineStyles.lsDashed);
+						mDrawingDxf.LineStyle(LineStyles.Dash);
 					dxfHorizontalLine(Length, 0, - Height / 2 + Thickness);
 					break;
 				case 2:
 					if (!DoubleSection)
-						mDrawingDxf.LineStyle(LineStyles.lsDashed);
+						mDrawingDxf.LineStyle(LineStyles.Dash);
 					dxfHorizontalLine(Length, 0, Height / 2 - Thickness);
 					break;
 				case 3:
@@ -1623,7 +1623,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 		{
 			dxfMemberBeamBase(Length, Height, Height * 0.03, Height * 0.1);
 			mDrawingDxf.PushAttrib();
-			mDrawingDxf.LineStyle(LineStyles.lsDashed);
+			mDrawingDxf.LineStyle(LineStyles.Dash);
 			dxfHorizontalLine(Length, 0, - Height/2 + Thickness);
 			dxfHorizontalLine(Length, 0, Height/2 - Thickness);
 			mDrawingDxf.PopAttrib();
@@ -1646,7 +1646,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 			dxfHorizontalLine(Length, 0, Height);
 			dxfHorizontalLine(Length);
 			
-			mDrawingDxf.LineStyle(LineStyles.lsDashed);
+			mDrawingDxf.LineStyle(LineStyles.Dash);
 			dxfHorizontalLine(Length, 0, Height - Thickness);
 			dxfHorizontalLine(Length, 0, Thickness);
 			
@@ -1727,12 +1727,12 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 			switch(WebCoordinates.Length)
 			{
 				case 3:
-					mDrawingDxf.Begin(Element.ptPolygon);
+					mDrawingDxf.Begin(Element.LineLoop);
 					mDrawingDxf.Vertex(WebCoordinates[0].x, WebCoordinates[0].y);
 					mDrawingDxf.Vertex(WebCoordinates[1].x, WebCoordinates[1].y);
 					mDrawingDxf.Vertex(WebCoordinates[2].x , WebCoordinates[2].y);
 					mDrawingDxf.End();
-					mDrawingDxf.Begin(Element.ptPolygon);
+					mDrawingDxf.Begin(Element.LineLoop);
 					mDrawingDxf.Vertex(0, WebCoordinates[0].y);
 					mDrawingDxf.Vertex(WebCoordinates[2].x , WebCoordinates[2].y);
 					// Dividing by the cosine of the slope turns the flange thickness into its
@@ -1743,13 +1743,13 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 					dxfTaperedISectionLateral_DrawBottomFlange(WebCoordinates, BotTf, BotSlopeAngle);
 					break;
 				case 4:
-					mDrawingDxf.Begin(Element.ptPolygon);
+					mDrawingDxf.Begin(Element.LineLoop);
 					mDrawingDxf.Vertex(WebCoordinates[0].x, WebCoordinates[0].y);
 					mDrawingDxf.Vertex(WebCoordinates[1].x, WebCoordinates[1].y);
 					mDrawingDxf.Vertex(WebCoordinates[2].x, WebCoordinates[2].y);
 					mDrawingDxf.Vertex(WebCoordinates[3].x , WebCoordinates[3].y);
 					mDrawingDxf.End();			
-					mDrawingDxf.Begin(Element.ptPolygon);
+					mDrawingDxf.Begin(Element.LineLoop);
 					mDrawingDxf.Vertex(0, WebCoordinates[0].y);
 					mDrawingDxf.Vertex(WebCoordinates[3].x , WebCoordinates[3].y);
 					mDrawingDxf.Vertex(WebCoordinates[3].x , WebCoordinates[3].y + TopTf/Math.Cos(MathEx.DegToRad(TopSlopeAngle)));
@@ -1764,7 +1764,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 		
 		public void dxfSectionT(double Depth, double Bf, double Tf, double Tw, bool DividedFlange)
 		{
-			mDrawingDxf.Begin(Element.ptPolygon);
+			mDrawingDxf.Begin(Element.LineLoop);
 			mDrawingDxf.Vertex(Tw / 2, 0);
 			mDrawingDxf.Vertex(Tw / 2, Depth - Tf);
 			mDrawingDxf.Vertex(Bf / 2 , Depth - Tf);
@@ -1777,7 +1777,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 			
 			if (DividedFlange)
 			{
-				mDrawingDxf.Begin(Element.ptLine);
+				mDrawingDxf.Begin(Element.Lines);
 				mDrawingDxf.Vertex(Tw / 2, Depth - Tf);
 				mDrawingDxf.Vertex(-Tw / 2, Depth - Tf);
 				mDrawingDxf.End();
@@ -1793,19 +1793,19 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 			mDrawingDxf.Rotate(-90);
 			dxfMemberBeamBase(Length, dxfTaperedISectionFrontal_GetMaxWidth(BfTop,BfBot), BrokenX, BrokenY);
 			mDrawingDxf.PushAttrib();
-			mDrawingDxf.LineStyle(LineStyles.lsDashed);
+			mDrawingDxf.LineStyle(LineStyles.Dash);
 			dxfHorizontalBrokenLineWeb(Length, Tw, BrokenX, BrokenY, 0, 0, false);
 			mDrawingDxf.PopAttrib();
 			if (dxfTaperedISectionFrontal_UnEqualWidthFLanges(BfTop, BfBot))
 			{
 				mDrawingDxf.PushAttrib();
 				if (LittleFlangeDashed)
-					mDrawingDxf.LineStyle(LineStyles.lsDashed);
-				mDrawingDxf.Begin(Element.ptPolyline);
+					mDrawingDxf.LineStyle(LineStyles.Dash);
+				mDrawingDxf.Begin(Element.LineStrip);
 				mDrawingDxf.Vertex(0, dxfTaperedISectionFrontal_GetMinxWidth(BfTop,BfBot)/2);
 				mDrawingDxf.Vertex(Length, dxfTaperedISectionFrontal_GetMinxWidth(BfTop,BfBot)/2);
 				mDrawingDxf.End();
-				mDrawingDxf.Begin(Element.ptPolyline);
+				mDrawingDxf.Begin(Element.LineStrip);
 				mDrawingDxf.Vertex(0, -dxfTaperedISectionFrontal_GetMinxWidth(BfTop,BfBot)/2);
 				mDrawingDxf.Vertex(Length, -dxfTaperedISectionFrontal_GetMinxWidth(BfTop,BfBot)/2);
 				mDrawingDxf.End();
@@ -1867,7 +1867,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 			double xvarB_Middle = dxfSectionHSS_MiddleB(Width);
 			double xvarH_Middle = dxfSectionHSS_MiddleH(Height);
 				
-			mDrawingDxf.Begin(Element.ptPolygon);
+			mDrawingDxf.Begin(Element.LineLoop);
 		
 			mDrawingDxf.Vertex((dxfSectionHSS_MiddleB(Width) - xvarK), xvarH_Middle);
 			mDrawingDxf.Vertex(xvarB_Middle - xvarC, xvarH_Middle- xvarC);
@@ -1911,7 +1911,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 		#region Section -- dxfRoundSection
 		public void dxfHssRound(double Diameter, double Thickness)
 		{
-			mDrawingDxf.Begin(Element.ptCircle);
+			mDrawingDxf.Begin(Element.Circle);
 			mDrawingDxf.Radius(Diameter / 2);
 			mDrawingDxf.Vertex(0, 0);
 			// Both the outer and inner circles are emitted within a single element.
@@ -1925,27 +1925,27 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 		
 		public void dxfCurvedPlate(double Diameter, double Thickness, double Angle)
 		{
-			mDrawingDxf.Begin(Element.ptSpiral);					
+			mDrawingDxf.Begin(Element.Arc);					
 			// The arcs are symmetric about the X axis and span Angle degrees in total. The two end
 			// lines join the inner and outer arcs.
-			mDrawingDxf.Angles(-Angle / 2, Angle / 2, ArrowPosition.apIn);
+			mDrawingDxf.Angles(-Angle / 2, Angle / 2, ArrowPosition.Both);
 			mDrawingDxf.Radius(Diameter / 2);
 			mDrawingDxf.Vertex(0, 0);
 			mDrawingDxf.End();
-			mDrawingDxf.Begin(Element.ptSpiral);					
-			mDrawingDxf.Angles(-Angle / 2, Angle / 2, ArrowPosition.apIn);
+			mDrawingDxf.Begin(Element.Arc);					
+			mDrawingDxf.Angles(-Angle / 2, Angle / 2, ArrowPosition.Both);
 			mDrawingDxf.Radius(Diameter / 2 + Thickness);
 			mDrawingDxf.Vertex(0, 0);
 			mDrawingDxf.End();
 			
-			mDrawingDxf.Begin(Element.ptLine);
+			mDrawingDxf.Begin(Element.Lines);
 			mDrawingDxf.Vertex((Diameter / 2) * Math.Cos(MathEx.DegToRad(Angle / 2)),
 				(Diameter / 2) * Math.Sin(MathEx.DegToRad(Angle / 2)));
 			mDrawingDxf.Vertex(((Diameter / 2) + Thickness) * Math.Cos(MathEx.DegToRad(Angle / 2)),
 				((Diameter / 2) + Thickness) * Math.Sin(MathEx.DegToRad(Angle / 2)));
 			mDrawingDxf.End();
 			
-			mDrawingDxf.Begin(Element.ptLine);
+			mDrawingDxf.Begin(Element.Lines);
 			mDrawingDxf.Vertex((Diameter / 2) * Math.Cos(MathEx.DegToRad(Angle / 2)),
 				-(Diameter / 2) * Math.Sin(MathEx.DegToRad(Angle / 2)));
 			mDrawingDxf.Vertex(((Diameter / 2) + Thickness) * Math.Cos(MathEx.DegToRad(Angle / 2)),
@@ -1958,7 +1958,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 		
 		public void DrawingToolsCircle(double Diameter)
 		{
-			mDrawingDxf.Begin(Element.ptCircle);
+			mDrawingDxf.Begin(Element.Circle);
 			mDrawingDxf.Radius(Diameter / 2);
 			mDrawingDxf.Vertex(0,0);
 			mDrawingDxf.End();
@@ -2144,7 +2144,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 		}		
 		public void ConnectorDimension()
 		{
-			mDrawingDxf.LineWidth(Bentley.SXPlatform.Core.Drawing.LineWidth.lw25);
+			mDrawingDxf.LineWidth(Bentley.SXPlatform.Core.Drawing.LineWidth.Default);
 			mDrawingDxf.GroupLayer(LanguageDXF.DxfLayerDimensions);
 			mDrawingDxf.Layer(LanguageDXF.DxfLayerConnectorDimensions);
 			mDrawingDxf.Color(dxfConnectionConstants.DXF_COLOR_DIMS);
@@ -2156,7 +2156,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 		public void Disable()
 		{
 			mDrawingDxf.Color(dxfConnectionConstants.DXF_COLOR_TENUOUS);
-			mDrawingDxf.LineWidth(Bentley.SXPlatform.Core.Drawing.LineWidth.lw25);
+			mDrawingDxf.LineWidth(Bentley.SXPlatform.Core.Drawing.LineWidth.Default);
 		}
 		
 		public void Welding()
@@ -2164,7 +2164,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 			mDrawingDxf.GroupLayer(LanguageDXF.DxfLayerGeometry);
 			mDrawingDxf.Layer(LanguageDXF.DxfLayerWelds);
 			mDrawingDxf.Color(dxfConnectionConstants.DXF_COLOR_WELD_DIMS);
-			mDrawingDxf.LineWidth(Bentley.SXPlatform.Core.Drawing.LineWidth.lw25);
+			mDrawingDxf.LineWidth(Bentley.SXPlatform.Core.Drawing.LineWidth.Default);
 		}				
 		public void ConcreteBaseGeometry()
 		{
@@ -2239,7 +2239,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 			if (!RightSide)
 				FlipHorizontal();
 
-			Begin(Element.ptPolyline);
+			Begin(Element.LineStrip);
 			Vertex(-GetWeldSymbolSize()/2, -GetWeldSymbolSize());
 			Vertex(-GetWeldSymbolSize()/2, 0);
 			Vertex(GetWeldSymbolSize()/2, -GetWeldSymbolSize());
@@ -2256,7 +2256,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 			if (RightSide)
 				FlipHorizontal();
 
-			Begin(Element.ptSolidPolygon);
+			Begin(Element.SolidPolygon);
 			Vertex(0, GetWeldSymbolSize()/2);
 			Vertex(0, GetWeldSymbolSize());
 			Vertex(-GetWeldSymbolSize()/2, GetWeldSymbolSize() * 0.75);
@@ -2273,7 +2273,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 			if (!RightSide)
 				FlipHorizontal();
 
-			Begin(Element.ptPolyline);
+			Begin(Element.LineStrip);
 			Vertex(-GetWeldSymbolSize()/2, -GetWeldSymbolSize());
 			Vertex(-GetWeldSymbolSize()/2, 0);
 			Vertex(GetWeldSymbolSize()/2, -GetWeldSymbolSize());
@@ -2324,9 +2324,9 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 
 				// The label text is emitted before the optional horizontal flip, so it is never
 				// mirrored when RightSide is false.
-				Begin(Element.ptText);
+				Begin(Element.Text);
 
-				TextJustify(HorizontalTextAlignment.haLeft, VerticalTextAlignment.vaTop);
+				TextJustify(HorizontalTextAlignment.Left, VerticalTextAlignment.Top);
 
 				if (OnDxfVariable !=  null)
 					OnDxfVariable(

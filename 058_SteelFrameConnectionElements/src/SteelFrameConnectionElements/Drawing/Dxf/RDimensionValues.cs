@@ -38,7 +38,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 			mDxf.DimStyle(FStyle);
 			mDxf.CommandId(FId);
 
-			mDxf.Begin(Bentley.SXPlatform.Core.Drawing.Element.retDimension);
+			mDxf.Begin(Bentley.SXPlatform.Core.Drawing.Element.Dimension);
 			mDxf.cdxfLaunchVariables(OnDxfVariable, Location, VarName, FText, FPreText, FPosText);
 			// Each offset is set just before its own vertex, so the start and end points take
 			// different offsets.
@@ -64,7 +64,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 			FPreText = string.Empty;
 			FPosText = string.Empty;
 			// DIM_LINEAR3 is the style used when none is given.
-			FStyle = DimStyles.DIM_LINEAR3;
+			FStyle = DimStyles.InSide;
 		}
 
         public RDimensionValues(IDxf Dxf, int Id, double StartX, double StartY, DimStyles Style) :

@@ -1,6 +1,5 @@
 using System;
 using Bentley.Structural.Units;
-using ConnectionDesignFramework.Exceptions;
 using ConnectionDesignFramework.Framework;
 using MathExtensions;
 using MathExtensions.XYZ;
@@ -139,7 +138,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
                 FOnDXFVariable, FLocation,
                 101);
             mDxf.TextJustify(HorizontalTextAlignment.Center, VerticalTextAlignment.Bottom);
-            mDxf.TextDirection(StackedTextDirection.Vertical);
+            mDxf.TextDirection(StackedTextDirection.DOWN);
             mDxf.FontWeights(FontWeights.Bold);
             mDxf.FontStyle(FontStyles.Italic);
             mDxf.cdxfLeaderHyphen(GetCompleteCommandID(14),

@@ -1,7 +1,6 @@
 using System;
 using ConnectionDesignFramework.Database;
 using SteelFrameConnectionElements.Analysis;
-using SteelFrameConnectionElements.Geometry;
 
 namespace SteelFrameConnectionElements.Drawing.Geometry
 {

@@ -1,7 +1,5 @@
 using MathExtensions.XYZ;
 using SteelFrameConnectionElements.Drawing.Dxf;
-using SteelFrameConnectionElements.Utility;
-using SteelFrameConnectionElements.Utility.SectionProperties;
 using Bentley.SXPlatform.Core.Drawing;
 
 namespace SteelFrameConnectionElements.Drawing.Geometry

@@ -1,8 +1,6 @@
 using ConnectionDesignFramework.Framework;
-using Geometries.Geometry;
 using MathExtensions.XYZ;
 using SteelFrameConnectionElements.Drawing.Dxf;
-using SteelFrameConnectionElements.Utility;
 
 namespace SteelFrameConnectionElements.Drawing.Members
 {

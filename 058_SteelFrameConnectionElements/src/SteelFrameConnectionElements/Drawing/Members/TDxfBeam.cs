@@ -3,10 +3,9 @@ using Bentley.SXPlatform.Core.Drawing;
 using MathExtensions;
 using SteelConnectionElements;
 using SteelFrameConnectionElements.Design;
-using SteelFrameConnectionElements.Design.Utilities;
 using SteelFrameConnectionElements.Drawing.Dxf;
 using static MathExtensions.MathEx;
-using static MathExtensions.XYZ;
+using MathExtensions.XYZ;
 
 namespace SteelFrameConnectionElements.Drawing.Members
 {
@@ -156,10 +155,10 @@ namespace SteelFrameConnectionElements.Drawing.Members
             }
             else{
                 dxfDrawBeam.DrawOutLine();
-                dxfDrawBeam.DrawLeftLine(LineStyles.LINE_STYLE_DASHED);
+                dxfDrawBeam.DrawLeftLine(LineStyles.Dash);
                 dxfDrawBeam.DrawRightLine(GetBrokenX(), GetBrokenY());
             }
-            dxfDrawBeam.DrawWebLine(tw, GetDeltaEndBeam(), LineStyles.LINE_STYLE_DASHED);
+            dxfDrawBeam.DrawWebLine(tw, GetDeltaEndBeam(), LineStyles.Dash);
         
             m_dxf.PopMatrix();
         }
@@ -205,14 +204,14 @@ namespace SteelFrameConnectionElements.Drawing.Members
     
             TDxfDrawSlantedCutBeam dxfDrawBeam = new TDxfDrawSlantedCutBeam(m_dxf, GetBeamTopViewForCopedSizeForDifferentCoped(), bfTop, m_skewAngle);
             dxfDrawBeam.DrawOutLine();
-            dxfDrawBeam.DrawLeftLine(LineStyles.LINE_STYLE_NORMAL);
+            dxfDrawBeam.DrawLeftLine(LineStyles.Solid);
             // The web is visible in this band only when the top flange is the one cut back
             // further; otherwise it is hidden under the bottom flange, so it is drawn dashed.
             if (CopedCT > (CopedCB - ZERO)) {
-              dxfDrawBeam.DrawWebLine(this.tw, 0, LineStyles.LINE_STYLE_NORMAL);
+              dxfDrawBeam.DrawWebLine(this.tw, 0, LineStyles.Solid);
             }
             else {
-              dxfDrawBeam.DrawWebLine(this.tw, 0, LineStyles.LINE_STYLE_DASHED);
+              dxfDrawBeam.DrawWebLine(this.tw, 0, LineStyles.Dash);
             }  
     
               m_dxf.PopMatrix();
@@ -227,7 +226,7 @@ namespace SteelFrameConnectionElements.Drawing.Members
             m_dxf.Translate(GetSetback(), GetSetback() * TanSkew);
             TDxfDrawSlantedCutBeam dxfDrawBeam = new TDxfDrawSlantedCutBeam(m_dxf, GetBeamTopViewForCopedSMallBeamForCopedSizeMinCoped(), tw, m_skewAngle);
             dxfDrawBeam.DrawOutLine();
-            dxfDrawBeam.DrawLeftLine(LineStyles.LINE_STYLE_NORMAL);
+            dxfDrawBeam.DrawLeftLine(LineStyles.Solid);
     
             m_dxf.PopMatrix();
         }
@@ -252,11 +251,11 @@ namespace SteelFrameConnectionElements.Drawing.Members
         }
         else {
           dxfDrawBeam.DrawOutLine();
-          dxfDrawBeam.DrawLeftLine(LineStyles.LINE_STYLE_DASHED);
+          dxfDrawBeam.DrawLeftLine(LineStyles.Dash);
           dxfDrawBeam.DrawRightLine(GetBrokenX(), GetBrokenY());
         }
     
-        dxfDrawBeam.DrawWebLine(tw, GetDeltaEndBeam(), LineStyles.LINE_STYLE_DASHED);
+        dxfDrawBeam.DrawWebLine(tw, GetDeltaEndBeam(), LineStyles.Dash);
         
             m_dxf.PopMatrix(); 
 
@@ -283,7 +282,7 @@ namespace SteelFrameConnectionElements.Drawing.Members
             dxfDrawBeam.DrawRightLine(GetBrokenX(), GetBrokenY());
             // The outline is a single strip: top edge right to left, the cope corners, then the
             // bottom edge left to right. Changing this order would cross the lines.
-            m_dxf.Begin(Element.ELEMENT_LINE_STRIP);
+            m_dxf.Begin(Element.LineStrip);
             DrawLateralViewGenerateTopPoints(dxfDrawBeam);
             GenerateCopedPointsForLateralView();
             DrawLateralViewGenerateBottomPoints(dxfDrawBeam);
@@ -349,11 +348,11 @@ namespace SteelFrameConnectionElements.Drawing.Members
             TDxfDrawSlantedBeam dxfDrawBeam = new TDxfDrawSlantedBeam(m_dxf, MemberLength * CosSlope, bfTop, m_skewAngle);
             m_dxf.PushMatrix();
             m_dxf.Translate(Setback, Setback * TanSkew);
-            m_dxf.Begin(Element.ELEMENT_LINE_STRIP);
+            m_dxf.Begin(Element.LineStrip);
             DrawDogBoneTopViewGeneratePointTop(dxfDrawBeam, DogBone, RBSRatio);
             DrawDogBoneTopViewGeneratePointBottom(dxfDrawBeam, DogBone, RBSRatio);
             m_dxf.End();
-            dxfDrawBeam.DrawWebLine(tw, GetDeltaEndBeam(), LineStyles.LINE_STYLE_DASHED);
+            dxfDrawBeam.DrawWebLine(tw, GetDeltaEndBeam(), LineStyles.Dash);
             dxfDrawBeam.DrawRightLine(GetBrokenX(), GetBrokenY());
             m_dxf.PopMatrix();
         }
@@ -362,11 +361,11 @@ namespace SteelFrameConnectionElements.Drawing.Members
             TDxfDrawSlantedBeam dxfDrawBeam = new TDxfDrawSlantedBeam(m_dxf, MemberLength * CosSlope, bfBot, m_skewAngle);
             m_dxf.PushMatrix();
             m_dxf.Translate(Setback, Setback * TanSkew);
-            m_dxf.Begin(Element.ELEMENT_LINE_STRIP);
+            m_dxf.Begin(Element.LineStrip);
             DrawDogBoneTopViewGeneratePointTop(dxfDrawBeam, DogBone, RBSRatio);
             DrawDogBoneTopViewGeneratePointBottom(dxfDrawBeam, DogBone, RBSRatio);
             m_dxf.End();
-            dxfDrawBeam.DrawWebLine(tw, GetDeltaEndBeam(), LineStyles.LINE_STYLE_DASHED);
+            dxfDrawBeam.DrawWebLine(tw, GetDeltaEndBeam(), LineStyles.Dash);
             dxfDrawBeam.DrawRightLine(GetBrokenX(), GetBrokenY());
             m_dxf.PopMatrix();
         }
@@ -406,7 +405,7 @@ namespace SteelFrameConnectionElements.Drawing.Members
             else {
                 DrawUtilities.GetBeveledPointsForSectionI(tfTop, out points);
             }
-            m_dxf.Begin(Element.ELEMENT_LINE_STRIP);
+            m_dxf.Begin(Element.LineStrip);
             DrawBeveledPointsForLateralViewGenerateTopPoints(false, points);
     
             // The bottom half reuses the same points mirrored. They are emitted in reverse order
@@ -457,7 +456,7 @@ namespace SteelFrameConnectionElements.Drawing.Members
             m_dxf.Vertex(p.x, p.y);
         }
         private void DrawLateralViewTopFlangeLines(TDxfDrawSlantedBeam DxfSlantedBeam) {
-            m_dxf.Begin(Element.ELEMENT_LINES);
+            m_dxf.Begin(Element.Lines);
             XYZ.xyz pt_bl = DxfSlantedBeam.GetTopLeftPoint();
             // When the cope is shallower than the flange, the flange line runs to the beam end.
             // Otherwise it starts at the cope.
@@ -472,7 +471,7 @@ namespace SteelFrameConnectionElements.Drawing.Members
             m_dxf.End();
         }
         private void DrawLateralViewBottomFlangeLines(TDxfDrawSlantedBeam DxfSlantedBeam) {
-            m_dxf.Begin(Element.ELEMENT_LINES);
+            m_dxf.Begin(Element.Lines);
             XYZ.xyz pt_bl = DxfSlantedBeam.GetBottomLeftPoint();
             if (CopedDC2 < GetTfBot()) {
                 m_dxf.Vertex(pt_bl.x, pt_bl.y + GetTfBot());

@@ -1,5 +1,4 @@
 using SteelFrameConnectionElements.Design;
-using SteelFrameConnectionElements.Design.Catalogs;
 using SteelFrameConnectionElements.Drawing.Dxf;
 
 namespace SteelFrameConnectionElements.Drawing.Members

@@ -3,7 +3,7 @@ using Bentley.SXPlatform.Core.Drawing;
 using MathExtensions;
 using SteelConnectionElements;
 using SteelFrameConnectionElements.Drawing.Dxf;
-using static MathExtensions.XYZ;
+using MathExtensions.XYZ;
 
 namespace SteelFrameConnectionElements.Drawing.Members
 {
@@ -131,13 +131,13 @@ namespace SteelFrameConnectionElements.Drawing.Members
         }
 
         public void DrawOutLineWithFlangeLine(double tf) {
-            m_dxf.Begin(Element.ELEMENT_POLYGON);
+            m_dxf.Begin(Element.LineLoop);
             dxfVertexTopRight();
             dxfVertexTopLeft();
             DrawOutLineWithFlangeLine_GenerateFlangePoints(true, tf);
             m_dxf.End();
 
-            m_dxf.Begin(Element.ELEMENT_POLYGON);
+            m_dxf.Begin(Element.LineLoop);
             dxfVertexBottomRight();
             dxfVertexBottomLeft();
             DrawOutLineWithFlangeLine_GenerateFlangePoints(false, tf);
@@ -150,14 +150,14 @@ namespace SteelFrameConnectionElements.Drawing.Members
         }
 
         public void DrawTopLine() {
-            m_dxf.Begin(Element.ELEMENT_LINES);
+            m_dxf.Begin(Element.Lines);
             dxfVertexTopRight();
             dxfVertexTopLeft();
             m_dxf.End();
         }
 
         public void DrawBottomLine() {
-            m_dxf.Begin(Element.ELEMENT_LINES);
+            m_dxf.Begin(Element.Lines);
             dxfVertexBottomRight();
             dxfVertexBottomLeft();
             m_dxf.End();
@@ -166,7 +166,7 @@ namespace SteelFrameConnectionElements.Drawing.Members
         public void DrawLeftLine(LineStyles LineStyle) {
             m_dxf.PushAttrib();
             m_dxf.LineStyle(LineStyle);
-            m_dxf.Begin(Element.ELEMENT_LINES);
+            m_dxf.Begin(Element.Lines);
             dxfVertexTopLeft();
             dxfVertexBottomLeft();
             m_dxf.End();
@@ -208,7 +208,7 @@ namespace SteelFrameConnectionElements.Drawing.Members
         }
 
         public void Draw(double BrokenX, double BrokenY) {
-            m_dxf.Begin(Element.ELEMENT_LINE_STRIP);
+            m_dxf.Begin(Element.LineStrip);
             dxfVertexTopRight();
             dxfVertexTopLeft();
             dxfVertexBottomLeft();

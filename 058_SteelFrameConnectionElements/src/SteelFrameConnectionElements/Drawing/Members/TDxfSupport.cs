@@ -1,16 +1,12 @@
 #region Using directives
 
 using System.Linq;
-using ConnectionDesingFramework.Math;
 using MathExtensions;
-using ConnectionDesignFramework.Drawing.Dxf;
-using ConnectionDesignFramework.Drawing.External._2DPrimitives;
 
 using SteelFrameConnectionElements.Drawing.Dxf;
 using SteelFrameConnectionElements.Design;
 
 using Bentley.Structural.Units;
-using ConnectionDesingFramework.Math.External._2DPrimitives;
 
 #endregion
 

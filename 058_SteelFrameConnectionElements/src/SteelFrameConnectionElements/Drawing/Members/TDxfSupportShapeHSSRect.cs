@@ -2,7 +2,6 @@
 
 using Bentley.Structural.Units;
 using ConnectionDesignFramework.Database;
-using ConnectionDesignFramework.Drawing.External._2DPrimitives;
 
 using SteelFrameConnectionElements.Drawing.Dxf;
 

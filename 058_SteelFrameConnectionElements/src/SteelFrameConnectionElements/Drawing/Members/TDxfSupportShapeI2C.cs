@@ -61,7 +61,7 @@ namespace SteelFrameConnectionElements.Drawing.Members
 
             // A dashed line is drawn along the centre plane, from 0 to Length on the Y axis,
             // outside the pushed frame.
-            m_dxf.LineStyle(LineStyles.Dashed);
+            m_dxf.LineStyle(LineStyles.Dash);
             m_dxf.Begin(Element.Lines);
             m_dxf.Vertex(0d, Length);
             m_dxf.Vertex(0d, 0d);

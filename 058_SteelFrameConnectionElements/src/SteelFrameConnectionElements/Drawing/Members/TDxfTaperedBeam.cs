@@ -1,17 +1,13 @@
 #region Usings
 
 using System.Linq;
-using ConnectionDesingFramework.Math;
 using MathExtensions;
 using ConnectionDesignFramework.Database;
-using ConnectionDesignFramework.Drawing.Dxf;
-using ConnectionDesignFramework.Drawing.External._2DPrimitives;
 
 using SteelFrameConnectionElements.Drawing.Dxf;
 using SteelFrameConnectionElements.Design;
 using Bentley.SXPlatform.Core.Drawing;
 using Bentley.Structural.Units;
-using ConnectionDesignFramework.GlobalVariables;
 
 #endregion
 

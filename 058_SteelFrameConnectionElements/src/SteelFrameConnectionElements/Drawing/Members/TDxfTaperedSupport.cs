@@ -1,9 +1,6 @@
 #region Usings
 
-using ConnectionDesingFramework.Math;
 using MathExtensions;
-using ConnectionDesignFramework.Drawing.Dxf;
-using ConnectionDesignFramework.Drawing.External._2DPrimitives;
 
 using SteelFrameConnectionElements.Drawing.Dxf;
 using SteelFrameConnectionElements.Design;

@@ -1,7 +1,6 @@
 #region Usings
 
 using ConnectionDesignFramework.Database;
-using ConnectionDesignFramework.Drawing.External._2DPrimitives;
 using ConnectionDesignFramework.Framework;
 
 

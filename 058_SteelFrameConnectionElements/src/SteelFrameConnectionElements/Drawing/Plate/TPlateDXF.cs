@@ -1,6 +1,5 @@
 #region Usings
 
-using ConnectionDesignFramework.Drawing.Dxf;
 
 using SteelFrameConnectionElements.Drawing.Dxf;
 using MathExtensions;

@@ -55,7 +55,7 @@ namespace SteelFrameConnectionElements.Drawing.Plate
             mDxf.PushAttrib();
 
             mDxf.Color(dxfConnectionConstants.DXF_COLOR_CONNECTIONS);
-            mDxf.LineWidth(LineWidth.Width1);
+            mDxf.LineWidth(LineWidth.Default);
 
             var FDrawer = CreateDrawer(View);
             FDrawer.Draw();

@@ -3,8 +3,6 @@ using MathExtensions;
 using MathExtensions.XYZ;
 
 using Bentley.SXPlatform.Core.Drawing;
-using Bentley.SXPlatform.Core.Adorners;
-using Bentley.Structural.Base.Utilities;
 using Bentley.Structural.Units;
 
 using SteelFrameConnectionElements.Drawing.Dxf;

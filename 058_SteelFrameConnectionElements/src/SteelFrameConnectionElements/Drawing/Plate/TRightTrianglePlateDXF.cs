@@ -42,7 +42,7 @@ namespace SteelFrameConnectionElements.Drawing.Plate
             
             // Three vertices give one triangle with the right angle at the origin, the base along
             // X and the height along Y.
-            mDxf.Begin(Element.TriangleStrip);
+            mDxf.Begin(Element.SolidPolygon);
             mDxf.Vertex(0.0, 0.0);
             mDxf.Vertex(FBase, 0.0);
             mDxf.Vertex(0.0, FHeight);

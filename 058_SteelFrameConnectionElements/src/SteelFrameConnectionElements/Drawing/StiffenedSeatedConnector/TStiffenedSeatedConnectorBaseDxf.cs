@@ -99,7 +99,7 @@ namespace SteelFrameConnectionElements.Drawing.StiffenedSeatedConnector
             // and also disables graphics; PopAll must restore both.
             mDxf.PushAll();
             mDxf.Translate(GetStiffenerSupportBase()/2, 0.0);
-            mDxf.Disable(Bentley.SXPlatform.Core.Drawing.Element.Graphic);
+            mDxf.Disable(Bentley.SXPlatform.Core.Drawing.Element.Dimension);
             FConnectorFriend.dxfBoltsForGeneralSupport(mDxf, FConnectorFriend.StiffenerSupport, ViewType.Front);
             mDxf.PopAll();
         }
@@ -201,10 +201,10 @@ namespace SteelFrameConnectionElements.Drawing.StiffenedSeatedConnector
         /// </summary>
         protected double GetSupportWebBase()
         {
-            if (FConnectorFriend.SupportPlate.Section.Shape == SectionShapes.WF)
+            if (FConnectorFriend.SupportPlate.Section.Shape == SectionShapes.I)
                 return FConnectorFriend.SupportPlate.Section.bf;
 
-            if (FConnectorFriend.SupportPlate.Section.Shape == SectionShapes.TWF)
+            if (FConnectorFriend.SupportPlate.Section.Shape == SectionShapes.T)
                 return FConnectorFriend.SupportPlate.Section.b;
 
             return 0.0;
@@ -229,7 +229,7 @@ namespace SteelFrameConnectionElements.Drawing.StiffenedSeatedConnector
         protected void DrawSeatBeamPlateTopView()
         {
             mDxf.PushAll();
-            mDxf.LineStyle(Bentley.SXPlatform.Core.Drawing.LineStyles.Center);
+            mDxf.LineStyle(Bentley.SXPlatform.Core.Drawing.LineStyles.DashDot);
             mDxf.Translate(GetSeatBeamPlateWidth()/2.0, 0.0);
             mDxf.cdxfGeneralPlate(GetSeatBeamPlateWidth(), GetSeatBeamPlateLength(), 0.0, false);
             mDxf.PopAll();

@@ -26,7 +26,7 @@ namespace SteelFrameConnectionElements.Drawing.StiffenedSeatedConnector
         private void DrawTopPlateForWelded()
         {
             mDxf.PushAll();
-            mDxf.LineStyle(Bentley.SXPlatform.Core.Drawing.LineStyles.Center);
+            mDxf.LineStyle(Bentley.SXPlatform.Core.Drawing.LineStyles.DashDot);
             mDxf.Translate(GetStiffenerBeamBase()/2, 0.0);
             mDxf.cdxfGeneralPlate(GetStiffenerBeamBase(), GetStiffenerSupportBase(), 0.0, false);
             mDxf.PopAll();

@@ -98,7 +98,7 @@ namespace SteelFrameConnectionElements.Drawing.WeldedPlate
         /// </summary>
         private void DrawBaseLine(bool RightSide)
         {
-            mDxf.Begin(Element.Line);
+            mDxf.Begin(Element.Lines);
             xyz a = mDxf.ToGlobal(new xyz(0.0, 0.0));
             xyz b = mDxf.ToGlobal(new xyz(GetBaseLineLength(), 0.0));
             mDxf.Vertex(0.0, 0.0);
@@ -215,7 +215,7 @@ namespace SteelFrameConnectionElements.Drawing.WeldedPlate
                 mDxf.Vertex(0.0, 0.0);
                 mDxf.Vertex(mDxf.GetWeldSymbolSize(), mDxf.GetWeldSymbolSize() / 2.0);
                 mDxf.End();
-                mDxf.Begin(Element.Line);
+                mDxf.Begin(Element.Lines);
                 mDxf.Vertex(-mDxf.GetWeldSymbolSize() * 0.9, mDxf.GetWeldSymbolSize() * 0.7);
                 mDxf.Vertex(mDxf.GetWeldSymbolSize() * 0.9, mDxf.GetWeldSymbolSize() * 0.7);
                 mDxf.End();
@@ -227,7 +227,7 @@ namespace SteelFrameConnectionElements.Drawing.WeldedPlate
                 mDxf.Vertex(0.0, 0.0);
                 mDxf.Vertex(mDxf.GetWeldSymbolSize() / 2.0, -mDxf.GetWeldSymbolSize());
                 mDxf.End();
-                mDxf.Begin(Element.Line);
+                mDxf.Begin(Element.Lines);
                 mDxf.Vertex(mDxf.GetWeldSymbolSize() * 0.7, mDxf.GetWeldSymbolSize() * 0.9);
                 mDxf.Vertex(mDxf.GetWeldSymbolSize() * 0.7, -mDxf.GetWeldSymbolSize() * 0.9);
                 mDxf.End();
@@ -248,7 +248,7 @@ namespace SteelFrameConnectionElements.Drawing.WeldedPlate
         /// </summary>
         public void dxfWeldFillet(xyz StartPoint, int Location, int VarName, bool RightSide)
         {
-            if (!mDxf.CommandEnabled(Element.Symbol))
+            if (!mDxf.CommandEnabled(Element.Leader))
             {
                 return;
             }

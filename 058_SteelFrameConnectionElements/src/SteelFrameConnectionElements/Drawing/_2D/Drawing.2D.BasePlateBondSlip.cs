@@ -1,5 +1,4 @@
 using SteelFrameConnectionElements.Loads;
-using SteelFrameConnectionElements.Anchors;
 using MathExtensions.XYZ;
 
 namespace SteelFrameConnectionElements.Drawing._2D

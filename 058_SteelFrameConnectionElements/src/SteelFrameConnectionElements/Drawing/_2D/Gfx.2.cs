@@ -1,9 +1,6 @@
 using Bentley.SXPlatform.Core.Drawing;
-using Bentley.SXPlatform.Data.Spreadsheets;
 using ConnectionDesignFramework.Framework;
 using MathExtensions.XYZ;
-using SteelFrameConnectionElements.Properties;
-using SteelFrameConnectionElements.Utility;
 using System;
 
 namespace SteelFrameConnectionElements.Drawing._2D

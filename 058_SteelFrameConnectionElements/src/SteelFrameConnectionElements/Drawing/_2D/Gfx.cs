@@ -29,7 +29,7 @@ namespace SteelFrameConnectionElements.Drawing._2D
 			// CircleSolid gives a filled disc, unlike Circumference, which gives only an outline.
 			// The radius is set before the single vertex, which is the centre at the current
 			// origin; any earlier Translate or RotateAboutZ decides where that is.
-			mDxf.Begin(Element.CircleSolid);
+			mDxf.Begin(Element.SolidCircle);
 			mDxf.Radius(Diameter / 2);
 			mDxf.Vertex(0, 0);
 			mDxf.End();
@@ -63,7 +63,7 @@ namespace SteelFrameConnectionElements.Drawing._2D
 		{
 			// Vertices are written in array order. The shape is closed and filled as a polygon, so
 			// the order of the points decides its outline.
-			mDxf.Begin(Element.Polygon);
+			mDxf.Begin(Element.LineLoop);
 			foreach (xyz point in p)
 				mDxf.Vertex(point.x, point.y);
 			mDxf.End();
@@ -88,7 +88,7 @@ namespace SteelFrameConnectionElements.Drawing._2D
 		/// <param name="y2">Y2</param>
 		public void Line(double x1, double y1, double x2, double y2)
 		{
-			mDxf.Begin(Element.Line);
+			mDxf.Begin(Element.Lines);
 			mDxf.Vertex(x1, y1);
 			mDxf.Vertex(x2, y2);
 			mDxf.End();
@@ -102,7 +102,7 @@ namespace SteelFrameConnectionElements.Drawing._2D
 		public void LineLoop(xyz[] p)
 		{
 			// Same vertex handling as ConcavePolygon, but written as an unfilled closed loop.
-			mDxf.Begin(Element.Loop);
+			mDxf.Begin(Element.LineLoop);
 			foreach (xyz point in p)
 				mDxf.Vertex(point.x, point.y);
 			mDxf.End();
@@ -123,7 +123,7 @@ namespace SteelFrameConnectionElements.Drawing._2D
 		{
 			// Unlike Circle, the centre is given explicitly, relative to the current origin. Size
 			// is a diameter, so a Size of 2 gives a radius of 1.
-			mDxf.Begin(Element.CircleSolid);
+			mDxf.Begin(Element.SolidCircle);
 			mDxf.Radius(Size / 2);
 			mDxf.Vertex(x, y);
 			mDxf.End();
@@ -229,7 +229,7 @@ namespace SteelFrameConnectionElements.Drawing._2D
 			{
 				case VerticalTextJustification.GFX_TEXT_TOP: return VerticalTextAlignment.Top;
 				case VerticalTextJustification.GFX_TEXT_BOTTOM: return VerticalTextAlignment.Bottom;
-				case VerticalTextJustification.GFX_TEXT_MIDDLE: return VerticalTextAlignment.Middle;
+				case VerticalTextJustification.GFX_TEXT_MIDDLE: return VerticalTextAlignment.Center;
 				default: return VerticalTextAlignment.Top;
 			}
 		}

@@ -2,7 +2,6 @@ using Bentley.SXPlatform.Core.Drawing;
 using ConnectionDesignFramework.Database;
 using MathExtensions.XYZ;
 using SteelFrameConnectionElements.Analysis;
-using SteelFrameConnectionElements.AnchoragePlates;
 using SteelFrameConnectionElements.BasePlate;
 using SteelFrameConnectionElements.Definitions.Graphics;
 
@@ -260,15 +259,15 @@ public class TBasePlateStressDrawer
 
         switch (b.Shape)
         {
-            case SectionShapes.Rectangular:
+            case SectionShapes.HSS_RECT:
                 mDrawer.Polygon(polyline[0]);
                 break;
-            case SectionShapes.Channel:
-            case SectionShapes.Ibeam:
+            case SectionShapes.C:
+            case SectionShapes.I:
                 for (var a = 0; a <= polyline[0].Length - 2; a++)
                     mDrawer.Quad(polyline[0][a], polyline[1][a], polyline[1][a + 1], polyline[0][a + 1]);
                 break;
-            case SectionShapes.Round:
+            case SectionShapes.HSS_CIRC:
                 mDrawer.Polygon(polyline[0]);
                 mDrawer.Polygon(polyline[1]);
                 break;

@@ -1,5 +1,4 @@
 using Bentley.SXPlatform.Core.Drawing;
-using MathExtensions.Matrix44;
 using MathExtensions.XYZ;
 
 namespace SteelFrameConnectionElements.Drawing._2D

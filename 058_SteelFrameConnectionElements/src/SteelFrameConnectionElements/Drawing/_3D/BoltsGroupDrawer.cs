@@ -1,5 +1,3 @@
-using SteelFrameConnectionElements.ConnectionDesignFramework.FileSystemUtilities;
-using SteelFrameConnectionElements.ConnectionDesignFramework.Error;
 
 namespace SteelFrameConnectionElements.Drawing._3D
 {

@@ -1,8 +1,6 @@
 using System;
 using MathExtensions;
 using MathExtensions.XYZ;
-using SteelFrameConnectionElements.Fasteners;
-using SteelFrameConnectionElements.Frame;
 
 namespace SteelFrameConnectionElements.Drawing._3D
 {

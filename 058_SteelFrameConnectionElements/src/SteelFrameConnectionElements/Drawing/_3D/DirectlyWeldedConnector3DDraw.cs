@@ -1,5 +1,3 @@
-using SteelFrameConnectionElements.Fasteners;
-using SteelFrameConnectionElements.Frame;
 using MathExtensions.XYZ;
 
 namespace SteelFrameConnectionElements.Drawing._3D

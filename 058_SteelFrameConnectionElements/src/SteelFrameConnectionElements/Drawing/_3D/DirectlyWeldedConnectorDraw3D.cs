@@ -1,9 +1,7 @@
 using System;
 using MathExtensions;
 using ConnectionDesignFramework.Database;
-using SteelFrameConnectionElements.AbstractConnection;
 using SteelFrameConnectionElements.Definitions.Elements;
-using Bentley.Structural.Numerics;
 using System.Linq;
 using Bentley.Structural.Units;
 using MathExtensions.XYZ;
@@ -175,7 +173,7 @@ namespace SteelFrameConnectionElements.Drawing._3D
             d3d.PushMatrix();
             // Channels get no extension plates. The early return skips the PopMatrix for the push
             // made just above, so the matrix stack stays one level deeper after this call.
-            if (m_membersInfo.SectionSupport.Shape == SectionShapes.Channel)
+            if (m_membersInfo.SectionSupport.Shape == SectionShapes.C)
             {
                 return;
             }
@@ -247,7 +245,7 @@ namespace SteelFrameConnectionElements.Drawing._3D
                 // On a column flange, or on a channel web, the plate starts at the support face;
                 // otherwise it is centred on it by shifting half its length.
                 double offset = m_membersInfo.SupportPositionType == JointType.BeamToColumnFlange ||
-                    m_membersInfo.SupportPositionType == JointType.BeamToColumnWeb && m_membersInfo.SectionSupport.Shape == SectionShapes.Channel ? 0 : length / 2;
+                    m_membersInfo.SupportPositionType == JointType.BeamToColumnWeb && m_membersInfo.SectionSupport.Shape == SectionShapes.C ? 0 : length / 2;
                 DrawBeamTopErectionPlate(d3d, thickness, length, offset, m_membersInfo.RightTransformer);
                 DrawBeamBottomErectionPlate(d3d, thickness, length, offset, m_membersInfo.RightTransformer);
             }
@@ -271,7 +269,7 @@ namespace SteelFrameConnectionElements.Drawing._3D
             DrawBeamEndWelds(d3d);
             DrawBeamErectionPlates(d3d);
             // Flange extension plates belong only to beams framing into a column web.
-            if (m_membersInfo.SectionSupport.Shape == SectionShapes.Column && m_membersInfo.SupportPositionType == JointType.BeamToColumnWeb)
+            if (m_membersInfo.SectionSupport.Shape == SectionShapes.I && m_membersInfo.SupportPositionType == JointType.BeamToColumnWeb)
             {
                 DrawFlangeExtentionPlates(d3d);
             }

@@ -1,11 +1,9 @@
 namespace SteelFrameConnectionElements.Drawing._3D
 {
     using ConnectionDesignFramework.Database;
-    using Definitions.Members;
     using MathExtensions;
     using MathExtensions.XYZ;
-    using SteelFrameConnectionElements.Drawing;
-    using SteelFrameConnectionElements.Drawing._3D.DrawingModelView;
+    using global::SteelFrameConnectionElements.Drawing;
 
     /// <summary>
     /// Immutable bundle of the member data the end plate drawing needs. As a struct it is copied on

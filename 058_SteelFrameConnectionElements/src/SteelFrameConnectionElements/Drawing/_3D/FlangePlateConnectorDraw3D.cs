@@ -3,7 +3,6 @@ using Bentley.Structural.Units;
 using MathExtensions;
 using MathExtensions.XYZ;
 using ConnectionDesignFramework.Database;
-using AS4100Models;
 
 namespace SteelFrameConnectionElements.Drawing._3D
 {
@@ -956,10 +955,10 @@ namespace SteelFrameConnectionElements.Drawing._3D
                 plateThickness, m_membersInfo.SkewAngle, 0.0);
 
             d3d.Translate(- m_plateInfo.FlangePlateExtraLength, 0.0, m_plateInfo.FlangePlateExtraWidth / 2.0 + GetHSSLongSide() / 2);
-            d3d.DrawPlateXZPlane(m_plateInfo.FlangePlateExtraLength, plateThickness, m_plateInfo.FlangePlateExtraWidth, Bentley.SXP.Core.PlateTypes.Standard);
+            d3d.DrawPlateXZPlane(m_plateInfo.FlangePlateExtraLength, plateThickness, m_plateInfo.FlangePlateExtraWidth, PlateTypes.Standard);
 
             d3d.Translate(0.0, 0.0, - GetHSSLongSide() - m_plateInfo.FlangePlateExtraWidth);
-            d3d.DrawPlateXZPlane(m_plateInfo.FlangePlateExtraLength, plateThickness, m_plateInfo.FlangePlateExtraWidth, Bentley.SXP.Core.PlateTypes.Standard);
+            d3d.DrawPlateXZPlane(m_plateInfo.FlangePlateExtraLength, plateThickness, m_plateInfo.FlangePlateExtraWidth, PlateTypes.Standard);
 
             d3d.PopMatrix();
         }
@@ -1075,22 +1074,22 @@ namespace SteelFrameConnectionElements.Drawing._3D
             // support-weld branch here.
             if (m_membersInfo.SupportSection != null)
             {
-                if (m_membersInfo.SupportSection.Shape == SectionShapes.IBeam && m_membersInfo.SupportPositionType == JointType.BeamToColumnFlange)
+                if (m_membersInfo.SupportSection.Shape == SectionShapes.I && m_membersInfo.SupportPositionType == JointType.BeamToColumnFlange)
                 {
                     DrawSupportWeldsIBCF(d3d);
                 }
 
-                if (m_membersInfo.SupportSection.Shape == SectionShapes.IBeam && m_membersInfo.SupportPositionType == JointType.BeamToColumnWeb)
+                if (m_membersInfo.SupportSection.Shape == SectionShapes.I && m_membersInfo.SupportPositionType == JointType.BeamToColumnWeb)
                 {
                     DrawSupportWeldsIBCW(d3d);
                 }
 
-                if (m_membersInfo.SupportSection.Shape == SectionShapes.IBeam && m_membersInfo.SupportPositionType == JointType.BeamToGirder)
+                if (m_membersInfo.SupportSection.Shape == SectionShapes.I && m_membersInfo.SupportPositionType == JointType.BeamToGirder)
                 {
                     DrawSupportWeldsIBG(d3d);
                 }
 
-                if (m_membersInfo.SupportSection.Shape == SectionShapes.HSS)
+                if (m_membersInfo.SupportSection.Shape == SectionShapes.HSS_RECT)
                 {
                     DrawSupportWeldsHSS(d3d);
                 }
@@ -1108,22 +1107,22 @@ namespace SteelFrameConnectionElements.Drawing._3D
 
             if (m_membersInfo.SupportSection != null)
             {
-                if (m_membersInfo.SupportSection.Shape == SectionShapes.IBeam && m_membersInfo.SupportPositionType == JointType.BeamToColumnFlange)
+                if (m_membersInfo.SupportSection.Shape == SectionShapes.I && m_membersInfo.SupportPositionType == JointType.BeamToColumnFlange)
                 {
                     DrawBeamWeldsIBCF(d3d);
                 }
 
-                if (m_membersInfo.SupportSection.Shape == SectionShapes.IBeam && m_membersInfo.SupportPositionType == JointType.BeamToColumnWeb)
+                if (m_membersInfo.SupportSection.Shape == SectionShapes.I && m_membersInfo.SupportPositionType == JointType.BeamToColumnWeb)
                 {
                     DrawBeamWeldsIBCW(d3d);
                 }
 
-                if (m_membersInfo.SupportSection.Shape == SectionShapes.IBeam && m_membersInfo.SupportPositionType == JointType.BeamToGirder)
+                if (m_membersInfo.SupportSection.Shape == SectionShapes.I && m_membersInfo.SupportPositionType == JointType.BeamToGirder)
                 {
                     DrawBeamWeldsIBG(d3d);
                 }
 
-                if (m_membersInfo.SupportSection.Shape == SectionShapes.HSS)
+                if (m_membersInfo.SupportSection.Shape == SectionShapes.HSS_RECT)
                 {
                     DrawBeamWeldsHSS(d3d);
                 }
@@ -1141,22 +1140,22 @@ namespace SteelFrameConnectionElements.Drawing._3D
 
             if (m_membersInfo.SupportSection != null)
             {
-                if (m_membersInfo.SupportSection.Shape == SectionShapes.IBeam && m_membersInfo.SupportPositionType == JointType.BeamToColumnFlange)
+                if (m_membersInfo.SupportSection.Shape == SectionShapes.I && m_membersInfo.SupportPositionType == JointType.BeamToColumnFlange)
                 {
                     DrawBeamBoltsIBCF(d3d);
                 }
 
-                if (m_membersInfo.SupportSection.Shape == SectionShapes.IBeam && m_membersInfo.SupportPositionType == JointType.BeamToColumnWeb)
+                if (m_membersInfo.SupportSection.Shape == SectionShapes.I && m_membersInfo.SupportPositionType == JointType.BeamToColumnWeb)
                 {
                     DrawBeamBoltsIBCW(d3d);
                 }
 
-                if (m_membersInfo.SupportSection.Shape == SectionShapes.IBeam && m_membersInfo.SupportPositionType == JointType.BeamToGirder)
+                if (m_membersInfo.SupportSection.Shape == SectionShapes.I && m_membersInfo.SupportPositionType == JointType.BeamToGirder)
                 {
                     DrawBeamBoltsIBG(d3d);
                 }
 
-                if (m_membersInfo.SupportSection.Shape == SectionShapes.HSS)
+                if (m_membersInfo.SupportSection.Shape == SectionShapes.HSS_RECT)
                 {
                     DrawBeamBoltsHSS(d3d);
                 }
@@ -1197,18 +1196,18 @@ namespace SteelFrameConnectionElements.Drawing._3D
             //Internal top plate
             d3d.PushMatrix();
             d3d.Translate(0.0, GetTopInnerPlateOffsetY(), GetTopInnerPlateOffsetZ());
-            d3d.DrawPlateXZPlane(m_plateInfo.TopFlangePlateLength, m_plateInfo.TopFlangePlateThickness, GetInnerPlateTopWidth(), Bentley.SXP.Core.PlateTypes.Standard);
+            d3d.DrawPlateXZPlane(m_plateInfo.TopFlangePlateLength, m_plateInfo.TopFlangePlateThickness, GetInnerPlateTopWidth(), PlateTypes.Standard);
             d3d.Translate(0.0, 0.0, -2.0 * GetTopInnerPlateOffsetZ());
-            d3d.DrawPlateXZPlane(m_plateInfo.TopFlangePlateLength, m_plateInfo.TopFlangePlateThickness, GetInnerPlateTopWidth(), Bentley.SXP.Core.PlateTypes.Standard);
+            d3d.DrawPlateXZPlane(m_plateInfo.TopFlangePlateLength, m_plateInfo.TopFlangePlateThickness, GetInnerPlateTopWidth(), PlateTypes.Standard);
             d3d.PopMatrix();
 
 
             //Internal bottom plate
             d3d.PushMatrix();
             d3d.Translate(0.0, GetBottomInnerPlateOffsetY(), GetBottomInnerPlateOffsetZ());
-            d3d.DrawPlateXZPlane(m_plateInfo.BottomFlangePlateLength, m_plateInfo.BottomFlangePlateThickness, GetInnerPlateBottomWidth(), Bentley.SXP.Core.PlateTypes.Standard);
+            d3d.DrawPlateXZPlane(m_plateInfo.BottomFlangePlateLength, m_plateInfo.BottomFlangePlateThickness, GetInnerPlateBottomWidth(), PlateTypes.Standard);
             d3d.Translate(0.0, 0.0, -2.0 * GetBottomInnerPlateOffsetZ());
-            d3d.DrawPlateXZPlane(m_plateInfo.BottomFlangePlateLength, m_plateInfo.BottomFlangePlateThickness, GetInnerPlateBottomWidth(), Bentley.SXP.Core.PlateTypes.Standard);
+            d3d.DrawPlateXZPlane(m_plateInfo.BottomFlangePlateLength, m_plateInfo.BottomFlangePlateThickness, GetInnerPlateBottomWidth(), PlateTypes.Standard);
             d3d.PopMatrix();
         }
 
@@ -1221,7 +1220,7 @@ namespace SteelFrameConnectionElements.Drawing._3D
             // thickness.
             d3d.DrawPlateXZPlane(Math.Min(GetValueComp() * m_membersInfo.UserPlatesWidth, m_membersInfo.BeamSection.Width),
                 GetValueComp() * m_plateInfo.TopFlangePlateLength,
-                m_plateInfo.FillerThickness - 0.0625 * GlobalUnitSystem.Length.In, Bentley.SXP.Core.PlateTypes.Filler);
+                m_plateInfo.FillerThickness - 0.0625 * GlobalUnitSystem.Length.In, PlateTypes.Filler);
             d3d.PopMatrix();
         }
 
@@ -1258,22 +1257,22 @@ namespace SteelFrameConnectionElements.Drawing._3D
 
             if (m_membersInfo.SupportSection != null)
             {
-                if (m_membersInfo.SupportSection.Shape == SectionShapes.IBeam && m_membersInfo.SupportPositionType == JointType.BeamToColumnFlange)
+                if (m_membersInfo.SupportSection.Shape == SectionShapes.I && m_membersInfo.SupportPositionType == JointType.BeamToColumnFlange)
                 {
                     DrawFlangePlateIBCF(d3d);
                 }
 
-                if (m_membersInfo.SupportSection.Shape == SectionShapes.IBeam && m_membersInfo.SupportPositionType == JointType.BeamToColumnWeb)
+                if (m_membersInfo.SupportSection.Shape == SectionShapes.I && m_membersInfo.SupportPositionType == JointType.BeamToColumnWeb)
                 {
                     DrawFlangePlateIBCW(d3d);
                 }
 
-                if (m_membersInfo.SupportSection.Shape == SectionShapes.IBeam && m_membersInfo.SupportPositionType == JointType.BeamToGirder)
+                if (m_membersInfo.SupportSection.Shape == SectionShapes.I && m_membersInfo.SupportPositionType == JointType.BeamToGirder)
                 {
                     DrawFlangePlateIBG(d3d);
                 }
 
-                if (m_membersInfo.SupportSection.Shape == SectionShapes.HSS)
+                if (m_membersInfo.SupportSection.Shape == SectionShapes.HSS_RECT)
                 {
                     DrawFlangePlateHSS(d3d);
                 }

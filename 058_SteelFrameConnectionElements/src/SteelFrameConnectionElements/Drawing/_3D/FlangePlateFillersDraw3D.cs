@@ -1,7 +1,6 @@
 using Bentley.Structural.Units;
 using MathExtensions.XYZ;
 using SteelFrameConnectionElements.Definitions.Elements;
-using Bentley.Structural.Numerics;
 
 namespace SteelFrameConnectionElements.Drawing._3D
 {

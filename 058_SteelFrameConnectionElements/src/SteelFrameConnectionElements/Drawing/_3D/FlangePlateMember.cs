@@ -2,7 +2,6 @@ using MathExtensions;
 using MathExtensions.XYZ;
 using ConnectionDesignFramework.Database;
 using SteelFrameConnectionElements.Drawing._3D;
-using SteelFrameConnectionElements.RCOnnectorsOld;
 
 namespace SteelFrameConnectionElements.Drawing._3D
 {

@@ -1,10 +1,6 @@
 using SteelFrameConnectionElements.Plates;
 using SteelFrameConnectionElements.Drawing.Geometry;
-using SteelFrameConnectionElements.Database;
 using SteelFrameConnectionElements.Drawing;
-using SteelFrameConnectionElements.ConnectionDesignFramework.FileSystemUtilities;
-using SteelFrameConnectionElements.ConnectionDesignFramework.Error;
-using SteelFrameConnectionElements.ConnectionDesignFramework.Units;
 using Bentley.Structural.Units;
 
 namespace SteelFrameConnectionElements.Drawing._3D

@@ -1,10 +1,6 @@
 using SteelFrameConnectionElements.Plates;
-using SteelFrameConnectionElements.Database;
 using SteelFrameConnectionElements.Drawing.Geometry;
-using SteelFrameConnectionElements.Connectors;
 using SteelFrameConnectionElements.Drawing;
-using SteelFrameConnectionElements.ConnectionDesignFramework.FileSystemUtilities;
-using SteelFrameConnectionElements.ConnectionDesignFramework.Error;
 using System;
 using SteelFrameConnectionElements.Definitions.Elements;
 using SteelFrameConnectionElements.Definitions.Connectors;

@@ -1,11 +1,7 @@
 using SteelFrameConnectionElements.Drawing.Geometry;
 using SteelFrameConnectionElements.Drawing;
-using SteelFrameConnectionElements.Database;
-using SteelFrameConnectionElements.ConnectionDesignFramework.FileSystemUtilities;
-using SteelFrameConnectionElements.ConnectionDesignFramework.Error;
 using SteelFrameConnectionElements.Calculators;
 using Bentley.Structural.Units;
-using SteelFrameConnectionElements.ConnectionDesignFramework.Units;
 
 namespace SteelFrameConnectionElements.Drawing._3D
 {

@@ -1,9 +1,6 @@
 using System.Collections.Generic;
 using SteelFrameConnectionElements.Drawing;
-using SteelFrameConnectionElements.Database;
 using SteelFrameConnectionElements.Drawing.Geometry;
-using SteelFrameConnectionElements.ConnectionDesignFramework.FileSystemUtilities;
-using SteelFrameConnectionElements.ConnectionDesignFramework.Error;
 using System;
 
 namespace SteelFrameConnectionElements.Drawing._3D

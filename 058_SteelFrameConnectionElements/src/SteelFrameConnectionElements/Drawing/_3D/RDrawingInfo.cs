@@ -828,7 +828,7 @@ namespace SteelFrameConnectionElements.Drawing._3D
                             break;
                     }
                     break;
-                case SectionShapes.HSSR:
+                case SectionShapes.HSS_RECT:
                     switch (m_jointType)
                     {
                         case JointType.BeamToGirder:
@@ -844,7 +844,7 @@ namespace SteelFrameConnectionElements.Drawing._3D
                             break;
                     }
                     break;
-                case SectionShapes.HSSC:
+                case SectionShapes.HSS_CIRC:
                     if (m_jointType == JointType.ColumnToBase)
                     {
                         IP = 0;
@@ -856,7 +856,7 @@ namespace SteelFrameConnectionElements.Drawing._3D
                     break;
                 // The channel pair offsets only for ColumnToBase, and that value is 0, so it never
                 // shifts.
-                case SectionShapes.CHANNEL2:// PlateConnection
+                case SectionShapes.I2C:// PlateConnection
                     if (m_jointType == JointType.ColumnToBase)
                     {
                         IP = 0;
@@ -889,13 +889,13 @@ namespace SteelFrameConnectionElements.Drawing._3D
                     m_d3d.Translate(-(GetLength() / 2), 0, 0);
                     m_d3d.DrawSectionI(S.d, S.bfTop, S.bfBot, S.tw, S.tfTop, S.tfBot, S.kTop, S.kBot, GetLength());
                     break;
-                case SectionShapes.HSSR:
+                case SectionShapes.HSS_RECT:
                     m_d3d.DrawSectionHSSR(section.a, section.b, section.T, GetLength());
                     break;
-                case SectionShapes.HSSC:
+                case SectionShapes.HSS_CIRC:
                     m_d3d.DrawSectionHssC(section.d, section.T, GetLength());
                     break;
-                case SectionShapes.CHANNEL2:
+                case SectionShapes.I2C:
                     // Two channels drawn back to back: the second is rotated 180° about Z and then
                     // shifted by the full depth.
                     m_d3d.Translate(0, -(section.d / 2), 0);

@@ -1,10 +1,8 @@
 namespace SteelFrameConnectionElements.Drawing._3D
 {
     using ConnectionDesignFramework.Database;
-    using Definitions.Members;
     using MathExtensions;
-    using SteelFrameConnectionElements.Drawing;
-    using SteelFrameConnectionElements.Drawing._3D.DrawingModelView;
+    using global::SteelFrameConnectionElements.Drawing;
 
     /// <summary>
     /// Immutable bundle of member data for a single-plate connection.

@@ -1,6 +1,5 @@
 using Bentley.Structural.Units;
 using MathExtensions;
-using SteelConnectionElements.CadImplementation;
 
 namespace SteelFrameConnectionElements.Drawing._3D
 {

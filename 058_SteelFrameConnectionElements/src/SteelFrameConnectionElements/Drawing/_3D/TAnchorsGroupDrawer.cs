@@ -2,8 +2,6 @@ using System;
 using MathExtensions;
 
 using SteelFrameConnectionElements.Definitions;
-using SteelFrameConnectionElements.Definitions.Bolts;
-using ConnectionDesignFramework.Units;
 
 
 using ConnectionDesignFramework.Database;

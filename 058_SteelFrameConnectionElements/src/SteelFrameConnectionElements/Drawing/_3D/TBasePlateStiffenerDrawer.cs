@@ -2,7 +2,6 @@ using MathExtensions;
 
 using ConnectionDesignFramework.Database;
 using ConnectionDesignFramework.Framework;
-using ConnectionDesignFramework.Units;
 using SteelFrameConnectionElements.Design;
 using SteelFrameConnectionElements.Plates;
 

@@ -1,7 +1,6 @@
 using MathExtensions.XYZ;
 using SteelFrameConnectionElements.Definitions.Connectors;
 using SteelFrameConnectionElements.Definitions.Elements;
-using SteelFrameConnectionElements.Global;
 using System;
 
 namespace SteelFrameConnectionElements.Drawing._3D

@@ -1,6 +1,5 @@
 using MathExtensions;
 using SteelFrameConnectionElements.Plates;
-using SteelFrameConnectionElements.ScDetailers;
 
 namespace SteelFrameConnectionElements.Drawing._3D
 {

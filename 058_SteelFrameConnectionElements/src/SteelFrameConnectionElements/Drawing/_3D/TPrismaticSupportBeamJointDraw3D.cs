@@ -1,4 +1,3 @@
-using SteelFrameConnectionElements.ScDetailers;
 
 namespace SteelFrameConnectionElements.Drawing._3D
 {

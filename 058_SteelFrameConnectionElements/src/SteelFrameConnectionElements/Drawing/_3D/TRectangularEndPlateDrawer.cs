@@ -2,7 +2,6 @@ using MathExtensions;
 
 using SteelFrameConnectionElements.Plates;
 using SteelFrameConnectionElements.Definitions;
-using ConnectionDesignFramework.Units;
 using ConnectionDesignFramework.Database;
 
 using SteelFrameConnectionElements.Design;

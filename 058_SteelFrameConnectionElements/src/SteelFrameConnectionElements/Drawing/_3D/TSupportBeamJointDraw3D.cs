@@ -3,10 +3,8 @@ namespace SteelFrameConnectionElements.Drawing._3D
     using System;
     using ConnectionDesignFramework;
     using ConnectionDesignFramework.Database;
-    using Definitions.Members;
     using MathExtensions;
-    using SteelFrameConnectionElements.Drawing._3D.DrawingModelView;
-    using SteelFrameConnectionElements.Drawing;
+    using global::SteelFrameConnectionElements.Drawing;
 
     /// <summary>
     /// Base drawer for a beam-on-support joint. It holds the shared data and the haunch drawing,

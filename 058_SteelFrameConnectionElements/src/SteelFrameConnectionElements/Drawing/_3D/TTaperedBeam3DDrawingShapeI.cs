@@ -1,5 +1,4 @@
 using SteelFrameConnectionElements.Definitions.Elements;
-using SteelFrameConnectionElements.Global;
 
 namespace SteelFrameConnectionElements.Drawing._3D
 {

@@ -1,5 +1,4 @@
 using System;
-using SteelFrameConnectionElements.ScDetailers;
 
 namespace SteelFrameConnectionElements.Drawing._3D
 {

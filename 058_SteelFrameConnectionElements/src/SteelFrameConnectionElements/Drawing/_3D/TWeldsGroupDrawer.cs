@@ -1,8 +1,6 @@
 using MathExtensions;
 
 using SteelFrameConnectionElements.Definitions;
-using SteelFrameConnectionElements.Definitions.Bolts;
-using ConnectionDesignFramework.Units;
 using ConnectionDesignFramework.Database;
 
 namespace SteelFrameConnectionElements.Drawing._3D
