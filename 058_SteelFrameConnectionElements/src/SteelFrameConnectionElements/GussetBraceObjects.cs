@@ -105,7 +105,7 @@ namespace SteelFrameConnectionElements {
       }
       /// <summary>
       /// These getters return null for positions with no report, because the dictionaries are
-      /// created with MissingValueOption.ReturnNothing.
+      /// created with MissingValueOption.ReturnDefault.
       /// </summary>
       protected object GetBraceReport( BracePosition Index ) {
          return FBracesReports[Index];
@@ -138,10 +138,10 @@ namespace SteelFrameConnectionElements {
       /// Reports are keyed by brace position. A missing key reads as null rather than throwing, and
       /// the presence checks in Execute depend on that.
       /// </summary>
-      private readonly EnumDictionary<BracePosition,object> FFlangeConnectorReports = new EnumDictionary<BracePosition, object>( MissingValueOption.ReturnNothing );
-      private readonly EnumDictionary<BracePosition,object> FWebConnectorReports = new EnumDictionary<BracePosition, object>( MissingValueOption.ReturnNothing );
-      private readonly EnumDictionary<BracePosition,object> FBracesReports = new EnumDictionary<BracePosition, object>( MissingValueOption.ReturnNothing );
-      private readonly EnumDictionary<BracePosition,object> FBoltedBracesSpecialReports = new EnumDictionary<BracePosition, object>( MissingValueOption.ReturnNothing );
+      private readonly EnumDictionary<BracePosition,object> FFlangeConnectorReports = new EnumDictionary<BracePosition, object>( MissingValueOption.ReturnDefault );
+      private readonly EnumDictionary<BracePosition,object> FWebConnectorReports = new EnumDictionary<BracePosition, object>( MissingValueOption.ReturnDefault );
+      private readonly EnumDictionary<BracePosition,object> FBracesReports = new EnumDictionary<BracePosition, object>( MissingValueOption.ReturnDefault );
+      private readonly EnumDictionary<BracePosition,object> FBoltedBracesSpecialReports = new EnumDictionary<BracePosition, object>( MissingValueOption.ReturnDefault );
       public GussetBraceObjects( EnumDictionary<BracePosition,TBraceDXF> Braces ) : base( Braces ) { }
       /// <summary>
       /// Runs one brace position. A position with no brace report is skipped entirely, with no

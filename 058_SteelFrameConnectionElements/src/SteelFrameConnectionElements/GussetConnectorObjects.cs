@@ -8,7 +8,7 @@ namespace SteelFrameConnectionElements {
    /// beam/column positions.
    /// </summary>
    public abstract class GussetConnectorObjects : GussetObjects<ConnectorPosition> {
-      private readonly EnumDictionary<ConnectorPosition,object> FConnectorReports = new EnumDictionary<ConnectorPosition, object>( MissingValueOption.ReturnNothing );
+      private readonly EnumDictionary<ConnectorPosition,object> FConnectorReports = new EnumDictionary<ConnectorPosition, object>( MissingValueOption.ReturnDefault );
       private readonly EnumDictionary<ConnectorPosition, TConnectorDXF> FConnectors;
       private TOnExecuteConnectorObject FOnExecuteConnector;
       private TOnExecuteConnectorObject FOnExecuteLoadEquations;

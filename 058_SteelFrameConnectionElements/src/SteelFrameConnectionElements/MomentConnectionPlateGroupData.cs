@@ -7,7 +7,8 @@ namespace SteelFrameConnectionElements
     {
         Two,
         Four,
-        Six
+        Six,
+        Eight
     }
     /// <summary>
     /// Chooses how gusset plate dimensions are obtained.

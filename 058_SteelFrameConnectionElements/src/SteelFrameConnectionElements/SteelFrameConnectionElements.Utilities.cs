@@ -25,9 +25,9 @@ namespace SteelFrameConnectionElements
         {
             switch (GlobalUnitSystem.UnitSystem.Length.Unit)
             {
-                case Bentley.Structural.UnitsApi1.LengthUnit.Millimetre:
+                case Bentley.Structural.UnitsApi1.LengthUnit.Millimeter:
                 case Bentley.Structural.UnitsApi1.LengthUnit.Meter:
-                case Bentley.Structural.UnitsApi1.LengthUnit.Centimetre:
+                case Bentley.Structural.UnitsApi1.LengthUnit.Centimeter:
                     return Millimetre * GlobalUnitSystem.Length.Millimeter;
                 case Bentley.Structural.UnitsApi1.LengthUnit.Inch:
                 case Bentley.Structural.UnitsApi1.LengthUnit.Foot:

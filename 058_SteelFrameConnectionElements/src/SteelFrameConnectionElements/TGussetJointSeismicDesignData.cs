@@ -16,7 +16,7 @@ namespace SteelFrameConnectionElements {
    /// length.
    /// </summary>
    public class TGussetJointSeismicDesignData {
-      private readonly EnumDictionary<BracePosition, TMemberSeismicData> FBracesData = new EnumDictionary<BracePosition, TMemberSeismicData>( MissingValueOption.ReturnNothing );
+      private readonly EnumDictionary<BracePosition, TMemberSeismicData> FBracesData = new EnumDictionary<BracePosition, TMemberSeismicData>( MissingValueOption.ReturnDefault );
       /// <summary>
       /// Creates the entry only when it is missing, so repeated writes reuse the same object.
       /// </summary>

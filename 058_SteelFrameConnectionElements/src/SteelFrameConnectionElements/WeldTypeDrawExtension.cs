@@ -8,14 +8,14 @@ namespace SteelFrameConnectionElements
         /// <summary>
         /// Maps drawing weld types to design types; unknown values throw.
         /// </summary>
-        public static WeldType GetConvertedWeldTypeDraw(WeldTypeDraw weld)
+        public static WeldType GetConvertedWeldTypeDraw(this WeldTypeDraw weld)
         {
             switch (weld)
             {
-                case WeldTypeDraw.FullPenetration: return WeldType.CJP;
+                case WeldTypeDraw.FullPenetration: return WeldType.FullPenetration;
                 case WeldTypeDraw.Fillet: return WeldType.Fillet;
                 case WeldTypeDraw.None: return WeldType.None;
-                case WeldTypeDraw.PartialPenetration: return WeldType.PJP;
+                case WeldTypeDraw.PartialPenetration: return WeldType.PartialPenetration;
                 default:
                     throw new ArgumentException();
             }

@@ -1015,7 +1015,7 @@ namespace ConnectionDesignFramework.Joint
                 offset = offset + (RightArm - LeftArm) / 2 - (GetOppositeBeamDepth() / MathEx.CosDeg(GetOppositeBeamSlopeAngle()) - PanelZoneStiffenerLength) / 2;
                 if (m_doublersFlush)
                 {
-                    if (m_transStiffenersLocation != TransverseStiffenerLocation.AtPlate)
+                    if (m_transStiffenersLocation != TransverseStiffenerLocation.None)
                     {
                         // The flush doubler stays clear of the transverse stiffener by half its
                         // thickness. With fillet welds it also allows for the difference between
@@ -4234,7 +4234,7 @@ namespace ConnectionDesignFramework.Joint
                 double projectedDepth = Math.Max(RightArm, LeftArm);
                 if (DoublersFlush)
                 {
-                    if (m_transStiffenersLocation != TransverseStiffenerLocation.AtPlate)
+                    if (m_transStiffenersLocation != TransverseStiffenerLocation.None)
                     {
                         // Flush doublers stop at the transverse stiffeners, losing one stiffener
                         // thickness. With fillets, twice the weld size difference is also removed.

@@ -273,7 +273,7 @@ namespace ConnectionDesignFramework.Joint {
             if (this.DoublersFlush) {
                 // With no transverse stiffeners there is nothing to stop at, so a flush doubler
                 // keeps the full arm.
-                if (this.TransverseStiffenersLocation != TransverseStiffenerLocation.NoTransverseStiffeners)
+                if (this.TransverseStiffenersLocation != TransverseStiffenerLocation.None)
                     doublerLength = doublerLength - this.StiffenersTp + (this.StiffenerWeldType == WeldTypeDraw.Fillet ? -2.0 * this.StiffenersWeldSize - 2.0 * this.WebStiffenerWeldSize : 0.0);
             }
             else

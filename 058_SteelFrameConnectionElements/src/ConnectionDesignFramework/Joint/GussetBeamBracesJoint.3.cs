@@ -13,12 +13,12 @@ namespace ConnectionDesignFramework.Joint
 		/// Beams are kept per BeamPosition; a position that was never set returns the contextless
 		/// default instead of throwing.
 		/// </summary>
-		private readonly EnumDictionary<BeamPosition, TBeam> m_beams = new EnumDictionary<BeamPosition, TBeam>(MissingValueOption.GetContextlessDefault);
+		private readonly EnumDictionary<BeamPosition, TBeam> m_beams = new EnumDictionary<BeamPosition, TBeam>(MissingValueOption.ReturnDefault);
 		/// <summary>
 		/// Beam presence is tracked separately from the beam objects. A position never set reads as
 		/// the default for bool, which is false.
 		/// </summary>
-		private readonly EnumDictionary<BeamPosition, bool> m_hasBeams = new EnumDictionary<BeamPosition, bool>(MissingValueOption.GetContextlessDefault);
+		private readonly EnumDictionary<BeamPosition, bool> m_hasBeams = new EnumDictionary<BeamPosition, bool>(MissingValueOption.ReturnDefault);
 
 		/// <summary>
 		/// The column and the seismic design data are created here, so SeismicDesignData is never

@@ -147,9 +147,7 @@ namespace ConnectionDesignFramework.Joint
         protected override void DrawConnectorsDxf(IDxf Dxf)
         {
             base.DrawConnectorsDxf(Dxf);
-            // Walks the enum from RightColumn through LowerLeftBeam, so it relies on those values
-            // being contiguous in that order.
-            for(ConnectorPosition Location=ConnectorPosition.RightColumn; Location<= ConnectorPosition.LowerLeftBeam; ++Location)
+            foreach (ConnectorPosition Location in Enum.GetValues(typeof(ConnectorPosition)))
                 DrawContinuousConnectors(Dxf, Location);
         }
         /// <summary>

@@ -27,7 +27,7 @@ namespace ConnectionDesignFramework.Joint
         /// while the brace maps quietly return defaults.
         /// </summary>
         readonly EnumDictionary<ConnectorPosition, ConnectorObjects> m_connectors
-            = new EnumDictionary<ConnectorPosition, ConnectorObjects>(MissingValueOption.ThrowException);
+            = new EnumDictionary<ConnectorPosition, ConnectorObjects>(MissingValueOption.ThrowOnInvalidKey);
 
         readonly EnumDictionary<BracePosition, BraceRotationAngle> m_bracesRotation
             = new EnumDictionary<BracePosition, BraceRotationAngle>(MissingValueOption.ReturnDefault);

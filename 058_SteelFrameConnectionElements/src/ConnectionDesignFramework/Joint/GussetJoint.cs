@@ -249,9 +249,9 @@
             /// </summary>
             private double AdjustGeometry_GetInitialL()
             {
-                if (Bentley.Structural.Units.GlobalUnitSystem.UnitSystem.Length.Unit != Bentley.Structural.UnitsApi1.LengthUnit.In &&
-                    Bentley.Structural.Units.GlobalUnitSystem.UnitSystem.Length.Unit != Bentley.Structural.UnitsApi1.LengthUnit.m &&
-                    Bentley.Structural.Units.GlobalUnitSystem.UnitSystem.Length.Unit != Bentley.Structural.UnitsApi1.LengthUnit.ft)
+                if (Bentley.Structural.Units.GlobalUnitSystem.UnitSystem.Length.Unit != Bentley.Structural.UnitsApi1.LengthUnit.Inch &&
+                    Bentley.Structural.Units.GlobalUnitSystem.UnitSystem.Length.Unit != Bentley.Structural.UnitsApi1.LengthUnit.Meter &&
+                    Bentley.Structural.Units.GlobalUnitSystem.UnitSystem.Length.Unit != Bentley.Structural.UnitsApi1.LengthUnit.Foot)
                     return 50.0 * Bentley.Structural.Units.GlobalUnitSystem.Length.mm;
                 else return 2.0 * Bentley.Structural.Units.GlobalUnitSystem.Length.In;
             }

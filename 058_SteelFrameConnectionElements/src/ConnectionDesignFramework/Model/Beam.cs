@@ -125,7 +125,7 @@ namespace ConnectionDesignFramework.Model
         public bool HasAngles => !m_slopeAngle.IsZero() || !m_skewAngle.IsZero();
 
         /// <summary>
-        /// Hashes section, material and member type, which Equals always checks under Economy, so
+        /// Hashes section, material and member type, which Equals always checks under Strict, so
         /// equal beams share a hash. Under any other method, equal beams can hash differently.
         /// </summary>
         public override int GetHashCode()
@@ -138,9 +138,9 @@ namespace ConnectionDesignFramework.Model
             if (!(obj is Beam other))
                 return false;
 
-            // Plain Equals, and with it hashed collections, uses the stricter Economy rule that
+            // Plain Equals, and with it hashed collections, uses the Strict rule that
             // also matches section name and material.
-            return Equals(other, JointComparisonMethod.Economy);
+            return Equals(other, JointComparisonMethod.Strict);
         }
 
         public bool Equals(IBeam other, JointComparisonMethod comparisonMethod)
@@ -148,9 +148,9 @@ namespace ConnectionDesignFramework.Model
             if (other == null)
                 return false;
 
-            // Economy requires the same section name and material. Any other method only needs
+            // Strict requires the same section name and material. Any other method only needs
             // matching shape and geometry.
-            if (comparisonMethod == JointComparisonMethod.Economy)
+            if (comparisonMethod == JointComparisonMethod.Strict)
             {
                 if(m_section != other.Section)
                     return false;

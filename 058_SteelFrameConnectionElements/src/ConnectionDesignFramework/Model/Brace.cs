@@ -88,7 +88,7 @@ namespace ConnectionDesignFramework.Model
 
         public override int GetHashCode()
         {
-            // Covers only section and material, which Economy equality always matches, so equal
+            // Covers only section and material, which Strict equality always matches, so equal
             // braces share a hash.
             return 31 * m_section.CalculateHash() + m_material.CalculateHash();
         }
@@ -98,7 +98,7 @@ namespace ConnectionDesignFramework.Model
             if (!(obj is Brace other))
                 return false;
 
-            return Equals(other, JointComparisonMethod.Economy);
+            return Equals(other, JointComparisonMethod.Strict);
         }
 
         public bool Equals(IBrace other, JointComparisonMethod comparisonMethod)
@@ -106,7 +106,7 @@ namespace ConnectionDesignFramework.Model
             if (other == null)
                 return false;
 
-            if (comparisonMethod == JointComparisonMethod.Economy)
+            if (comparisonMethod == JointComparisonMethod.Strict)
             {
                 if ( m_section != other.Section)
                     return false;

@@ -34,7 +34,7 @@ namespace ConnectionDesignFramework.Model
 
         public override int GetHashCode()
         {
-            // Uses the fields that Economy equality always checks, so equal columns hash alike.
+            // Uses the fields that Strict equality always checks, so equal columns hash alike.
             return 31 * (31 * m_section.CalculateHash() + m_material.CalculateHash()) + m_memberType.GetHashCode();
         }
 
@@ -43,7 +43,7 @@ namespace ConnectionDesignFramework.Model
             if (!(obj is Column other))
                 return false;
 
-            return Equals(other, JointComparisonMethod.Economy);
+            return Equals(other, JointComparisonMethod.Strict);
         }
 
         public bool Equals(IColumn other, JointComparisonMethod comparisonMethod)
@@ -51,7 +51,7 @@ namespace ConnectionDesignFramework.Model
             if (other == null)
                 return false;
 
-            if (comparisonMethod == JointComparisonMethod.Economy)
+            if (comparisonMethod == JointComparisonMethod.Strict)
             {
                 if (m_section != other.Section)
                     return false;

@@ -9,6 +9,11 @@ namespace ConnectionDesignFramework.Model
     using SteelFrameConnectionElements.Design;
 
     /// <summary>
+    /// Gives the connector type of a steel frame connection class.
+    /// </summary>
+    public delegate ConnectorType ConnectorTypeDelegate(IConnectionClassData ClassData);
+
+    /// <summary>
     /// Picks an assigner by the set of connector kinds that the available templates actually
     /// provide, not by the kinds the joint asks for.
     /// </summary>

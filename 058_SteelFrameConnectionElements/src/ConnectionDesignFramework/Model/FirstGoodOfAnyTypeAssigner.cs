@@ -46,7 +46,7 @@ namespace ConnectionDesignFramework.Model
                     this.mAssigned = ConnectionClassDesignData.ConnectionDesignData;
             }
 
-            return this.CheckIfStop() ? AssignerAction.Abort : AssignerAction.Continue;
+            return this.CheckIfStop() ? AssignerAction.Stop : AssignerAction.Continue;
         }
 
         public IConnectionTemplateData[] ConnectionTemplates

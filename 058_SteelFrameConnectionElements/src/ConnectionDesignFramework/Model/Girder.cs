@@ -6,7 +6,7 @@ using ConnectionDesignFramework.Database;
 namespace ConnectionDesignFramework.Model
 {
     /// <summary>
-    /// A supporting girder. Under Economy, equality matches section name, material and section
+    /// A supporting girder. Under Strict, equality matches section name, material and section
     /// shape. Under any other method it matches shape only.
     /// </summary>
     internal class Girder: IGirder
@@ -68,7 +68,7 @@ namespace ConnectionDesignFramework.Model
             if (!(obj is Girder other))
                 return false;
 
-            return Equals(other, JointComparisonMethod.Economy);
+            return Equals(other, JointComparisonMethod.Strict);
         }
 
         public bool Equals(IGirder other, JointComparisonMethod comparisonMethod)
@@ -76,7 +76,7 @@ namespace ConnectionDesignFramework.Model
             if (other == null)
                 return false;
 
-            if (comparisonMethod == JointComparisonMethod.Economy)
+            if (comparisonMethod == JointComparisonMethod.Strict)
             {
                 if (m_section != other.Section)
                     return false;

@@ -117,9 +117,9 @@ namespace ConnectionDesignFramework.Model
             if (other == null)
                 return false;
 
-            // Object equality always uses the Full comparison, which includes section and material
+            // Object equality always uses the Strict comparison, which includes section and material
             // names.
-            return this.Equals(other as IHorizontalBrace, JointComparisonMethod.Full);
+            return this.Equals(other as IHorizontalBrace, JointComparisonMethod.Strict);
         }
 
         /// <summary>
@@ -130,9 +130,9 @@ namespace ConnectionDesignFramework.Model
             if (other == null)
                 return false;
 
-            // Names are compared only for Full; any other method matches on shape and skew angle
+            // Names are compared only for Strict; any other method matches on shape and skew angle
             // alone, so braces of different sizes can be equal.
-            if (comparisonMethod == JointComparisonMethod.Full)
+            if (comparisonMethod == JointComparisonMethod.Strict)
             {
                 if (m_section != other.Section)
                     return false;

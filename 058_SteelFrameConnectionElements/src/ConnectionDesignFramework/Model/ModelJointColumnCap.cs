@@ -43,7 +43,7 @@ namespace ConnectionDesignFramework.Model
                 if (m_column.IsColumnCap) 
                     return JointType.ColumnCap;
 
-                return m_column.ColumnOrientation == Orientation.Flange ? JointType.BeamToColumnFlange : JointType.BeamToColumnWeb;
+                return m_column.ColumnOrientation == SupportOrientation.Longitudinal ? JointType.BeamToColumnFlange : JointType.BeamToColumnWeb;
             }
         }
 		
@@ -83,9 +83,7 @@ namespace ConnectionDesignFramework.Model
         /// </summary>
         public bool AreMembersPrismatic
         {
-            // The column is tested against Web while the beam is tested against Prismatic, so this
-            // is true only for that pairing.
-            get { return m_column.MemberType == MemberSectionType.Web && (m_beam.MemberType == MemberSectionType.Prismatic); }
+            get { return m_column.MemberType == MemberSectionType.Prismatic && (m_beam.MemberType == MemberSectionType.Prismatic); }
         }
 
         /// <summary>Gets the Column.</summary>

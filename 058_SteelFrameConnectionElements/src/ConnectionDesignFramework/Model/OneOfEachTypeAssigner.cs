@@ -12,7 +12,7 @@ namespace ConnectionDesignFramework.Model
     /// </summary>
     class OneOfEachTypeAssigner : IAssigner
     {
-        private readonly EnumDictionary<ConnectorType, IConnectionDesignData> mSlots = new EnumDictionary<ConnectorType, IConnectionDesignData>(MissingValueOption.Draw);
+        private readonly EnumDictionary<ConnectorType, IConnectionDesignData> mSlots = new EnumDictionary<ConnectorType, IConnectionDesignData>(MissingValueOption.ReturnDefault);
 
         private readonly ConnectorTypeDelegate mGetConnectorType;   
         private readonly int mExpectedConnectorTypes;

@@ -139,7 +139,7 @@ namespace ConnectionDesignFramework.Model
                     break;
             }
 
-            return this.CheckIfStop() ? AssignerAction.Abort : AssignerAction.Continue;
+            return this.CheckIfStop() ? AssignerAction.Stop : AssignerAction.Continue;
         }
 
         public IConnectionTemplateData[] ConnectionTemplates

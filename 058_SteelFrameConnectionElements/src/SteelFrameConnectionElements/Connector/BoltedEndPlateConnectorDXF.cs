@@ -63,7 +63,7 @@ namespace SteelFrameConnectionElements.Connector
 
 		void DrawWeldGroupDims(IDxf Dxf, int VarName, xyz[] Origin, WeldTypeDraw WeldType)
 		{
-			if (WeldType == WeldTypeDraw.FilletWeld)
+			if (WeldType == WeldTypeDraw.Fillet)
 				DrawWeldGroupDimsFilletWeld(Dxf, VarName, Origin);
 			else
 				DXFButtWeldBasic(Dxf, Origin, 0, VarName, WeldType);

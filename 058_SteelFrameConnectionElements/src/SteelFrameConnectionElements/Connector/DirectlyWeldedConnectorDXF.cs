@@ -180,7 +180,7 @@ namespace SteelFrameConnectionElements.Connector
             m_dxf.PushMatrix();
             // Fillet welds are drawn with the fillet symbol. Any other weld type goes through the
             // butt weld routine, which draws only full or partial penetration.
-            if (WeldType == WeldTypeDraw.FilletWeld)
+            if (WeldType == WeldTypeDraw.Fillet)
             {
                 DrawDxfWeldFilletBasic(mainPoints, m_location, VarName, 3);
             }

@@ -252,10 +252,10 @@ namespace SteelFrameConnectionElements.Connector
 			d3d.RotateAboutX(90);
 
 			if (IsCircularHollowSection())
-				d3d.SectionHSSCircWelded(m_columnSection.Width, new Definitions.Elements.RWeldInfo(m_weldInfo.Weld, Definitions.Elements.WeldTypeDraw.Fillet, m_weldInfo.Size));
+				d3d.SectionHSSCircWelded(m_columnSection.Width, new Definitions.Elements.RWeldInfo(m_weldInfo.Weld, WeldTypeDraw.Fillet, m_weldInfo.Size));
 			else
 				d3d.SectionHSSRectWelded(new RSectionHssRect(m_columnSection.Width, m_columnSection.Depth, m_columnSection.T),
-					new Definitions.Elements.RWeldInfo(m_weldInfo.Weld, Definitions.Elements.WeldTypeDraw.Fillet, m_weldInfo.Size));
+					new Definitions.Elements.RWeldInfo(m_weldInfo.Weld, WeldTypeDraw.Fillet, m_weldInfo.Size));
 
 			d3d.PopMatrix();
 
@@ -267,10 +267,10 @@ namespace SteelFrameConnectionElements.Connector
 			d3d.RotateAboutX(-90);
 
 			if (IsCircularHollowSection())
-				d3d.SectionHSSCircWelded(m_columnSection.Width, new Definitions.Elements.RWeldInfo(m_weldInfo.Weld, Definitions.Elements.WeldTypeDraw.Fillet, m_weldInfo.Size));
+				d3d.SectionHSSCircWelded(m_columnSection.Width, new Definitions.Elements.RWeldInfo(m_weldInfo.Weld, WeldTypeDraw.Fillet, m_weldInfo.Size));
 			else
 				d3d.SectionHSSRectWelded(new RSectionHssRect(m_columnSection.Width, m_columnSection.Depth, m_columnSection.T),
-					new Definitions.Elements.RWeldInfo(m_weldInfo.Weld, Definitions.Elements.WeldTypeDraw.Fillet, m_weldInfo.Size));
+					new Definitions.Elements.RWeldInfo(m_weldInfo.Weld, WeldTypeDraw.Fillet, m_weldInfo.Size));
 
 			d3d.PopMatrix();
 		}

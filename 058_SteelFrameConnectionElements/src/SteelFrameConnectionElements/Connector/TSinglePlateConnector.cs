@@ -207,7 +207,7 @@ namespace SteelFrameConnectionElements.Connector
             {
                 // For these four positions the top flange is always reported, whatever value was
                 // stored. The setter still stores its value.
-                if (m_connectorPosition == ConnectorPosition.UpperRight || m_connectorPosition == ConnectorPosition.LowerRightBeam || m_connectorPosition == ConnectorPosition.UpperLeftBeam || m_connectorPosition == ConnectorPosition.LowerLeftBeam)
+                if (m_connectorPosition == ConnectorPosition.UpperRightBeam || m_connectorPosition == ConnectorPosition.LowerRightBeam || m_connectorPosition == ConnectorPosition.UpperLeftBeam || m_connectorPosition == ConnectorPosition.LowerLeftBeam)
                 {
                     return BuiltUpIFlangePosition.TopFlange;
                 }

@@ -131,12 +131,12 @@ namespace SteelFrameConnectionElements.Connector
 
         bool IsSeatAngleBeamBolted()
         {
-            return (SeatAngleBeam.PlateType == ConnectionElementsResources.ConnectionTypes.Bolted);
+            return (SeatAngleBeam.PlateType == ConnectionTypes.Bolted);
         }
 
         bool IsSeatAngleSupportBolted()
         {
-            return (SeatAngleSupport.PlateType == ConnectionElementsResources.ConnectionTypes.Bolted);
+            return (SeatAngleSupport.PlateType == ConnectionTypes.Bolted);
         }
 
         void DrawHelperAngleTopView(IDxf Dxf)
@@ -371,7 +371,7 @@ namespace SteelFrameConnectionElements.Connector
             double YPosState;
 
             // A welded support has no bolts to show in the lateral view.
-            if (SeatAngleSupport.PlateType == ConnectionElementsResources.ConnectionTypes.Welded)
+            if (SeatAngleSupport.PlateType == ConnectionTypes.Welded)
             {
                 return;
             }

@@ -37,14 +37,14 @@ namespace SteelFrameConnectionElements.Design
             mReportTools.CollectWarnings(mDesigns);
             mReportTools.CollectNotes(mDesigns);
             mDesigner.ReportDataTable(LanguageReport.Loads, mLoads);
-            mDesigner.ReportBegin(EParagraphType.Geometry, LanguageReport.Dimensions);
+            mDesigner.ReportBegin(EParagraphType.GeometryCheck, LanguageReport.Dimensions);
             // The finally keeps each ReportBegin matched with ReportEnd even when a design throws
             // while reporting.
             try
             {
                 foreach (var design in mDesigns)
                 {
-                    mReportTools.ReportSection(EParagraphType.Geometry, design);
+                    mReportTools.ReportSection(EParagraphType.GeometryCheck, design);
                 }
             }
             finally
@@ -59,12 +59,12 @@ namespace SteelFrameConnectionElements.Design
                 design.ReportSpecialRequirements();
             }
 
-            mDesigner.ReportBegin(EParagraphType.Capacity, LanguageReport.Capacities);
+            mDesigner.ReportBegin(EParagraphType.DesignCapacity, LanguageReport.Capacities);
             try
             {
                 foreach (var design in mDesigns)
                 {
-                    mReportTools.ReportSection(EParagraphType.Capacity, design);
+                    mReportTools.ReportSection(EParagraphType.DesignCapacity, design);
                 }
                 // The overall ratio is reported inside the capacities paragraph, after every
                 // design.

@@ -29,7 +29,7 @@ namespace SteelFrameConnectionElements.Design
             if (this.m_loads != null)
                 this.m_designer.ReportDataTable(LanguageReport.Loads, this.m_loads);
 
-            this.m_designer.ReportBegin(EParagraphType.Normal, LanguageReport.Dimensions);
+            this.m_designer.ReportBegin(EParagraphType.Text, LanguageReport.Dimensions);
             // ReportEnd runs in finally so each ReportBegin is closed even when reporting throws.
             try
             {
@@ -38,7 +38,7 @@ namespace SteelFrameConnectionElements.Design
             }
             finally { this.m_designer.ReportEnd(); }
 
-            this.m_designer.ReportBegin(EParagraphType.Conclusion, LanguageReport.Capacities);
+            this.m_designer.ReportBegin(EParagraphType.DesignCapacity, LanguageReport.Capacities);
             // Pushed before the capacities are reported and popped in finally, so the push and pop
             // stay balanced even on failure.
             this.m_designer.PushCriticalCapacity();

@@ -57,10 +57,10 @@ namespace SteelFrameConnectionElements.Design
             // Paragraph types other than geometry and capacity report nothing.
             switch (ParagraphType)
             {
-                case EParagraphType.Geometry:
+                case EParagraphType.GeometryCheck:
                     DesignReport.ReportGeometry();
                     break;
-                case  EParagraphType.Capacity:
+                case  EParagraphType.DesignCapacity:
                     DesignReport.ReportCapacities();
                     break;
 
@@ -71,9 +71,9 @@ namespace SteelFrameConnectionElements.Design
         {
             switch (ParagraphType)
             {
-                case EParagraphType.Geometry:
+                case EParagraphType.GeometryCheck:
                     return WarningTypes.Geometry;
-                case EParagraphType.Capacity:
+                case EParagraphType.DesignCapacity:
                     return WarningTypes.Capacity;
                 default:
                     // Any paragraph type other than geometry is treated as a capacity warning.

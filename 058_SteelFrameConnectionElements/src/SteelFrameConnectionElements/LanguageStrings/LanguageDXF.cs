@@ -130,5 +130,51 @@ namespace SteelFrameConnectionElements.LanguageStrings
         /// Label for stitch bolts, from the GON key group.
         /// </summary>
         public static string StitchBolts { get { return SteelFrameStrings.LABEL_GON_00000002; } }
+
+        /// <summary>
+        /// Ids of the DXF texts and dimensions that are handed to the variable callbacks: Attribute
+        /// names the value that a text or dimension shows; Level2 and Level3 are command ids, to
+        /// which a connector adds its location, so they are a hundred apart.
+        /// </summary>
+        public static class Style
+        {
+            public enum Attribute
+            {
+                IND_TEXT_FOR_DATA_BOLTS = 1001,
+                ATT_ANCHORAGE_HOLEDIAMETER,
+                ATT_ANCHORAGE_HOLEDIAMETERDIRECTION,
+                ATT_ANCHORAGE_HOLEDIAMETERCONCBEAMS,
+                ATT_ANCHORAGE_HOLEDIAMETERDIRECTIONCONCBEAMS,
+                ATT_COMPDESCMATERIAL,
+                ATT_DESCWELD,
+                ATT_DIM2VALUE,
+                ATT_DIMDISTPLATEBEAMCENTERTOBOLTS,
+                ATT_DIMENDTOCENTERFIRSTBOLT,
+                ATT_DIMSIDETOCENTERFIRSTBOLT,
+                ATT_DIMTHICKNESS,
+                ATT_DIMVALUEGAGEBOLTS,
+                ATT_DIMVALUEINTERBOLTS,
+                ATT_DIMVALUEPLATESBOLTED,
+                ATT_STARTTOWEL
+            }
+
+            public enum Level2
+            {
+                IND_DIM_LENGTH_RIGHT = 2000
+            }
+
+            public enum Level3
+            {
+                IND_PLATE = 3000,
+                IND_PLATEBOLTED_DIMBEAMEDGETOBOLT = 3100,
+                IND_PLATEBOLTED_DIMCORNERBOLT = 3200,
+                IND_PLATEBOLTED_DIMINTERBOLT = 3300,
+                IND_PLATES_BOLTED_CONCBEAMS = 3400,
+                IND_PLATES_BOLTED_CONNSTIFBEAMS = 3500,
+                IND_PLATES_BOLTED_DIMPLATELENGTH = 3600,
+                IND_PLATES_WELDED_CONNSTIFBEAMS = 3700,
+                IND_STIFFENERS_DIMTHICKNESSOUTSIDE = 3800
+            }
+        }
     }
 }

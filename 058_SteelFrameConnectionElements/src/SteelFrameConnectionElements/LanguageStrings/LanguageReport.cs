@@ -141,19 +141,19 @@ namespace SteelFrameConnectionElements.LanguageStrings
         /// Gives the report text for a connector type; a value outside the four listed returns an
         /// empty string.
         /// </summary>
-        public static string Description(this Data.ConnectorType p)
+        public static string Description(this ConnectorType p)
         {
             switch (p)
             {
-                case Data.ConnectorType.Shear:
+                case ConnectorType.Shear:
                     return SteelFrameStrings.REPORT_SCR_00000022;
-                case Data.ConnectorType.Moment:
+                case ConnectorType.Moment:
                     return SteelFrameStrings.REPORT_SCR_00000023;
                 // Gusset returns the same key as the Gusset heading below, so both show the same
                 // text.
-                case Data.ConnectorType.Gusset:
+                case ConnectorType.Gusset:
                     return SteelFrameStrings.REPORT_SCR_00000024;
-                case Data.ConnectorType.Combined:
+                case ConnectorType.Combined:
                     return SteelFrameStrings.REPORT_SCR_00000025;
                 default:
                     return string.Empty;
@@ -163,39 +163,39 @@ namespace SteelFrameConnectionElements.LanguageStrings
         /// Gives the report text for a joint type; any value not listed, including one added to the
         /// enum later, returns an empty string rather than throwing.
         /// </summary>
-        public static string Description(this Data.JointType p)
+        public static string Description(this JointType p)
         {
             switch (p)
             {
-                case Data.JointType.BeamToGirder:
+                case JointType.BeamToGirder:
                     return SteelFrameStrings.REPORT_SCR_00000026;
-                case Data.JointType.BeamToColumnWeb:
+                case JointType.BeamToColumnWeb:
                     return SteelFrameStrings.REPORT_SCR_00000027;
-                case Data.JointType.BeamToColumnFlange:
+                case JointType.BeamToColumnFlange:
                     return SteelFrameStrings.REPORT_SCR_00000028;
-                case Data.JointType.ColumnSplice:
+                case JointType.ColumnSplice:
                     return SteelFrameStrings.REPORT_SCR_00000029;
-                case Data.JointType.BeamSplice:
+                case JointType.BeamSplice:
                     return SteelFrameStrings.REPORT_SCR_0000002A;
-                case Data.JointType.ColumnCap:
+                case JointType.ColumnCap:
                     return SteelFrameStrings.REPORT_SCR_0000002B;
-                case Data.JointType.ColumnBeamBraces:
+                case JointType.ColumnBeamBraces:
                     return SteelFrameStrings.REPORT_SCR_0000002C;
-                case Data.JointType.ChevronBraces:
+                case JointType.ChevronBraces:
                     return SteelFrameStrings.REPORT_SCR_0000002D;
                 // XBraces here covers the vertical case; horizontal X braces have their own value
                 // below.
-                case Data.JointType.XBraces:
+                case JointType.XBraces:
                     return SteelFrameStrings.REPORT_SCR_0000002E;
-                case Data.JointType.ColumnToBase:
+                case JointType.ColumnToBase:
                     return SteelFrameStrings.REPORT_SCR_0000002F;
                 // The three horizontal joint types use SER keys 07 to 09, apart from the SCR range
                 // of the others.
-                case Data.JointType.HorizontalColumnBeamsBrace:
+                case JointType.HorizontalColumnBeamsBrace:
                     return SteelFrameStrings.REPORT_SER_00000007;
-                case Data.JointType.HorizontalBeamsBrace:
+                case JointType.HorizontalBeamsBrace:
                     return SteelFrameStrings.REPORT_SER_00000008;
-                case Data.JointType.HorizontalXBraces:
+                case JointType.HorizontalXBraces:
                     return SteelFrameStrings.REPORT_SER_00000009;
                 default:
                     return string.Empty;

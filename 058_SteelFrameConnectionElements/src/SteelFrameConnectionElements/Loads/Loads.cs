@@ -5,6 +5,17 @@ using MathExtensions;
 namespace SteelFrameConnectionElements.Loads
 {
   /// <summary>
+  /// Kind of a design load combination, which decides the checks that it takes part in.
+  /// </summary>
+  public enum DesignLoadType
+  {
+    dltStrength,
+    dltService,
+    dltFatigue,
+    dltConstructionOrShipping
+  }
+
+  /// <summary>
   /// Immutable set of the five force components of one load case at one point.
   /// </summary>
   public struct RLoad

@@ -35,7 +35,7 @@ namespace SteelFrameConnectionElements.Members {
                      break;
                }
                break;
-            case SectionShapes.I:
+            case SectionShapes.HSS_RECT:
                switch ( m_positionType ) {
                   case JointType.BeamToGirder:
                   case JointType.BeamToColumnWeb:
@@ -49,18 +49,11 @@ namespace SteelFrameConnectionElements.Members {
                      break;
                }
                break;
-            case SectionShapes.HSS_RECT:
+            case SectionShapes.HSS_CIRC:
                if( m_positionType == JointType.ColumnToBase ) {
                   lLength = 0;
                } else {
                   lLength = Section.d;
-               }
-               break;
-            // For SHSS every joint type gives 0, because only the ColumnToBase case is set here
-            // and it also sets 0.
-            case SectionShapes.HSS_RECT:
-               if( m_positionType == JointType.ColumnToBase ) {
-                  lLength = 0;
                }
                break;
             default:

@@ -25,14 +25,12 @@ namespace SteelFrameConnectionElements.Plates
                     {
                         return GlobalUnitSystem.Length.mm;
                     }
-                case Bentley.Structural.UnitsApi1.LengthUnit.Decimeter:
                 case Bentley.Structural.UnitsApi1.LengthUnit.Meter:
                     {
                         return GlobalUnitSystem.Length.cm;
                     }
                 case Bentley.Structural.UnitsApi1.LengthUnit.Foot:
                 case Bentley.Structural.UnitsApi1.LengthUnit.Inch:
-                case Bentley.Structural.UnitsApi1.LengthUnit.Microinch:
                     {
                         return GlobalUnitSystem.Length.In;
                     }
@@ -66,14 +64,12 @@ namespace SteelFrameConnectionElements.Plates
             switch (GlobalUnitSystem.UnitSystem.Length.Unit)
             {
                 case Bentley.Structural.UnitsApi1.LengthUnit.Centimeter:
-                case Bentley.Structural.UnitsApi1.LengthUnit.Decimeter:
                 case Bentley.Structural.UnitsApi1.LengthUnit.Meter:
                     {
                         return GetBuildDescriptionSIAndMetricSystem(Length, Width, Thickness);
                     }
                 case Bentley.Structural.UnitsApi1.LengthUnit.Foot:
                 case Bentley.Structural.UnitsApi1.LengthUnit.Inch:
-                case Bentley.Structural.UnitsApi1.LengthUnit.Microinch:
                     {
                         return GetBuildDescriptionEnglishSystem(Length, Width, Thickness);
                     }

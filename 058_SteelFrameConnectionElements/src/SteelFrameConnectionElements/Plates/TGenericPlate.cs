@@ -99,7 +99,6 @@ namespace SteelFrameConnectionElements.Plates
                     return GlobalUnitSystem.Length.mm;
 
                 case LengthUnit.Centimeter:
-                case LengthUnit.Decimeter:
                     
                     return GlobalUnitSystem.Length.cm;
                 case LengthUnit.Inch:
@@ -1137,7 +1136,6 @@ namespace SteelFrameConnectionElements.Plates
             {
                 case LengthUnit.Millimeter:
                 case LengthUnit.Centimeter:
-                case LengthUnit.Decimeter:
 
                     return String.Format(LanguageStrings.LanguageReport.PlateDescription, Thickness.ToSmartString(), Width.ToSmartString(), Length.ToSmartString());
 
@@ -1158,7 +1156,6 @@ namespace SteelFrameConnectionElements.Plates
             {
                 case LengthUnit.Millimeter:
                 case LengthUnit.Centimeter:
-                case LengthUnit.Decimeter:
 
                     return String.Format(LanguageStrings.LanguageReport.CircularPlateDescription, diameter.ToSmartString(), thickness.ToSmartString());
 
@@ -1182,7 +1179,6 @@ namespace SteelFrameConnectionElements.Plates
             {
                 case LengthUnit.Millimeter:
                 case LengthUnit.Centimeter:
-                case LengthUnit.Decimeter:
                     return 50.0 * GlobalUnitSystem.Length.mm;
                 case LengthUnit.Inch:
                 case LengthUnit.Foot:
@@ -1199,7 +1195,6 @@ namespace SteelFrameConnectionElements.Plates
             {
                 case LengthUnit.Millimeter:
                 case LengthUnit.Centimeter:
-                case LengthUnit.Decimeter:
 
                     return MathEx.Round(ERoundingType.MathematicalRounding, Distance, 5.0 * GlobalUnitSystem.Length.mm);
                 case LengthUnit.Inch:

@@ -18,4 +18,19 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
         public const int WEB_PANEL_THREE_SIDED = 3;
         public const int WEB_PANEL_FOUR_SIDED = 4;
     }
+
+    public enum CornerClipType
+    {
+        None,
+        Left,
+        Right,
+        Both
+    }
+
+    /// <summary>Where a weld symbol is placed.</summary>
+    public enum DimTypes
+    {
+        WeldBehindNearShop,
+        WeldNearField
+    }
 }
