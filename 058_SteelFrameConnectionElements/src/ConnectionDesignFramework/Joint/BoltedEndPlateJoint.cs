@@ -17,6 +17,7 @@ using SteelFrameConnectionElements.Elements;
 using SteelFrameConnectionElements.Plates;
 using ConnectionDesignFramework.Database;
 using ConnectionDesignFramework.Registry;
+using SteelFrameConnectionElements.LanguageStrings;
 
 namespace ConnectionDesignFramework.Joint
 {

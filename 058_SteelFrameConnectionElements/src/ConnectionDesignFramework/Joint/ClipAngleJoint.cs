@@ -1,3 +1,4 @@
+using SteelFrameConnectionElements.Drawing.Dxf;
 namespace ConnectionDesignFramework.Joint
 {
     using ConnectionDesignFramework.Database;

@@ -15,6 +15,7 @@ using SteelFrameConnectionElements.Plates;
 using ConnectionDesignFramework.Joint;
 using SteelFrameConnectionElements.Drawing.Geometry;
 using SteelFrameConnectionElements;
+using SteelFrameConnectionElements.Definitions.Graphics;
 
 namespace ConnectionDesignFramework.Joint
 {

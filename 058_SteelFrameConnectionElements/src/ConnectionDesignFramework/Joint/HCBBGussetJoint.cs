@@ -18,6 +18,7 @@ using SteelFrameConnectionElements.Drawing.Geometry;
 using SteelFrameConnectionElements.Drawing.Members;
 using SteelFrameConnectionElements.Elements;
 using SteelFrameConnectionElements.Members;
+using Bentley.SXPlatform.Core.Drawing;
 
 namespace ConnectionDesignFramework.Joint
 {

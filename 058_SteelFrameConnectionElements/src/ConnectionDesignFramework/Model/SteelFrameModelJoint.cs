@@ -45,6 +45,32 @@ namespace ConnectionDesignFramework.Model
             return CreateConnectionAssignerCreator(ConnectionClassTemplates).CreateGussetCombinedAssigner();
             }
 
+        /// <summary>
+        /// Braces at the same places match when both are absent, or both present and equal under
+        /// the given method.
+        /// </summary>
+        private protected static bool BracesEqual(Brace[] Braces, IBrace[] OtherBraces, JointComparisonMethod ComparisonMethod)
+            {
+            if (Braces.Length != OtherBraces.Length)
+                return false;
+            for (int i = 0; i < Braces.Length; i++)
+                {
+                if ((Braces[i] == null) != (OtherBraces[i] == null))
+                    return false;
+                if (Braces[i] != null && !Braces[i].Equals(OtherBraces[i], ComparisonMethod))
+                    return false;
+                }
+            return true;
+            }
+
+        /// <summary>
+        /// A brace of the model, present when its flag is set in Braces.
+        /// </summary>
+        private protected static Brace CreateBrace(Braces Braces, Braces Flag, int LoadsCount, IConnectionDatabase connectionDatabase)
+            {
+            return (Braces & Flag) == Flag ? new Brace(LoadsCount, connectionDatabase) : null;
+            }
+
         public SteelFrameModelJoint(int ID, IConnectionDatabase connectionDataBase, IModelJointDesignLoadsInformation LoadsData, SteelFrameConnectionsClasses Classes) : base(ID)
             {
             mLoadsData = LoadsData;

@@ -3,6 +3,7 @@ using System.Linq;
 using MathExtensions.XYZ;
 using MathExtensions;
 using Bentley.Structural.Units;
+using ConnectionDesignFramework.Design;
 
 namespace SteelFrameConnectionElements.BasePlate
 {

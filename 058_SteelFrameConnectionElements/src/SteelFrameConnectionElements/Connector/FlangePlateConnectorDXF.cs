@@ -1,3 +1,4 @@
+using XYZ = MathExtensions.XYZ;
 using Bentley.SXPlatform.Core.Drawing;
 using ConnectionDesignFramework.Database;
 using MathExtensions;

@@ -3,6 +3,7 @@ using MathExtensions.XYZ;
 using SteelFrameConnectionElements.Drawing.Dxf;
 using SteelFrameConnectionElements.Plates;
 using Bentley.Structural.Units;
+using ConnectionDesignFramework.Database;
 
 namespace SteelFrameConnectionElements.Connector
 {

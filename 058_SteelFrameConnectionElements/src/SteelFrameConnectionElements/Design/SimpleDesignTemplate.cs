@@ -45,7 +45,7 @@ namespace SteelFrameConnectionElements.Design
             try
             {
                 this.m_design.ReportCapacities();
-                this.m_designer.ReportWarnings(this.m_design, WarningTypes.Capacities);
+                this.m_designer.ReportWarnings(this.m_design, WarningTypes.Design);
 
                 this.m_designer.ReportRatio(FrameworkLanguageReport.StrengthRatioHeading);
             }

@@ -74,10 +74,10 @@ namespace SteelFrameConnectionElements.Design
                 case EParagraphType.GeometryCheck:
                     return WarningTypes.Geometry;
                 case EParagraphType.DesignCapacity:
-                    return WarningTypes.Capacity;
+                    return WarningTypes.Design;
                 default:
                     // Any paragraph type other than geometry is treated as a capacity warning.
-                    return WarningTypes.Capacity;
+                    return WarningTypes.Design;
 
             }
         }

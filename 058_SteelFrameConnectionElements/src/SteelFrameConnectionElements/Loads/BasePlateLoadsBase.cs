@@ -1,3 +1,4 @@
+using XYZ = MathExtensions.XYZ;
 using System;
 using ConnectionDesignFramework.Design;
 using MathExtensions;

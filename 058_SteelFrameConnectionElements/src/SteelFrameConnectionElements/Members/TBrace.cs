@@ -8,6 +8,7 @@ using SteelFrameConnectionElements.Calculators;
 using SteelFrameConnectionElements.Connector;
 using SteelFrameConnectionElements.Drawing._3D;
 using SteelFrameConnectionElements.Plates;
+using ConnectionDesignFramework.Database;
 
 namespace SteelFrameConnectionElements.Members
 {

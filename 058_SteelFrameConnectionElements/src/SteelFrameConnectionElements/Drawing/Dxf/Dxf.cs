@@ -1,3 +1,4 @@
+using XYZ = MathExtensions.XYZ;
 using System;
 using System.Diagnostics;
 using Bentley.SXPlatform.Core.Drawing;

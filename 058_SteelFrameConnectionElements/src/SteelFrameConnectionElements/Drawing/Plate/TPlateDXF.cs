@@ -1,3 +1,4 @@
+using XYZ = MathExtensions.XYZ;
 #region Usings
 
 

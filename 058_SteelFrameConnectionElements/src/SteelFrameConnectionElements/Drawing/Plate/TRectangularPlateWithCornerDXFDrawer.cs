@@ -97,7 +97,7 @@ namespace SteelFrameConnectionElements.Drawing.Plate
                 return;
             }
 
-            if (FPlateData.WeldType == WeldType.Fillet)
+            if (FPlateData.WeldType == WeldTypeDraw.Fillet)
                 DrawWeldDimensions_DrawFilletWeld();
             else
                 DrawWeldDimensions_DrawFullPenetrationWeld();

@@ -1,3 +1,4 @@
+using XYZ = MathExtensions.XYZ;
 using MathExtensions;
 using SteelFrameConnectionElements.Connector;
 using SteelFrameConnectionElements.Drawing.Dxf;

@@ -1,3 +1,4 @@
+using XYZ = MathExtensions.XYZ;
 using Bentley.Structural.Units;
 using ConnectionDesignFramework.Database;
 using ConnectionDesignFramework.Framework;

@@ -1,3 +1,4 @@
+using XYZ = MathExtensions.XYZ;
 using Bentley.Structural.Units;
 using MathExtensions;
 using SteelFrameConnectionElements.Connector;

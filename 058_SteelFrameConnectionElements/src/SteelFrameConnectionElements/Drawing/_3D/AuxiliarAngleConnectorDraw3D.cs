@@ -1,3 +1,4 @@
+using XYZ = MathExtensions.XYZ;
 using ConnectionDesignFramework.Database;
 using ConnectionDesignFramework.Drawing;
 using MathExtensions;

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using SteelFrameConnectionElements.Drawing;
 using SteelFrameConnectionElements.Drawing.Geometry;
 using System;
+using ConnectionDesignFramework.Database;
 
 namespace SteelFrameConnectionElements.Drawing._3D
 {

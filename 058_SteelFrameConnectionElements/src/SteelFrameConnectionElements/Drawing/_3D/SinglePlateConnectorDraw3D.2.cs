@@ -1,6 +1,7 @@
 using System;
 using Bentley.Structural.Units;
 using MathExtensions;
+using MathExtensions.XYZ;
 
 namespace SteelFrameConnectionElements.Drawing._3D
 {
