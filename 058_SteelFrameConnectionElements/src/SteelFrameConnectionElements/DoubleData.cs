@@ -20,7 +20,7 @@ namespace SteelFrameConnectionElements
 		{
 			get
 			{
-				return DataType.Double;
+				return DataType.None;
 			}
 		}
 

@@ -3,14 +3,14 @@ namespace SteelFrameConnectionElements
     using ConnectionDesignFramework.Registry;
     using LanguageStrings;
 
-    [StructuralTypeAttribute(label: "LABEL_MAR_0000000D", type: typeof(SteelFrameStrings))]
+    [StructuralTypeAttribute("LABEL_MAR_0000000D", typeof(SteelFrameStrings))]
     public abstract class SteelFrameConnectionClassAttribute : ConnectionClassAttribute
     {
         private readonly ConnectorType mConnectorType;
         private readonly JointType mJointType;
         private readonly string mConnector;
 
-        [ConnectionCharacteristic(order: 0, label: "LABEL_SCR_00000025", type: typeof(SteelFrameStrings))]
+        [ConnectionCharacteristic(0, "LABEL_SCR_00000025", typeof(SteelFrameStrings))]
         public abstract string DesignStandard
         {
             get;
@@ -45,19 +45,19 @@ namespace SteelFrameConnectionElements
             get { return this.mJointType; }
         }
 
-        [ConnectionCharacteristic(order: 1, label: "LABEL_SCR_00000026", type: typeof(SteelFrameStrings))]
+        [ConnectionCharacteristic(1, "LABEL_SCR_00000026", typeof(SteelFrameStrings))]
         public string ConnectorTypeDescription
         {
             get { return LanguageReport.Description(this.mConnectorType); }
         }
 
-        [ConnectionCharacteristic(order: 2, label: "LABEL_SCR_00000027", type: typeof(SteelFrameStrings))]
+        [ConnectionCharacteristic(2, "LABEL_SCR_00000027", typeof(SteelFrameStrings))]
         public string JointTypeDescription
         {
             get { return LanguageReport.Description(this.mJointType); }
         }
 
-        [ConnectionCharacteristic(order: 3, label: "LABEL_SCR_00000028", type: typeof(SteelFrameStrings))]
+        [ConnectionCharacteristic(3, "LABEL_SCR_00000028", typeof(SteelFrameStrings))]
         public string ConnectorName
         {
             get { return this.mConnector; }

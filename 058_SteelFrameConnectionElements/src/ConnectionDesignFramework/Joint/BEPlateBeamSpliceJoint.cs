@@ -1578,7 +1578,7 @@ namespace ConnectionDesignFramework.Joint
         {
             // Bolts and plate are reported on the support side and welds on the beam side, all at
             // the centre location.
-            TElementsCollector lElementsCollector = new TElementsCollector(GetBoltGroupElementReportInfo(LocationDescriptors.Description(LocationDescriptorsKey.Center), ElementLocations.SupportSide), GetWeldGroupElementReportInfo(LocationDescriptors.Description(LocationDescriptorsKey.Center), ElementLocations.BeamSide), GetPlateGroupElementReportInfo(LocationDescriptors.Description(LocationDescriptorsKey.Center), ElementLocations.SupportSide));
+            TElementsCollector lElementsCollector = new TElementsCollector(GetBoltGroupElementReportInfo(LocationDescriptors.Description(LocationDescriptors.Default), ElementLocations.SupportSide), GetWeldGroupElementReportInfo(LocationDescriptors.Description(LocationDescriptors.Default), ElementLocations.BeamSide), GetPlateGroupElementReportInfo(LocationDescriptors.Description(LocationDescriptors.Default), ElementLocations.SupportSide));
             lElementsCollector.Collect(ConnectionElementList);
         }
 

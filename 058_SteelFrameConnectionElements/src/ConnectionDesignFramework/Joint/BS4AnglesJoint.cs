@@ -554,15 +554,15 @@ namespace ConnectionDesignFramework.Joint
         {
             TBeam3DDrawingShapeI rightBeamShape = new TBeam3DDrawingShapeI(
                 d3d: d3d,
-                aDrBeamData: CreateRightDrawingBeamData(),
-                dogBone: null,
-                cope: null);
+                Data: CreateRightDrawingBeamData(),
+                DogBone: null,
+                Coped: null);
 
             TBeam3DDrawingShapeI leftBeamShape = new TBeam3DDrawingShapeI(
                 d3d: d3d,
-                aDrBeamData: CreateLeftDrawingBeamData(),
-                dogBone: null,
-                cope: null);
+                Data: CreateLeftDrawingBeamData(),
+                DogBone: null,
+                Coped: null);
 
             d3d.PushMatrix();
             d3d.Translate(Setback / 2, 0, 0);

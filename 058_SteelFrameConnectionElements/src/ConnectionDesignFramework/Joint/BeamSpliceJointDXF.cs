@@ -32,11 +32,11 @@ namespace ConnectionDesignFramework.Joint
         private RViewPositionsDXF GetViewPositionDXF()
         {
             return new RViewPositionsDXF(
-                top: GetPositionTop(),
-                bottom: GetPositionBottom(), 
-                left: GetPositionLeft(), 
-                right: GetPositionRight(), 
-                detailingOffset: GetDetailingHorizontalOffset());
+                Top: GetPositionTop(),
+                Bottom: GetPositionBottom(), 
+                Left: GetPositionLeft(), 
+                Right: GetPositionRight(), 
+                DetailingHorizontalOffset: GetDetailingHorizontalOffset());
         }
         private double GetDetailingHorizontalOffset()
         {

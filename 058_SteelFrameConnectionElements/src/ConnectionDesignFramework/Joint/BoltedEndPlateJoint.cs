@@ -1212,14 +1212,14 @@ namespace ConnectionDesignFramework.Joint
             return (GetBeamFlangeStiffenersLocation() != BeamFlangeStiffenerLocation.None);
         }
 
-        private RectangularPlateInfo CreateRectangularPlateInfo()
+        private RRectangularPlateInfo CreateRectangularPlateInfo()
         {
-            return new RectangularPlateInfo(GetPlateHeight(), PlateWidth, m_plateThickness, m_material);
+            return new RRectangularPlateInfo(GetPlateHeight(), PlateWidth, m_plateThickness, m_material);
         }
 
-        private BoltHolesOptimizableInfo CreateBoltHoleInfo()
+        private RBoltHolesOptimizableInfo CreateBoltHoleInfo()
         {
-            return new BoltHolesOptimizableInfo(m_plateLeH, m_plateLeV, m_plateHoleType, m_plateVertSlot);
+            return new RBoltHolesOptimizableInfo(m_plateLeH, m_plateLeV, m_plateHoleType, m_plateVertSlot);
         }
 
         private RSupportInfo CreateSupportInfo()
@@ -1520,13 +1520,13 @@ namespace ConnectionDesignFramework.Joint
                            PlateDirection.NotConsidered, BeamFlangePosition);
         }
 
-        private EndPlateInfo CreatePlateGeometryInfo()
+        private REndPlateInfo CreatePlateGeometryInfo()
         {
             if (BEPlateType == ExtendedPlateConfiguration.ExtendedBoth)
             {
-                return new EndPlateInfo(CreateRectangularPlateInfo(), CreateBoltHoleInfo());
+                return new REndPlateInfo(CreateRectangularPlateInfo(), CreateBoltHoleInfo());
             }
-            return new EndPlateInfo(CreateRectangularPlateInfo(), CreateBoltHoleInfo(), BEPlateType, m_FlushExtensionDistance, m_BottomFlushExtensionDistance);
+            return new REndPlateInfo(CreateRectangularPlateInfo(), CreateBoltHoleInfo(), BEPlateType, m_FlushExtensionDistance, m_BottomFlushExtensionDistance);
         }
 
         private RDrawingSupportData CreateSupportDrawingData()
@@ -1715,10 +1715,10 @@ namespace ConnectionDesignFramework.Joint
         private void AssignConnectionElements(TConnectionElementList ConnectionElementList)
         {
             TElementsCollector ConnectionElementsCollector = new TElementsCollector(
-                GetBoltGroupElementReportInfo(global::SteelFrameConnectionElements.LanguageStrings.LocationDescriptors.Description(LocationDescriptors.Support), global::SteelFrameConnectionElements.LanguageStrings.ElementLocations.SupportSide),
-                GetWeldGroupElementReportInfo(global::SteelFrameConnectionElements.LanguageStrings.LocationDescriptors.Description(LocationDescriptors.Support),
+                GetBoltGroupElementReportInfo(global::SteelFrameConnectionElements.LanguageStrings.LocationDescriptors.Description(LocationDescriptors.Right), global::SteelFrameConnectionElements.LanguageStrings.ElementLocations.SupportSide),
+                GetWeldGroupElementReportInfo(global::SteelFrameConnectionElements.LanguageStrings.LocationDescriptors.Description(LocationDescriptors.Right),
                                               global::SteelFrameConnectionElements.LanguageStrings.ElementLocations.BeamSide, CreateWeldsSectionILengthsInfo()),
-                GetPlateGroupElementReportInfo(global::SteelFrameConnectionElements.LanguageStrings.LocationDescriptors.Description(LocationDescriptors.Support),
+                GetPlateGroupElementReportInfo(global::SteelFrameConnectionElements.LanguageStrings.LocationDescriptors.Description(LocationDescriptors.Right),
                                                global::SteelFrameConnectionElements.LanguageStrings.ElementLocations.SupportSide));
             ConnectionElementsCollector.Collect(ConnectionElementList);
         }

@@ -55,7 +55,7 @@ namespace ConnectionDesignFramework.Joint
 
         private void Draw3DConnector(Id3d d3d)
         {
-            var endPlateCSConnectorDraw3D = new Connector.EndPlateCSConnectorDraw3D(m_column.Section,
+            var endPlateCSConnectorDraw3D = new global::SteelFrameConnectionElements.Connector.EndPlateCSConnectorDraw3D(m_column.Section,
                                                                                     CreatePlateInfo(),
                                                                                     CreateBoltInfo(),
                                                                                     new WeldInfo(m_columnWeldData.Weld, m_columnWeldData.WeldSize));

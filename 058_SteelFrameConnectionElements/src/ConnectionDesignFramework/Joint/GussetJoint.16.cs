@@ -322,7 +322,7 @@ namespace ConnectionDesignFramework.Joint
         /// Returns the internal brace map itself, not a copy, so changes made through it affect
         /// this joint.
         /// </summary>
-        public EnumDictionary<BracePosition, Connector.TBraceDXF> GetBraces()
+        public EnumDictionary<BracePosition, global::SteelFrameConnectionElements.Connector.TBraceDXF> GetBraces()
         {
             return m_braces;
         }
@@ -481,9 +481,9 @@ namespace ConnectionDesignFramework.Joint
         /// Builds a new map in which unassigned positions hold null. Writing to the returned map
         /// does not change m_connectors.
         /// </summary>
-        public EnumDictionary<ConnectorPosition, Connector.TConnectorDXF> GetConnectors()
+        public EnumDictionary<ConnectorPosition, global::SteelFrameConnectionElements.Connector.TConnectorDXF> GetConnectors()
         {
-            EnumDictionary<ConnectorPosition, Connector.TConnectorDXF> returnValue = new EnumDictionary<ConnectorPosition, Connector.TConnectorDXF>(MissingValueOption.ReturnDefault);
+            EnumDictionary<ConnectorPosition, global::SteelFrameConnectionElements.Connector.TConnectorDXF> returnValue = new EnumDictionary<ConnectorPosition, global::SteelFrameConnectionElements.Connector.TConnectorDXF>(MissingValueOption.ReturnDefault);
             foreach (ConnectorPosition CIndex in System.Enum.GetValues(typeof(ConnectorPosition)))
             {
                 // Assigned is checked first, so reading an empty position never looks into the
@@ -495,32 +495,32 @@ namespace ConnectionDesignFramework.Joint
         }
 
 
-        public Connector.TConnectorDXF SetConnectorType_CreateConnector(Plates.TGenericPlate BeamPlate, Plates.TGenericPlate SupportPlate, ConnectorPosition Index, GussetConnectorType Value)
+        public global::SteelFrameConnectionElements.Connector.TConnectorDXF SetConnectorType_CreateConnector(global::SteelFrameConnectionElements.Plates.TGenericPlate BeamPlate, global::SteelFrameConnectionElements.Plates.TGenericPlate SupportPlate, ConnectorPosition Index, GussetConnectorType Value)
         {
             // Column-side positions on a continuous member always get a clip angle connector,
             // whatever type was requested in Value.
             if (IsContinuous(Index) && (new ArrayList() { ConnectorPosition.UpperRightColumn, ConnectorPosition.UpperLeftColumn, ConnectorPosition.LowerLeftColumn, ConnectorPosition.LowerRightColumn, ConnectorPosition.RightColumn, ConnectorPosition.LeftColumn }).Contains(Index))
             {
-                return new Connector.TClipAngleGussetConnectorDXF(BeamPlate, SupportPlate, Index, SupportingMemberFlangePosition, RightBeamFlangePosition, LeftBeamFlangePosition);
+                return new global::SteelFrameConnectionElements.Connector.TClipAngleGussetConnectorDXF(BeamPlate, SupportPlate, Index, SupportingMemberFlangePosition, RightBeamFlangePosition, LeftBeamFlangePosition);
             }
             else
             {
                 switch (Value)
                 {
                     case GussetConnectorType.None:
-                        return new Connector.NoGussetToMemberConnectorDXF(BeamPlate, SupportPlate);
+                        return new global::SteelFrameConnectionElements.Connector.NoGussetToMemberConnectorDXF(BeamPlate, SupportPlate);
                     case GussetConnectorType.SinglePlate:
-                        return new Connector.TSinglePlateConnectorDXF(BeamPlate, SupportPlate, false, Index, SupportingMemberFlangePosition, RightBeamFlangePosition, LeftBeamFlangePosition);
+                        return new global::SteelFrameConnectionElements.Connector.TSinglePlateConnectorDXF(BeamPlate, SupportPlate, false, Index, SupportingMemberFlangePosition, RightBeamFlangePosition, LeftBeamFlangePosition);
                     case GussetConnectorType.ClipAngles:
-                        return new Connector.TClipAngleGussetConnectorDXF(BeamPlate, SupportPlate, Index, SupportingMemberFlangePosition, RightBeamFlangePosition, LeftBeamFlangePosition);
+                        return new global::SteelFrameConnectionElements.Connector.TClipAngleGussetConnectorDXF(BeamPlate, SupportPlate, Index, SupportingMemberFlangePosition, RightBeamFlangePosition, LeftBeamFlangePosition);
                     case GussetConnectorType.DirectlyWelded:
-                        return new Connector.TDirectlyWeldedPlateConnectorDXF(BeamPlate, SupportPlate, Index, SupportingMemberFlangePosition, RightBeamFlangePosition, LeftBeamFlangePosition);
+                        return new global::SteelFrameConnectionElements.Connector.TDirectlyWeldedPlateConnectorDXF(BeamPlate, SupportPlate, Index, SupportingMemberFlangePosition, RightBeamFlangePosition, LeftBeamFlangePosition);
                     case GussetConnectorType.BoltedEndPlate:
                         // A bolted end plate is shared by all connectors on the same column side,
                         // so if another position on that side already has a connector, that
                         // instance is returned rather than a second plate being built.
                         ConnectorPosition[] connectorIndexes = GetColumnSideConnectorIndexes(Index);
-                        Connector.TConnectorDXF connectionConnector;
+                        global::SteelFrameConnectionElements.Connector.TConnectorDXF connectionConnector;
                         foreach (ConnectorPosition connIndex in connectorIndexes)
                         {
                             // The position being created is skipped, so its own earlier connector
@@ -542,7 +542,7 @@ namespace ConnectionDesignFramework.Joint
                                 // Without a right beam there is no section or material for the end
                                 // plate, so no connector is created and null is returned.
                                 if (GetBeam(BeamPosition.Right) == null) { return null; }
-                                return new Connector.BoltedEndPlateConnectorDXF(BeamPlate, SupportPlate,
+                                return new global::SteelFrameConnectionElements.Connector.BoltedEndPlateConnectorDXF(BeamPlate, SupportPlate,
                                     CreateSection(GetBeam(BeamPosition.Right).Section, RightBeamFlangePosition),
                                     GetSupport().Section,
                                     GetBeam(BeamPosition.Right).Material,
@@ -553,7 +553,7 @@ namespace ConnectionDesignFramework.Joint
                                 // Without a left beam there is no section or material for the end
                                 // plate, so null is returned.
                                 if (GetBeam(BeamPosition.Left) == null) { return null; }
-                                return new Connector.BoltedEndPlateConnectorDXF(BeamPlate, SupportPlate,
+                                return new global::SteelFrameConnectionElements.Connector.BoltedEndPlateConnectorDXF(BeamPlate, SupportPlate,
                                 CreateSection(GetBeam(BeamPosition.Left).Section, LeftBeamFlangePosition),
                                     GetSupport().Section,
                                     GetBeam(BeamPosition.Left).Material,

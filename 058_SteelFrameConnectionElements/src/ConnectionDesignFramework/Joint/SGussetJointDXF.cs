@@ -70,29 +70,29 @@ namespace ConnectionDesignFramework.Joint
 		public string UpperRightBraceSplicePlatesDescription
 		{
 			// Each splice plate value is looked up separately from the brace at this position.
-			get { return PlateTools.BuildPlateDescription(Length: this.GetSplicePlates(BracePosition.UpperRight).Length, Width: this.GetSplicePlates(BracePosition.UpperRight).Width, thickness: this.GetSplicePlates(BracePosition.UpperRight).t); }
+			get { return PlateTools.BuildPlateDescription(Length: this.GetSplicePlates(BracePosition.UpperRight).Length, Width: this.GetSplicePlates(BracePosition.UpperRight).Width, Thickness: this.GetSplicePlates(BracePosition.UpperRight).t); }
 		}
 
 		public string UpperLeftBraceSplicePlatesDescription
 		{
-			get { return PlateTools.BuildPlateDescription(Length: this.GetSplicePlates(BracePosition.UpperLeft).Length, Width: this.GetSplicePlates(BracePosition.UpperLeft).Width, thickness: this.GetSplicePlates(BracePosition.UpperLeft).t); }
+			get { return PlateTools.BuildPlateDescription(Length: this.GetSplicePlates(BracePosition.UpperLeft).Length, Width: this.GetSplicePlates(BracePosition.UpperLeft).Width, Thickness: this.GetSplicePlates(BracePosition.UpperLeft).t); }
 		}
 
 		public string LowerRightBraceSplicePlatesDescription
 		{
-			get { return PlateTools.BuildPlateDescription(Length: this.GetSplicePlates(BracePosition.LowerRight).Length, Width: this.GetSplicePlates(BracePosition.LowerRight).Width, thickness: this.GetSplicePlates(BracePosition.LowerRight).t); }
+			get { return PlateTools.BuildPlateDescription(Length: this.GetSplicePlates(BracePosition.LowerRight).Length, Width: this.GetSplicePlates(BracePosition.LowerRight).Width, Thickness: this.GetSplicePlates(BracePosition.LowerRight).t); }
 		}
 
 		public string LowerLeftBraceSplicePlatesDescription
 		{
-			get { return PlateTools.BuildPlateDescription(Length: this.GetSplicePlates(BracePosition.LowerLeft).Length, Width: this.GetSplicePlates(BracePosition.LowerLeft).Width, thickness: this.GetSplicePlates(BracePosition.LowerLeft).t); }
+			get { return PlateTools.BuildPlateDescription(Length: this.GetSplicePlates(BracePosition.LowerLeft).Length, Width: this.GetSplicePlates(BracePosition.LowerLeft).Width, Thickness: this.GetSplicePlates(BracePosition.LowerLeft).t); }
 		}
 
 		public string UpperConnectorBeamPlateDescription
 		{
 			// The beam connector descriptions use the support plate's effective length, not its
 			// nominal length.
-			get { return PlateTools.BuildPlateDescription(Length: this.GetConnector(ConnectorPosition.UpperBeam).SupportPlate.EffectiveLength, Width: this.GetConnector(ConnectorPosition.UpperBeam).SupportPlate.Width, thickness: this.GetConnector(ConnectorPosition.UpperBeam).SupportPlate.tp); }
+			get { return PlateTools.BuildPlateDescription(Length: this.GetConnector(ConnectorPosition.UpperBeam).SupportPlate.EffectiveLength, Width: this.GetConnector(ConnectorPosition.UpperBeam).SupportPlate.Width, Thickness: this.GetConnector(ConnectorPosition.UpperBeam).SupportPlate.tp); }
 		}
 
 		public double UpperConnectorBeamAngleLength
@@ -104,7 +104,7 @@ namespace ConnectionDesignFramework.Joint
 
 		public string LowerConnectorBeamPlateDescription
 		{
-			get { return PlateTools.BuildPlateDescription(Length: this.GetConnector(ConnectorPosition.LowerBeam).SupportPlate.EffectiveLength, Width: this.GetConnector(ConnectorPosition.LowerBeam).SupportPlate.Width, thickness: this.GetConnector(ConnectorPosition.LowerBeam).SupportPlate.tp); }
+			get { return PlateTools.BuildPlateDescription(Length: this.GetConnector(ConnectorPosition.LowerBeam).SupportPlate.EffectiveLength, Width: this.GetConnector(ConnectorPosition.LowerBeam).SupportPlate.Width, Thickness: this.GetConnector(ConnectorPosition.LowerBeam).SupportPlate.tp); }
 		}
 
 		public double LowerConnectorBeamAngleLength

@@ -1217,15 +1217,15 @@ namespace ConnectionDesignFramework.Joint
         private void AddPlatesElement(TConnectionElementList ConnectionElementList)
         {
             // The plate is listed on the support side, and its welds (below) on the beam side.
-            ConnectionElementList.AddPlate(GetEndPlateMaterial().Name, Description, GetEndPlateLength(), EndPlateWidth, EndPlateThickness, LocationDescriptors.Description(LocationDescriptors.LocationCodeType.EndPlate), ElementLocations.SupportSide);
+            ConnectionElementList.AddPlate(GetEndPlateMaterial().Name, Description, GetEndPlateLength(), EndPlateWidth, EndPlateThickness, LocationDescriptors.Description(LocationDescriptors.Right), ElementLocations.SupportSide);
         }
 
         private void AddBasicPlatesElement(TConnectionElementList ConnectionElementList)
         {
             EndPlateWeldDrawingInfo weldInfo = new EndPlateWeldDrawingInfo(WeldBeam, BeamWeldSize);
-            AddBasicElements(ConnectionElementList, LocationDescriptors.Description(LocationDescriptors.LocationCodeType.EndPlate), ElementLocations.SupportSide);
+            AddBasicElements(ConnectionElementList, LocationDescriptors.Description(LocationDescriptors.Right), ElementLocations.SupportSide);
             // Weld length is twice the plate length, one fillet on each side of the web.
-            ConnectionElementList.AddWeldGroup(weldInfo.Weld.Name, WeldTypeDrawExtension.GetConvertedWeldTypeDraw(WeldTypeDraw.Fillet), weldInfo.Weld.Fexx, EndPlateLength * 2, weldInfo.WeldSize, LocationDescriptors.Description(LocationDescriptors.LocationCodeType.EndPlate), ElementLocations.BeamSide);
+            ConnectionElementList.AddWeldGroup(weldInfo.Weld.Name, WeldTypeDrawExtension.GetConvertedWeldTypeDraw(WeldTypeDraw.Fillet), weldInfo.Weld.Fexx, EndPlateLength * 2, weldInfo.WeldSize, LocationDescriptors.Description(LocationDescriptors.Right), ElementLocations.BeamSide);
         }
 
         protected override double GetConnectorOffset()

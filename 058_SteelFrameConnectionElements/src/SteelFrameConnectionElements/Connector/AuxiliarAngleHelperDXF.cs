@@ -85,7 +85,7 @@ namespace SteelFrameConnectionElements.Connector
                     // an offset of -(2*80)/2 = -80, so the holes sit at -80, 0 and 80.
                     m_dxf.Translate(m_angleInfo.LegToBeam - m_beamBoltInfo.LeV, -((m_beamBoltInfo.Cols - 1) * m_beamBoltInfo.ColumnsSpacing) / 2);
                     m_dxf.Rotate(90);
-                    var dxfBolts = new BoltedPlate.TDxfBolted(m_dxf);
+                    var dxfBolts = new Drawing.BoltedPlate.TDxfBolted(m_dxf);
                     dxfBolts.dxfCircularBolts(m_beamBoltInfo.Rows, m_beamBoltInfo.Cols, m_beamBoltInfo.RowsSpacing, m_beamBoltInfo.ColumnsSpacing, m_beamBoltInfo.Diameter);
                 }
             }
@@ -98,7 +98,7 @@ namespace SteelFrameConnectionElements.Connector
                     // 1 for a combined depth of 18.
                     m_dxf.Translate(m_angleInfo.LegToBeam - m_beamBoltInfo.LeV, (m_beamBoltInfo.SupportThickness - m_angleInfo.Thickness) / 2);
                     m_dxf.Rotate(90);
-                    var dxfBolts = new BoltedPlate.TDxfBolted(m_dxf);
+                    var dxfBolts = new Drawing.BoltedPlate.TDxfBolted(m_dxf);
                     dxfBolts.dxfRectangularBolts(m_beamBoltInfo.Rows, m_beamBoltInfo.RowsSpacing, m_beamBoltInfo.Diameter, m_beamBoltInfo.SupportThickness + m_angleInfo.Thickness);
                 }
             }
@@ -117,7 +117,7 @@ namespace SteelFrameConnectionElements.Connector
                 if (m_isBoltedSupportSide)
                 {
                     m_dxf.Translate(-(m_supportBoltInfo.SupportThickness - m_angleInfo.Thickness) / 2, -((m_supportBoltInfo.Cols - 1) * m_supportBoltInfo.ColumnsSpacing) / 2);
-                    var dxfBolts = new BoltedPlate.TDxfBolted(m_dxf);
+                    var dxfBolts = new Drawing.BoltedPlate.TDxfBolted(m_dxf);
                     dxfBolts.dxfRectangularBolts(m_supportBoltInfo.Cols, m_supportBoltInfo.ColumnsSpacing, m_supportBoltInfo.Diameter, m_supportBoltInfo.SupportThickness + m_angleInfo.Thickness);
                 }
             }
@@ -126,7 +126,7 @@ namespace SteelFrameConnectionElements.Connector
                 // Offsetting by -LegToSupport + LeV places the holes LeV in from the end of the
                 // support leg.
                 m_dxf.Translate(-(m_supportBoltInfo.SupportThickness - m_angleInfo.Thickness) / 2, -m_angleInfo.LegToSupport + m_supportBoltInfo.LeV);
-                var dxfBolts = new BoltedPlate.TDxfBolted(m_dxf);
+                var dxfBolts = new Drawing.BoltedPlate.TDxfBolted(m_dxf);
                 dxfBolts.dxfRectangularBolts(m_supportBoltInfo.Rows, m_supportBoltInfo.RowsSpacing, m_supportBoltInfo.Diameter, m_supportBoltInfo.SupportThickness + m_angleInfo.Thickness);
             }
 
@@ -188,7 +188,7 @@ namespace SteelFrameConnectionElements.Connector
                 {
                     m_dxf.Translate(m_angleInfo.LegToBeam - m_beamBoltInfo.LeV, -(m_beamBoltInfo.SupportThickness - m_angleInfo.Thickness) / 2);
                     m_dxf.Rotate(90);
-                    var dxfBolts = new BoltedPlate.TDxfBolted(m_dxf);
+                    var dxfBolts = new Drawing.BoltedPlate.TDxfBolted(m_dxf);
                     dxfBolts.dxfRectangularBolts(m_beamBoltInfo.Rows, m_beamBoltInfo.RowsSpacing, m_beamBoltInfo.Diameter, m_beamBoltInfo.SupportThickness + m_angleInfo.Thickness);
                 }
             }
@@ -196,7 +196,7 @@ namespace SteelFrameConnectionElements.Connector
             {
                 m_dxf.Translate(m_angleInfo.LegToBeam - m_beamBoltInfo.LeV, -((m_beamBoltInfo.Cols - 1) * m_beamBoltInfo.ColumnsSpacing) / 2);
                 m_dxf.Rotate(90);
-                var dxfBolts = new BoltedPlate.TDxfBolted(m_dxf);
+                var dxfBolts = new Drawing.BoltedPlate.TDxfBolted(m_dxf);
                 dxfBolts.dxfCircularBolts(m_beamBoltInfo.Rows, m_beamBoltInfo.Cols, m_beamBoltInfo.RowsSpacing, m_beamBoltInfo.ColumnsSpacing, m_beamBoltInfo.Diameter);
             }
             m_dxf.PopAll();
@@ -212,14 +212,14 @@ namespace SteelFrameConnectionElements.Connector
                     // In the lateral view, support holes are measured from the leg end with the
                     // opposite sign to the top view.
                     m_dxf.Translate(-(m_supportBoltInfo.SupportThickness - m_angleInfo.Thickness) / 2, m_angleInfo.LegToSupport - m_supportBoltInfo.LeV);
-                    var dxfBolts = new BoltedPlate.TDxfBolted(m_dxf);
+                    var dxfBolts = new Drawing.BoltedPlate.TDxfBolted(m_dxf);
                     dxfBolts.dxfRectangularBolts(m_supportBoltInfo.Rows, m_supportBoltInfo.RowsSpacing, m_supportBoltInfo.Diameter, m_supportBoltInfo.SupportThickness + m_angleInfo.Thickness);
                 }
             }
             else
             {
                 m_dxf.Translate(-(m_supportBoltInfo.SupportThickness - m_angleInfo.Thickness) / 2, -((m_supportBoltInfo.Cols - 1) * m_supportBoltInfo.ColumnsSpacing) / 2);
-                var dxfBolts = new BoltedPlate.TDxfBolted(m_dxf);
+                var dxfBolts = new Drawing.BoltedPlate.TDxfBolted(m_dxf);
                 dxfBolts.dxfRectangularBolts(m_supportBoltInfo.Cols, m_supportBoltInfo.ColumnsSpacing, m_supportBoltInfo.Diameter, m_supportBoltInfo.SupportThickness + m_angleInfo.Thickness);
             }
 
@@ -273,7 +273,7 @@ namespace SteelFrameConnectionElements.Connector
                     // For example, 2 columns at 60 spacing give a shift of 30.
                     m_dxf.Translate((m_beamBoltInfo.Cols - 1) * m_beamBoltInfo.ColumnsSpacing / 2, -(m_beamBoltInfo.SupportThickness - m_angleInfo.Thickness) / 2);
                     m_dxf.Rotate(90);
-                    var dxfBolts = new BoltedPlate.TDxfBolted(m_dxf);
+                    var dxfBolts = new Drawing.BoltedPlate.TDxfBolted(m_dxf);
                     dxfBolts.dxfRectangularBolts(m_beamBoltInfo.Cols, m_beamBoltInfo.ColumnsSpacing, m_beamBoltInfo.Diameter, m_beamBoltInfo.SupportThickness + m_angleInfo.Thickness);
                 }
             }
@@ -283,7 +283,7 @@ namespace SteelFrameConnectionElements.Connector
                 // The 180 degree turn draws the columns from the opposite end, starting at +half
                 // span.
                 m_dxf.Rotate(180);
-                var dxfBolts = new BoltedPlate.TDxfBolted(m_dxf);
+                var dxfBolts = new Drawing.BoltedPlate.TDxfBolted(m_dxf);
                 dxfBolts.dxfRectangularBolts(m_beamBoltInfo.Cols, m_beamBoltInfo.ColumnsSpacing, m_beamBoltInfo.Diameter, m_beamBoltInfo.SupportThickness + m_angleInfo.Thickness);
             }
             m_dxf.PopAll();
@@ -301,7 +301,7 @@ namespace SteelFrameConnectionElements.Connector
                 if (m_isBoltedSupportSide)
                 {
                     m_dxf.Translate(-((m_supportBoltInfo.Cols - 1) * m_supportBoltInfo.ColumnsSpacing) / 2, m_angleInfo.LegToSupport - m_supportBoltInfo.LeV);
-                    var dxfBolts = new BoltedPlate.TDxfBolted(m_dxf);
+                    var dxfBolts = new Drawing.BoltedPlate.TDxfBolted(m_dxf);
                     dxfBolts.dxfCircularBolts(m_supportBoltInfo.Rows, m_supportBoltInfo.Cols, m_supportBoltInfo.RowsSpacing, m_supportBoltInfo.ColumnsSpacing, m_supportBoltInfo.Diameter);
                 }
             }
@@ -309,7 +309,7 @@ namespace SteelFrameConnectionElements.Connector
             {
                 m_dxf.Translate(-m_angleInfo.LegToSupport + m_supportBoltInfo.LeV, -((m_supportBoltInfo.Cols - 1) * m_supportBoltInfo.ColumnsSpacing) / 2);
                 m_dxf.Rotate(90);
-                var dxfBolts = new BoltedPlate.TDxfBolted(m_dxf);
+                var dxfBolts = new Drawing.BoltedPlate.TDxfBolted(m_dxf);
                 dxfBolts.dxfCircularBolts(m_supportBoltInfo.Rows, m_supportBoltInfo.Cols, m_supportBoltInfo.RowsSpacing, m_supportBoltInfo.ColumnsSpacing, m_supportBoltInfo.Diameter);
             }
             m_dxf.PopAll();

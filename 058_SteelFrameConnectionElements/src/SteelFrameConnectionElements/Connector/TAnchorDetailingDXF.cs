@@ -58,7 +58,7 @@ namespace SteelFrameConnectionElements.Connector
             //-------outside length--------
             mDxf.Translate(GetAnchorEffectiveLength(), 0.0);
             mDxf.cdxfDimensionInX(GetCompleteDimensionID(218), GetAnchorOutsideLength(), 0.5 * FDetailingDim,
-                GetAnchorOutsideLength().ToSmartString(DataType.Double));
+                GetAnchorOutsideLength().ToSmartString(DataType.None));
             mDxf.PopMatrix();
             //------total length------
             mDxf.PushMatrix();
@@ -66,7 +66,7 @@ namespace SteelFrameConnectionElements.Connector
             // Placed at 1.5 times the detailing offset so it clears the two part dimensions at
             // 0.5.
             mDxf.cdxfDimensionInX(GetCompleteDimensionID(219), GetAnchorTotalLength(), 1.5 * FDetailingDim,
-                GetAnchorTotalLength().ToSmartString(DataType.Double));
+                GetAnchorTotalLength().ToSmartString(DataType.None));
             mDxf.PopMatrix();
 
             //------Thread Length--------
@@ -75,7 +75,7 @@ namespace SteelFrameConnectionElements.Connector
             // GetAnchorTotalLength above has already refreshed FThreadLength.
             mDxf.Translate(-FAnchorInfo.Length + GetAnchorTotalLength(), -FAnchorInfo.Diameter);
             mDxf.cdxfDimensionInX(GetCompleteDimensionID(220), -FThreadLength, 0.5 * FDetailingDim,
-                FThreadLength.ToSmartString(DataType.Double));
+                FThreadLength.ToSmartString(DataType.None));
             mDxf.PopMatrix();
         }
 
@@ -106,13 +106,13 @@ namespace SteelFrameConnectionElements.Connector
                 case AnchorTypes.HookedL:
                     {
                         mDxf.cdxfDimensionInY(GetCompleteDimensionID(222), -anchorHookedBoltGeom.HookInternalHeight, -0.5 * FDetailingDim,
-                            anchorHookedBoltGeom.HookInternalHeight.ToSmartString(DataType.Double));
+                            anchorHookedBoltGeom.HookInternalHeight.ToSmartString(DataType.None));
                         break;
                     }
                 case AnchorTypes.HookedJ:
                     {
                         mDxf.cdxfDimensionInY(GetCompleteDimensionID(223), -anchorHookedBoltGeom.HookInternalWidth, -0.5 * FDetailingDim,
-                            anchorHookedBoltGeom.HookInternalWidth.ToSmartString(DataType.Double));
+                            anchorHookedBoltGeom.HookInternalWidth.ToSmartString(DataType.None));
                         break;
                     }
             }
@@ -133,7 +133,7 @@ namespace SteelFrameConnectionElements.Connector
             mDxf.PushMatrix();
             mDxf.Translate(-FAnchorInfo.Length, -2.0 * anchorHookedBoltGeom.HookRadius - FAnchorInfo.Diameter / 2.0);
             mDxf.cdxfDimensionInX(GetCompleteDimensionID(224), anchorHookedBoltGeom.HookInternalHeight, -0.5 * FDetailingDim,
-                anchorHookedBoltGeom.HookInternalHeight.ToSmartString(DataType.Double));
+                anchorHookedBoltGeom.HookInternalHeight.ToSmartString(DataType.None));
             mDxf.PopMatrix();
         }
 
@@ -226,11 +226,11 @@ namespace SteelFrameConnectionElements.Connector
         {
             mDxf.Translate(0, OffsetInX);
             mDxf.cdxfDimensionInX(GetCompleteDimensionID(215), GetAnchorEffectiveLength(), DimSize,
-                GetAnchorEffectiveLength().ToSmartString(DataType.Double));
+                GetAnchorEffectiveLength().ToSmartString(DataType.None));
             //-------outside length--------
             mDxf.Translate(GetAnchorEffectiveLength(), 0);
             mDxf.cdxfDimensionInX(GetCompleteDimensionID(216), GetAnchorOutsideLength(), DimSize,
-                GetAnchorOutsideLength().ToSmartString(DataType.Double));
+                GetAnchorOutsideLength().ToSmartString(DataType.None));
         }
 
         private void DrawSingleBoltHeadedAnchorBolt(double Diameter, double Length, bool LockNutProvided,

@@ -192,7 +192,7 @@ namespace SteelFrameConnectionElements.Connector
     {
       m_dxf.PushMatrix();
       // This colour is set only here, so the top-view stub alone takes the plate colour.
-      m_dxf.Color(SteelFrameConnectionElements.Drawing.Dxf.dxfConnectionConstants.DXF_COLOR_CONNECTION_PLATE);
+      m_dxf.Color(global::SteelFrameConnectionElements.Drawing.Dxf.dxfConnectionConstants.DXF_COLOR_CONNECTION_PLATE);
       m_basePlateConnectorData.ShearStubDXFDraw(m_dxf, ViewType.Top, OnDxfVariable);
       m_dxf.PopMatrix();
     }

@@ -83,7 +83,7 @@ namespace SteelFrameConnectionElements.Connector
     public void LateralView_DrawLateralDim()
     {
       mDxf.PushAttrib();
-      mDxf.TextColor(SteelFrameConnectionElements.Drawing.Dxf.dxfConnectionConstants.DXF_COLOR_FIXED_SECTION);
+      mDxf.TextColor(global::SteelFrameConnectionElements.Drawing.Dxf.dxfConnectionConstants.DXF_COLOR_FIXED_SECTION);
       mDxf.TextJustify(Bentley.SXPlatform.Core.Drawing.HorizontalTextAlignment.Left, Bentley.SXPlatform.Core.Drawing.VerticalTextAlignment.Bottom);
       mDxf.FontWeights(Bentley.SXPlatform.Core.Drawing.FontWeights.Bold);
       mDxf.FontStyle(Bentley.SXPlatform.Core.Drawing.FontStyles.Italic);
@@ -108,7 +108,7 @@ namespace SteelFrameConnectionElements.Connector
       // Colour is pushed and popped around the switch so other views keep their own colour. An
       // unknown view draws nothing.
       mDxf.PushAttrib();
-      mDxf.Color(SteelFrameConnectionElements.Drawing.Dxf.dxfConnectionConstants.DXF_COLOR_STIFFENER);
+      mDxf.Color(global::SteelFrameConnectionElements.Drawing.Dxf.dxfConnectionConstants.DXF_COLOR_STIFFENER);
       switch (Index)
       {
         case ViewType.Top:

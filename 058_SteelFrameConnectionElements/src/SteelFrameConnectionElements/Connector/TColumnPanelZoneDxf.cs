@@ -68,10 +68,10 @@ namespace SteelFrameConnectionElements.Connector
       if (!(IsRightBeamSectionI() || IsLeftBeamSectionI()))
         return;
 
-      if (TransverseStiffenersLocation != TTransverseStiffenersLocation.NONE)
+      if (TransverseStiffenersLocation != TransverseStiffenerLocation.None)
         DrawStiffenerPlateTopViewTransverseBottom(Dxf, NumberOfDoublers > 0);
 
-      if (TransverseStiffenersLocation != TTransverseStiffenersLocation.NONE)
+      if (TransverseStiffenersLocation != TransverseStiffenerLocation.None)
         DrawStiffenerPlateTopViewTransverseTop(Dxf);
     }
 
@@ -213,7 +213,7 @@ namespace SteelFrameConnectionElements.Connector
     /// <param name="Dxf">The dxf interface to use.</param>
     private void DrawStiffenerPlateLateralView(IDxf Dxf)
     {
-      if (TransverseStiffenersLocation == TTransverseStiffenersLocation.NONE)
+      if (TransverseStiffenersLocation == TransverseStiffenerLocation.None)
         return;
 
       // Centered members with unequal depths put the stiffeners at different heights, so each side
@@ -263,7 +263,7 @@ namespace SteelFrameConnectionElements.Connector
     /// <param name="Dxf">The dxf interface to use.</param>
     private void DrawDimensionLateralView(IDxf Dxf)
     {
-      if (TransverseStiffenersLocation != TTransverseStiffenersLocation.NONE)
+      if (TransverseStiffenersLocation != TransverseStiffenerLocation.None)
       {
         if (IsRightBeamSectionI())
           DrawDimensionLateralViewStifferCornerClipsRight(Dxf);
@@ -271,7 +271,7 @@ namespace SteelFrameConnectionElements.Connector
           DrawDimensionLateralViewStifferCornerClipsLeft(Dxf);
       }
 
-      if (TransverseStiffenersLocation != TTransverseStiffenersLocation.NONE)
+      if (TransverseStiffenersLocation != TransverseStiffenerLocation.None)
       {
         if (IsRightBeamSectionI())
           DrawDimensionLateralViewStiffenerLengthRight(Dxf);
@@ -318,13 +318,13 @@ namespace SteelFrameConnectionElements.Connector
       // One offset moves all front-view stiffeners, keeping them aligned with the lateral view.
       Dxf.Translate(0.0, GetAdditionalVerticalOffset());
 
-      if (TransverseStiffenersLocation != TTransverseStiffenersLocation.NONE)
+      if (TransverseStiffenersLocation != TransverseStiffenerLocation.None)
       {
         DrawStiffenerPlateFrontViewTransverseLeftTop(Dxf);
         DrawStiffenerPlateFrontViewTransverseLeftBottom(Dxf);
       }
 
-      if (TransverseStiffenersLocation != TTransverseStiffenersLocation.NONE)
+      if (TransverseStiffenersLocation != TransverseStiffenerLocation.None)
       {
         DrawStiffenerPlateFrontViewTransverseRightTop(Dxf);
         DrawStiffenerPlateFrontViewTransverseRightBottom(Dxf);
@@ -364,7 +364,7 @@ namespace SteelFrameConnectionElements.Connector
       if (!IsLeftBeamSectionI())
         return;
 
-      if (TransverseStiffenersLocation == TTransverseStiffenersLocation.NONE)
+      if (TransverseStiffenersLocation == TransverseStiffenerLocation.None)
         return;
 
       DrawDimensionsFrontViewStiffenerTp(Dxf);
@@ -422,7 +422,7 @@ namespace SteelFrameConnectionElements.Connector
     /// <param name="Dxf">The dxf interface to use for drawing.</param>
     private void DrawWeldsForTransverseStiffener(IDxf Dxf)
     {
-      if (TransverseStiffenersLocation == TTransverseStiffenersLocation.NONE)
+      if (TransverseStiffenersLocation == TransverseStiffenerLocation.None)
         return;
 
       DrawWeldsForTransverseStiffenerWelds(Dxf, true);
@@ -466,7 +466,7 @@ namespace SteelFrameConnectionElements.Connector
       // The doubler is drawn solid when no I-beam stiffener exists, or when the doublers are
       // neither at the column top nor flush. In that last case the stiffener is shifted aside by
       // WebStiffenerThickness rather than covering the doubler.
-      if (TransverseStiffenersLocation == TTransverseStiffenersLocation.NONE || (!IsRightBeamSectionI() && !IsLeftBeamSectionI()) || (!LocatedAtColumnTop && !DoublersFlush))
+      if (TransverseStiffenersLocation == TransverseStiffenerLocation.None || (!IsRightBeamSectionI() && !IsLeftBeamSectionI()) || (!LocatedAtColumnTop && !DoublersFlush))
       {
         // No stiffener hides the doubler.
         DrawDoublersPlateTopViewBottomGeneralPlate(Dxf);
@@ -499,7 +499,7 @@ namespace SteelFrameConnectionElements.Connector
     private void DrawDoublersPlateTopViewTop(IDxf Dxf)
     {
       Dxf.PushAll();
-      if (TransverseStiffenersLocation != TTransverseStiffenersLocation.NONE)
+      if (TransverseStiffenersLocation != TransverseStiffenerLocation.None)
       {
         if (LocatedAtColumnTop || DoublersFlush)
         {

@@ -107,7 +107,7 @@ namespace SteelFrameConnectionElements.Connector
                 Dimension.DrawInX(TopFPLength, 5 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
             else
                 Dimension.DrawInX(TopFPLength, 5 * Bentley.Structural.Units.GlobalUnitSystem.Length.In,
-                                   OnDxfVariable: OnDxfVariable, Location: 0, XP_OverAll_Dim: 515);
+                                   OnDxfVariable: OnDxfVariable, Location: 0, VarName: 515);
 
             Dxf.PopMatrix();
         }
@@ -118,12 +118,12 @@ namespace SteelFrameConnectionElements.Connector
             Dxf.PushMatrix();
             Dxf.Translate(FlangePlateExtraWidth + TopFPLength, TopFPWidth / 2);
             Drawing.Dxf.RDimensionValues Dimension = new Drawing.Dxf.RDimensionValues(Dxf, GetCompleteDimensionID(58), 0, 0,
-                                                        DimStyle: Bentley.SXPlatform.Core.Drawing.DimStyles.InSide);
+                                                        Style: Bentley.SXPlatform.Core.Drawing.DimStyles.InSide);
             if (IsTopFlangePlateBolted())
                 Dimension.DrawInY(-TopFPWidth, 7 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
             else
                 Dimension.DrawInY(-TopFPWidth, 7 * Bentley.Structural.Units.GlobalUnitSystem.Length.In,
-                                   OnDxfVariable: OnDxfVariable, Location: Location, XP_OverAll_Dim: 516);
+                                   OnDxfVariable: OnDxfVariable, Location: Location, VarName: 516);
             Dxf.PopMatrix();
         }
 
@@ -135,7 +135,7 @@ namespace SteelFrameConnectionElements.Connector
         private void DrawTopDimensionSideWidth(Drawing.Dxf.IDxf Dxf)
         {
             Drawing.Dxf.RDimensionValues Dimension = new Drawing.Dxf.RDimensionValues(Dxf, GetCompleteDimensionID(59), FlangePlateExtraWidth + TopFPLength, TopFPWidth / 2,
-                                                        DimStyle: Bentley.SXPlatform.Core.Drawing.DimStyles.InSide);
+                                                        Style: Bentley.SXPlatform.Core.Drawing.DimStyles.InSide);
 
             // The span is half the plate width minus half the beam-side width. For example, a base
             // of 10 with extra width 1 and TopFPWidth 8 gives 1 + 5 - 4 = 2.
@@ -151,7 +151,7 @@ namespace SteelFrameConnectionElements.Connector
                 Dimension.DrawInX(BottomFPLength, 5 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
             else
                 Dimension.DrawInX(BottomFPLength, 5 * Bentley.Structural.Units.GlobalUnitSystem.Length.In,
-                                   OnDxfVariable: OnDxfVariable, Location: Location, XP_OverAll_Dim: 544);
+                                   OnDxfVariable: OnDxfVariable, Location: Location, VarName: 544);
             Dxf.PopMatrix();
         }
 
@@ -160,12 +160,12 @@ namespace SteelFrameConnectionElements.Connector
             Dxf.PushMatrix();
             Dxf.Translate(FlangePlateExtraWidth + BottomFPLength, BottomFPWidth / 2);
             Drawing.Dxf.RDimensionValues Dimension = new Drawing.Dxf.RDimensionValues(Dxf, GetCompleteDimensionID(61), 0, 0,
-                                                        DimStyle: Bentley.SXPlatform.Core.Drawing.DimStyles.InSide);
+                                                        Style: Bentley.SXPlatform.Core.Drawing.DimStyles.InSide);
             if (IsBottomFlangePlateBolted())
                 Dimension.DrawInY(-BottomFPWidth, 7 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
             else
                 Dimension.DrawInY(-BottomFPWidth, 7 * Bentley.Structural.Units.GlobalUnitSystem.Length.In,
-                                   OnDxfVariable: OnDxfVariable, Location: Location, XP_OverAll_Dim: 545);
+                                   OnDxfVariable: OnDxfVariable, Location: Location, VarName: 545);
             Dxf.PopMatrix();
         }
 
@@ -174,7 +174,7 @@ namespace SteelFrameConnectionElements.Connector
         {
             Drawing.Dxf.RDimensionValues Dimension = new Drawing.Dxf.RDimensionValues(Dxf, GetCompleteDimensionID(62), 
                                                            FlangePlateExtraWidth + BottomFPLength, BottomFPWidth / 2,
-                                                           DimStyle: Bentley.SXPlatform.Core.Drawing.DimStyles.InSide
+                                                           Style: Bentley.SXPlatform.Core.Drawing.DimStyles.InSide
                                                          );
 
             Dimension.DrawInY(FlangePlateExtraWidth + (GetBaseY() / 2 - BottomFPWidth / 2), -5 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
@@ -265,7 +265,7 @@ namespace SteelFrameConnectionElements.Connector
             // The span is negative, so the dimension runs from the setback point back to x = 0.
             Dimension.DrawInX(-(BottomFlangePlateWeldSetback),
                                 3 * Bentley.Structural.Units.GlobalUnitSystem.Length.In,
-                                OnDxfVariable: OnDxfVariable, Location: Location, XP_OverAll_Dim: 542);
+                                OnDxfVariable: OnDxfVariable, Location: Location, VarName: 542);
 
         }
      

@@ -353,7 +353,7 @@ namespace SteelFrameConnectionElements.Connector
                                       2,
                                       mOrigin,
                                       mHorizontalDim,
-                                      3.0 * Units.GlobalUnitSystem.Length.In);
+                                      3.0 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
             }
             finally
             {
@@ -378,7 +378,7 @@ namespace SteelFrameConnectionElements.Connector
                                       2,
                                       mOrigin,
                                       mHorizontalDim,
-                                      -3.0 * Units.GlobalUnitSystem.Length.In);
+                                      -3.0 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
             }
             finally
             {
@@ -400,7 +400,7 @@ namespace SteelFrameConnectionElements.Connector
                                       50,
                                       mOrigin,
                                       mHorizontalDim,
-                                      -3.0 * Units.GlobalUnitSystem.Length.In);
+                                      -3.0 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
             }
             finally
             {
@@ -508,7 +508,7 @@ namespace SteelFrameConnectionElements.Connector
             {
                 xyz mLocation = new xyz(0, mTopAngleCleatInfo.LongLeg + mDivisionPlateInfo.Thickness / 2, 0);
                 mDxf.cdxfLeaderHyphen(-1, mLocation,
-                    3 * Units.GlobalUnitSystem.Length.In, 3 * Units.GlobalUnitSystem.Length.In,
+                    3 * Bentley.Structural.Units.GlobalUnitSystem.Length.In, 3 * Bentley.Structural.Units.GlobalUnitSystem.Length.In,
                     mOnDXFVariable, new int[2], new[] { 53, 54 });
             }
             finally
@@ -524,7 +524,7 @@ namespace SteelFrameConnectionElements.Connector
             {
                 xyz mLocation = new xyz(0, -mBottomAngleCleatInfo.LongLeg - mDivisionPlateInfo.Thickness / 2, 0);
                 mDxf.cdxfLeaderHyphen(-1, mLocation,
-                    -4 * Units.GlobalUnitSystem.Length.In, -4 * Units.GlobalUnitSystem.Length.In,
+                    -4 * Bentley.Structural.Units.GlobalUnitSystem.Length.In, -4 * Bentley.Structural.Units.GlobalUnitSystem.Length.In,
                     mOnDXFVariable, new int[2], new[] { 53, 54 });
             }
             finally
@@ -544,7 +544,7 @@ namespace SteelFrameConnectionElements.Connector
                                         mTopAngleCleatInfo.LongLeg + mDivisionPlateInfo.Thickness / 2 -
                                         GetTopBoltLateralViewEdgeDistanceY());
                 mDxf.cdxfLeaderWithBoltInformation(-1, mLocation,
-                    2 * Units.GlobalUnitSystem.Length.In, 2 * Units.GlobalUnitSystem.Length.In, 0,
+                    2 * Bentley.Structural.Units.GlobalUnitSystem.Length.In, 2 * Bentley.Structural.Units.GlobalUnitSystem.Length.In, 0,
                     new TOnDxfVariablesBoltInfo(PonDxfVariablesForTopBoltsInfo));
             }
             finally
@@ -564,7 +564,7 @@ namespace SteelFrameConnectionElements.Connector
                                         -mBottomAngleCleatInfo.LongLeg - mDivisionPlateInfo.Thickness / 2 +
                                         GetBottomBoltLateralViewEdgeDistanceY());
                 mDxf.cdxfLeaderWithBoltInformation(-1, mLocation,
-                    -3 * Units.GlobalUnitSystem.Length.In, -3 * Units.GlobalUnitSystem.Length.In, 0,
+                    -3 * Bentley.Structural.Units.GlobalUnitSystem.Length.In, -3 * Bentley.Structural.Units.GlobalUnitSystem.Length.In, 0,
                     new TOnDxfVariablesBoltInfo(PonDxfVariablesForBottomBoltsInfo));
             }
             finally
@@ -584,7 +584,7 @@ namespace SteelFrameConnectionElements.Connector
                     mTopAngleCleatInfo.LongLeg + mDivisionPlateInfo.Thickness / 2 - GetTopBoltLateralViewEdgeDistanceY());
                 RDimensionValues horDim = new RDimensionValues(mDxf, -1,
                     mOrigin.x, mOrigin.y);
-                horDim.DrawInX(-GetTopBoltLateralViewEdgeDistanceX(), 2 * Units.GlobalUnitSystem.Length.In);
+                horDim.DrawInX(-GetTopBoltLateralViewEdgeDistanceX(), 2 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
             }
             finally
             {
@@ -606,7 +606,7 @@ namespace SteelFrameConnectionElements.Connector
                                       5,
                                       mOrigin,
                                       mHorizontalDim,
-                                      -2.5 * Units.GlobalUnitSystem.Length.In);
+                                      -2.5 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
             }
             finally
             {
@@ -622,7 +622,7 @@ namespace SteelFrameConnectionElements.Connector
                     -mBottomAngleCleatInfo.LongLeg - mDivisionPlateInfo.Thickness / 2);
                 RDimensionValues horizontalDim = new RDimensionValues(mDxf, -1,
                     mOrigin.x, mOrigin.y);
-                horizontalDim.DrawInX(-GetBottomBoltLateralViewEdgeDistanceX(), 2.5 * Units.GlobalUnitSystem.Length.In);
+                horizontalDim.DrawInX(-GetBottomBoltLateralViewEdgeDistanceX(), 2.5 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
             }
             finally
             {
@@ -643,7 +643,7 @@ namespace SteelFrameConnectionElements.Connector
                                       5,
                                       mOrigin,
                                       mHorizontalDim,
-                                      -2.5 * Units.GlobalUnitSystem.Length.In);
+                                      -2.5 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
             }
             finally
             {
@@ -666,7 +666,7 @@ namespace SteelFrameConnectionElements.Connector
                                       1,
                                       mOrigin,
                                       mVerticalDim,
-                                      -4.0 * Units.GlobalUnitSystem.Length.In);
+                                      -4.0 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
             }
             finally
             {
@@ -687,7 +687,7 @@ namespace SteelFrameConnectionElements.Connector
                                       1,
                                       mOrigin,
                                       mVerticalDim,
-                                      4.0 * Units.GlobalUnitSystem.Length.In);
+                                      4.0 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
 
             }
             finally
@@ -820,12 +820,12 @@ namespace SteelFrameConnectionElements.Connector
                 xyz mBottomRight = new xyz(mDivisionPlateInfo.Length / 2, -mDivisionPlateInfo.Width / 2);
                 RDimensionValues bottomDim = new RDimensionValues(mDxf, -1,
                     mBottomLeft.x, mBottomLeft.y);
-                bottomDim.DrawInX(mBottomRight.x - mBottomLeft.x, -4.0 * Units.GlobalUnitSystem.Length.In);
+                bottomDim.DrawInX(mBottomRight.x - mBottomLeft.x, -4.0 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
                 xyz mRightBottom = new xyz(mDivisionPlateInfo.Length / 2, -mDivisionPlateInfo.Width / 2);
                 xyz mRightTop = new xyz(mDivisionPlateInfo.Length / 2, mDivisionPlateInfo.Width / 2);
                 RDimensionValues rightDim = new RDimensionValues(mDxf, -1,
                     mRightBottom.x, mRightBottom.y);
-                rightDim.DrawInY(mRightTop.y - mRightBottom.y, -4.0 * Units.GlobalUnitSystem.Length.In);
+                rightDim.DrawInY(mRightTop.y - mRightBottom.y, -4.0 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
             }
             finally
             {
@@ -843,7 +843,7 @@ namespace SteelFrameConnectionElements.Connector
                 RDimensionValues horizontalDim = new RDimensionValues(mDxf, -1,
                     mOrigin.x,
                     mOrigin.y);
-                horizontalDim.DrawInX(GetConnectionBoltTopViewEdgeDistanceX(), -2.0 * Units.GlobalUnitSystem.Length.In);
+                horizontalDim.DrawInX(GetConnectionBoltTopViewEdgeDistanceX(), -2.0 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
 
             }
             finally
@@ -862,7 +862,7 @@ namespace SteelFrameConnectionElements.Connector
                 RDimensionValues horizontalDim = new RDimensionValues(mDxf, -1,
                     mOrigin.x,
                     mOrigin.y);
-                horizontalDim.DrawInY(GetConnectionBoltTopViewEdgeDistanceY(), -2.0 * Units.GlobalUnitSystem.Length.In);
+                horizontalDim.DrawInY(GetConnectionBoltTopViewEdgeDistanceY(), -2.0 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
             }
             finally
             {
@@ -886,7 +886,7 @@ namespace SteelFrameConnectionElements.Connector
                                       25,
                                       mOrigin,
                                       mHorizontalDim,
-                                      -3.5 * Units.GlobalUnitSystem.Length.In);
+                                      -3.5 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
             }
             finally
             {
@@ -910,7 +910,7 @@ namespace SteelFrameConnectionElements.Connector
                                       26,
                                       mOrigin,
                                       mHorizontalDim,
-                                      3.0 * Units.GlobalUnitSystem.Length.In);
+                                      3.0 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
             }
             finally
             {
@@ -929,7 +929,7 @@ namespace SteelFrameConnectionElements.Connector
                                         mTopAngleCleatInfo.ShortLeg + mTopAngleCleatInfo.Spacing / 2 -
                                         GetConnectionBoltTopViewEdgeDistanceY());
                 mDxf.cdxfLeaderWithBoltInformation(-1, mLocation,
-                    1 * Units.GlobalUnitSystem.Length.In, 4 * Units.GlobalUnitSystem.Length.In, 0,
+                    1 * Bentley.Structural.Units.GlobalUnitSystem.Length.In, 4 * Bentley.Structural.Units.GlobalUnitSystem.Length.In, 0,
                     new TOnDxfVariablesBoltInfo(PonDxfVariablesForConnectionBoltsInfo));
             }
             finally
@@ -949,7 +949,7 @@ namespace SteelFrameConnectionElements.Connector
                     mTopAngleCleatInfo.ShortLeg + mTopAngleCleatInfo.Spacing / 2);
                 RDimensionValues lengthDim = new RDimensionValues(mDxf, -1,
                     mLeft.x, mLeft.y);
-                lengthDim.DrawInX(mRight.x - mLeft.x, 6.0 * Units.GlobalUnitSystem.Length.In);
+                lengthDim.DrawInX(mRight.x - mLeft.x, 6.0 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
             }
             finally
             {

@@ -1268,19 +1268,19 @@ namespace SteelFrameConnectionElements.Members
 				switch (section.Shape)
 				{
 					case ConnectionDesignFramework.Database.SectionShapes.I:
-						return SteelFrameConnectionElements.Definitions.Elements.RSectionDimentionsInfo.CreateForI(section.Shape, section.d, section.bfTop, section.bfBot, section.tw, section.tfTop, section.tfBot, section.kTop, section.kBot);
+						return global::SteelFrameConnectionElements.Definitions.Elements.RSectionDimentionsInfo.CreateForI(section.Shape, section.d, section.bfTop, section.bfBot, section.tw, section.tfTop, section.tfBot, section.kTop, section.kBot);
 					case ConnectionDesignFramework.Database.SectionShapes.T:
-						return SteelFrameConnectionElements.Definitions.Elements.RSectionDimentionsInfo.CreateForT(section.Shape, section.d, section.bf, section.tw, section.tf, section.k);
+						return global::SteelFrameConnectionElements.Definitions.Elements.RSectionDimentionsInfo.CreateForT(section.Shape, section.d, section.bf, section.tw, section.tf, section.k);
 					case ConnectionDesignFramework.Database.SectionShapes.C:
 					case ConnectionDesignFramework.Database.SectionShapes.C:
-						return SteelFrameConnectionElements.Definitions.Elements.RSectionDimentionsInfo.CreateForC(section.Shape, section.d, section.bf, section.tw, section.tf);
+						return global::SteelFrameConnectionElements.Definitions.Elements.RSectionDimentionsInfo.CreateForC(section.Shape, section.d, section.bf, section.tw, section.tf);
 					case ConnectionDesignFramework.Database.SectionShapes.L:
 					case ConnectionDesignFramework.Database.SectionShapes.T2L:
-						return SteelFrameConnectionElements.Definitions.Elements.RSectionDimentionsInfo.CreateForL(section.Shape, section.a, section.b, section.T, section.k);
+						return global::SteelFrameConnectionElements.Definitions.Elements.RSectionDimentionsInfo.CreateForL(section.Shape, section.a, section.b, section.T, section.k);
 					case ConnectionDesignFramework.Database.SectionShapes.HSS_RECT:
-						return SteelFrameConnectionElements.Definitions.Elements.RSectionDimentionsInfo.CreateForHSSRec(section.Shape, section.a, section.b, section.T);
+						return global::SteelFrameConnectionElements.Definitions.Elements.RSectionDimentionsInfo.CreateForHSSRec(section.Shape, section.a, section.b, section.T);
 					case ConnectionDesignFramework.Database.SectionShapes.HSS_CIRC:
-						return SteelFrameConnectionElements.Definitions.Elements.RSectionDimentionsInfo.CreateForHSSCir(section.Shape, section.d, section.T);
+						return global::SteelFrameConnectionElements.Definitions.Elements.RSectionDimentionsInfo.CreateForHSSCir(section.Shape, section.d, section.T);
 					default:
 						return new global::SteelFrameConnectionElements.Definitions.Elements.RSectionDimentionsInfo(section.Shape, section.d, section.bf, section.bfTop, section.bfBot, section.tw, section.tf, section.tfTop, section.tfBot, section.k, section.kTop, section.kBot, section.a, section.b, section.T);
 				}

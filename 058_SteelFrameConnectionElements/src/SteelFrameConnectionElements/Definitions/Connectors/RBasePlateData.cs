@@ -19,8 +19,8 @@ namespace SteelFrameConnectionElements.Definitions.Connectors
         public double Thickness;
         public double ColumnCenterOffset;
 
-        public double BasePlateWeldSize { get { return SteelFrameConnectionElements.Plates.WeldTools.WeldDToWeldSize(BasePlateWeldD); } }
-        public double ColumnWeldSize { get { return SteelFrameConnectionElements.Plates.WeldTools.WeldDToWeldSize(ColumnWeldD); } }
+        public double BasePlateWeldSize { get { return global::SteelFrameConnectionElements.Plates.WeldTools.WeldDToWeldSize(BasePlateWeldD); } }
+        public double ColumnWeldSize { get { return global::SteelFrameConnectionElements.Plates.WeldTools.WeldDToWeldSize(ColumnWeldD); } }
 
         /// <summary>
         /// In degrees: 0 or 180 when connected to the column web, and 90 or -90 otherwise. The sign

@@ -1,0 +1,7 @@
+namespace ConnectionDesignFramework.Joint
+{
+    // Declared by package 1 so that the rest of 058 compiles; filled by package 4 (issue 17).
+    public abstract class StiffenerSupportBeamJoint : SteelFrameJoint
+    {
+    }
+}

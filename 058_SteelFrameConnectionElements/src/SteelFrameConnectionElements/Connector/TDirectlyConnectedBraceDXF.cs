@@ -1,0 +1,9 @@
+using SteelFrameConnectionElements.Members;
+
+namespace SteelFrameConnectionElements.Connector
+{
+    // Declared by package 1 so that the rest of 058 compiles; filled by package 3 (issue 16).
+    public abstract class TDirectlyConnectedBraceDXF : TDirectlyConnectedBrace
+    {
+    }
+}

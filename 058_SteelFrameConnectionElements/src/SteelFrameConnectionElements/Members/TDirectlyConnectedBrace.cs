@@ -1,0 +1,9 @@
+using SteelFrameConnectionElements.Connector;
+
+namespace SteelFrameConnectionElements.Members
+{
+    // Declared by package 1 so that the rest of 058 compiles; filled by package 3 (issue 16).
+    public abstract class TDirectlyConnectedBrace : TBraceDXF
+    {
+    }
+}
