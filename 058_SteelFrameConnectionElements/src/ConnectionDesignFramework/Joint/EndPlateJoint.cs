@@ -692,7 +692,7 @@ namespace ConnectionDesignFramework.Joint
 
                     break;
 
-                case SectionShapes.HSS_RECT:
+                case SectionShapes.HSS_CIRC:
                     switch (SupportPositionType)
                     {
                         case JointType.ColumnToBase:

@@ -103,7 +103,7 @@ namespace ConnectionDesignFramework.Joint
              GussetDimensionCalculationMethod savedManualGeometry = ManualGeometry;
             try
             {
-                ManualGeometry = GussetDimensionCalculationMethod.Automatic;
+                ManualGeometry = GussetDimensionCalculationMethod.BaseOnBolts;
                 // UpdateData must run before the loops below, because they copy lengths from the
                 // braces and those lengths have to be the freshly computed values.
                 UpdateData();

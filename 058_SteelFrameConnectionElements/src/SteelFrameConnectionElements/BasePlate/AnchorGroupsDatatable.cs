@@ -51,14 +51,14 @@ namespace SteelFrameConnectionElements.BasePlate
             switch (Index)
             {                
                 case 0:
-                    return new DesignDataColumm<int[]>(mTitles[Index], EColumnDataType.Int, GetIDColumn());
+                    return new DesignDataColumm<int[]>(mTitles[Index], EColumnDataType.Integer, GetIDColumn());
                 case 1:
                 case 2:
                 case 3:
                 case 4:
                     // Each inner array of Values needs at least four entries. mTitles needs five
                     // entries, including the title for the number column.
-                    return new DesignDataColumm<Quantity[]>(mTitles[Index], EColumnDataType.Length, GetQuantityColumn(Index));
+                    return new DesignDataColumm<Quantity[]>(mTitles[Index], EColumnDataType.Quantity, GetQuantityColumn(Index));
                 default:
                     break;
             }

@@ -26,7 +26,7 @@ namespace SteelFrameConnectionElements.BasePlate
                 case 0:
                     return new DesignDataColumm<string[]>(string.Empty, EColumnDataType.String, mName);
                 case 1:
-                    return new DesignDataColumm<Quantity[]>(string.Empty, EColumnDataType.Length, mValue);
+                    return new DesignDataColumm<Quantity[]>(string.Empty, EColumnDataType.Quantity, mValue);
                 default:                    
                     break;
             }

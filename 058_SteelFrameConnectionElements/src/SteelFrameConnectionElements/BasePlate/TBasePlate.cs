@@ -800,7 +800,7 @@ namespace SteelFrameConnectionElements.BasePlate
 					m_shearStiffenerGeometry.Height),
 				m_shearStiffenerGeometry.Orientation != BasePlateShearLugOrientation.BothDirections
 					? m_shearStiffenerGeometry.Orientation
-					: BasePlateShearLugOrientation.Transvers, View, OnDXFVariable);
+					: BasePlateShearLugOrientation.Transversal, View, OnDXFVariable);
 			drawer.Draw();
 		}
 

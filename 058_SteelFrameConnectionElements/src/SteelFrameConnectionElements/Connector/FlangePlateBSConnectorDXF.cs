@@ -811,7 +811,7 @@ namespace SteelFrameConnectionElements.Connector
 
 		private void DrawLateralViewInsidePlates(PlateDrawingInfo? insidePlate)
 		{
-			if(insidePlate.Value.CornerClipLocation != CornerClipType.None)
+			if(insidePlate.Value.CornerClipLocation != CornerClip.None)
 			{
 				m_dxf.cdxfGeneralPlateWithCornerTop(insidePlate.Value.Width * 2,
 													insidePlate.Value.Thickness,
@@ -1002,7 +1002,7 @@ namespace SteelFrameConnectionElements.Connector
 			{
 				if(insidePlate.HasValue)
 				{
-					if(m_insideTopPlate.Value.CornerClipLocation != CornerClipType.None)
+					if(m_insideTopPlate.Value.CornerClipLocation != CornerClip.None)
 					{
 						m_dxf.cdxfGeneralPlateWithCornerTop(insidePlate.Value.Length * 2,
 															insidePlate.Value.Thickness,
@@ -1023,7 +1023,7 @@ namespace SteelFrameConnectionElements.Connector
 			{
 				if(insidePlate.HasValue)
 				{
-					if(m_insideBottomPlate.Value.CornerClipLocation != CornerClipType.None)
+					if(m_insideBottomPlate.Value.CornerClipLocation != CornerClip.None)
 					{
 						m_dxf.cdxfGeneralPlateWithCornerTop(insidePlate.Value.Length * 2,
 															insidePlate.Value.Thickness,

@@ -262,7 +262,7 @@ namespace SteelFrameConnectionElements.Connector
                     rv = SupportPlate.Section.tw;
                     break;
                 case SectionShapes.HSS_RECT:
-                case SectionShapes.HSS_RECT:
+                case SectionShapes.HSS_CIRC:
                     rv = SupportPlate.Section.T;
                     break;
                 default:
@@ -1006,20 +1006,10 @@ namespace SteelFrameConnectionElements.Connector
                         this.FSupportPlate.h = R.b;
                     }
                     break;
-                case SectionShapes.HSS_RECT:
+                case SectionShapes.HSS_CIRC:
                     ConnectionDesignFramework.Database.Section S = FSupportPlate.Section;
                     this.FSupportPlate.tp = S.T;
                     this.FSupportPlate.b = S.d;
-                    this.FSupportPlate.h = this.FSupportPlate.b;
-                    break;
-                case SectionShapes.HSS_RECT:
-                    ConnectionDesignFramework.Database.Section T = FSupportPlate.Section;
-                    this.FSupportPlate.tp = T.T;
-                    this.FSupportPlate.b = T.a;
-                    // For a tube, the side facing the beam is a unless ShortSideOnBeam is set. The
-                    // plate is then made square on that side.
-                    if (FShortSideOnBeam)
-                        this.FSupportPlate.b = T.b;
                     this.FSupportPlate.h = this.FSupportPlate.b;
                     break;
                 case SectionShapes.C:
@@ -1135,7 +1125,7 @@ namespace SteelFrameConnectionElements.Connector
                 case SectionShapes.HSS_RECT:
                     rv = this.GetSupportSection().a;
                     break;
-                case SectionShapes.HSS_RECT:
+                case SectionShapes.HSS_CIRC:
                     rv = this.GetSupportSection().d;
                     break;
                 default:
@@ -1165,7 +1155,7 @@ namespace SteelFrameConnectionElements.Connector
                 case SectionShapes.HSS_RECT:
                     rv = this.GetSupportSection().b;
                     break;
-                case SectionShapes.HSS_RECT:
+                case SectionShapes.HSS_CIRC:
                     rv = this.GetSupportSection().d;
                     break;
                 default:
@@ -1199,7 +1189,7 @@ namespace SteelFrameConnectionElements.Connector
                     // orientation.
                     rv = this.FBeamPlate.L + Math.Max(R.a, R.b);
                     break;
-                case SectionShapes.HSS_RECT:
+                case SectionShapes.HSS_CIRC:
                     ConnectionDesignFramework.Database.Section S = this.FSupportPlate.Section;
                     rv = this.FBeamPlate.L + S.d;
                     break;

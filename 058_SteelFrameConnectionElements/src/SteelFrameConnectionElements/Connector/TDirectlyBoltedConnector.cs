@@ -147,8 +147,7 @@ namespace SteelFrameConnectionElements.Connector
 				case SectionShapes.HSS_RECT:
 					return System.Math.Max(1,(int)MathEx.Trunc(((BeamPlate.b-BeamPlate.Section.T
 						- FPlate.LeV - FPlate.Bolt.Diameter)/FPlate.SpaV)-MathEx.ZERO)+1);
-				case SectionShapes.HSS_RECT:
-				case SectionShapes.HSS_RECT:
+				case SectionShapes.I2C:
 					return System.Math.Max(1,(int)MathEx.Trunc(((BeamPlate.b-2*BeamPlate.Section.tf-2*FPlate.Bolt.Diameter)
 						/FPlate.SpaV)-MathEx.ZERO)+1);
 				case SectionShapes.I:

@@ -58,7 +58,7 @@ namespace SteelFrameConnectionElements.Connector
 						break;
 					}
 				
-				case ConnectionDesignFramework.Database.SectionShapes.HSS_RECT: 
+				case ConnectionDesignFramework.Database.SectionShapes.I2C: 
 					{
 						if (mExternalFlangeFaceWeldOnly)
 						{
@@ -94,7 +94,7 @@ namespace SteelFrameConnectionElements.Connector
 			switch (FColumnSection.Shape) {
 				
 				case ConnectionDesignFramework.Database.SectionShapes.I: 
-				case ConnectionDesignFramework.Database.SectionShapes.HSS_RECT: 
+				case ConnectionDesignFramework.Database.SectionShapes.I2C: 
 					{
 						// The leader end reaches at least half the plate width and at least 1.2 Bf
 						// from the centre, so the text stays clear of the column.
@@ -173,7 +173,7 @@ namespace SteelFrameConnectionElements.Connector
 			mDxf.Translate(-FWeldTransversalOffset, - FWeldLongitudinalOffset);
 
 			TWeldsGroupDimBaseDXF WeldDims = new TWeldsGroupDimBaseDXF(mDxf, FOnDXFVariable, OriginLeaders(), 3, 0, 37);
-			ArrayList Conditions = new ArrayList{ConnectionDesignFramework.Database.SectionShapes.I, ConnectionDesignFramework.Database.SectionShapes.HSS_RECT};
+			ArrayList Conditions = new ArrayList{ConnectionDesignFramework.Database.SectionShapes.I, ConnectionDesignFramework.Database.SectionShapes.I2C};
 			if (Conditions.Contains(FColumnSection.Shape))
 			{
 				WeldDims.AddAdittionalLeaders(AdditionalLeaders(mExternalFlangeFaceWeldOnly));

@@ -1272,7 +1272,6 @@ namespace SteelFrameConnectionElements.Members
 					case ConnectionDesignFramework.Database.SectionShapes.T:
 						return global::SteelFrameConnectionElements.Definitions.Elements.RSectionDimentionsInfo.CreateForT(section.Shape, section.d, section.bf, section.tw, section.tf, section.k);
 					case ConnectionDesignFramework.Database.SectionShapes.C:
-					case ConnectionDesignFramework.Database.SectionShapes.C:
 						return global::SteelFrameConnectionElements.Definitions.Elements.RSectionDimentionsInfo.CreateForC(section.Shape, section.d, section.bf, section.tw, section.tf);
 					case ConnectionDesignFramework.Database.SectionShapes.L:
 					case ConnectionDesignFramework.Database.SectionShapes.T2L:

@@ -1,7 +1,7 @@
 namespace SteelFrameConnectionElements.Definitions.Graphics
 {
     // Declared by package 1 so that the rest of 058 compiles; filled by package 2 (issue 15).
-    public static class DrawVariablesConstructors
+    public enum DrawVariablesConstructors
     {
     }
 }

@@ -97,7 +97,7 @@ namespace SteelFrameConnectionElements.Drawing.Bolts
             // thickness further out than the shank end.
             this.mDxf.Translate(-FAnchor.Length / 2.0, 0.0);
             this.mDxf.Translate(-FAnchor.NutThickness, 0.0);
-            if(FAnchor.HeadType == AnchorHeadTypes.HexHeavy || FAnchor.HeadType == AnchorHeadTypes.HeavySquare)
+            if(FAnchor.HeadType == AnchorHeadTypes.HeavyHexagonal || FAnchor.HeadType == AnchorHeadTypes.HeavySquare)
                 this.DrawSquareNut(0.0, 0.0, FAnchor.NutThickness);
             else
                 this.DrawNut(0.0, 0.0, FAnchor.NutThickness);
@@ -200,7 +200,7 @@ namespace SteelFrameConnectionElements.Drawing.Bolts
 
         protected override void DrawBoltHeadLateralView()
         {
-            if(FHeadView == BasePlateAnchorsHookOrientation.Lateral)
+            if(FHeadView == BasePlateAnchorsHookOrientation.Transversal)
                 this.DrawBoltHeadLateral();
             else
                 this.DrawBoltHeadFront();
@@ -208,7 +208,7 @@ namespace SteelFrameConnectionElements.Drawing.Bolts
 
         protected override void DrawBoltHeadFrontView()
         {
-            if (FHeadView == BasePlateAnchorsHookOrientation.Lateral) 
+            if (FHeadView == BasePlateAnchorsHookOrientation.Transversal) 
                 this.DrawBoltHeadFront();
             else
                 this.DrawBoltHeadLateral();
