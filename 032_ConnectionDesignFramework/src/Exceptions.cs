@@ -1,4 +1,3 @@
-using Bentley.SXPlatform.Core.Translation;
 using ConnectionDesignFramework.LanguageStrings;
 using System;
 using System.Runtime.CompilerServices;
@@ -116,5 +115,49 @@ namespace ConnectionDesignFramework.Framework
         public DatabaseCallbackException(COMException InnerException) : base(InnerException, Exceptions.DatabaseCallbackException) { }
 
         #endregion
+    }
+}
+
+namespace ConnectionDesignFramework
+{
+    /// <summary>
+    /// A report element written where the open paragraph does not allow it; the message names
+    /// the paragraph.
+    /// </summary>
+    public class UnexpectedReportElement : ConnectionDesignFrameworkException
+    {
+        public UnexpectedReportElement(string Paragraph) : base(Exceptions.UnexpectedReportElement, Paragraph) { }
+    }
+
+    /// <summary>
+    /// A report paragraph ended with none open; the message names the last paragraph closed.
+    /// </summary>
+    public class ReportBeginWithoutReportEnd : ConnectionDesignFrameworkException
+    {
+        public ReportBeginWithoutReportEnd(string Paragraph) : base(Exceptions.ReportBeginWithoutReportEnd, Paragraph) { }
+    }
+
+    /// <summary>
+    /// The critical capacity stack was pushed past its size or popped below its base.
+    /// </summary>
+    public class InvalidCriticalCapacityState : ConnectionDesignFrameworkException
+    {
+        public InvalidCriticalCapacityState() : base(Exceptions.InvalidCriticalCapacityState) { }
+    }
+
+    /// <summary>
+    /// Two capacities of a design have the same full name.
+    /// </summary>
+    public class DuplicatedCapacityExists : ConnectionDesignFrameworkException
+    {
+        public DuplicatedCapacityExists(string Capacity) : base(Exceptions.DuplicatedCapacityExists, Capacity) { }
+    }
+
+    /// <summary>
+    /// A duplicated capacity found while designing a connection of the named class.
+    /// </summary>
+    public class DuplicatedCapacityAtConnectionExist : ConnectionDesignFrameworkException
+    {
+        public DuplicatedCapacityAtConnectionExist(DuplicatedCapacityExists InnerException, string ConnectionClass) : base(InnerException, Exceptions.DuplicatedCapacityAtConnectionExist, ConnectionClass, InnerException.Message) { }
     }
 }

@@ -8,7 +8,7 @@ namespace ConnectionDesignFrameworkVM
   /// <summary>
   /// Base for zone view models; subclasses report whether any of their data is active.
   /// </summary>
-  public abstract class RegionZoneViewModel : NotifyObject , IZoneDataView
+  public abstract class RegionZoneViewModel : BaseViewModel , IZoneDataView
     {
     #region Data
 
@@ -26,7 +26,7 @@ namespace ConnectionDesignFrameworkVM
     /// </summary>
     public void NotifyPropertiesChanged()
       {
-      NotifyAnyPropertyChanged() ;
+      OnPropertyChanged(string.Empty) ;
       // Skipped when nothing is subscribed.
       if (DataValueChanged != null)
         DataValueChanged(this , new EventArgs()) ;
@@ -34,7 +34,7 @@ namespace ConnectionDesignFrameworkVM
 
     public void NotifyChange()
       {
-      NotifyAnyPropertyChanged() ;
+      OnPropertyChanged(string.Empty) ;
       }
 
     #endregion

@@ -1,10 +1,8 @@
 using Bentley.GeometryNET;
-using Bentley.SXPlatform.Core.Structs;
 using MathExtensions.XYZ;
 using System.Collections.Generic;
 using System.Linq;
 using _Dxf = Bentley.SXPlatform.Core.Drawing;
-using _GS = Bentley.SXPlatform.Core.Structs;
 namespace ConnectionGraphics
 {
     /// <summary>

@@ -29,12 +29,12 @@ namespace SteelConnectionElements
 		static Dictionary<string, BoltGrade> m_classesDictionary = new Dictionary<string, BoltGrade>(StringComparer.OrdinalIgnoreCase)
 		{
 			{ "class 4.6", BoltGrade.A307 },		//NA 
-			{ "class 4.8", BoltGrade.GradeC },		//NA
-			{ "class 5.6", BoltGrade.GradeTF1852 },	//NA
-			{ "class 5.8", BoltGrade.A325X },		//NA
-			{ "class 6.8", BoltGrade.Group1 },		//NA 
-			{ "class 8.8", BoltGrade.A325TC },		//NA 
-			{ "class 10.9", BoltGrade.A490TC }		//NA
+			{ "class 4.8", BoltGrade.CLASS_4_8 },		//NA
+			{ "class 5.6", BoltGrade.CLASS_5_6 },	//NA
+			{ "class 5.8", BoltGrade.CLASS_5_8 },		//NA
+			{ "class 6.8", BoltGrade.CLASS_6_8 },		//NA 
+			{ "class 8.8", BoltGrade.CLASS_8_8 },		//NA 
+			{ "class 10.9", BoltGrade.CLASS_10_9 }		//NA
 		};
 
 		#region Handle Angles
@@ -60,13 +60,13 @@ namespace SteelConnectionElements
 			Section section = m_database.Sections[name];
 			switch (section.Shape)
 			{
-				case SectionShapes.W:
-				case SectionShapes.Channel:
-				case SectionShapes.Hhs:
+				case SectionShapes.I:
+				case SectionShapes.C:
+				case SectionShapes.T:
 					return section.bf;
-				case SectionShapes.SingleAngle:
+				case SectionShapes.L:
 					return GetConnectedAngleLegLength(section, longLegAttached);
-				case SectionShapes.DoubleAngleLongLegsBackToBack:
+				case SectionShapes.T2L:
 					return 2 * GetConnectedAngleLegLength(section, longLegAttached);
 				default:
 					throw new ArgumentException();
@@ -93,7 +93,7 @@ namespace SteelConnectionElements
 			if (m_database.Sections[SectionName] == null)
 				return false;
 
-			return m_database.Sections[SectionName].Shape == SectionShapes.RectHss || m_database.Sections[SectionName].Shape == SectionShapes.HSS;
+			return m_database.Sections[SectionName].Shape == SectionShapes.HSS_CIRC || m_database.Sections[SectionName].Shape == SectionShapes.HSS_RECT;
 		}
 
 		protected bool IsAngleLessThan(double Angle, double MaxAngleLimit)
@@ -272,10 +272,10 @@ namespace SteelConnectionElements
 				return false;
 			var branch = m_database.Sections[branchSectionName];
 			var chord = m_database.Sections[chordSectionName];
-			// The branch must share the chord's shape, except that a RectHss branch is also
-			// accepted on an HSS chord.
+			// The branch must share the chord's shape, except that a round (HSS_CIRC) branch is also
+			// accepted on a rectangular (HSS_RECT) chord.
 			return branch.Shape == chord.Shape
-				|| chord.Shape == SectionShapes.HSS && branch.Shape == SectionShapes.RectHss; // true rectangular chord can not have a seam
+				|| chord.Shape == SectionShapes.HSS_RECT && branch.Shape == SectionShapes.HSS_CIRC; // true rectangular chord can not have a seam
 		}
 
 		/// <summary>
@@ -291,14 +291,14 @@ namespace SteelConnectionElements
 			var chord = m_database.Sections[chordSectionName];
 			// check whether main post section is HSSRND or HSSRECT
 			double chordDepth;
-			// Chord and branch must both be RectHss or HSS; any other shape throws instead of
+			// Chord and branch must both be HSS_CIRC or HSS_RECT; any other shape throws instead of
 			// returning false, so callers should check shapes first.
 			switch (chord.Shape)
 			{
-				case SectionShapes.RectHss:
+				case SectionShapes.HSS_CIRC:
 					chordDepth = chord.d; break;
-				case SectionShapes.HSS:
-					// For HSS the depth is leg a when rotated and b otherwise; RectHss always uses
+				case SectionShapes.HSS_RECT:
+					// For HSS_RECT the depth is leg a when rotated and b otherwise; HSS_CIRC always uses
 					// d.
 					chordDepth = chordRotated ? chord.a : chord.b; break;
 				default:
@@ -308,9 +308,9 @@ namespace SteelConnectionElements
 			double branchDepth;
 			switch (branch.Shape)
 			{
-				case SectionShapes.RectHss:
+				case SectionShapes.HSS_CIRC:
 					branchDepth = branch.d; break;
-				case SectionShapes.HSS:
+				case SectionShapes.HSS_RECT:
 					branchDepth = branchRotated ? branch.a : branch.b; break;
 				default:
 					throw new ArgumentException();

@@ -1,8 +1,6 @@
-using ConnectionDesignFramework.Description;
 using System;
 using System.Runtime.InteropServices;
 using ConnectionDesignFramework.Database;
-using ConnectionDesignFramework.Methodology;
 
 using Cnx = ConnectionDesignFramework;
 

@@ -255,7 +255,7 @@ namespace ConnectionDesignFramework.Assignment
           new ConnectionDesignData(results.Status, connection, ct.TemplateName));
 
         // Stops trying templates once the assigner reports the group is fully served.
-        if (assigner.TryAssign(connectionDesignData) == AssignmentResult.Complete)
+        if (assigner.TryAssign(connectionDesignData) == AssignerAction.Stop)
           break;
       }
 

@@ -2,7 +2,6 @@ using System;
 
 namespace ConnectionDesignFramework.Database
 {
-    using ConnectionDesignFramework.ClassLibrary;
 
     #region Base Classes
     /// <summary>

@@ -1,6 +1,5 @@
 namespace ConnectionDesignFramework.Database
 {
-    using UnitsApi;
     using System.Drawing.Design;
 
     // Implement database item (or article) Bolt and BoltList classes.

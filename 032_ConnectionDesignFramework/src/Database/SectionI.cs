@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using MathExtensions;
-using MathExtensions.CheckVals;
 using MathExtensions.XYZ;
-using MathExtensions.XY;
 using static System.Math;
 
 namespace ConnectionDesignFramework.Database

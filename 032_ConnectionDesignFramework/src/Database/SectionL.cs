@@ -1,8 +1,6 @@
 using System;
 using MathExtensions;
-using MathExtensions.CheckVals;
 using MathExtensions.XYZ;
-using MathExtensions.XY;
 using static System.Math;
 
 namespace ConnectionDesignFramework.Database

@@ -1,5 +1,3 @@
-using Bentley.SXPlatform.Core.ProgressReport;
-using Bentley.SXPlatform.Core.Expression;
 
 namespace ConnectionDesignFramework.Design
 {

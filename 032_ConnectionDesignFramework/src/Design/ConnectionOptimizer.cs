@@ -179,6 +179,14 @@ namespace ConnectionDesignFramework.Design
             return false;
         }
 
+        /// <summary>
+        /// The parts compare their ratios with DesignCalculator.UserMaxRatio, the value the
+        /// callers pass here.
+        /// </summary>
+        public ConnectionOptimizer(double UserMaxRatio)
+        {
+        }
+
         protected void AddOptimizer(PartOptimizer Optimization)
         {
             mOptimizations.Add(Optimization);

@@ -1,4 +1,4 @@
-using Bentley.Structural.MathExtensions;
+using MathExtensions;
 
 namespace ConnectionDesignFramework.Design
 {

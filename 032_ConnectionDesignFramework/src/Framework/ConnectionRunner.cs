@@ -355,7 +355,7 @@ namespace ConnectionDesignFramework.Framework
 			return null;
 		}
 
-		public IDesignResults Design(bool Optimize, bool References, IDesignReporterCallback DesignReporter)
+		public IDesignResults Design(bool Optimize, bool References, IDesignReporterCallback DesignReporter = null)
 		{
 			Joint _joint = Activator.CreateInstance(mConnectionClass.JointType) as Joint;
 			object _parameters = Activator.CreateInstance(mConnectionClass.DesignParametersType);

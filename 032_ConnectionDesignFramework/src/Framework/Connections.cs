@@ -330,7 +330,7 @@ namespace ConnectionDesignFramework.Framework
         public Guid ConnectionGuid(int Index)
         { return mGuids[Index]; }
 
-        public Registry.IConnectionClassData ClassData(Guid ID)
+        public IConnectionClassData ClassData(Guid ID)
         {
             return GetConnectionRunner(ID).ClassData;
         }
@@ -412,7 +412,7 @@ namespace ConnectionDesignFramework.Framework
         {
             // Bitmap output always renders diagram 0 in the bottom-right quadrant; ExportToDXF
             // takes a chosen index and centres it.
-            Bentley.SXPlatform.DesktopControls.Dxf.DXFDrawer lDxfDrawer = new Bentley.SXPlatform.DesktopControls.Dxf.DXFDrawer(Bentley.SXPlatform.DesktopControls.Dxf.GraphQuadrant.Bottom_Right);
+            Bentley.SXPlatform.DesktopControls.Dxf.DXFDrawer lDxfDrawer = new Bentley.SXPlatform.DesktopControls.Dxf.DXFDrawer(Bentley.SXPlatform.DesktopControls.Dxf.GraphQuadrant.QuadrantIV);
             RenderDxf(ID, lDxfDrawer, 0);
 
             Bentley.SXPlatform.DesktopControls.Drawing.DXFRendering lDxfRendering = new Bentley.SXPlatform.DesktopControls.Drawing.DXFRendering(lDxfDrawer, new ILayer[0], false, true);
@@ -422,7 +422,7 @@ namespace ConnectionDesignFramework.Framework
 
         public void ExportToDXF(Guid ID, int index, string fileName)
         {
-            Bentley.SXPlatform.DesktopControls.Dxf.DXFDrawer lDxfDrawer = new Bentley.SXPlatform.DesktopControls.Dxf.DXFDrawer(Bentley.SXPlatform.DesktopControls.Dxf.GraphQuadrant.Center);
+            Bentley.SXPlatform.DesktopControls.Dxf.DXFDrawer lDxfDrawer = new Bentley.SXPlatform.DesktopControls.Dxf.DXFDrawer(Bentley.SXPlatform.DesktopControls.Dxf.GraphQuadrant.QuadrantI);
             RenderDxf(ID, lDxfDrawer, index);
 
             Bentley.SXPlatform.DesktopControls.Drawing.DXFRendering lDxfRendering = new Bentley.SXPlatform.DesktopControls.Drawing.DXFRendering(lDxfDrawer, new ILayer[0], false, false);

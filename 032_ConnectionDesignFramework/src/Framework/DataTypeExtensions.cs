@@ -12,7 +12,7 @@ namespace ConnectionDesignFramework.Framework
       /// Names mostly match, except NonDimAngle, which maps to Angle. Any data type not listed
       /// throws, so a new platform value needs a case added here.
       /// </summary>
-      public static EDataTypeCOM ToDataTypeCOM( Bentley.SXPlatform.Core.DataType data )
+      public static EDataTypeCOM ToDataTypeCOM( this Bentley.SXPlatform.Core.DataType data )
       {
          switch( data )
          {
@@ -43,25 +43,25 @@ namespace ConnectionDesignFramework.Framework
             case Bentley.SXPlatform.Core.DataType.Moment_LargeLength:
                return EDataTypeCOM.Moment_LargeLength;
 
-            case Bentley.SXPlatform.Core.DataType.NonDimAngle:
+            case Bentley.SXPlatform.Core.DataType.Angle:
                return EDataTypeCOM.Angle;
 
-            case Bentley.SXPlatform.Core.DataType.PointLoad:
+            case Bentley.SXPlatform.Core.DataType.Force:
                return EDataTypeCOM.PointLoad;
 
             case Bentley.SXPlatform.Core.DataType.RotationStiffener:
                return EDataTypeCOM.RotationStiffener;
 
-            case Bentley.SXPlatform.Core.DataType.SmallArea:
+            case Bentley.SXPlatform.Core.DataType.Area:
                return EDataTypeCOM.SmallArea;
 
-            case Bentley.SXPlatform.Core.DataType.SmallLength:
+            case Bentley.SXPlatform.Core.DataType.Length:
                return EDataTypeCOM.SmallLength;
 
-            case Bentley.SXPlatform.Core.DataType.SmallLength3:
+            case Bentley.SXPlatform.Core.DataType.SectionModulus:
                return EDataTypeCOM.SmallLength3;
 
-            case Bentley.SXPlatform.Core.DataType.SmallLength4:
+            case Bentley.SXPlatform.Core.DataType.MomentOfInertia:
                return EDataTypeCOM.SmallLength4;
 
             case Bentley.SXPlatform.Core.DataType.SmallLength6:

@@ -1,5 +1,4 @@
 using System;
-using Bentley.Str.UnitsApi;
 using System.Runtime.InteropServices;
 
 namespace ConnectionDesignFramework.Framework

@@ -22,63 +22,63 @@ namespace ConnectionDesignFramework.Framework
          switch( units )
          {
             case EUnits.ton_m:
-               unitSystemSpec.Force = ForceUnit.ton;
-               unitSystemSpec.Length = LengthUnit.m;
+               unitSystemSpec.Force = ForceUnit.Tonne;
+               unitSystemSpec.Length = LengthUnit.Meter;
                break;
 
             case EUnits.kg_m:
-               unitSystemSpec.Force = ForceUnit.kg;
-               unitSystemSpec.Length = LengthUnit.m;
+               unitSystemSpec.Force = ForceUnit.Kilogram;
+               unitSystemSpec.Length = LengthUnit.Meter;
                break;
 
             case EUnits.ton_cm:
-               unitSystemSpec.Force = ForceUnit.ton;
-               unitSystemSpec.Length = LengthUnit.cm;
+               unitSystemSpec.Force = ForceUnit.Tonne;
+               unitSystemSpec.Length = LengthUnit.Centimeter;
                break;
 
             case EUnits.kg_cm:
-               unitSystemSpec.Force = ForceUnit.kg;
-               unitSystemSpec.Length = LengthUnit.cm;
+               unitSystemSpec.Force = ForceUnit.Kilogram;
+               unitSystemSpec.Length = LengthUnit.Centimeter;
                break;
 
             case EUnits.kip_ft:
-               unitSystemSpec.Force = ForceUnit.kip;
-               unitSystemSpec.Length = LengthUnit.ft;
+               unitSystemSpec.Force = ForceUnit.Kip;
+               unitSystemSpec.Length = LengthUnit.Foot;
                break;
 
             case EUnits.lb_ft:
-               unitSystemSpec.Force = ForceUnit.lb;
-               unitSystemSpec.Length = LengthUnit.ft;
+               unitSystemSpec.Force = ForceUnit.Pound;
+               unitSystemSpec.Length = LengthUnit.Foot;
                break;
 
             case EUnits.kip_in:
-               unitSystemSpec.Force = ForceUnit.kip;
-               unitSystemSpec.Length = LengthUnit.inch;
+               unitSystemSpec.Force = ForceUnit.Kip;
+               unitSystemSpec.Length = LengthUnit.Inch;
                break;
 
             case EUnits.lb_in:
-               unitSystemSpec.Force = ForceUnit.lb;
-               unitSystemSpec.Length = LengthUnit.inch;
+               unitSystemSpec.Force = ForceUnit.Pound;
+               unitSystemSpec.Length = LengthUnit.Inch;
                break;
 
             case EUnits.kN_m:
-               unitSystemSpec.Force = ForceUnit.KN;
-               unitSystemSpec.Length = LengthUnit.m;
+               unitSystemSpec.Force = ForceUnit.KiloNewton;
+               unitSystemSpec.Length = LengthUnit.Meter;
                break;
 
             case EUnits.N_m:
-               unitSystemSpec.Force = ForceUnit.N;
-               unitSystemSpec.Length = LengthUnit.m;
+               unitSystemSpec.Force = ForceUnit.Newton;
+               unitSystemSpec.Length = LengthUnit.Meter;
                break;
 
             case EUnits.kN_mm:
-               unitSystemSpec.Force = ForceUnit.KN;
-               unitSystemSpec.Length = LengthUnit.mm;
+               unitSystemSpec.Force = ForceUnit.KiloNewton;
+               unitSystemSpec.Length = LengthUnit.Millimeter;
                break;
 
             case EUnits.N_mm:
-               unitSystemSpec.Force = ForceUnit.N;
-               unitSystemSpec.Length = LengthUnit.mm;
+               unitSystemSpec.Force = ForceUnit.Newton;
+               unitSystemSpec.Length = LengthUnit.Millimeter;
                break;
             default:
                throw new Exception( "Unknown EUnits " + units );
@@ -91,11 +91,11 @@ namespace ConnectionDesignFramework.Framework
             case EUnits.kg_m:
             case EUnits.ton_cm:
             case EUnits.kg_cm:
-               unitSystemSpec.Mass = MassUnit.kilogram;
-               unitSystemSpec.TemperatureAbsolute = TemperatureAbsoluteUnit.C;
+               unitSystemSpec.Mass = MassUnit.Kilogram;
+               unitSystemSpec.TemperatureAbsolute = TemperatureAbsoluteUnit.Celsius;
                unitSystemSpec.TemperatureChange = TemperatureChangeUnit.Celsius;
-               unitSystemSpec.Angle = AngleUnit.rad;
-               unitSystemSpec.Time = TimeUnit.second;
+               unitSystemSpec.Angle = AngleUnit.Radian;
+               unitSystemSpec.Time = TimeUnit.Second;
                // The metric choices map to the ENGLISH family, which Units uses for ton per cm
                // distributed loads.
                unitSystem = UnitSystems.ENGLISH;
@@ -106,11 +106,11 @@ namespace ConnectionDesignFramework.Framework
             case EUnits.N_m:
             case EUnits.kN_mm:
             case EUnits.N_mm:
-               unitSystemSpec.Mass = MassUnit.kilogram;
-               unitSystemSpec.TemperatureAbsolute = TemperatureAbsoluteUnit.C;
+               unitSystemSpec.Mass = MassUnit.Kilogram;
+               unitSystemSpec.TemperatureAbsolute = TemperatureAbsoluteUnit.Celsius;
                unitSystemSpec.TemperatureChange = TemperatureChangeUnit.Celsius;
-               unitSystemSpec.Angle = AngleUnit.rad;
-               unitSystemSpec.Time = TimeUnit.second;
+               unitSystemSpec.Angle = AngleUnit.Radian;
+               unitSystemSpec.Time = TimeUnit.Second;
                unitSystem = UnitSystems.INTERNATIONALSYSTEM;
                break;
 
@@ -119,13 +119,13 @@ namespace ConnectionDesignFramework.Framework
             case EUnits.lb_ft:
             case EUnits.kip_in:
             case EUnits.lb_in:
-               // The American family uses slug for mass and Fahrenheit for temperature. Angle
+               // The American family uses pound for mass (027 has no slug) and Fahrenheit for temperature. Angle
                // stays in radians in every family.
-               unitSystemSpec.Mass = MassUnit.slug;
-               unitSystemSpec.TemperatureAbsolute = TemperatureAbsoluteUnit.F;
+               unitSystemSpec.Mass = MassUnit.Pound;
+               unitSystemSpec.TemperatureAbsolute = TemperatureAbsoluteUnit.Fahrenheit;
                unitSystemSpec.TemperatureChange = TemperatureChangeUnit.Fahrenheit;
-               unitSystemSpec.Angle = AngleUnit.rad;
-               unitSystemSpec.Time = TimeUnit.second;
+               unitSystemSpec.Angle = AngleUnit.Radian;
+               unitSystemSpec.Time = TimeUnit.Second;
                unitSystem = UnitSystems.AMERICAN;
                break;
 
@@ -141,64 +141,64 @@ namespace ConnectionDesignFramework.Framework
       public static EUnits From( UnitSystemSpec unitSystem )
       {
          // Metric
-         if( unitSystem.Force == ForceUnit.ton && unitSystem.Length == LengthUnit.m )
+         if( unitSystem.Force == ForceUnit.Tonne && unitSystem.Length == LengthUnit.Meter )
          {
             return EUnits.ton_m;
          }
 
-         if( unitSystem.Force == ForceUnit.kg && unitSystem.Length == LengthUnit.m )
+         if( unitSystem.Force == ForceUnit.Kilogram && unitSystem.Length == LengthUnit.Meter )
          {
             return EUnits.kg_m;
          }
 
-         if( unitSystem.Force == ForceUnit.ton && unitSystem.Length == LengthUnit.cm )
+         if( unitSystem.Force == ForceUnit.Tonne && unitSystem.Length == LengthUnit.Centimeter )
          {
             return EUnits.ton_cm;
          }
 
-         if( unitSystem.Force == ForceUnit.kg && unitSystem.Length == LengthUnit.cm )
+         if( unitSystem.Force == ForceUnit.Kilogram && unitSystem.Length == LengthUnit.Centimeter )
          {
             return EUnits.kg_cm;
          }
 
          // American
-         if( unitSystem.Force == ForceUnit.kip && unitSystem.Length == LengthUnit.ft )
+         if( unitSystem.Force == ForceUnit.Kip && unitSystem.Length == LengthUnit.Foot )
          {
             return EUnits.kip_ft;
          }
 
-         if( unitSystem.Force == ForceUnit.lb && unitSystem.Length == LengthUnit.ft )
+         if( unitSystem.Force == ForceUnit.Pound && unitSystem.Length == LengthUnit.Foot )
          {
             return EUnits.lb_ft;
          }
 
-         if( unitSystem.Force == ForceUnit.kip && unitSystem.Length == LengthUnit.inch )
+         if( unitSystem.Force == ForceUnit.Kip && unitSystem.Length == LengthUnit.Inch )
          {
             return EUnits.kip_in;
          }
 
-         if( unitSystem.Force == ForceUnit.lb && unitSystem.Length == LengthUnit.inch )
+         if( unitSystem.Force == ForceUnit.Pound && unitSystem.Length == LengthUnit.Inch )
          {
             return EUnits.lb_in;
          }
 
          // International
-         if( unitSystem.Force == ForceUnit.KN && unitSystem.Length == LengthUnit.m )
+         if( unitSystem.Force == ForceUnit.KiloNewton && unitSystem.Length == LengthUnit.Meter )
          {
             return EUnits.kN_m;
          }
 
-         if( unitSystem.Force == ForceUnit.N && unitSystem.Length == LengthUnit.m )
+         if( unitSystem.Force == ForceUnit.Newton && unitSystem.Length == LengthUnit.Meter )
          {
             return EUnits.N_m;
          }
 
-         if( unitSystem.Force == ForceUnit.KN && unitSystem.Length == LengthUnit.mm )
+         if( unitSystem.Force == ForceUnit.KiloNewton && unitSystem.Length == LengthUnit.Millimeter )
          {
             return EUnits.kN_mm;
          }
 
-         if( unitSystem.Force == ForceUnit.N && unitSystem.Length == LengthUnit.mm )
+         if( unitSystem.Force == ForceUnit.Newton && unitSystem.Length == LengthUnit.Millimeter )
          {
             return EUnits.N_mm;
          }

@@ -46,19 +46,19 @@ namespace ConnectionDesignFramework.Framework
                case UnitSystems.AMERICAN:
                   {
                      // Distributed loads show in kip per inch with 4 decimals.
-                     BaseUnitSystem.SetDataType( DataType.DistributedLoad, Quantity.FromF_PER_L( 0.0, ForceUnit.kip, LengthUnit.inch ), 4, true );
+                     BaseUnitSystem.SetDataType( DataType.DistributedLoad, Quantity.FromF_PER_L( 0.0, ForceUnit.Kip, LengthUnit.Inch ), 4, true );
                      break;
                   }
                case UnitSystems.ENGLISH:
                   {
                      // The metric family shows distributed loads in ton per cm.
-                     BaseUnitSystem.SetDataType( DataType.DistributedLoad, Quantity.FromF_PER_L( 0.0, ForceUnit.ton, LengthUnit.cm ), 4, true );
+                     BaseUnitSystem.SetDataType( DataType.DistributedLoad, Quantity.FromF_PER_L( 0.0, ForceUnit.Tonne, LengthUnit.Centimeter ), 4, true );
                      break;
                   }
                case UnitSystems.INTERNATIONALSYSTEM:
                   {
                      // The international family shows distributed loads in kN per mm.
-                     BaseUnitSystem.SetDataType( DataType.DistributedLoad, Quantity.FromF_PER_L( 0.0, ForceUnit.KN, LengthUnit.mm ), 4, true );
+                     BaseUnitSystem.SetDataType( DataType.DistributedLoad, Quantity.FromF_PER_L( 0.0, ForceUnit.KiloNewton, LengthUnit.Millimeter ), 4, true );
                      break;
                   }
                default:

@@ -1,4 +1,3 @@
-using Bentley.SXPlatform.Core.Translation;
 
 namespace ConnectionDesignFramework.LanguageStrings
 {

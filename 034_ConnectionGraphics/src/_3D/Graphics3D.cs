@@ -1,19 +1,18 @@
 using Bentley.GeometryNET;
 using Bentley.SXPlatform.Core.Drawing;
 using MathExtensions.XYZ;
-using _GS = Bentley.SXPlatform.Core.Structs;
 using _Ds = Bentley.SXPlatform.Core.Drawing;
 using ConnectionDesignFramework.Drawing;
 
 using CDF = ConnectionDesignFramework;
-using Bentley.SXPlatform.Core.Structs;
 
 namespace ConnectionGraphics._3D
 {
     /// <summary>
-    /// Draws connection parts through the drawing core, with an optional see-through material.
+    /// Draws connection parts through the drawing core, with an optional see-through material;
+    /// as the framework's 3D callback it places them (angles in degrees).
     /// </summary>
-    public class Graphics3D : IGraphics3D
+    public class Graphics3D : IGraphics3D, IDrawing3DCallback
     {
         /// <summary>
         /// Half-opaque alpha, used for every material while Transparent is set.
@@ -39,6 +38,31 @@ namespace ConnectionGraphics._3D
         public void Translate(double x, double y, double z)
         {
             m_gc.Translate(DPoint3d.FromXYZ(x, y, z));
+        }
+
+        public void Translate(double x, double y)
+        {
+            Translate(x, y, 0);
+        }
+
+        public void Translate(Ixyz p)
+        {
+            Translate(p.x, p.y, p.z);
+        }
+
+        public void RotateAboutX(double angleDeg)
+        {
+            m_gc.Rotate(DVector3d.UnitX, angleDeg);
+        }
+
+        public void RotateAboutY(double angleDeg)
+        {
+            m_gc.Rotate(DVector3d.UnitY, angleDeg);
+        }
+
+        public void RotateAboutZ(double angleDeg)
+        {
+            m_gc.Rotate(DVector3d.UnitZ, angleDeg);
         }
 
         /// <summary>

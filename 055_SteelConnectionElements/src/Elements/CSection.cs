@@ -93,30 +93,30 @@ namespace SteelConnectionElements.Elements
 
                 switch (FShape)
                 {
-                    case SectionShapes.AISCIShape:
+                    case SectionShapes.I:
                         Return = "I";
                         break;
                     // The channel shape maps to "L" and the C-shape maps to "C", so these two
                     // cases are distinct.
-                    case SectionShapes.AISCChannel:
+                    case SectionShapes.L:
                         Return = "L";
                         break;
-                    case SectionShapes.AISCCShape:
+                    case SectionShapes.C:
                         Return = "C";
                         break;
-                    case SectionShapes.AISCTShape:
+                    case SectionShapes.T:
                         Return = "T";
                         break;
-                    case SectionShapes.AISCIShapeToChannel:
+                    case SectionShapes.I2C:
                         Return = "I2C";
                         break;
-                    case SectionShapes.AISCTShapeToAngle:
+                    case SectionShapes.T2L:
                         Return = "T2L";
                         break;
-                    case SectionShapes.AISCRectHSS:
+                    case SectionShapes.HSS_RECT:
                         Return = "HR";
                         break;
-                    case SectionShapes.AISCRoundHSS:
+                    case SectionShapes.HSS_CIRC:
                         Return = "HC";
                         break;
                     default:

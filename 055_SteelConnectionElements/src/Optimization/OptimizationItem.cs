@@ -1,4 +1,5 @@
 using System;
+using ConnectionDesignFramework;
 using ConnectionDesignFramework.Design;
 
 namespace SteelConnectionElements.Optimization

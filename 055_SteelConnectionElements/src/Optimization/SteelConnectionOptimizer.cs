@@ -44,11 +44,8 @@ namespace SteelConnectionElements.Optimization
         {
             double minDim, maxDim, stepDim;
 
-            // All three inch-based units share the same inch values; any other unit falls through
-            // to millimetre values.
-            if (GlobalUnitSystem.UnitSystem.Length.Unit == LengthUnit.In ||
-                GlobalUnitSystem.UnitSystem.Length.Unit == LengthUnit.In1 ||
-                GlobalUnitSystem.UnitSystem.Length.Unit == LengthUnit.In16)
+            // Inches take inch values; any other unit falls through to millimetre values.
+            if (GlobalUnitSystem.UnitSystem.Length.Unit == LengthUnit.Inch)
             {
                 // With an inch unit the step is 0.0625 in, which is one sixteenth of an inch.
                 minDim  = 2 * GlobalUnitSystem.Length.In;

@@ -3,9 +3,7 @@ using System.Runtime.InteropServices;
 using Cnx = ConnectionDesignFramework;
 using Rep = ConnectionDesignFramework.Reports;
 using ConnectionDesignFramework.Database;
-using ConnectionDesignFramework.Methodology;
 using Bentley.Structural.Units;
-using Unit = Bentley.Structural.Units.Unit;
 
 namespace SteelConnectionElements.Reports
 {
