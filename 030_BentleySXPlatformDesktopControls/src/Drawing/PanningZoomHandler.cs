@@ -46,7 +46,7 @@ class PanningZoomHandler
 
         }
 
-    Geometry updaterClipGeometry = new RectangleGeometry(boundsZoomRect);
+    System.Windows.Media.Geometry updaterClipGeometry = new RectangleGeometry(boundsZoomRect);
     // Frozen so the clip geometry cannot be changed after it is assigned.
     updaterClipGeometry.Freeze();
 

@@ -1,3 +1,4 @@
+using System;
 using System.Windows;
 using System.Windows.Media;
 using MathExtensions.XYZ;
@@ -41,6 +42,25 @@ namespace Bentley.SXPlatform.DesktopControls.Drawing
         DrawingGroup DrawingGroupSource { get; }
         DrawingGroup Drawing { get; }
         DrawingImage Image { get; }
+    }
+
+    /// <summary>
+    /// Collects primitives and texts, then renders them fitted to a canvas.
+    /// </summary>
+    public interface IGraphicsDrawer : IDisposable
+    {
+        void Line(xyz p1, xyz p2, PenAttributes attributes);
+        void LineLoop(xyz[] points, PenAttributes attributes);
+        void LineStrip(xyz[] points, PenAttributes attributes);
+        void Circumference(xyz point, double radius, PenAttributes attributes);
+        void Arc(xyz startPoint, xyz endPoint, double radiusX, double radiusY, bool isLargeArc, double rotationAngle, PenAttributes attributes);
+        void Circle(xyz point, double radius, PenAttributes attributes);
+        void Point(xyz position, PenAttributes attributes);
+        void Polygon(xyz[] points, PenAttributes attributes);
+        void Quad(xyz[] points, PenAttributes attributes);
+        void Text(TextAttributes attributes);
+        DrawingResults Draw(double canvasWidth, double canvasHeight, double canvasZoom);
+        void SaveBitmapToFile(string fileName, int width, int height);
     }
 
     /// <summary>

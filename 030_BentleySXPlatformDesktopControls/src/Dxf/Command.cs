@@ -5,7 +5,6 @@ using Bentley.GeometryNET;
 using Bentley.SXPlatform.Core;
 using Bentley.SXPlatform.Core.Drawing;
 using Bentley.SXPlatform.DesktopControls.Drawing;
-using Bentley.SXPlatform.DesktopControls.Layout;
 using MathExtensions;
 using Math = System.Math;
 using xyz = MathExtensions.XYZ.xyz;
@@ -88,7 +87,7 @@ namespace Bentley.SXPlatform.DesktopControls.Dxf
         private double GetVertexOffsetPointX(TVertex v)
         {
             var offset = 0.0;
-            if (m_Mode == Element.Arrow || m_Mode == Element.Circle || m_Mode == Element.Ellipse)
+            if (m_Mode == Element.ArrowArc || m_Mode == Element.Circle || m_Mode == Element.Ellipse)
             {
                 offset = v.Radius;
             }
@@ -102,7 +101,7 @@ namespace Bentley.SXPlatform.DesktopControls.Dxf
         private double GetVertexOffsetPointY(TVertex v)
         {
             var offset = 0.0;
-            if (m_Mode == Element.Arrow || m_Mode == Element.Circle)
+            if (m_Mode == Element.ArrowArc || m_Mode == Element.Circle)
             {
                 offset = v.Radius;
             }

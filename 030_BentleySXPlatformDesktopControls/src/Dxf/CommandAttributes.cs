@@ -1,6 +1,5 @@
 using Bentley.GeometryNET;
 using Bentley.SXPlatform.Core.Drawing;
-using Bentley.SXPlatform.DesktopControls.Layout;
 
 namespace Bentley.SXPlatform.DesktopControls.Dxf
 {

@@ -776,23 +776,23 @@ namespace Bentley.SXPlatform.DesktopControls.Dxf
             // drawer for that mode expects.
             switch (m_CommandList.CurrentCommandMode)
             {
-                case Element.ABS_MODE_DIMENSION:
+                case Element.Dimension:
                 {
                     tVertex = new TDimVertex(localLocation, globalLocation, GetTexts(), GetVertexAttributes());
                     break;
                 }
-                case Element.ABS_MODE_CIRCLE_OUTLINE:
-                case Element.ABS_MODE_CIRCLE_SOLID:
+                case Element.Circle:
+                case Element.SolidCircle:
                 {
                     tVertex = new TCircleVertex(localLocation, globalLocation, GetTexts(), GetVertexAttributes());
                     break;
                 }
-                case Element.ABS_MODE_ARC:
+                case Element.Arc:
                 {
                     tVertex = new TArcVertex(localLocation, globalLocation, GetTexts(), GetVertexAttributes());
                     break;
                 }
-                case Element.ABS_MODE_ARROW_ARC:
+                case Element.ArrowArc:
                 {
                     tVertex = new TArrowArcVertex(localLocation, globalLocation, GetTexts(), GetVertexAttributes());
                     break;

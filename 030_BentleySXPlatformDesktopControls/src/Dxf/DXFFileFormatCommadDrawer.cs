@@ -7,7 +7,6 @@ namespace Bentley.SXPlatform.DesktopControls.Dxf
     using MathExtensions.XYZ;
     using DesktopControls.Dxf;
     using MathExtensions;
-    using Utility;
 
     using Bentley.SXPlatform.Core.Drawing;
 
@@ -160,7 +159,7 @@ namespace Bentley.SXPlatform.DesktopControls.Dxf
         protected override void DrawSolid()
         {
             // A solid is exported as a closed outline of lines, not as a filled entity.
-            DrawLeaderLines(Element.Polygon);
+            DrawLeaderLines(Element.LineLoop);
         }
 
         protected override void DrawDimension(TVertex p1, TVertex p2)
@@ -495,7 +494,7 @@ namespace Bentley.SXPlatform.DesktopControls.Dxf
 
             switch (option)
             {
-                case Element.Pair:
+                case Element.Lines:
                     // In pair mode an odd trailing point has no partner and is skipped. Example: 5
                     // points give 2 lines.
                     for (int j = 0; j < locationCount / 2; j++)
@@ -503,7 +502,7 @@ namespace Bentley.SXPlatform.DesktopControls.Dxf
                         WriteLine(locations[j * 2], locations[j * 2 + 1], m_Command.VertexColor);
                     }
                     break;
-                case Element.Polygon:
+                case Element.LineLoop:
                     // The last edge wraps back to the first point, so n points give n lines and
                     // the outline is closed.
                     for (int j = 0; j < locationCount; j++)
@@ -518,7 +517,7 @@ namespace Bentley.SXPlatform.DesktopControls.Dxf
                         }
                     }
                     break;
-                case Element.PLine:  //Polyline,
+                case Element.LineStrip:  //Polyline,
                     // An open polyline gives n - 1 segments, with no closing edge.
                     for (int j = 0; j <= locationCount - 2; j++)
                     {

@@ -153,14 +153,14 @@ namespace Bentley.SXPlatform.DesktopControls.Dxf
         }
 
         /// <summary>
-        /// Thick maps to 2.0. Every other width, including Normal, maps to 1.0.
+        /// Heavy maps to 2.0. Every other width, including Default, maps to 1.0.
         /// </summary>
         double LineWidthAsDxfValue(LineWidth lineWidth)
         {
             switch (lineWidth)
             {
-                case LineWidth.Thick: return 2.00;
-                case LineWidth.Normal:
+                case LineWidth.Heavy: return 2.00;
+                case LineWidth.Default:
                 default: return 1.00;
             }
         }
@@ -803,7 +803,10 @@ namespace Bentley.SXPlatform.DesktopControls.Dxf
         /// </summary>
         void StringSaveToFile(string fileName, string value)
         {
-            StreamWriter sr = new StreamWriter(fileName, false, Encoding.Default);
+            // The system's default code page; where that is UTF-8 (Mono in a UTF-8 locale) it is
+            // written without the byte order mark, which a DXF file does not begin with.
+            Encoding encoding = Encoding.Default.CodePage == Encoding.UTF8.CodePage ? new UTF8Encoding(false) : Encoding.Default;
+            StreamWriter sr = new StreamWriter(fileName, false, encoding);
             sr.Write(value);
             sr.Close();
         }

@@ -133,7 +133,7 @@ namespace Bentley.SXPlatform.DesktopControls.Dxf
         return;
       }
       // The leader is one connected strip. The arrow points at the last vertex.
-      DrawLeaderLines(Element.GL_LINE_STRIP);
+      DrawLeaderLines(Element.LineStrip);
       DrawLeaderArrowHeadEx(vertexes[vertexes.Length - 2], vertexes[vertexes.Length - 1]);
     }
 
@@ -166,7 +166,7 @@ namespace Bentley.SXPlatform.DesktopControls.Dxf
       // Element values other than these three draw nothing.
       switch (option)
       {
-        case Element.GL_LINE:
+        case Element.Lines:
               // Points pair up as (0,1), (2,3) and so on. An odd trailing point is dropped, so 5
               // points give 2 lines.
               for (int i = 0; i < locations.Length / 2; i++)
@@ -174,10 +174,10 @@ namespace Bentley.SXPlatform.DesktopControls.Dxf
                 m_GfxLibrary.gfxLine(locations[i * 2], locations[i * 2 + 1], GetPenAttributes());
               }
               break;
-        case Element.GL_LINE_LOOP:
+        case Element.LineLoop:
               m_GfxLibrary.gfxLineLoop(locations, GetPenAttributes());
               break;
-        case Element.GL_LINE_STRIP:
+        case Element.LineStrip:
               m_GfxLibrary.gfxLineStrip(locations, GetPenAttributes());
               break;
       }

@@ -18,7 +18,7 @@ namespace Bentley.SXPlatform.DesktopControls.Dxf
 
         public void Line(xyz p1, xyz p2)
         {
-            m_DxfDrawer.Begin(Element.GL_LINE);
+            m_DxfDrawer.Begin(Element.Lines);
             m_DxfDrawer.Vertex(p1.x, p1.y);
             m_DxfDrawer.Vertex(p2.x, p2.y);
             m_DxfDrawer.End();
@@ -26,7 +26,7 @@ namespace Bentley.SXPlatform.DesktopControls.Dxf
 
         public void LineLoop(xyz[] points)
         {
-            m_DxfDrawer.Begin(Element.GL_LINE_LOOP);
+            m_DxfDrawer.Begin(Element.LineLoop);
             foreach (var point in points)
             {
                 m_DxfDrawer.Vertex(point.x, point.y);
@@ -36,7 +36,7 @@ namespace Bentley.SXPlatform.DesktopControls.Dxf
 
         public void Polygon(xyz[] points)
         {
-            m_DxfDrawer.Begin(Element.GL_POLYGON);
+            m_DxfDrawer.Begin(Element.SolidPolygon);
             foreach (var point in points)
             {
                 m_DxfDrawer.Vertex(point.x, point.y);
@@ -56,7 +56,7 @@ namespace Bentley.SXPlatform.DesktopControls.Dxf
         /// </summary>
         public void Circumference(double radius)
         {
-            m_DxfDrawer.Begin(Element.GL_CIRCLES);
+            m_DxfDrawer.Begin(Element.Circle);
             m_DxfDrawer.Radius(radius);
             m_DxfDrawer.Vertex(0, 0);
             m_DxfDrawer.End();
@@ -65,7 +65,7 @@ namespace Bentley.SXPlatform.DesktopControls.Dxf
         public void Circle(double radius)
         {
             // This is the same sequence as Circumference but as a solid circle element.
-            m_DxfDrawer.Begin(Element.GL_SOLID_CIRCLES);
+            m_DxfDrawer.Begin(Element.SolidCircle);
             m_DxfDrawer.Radius(radius);
             m_DxfDrawer.Vertex(0, 0);
             m_DxfDrawer.End();
@@ -129,7 +129,7 @@ namespace Bentley.SXPlatform.DesktopControls.Dxf
         {
             // The only position given is the origin, so text placement has to come from Translate
             // and Rotate.
-            m_DxfDrawer.Begin(Element.GL_TEXT);
+            m_DxfDrawer.Begin(Element.Text);
             m_DxfDrawer.Text(text);
             m_DxfDrawer.Vertex(0, 0);
             m_DxfDrawer.End();

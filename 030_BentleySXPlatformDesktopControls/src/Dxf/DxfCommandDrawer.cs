@@ -284,47 +284,47 @@ namespace Bentley.SXPlatform.DesktopControls.Dxf
         {
             switch (m_Command.Mode)
             {
-                // Vertex, ellipse-outline and star modes are all drawn as line sequences; the mode
+                // Line pairs, open strips and closed loops are all drawn as line sequences; the mode
                 // is passed on to DrawLines.
-                case Element.ABS_MODE_VTX: // MODE VERTEX WITH LINES
-                case Element.ABS_MODE_ELLIPSE_OUTLINE:     
-                case Element.ABS_MODE_STAR_SHAPE:
+                case Element.LineStrip: // MODE VERTEX WITH LINES
+                case Element.LineLoop:
+                case Element.Lines:
                     DrawLeaderLines(m_Command.Mode);
                     break;
 
-                case Element.ABS_MODE_POINT:
+                case Element.Points:
                     DrawVertexesPoints();
                     break;
 
-                case Element.ABS_MODE_TEXT:
+                case Element.Text:
                     DrawText();
                     break;
 
-                case Element.ABS_MODE_LEADERLINE:
+                case Element.Leader:
                     DrawLeader();
                     break;
 
-                case Element.ABS_MODE_ARC:
+                case Element.Arc:
                     DrawArcs();
                     break;
 
-                case Element.ABS_MODE_CIRCLE_OUTLINE:
+                case Element.Circle:
                     DrawCircles();
                     break;
 
-                case Element.ABS_MODE_SOLID_SHAPE:
+                case Element.SolidPolygon:
                     DrawSolid();
                     break;
 
-                case Element.ABS_MODE_CIRCLE_SOLID:
+                case Element.SolidCircle:
                     DrawSolidCircles();
                     break;
 
-                case Element.ABS_MODE_DIMENSION:
+                case Element.Dimension:
                     DrawVertexesDimimensions();
                     break;
 
-                case Element.ABS_MODE_ARROW_ARC:
+                case Element.ArrowArc:
                     DrawVertexesArrowArcs();
                     break;
             }

@@ -36,10 +36,12 @@ namespace  Bentley.SXPlatform.DesktopControls.Dxf
     #region CONSTRUCTORS
     public Matrixes()
     {
-      m_Rotation = new Matrix();
-      m_Scale = new Matrix();
-      m_Translation = new Matrix();
-      m_All = new Matrix();
+      // Matrix.Identity rather than new Matrix(): Mono's WindowsBase gives a zero matrix for the
+      // latter.
+      m_Rotation = Matrix.Identity;
+      m_Scale = Matrix.Identity;
+      m_Translation = Matrix.Identity;
+      m_All = Matrix.Identity;
     }
     #endregion
 

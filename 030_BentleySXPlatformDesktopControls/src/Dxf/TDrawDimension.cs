@@ -102,7 +102,7 @@ namespace Bentley.SXPlatform.DesktopControls.Dxf
         /// </summary>
         private VerticalTextAlignment VerticalFlipOnTextAlignment(VerticalTextAlignment alignment)
         {
-            if (m_GraphQuadrant == GraphQuadrant.Include) return alignment;
+            if (m_GraphQuadrant == GraphQuadrant.QuadrantI) return alignment;
             switch (alignment)
             {
                 case VerticalTextAlignment.Top:
@@ -143,7 +143,7 @@ namespace Bentley.SXPlatform.DesktopControls.Dxf
             // goes above or below depending on the span's X sense times the dimension direction.
             if (Math.Abs(distancePercentInY) > PERCENT_TEXT_IN)
             {
-                v_Just = VerticalTextAlignment.Middle;
+                v_Just = VerticalTextAlignment.Center;
             }
             else if (distancePercentInX * GetDimDirection() > MathEx.ZERO)
             {
@@ -164,7 +164,7 @@ namespace Bentley.SXPlatform.DesktopControls.Dxf
             // On a mostly horizontal span the aside text is centered vertically on the line end.
             if (Math.Abs(distancePercentInY) < PERCENT_TEXT_IN)
             {
-                v_Just = VerticalTextAlignment.Middle;
+                v_Just = VerticalTextAlignment.Center;
             }
             else if (distancePercentInY > MathEx.ZERO)
             {
@@ -306,7 +306,7 @@ namespace Bentley.SXPlatform.DesktopControls.Dxf
                 case VerticalTextAlignment.Top:
                     v_DY = GetTextHeightOfCommand();
                     break;
-                case VerticalTextAlignment.Middle:
+                case VerticalTextAlignment.Center:
                     // For middle alignment the height is added on the side of the anchor relative
                     // to Y = 0.
                     v_DY = (p1.y > MathEx.ZERO) ? GetTextHeightOfCommand() : -GetTextHeightOfCommand();
@@ -391,7 +391,7 @@ namespace Bentley.SXPlatform.DesktopControls.Dxf
                 return;
             }
 
-            RaiseDrawLinesEvent(positionList, Core.Drawing.Element.TopDim);
+            RaiseDrawLinesEvent(positionList, Core.Drawing.Element.Lines);
         }
 
         private void DrawTopLinesForTextInSide(double distancePercentInX)
@@ -415,11 +415,11 @@ namespace Bentley.SXPlatform.DesktopControls.Dxf
             // GetDimTextID picks when both have it.
             if (m_V2.Texts.Count == 0)
             {
-                DrawDimText(m_V1, text, textID, v_Position, HorizontalTextAlignment.Center, VerticalTextAlignment.Middle);
+                DrawDimText(m_V1, text, textID, v_Position, HorizontalTextAlignment.Center, VerticalTextAlignment.Center);
             }
             else
             {
-                DrawDimText(m_V2, text, textID, v_Position, HorizontalTextAlignment.Center, VerticalTextAlignment.Middle);
+                DrawDimText(m_V2, text, textID, v_Position, HorizontalTextAlignment.Center, VerticalTextAlignment.Center);
             }
         }
 

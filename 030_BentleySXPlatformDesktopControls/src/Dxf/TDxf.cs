@@ -1,7 +1,6 @@
 using System.Linq;
 using Bentley.SXPlatform.Core.Drawing;
 using Bentley.SXPlatform.DesktopControls.Drawing;
-using Bentley.SXPlatform.DesktopControls.Layout;
 using System.Collections.Generic;
 
 namespace Bentley.SXPlatform.DesktopControls.Dxf

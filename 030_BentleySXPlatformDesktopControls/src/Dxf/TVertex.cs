@@ -112,7 +112,7 @@ namespace Bentley.SXPlatform.DesktopControls.Dxf
 
     protected virtual System.Windows.Media.Matrix GetRotationMat()
     {
-      return new System.Windows.Media.Matrix();
+      return System.Windows.Media.Matrix.Identity;
     }
 
     protected virtual System.Windows.Point GetFlipPoint()
