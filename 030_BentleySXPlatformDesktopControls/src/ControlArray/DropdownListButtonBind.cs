@@ -34,9 +34,9 @@ namespace Bentley.SXPlatform.DesktopControls.ControlArray
         {
             get
             {
-                // The icon is exposed only for Base and Desktop behaviour; FontSymbol and Mobile
-                // always get null.
-                if (ButtonBehaviorType == ButtonBehaviorType.Base || ButtonBehaviorType == ButtonBehaviorType.Desktop)
+                // The icon is exposed only for IconOnly and IconAndText behaviour; LargeIconOnly and
+                // TextOnly always get null.
+                if (ButtonBehaviorType == ButtonBehaviorType.IconOnly || ButtonBehaviorType == ButtonBehaviorType.IconAndText)
                     return m_icon;
 
                 return null;
@@ -51,14 +51,14 @@ namespace Bentley.SXPlatform.DesktopControls.ControlArray
 
         protected override bool IsCaptionVisible()
         {
-            // Base and FontSymbol hide the caption, Desktop and Mobile show it.
+            // IconOnly and LargeIconOnly hide the caption, IconAndText and TextOnly show it.
             switch (ButtonBehaviorType)
             {
-                case ButtonBehaviorType.Base:
-                case ButtonBehaviorType.FontSymbol:
+                case ButtonBehaviorType.IconOnly:
+                case ButtonBehaviorType.LargeIconOnly:
                     return false;
-                case ButtonBehaviorType.Desktop:
-                case ButtonBehaviorType.Mobile:
+                case ButtonBehaviorType.IconAndText:
+                case ButtonBehaviorType.TextOnly:
                     return true;
             }
 

@@ -1,7 +1,6 @@
 using Bentley.SXPlatform.Constructs;
 using Bentley.SXPlatform.Constructs.ControlArray;
 using Bentley.SXPlatform.DesktopControls.ControlArray;
-using Bentley.SXPlatform.DesktopControls.ControlArray.BasicElement;
 using Bentley.SXPlatform.Constructs.PropertyTree;
 
 namespace Bentley.SXPlatform.DesktopControls.PropertyDataEditor

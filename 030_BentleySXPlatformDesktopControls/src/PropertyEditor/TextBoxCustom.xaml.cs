@@ -1,5 +1,4 @@
 using Bentley.SXPlatform.Constructs;
-using Bentley.SXPlatform.DataLayer;
 using Bentley.Structural.Units;
 using System;
 using System.Windows;

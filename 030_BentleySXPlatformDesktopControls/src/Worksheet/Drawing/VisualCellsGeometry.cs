@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using Bentley.SXPlatform.Core.Units;
 using Bentley.SXPlatform.DesktopControls.Worksheet.Columns;
-using Bentley.SXPlatform.DesktopControls.Worksheet.Enums;
 
 namespace Bentley.SXPlatform.DesktopControls.Worksheet.Drawing
 {
