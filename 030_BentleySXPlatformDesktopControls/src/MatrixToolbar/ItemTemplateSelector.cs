@@ -34,7 +34,7 @@ namespace Bentley.SXPlatform.DesktopControls.MatrixToolbar
 				case Constructs.MatrixToolbar.MatrixItemButtonType.Back:
 				case Constructs.MatrixToolbar.MatrixItemButtonType.Group:
 					return ButtonTemplate;
-				case Constructs.MatrixToolbar.MatrixItemButtonType.Toogle:
+				case Constructs.MatrixToolbar.MatrixItemButtonType.Toggle:
 					return ToogleButtonTemplate;
 				// A new button type must be added here or template selection throws.
 				default:

@@ -114,6 +114,18 @@ namespace Bentley.SXPlatform.DesktopControls.XYScatterChart
                 CalculateOneAxis();
             }
         }
+        /// <summary>
+        /// The chart's own palettes: one for a chart with one vertical axis, blues for the left
+        /// axis and reds for the right one when both are used.
+        /// </summary>
+        public SeriesColors(IList<ChartSeries> series)
+            : this(new[] { RGBAColor.DodgerBlue, RGBAColor.DarkOrange, RGBAColor.LimeGreen, RGBAColor.Red, RGBAColor.Purple, RGBAColor.Teal, RGBAColor.Brown, RGBAColor.Olive, RGBAColor.Navy, RGBAColor.Gray },
+                   new[] { RGBAColor.DodgerBlue, RGBAColor.Navy, RGBAColor.DeepSkyBlue, RGBAColor.Teal, RGBAColor.LightSkyBlue },
+                   new[] { RGBAColor.Red, RGBAColor.DarkOrange, RGBAColor.Brown, RGBAColor.Maroon, RGBAColor.Orange },
+                   series)
+        {
+        }
+
         public SeriesColors(IReadOnlyList<RGBAColor> colors, IReadOnlyList<RGBAColor> leftColors, IReadOnlyList<RGBAColor> rightColors, IList<ChartSeries> series)
         {
             m_colors = colors;

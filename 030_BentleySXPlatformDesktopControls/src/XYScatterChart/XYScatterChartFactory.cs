@@ -87,11 +87,11 @@ namespace Bentley.SXPlatform.DesktopControls.XYScatterChart
             {
                 switch (j.AxisPosition)
                 {
-                    case VerticalAxisPosition.VerticalLeft:
+                    case VerticalAxisPosition.Left:
                         maxLeft = Math.Max(maxLeft, j.MaximumY);
                         minLeft = Math.Min(minLeft, j.MinimumY);
                         break;
-                    case VerticalAxisPosition.VerticalRight:
+                    case VerticalAxisPosition.Right:
                         maxRight = Math.Max(maxRight, j.MaximumY);
                         minRight = Math.Min(minRight, j.MinimumY);
                         break;
@@ -234,8 +234,8 @@ namespace Bentley.SXPlatform.DesktopControls.XYScatterChart
             series.Clear();
             InvokeSeries();
 
-            ChartSeries serieLeftVertical = FirstSerie(VerticalAxisPosition.VerticalLeft);
-            ChartSeries serieRightVertical = FirstSerie(VerticalAxisPosition.VerticalRight);
+            ChartSeries serieLeftVertical = FirstSerie(VerticalAxisPosition.Left);
+            ChartSeries serieRightVertical = FirstSerie(VerticalAxisPosition.Right);
             
             SeriesColors colors = new SeriesColors(m_series.Values);
 
@@ -285,9 +285,9 @@ namespace Bentley.SXPlatform.DesktopControls.XYScatterChart
             foreach (var j in m_series.Values)
             {
                 scatter = new ScatterAreaSeries();
-                // Distance is only a starting value. The switch below replaces it for every valid
+                // Length is only a starting value. The switch below replaces it for every valid
                 // position.
-                dataType = DataType.Distance;
+                dataType = DataType.Length;
                 color = GetSerieColor(j, colors);
 
                 scatter.StrokeThickness = j.LineThickness;
@@ -296,13 +296,13 @@ namespace Bentley.SXPlatform.DesktopControls.XYScatterChart
 
                 switch (j.AxisPosition)
                 {
-                    case VerticalAxisPosition.VerticalLeft:
+                    case VerticalAxisPosition.Left:
                         scatter.VerticalAxis = leftVertical;
                         // A series on a side with no axis definition throws NullReferenceException
                         // here.
                         dataType = m_structure.VerticalLeftAxis.DataType;
                         break;
-                    case VerticalAxisPosition.VerticalRight:
+                    case VerticalAxisPosition.Right:
                         scatter.VerticalAxis = rightVertical;
                         dataType = m_structure.VerticalRightAxis.DataType;
                         break;
