@@ -27,6 +27,7 @@ namespace Bentley.SXPlatform.Constructs.PreviewReport
         HeaderTextAlignment HeaderTextAlign { get; }
         string LogoPath { get; }
         string FooterText { get; }
+        string HeaderText { get; }
     }
 
     public interface ISxTextStyle
@@ -34,7 +35,7 @@ namespace Bentley.SXPlatform.Constructs.PreviewReport
         Color BackColor { get; }
         Color ForeColor { get; }
         string Name { get; }
-        Font Font { get; }
+        Font Font { get; set; }
         float Indent { get; }
     }
 
@@ -43,6 +44,7 @@ namespace Bentley.SXPlatform.Constructs.PreviewReport
         Color BackColor { get; }
         bool HeaderRepeat { get; }
         float Indent { get; }
+        int BorderWeight { get; }
     }
 
     public interface ISxImageStyle

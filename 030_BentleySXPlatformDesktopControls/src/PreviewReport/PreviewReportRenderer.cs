@@ -641,7 +641,7 @@ namespace Bentley.SXPlatform.DesktopControls.PreviewReport
                 case TextAlignType.BottomRight:
                     return TextAlignment.BottomRight;
 
-                case TextAlignType.MiddleCenter:
+                case TextAlignType.Midcenter:
                     return TextAlignment.MiddleCenter;
                 case TextAlignType.MiddleLeft:
                     return TextAlignment.MiddleLeft;
