@@ -102,6 +102,33 @@ namespace Tests.ConnectionFrameworkTests
         }
 
         [Fact]
+        public void DataReportAndViewModelAreBuiltForTheConnection()
+        {
+            IConnections connections = LoadedFramework().Factory.CreateConnectionsList();
+            Guid id = NewSplice(connections, 50, -80.5);
+            connections[id].Name = "G1";
+            var reporter = new RecordingDataReporter();
+            connections.DataReport(id, reporter);
+            Assert.Equal(new[] { "Title G1", "Bolts = 4", "Table Loads: Description (String) LC1 LC2; Shear (Quantity) 50 kip -80.5 kip", "End" }, reporter.Lines);
+
+            var model = (SpliceViewModel)connections.ViewModel(id);
+            Assert.Same(connections[id], model.Splice);
+            Assert.NotNull(model.Catalog.Sections);
+
+            // The reporter of several connections keeps each connection's data and design together.
+            Guid other = NewSplice(connections, 20);
+            connections[other].Name = "G2";
+            var design = new RecordingReporter();
+            reporter = new RecordingDataReporter(design.Lines);
+            IReporter both = LoadedFramework().Factory.CreateReporter(connections);
+            both.Include(id);
+            both.Include(other);
+            both.DataAndDesign(reporter, design);
+            Assert.Equal(new[] { "Title G1", "Begin DesignCapacity Bolts", "Title G2", "Begin DesignCapacity Bolts" },
+                design.Lines.Where(l => l.StartsWith("Title") || l.StartsWith("Begin DesignCapacity")));
+        }
+
+        [Fact]
         public void ReportElementsOutsideTheirParagraphAreRefused()
         {
             var reporter = new ConnectionDesignerReporter(new DesignResultsCollector(new SpliceTexts()), new CapacitySolicitationCalculator(new LoadsCursor()), new RecordingReporter());
@@ -155,6 +182,10 @@ namespace Tests.ConnectionFrameworkTests
 
             connections.Delete(id);
             Assert.False(connections.Exists(id));
+            connections.New("BoltedSplice");
+            connections.DeleteAll();
+            Assert.Equal(0, connections.ConnectionCount);
+            Assert.False(connections.Exists(copy));
             var e = Assert.Throws<ConnectionDoesNotExistException>(() => connections.Design(id));
             Assert.Equal("The connection '" + id + "' does not exist", e.Message);
             Assert.Throws<ConnectionClassDoesNotExistException>(() => connections.New("WeldedSplice"));
@@ -231,6 +262,26 @@ namespace Tests.ConnectionFrameworkTests
             Assert.Equal(Bentley.Structural.UnitsApi1.ForceUnit.KiloNewton, Bentley.Structural.Units.GlobalUnitSystem.Force.Unit);
             new CDF();
             Assert.Equal(Bentley.Structural.UnitsApi1.LengthUnit.Inch, Bentley.Structural.Units.GlobalUnitSystem.Length.Unit);
+        }
+
+        /// <summary>The host's data report: titles, values and the tables' columns.</summary>
+        internal class RecordingDataReporter : IDataReporterCallback
+        {
+            public readonly List<string> Lines;
+
+            public RecordingDataReporter(List<string> lines = null)
+            {
+                Lines = lines ?? new List<string>();
+            }
+
+            public void Bitmap(string Description, string FileName) => Lines.Add("Bitmap " + FileName);
+            public void Data(string Data) => Lines.Add(Data);
+            public void TitleBegin(string Title) => Lines.Add("Title " + Title);
+            public void TitleEnd() => Lines.Add("End");
+            public void Value(string Name, string Value) => Lines.Add(Name + " = " + Value);
+            public void DataTable(string Name, IDataTable Data) => Lines.Add("Table " + Name + ": " + string.Join("; ", Enumerable.Range(0, Data.ColumnCount).Select(c =>
+                Data[c].Title + " (" + Data[c].DataType + ") " + string.Join(" ", Enumerable.Range(0, Data.RowCount).Select(r =>
+                    Data[c].Data is IStringData s ? s[r] : ((IQuantityData)Data[c].Data)[r])))));
         }
 
         /// <summary>The host's design report: what the framework writes, a line each.</summary>

@@ -29,6 +29,54 @@ namespace Tests.ConnectionFrameworkTests
             Registry.RegisterConnection<BoltedSplice, SpliceLoads, SpliceJoint, SpliceParameters>((c, l, j, p) => new SpliceDesign(c, l, j));
             Registry.RegisterModelJointDataConversor<SpliceModelJoint, SpliceParameters, SpliceLoads>((m, p, l) => l.Add("joint " + m.ID, m.Shear));
             Registry.RegisterTextProvider(new SpliceTexts());
+            Registry.RegisterConnectionViewModel<BoltedSplice, SpliceViewModel, SpliceDataReport>();
+        }
+    }
+
+    /// <summary>The connection pad's model: the connection and the catalog, handed in by the framework.</summary>
+    public class SpliceViewModel
+    {
+        public readonly BoltedSplice Splice;
+        public readonly ConnectionDesignFramework.Database.IConnectionDatabase Catalog;
+
+        public SpliceViewModel(BoltedSplice Splice, ConnectionDesignFramework.Database.IConnectionDatabase Catalog)
+        {
+            this.Splice = Splice;
+            this.Catalog = Catalog;
+        }
+    }
+
+    /// <summary>The data report: the joint's bolts and the table of loads.</summary>
+    public class SpliceDataReport : IConnectionDataReport
+    {
+        private struct LoadRow
+        {
+            public string mDescription;
+            public double mShear;
+
+            [DataTableColumn(1, "Shear", DataType.Force)]
+            public double Shear => mShear;
+
+            [DataTableColumn(0)]
+            public string Description => mDescription;
+        }
+
+        private readonly BoltedSplice mSplice;
+        private readonly SpliceJoint mJoint;
+
+        public SpliceDataReport(BoltedSplice Splice, SpliceJoint Joint)
+        {
+            mSplice = Splice;
+            mJoint = Joint;
+        }
+
+        public void Run(IDataReporterCallback Reporter)
+        {
+            Reporter.TitleBegin(mSplice.Name);
+            Reporter.Value("Bolts", mJoint.Bolts.ToString());
+            Reporter.DataTable("Loads", new StructArrayDataTable<LoadRow>(Enumerable.Range(0, mSplice.Loads.Count)
+                .Select(i => new LoadRow { mDescription = mSplice.Loads.Descriptions[i], mShear = mSplice.Loads.Shears[i] }).ToArray()));
+            Reporter.TitleEnd();
         }
     }
 

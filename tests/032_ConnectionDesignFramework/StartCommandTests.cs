@@ -1,6 +1,8 @@
 using System;
 using System.IO;
+using Bentley.SXPlatform.Core.DataRepository;
 using ConnectionDesignFramework.Database;
+using ConnectionDesignFramework.Framework;
 using Start.Commands;
 using Xunit;
 
@@ -52,6 +54,28 @@ namespace Tests.ConnectionFrameworkTests
             Assert.Contains("reloaded: 2 connections, the same data", output);
             File.Delete(input);
             File.Delete(saved);
+        }
+
+        [Fact]
+        public void ConnectionFilesNeedTheirClassName()
+        {
+            IConnections connections = FrameworkTests.LoadedFramework().Factory.CreateConnectionsList();
+            string file = Path.GetTempFileName();
+            File.WriteAllLines(file, new[] { "[]", "Bolts=4" });
+            Assert.Equal("The class name in the file '" + file + "' is empty", Assert.Throws<ClassNameIsEmpty>(() => connections.LoadCtx(file)).Message);
+            File.WriteAllLines(file, new[] { "Bolts=4" });
+            Assert.Equal("The file '" + file + "' has no class name", Assert.Throws<ClassNameIsMissing>(() => connections.LoadCtx(file)).Message);
+            File.Delete(file);
+
+            // The same data kept in the host's own repository: the class name goes with it.
+            Guid id = FrameworkTests.NewSplice(connections, 50);
+            connections[id].Name = "G1";
+            IData data = new DataRepository().New();
+            connections.Save(id, data);
+            Guid again = Guid.NewGuid();
+            connections.Load(again, data);
+            Assert.Equal("BoltedSplice", connections.ClassData(again).ClassName);
+            Assert.True(connections.EqualData(id, again));
         }
 
         [Fact]

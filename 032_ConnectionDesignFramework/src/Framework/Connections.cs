@@ -123,10 +123,8 @@ namespace ConnectionDesignFramework.Framework
 
         public void DeleteAll()
         {
-            // Delete removes from the dictionary being enumerated, so the enumerator throws
-            // InvalidOperationException after the first removal; Clear empties both collections in
-            // one step.
-            foreach (Guid lGuid in mGuidRunnerLinkers.Keys)
+            // Delete removes from both collections, so a copy of the IDs is enumerated.
+            foreach (Guid lGuid in mGuids.ToArray())
                 Delete(lGuid);
         }
 
