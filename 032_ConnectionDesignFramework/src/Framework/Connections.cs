@@ -408,8 +408,8 @@ namespace ConnectionDesignFramework.Framework
 
         public void SaveDxfToBitmap(Guid ID, string fileName, int width, int height)
         {
-            // Bitmap output always renders diagram 0 in the bottom-right quadrant; ExportToDXF
-            // takes a chosen index and centres it.
+            // Bitmap output always renders diagram 0 in the bottom-right quadrant (y down); ExportToDXF
+            // takes a chosen index and keeps the drawing's own axes (y up).
             Bentley.SXPlatform.DesktopControls.Dxf.DXFDrawer lDxfDrawer = new Bentley.SXPlatform.DesktopControls.Dxf.DXFDrawer(Bentley.SXPlatform.DesktopControls.Dxf.GraphQuadrant.QuadrantIV);
             RenderDxf(ID, lDxfDrawer, 0);
 
