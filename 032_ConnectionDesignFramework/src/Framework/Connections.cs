@@ -123,10 +123,8 @@ namespace ConnectionDesignFramework.Framework
 
         public void DeleteAll()
         {
-            // Delete removes from the dictionary being enumerated, so the enumerator throws
-            // InvalidOperationException after the first removal; Clear empties both collections in
-            // one step.
-            foreach (Guid lGuid in mGuidRunnerLinkers.Keys)
+            // Delete removes from both collections, so a copy of the IDs is enumerated.
+            foreach (Guid lGuid in mGuids.ToArray())
                 Delete(lGuid);
         }
 
@@ -330,7 +328,7 @@ namespace ConnectionDesignFramework.Framework
         public Guid ConnectionGuid(int Index)
         { return mGuids[Index]; }
 
-        public Registry.IConnectionClassData ClassData(Guid ID)
+        public IConnectionClassData ClassData(Guid ID)
         {
             return GetConnectionRunner(ID).ClassData;
         }
@@ -410,9 +408,9 @@ namespace ConnectionDesignFramework.Framework
 
         public void SaveDxfToBitmap(Guid ID, string fileName, int width, int height)
         {
-            // Bitmap output always renders diagram 0 in the bottom-right quadrant; ExportToDXF
-            // takes a chosen index and centres it.
-            Bentley.SXPlatform.DesktopControls.Dxf.DXFDrawer lDxfDrawer = new Bentley.SXPlatform.DesktopControls.Dxf.DXFDrawer(Bentley.SXPlatform.DesktopControls.Dxf.GraphQuadrant.Bottom_Right);
+            // Bitmap output always renders diagram 0 in the bottom-right quadrant (y down); ExportToDXF
+            // takes a chosen index and keeps the drawing's own axes (y up).
+            Bentley.SXPlatform.DesktopControls.Dxf.DXFDrawer lDxfDrawer = new Bentley.SXPlatform.DesktopControls.Dxf.DXFDrawer(Bentley.SXPlatform.DesktopControls.Dxf.GraphQuadrant.QuadrantIV);
             RenderDxf(ID, lDxfDrawer, 0);
 
             Bentley.SXPlatform.DesktopControls.Drawing.DXFRendering lDxfRendering = new Bentley.SXPlatform.DesktopControls.Drawing.DXFRendering(lDxfDrawer, new ILayer[0], false, true);
@@ -422,7 +420,7 @@ namespace ConnectionDesignFramework.Framework
 
         public void ExportToDXF(Guid ID, int index, string fileName)
         {
-            Bentley.SXPlatform.DesktopControls.Dxf.DXFDrawer lDxfDrawer = new Bentley.SXPlatform.DesktopControls.Dxf.DXFDrawer(Bentley.SXPlatform.DesktopControls.Dxf.GraphQuadrant.Center);
+            Bentley.SXPlatform.DesktopControls.Dxf.DXFDrawer lDxfDrawer = new Bentley.SXPlatform.DesktopControls.Dxf.DXFDrawer(Bentley.SXPlatform.DesktopControls.Dxf.GraphQuadrant.QuadrantI);
             RenderDxf(ID, lDxfDrawer, index);
 
             Bentley.SXPlatform.DesktopControls.Drawing.DXFRendering lDxfRendering = new Bentley.SXPlatform.DesktopControls.Drawing.DXFRendering(lDxfDrawer, new ILayer[0], false, false);
