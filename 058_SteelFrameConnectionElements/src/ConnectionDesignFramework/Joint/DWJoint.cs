@@ -1542,7 +1542,7 @@ namespace ConnectionDesignFramework.Joint {
         public string TransStiffenerDescription {
             get {
                 RStiffenerTransverseInfo transStiffener = this.CreateTransverseStiffenerInfo();
-                RStiffenerBasicPlateInfo basicPlateInfo = transStiffener.BasicPlateInfo;
+                RRectangularFixedPlateInfo basicPlateInfo = transStiffener.BasicPlateInfo;
                 return PlateTools.BuildPlateDescription(basicPlateInfo.Length, this.CreateTransverseStiffenerInfo().BasicPlateInfo.Width, this.CreateTransverseStiffenerInfo().BasicPlateInfo.Thickness);
             }
         }

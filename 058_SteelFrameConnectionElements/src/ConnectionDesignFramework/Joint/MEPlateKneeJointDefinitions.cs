@@ -1099,7 +1099,7 @@ namespace ConnectionDesignFramework.Joint
         {
             get
             {
-                RStiffenerBasicPlateInfo BasicPlateInfo;
+                RRectangularFixedPlateInfo BasicPlateInfo;
 
                 BasicPlateInfo = GetTransverseStiffenerInfo().BasicPlateInfo;
 

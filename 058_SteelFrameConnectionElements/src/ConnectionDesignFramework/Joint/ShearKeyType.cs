@@ -1,7 +1,11 @@
 namespace ConnectionDesignFramework.Joint
 {
-    // Declared by package 1 so that the rest of 058 compiles; filled by package 3 (issue 16).
+    /// <summary>
+    /// The shear key under a base plate: none, or a shear lug plate.
+    /// </summary>
     public enum ShearKeyType
     {
+        None,
+        Lug
     }
 }

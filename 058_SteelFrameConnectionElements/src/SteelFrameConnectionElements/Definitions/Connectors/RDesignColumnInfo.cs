@@ -1,7 +1,29 @@
+using SteelFrameConnectionElements.Definitions.Elements;
+
 namespace SteelFrameConnectionElements.Definitions.Connectors
 {
-    // Declared by package 1 so that the rest of 058 compiles; filled by package 3 (issue 16).
+    /// <summary>
+    /// The column on a base plate for design: its support data, its offsets on the plate and
+    /// whether only the outer flange faces are welded.
+    /// </summary>
     public struct RDesignColumnInfo
     {
+        private readonly RSupportInfo FSupportInfo;
+        private readonly double FLongitudinalOffset;
+        private readonly double FTransversalOffset;
+        private readonly bool FExternalFlangeFaceWeldOnly;
+
+        public RDesignColumnInfo(RSupportInfo SupportInfo, double LongitudinalOffset, double TransversalOffset, bool ExternalFlangeFaceWeldOnly)
+        {
+            FSupportInfo = SupportInfo;
+            FLongitudinalOffset = LongitudinalOffset;
+            FTransversalOffset = TransversalOffset;
+            FExternalFlangeFaceWeldOnly = ExternalFlangeFaceWeldOnly;
+        }
+
+        public RSupportInfo SupportInfo { get => FSupportInfo; }
+        public double LongitudinalOffset { get => FLongitudinalOffset; }
+        public double TransversalOffset { get => FTransversalOffset; }
+        public bool ExternalFlangeFaceWeldOnly { get => FExternalFlangeFaceWeldOnly; }
     }
 }

@@ -1,7 +1,35 @@
+using SteelFrameConnectionElements.Definitions.Elements;
+
 namespace SteelFrameConnectionElements.Definitions.Connectors
 {
-    // Declared by package 1 so that the rest of 058 compiles; filled by package 3 (issue 16).
+    /// <summary>
+    /// Diagonal web stiffeners of a column panel zone: the plate, its weld, the corner clip and the
+    /// slope of the diagonal.
+    /// </summary>
     public struct RDiagonalStiffenersInfo
     {
+        private readonly RRectangularFixedPlateInfo FBasicPlateInfo;
+        private readonly RWeldInfo FWeldInfo;
+        private readonly double FCornerClipLength;
+        private readonly double FCornerClipWidth;
+        private readonly double FSlopeAngle;
+
+        public RDiagonalStiffenersInfo(RRectangularFixedPlateInfo BasicPlateInfo, RWeldInfo WeldInfo, double CornerClipLength, double CornerClipWidth, double SlopeAngle)
+        {
+            FBasicPlateInfo = BasicPlateInfo;
+            FWeldInfo = WeldInfo;
+            FCornerClipLength = CornerClipLength;
+            FCornerClipWidth = CornerClipWidth;
+            FSlopeAngle = SlopeAngle;
+        }
+
+        public RRectangularFixedPlateInfo BasicPlateInfo { get => FBasicPlateInfo; }
+        public RWeldInfo WeldInfo { get => FWeldInfo; }
+        public double CornerClipLength { get => FCornerClipLength; }
+        public double CornerClipWidth { get => FCornerClipWidth; }
+        public double SlopeAngle { get => FSlopeAngle; }
+        public double Length { get => FBasicPlateInfo.Length; }
+        public double Width { get => FBasicPlateInfo.Width; }
+        public double Thickness { get => FBasicPlateInfo.Thickness; }
     }
 }

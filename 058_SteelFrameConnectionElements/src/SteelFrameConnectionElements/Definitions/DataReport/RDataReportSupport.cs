@@ -1,7 +1,20 @@
 namespace SteelFrameConnectionElements.Definitions.DataReport
 {
-    // Declared by package 1 so that the rest of 058 compiles; filled by package 3 (issue 16).
+    /// <summary>
+    /// Support line of a moment end plate report: section and material names.
+    /// </summary>
     public struct RDataReportSupport
     {
+        private readonly string FSectionName;
+        private readonly string FMaterialName;
+
+        public RDataReportSupport(string SectionName, string MaterialName)
+        {
+            FSectionName = SectionName;
+            FMaterialName = MaterialName;
+        }
+
+        public string SectionName { get => FSectionName; }
+        public string MaterialName { get => FMaterialName; }
     }
 }

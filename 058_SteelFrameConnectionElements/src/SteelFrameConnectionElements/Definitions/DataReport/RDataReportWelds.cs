@@ -1,7 +1,24 @@
 namespace SteelFrameConnectionElements.Definitions.DataReport
 {
-    // Declared by package 1 so that the rest of 058 compiles; filled by package 3 (issue 16).
+    /// <summary>
+    /// Weld line of a moment end plate report: the beam top flange, bottom flange and web weld
+    /// sizes.
+    /// </summary>
     public struct RDataReportWelds
     {
+        private readonly double FTopFlangeWeldSize;
+        private readonly double FBottomFlangeWeldSize;
+        private readonly double FWebWeldSize;
+
+        public RDataReportWelds(double TopFlangeWeldSize, double BottomFlangeWeldSize, double WebWeldSize)
+        {
+            FTopFlangeWeldSize = TopFlangeWeldSize;
+            FBottomFlangeWeldSize = BottomFlangeWeldSize;
+            FWebWeldSize = WebWeldSize;
+        }
+
+        public double TopFlangeWeldSize { get => FTopFlangeWeldSize; }
+        public double BottomFlangeWeldSize { get => FBottomFlangeWeldSize; }
+        public double WebWeldSize { get => FWebWeldSize; }
     }
 }

@@ -1,7 +1,20 @@
+using ConnectionDesignFramework.Database;
+
 namespace SteelFrameConnectionElements.Definitions.Elements
 {
-    // Declared by package 1 so that the rest of 058 compiles; filled by package 3 (issue 16).
+    /// <summary>
+    /// Beam member settings kept by a joint: section, material, member type and the two angles.
+    /// </summary>
     public struct RBeamMemberData
     {
+        public Section Section { get; set; }
+
+        public Material Material { get; set; }
+
+        public MemberSectionType MemberType { get; set; }
+
+        public double SlopeAngle { get; set; }
+
+        public double SkewAngle { get; set; }
     }
 }
