@@ -1,7 +1,13 @@
 namespace SteelFrameConnectionElements.Analysis
 {
-    // Declared by package 1 so that the rest of 058 compiles; filled by package 3 (issue 16).
+    /// <summary>
+    /// Triangular (elastic) stress: zero at the neutral axis, the peak at the most compressed
+    /// corner, BearingLength away.
+    /// </summary>
     public class TBiaxialPressureDistributionLinear : TBiaxialPressureDistribution
     {
+        public override double StressAtNeutralAxis { get { return 0.0; } }
+
+        public override double StressGradient { get { return BearingLength > 0 ? Stress / BearingLength : 0.0; } }
     }
 }

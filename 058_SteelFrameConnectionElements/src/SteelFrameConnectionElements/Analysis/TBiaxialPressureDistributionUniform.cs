@@ -1,7 +1,12 @@
 namespace SteelFrameConnectionElements.Analysis
 {
-    // Declared by package 1 so that the rest of 058 compiles; filled by package 3 (issue 16).
+    /// <summary>
+    /// Rectangular stress block: the peak stress over the whole compressed zone.
+    /// </summary>
     public class TBiaxialPressureDistributionUniform : TBiaxialPressureDistribution
     {
+        public override double StressAtNeutralAxis { get { return Stress; } }
+
+        public override double StressGradient { get { return 0.0; } }
     }
 }

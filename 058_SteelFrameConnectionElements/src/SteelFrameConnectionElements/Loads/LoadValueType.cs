@@ -1,7 +1,14 @@
 namespace SteelFrameConnectionElements.Loads
 {
-    // Declared by package 1 so that the rest of 058 compiles; filled by package 3 (issue 16).
+    /// <summary>
+    /// The components of a load at a location: axial force, shears V2 and V3, moments M22 and M33.
+    /// </summary>
     public enum LoadValueType
     {
+        VALUE_AXIAL,
+        VALUE_V2,
+        VALUE_V3,
+        VALUE_M22,
+        VALUE_M33
     }
 }

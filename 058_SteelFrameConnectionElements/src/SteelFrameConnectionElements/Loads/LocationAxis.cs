@@ -1,7 +1,11 @@
 namespace SteelFrameConnectionElements.Loads
 {
-    // Declared by package 1 so that the rest of 058 compiles; filled by package 3 (issue 16).
+    /// <summary>
+    /// The coordinate axes of a load location.
+    /// </summary>
     public enum LocationAxis
     {
+        AXIS_X,
+        AXIS_Y
     }
 }
