@@ -87,7 +87,7 @@ namespace SteelFrameConnectionElements.BasePlate
         /// Folds the tensions with the given criteria starting from the first anchor; an empty
         /// tension array gives 0.
         /// </summary>
-        private double GetAnchorTension(TCriteriaFunction Criteria)
+        private double GetAnchorTension(Func<double, double, double> Criteria)
         {
             double result;
 
@@ -109,7 +109,7 @@ namespace SteelFrameConnectionElements.BasePlate
         /// Folds the z of every vertex across all non-null polygons; null or vertex-free bearing
         /// gives 0.
         /// </summary>
-        private double GetConcreteStress(TCriteriaFunction Criteria)
+        private double GetConcreteStress(Func<double, double, double> Criteria)
         {
             if (FConcreteBearing == null)
             {

@@ -1,7 +1,21 @@
 namespace SteelFrameConnectionElements.BasePlate
 {
-    // Declared by package 1 so that the rest of 058 compiles; filled by package 3 (issue 16).
+    /// <summary>
+    /// An anchor assigned to a weld group: its index and its distance to the nearest weld.
+    /// </summary>
     public struct RAnchorInfo
     {
+        private readonly int m_iD;
+        private readonly double m_distToWeld;
+
+        public RAnchorInfo(int ID, double DistToWeld)
+        {
+            m_iD = ID;
+            m_distToWeld = DistToWeld;
+        }
+
+        public int ID { get { return m_iD; } }
+
+        public double DistToWeld { get { return m_distToWeld; } }
     }
 }

@@ -1,7 +1,13 @@
 namespace SteelFrameConnectionElements.BasePlate
 {
-    // Declared by package 1 so that the rest of 058 compiles; filled by package 3 (issue 16).
+    /// <summary>
+    /// Plan limits of a support outline; fields, so MathXYZ.LimitsXY can fill them.
+    /// </summary>
     public struct RLimits
     {
+        public double Minx;
+        public double Maxx;
+        public double Miny;
+        public double Maxy;
     }
 }

@@ -44,7 +44,7 @@ namespace SteelFrameConnectionElements.BasePlate
         /// </summary>
         private double? DistanceBetwwenAnchorAndWeld(xyz Anchor, xyz Weld1, xyz Weld2)
         {
-            var axis = AxisBuilder.Create(Weld1, Weld2);
+            var axis = AxisBuilder.Create(Weld1.x, Weld1.y, Weld2.x, Weld2.y);
             if (axis == null)
             {
                 return null;

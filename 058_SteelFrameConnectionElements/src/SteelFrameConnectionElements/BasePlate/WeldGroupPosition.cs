@@ -1,7 +1,13 @@
 namespace SteelFrameConnectionElements.BasePlate
 {
-    // Declared by package 1 so that the rest of 058 compiles; filled by package 3 (issue 16).
+    /// <summary>
+    /// The weld groups of a gusseted base plate that anchors are assigned to: the support's own
+    /// welds (first, the starting candidate) and the left and right gusset welds.
+    /// </summary>
     public enum WeldGroupPosition
     {
+        Center,
+        Left,
+        Right
     }
 }
