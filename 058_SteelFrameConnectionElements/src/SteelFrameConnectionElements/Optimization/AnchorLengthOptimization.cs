@@ -1,9 +1,18 @@
+using ConnectionDesignFramework;
+using ConnectionDesignFramework.Design;
+using SteelConnectionElements.Optimization;
+
 namespace SteelFrameConnectionElements.Optimization
 {
-    // Declared by package 1 so that the rest of 058 compiles; filled by package 3 (issue 16).
-    public abstract class AnchorLengthOptimization : global::ConnectionDesignFramework.Design.PartOptimizer
+    /// <summary>
+    /// Anchor length stepped from the minimum to the maximum of its dimension info, read and
+    /// written through the delegates.
+    /// </summary>
+    public class AnchorLengthOptimization : DimensionOptimization
     {
-        protected AnchorLengthOptimization(global::ConnectionDesignFramework.Design.CapacityInfo CapacityInfo, global::ConnectionDesignFramework.UpdateDataDelegate OnUpdateData) : base(CapacityInfo, OnUpdateData)
+        public AnchorLengthOptimization(CapacityInfo CapacityInfo, UpdateDataDelegate OnUpdateData, GetDoubleDelegate OnGetAnchorLength,
+            SetDoubleDelegate OnSetAnchorLength, DimensionInfo DimensionInfo)
+            : base(CapacityInfo, OnUpdateData, OnGetAnchorLength, OnSetAnchorLength, DimensionInfo)
         {
         }
     }

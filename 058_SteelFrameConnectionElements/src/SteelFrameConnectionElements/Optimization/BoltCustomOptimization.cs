@@ -1,10 +1,30 @@
+using ConnectionDesignFramework;
+using ConnectionDesignFramework.Design;
+using SteelConnectionElements.Optimization;
+using SteelFrameConnectionElements.Plates;
+
 namespace SteelFrameConnectionElements.Optimization
 {
-    // Declared by package 1 so that the rest of 058 compiles; filled by package 3 (issue 16).
-    public abstract class BoltCustomOptimization : global::ConnectionDesignFramework.Design.PartOptimizer
+    /// <summary>
+    /// Rows of bolts on a plate between the fixed limits of the custom data: reset to the minimum
+    /// (at least one row), then one row at a time up to the maximum.
+    /// </summary>
+    public class BoltCustomOptimization : OptimizationNRowBolts
     {
-        protected BoltCustomOptimization(global::ConnectionDesignFramework.Design.CapacityInfo CapacityInfo, global::ConnectionDesignFramework.UpdateDataDelegate OnUpdateData) : base(CapacityInfo, OnUpdateData)
+        private readonly BoltOptimizationData m_customInfo;
+        private readonly TGenericPlate m_plate;
+
+        public BoltCustomOptimization(CapacityInfo CapacityInfo, BoltOptimizationData CustomInfo, UpdateDataDelegate OnUpdateData, TGenericPlate Plate)
+            : base(CapacityInfo, OnUpdateData, () => Plate.nrow, Value => Plate.nrow = Value, () => Plate.nrow <= CustomInfo.MaximumRows)
         {
+            m_customInfo = CustomInfo;
+            m_plate = Plate;
+        }
+
+        public override void Reset()
+        {
+            m_plate.nrow = System.Math.Max(1, m_customInfo.MinimumRows);
+            DoUpdateData();
         }
     }
 }

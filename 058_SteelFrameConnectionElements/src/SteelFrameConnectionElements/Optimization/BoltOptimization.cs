@@ -1,9 +1,19 @@
+using ConnectionDesignFramework;
+using ConnectionDesignFramework.Design;
+using SteelConnectionElements.Optimization;
+using SteelFrameConnectionElements.Plates;
+
 namespace SteelFrameConnectionElements.Optimization
 {
-    // Declared by package 1 so that the rest of 058 compiles; filled by package 3 (issue 16).
-    public abstract class BoltOptimization : global::ConnectionDesignFramework.Design.PartOptimizer
+    /// <summary>
+    /// Rows of bolts on a plate added one at a time while the plate length check passes (no check,
+    /// or a check without limits, always passes).
+    /// </summary>
+    public class BoltOptimization : OptimizationNRowBolts
     {
-        protected BoltOptimization(global::ConnectionDesignFramework.Design.CapacityInfo CapacityInfo, global::ConnectionDesignFramework.UpdateDataDelegate OnUpdateData) : base(CapacityInfo, OnUpdateData)
+        public BoltOptimization(CapacityInfo CapacityInfo, UpdateDataDelegate OnUpdateData, TGenericPlate Plate, DoubleCheckDelegate CheckPlateLength)
+            : base(CapacityInfo, OnUpdateData, () => Plate.nrow, Value => Plate.nrow = Value,
+                   () => CheckPlateLength == null || CheckPlateLength() == null || CheckPlateLength().Passes)
         {
         }
     }

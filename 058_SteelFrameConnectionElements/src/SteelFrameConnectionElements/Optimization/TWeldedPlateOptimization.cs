@@ -1,9 +1,16 @@
+using ConnectionDesignFramework;
+using ConnectionDesignFramework.Design;
+using SteelFrameConnectionElements.Plates;
+
 namespace SteelFrameConnectionElements.Optimization
 {
-    // Declared by package 1 so that the rest of 058 compiles; filled by package 3 (issue 16).
-    public abstract class TWeldedPlateOptimization : global::ConnectionDesignFramework.Design.PartOptimizer
+    /// <summary>
+    /// The weld size (weld D) of a welded plate, stepped as TWeldDOptimization does.
+    /// </summary>
+    public class TWeldedPlateOptimization : TWeldDOptimization
     {
-        protected TWeldedPlateOptimization(global::ConnectionDesignFramework.Design.CapacityInfo CapacityInfo, global::ConnectionDesignFramework.UpdateDataDelegate OnUpdateData) : base(CapacityInfo, OnUpdateData)
+        public TWeldedPlateOptimization(CapacityInfo CapacityInfo, UpdateDataDelegate OnUpdateData, TGenericPlate Plate, IntegerCheckDelegate CheckWeldSize)
+            : base(CapacityInfo, OnUpdateData, () => Plate.WeldD, Value => Plate.WeldSize = Plates.WeldTools.WeldDToWeldSize(Value), CheckWeldSize)
         {
         }
     }
