@@ -140,12 +140,22 @@ namespace SteelFrameConnectionElements.Loads
             mGeometry.MaxAnchorTension = 0;
         }
 
+        /// <summary>
+        /// A state the solver ran off to infinity in is no solution, even when its steps stopped
+        /// changing.
+        /// </summary>
+        private bool IsStateFinite()
+        {
+            double sum = mGeometry.Angle + mGeometry.BearingLength + mGeometry.MaxConcreteStress + mGeometry.MaxAnchorTension;
+            return !double.IsNaN(sum) && !double.IsInfinity(sum);
+        }
+
         private bool CalculateSteps(TOnInitializeProcedure Initialize, bool Tension, bool Stress, int MaxSteps)
         {
             for (int step = 1; step <= MaxSteps; step++)
             {
                 Initialize(step, MaxSteps);
-                if (new CNewtonRaphson(new CEquilibrium(this, Tension, Stress)).Root(1e-05, 50, false))
+                if (new CNewtonRaphson(new CEquilibrium(this, Tension, Stress)).Root(1e-05, 50, false) && IsStateFinite())
                     return true;
             }
             return false;
@@ -175,7 +185,7 @@ namespace SteelFrameConnectionElements.Loads
             else
             {
                 mGeometry.MaxAnchorTension = 0;
-                mGeometry.BearingLength = mGeometry.Depth();
+                mGeometry.BearingLength = MathEx.INFINITE;
                 mGeometry.MaxConcreteStress = -mLoad.P / mGeometry.Area();
             }
         }
@@ -192,9 +202,8 @@ namespace SteelFrameConnectionElements.Loads
         {
             if (Math.Abs(mLoad.P) < MathEx.ZERO && Math.Abs(mLoad.Mxx) < MathEx.ZERO && Math.Abs(mLoad.Myy) < MathEx.ZERO)
                 return new TBasePlateAnalysisResults(0, 0, null, new double[mGeometry.AnchorCount], Concentric, true);
-            var bearing = Concentric && mGeometry.MaxConcreteStress > 0 ? mGeometry.ConcreteBearing() : (mGeometry.BearingLength > 0 ? mGeometry.ConcreteBearing() : null);
-            double bearingLength = Concentric && mGeometry.MaxConcreteStress > 0 ? MathEx.INFINITE : mGeometry.BearingLength;
-            return new TBasePlateAnalysisResults(bearingLength, mGeometry.Angle, bearing, GetAnchorTensions(Concentric), Concentric, Solved);
+            var bearing = mGeometry.BearingLength > 0 ? mGeometry.ConcreteBearing() : null;
+            return new TBasePlateAnalysisResults(mGeometry.BearingLength, mGeometry.Angle, bearing, GetAnchorTensions(Concentric), Concentric, Solved);
         }
 
         /// <summary>

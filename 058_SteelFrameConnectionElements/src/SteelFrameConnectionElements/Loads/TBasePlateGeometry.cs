@@ -122,7 +122,7 @@ namespace SteelFrameConnectionElements.Loads
         /// <summary>
         /// Tension force (negative) of an anchor: the farthest anchor pulls with MaxAnchorTension,
         /// the others in proportion to their distance from the neutral axis; anchors on the
-        /// compressed side pull nothing.
+        /// compressed side pull nothing, and no anchor pushes.
         /// </summary>
         public double AnchorForce(int Index)
         {
@@ -130,7 +130,7 @@ namespace SteelFrameConnectionElements.Loads
             double d = Depth(m_anchors[Index]);
             if (far > -MathEx.ZERO || d >= 0)
                 return 0.0;
-            return -MaxAnchorTension * d / far;
+            return -Math.Max(0, MaxAnchorTension) * d / far;
         }
 
         /// <summary>
