@@ -237,7 +237,7 @@ namespace SteelFrameConnectionElements.Connector
         public void DrawDxf(IDxf Dxf)
         {
             Dxf.PushMatrix();
-            Dxf.Translate(GetWPx(), GetWPy());
+            Dxf.Translate(WPx, WPy);
             Dxf.Rotate(GetBraceGlobalAngle());
             Dxf.Translate(GetDistanceToWP(), 0);
             DrawDxfLateralView(Dxf, false);
