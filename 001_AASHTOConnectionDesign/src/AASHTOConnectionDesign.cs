@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Bentley.SteelDesign.UnitsApi;
 using Bentley.SXPlatform.Core;
 using AASHTOConnectionDesign.Connections;
 using AASHTOConnectionDesign.Builders;
@@ -9,7 +8,6 @@ using ConnectionDesignFramework.Registry;
 using ConnectionDesignFramework.Joint;
 using ConnectionDesignFramework.Design;
 using ConnectionDesignFramework.Model;
-using ConnectionDesignFramework.General;
 
 namespace AASHTOConnectionDesign
 {

@@ -1,15 +1,11 @@
 using System;
 
-using Bentley.Structural.ViewModels;
 
 using Bentley.SXPlatform.Constructs;
 using Bentley.SXPlatform.Constructs.Annotations;
 
 using Bentley.SXPlatform.Core;
-using Bentley.SXPlatform.Core.WCF.Messaging;
-using Bentley.SXPlatform.Core.WCF.Serialization;
 using Bentley.SXPlatform.DesktopControls;
-using Bentley.SXPlatform.DesktopControls.UIModeling;
 
 using SteelFrameConnectionElements;
 using AASHTOConnectionDesign.LanguageStrings;
@@ -55,22 +51,22 @@ namespace AASHTOConnectionDesignVM
                 // QuantitySpecifications on their properties. The three moment fields in each load
                 // case use Moment. Keep each initial data type equal to its property's attribute
                 // so a reset row and an edited row carry the same kind of quantity.
-                mV2DC1 = QuantityExtensions.FromDataType(0d, DataType.Dimensionless);
+                mV2DC1 = QuantityExtensions.FromDataType(0d, DataType.None);
                 mM22TopDC1 = QuantityExtensions.FromDataType(0d, DataType.Moment);
                 mM22BottomDC1 = QuantityExtensions.FromDataType(0d, DataType.Moment);
                 mM33DC1 = QuantityExtensions.FromDataType(0d, DataType.Moment);
 
-                mV2DC2 = QuantityExtensions.FromDataType(0d, DataType.Dimensionless);
+                mV2DC2 = QuantityExtensions.FromDataType(0d, DataType.None);
                 mM22TopDC2 = QuantityExtensions.FromDataType(0d, DataType.Moment);
                 mM22BottomDC2 = QuantityExtensions.FromDataType(0d, DataType.Moment);
                 mM33DC2 = QuantityExtensions.FromDataType(0d, DataType.Moment);
 
-                mV2DW = QuantityExtensions.FromDataType(0d, DataType.Dimensionless);
+                mV2DW = QuantityExtensions.FromDataType(0d, DataType.None);
                 mM22TopDW = QuantityExtensions.FromDataType(0d, DataType.Moment);
                 mM22BottomDW = QuantityExtensions.FromDataType(0d, DataType.Moment);
                 mM33DW = QuantityExtensions.FromDataType(0d, DataType.Moment);
 
-                mV2FSW = QuantityExtensions.FromDataType(0d, DataType.Dimensionless);
+                mV2FSW = QuantityExtensions.FromDataType(0d, DataType.None);
                 mM22TopFSW = QuantityExtensions.FromDataType(0d, DataType.Moment);
                 mM22BottomFSW = QuantityExtensions.FromDataType(0d, DataType.Moment);
                 mM33FSW = QuantityExtensions.FromDataType(0d, DataType.Moment);
@@ -78,11 +74,11 @@ namespace AASHTOConnectionDesignVM
                 // The live load keeps separate positive and negative sets of four values, one for
                 // each sign of the live-load effect. The alpha factors at Indexing 1 to 4 are
                 // likewise split into top and bottom, positive and negative.
-                mV2LLPositive = QuantityExtensions.FromDataType(0d, DataType.Dimensionless);
+                mV2LLPositive = QuantityExtensions.FromDataType(0d, DataType.None);
                 mM22TopLLPositive = QuantityExtensions.FromDataType(0d, DataType.Moment);
                 mM22BottomLLPositive = QuantityExtensions.FromDataType(0d, DataType.Moment);
                 mM33LLPositive = QuantityExtensions.FromDataType(0d, DataType.Moment);
-                mV2LLNegative = QuantityExtensions.FromDataType(0d, DataType.Dimensionless);
+                mV2LLNegative = QuantityExtensions.FromDataType(0d, DataType.None);
                 mM22TopLLNegative = QuantityExtensions.FromDataType(0d, DataType.Moment);
                 mM22BottomLLNegative = QuantityExtensions.FromDataType(0d, DataType.Moment);
                 mM33LLNegative = QuantityExtensions.FromDataType(0d, DataType.Moment);
@@ -215,7 +211,7 @@ namespace AASHTOConnectionDesignVM
             /// </summary>
             private Bentley.Structural.Units.Quantity mV2DC1;
             [Indexing(5)]
-            [QuantitySpecifications(DataType.Dimensionless)]
+            [QuantitySpecifications(DataType.None)]
             [Column("LABEL_DEI_0000000E", typeof(AASHTOStrings), Width = 60)]
             public Bentley.Structural.Units.Quantity V2DC1
             {
@@ -281,7 +277,7 @@ namespace AASHTOConnectionDesignVM
 
             private Bentley.Structural.Units.Quantity mV2DC2;
             [Indexing(9)]
-            [QuantitySpecifications(DataType.Dimensionless)]
+            [QuantitySpecifications(DataType.None)]
             [Column("LABEL_DEI_00000012", typeof(AASHTOStrings), Width = 60)]
             public Bentley.Structural.Units.Quantity V2DC2
             {
@@ -341,7 +337,7 @@ namespace AASHTOConnectionDesignVM
 
             private Bentley.Structural.Units.Quantity mV2DW;
             [Indexing(13)]
-            [QuantitySpecifications(DataType.Dimensionless)]
+            [QuantitySpecifications(DataType.None)]
             [Column("LABEL_DEI_00000016", typeof(AASHTOStrings), Width = 60)]
             public Bentley.Structural.Units.Quantity V2DW
             {
@@ -401,7 +397,7 @@ namespace AASHTOConnectionDesignVM
 
             private Bentley.Structural.Units.Quantity mV2FSW;
             [Indexing(17)]
-            [QuantitySpecifications(DataType.Dimensionless)]
+            [QuantitySpecifications(DataType.None)]
             [Column("LABEL_DEI_0000001A", typeof(AASHTOStrings), Width = 60)]
             public Bentley.Structural.Units.Quantity V2FSW
             {
@@ -461,7 +457,7 @@ namespace AASHTOConnectionDesignVM
 
             private Bentley.Structural.Units.Quantity mV2LLPositive;
             [Indexing(21)]
-            [QuantitySpecifications(DataType.Dimensionless)]
+            [QuantitySpecifications(DataType.None)]
             [Column("LABEL_DEI_0000001E", typeof(AASHTOStrings), Width = 60)]
             public Bentley.Structural.Units.Quantity V2LLPositive
             {
@@ -521,7 +517,7 @@ namespace AASHTOConnectionDesignVM
 
             private Bentley.Structural.Units.Quantity mV2LLNegative;
             [Indexing(25)]
-            [QuantitySpecifications(DataType.Dimensionless)]
+            [QuantitySpecifications(DataType.None)]
             [Column("LABEL_DEI_00000022", typeof(AASHTOStrings), Width = 60)]
             public Bentley.Structural.Units.Quantity V2LLNegative
             {

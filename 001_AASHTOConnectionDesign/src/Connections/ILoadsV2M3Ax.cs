@@ -1,14 +1,6 @@
 using System;
 using Bentley.Structural.Units;
 using Bentley.SXPlatform.Core;
-using Bentley.SXPlatform.Core.Factories2;
-using Bentley.SXPlatform.Core.Project;
-using Bentley.SXPlatform.Core.Project.ProjectHierarchyPath;
-using Bentley.SXPlatform.Core.Project.Simple;
-using Bentley.SXPlatform.Core.Project.Study;
-using Bentley.SXPlatform.Core.Project.Workspace;
-using Bentley.SXPlatform.Core.Products;
-using Bentley.SXPlatform.Core.Tables;
 using ConnectionDesignFramework.Framework;
 
 namespace AASHTOConnectionDesign.Connections

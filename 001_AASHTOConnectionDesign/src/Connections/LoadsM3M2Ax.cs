@@ -115,7 +115,7 @@ namespace AASHTOConnectionDesign.Connections
             Descriptor.AddColumn("Axial", DataValueType.Quantity);
             Descriptor.AddColumn("M33", DataValueType.Quantity);
             Descriptor.AddColumn("M22", DataValueType.Quantity);
-            Descriptor.AddColumn("LoadType", DataValueType.Integer);
+            Descriptor.AddColumn("LoadType", DataValueType.Int);
         }
 
     #endregion
@@ -220,15 +220,15 @@ namespace AASHTOConnectionDesign.Connections
                 switch (Index)
                 {
                     case 0:
-                        return new DataColumm<IStringColumn>("Description", "", EColumnDataType.STRING, this.Description);
+                        return new DataColumm<IStringColumn>("Description", "", EColumnDataType.String, this.Description);
                     case 1:
-                        return new DataColumm<IQuantityColumn>("Axial", "Beam", EColumnDataType.QUANTITY, this.Axial);
+                        return new DataColumm<IQuantityColumn>("Axial", "Beam", EColumnDataType.Quantity, this.Axial);
                     case 2:
                         // The report header reads "M3" and "M2" while the properties are M33 and
                         // M22.
-                        return new DataColumm<IQuantityColumn>("M3", "Beam", EColumnDataType.QUANTITY, this.M33);
+                        return new DataColumm<IQuantityColumn>("M3", "Beam", EColumnDataType.Quantity, this.M33);
                     case 3:
-                        return new DataColumm<IQuantityColumn>("M2", "Beam", EColumnDataType.QUANTITY, this.M22);
+                        return new DataColumm<IQuantityColumn>("M2", "Beam", EColumnDataType.Quantity, this.M22);
                     case 4:
                         // The order of these entries sets which label each stored load type
                         // integer maps to, so reordering relabels saved rows.
@@ -239,7 +239,7 @@ namespace AASHTOConnectionDesign.Connections
                     // The load type is reported as text built from the current row count rather
                     // than as a live column, so it reflects the rows present at the time of the
                     // call.
-                    return new DataColumm<string[]>("Load type", "", EColumnDataType.STRING, ConverEnumColumnToArrayString.Convert(this.LoadType, this.Count, items));
+                    return new DataColumm<string[]>("Load type", "", EColumnDataType.String, ConverEnumColumnToArrayString.Convert(this.LoadType, this.Count, items));
                     default:
                         return null;
                 }

@@ -694,8 +694,8 @@ namespace AASHTOConnectionDesign.Connections
             Descriptor.AddColumn("LLMax", DataValueType.Double);
             // LoadType and Composite are stored as plain integers. Their display text comes only
             // from the arrays in the report indexer.
-            Descriptor.AddColumn("LoadType", DataValueType.Integer);
-            Descriptor.AddColumn("Composite", DataValueType.Integer);
+            Descriptor.AddColumn("LoadType", DataValueType.Int);
+            Descriptor.AddColumn("Composite", DataValueType.Int);
         }
         #endregion
 
@@ -1294,18 +1294,18 @@ namespace AASHTOConnectionDesign.Connections
                     case 0:
                         // The Description column has an empty group header, so it stands outside
                         // the load groups.
-                        return new DataColumm<IStringColumn>("Description", Constants.EMPTY_STRING, EColumnDataType.Text, this.Description);
+                        return new DataColumm<IStringColumn>("Description", string.Empty, EColumnDataType.String, this.Description);
                     case 1:
                         // Cases 1 to 4 share one group header, so the four alpha factors appear as
                         // a single block. The group text must stay identical for them to be
                         // grouped together.
-                        return new DataColumm<IDoubleColumn>("Top (Positive)", "Stress Reduction Factor, Alpha", EColumnDataType.Number, this.AlphaFactorTopPos);
+                        return new DataColumm<IDoubleColumn>("Top (Positive)", "Stress Reduction Factor, Alpha", EColumnDataType.Double, this.AlphaFactorTopPos);
                     case 2:
-                        return new DataColumm<IDoubleColumn>("Bottom (Positive)", "Stress Reduction Factor, Alpha", EColumnDataType.Number, this.AlphaFactorBotPos);
+                        return new DataColumm<IDoubleColumn>("Bottom (Positive)", "Stress Reduction Factor, Alpha", EColumnDataType.Double, this.AlphaFactorBotPos);
                     case 3:
-                        return new DataColumm<IDoubleColumn>("Top (Negative)", "Stress Reduction Factor, Alpha", EColumnDataType.Number, this.AlphaFactorTopNeg);
+                        return new DataColumm<IDoubleColumn>("Top (Negative)", "Stress Reduction Factor, Alpha", EColumnDataType.Double, this.AlphaFactorTopNeg);
                     case 4:
-                        return new DataColumm<IDoubleColumn>("Bottom (Negative)", "Stress Reduction Factor, Alpha", EColumnDataType.Number, this.AlphaFactorBotNeg);
+                        return new DataColumm<IDoubleColumn>("Bottom (Negative)", "Stress Reduction Factor, Alpha", EColumnDataType.Double, this.AlphaFactorBotNeg);
                     case 5:
                         return new DataColumm<IQuantityColumn>("V2 DC1", "DC1", EColumnDataType.Quantity, this.V2DC1);
                     case 6:
@@ -1361,27 +1361,27 @@ namespace AASHTOConnectionDesign.Connections
                         // Eta is the only load factor placed in the "Factors" group. The min and
                         // max factors below reuse the group names of their load cases (DC1, DC2,
                         // DW, FWS, LL).
-                        return new DataColumm<IDoubleColumn>("Eta", "Factors", EColumnDataType.Number, this.Eta);
+                        return new DataColumm<IDoubleColumn>("Eta", "Factors", EColumnDataType.Double, this.Eta);
                     case 30:
-                        return new DataColumm<IDoubleColumn>("DC1 Min", "DC1", EColumnDataType.Number, this.DC1Min);
+                        return new DataColumm<IDoubleColumn>("DC1 Min", "DC1", EColumnDataType.Double, this.DC1Min);
                     case 31:
-                        return new DataColumm<IDoubleColumn>("DC1 Max", "DC1", EColumnDataType.Number, this.DC1Max);
+                        return new DataColumm<IDoubleColumn>("DC1 Max", "DC1", EColumnDataType.Double, this.DC1Max);
                     case 32:
-                        return new DataColumm<IDoubleColumn>("DC2 Min", "DC2", EColumnDataType.Number, this.DC2Min);
+                        return new DataColumm<IDoubleColumn>("DC2 Min", "DC2", EColumnDataType.Double, this.DC2Min);
                     case 33:
-                        return new DataColumm<IDoubleColumn>("DC2 Max", "DC2", EColumnDataType.Number, this.DC2Max);
+                        return new DataColumm<IDoubleColumn>("DC2 Max", "DC2", EColumnDataType.Double, this.DC2Max);
                     case 34:
-                        return new DataColumm<IDoubleColumn>("DW Min", "DW", EColumnDataType.Number, this.DWMin);
+                        return new DataColumm<IDoubleColumn>("DW Min", "DW", EColumnDataType.Double, this.DWMin);
                     case 35:
-                        return new DataColumm<IDoubleColumn>("DW Max", "DW", EColumnDataType.Number, this.DWMax);
+                        return new DataColumm<IDoubleColumn>("DW Max", "DW", EColumnDataType.Double, this.DWMax);
                     case 36:
-                        return new DataColumm<IDoubleColumn>("FWS Min", "FWS", EColumnDataType.Number, this.FSWMin);
+                        return new DataColumm<IDoubleColumn>("FWS Min", "FWS", EColumnDataType.Double, this.FSWMin);
                     case 37:
-                        return new DataColumm<IDoubleColumn>("FWS Max", "FWS", EColumnDataType.Number, this.FSWMax);
+                        return new DataColumm<IDoubleColumn>("FWS Max", "FWS", EColumnDataType.Double, this.FSWMax);
                     case 38:
-                        return new DataColumm<IDoubleColumn>("LL Min", "LL", EColumnDataType.Number, this.LLMin);
+                        return new DataColumm<IDoubleColumn>("LL Min", "LL", EColumnDataType.Double, this.LLMin);
                     case 39:
-                        return new DataColumm<IDoubleColumn>("LL Max", "LL", EColumnDataType.Number, this.LLMax);
+                        return new DataColumm<IDoubleColumn>("LL Max", "LL", EColumnDataType.Double, this.LLMax);
                     case 40:
                         // The stored LoadType integer is shown through this array. The array
                         // position is what links a stored value to its text, so reordering or
@@ -1391,14 +1391,14 @@ namespace AASHTOConnectionDesign.Connections
                         // Unlike the other cases, this builds a text array from the current Count
                         // rows when the indexer is called. Rows added or edited afterwards are not
                         // reflected until the column is requested again.
-                        return new DataColumm<String[]>("Load type", "Load Type", EColumnDataType.Text, ConverEnumColumnToArrayString.Convert(this.LoadType, Count, LoadingType));
+                        return new DataColumm<String[]>("Load type", "Load Type", EColumnDataType.String, ConverEnumColumnToArrayString.Convert(this.LoadType, Count, LoadingType));
                     case 41:
                         // There are two entries, so the Composite integer is displayed through
                         // positions 0 and 1 only. The same ordering rule as LoadType applies.
                         string[] CompositeType = { LanguageStrings.AASHTOStrings.DROPDOWN_DEI_00000003, LanguageStrings.AASHTOStrings.DROPDOWN_DEI_00000004};
                             // Composite is grouped under the "Load Type" header, so it appears
                             // beside the load type column in the report.
-                            return new DataColumm<String[]>("Composite", "Load Type", EColumnDataType.Text, ConverEnumColumnToArrayString.Convert(this.Composite, Count, CompositeType));
+                            return new DataColumm<String[]>("Composite", "Load Type", EColumnDataType.String, ConverEnumColumnToArrayString.Convert(this.Composite, Count, CompositeType));
                     default:
                         // Any index outside 0 to 41 gives null instead of throwing, so callers
                         // must stay within ColumnCount.

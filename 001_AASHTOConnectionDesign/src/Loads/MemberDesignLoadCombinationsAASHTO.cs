@@ -1,7 +1,5 @@
 using System;
 using SteelFrameConnectionElements.Loads;
-using Bentley.SXPlatform.Core.UnitsApi;
-using Bentley.SXPlatform.MathExtensions;
 using ConnectionDesignFramework.Reports;
 using ConnectionDesignFramework.Design;
 

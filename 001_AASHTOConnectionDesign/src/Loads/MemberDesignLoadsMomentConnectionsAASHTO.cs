@@ -1,6 +1,4 @@
 using SteelFrameConnectionElements.Loads;
-using Bentley.SXPlatform.Core.UnitsApi;
-using Bentley.SXPlatform.MathExtensions;
 using ConnectionDesignFramework.Reports;
 using ConnectionDesignFramework.Design;
 

@@ -3,7 +3,6 @@ using Bentley.SXPlatform.Core;
 using SteelFrameConnectionElements.Loads;
 using ConnectionDesignFramework.Design;
 using ConnectionDesignFramework.Reports;
-using ConnectionDesignFramework.Forces;
 
 namespace AASHTOConnectionDesign.Loads
 {
@@ -37,7 +36,7 @@ namespace AASHTOConnectionDesign.Loads
 			[DataTableColumn(0, "REPORT_SCR_00000323", typeof(LanguageStrings.AASHTOStrings))]
 			public string Description { get { return m_description; } }
 
-			[DataTableColumn(1, "Vu", DataType.Shear)]
+			[DataTableColumn(1, "Vu", DataType.Force)]
 			public double Vup { get { return m_V2; } }
 
 			[DataTableColumn(2, "Mu", DataType.Moment)]
@@ -68,10 +67,10 @@ namespace AASHTOConnectionDesign.Loads
 			[DataTableColumn(0, "REPORT_SCR_00000323", typeof(LanguageStrings.AASHTOStrings))]
 			public string Description { get { return m_description; } }
 
-			[DataTableColumn(1, "Min Factor", DataType.Dimensionless)]
+			[DataTableColumn(1, "Min Factor", DataType.None)]
 			public double MinFactor { get { return m_MinFactor; } }
 
-			[DataTableColumn(2, "Max Factor", DataType.Dimensionless)]
+			[DataTableColumn(2, "Max Factor", DataType.None)]
 			public double MaxFactor { get{ return m_MaxFactor; } }
 		}
 

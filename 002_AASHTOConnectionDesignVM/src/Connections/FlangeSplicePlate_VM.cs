@@ -481,10 +481,10 @@ namespace AASHTOConnectionDesignVM.Connections
                 mArticleFactoryRightBeamSection = new ArticleCollectionFactory<Section, SectionFilter>(mDatabase.Sections, delegate (string Item) { return (mDatabase.Sections[Item].Shape == SectionShapes.BISYM); });
                 // The girder and flange materials are limited to STEEL. Each property gets its own
                 // factory, even though the filters are identical.
-                mArticleFactoryRightBeamMaterial = new ArticleCollectionFactory<Material, MaterialFilter>(mDatabase.Materials, delegate (string Item) { return (mDatabase.Materials[Item].MaterialType == MaterialTypes.STEEL); });
-                mArticleFactoryRightBeamTopFlangeMaterial = new ArticleCollectionFactory<Material, MaterialFilter>(mDatabase.Materials, delegate (string Item) { return (mDatabase.Materials[Item].MaterialType == MaterialTypes.STEEL); });
-                mArticleFactoryRightBeamBottomFlangeMaterial = new ArticleCollectionFactory<Material, MaterialFilter>(mDatabase.Materials, delegate (string Item) { return (mDatabase.Materials[Item].MaterialType == MaterialTypes.STEEL); });
-                mArticleFactoryRightBeamWebMaterial = new ArticleCollectionFactory<Material, MaterialFilter>(mDatabase.Materials, delegate (string Item) { return (mDatabase.Materials[Item].MaterialType == MaterialTypes.STEEL); });
+                mArticleFactoryRightBeamMaterial = new ArticleCollectionFactory<Material, MaterialFilter>(mDatabase.Materials, delegate (string Item) { return (mDatabase.Materials[Item].MaterialType == MaterialTypes.Steel); });
+                mArticleFactoryRightBeamTopFlangeMaterial = new ArticleCollectionFactory<Material, MaterialFilter>(mDatabase.Materials, delegate (string Item) { return (mDatabase.Materials[Item].MaterialType == MaterialTypes.Steel); });
+                mArticleFactoryRightBeamBottomFlangeMaterial = new ArticleCollectionFactory<Material, MaterialFilter>(mDatabase.Materials, delegate (string Item) { return (mDatabase.Materials[Item].MaterialType == MaterialTypes.Steel); });
+                mArticleFactoryRightBeamWebMaterial = new ArticleCollectionFactory<Material, MaterialFilter>(mDatabase.Materials, delegate (string Item) { return (mDatabase.Materials[Item].MaterialType == MaterialTypes.Steel); });
             }
 
             public override bool IsAnyDataActive()
@@ -744,10 +744,10 @@ namespace AASHTOConnectionDesignVM.Connections
 
                 // Only BISYM sections are offered, as for the right girder.
                 mArticleFactoryLeftBeamSection = new ArticleCollectionFactory<Section, SectionFilter>(mDatabase.Sections, delegate (string Item) { return (mDatabase.Sections[Item].Shape == SectionShapes.BISYM); });
-                mArticleFactoryLeftBeamMaterial = new ArticleCollectionFactory<Material, MaterialFilter>(mDatabase.Materials, delegate (string Item) { return (mDatabase.Materials[Item].MaterialType == MaterialTypes.STEEL); });
-                mArticleFactoryLeftBeamTopFlangeMaterial = new ArticleCollectionFactory<Material, MaterialFilter>(mDatabase.Materials, delegate (string Item) { return (mDatabase.Materials[Item].MaterialType == MaterialTypes.STEEL); });
-                mArticleFactoryLeftBeamBottomFlangeMaterial = new ArticleCollectionFactory<Material, MaterialFilter>(mDatabase.Materials, delegate (string Item) { return (mDatabase.Materials[Item].MaterialType == MaterialTypes.STEEL); });
-                mArticleFactoryLeftBeamWebMaterial = new ArticleCollectionFactory<Material, MaterialFilter>(mDatabase.Materials, delegate (string Item) { return (mDatabase.Materials[Item].MaterialType == MaterialTypes.STEEL); });
+                mArticleFactoryLeftBeamMaterial = new ArticleCollectionFactory<Material, MaterialFilter>(mDatabase.Materials, delegate (string Item) { return (mDatabase.Materials[Item].MaterialType == MaterialTypes.Steel); });
+                mArticleFactoryLeftBeamTopFlangeMaterial = new ArticleCollectionFactory<Material, MaterialFilter>(mDatabase.Materials, delegate (string Item) { return (mDatabase.Materials[Item].MaterialType == MaterialTypes.Steel); });
+                mArticleFactoryLeftBeamBottomFlangeMaterial = new ArticleCollectionFactory<Material, MaterialFilter>(mDatabase.Materials, delegate (string Item) { return (mDatabase.Materials[Item].MaterialType == MaterialTypes.Steel); });
+                mArticleFactoryLeftBeamWebMaterial = new ArticleCollectionFactory<Material, MaterialFilter>(mDatabase.Materials, delegate (string Item) { return (mDatabase.Materials[Item].MaterialType == MaterialTypes.Steel); });
             }
 
             public override bool IsAnyDataActive()
@@ -1021,16 +1021,16 @@ namespace AASHTOConnectionDesignVM.Connections
 
                 // Deck concrete is limited to CONCRETE. Every other material picker in this zone
                 // is limited to STEEL.
-                mArticleFactoryDeckConcreteMaterial = new ArticleCollectionFactory<Material, MaterialFilter>(mDatabase.Materials, delegate (string Item) { return (mDatabase.Materials[Item].MaterialType == MaterialTypes.CONCRETE); });
-                mArticleFactoryDeckRebarMaterial = new ArticleCollectionFactory<Material, MaterialFilter>(mDatabase.Materials, delegate (string Item) { return (mDatabase.Materials[Item].MaterialType == MaterialTypes.STEEL); });
-                mArticleFactoryTopFlangeOutsidePlateMaterial = new ArticleCollectionFactory<Material, MaterialFilter>(mDatabase.Materials, delegate (string Item) { return (mDatabase.Materials[Item].MaterialType == MaterialTypes.STEEL); });
-                mArticleFactoryTopFlangeInsidePlateMaterial = new ArticleCollectionFactory<Material, MaterialFilter>(mDatabase.Materials, delegate (string Item) { return (mDatabase.Materials[Item].MaterialType == MaterialTypes.STEEL); });
+                mArticleFactoryDeckConcreteMaterial = new ArticleCollectionFactory<Material, MaterialFilter>(mDatabase.Materials, delegate (string Item) { return (mDatabase.Materials[Item].MaterialType == MaterialTypes.Concrete); });
+                mArticleFactoryDeckRebarMaterial = new ArticleCollectionFactory<Material, MaterialFilter>(mDatabase.Materials, delegate (string Item) { return (mDatabase.Materials[Item].MaterialType == MaterialTypes.Steel); });
+                mArticleFactoryTopFlangeOutsidePlateMaterial = new ArticleCollectionFactory<Material, MaterialFilter>(mDatabase.Materials, delegate (string Item) { return (mDatabase.Materials[Item].MaterialType == MaterialTypes.Steel); });
+                mArticleFactoryTopFlangeInsidePlateMaterial = new ArticleCollectionFactory<Material, MaterialFilter>(mDatabase.Materials, delegate (string Item) { return (mDatabase.Materials[Item].MaterialType == MaterialTypes.Steel); });
                 // The bolt factories pass a null filter, so every bolt in mDatabase.Bolts is
                 // offered.
                 mArticleFactoryTopFlangeUniformBolts = new ArticleCollectionFactory<Bolt, BoltFilter>(mDatabase.Bolts, null);
                 mArticleFactoryTopFlangeStaggeredBolts = new ArticleCollectionFactory<Bolt, BoltFilter>(mDatabase.Bolts, null);
-                mArticleFactoryBottomFlangeOutsidePlateMaterial = new ArticleCollectionFactory<Material, MaterialFilter>(mDatabase.Materials, delegate (string Item) { return (mDatabase.Materials[Item].MaterialType == MaterialTypes.STEEL); });
-                mArticleFactoryBottomInsideFlangePlateMaterial = new ArticleCollectionFactory<Material, MaterialFilter>(mDatabase.Materials, delegate (string Item) { return (mDatabase.Materials[Item].MaterialType == MaterialTypes.STEEL); });
+                mArticleFactoryBottomFlangeOutsidePlateMaterial = new ArticleCollectionFactory<Material, MaterialFilter>(mDatabase.Materials, delegate (string Item) { return (mDatabase.Materials[Item].MaterialType == MaterialTypes.Steel); });
+                mArticleFactoryBottomInsideFlangePlateMaterial = new ArticleCollectionFactory<Material, MaterialFilter>(mDatabase.Materials, delegate (string Item) { return (mDatabase.Materials[Item].MaterialType == MaterialTypes.Steel); });
                 mArticleFactoryBottomFlangeUniformBolts = new ArticleCollectionFactory<Bolt, BoltFilter>(mDatabase.Bolts, null);
                 mArticleFactoryBottomFlangeStaggeredBolts = new ArticleCollectionFactory<Bolt, BoltFilter>(mDatabase.Bolts, null);
             }

@@ -27,9 +27,9 @@ namespace AASHTOConnectionDesignVM.Connections
         /// </summary>
         public LoadsM3M2AxRecord_VM()
         {
-            mAxial = (0.0).FromDataType(DataType.MomentBigUnit);
-            mM33 = (0.0).FromDataType(DataType.ForceUnit);
-            mM22 = (0.0).FromDataType(DataType.ForceUnit);
+            mAxial = (0.0).FromDataType(DataType.Moment_LargeLength);
+            mM33 = (0.0).FromDataType(DataType.Force);
+            mM22 = (0.0).FromDataType(DataType.Force);
         }
         #endregion //Constructors
 
@@ -68,7 +68,7 @@ namespace AASHTOConnectionDesignVM.Connections
             }
         }
 
-        [QuantitySpecifications(DataType.MomentBigUnit, false)]
+        [QuantitySpecifications(DataType.Moment_LargeLength, false)]
         [Column("LABEL_SCR_00000004", typeof(AASHTOStrings), Width = 60)]
         [Indexing(1)]
         public Quantity Axial
@@ -86,7 +86,7 @@ namespace AASHTOConnectionDesignVM.Connections
 
         [Column("LABEL_SCR_0000000A", typeof(AASHTOStrings), Width = 60)]
         [Indexing(2)]
-        [QuantitySpecifications(DataType.ForceUnit, false)]
+        [QuantitySpecifications(DataType.Force, false)]
         public Quantity M33
         {
             get { return mM33; }
@@ -98,7 +98,7 @@ namespace AASHTOConnectionDesignVM.Connections
             }
         }
         [Indexing(3)]
-        [QuantitySpecifications(DataType.ForceUnit, false)]
+        [QuantitySpecifications(DataType.Force, false)]
         [Column("LABEL_SCR_00000009", typeof(AASHTOStrings), Width = 60)]
         public Quantity M22
         {

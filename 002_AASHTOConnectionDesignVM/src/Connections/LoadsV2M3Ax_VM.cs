@@ -5,7 +5,6 @@ using AASHTOConnectionDesign;
 using AASHTOConnectionDesign.Connections;
 
 using Bentley.SXPlatform.Core;
-using Bentley.Units;
 
 namespace AASHTOConnectionDesignVM.Connections
 {

@@ -58,6 +58,14 @@ namespace ConnectionDesignFramework.Design
             ReferencesStorage.AddEquation(GetFormatedEquation(EquationFormat, Values), Reference, ConvertEquationPriorityToPriority(Priority));
         }
 
+        /// <summary>
+        /// Logs at Low priority, as ReferencesStorage.AddEquation does without a priority.
+        /// </summary>
+        public static void AddEquationToLog(string EquationFormat, string[] Values, string Reference = "")
+        {
+            AddEquationToLog(EquationFormat, Values, Reference, EQuationPriority.Low);
+        }
+
         public static void AddEquationToLog(string EquationFormat, string[] Values, int Reference, EQuationPriority Priority)
         {
             if (!IsLogginActive())

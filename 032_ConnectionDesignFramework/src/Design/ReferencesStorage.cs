@@ -263,6 +263,14 @@ namespace ConnectionDesignFramework.Design
           mOtherReferences.Add(type);
     }
 
+    /// <summary>
+    /// Adds an equation at Low priority, with its reference or none.
+    /// </summary>
+    public static void AddEquation(string Equation, string Reference = "")
+    {
+      AddEquation(Equation, Reference, PriorityType.Low);
+    }
+
     public static void AddEquation(string Equation, int Reference, PriorityType Priority)
     {
       if (!FEnabled)

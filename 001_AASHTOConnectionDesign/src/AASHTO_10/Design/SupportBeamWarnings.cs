@@ -65,9 +65,9 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design
         /// </summary>
         public void AddCompatibilityWarnings()
         {
-            this.m_designer.AddWarning(this.m_owner, this.CheckConnectorFitInBeam(), WarningTypes.ComputationError);
-            this.m_designer.AddWarning(this.m_owner, this.CheckConnectorFitInSupport(), WarningTypes.ComputationError);
-            this.m_designer.AddWarning(this.m_owner, this.CheckMembersCompatibility(), WarningTypes.ComputationError);
+            this.m_designer.AddWarning(this.m_owner, this.CheckConnectorFitInBeam(), WarningTypes.Design);
+            this.m_designer.AddWarning(this.m_owner, this.CheckConnectorFitInSupport(), WarningTypes.Design);
+            this.m_designer.AddWarning(this.m_owner, this.CheckMembersCompatibility(), WarningTypes.Design);
         }
 
     }

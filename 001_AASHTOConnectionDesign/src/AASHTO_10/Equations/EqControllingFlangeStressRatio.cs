@@ -18,21 +18,21 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
         /// </summary>
         private static void WriteConditionToLog(double f_cf, bool Result)
         {
-            AddEquationToLog("Abs({6})>0.001{3} ® {3}Abs({7})>0.001{3} ® {3}{5}{8}{5}", new string[] { Constants.SMALL_SPACE, Constants.SPACE, Constants.UNIT, Constants.SYMBOL, Constants.INDEX, Constants.BR, Nomenclature.DisplayName(Nomenclature.ENomenclature.AASHTO_10_f_cf), f_cf.ToSmartString(DataType.t_Stress, "{2}[", "]{2}"), Convert.ToString(Result), }, "");
+            AddEquationToLog("Abs({6})>0.001{3} ® {3}Abs({7})>0.001{3} ® {3}{5}{8}{5}", new string[] { EquationStyles.SUBSCRIPT, EquationStyles.SUPERSCRIPT, EquationStyles.EQ_UNITS, EquationStyles.SYMBOL, EquationStyles.ITALIC, EquationStyles.BOLD, Nomenclature.DisplayName(Nomenclature.ENomenclature.AASHTO_10_f_cf), f_cf.ToSmartString(DataType.Stress, "{2}[", "]{2}"), Convert.ToString(Result), }, "");
         }
         private static void WriteCalcTrueToLog(double TimesFactor, double F_cf, double _1_f_cf, double Result)
         {
             if(MustApplyTimesFactor(TimesFactor))
-                AddEquationToLog("{6} = {7} * (Abs(Abs({8}/{9}))) = {7} * (Abs(Abs({10}/{11}))) = {5}{12}{5}", new string[] { Constants.SMALL_SPACE, Constants.SPACE, Constants.UNIT, Constants.SYMBOL, Constants.INDEX, Constants.BR, Nomenclature.DisplayName(Nomenclature.ENomenclature.AASHTO_10_fcr), TimesFactor.ToSmartString(), Nomenclature.DisplayName(Nomenclature.ENomenclature.AASHTO_10_STRESS_fc), Nomenclature.DisplayName(Nomenclature.ENomenclature.AASHTO_10_f_cf), F_cf.ToSmartString(DataType.t_Stress, "{2}[", "]{2}"), _1_f_cf.ToSmartString(DataType.t_Stress, "{2}[", "]{2}"), Result.ToSmartString(), }, "Article 6.13.6.1.4c");
+                AddEquationToLog("{6} = {7} * (Abs(Abs({8}/{9}))) = {7} * (Abs(Abs({10}/{11}))) = {5}{12}{5}", new string[] { EquationStyles.SUBSCRIPT, EquationStyles.SUPERSCRIPT, EquationStyles.EQ_UNITS, EquationStyles.SYMBOL, EquationStyles.ITALIC, EquationStyles.BOLD, Nomenclature.DisplayName(Nomenclature.ENomenclature.AASHTO_10_fcr), TimesFactor.ToSmartString(), Nomenclature.DisplayName(Nomenclature.ENomenclature.AASHTO_10_STRESS_fc), Nomenclature.DisplayName(Nomenclature.ENomenclature.AASHTO_10_f_cf), F_cf.ToSmartString(DataType.Stress, "{2}[", "]{2}"), _1_f_cf.ToSmartString(DataType.Stress, "{2}[", "]{2}"), Result.ToSmartString(), }, "Article 6.13.6.1.4c");
             else
-                AddEquationToLog("{6} = Abs(Abs({7}/{8})) = Abs(Abs({9}/{10})) = {5}{11}{5}", new string[] { Constants.SMALL_SPACE, Constants.SPACE, Constants.UNIT, Constants.SYMBOL, Constants.INDEX, Constants.BR, Nomenclature.DisplayName(Nomenclature.ENomenclature.AASHTO_10_fcr), Nomenclature.DisplayName(Nomenclature.ENomenclature.AASHTO_10_STRESS_fc), Nomenclature.DisplayName(Nomenclature.ENomenclature.AASHTO_10_f_cf), F_cf.ToSmartString(DataType.t_Stress, "{2}[", "]{2}"), _1_f_cf.ToSmartString(DataType.t_Stress, "{2}[", "]{2}"), Result.ToSmartString(), }, "Article 6.13.6.1.4c");
+                AddEquationToLog("{6} = Abs(Abs({7}/{8})) = Abs(Abs({9}/{10})) = {5}{11}{5}", new string[] { EquationStyles.SUBSCRIPT, EquationStyles.SUPERSCRIPT, EquationStyles.EQ_UNITS, EquationStyles.SYMBOL, EquationStyles.ITALIC, EquationStyles.BOLD, Nomenclature.DisplayName(Nomenclature.ENomenclature.AASHTO_10_fcr), Nomenclature.DisplayName(Nomenclature.ENomenclature.AASHTO_10_STRESS_fc), Nomenclature.DisplayName(Nomenclature.ENomenclature.AASHTO_10_f_cf), F_cf.ToSmartString(DataType.Stress, "{2}[", "]{2}"), _1_f_cf.ToSmartString(DataType.Stress, "{2}[", "]{2}"), Result.ToSmartString(), }, "Article 6.13.6.1.4c");
         }
         private static void WriteCalcFalseToLog(double TimesFactor, double Result)
         {
             if (MustApplyTimesFactor(TimesFactor))
-                AddEquationToLog("{6} = {7} * (0) = {7} * (0) = {5}{8}{5}", new string[] { Constants.SMALL_SPACE, Constants.SPACE, Constants.UNIT, Constants.SYMBOL, Constants.INDEX, Constants.BR, Nomenclature.DisplayName(Nomenclature.ENomenclature.AASHTO_10_fcr), TimesFactor.ToSmartString(), Result.ToSmartString(), }, "Article 6.13.6.1.4c");
+                AddEquationToLog("{6} = {7} * (0) = {7} * (0) = {5}{8}{5}", new string[] { EquationStyles.SUBSCRIPT, EquationStyles.SUPERSCRIPT, EquationStyles.EQ_UNITS, EquationStyles.SYMBOL, EquationStyles.ITALIC, EquationStyles.BOLD, Nomenclature.DisplayName(Nomenclature.ENomenclature.AASHTO_10_fcr), TimesFactor.ToSmartString(), Result.ToSmartString(), }, "Article 6.13.6.1.4c");
             else
-                AddEquationToLog("{6} = 0", new string[] { Constants.SMALL_SPACE, Constants.SPACE, Constants.UNIT, Constants.SYMBOL, Constants.INDEX, Constants.BR, Nomenclature.DisplayName(Nomenclature.ENomenclature.AASHTO_10_fcr), }, "Article 6.13.6.1.4c");
+                AddEquationToLog("{6} = 0", new string[] { EquationStyles.SUBSCRIPT, EquationStyles.SUPERSCRIPT, EquationStyles.EQ_UNITS, EquationStyles.SYMBOL, EquationStyles.ITALIC, EquationStyles.BOLD, Nomenclature.DisplayName(Nomenclature.ENomenclature.AASHTO_10_fcr), }, "Article 6.13.6.1.4c");
         }
         public static bool Condition(double f_cf)
         {

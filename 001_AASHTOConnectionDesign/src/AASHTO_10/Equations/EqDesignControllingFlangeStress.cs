@@ -1,7 +1,5 @@
 using Bentley.SXPlatform.Core;
 using ConnectionDesignFramework.Design;
-using ConnectionDesignFramework.LogFormatters;
-using ConnectionDesignFramework.Units;
 using MathExtensions;
 using System;
 
@@ -29,21 +27,21 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
                     "~symbol~",
                     "~*I~",
                     "~*B~",
-                    Nomenclature.DisplayName(Variables.XML_V_F_cdC_f),
-                    TimesFactor.ToSmartString(Unit.NONE),
-                    Nomenclature.DisplayName(Variables.XML_f_cf),
-                    Nomenclature.DisplayName(Variables.XML_R_h),
-                    Nomenclature.DisplayName(Variables.XML_alpha),
-                    Nomenclature.DisplayName(Variables.XML_PHI_f),
-                    Nomenclature.DisplayName(Variables.XML_F_yf),
-                    Nomenclature.DisplayName(Variables.XML_F_Y),
-                    f_cf.ToSmartString(Unit.STRESS, "{2}[", "]{2}"),
-                    R_h.ToSmartString(Unit.NONE),
-                    alpha.ToSmartString(Unit.NONE),
-                    phi_f.ToSmartString(Unit.NONE),
-                    F_yf.ToSmartString(Unit.STRESS, "{2}[", "]{2}"),
-                    MinimumDesginStrength.ToSmartString(Unit.NONE),
-                    Result.ToSmartString(Unit.STRESS, "{2}[", "]{2}") },
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_V_F_cdC_f),
+                    TimesFactor.ToSmartString(DataType.None),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_f_cf),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_R_h),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_alpha),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_PHI_f),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_F_yf),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_F_Y),
+                    f_cf.ToSmartString(DataType.Stress, "{2}[", "]{2}"),
+                    R_h.ToSmartString(DataType.None),
+                    alpha.ToSmartString(DataType.None),
+                    phi_f.ToSmartString(DataType.None),
+                    F_yf.ToSmartString(DataType.Stress, "{2}[", "]{2}"),
+                    MinimumDesginStrength.ToSmartString(DataType.None),
+                    Result.ToSmartString(DataType.Stress, "{2}[", "]{2}") },
                     "6.13.6.1.4c-1");
 
                 // The early return keeps the plain template from also being written, so each call
@@ -59,20 +57,20 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
                     "~symbol~",
                     "~*I~",
                     "~*B~",
-                    Nomenclature.DisplayName(Variables.XML_V_F_cdC_f),
-                    Nomenclature.DisplayName(Variables.XML_f_cf),
-                    Nomenclature.DisplayName(Variables.XML_R_h),
-                    Nomenclature.DisplayName(Variables.XML_alpha),
-                    Nomenclature.DisplayName(Variables.XML_PHI_f),
-                    Nomenclature.DisplayName(Variables.XML_F_yf),
-                    Nomenclature.DisplayName(Variables.XML_F_Y),
-                    f_cf.ToSmartString(Unit.STRESS, "{2}[", "]{2}"),
-                    R_h.ToSmartString(Unit.NONE),
-                    alpha.ToSmartString(Unit.NONE),
-                    phi_f.ToSmartString(Unit.NONE),
-                    F_yf.ToSmartString(Unit.STRESS, "{2}[", "]{2}"),
-                    MinimumDesginStrength.ToSmartString(Unit.NONE),
-                    Result.ToSmartString(Unit.STRESS, "{2}[", "]{2}") },
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_V_F_cdC_f),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_f_cf),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_R_h),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_alpha),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_PHI_f),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_F_yf),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_F_Y),
+                    f_cf.ToSmartString(DataType.Stress, "{2}[", "]{2}"),
+                    R_h.ToSmartString(DataType.None),
+                    alpha.ToSmartString(DataType.None),
+                    phi_f.ToSmartString(DataType.None),
+                    F_yf.ToSmartString(DataType.Stress, "{2}[", "]{2}"),
+                    MinimumDesginStrength.ToSmartString(DataType.None),
+                    Result.ToSmartString(DataType.Stress, "{2}[", "]{2}") },
                     "6.13.6.1.4c-1");
         }
         /// <summary>

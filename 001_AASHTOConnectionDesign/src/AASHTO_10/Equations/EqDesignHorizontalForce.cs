@@ -1,7 +1,5 @@
 using Bentley.SXPlatform.Core;
 using ConnectionDesignFramework.Design;
-using ConnectionDesignFramework.LogFormatters;
-using ConnectionDesignFramework.Units;
 
 namespace AASHTOConnectionDesign.AASHTO_10.Equations
 {
@@ -25,13 +23,13 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
                     "~symbol~",
                     "~*I~",
                     "~*B~",
-                    Nomenclature.DisplayName(Variables.XML_F_h),
-                    TimesFactor.ToSmartString(Unit.NONE),
-                    Nomenclature.DisplayName(Variables.XML_F_cf),
-                    Nomenclature.DisplayName(Variables.XML_A_e),
-                    Fcf.ToSmartString(Unit.STRESS, "{2}[", "]{2}"),
-                    A_e.ToSmartString(Unit.AREA, "{2}[", "]{2}"),
-                    Result.ToSmartString(Unit.FORCE, "{2}[", "]{2}") },
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_F_h),
+                    TimesFactor.ToSmartString(DataType.None),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_F_cf),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_A_e),
+                    Fcf.ToSmartString(DataType.Stress, "{2}[", "]{2}"),
+                    A_e.ToSmartString(DataType.Area, "{2}[", "]{2}"),
+                    Result.ToSmartString(DataType.Force, "{2}[", "]{2}") },
                     "");
             }
             else
@@ -44,12 +42,12 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
                     "~symbol~",
                     "~*I~",
                     "~*B~",
-                    Nomenclature.DisplayName(Variables.XML_F_h),
-                    Nomenclature.DisplayName(Variables.XML_F_cf),
-                    Nomenclature.DisplayName(Variables.XML_A_e),
-                    Fcf.ToSmartString(Unit.STRESS, "{2}[", "]{2}"),
-                    A_e.ToSmartString(Unit.AREA, "{2}[", "]{2}"),
-                    Result.ToSmartString(Unit.FORCE, "{2}[", "]{2}") },
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_F_h),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_F_cf),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_A_e),
+                    Fcf.ToSmartString(DataType.Stress, "{2}[", "]{2}"),
+                    A_e.ToSmartString(DataType.Area, "{2}[", "]{2}"),
+                    Result.ToSmartString(DataType.Force, "{2}[", "]{2}") },
                     "");
             }
         }

@@ -1,7 +1,5 @@
 using Bentley.SXPlatform.Core;
 using ConnectionDesignFramework.Design;
-using ConnectionDesignFramework.LogFormatters;
-using ConnectionDesignFramework.Units;
 using MathExtensions;
 
 namespace AASHTOConnectionDesign.AASHTO_10.Equations
@@ -30,19 +28,19 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
                     "~symbol~",
                     "~*I~",
                     "~*B~",
-                    Nomenclature.DisplayName(Variables.XML_F_ncf),
-                    TimesFactor.ToSmartString(Unit.NONE),
-                    Nomenclature.DisplayName(Variables.XML_F_ncf),
-                    Nomenclature.DisplayName(Variables.XML_alpha),
-                    Nomenclature.DisplayName(Variables.XML_F_Y),
-                    Nomenclature.DisplayName(Variables.XML_PHI_f),
-                    Nomenclature.DisplayName(Variables.XML_F_yf),
-                    F_ncf.ToSmartString(Unit.STRESS, "{2}[", "]{2}"),
-                    alpha.ToSmartString(Unit.NONE),
-                    MinimumDesginStrength.ToSmartString(Unit.NONE),
-                    phi_f.ToSmartString(Unit.NONE),
-                    F_yf.ToSmartString(Unit.STRESS, "{2}[", "]{2}"),
-                    Result.ToSmartString(Unit.STRESS, "{2}[", "]{2}") },
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_F_ncf),
+                    TimesFactor.ToSmartString(DataType.None),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_F_ncf),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_alpha),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_F_Y),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_PHI_f),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_F_yf),
+                    F_ncf.ToSmartString(DataType.Stress, "{2}[", "]{2}"),
+                    alpha.ToSmartString(DataType.None),
+                    MinimumDesginStrength.ToSmartString(DataType.None),
+                    phi_f.ToSmartString(DataType.None),
+                    F_yf.ToSmartString(DataType.Stress, "{2}[", "]{2}"),
+                    Result.ToSmartString(DataType.Stress, "{2}[", "]{2}") },
                     "6.13.6.1.4c-3");
             }
             else
@@ -55,18 +53,18 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
                     "~symbol~",
                     "~*I~",
                     "~*B~",
-                    Nomenclature.DisplayName(Variables.XML_F_ncf),
-                    Nomenclature.DisplayName(Variables.XML_F_ncf),
-                    Nomenclature.DisplayName(Variables.XML_alpha),
-                    Nomenclature.DisplayName(Variables.XML_F_Y),
-                    Nomenclature.DisplayName(Variables.XML_PHI_f),
-                    Nomenclature.DisplayName(Variables.XML_F_yf),
-                    F_ncf.ToSmartString(Unit.STRESS, "{2}[", "]{2}"),
-                    alpha.ToSmartString(Unit.NONE),
-                    MinimumDesginStrength.ToSmartString(Unit.NONE),
-                    phi_f.ToSmartString(Unit.NONE),
-                    F_yf.ToSmartString(Unit.STRESS, "{2}[", "]{2}"),
-                    Result.ToSmartString(Unit.STRESS, "{2}[", "]{2}") },
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_F_ncf),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_F_ncf),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_alpha),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_F_Y),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_PHI_f),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_F_yf),
+                    F_ncf.ToSmartString(DataType.Stress, "{2}[", "]{2}"),
+                    alpha.ToSmartString(DataType.None),
+                    MinimumDesginStrength.ToSmartString(DataType.None),
+                    phi_f.ToSmartString(DataType.None),
+                    F_yf.ToSmartString(DataType.Stress, "{2}[", "]{2}"),
+                    Result.ToSmartString(DataType.Stress, "{2}[", "]{2}") },
                     "6.13.6.1.4c-3");
             }
         }

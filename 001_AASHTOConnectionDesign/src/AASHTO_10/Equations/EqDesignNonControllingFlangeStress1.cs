@@ -1,7 +1,5 @@
 using Bentley.SXPlatform.Core;
 using ConnectionDesignFramework.Design;
-using ConnectionDesignFramework.LogFormatters;
-using ConnectionDesignFramework.Units;
 using System;
 
 namespace AASHTOConnectionDesign.AASHTO_10.Equations
@@ -26,15 +24,15 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
                     "~symbol~",
                     "~*I~",
                     "~*B~",
-                    Nomenclature.DisplayName(Variables.XML_F_ncf),
-                    TimesFactor.ToSmartString(Unit.NONE),
-                    Nomenclature.DisplayName(Variables.XML_PHI_cF_T),
-                    Nomenclature.DisplayName(Variables.XML_f_n),
-                    Nomenclature.DisplayName(Variables.XML_R_h),
-                    R_cf.ToSmartString(Unit.NONE),
-                    f_ncf.ToSmartString(Unit.STRESS, "{2}[", "]{2}"),
-                    R_h.ToSmartString(Unit.NONE),
-                    Result.ToSmartString(Unit.STRESS, "{2}[", "]{2}") },
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_F_ncf),
+                    TimesFactor.ToSmartString(DataType.None),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_PHI_cF_T),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_f_n),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_R_h),
+                    R_cf.ToSmartString(DataType.None),
+                    f_ncf.ToSmartString(DataType.Stress, "{2}[", "]{2}"),
+                    R_h.ToSmartString(DataType.None),
+                    Result.ToSmartString(DataType.Stress, "{2}[", "]{2}") },
                     "");
             }
             else
@@ -47,14 +45,14 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
                     "~symbol~",
                     "~*I~",
                     "~*B~",
-                    Nomenclature.DisplayName(Variables.XML_F_ncf),
-                    Nomenclature.DisplayName(Variables.XML_PHI_cF_T),
-                    Nomenclature.DisplayName(Variables.XML_f_n),
-                    Nomenclature.DisplayName(Variables.XML_R_h),
-                    R_cf.ToSmartString(Unit.NONE),
-                    f_ncf.ToSmartString(Unit.STRESS, "{2}[", "]{2}"),
-                    R_h.ToSmartString(Unit.NONE),
-                    Result.ToSmartString(Unit.STRESS, "{2}[", "]{2}") },
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_F_ncf),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_PHI_cF_T),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_f_n),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_R_h),
+                    R_cf.ToSmartString(DataType.None),
+                    f_ncf.ToSmartString(DataType.Stress, "{2}[", "]{2}"),
+                    R_h.ToSmartString(DataType.None),
+                    Result.ToSmartString(DataType.Stress, "{2}[", "]{2}") },
                     "");
             }
         }

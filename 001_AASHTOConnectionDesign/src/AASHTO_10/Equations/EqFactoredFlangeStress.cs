@@ -1,7 +1,5 @@
 using Bentley.SXPlatform.Core;
 using ConnectionDesignFramework.Design;
-using ConnectionDesignFramework.LogFormatters;
-using ConnectionDesignFramework.Units;
 using System;
 
 namespace AASHTOConnectionDesign.AASHTO_10.Equations
@@ -27,13 +25,13 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
                     "~symbol~",
                     "~*I~",
                     "~*B~",
-                    Nomenclature.DisplayName(Variables.XML_T_s),
-                    TimesFactor.ToSmartString(Unit.NONE),
-                    Nomenclature.DisplayName(Variables.XML_f_s),
-                    Nomenclature.DisplayName(Variables.XML_R_h),
-                    f_s.ToSmartString(Unit.STRESS, "{2}[", "]{2}"),
-                    R_h.ToSmartString(Unit.NONE),
-                    Result.ToSmartString(Unit.STRESS, "{2}[", "]{2}") },
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_T_s),
+                    TimesFactor.ToSmartString(DataType.None),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_f_s),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_R_h),
+                    f_s.ToSmartString(DataType.Stress, "{2}[", "]{2}"),
+                    R_h.ToSmartString(DataType.None),
+                    Result.ToSmartString(DataType.Stress, "{2}[", "]{2}") },
                     "");
             }
             else
@@ -46,12 +44,12 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
                     "~symbol~",
                     "~*I~",
                     "~*B~",
-                    Nomenclature.DisplayName(Variables.XML_T_s),
-                    Nomenclature.DisplayName(Variables.XML_f_s),
-                    Nomenclature.DisplayName(Variables.XML_R_h),
-                    f_s.ToSmartString(Unit.STRESS, "{2}[", "]{2}"),
-                    R_h.ToSmartString(Unit.NONE),
-                    Result.ToSmartString(Unit.STRESS, "{2}[", "]{2}") },
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_T_s),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_f_s),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_R_h),
+                    f_s.ToSmartString(DataType.Stress, "{2}[", "]{2}"),
+                    R_h.ToSmartString(DataType.None),
+                    Result.ToSmartString(DataType.Stress, "{2}[", "]{2}") },
                     "");
             }
         }

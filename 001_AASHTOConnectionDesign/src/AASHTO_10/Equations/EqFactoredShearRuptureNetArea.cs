@@ -25,12 +25,12 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
 			                "~symbol~",      //3 
 			                "~*I~",          //4 
 			                "~*B~", 		//5
-                            Nomenclature.DisplayName(Nomenclatures.BSLBOLTR_R_nv),      //6
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.BSLBOLTR_R_nv),      //6
                             TimesFactor.ToSmartString(),        //7
-                            Nomenclature.DisplayName(Nomenclatures.B5_phi_uv),        //8
-                            Nomenclature.DisplayName(Nomenclatures.B5_R_p),           //9
-                            Nomenclature.DisplayName(Nomenclatures.B5_F_u),           //10
-                            Nomenclature.DisplayName(Nomenclatures.BOLTS_A_vn),       //11
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.B5_phi_uv),        //8
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.B5_R_p),           //9
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.B5_F_u),           //10
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.BOLTS_A_vn),       //11
                             phi_uv.ToSmartString(),             //12
                             R_p.ToSmartString(),                //13
                             F_u.ToSmartString(DataType.Stress, "{2}[", "]{2}"),     //14
@@ -47,11 +47,11 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
 			                "~symbol~",      //3 
 			                "~*I~",          //4 
 			                "~*B~", 		//5
-                            Nomenclature.DisplayName(Nomenclatures.BSLBOLTR_R_nv),      //6
-                            Nomenclature.DisplayName(Nomenclatures.B5_phi_uv),        //7
-                            Nomenclature.DisplayName(Nomenclatures.B5_R_p),           //8
-                            Nomenclature.DisplayName(Nomenclatures.B5_F_u),           //9
-                            Nomenclature.DisplayName(Nomenclatures.BOLTS_A_vn),       //10
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.BSLBOLTR_R_nv),      //6
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.B5_phi_uv),        //7
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.B5_R_p),           //8
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.B5_F_u),           //9
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.BOLTS_A_vn),       //10
                             phi_uv.ToSmartString(),             //11
                             R_p.ToSmartString(),                //12
                             F_u.ToSmartString(DataType.Stress, "{2}[", "]{2}"),     //13

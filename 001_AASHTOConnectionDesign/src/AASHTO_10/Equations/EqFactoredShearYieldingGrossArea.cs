@@ -24,11 +24,11 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
 			                "~symbol~",      //3 
 			                "~*I~",          //4 
 			                "~*B~", 		//5
-                            Nomenclature.DisplayName(Nomenclatures.BSLBOLTY_R_ny),      //6
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.BSLBOLTY_R_ny),      //6
                             TimesFactor.ToSmartString(),        //7
-                            Nomenclature.DisplayName(Nomenclatures.B5_phi_v),        //8
-                            Nomenclature.DisplayName(Nomenclatures.B7_F_yf),          //9
-                            Nomenclature.DisplayName(Nomenclatures.B5_A_vg),          //10
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.B5_phi_v),        //8
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.B7_F_yf),          //9
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.B5_A_vg),          //10
                             phi_v.ToSmartString(),             //11
                             F_yf.ToSmartString(DataType.Stress, "{2}[", "]{2}"),    //12
                             A_vg.ToSmartString(DataType.Area, "{2}[", "]{2}"),      //13
@@ -44,10 +44,10 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
 			                "~symbol~",      //3 
 			                "~*I~",          //4 
 			                "~*B~", 		//5
-                            Nomenclature.DisplayName(Nomenclatures.BSLBOLTY_R_ny),      //6
-                            Nomenclature.DisplayName(Nomenclatures.B5_phi_v),        //7
-                            Nomenclature.DisplayName(Nomenclatures.B7_F_yf),          //8
-                            Nomenclature.DisplayName(Nomenclatures.B5_A_vg),          //9
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.BSLBOLTY_R_ny),      //6
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.B5_phi_v),        //7
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.B7_F_yf),          //8
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.B5_A_vg),          //9
                             phi_v.ToSmartString(),             //10
                             F_yf.ToSmartString(DataType.Stress, "{2}[", "]{2}"),    //11
                             A_vg.ToSmartString(DataType.Area, "{2}[", "]{2}"),      //12

@@ -1,7 +1,5 @@
 using Bentley.SXPlatform.Core;
 using ConnectionDesignFramework.Design;
-using ConnectionDesignFramework.LogFormatters;
-using ConnectionDesignFramework.Units;
 using System;
 
 namespace AASHTOConnectionDesign.AASHTO_10.Equations
@@ -13,7 +11,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
     public class EqFlangeStressToResistanceLB : EqEquation
     {
         /// <summary>
-        /// Result is formatted with Unit.NONE, not as a stress, because it is a ratio.
+        /// Result is formatted with DataType.None, not as a stress, because it is a ratio.
         /// </summary>
         private static void WriteToLog(double TimesFactor, double f_bLB, double alpha, double phi_f, double F_yf, double Result)
         {
@@ -27,17 +25,17 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
                     "~symbol~",
                     "~*I~",
                     "~*B~",
-                    Nomenclature.DisplayName(Variables.XML_V_Rab),
-                    TimesFactor.ToSmartString(Unit.NONE),
-                    Nomenclature.DisplayName(Variables.XML_f_bL),
-                    Nomenclature.DisplayName(Variables.XML_alpha),
-                    Nomenclature.DisplayName(Variables.XML_PHI_f),
-                    Nomenclature.DisplayName(Variables.XML_F_yf),
-                    f_bLB.ToSmartString(Unit.STRESS, "{2}[", "]{2}"),
-                    alpha.ToSmartString(Unit.NONE),
-                    phi_f.ToSmartString(Unit.NONE),
-                    F_yf.ToSmartString(Unit.STRESS, "{2}[", "]{2}"),
-                    Result.ToSmartString(Unit.NONE) },
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_V_Rab),
+                    TimesFactor.ToSmartString(DataType.None),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_f_bL),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_alpha),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_PHI_f),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_F_yf),
+                    f_bLB.ToSmartString(DataType.Stress, "{2}[", "]{2}"),
+                    alpha.ToSmartString(DataType.None),
+                    phi_f.ToSmartString(DataType.None),
+                    F_yf.ToSmartString(DataType.Stress, "{2}[", "]{2}"),
+                    Result.ToSmartString(DataType.None) },
                     "6.13.6.1.4a");
             }
             else
@@ -50,16 +48,16 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
                     "~symbol~",
                     "~*I~",
                     "~*B~",
-                    Nomenclature.DisplayName(Variables.XML_V_Rab),
-                    Nomenclature.DisplayName(Variables.XML_f_bL),
-                    Nomenclature.DisplayName(Variables.XML_alpha),
-                    Nomenclature.DisplayName(Variables.XML_PHI_f),
-                    Nomenclature.DisplayName(Variables.XML_F_yf),
-                    f_bLB.ToSmartString(Unit.STRESS, "{2}[", "]{2}"),
-                    alpha.ToSmartString(Unit.NONE),
-                    phi_f.ToSmartString(Unit.NONE),
-                    F_yf.ToSmartString(Unit.STRESS, "{2}[", "]{2}"),
-                    Result.ToSmartString(Unit.NONE) },
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_V_Rab),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_f_bL),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_alpha),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_PHI_f),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_F_yf),
+                    f_bLB.ToSmartString(DataType.Stress, "{2}[", "]{2}"),
+                    alpha.ToSmartString(DataType.None),
+                    phi_f.ToSmartString(DataType.None),
+                    F_yf.ToSmartString(DataType.Stress, "{2}[", "]{2}"),
+                    Result.ToSmartString(DataType.None) },
                     "6.13.6.1.4a");
             }
         }

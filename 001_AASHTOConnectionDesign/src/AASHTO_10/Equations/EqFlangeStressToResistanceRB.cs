@@ -1,7 +1,5 @@
 using Bentley.SXPlatform.Core;
 using ConnectionDesignFramework.Design;
-using ConnectionDesignFramework.LogFormatters;
-using ConnectionDesignFramework.Units;
 using System;
 
 namespace AASHTOConnectionDesign.AASHTO_10.Equations
@@ -13,7 +11,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
     public class EqFlangeStressToResistanceRB : EqEquation
     {
         /// <summary>
-        /// Result uses Unit.NONE because it is a ratio, while the inputs keep their stress units in
+        /// Result uses DataType.None because it is a ratio, while the inputs keep their stress units in
         /// the report.
         /// </summary>
         private static void WriteToLog(double TimesFactor, double f_bRB, double alpha, double phi_f, double F_yf, double Result)
@@ -28,17 +26,17 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
                     "~symbol~",
                     "~*I~",
                     "~*B~",
-                    Nomenclature.DisplayName(Variables.XML_V_Rar),
-                    TimesFactor.ToSmartString(Unit.NONE),
-                    Nomenclature.DisplayName(Variables.XML_f_bR),
-                    Nomenclature.DisplayName(Variables.XML_alpha),
-                    Nomenclature.DisplayName(Variables.XML_PHI_f),
-                    Nomenclature.DisplayName(Variables.XML_F_yf),
-                    f_bRB.ToSmartString(Unit.STRESS, "{2}[", "]{2}"),
-                    alpha.ToSmartString(Unit.NONE),
-                    phi_f.ToSmartString(Unit.NONE),
-                    F_yf.ToSmartString(Unit.STRESS, "{2}[", "]{2}"),
-                    Result.ToSmartString(Unit.NONE) },
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_V_Rar),
+                    TimesFactor.ToSmartString(DataType.None),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_f_bR),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_alpha),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_PHI_f),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_F_yf),
+                    f_bRB.ToSmartString(DataType.Stress, "{2}[", "]{2}"),
+                    alpha.ToSmartString(DataType.None),
+                    phi_f.ToSmartString(DataType.None),
+                    F_yf.ToSmartString(DataType.Stress, "{2}[", "]{2}"),
+                    Result.ToSmartString(DataType.None) },
                     "6.13.6.1.4a");
             }
             else
@@ -51,16 +49,16 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
                     "~symbol~",
                     "~*I~",
                     "~*B~",
-                    Nomenclature.DisplayName(Variables.XML_V_Rar),
-                    Nomenclature.DisplayName(Variables.XML_f_bR),
-                    Nomenclature.DisplayName(Variables.XML_alpha),
-                    Nomenclature.DisplayName(Variables.XML_PHI_f),
-                    Nomenclature.DisplayName(Variables.XML_F_yf),
-                    f_bRB.ToSmartString(Unit.STRESS, "{2}[", "]{2}"),
-                    alpha.ToSmartString(Unit.NONE),
-                    phi_f.ToSmartString(Unit.NONE),
-                    F_yf.ToSmartString(Unit.STRESS, "{2}[", "]{2}"),
-                    Result.ToSmartString(Unit.NONE) },
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_V_Rar),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_f_bR),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_alpha),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_PHI_f),
+                    Nomenclature.DisplayName(Nomenclature.ENomenclature.XML_F_yf),
+                    f_bRB.ToSmartString(DataType.Stress, "{2}[", "]{2}"),
+                    alpha.ToSmartString(DataType.None),
+                    phi_f.ToSmartString(DataType.None),
+                    F_yf.ToSmartString(DataType.Stress, "{2}[", "]{2}"),
+                    Result.ToSmartString(DataType.None) },
                     "6.13.6.1.4a");
             }
         }

@@ -30,12 +30,12 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
 			                "~symbol~",      //3 
 			                "~*I~",          //4 
 			                "~*B~",          //5
-                            Nomenclature.DisplayName(Nomenclatures.B7_phi_fRT),      //6
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.B7_phi_fRT),      //6
                             TimesFactor.ToSmartString(),        //7
-                            Nomenclature.DisplayName(Nomenclatures.B7_f_bRT),        //8
-                            Nomenclature.DisplayName(Nomenclatures.B7_alpha_f),      //9
-                            Nomenclature.DisplayName(Nomenclatures.B7_phi_f),        //10
-                            Nomenclature.DisplayName(Nomenclatures.B7_F_yf),         //11
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.B7_f_bRT),        //8
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.B7_alpha_f),      //9
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.B7_phi_f),        //10
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.B7_F_yf),         //11
                             f_bRT.ToSmartString(DataType.Stress, "{2}[", "]{2}"),   //12
                             alpha.ToSmartString(),   //13
                             phi_f.ToSmartString(),   //14
@@ -53,11 +53,11 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
 			                "~symbol~",      //3 
 			                "~*I~",          //4 
 			                "~*B~",          //5
-                            Nomenclature.DisplayName(Nomenclatures.B7_phi_fRT),      //6
-                            Nomenclature.DisplayName(Nomenclatures.B7_f_bRT),        //7
-                            Nomenclature.DisplayName(Nomenclatures.B7_alpha_f),      //8
-                            Nomenclature.DisplayName(Nomenclatures.B7_phi_f),        //9
-                            Nomenclature.DisplayName(Nomenclatures.B7_F_yf),        //10
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.B7_phi_fRT),      //6
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.B7_f_bRT),        //7
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.B7_alpha_f),      //8
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.B7_phi_f),        //9
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.B7_F_yf),        //10
                             f_bRT.ToSmartString(DataType.Stress, "{2}[", "]{2}"),   //11
                             alpha.ToSmartString(),   //12
                             phi_f.ToSmartString(),   //13

@@ -22,10 +22,10 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
 			                "~symbol~",      //3 
 			                "~*I~",          //4 
 			                "~*B~", 		//5
-                            Nomenclature.DisplayName(Nomenclatures.B7_R_yt),        //6
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.B7_R_yt),        //6
                             TimesFactor.ToSmartString(),        //7
-                            Nomenclature.DisplayName(Nomenclatures.B7_phi_y),       //8
-                            Nomenclature.DisplayName(Nomenclatures.B7_F_yf),        //9
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.B7_phi_y),       //8
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.B7_F_yf),        //9
                             phi_y.ToSmartString(),              //10
                             F_yf.ToSmartString(DataType.Stress, "{2}[", "]{2}"),    //11
                             Result.ToSmartString(DataType.Stress, "{2}[", "]{2}")   //12
@@ -40,9 +40,9 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
 			                "~symbol~",      //3 
 			                "~*I~",          //4 
 			                "~*B~", 		//5
-                            Nomenclature.DisplayName(Nomenclatures.B7_R_yt),        //6
-                            Nomenclature.DisplayName(Nomenclatures.B7_phi_y),       //7
-                            Nomenclature.DisplayName(Nomenclatures.B7_F_yf),        //8
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.B7_R_yt),        //6
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.B7_phi_y),       //7
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.B7_F_yf),        //8
                             phi_y.ToSmartString(),              //9
                             F_yf.ToSmartString(DataType.Stress, "{2}[", "]{2}"),    //10
                             Result.ToSmartString(DataType.Stress, "{2}[", "]{2}")   //11

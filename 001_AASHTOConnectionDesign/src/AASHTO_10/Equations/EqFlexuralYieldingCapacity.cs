@@ -25,10 +25,10 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
 			                "~symbol~",      //3 
 			                "~*I~",          //4 
 			                "~*B~", 		//5
-                            Nomenclature.DisplayName(Nomenclatures.B7_R_cp),        //6
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.B7_R_cp),        //6
                             TimesFactor.ToSmartString(),        //7
-                            Nomenclature.DisplayName(Nomenclatures.B7_phi_f),       //8
-                            Nomenclature.DisplayName(Nomenclatures.B7_F_yf),        //9
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.B7_phi_f),       //8
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.B7_F_yf),        //9
                             phi_f.ToSmartString(),              //10
                             F_yf.ToSmartString(DataType.Stress, "{2}[", "]{2}"),    //11
                             Result.ToSmartString(DataType.Stress, "{2}[", "]{2}")   //12
@@ -43,9 +43,9 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
 			                "~symbol~",      //3 
 			                "~*I~",          //4 
 			                "~*B~", 		//5
-                            Nomenclature.DisplayName(Nomenclatures.B7_R_cp),        //6
-                            Nomenclature.DisplayName(Nomenclatures.B7_phi_f),       //7
-                            Nomenclature.DisplayName(Nomenclatures.B7_F_yf),        //8
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.B7_R_cp),        //6
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.B7_phi_f),       //7
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.B7_F_yf),        //8
                             phi_f.ToSmartString(),              //9
                             F_yf.ToSmartString(DataType.Stress, "{2}[", "]{2}"),    //10
                             Result.ToSmartString(DataType.Stress, "{2}[", "]{2}")   //11

@@ -1,7 +1,6 @@
 using System;
 using ConnectionDesignFramework.Design;
 using Bentley.SXPlatform.Core;
-using Bentley.Str.Units;
 
 namespace AASHTOConnectionDesign.AASHTO_10.Equations
 {
@@ -28,9 +27,9 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
                 AddEquationToLog("{6} = {7} * (({8} + {9})/{10} + Abs({11})/{12}) = " +
                     "{7} * (({13} + {14})/{15} + Abs({16})/{17}) = {5}{18}{5}",
                     new string[] { "~*s~", "~*S~", "~Unit1~", "~symbol~",
-                    "~*I~", "~*B~", Nomenclature.DisplayName(52), TimesFactor.ToSmartString(DataType.Count),
+                    "~*I~", "~*B~", Nomenclature.DisplayName(52), TimesFactor.ToSmartString(DataType.None),
                     Nomenclature.DisplayName(72), Nomenclature.DisplayName(71), Nomenclature.DisplayName(110), Nomenclature.DisplayName(57), Nomenclature.DisplayName(2),  M_uw.ToSmartString(DataType.Moment, "{2}[", "]{2}"),
-                    M_uv.ToSmartString(DataType.Moment, "{2}[", "]{2}"), S_pl.ToSmartString(DataType.Modulus, "{2}[", "]{2}"), H_uw.ToSmartString(DataType.Force, "{2}[", "]{2}"), A_g.ToSmartString(DataType.ModulusSquare, "{2}[", "]{2}"), Result.ToSmartString(DataType.Stress, "{2}[", "]{2}") }, "", EQuationPriority.Medium);
+                    M_uv.ToSmartString(DataType.Moment, "{2}[", "]{2}"), S_pl.ToSmartString(DataType.SectionModulus, "{2}[", "]{2}"), H_uw.ToSmartString(DataType.Force, "{2}[", "]{2}"), A_g.ToSmartString(DataType.Area, "{2}[", "]{2}"), Result.ToSmartString(DataType.Stress, "{2}[", "]{2}") }, "", EQuationPriority.Medium);
             }
             else
             {
@@ -38,7 +37,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
                     "({12} + {13})/{14} + Abs({15})/{16} = {5}{17}{5}",
                     new string[] { "~*s~", "~*S~", "~Unit1~", "~symbol~",
                     "~*I~", "~*B~", Nomenclature.DisplayName(52), Nomenclature.DisplayName(72), Nomenclature.DisplayName(71), Nomenclature.DisplayName(110), Nomenclature.DisplayName(57), Nomenclature.DisplayName(2),  M_uw.ToSmartString(DataType.Moment, "{2}[", "]{2}"),
-                    M_uv.ToSmartString(DataType.Moment, "{2}[", "]{2}"), S_pl.ToSmartString(DataType.Modulus, "{2}[", "]{2}"), H_uw.ToSmartString(DataType.Force, "{2}[", "]{2}"), A_g.ToSmartString(DataType.ModulusSquare, "{2}[", "]{2}"), Result.ToSmartString(DataType.Stress, "{2}[", "]{2}") }, "", EQuationPriority.Medium);
+                    M_uv.ToSmartString(DataType.Moment, "{2}[", "]{2}"), S_pl.ToSmartString(DataType.SectionModulus, "{2}[", "]{2}"), H_uw.ToSmartString(DataType.Force, "{2}[", "]{2}"), A_g.ToSmartString(DataType.Area, "{2}[", "]{2}"), Result.ToSmartString(DataType.Stress, "{2}[", "]{2}") }, "", EQuationPriority.Medium);
             }
         }
 

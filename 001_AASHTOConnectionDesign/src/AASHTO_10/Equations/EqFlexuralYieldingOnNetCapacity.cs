@@ -1,7 +1,6 @@
 using System;
 using ConnectionDesignFramework.Design;
 using Bentley.SXPlatform.Core;
-using Bentley.Str.Units;
 
 namespace AASHTOConnectionDesign.AASHTO_10.Equations
 {
@@ -24,16 +23,16 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
                 // the same in both branches.
                 AddEquationToLog("{6} = {7} * ({8}*{9}*{10}*{11}) = {7} * ({12}*{13}*{14}*{15}) = {5}{16}{5}",
                     new string[] { "~*s~", "~*S~", "~Unit1~", "~symbol~",
-                    "~*I~", "~*B~", Nomenclature.DisplayName(54), TimesFactor.ToSmartString(DataType.Count),
-                    Nomenclature.DisplayName(90), Nomenclature.DisplayName(43), Nomenclature.DisplayName(101), Nomenclature.DisplayName(119), phi_u.ToSmartString(DataType.Count), F_u.ToSmartString(DataType.Stress, "{2}[", "]{2}"),
-                    R_p.ToSmartString(DataType.Count), U.ToSmartString(DataType.Count), Result.ToSmartString(DataType.Stress, "{2}[", "]{2}") }, "6.8.2.1-2", EQuationPriority.Medium);
+                    "~*I~", "~*B~", Nomenclature.DisplayName(54), TimesFactor.ToSmartString(DataType.None),
+                    Nomenclature.DisplayName(90), Nomenclature.DisplayName(43), Nomenclature.DisplayName(101), Nomenclature.DisplayName(119), phi_u.ToSmartString(DataType.None), F_u.ToSmartString(DataType.Stress, "{2}[", "]{2}"),
+                    R_p.ToSmartString(DataType.None), U.ToSmartString(DataType.None), Result.ToSmartString(DataType.Stress, "{2}[", "]{2}") }, "6.8.2.1-2", EQuationPriority.Medium);
             }
             else
             {
                 AddEquationToLog("{6} = {7}*{8}*{9}*{10} = {11}*{12}*{13}*{14} = {5}{15}{5}",
                     new string[] { "~*s~", "~*S~", "~Unit1~", "~symbol~",
-                    "~*I~", "~*B~", Nomenclature.DisplayName(54), Nomenclature.DisplayName(90), Nomenclature.DisplayName(43), Nomenclature.DisplayName(101), Nomenclature.DisplayName(119), phi_u.ToSmartString(DataType.Count), F_u.ToSmartString(DataType.Stress, "{2}[", "]{2}"),
-                    R_p.ToSmartString(DataType.Count), U.ToSmartString(DataType.Count), Result.ToSmartString(DataType.Stress, "{2}[", "]{2}") }, "6.8.2.1-2", EQuationPriority.Medium);
+                    "~*I~", "~*B~", Nomenclature.DisplayName(54), Nomenclature.DisplayName(90), Nomenclature.DisplayName(43), Nomenclature.DisplayName(101), Nomenclature.DisplayName(119), phi_u.ToSmartString(DataType.None), F_u.ToSmartString(DataType.Stress, "{2}[", "]{2}"),
+                    R_p.ToSmartString(DataType.None), U.ToSmartString(DataType.None), Result.ToSmartString(DataType.Stress, "{2}[", "]{2}") }, "6.8.2.1-2", EQuationPriority.Medium);
             }
         }
 

@@ -1,7 +1,6 @@
 using System;
 using ConnectionDesignFramework.Design;
 using Bentley.SXPlatform.Core;
-using Bentley.Str.Units;
 
 namespace AASHTOConnectionDesign.AASHTO_10.Equations
 {
@@ -21,15 +20,15 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
                 // The result is formatted as a force because a stress times an area is a force.
                 AddEquationToLog("{6} = {7} * (0.58*(0.8*{8}*{9})) = {7} * (0.58*(0.8*{10}*{11})) = {5}{12}{5}",
                     new string[] {"~*s~", "~*S~", "~Unit1~", "~symbol~",
-                    "~*I~", "~*B~", Nomenclature.DisplayName(66), TimesFactor.ToSmartString(DataType.Count),
-                    Nomenclature.DisplayName(45), Nomenclature.DisplayName(2), F_yf.ToSmartString(DataType.Stress, "{2}[", "]{2}"),  A_g.ToSmartString(DataType.ModulusSquare, "{2}[", "]{2}"),
+                    "~*I~", "~*B~", Nomenclature.DisplayName(66), TimesFactor.ToSmartString(DataType.None),
+                    Nomenclature.DisplayName(45), Nomenclature.DisplayName(2), F_yf.ToSmartString(DataType.Stress, "{2}[", "]{2}"),  A_g.ToSmartString(DataType.Area, "{2}[", "]{2}"),
                     Result.ToSmartString(DataType.Force, "{2}[", "]{2}") }, "", EQuationPriority.Medium);
             }
             else
             {
                 AddEquationToLog("{6} = 0.58*(0.8*{7}*{8}) = 0.58*(0.8*{9}*{10}) = {5}{11}{5}",
                     new string[] {"~*s~", "~*S~", "~Unit1~", "~symbol~",
-                    "~*I~", "~*B~", Nomenclature.DisplayName(66), Nomenclature.DisplayName(45), Nomenclature.DisplayName(2), F_yf.ToSmartString(DataType.Stress, "{2}[", "]{2}"),  A_g.ToSmartString(DataType.ModulusSquare, "{2}[", "]{2}"),
+                    "~*I~", "~*B~", Nomenclature.DisplayName(66), Nomenclature.DisplayName(45), Nomenclature.DisplayName(2), F_yf.ToSmartString(DataType.Stress, "{2}[", "]{2}"),  A_g.ToSmartString(DataType.Area, "{2}[", "]{2}"),
                     Result.ToSmartString(DataType.Force, "{2}[", "]{2}") }, "", EQuationPriority.Medium);
             }
         }

@@ -32,13 +32,13 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
                         "~*B~", //5
 
                         Nomenclature.DisplayName(108), //6
-                        TimesFactor.ToSmartString(DataType.Undimensioned), //7
+                        TimesFactor.ToSmartString(DataType.None), //7
                         Nomenclature.DisplayName(96),   //8
                         PlateThickness.ToSmartString(DataType.Length, "{2}[", "]{2}"), //9
                         Result.ToSmartString(DataType.Length, "{2}[", "]{2}") //10
                     },
                     "6.13.2.6.2-1",
-                    EQuationPriority.LOW);
+                    EQuationPriority.Low);
             }
             else
             {
@@ -59,7 +59,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
                         Result.ToSmartString(DataType.Length, "{2}[", "]{2}") //9
                     },
                     "6.13.2.6.2-1",
-                    EQuationPriority.LOW);
+                    EQuationPriority.Low);
             }
         }
 

@@ -31,13 +31,13 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
                         "~*B~", //5
 
                         Nomenclature.DisplayName(73), //6
-                        TimesFactor.ToSmartString(DataType.Undimensioned), //7
+                        TimesFactor.ToSmartString(DataType.None), //7
                         Nomenclature.DisplayName(96),   //8
                         PlateThickness.ToSmartString(DataType.Length, "{2}[", "]{2}"), //9
                         Result.ToSmartString(DataType.Length, "{2}[", "]{2}") //10
                     },
                     "6.13.2.6.5, 6.13.2.6.6",
-                    EQuationPriority.LOW);
+                    EQuationPriority.Low);
             }
             else
             {
@@ -60,7 +60,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
                         Result.ToSmartString(DataType.Length, "{2}[", "]{2}") //9
                     },
                     "6.13.2.6.5, 6.13.2.6.6",
-                    EQuationPriority.LOW);
+                    EQuationPriority.Low);
             }
         }
 

@@ -33,7 +33,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
                         "~*B~", //5
 
                         Nomenclature.DisplayName(74), //6
-                        TimesFactor.ToSmartString(DataType.Undimensioned), //7
+                        TimesFactor.ToSmartString(DataType.None), //7
 
                         Nomenclature.DisplayName(20), //8
                         Nomenclature.DisplayName(23), //9
@@ -46,7 +46,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
                         Result.ToSmartString(DataType.Length, "{2}[", "]{2}") //14
                     },
                     String.Empty,
-                    EQuationPriority.LOW);
+                    EQuationPriority.Low);
             }
             else
             {
@@ -74,7 +74,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
                         Result.ToSmartString(DataType.Length, "{2}[", "]{2}") //13
                     },
                     String.Empty,
-                    EQuationPriority.LOW);
+                    EQuationPriority.Low);
             }
         }
 

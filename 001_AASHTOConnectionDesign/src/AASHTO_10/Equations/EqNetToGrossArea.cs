@@ -1,6 +1,5 @@
 using ConnectionDesignFramework.Design;
 using Bentley.SXPlatform.Core;
-using Bentley.Str.Units;
 
 namespace AASHTOConnectionDesign.AASHTO_10.Equations
 {
@@ -21,14 +20,14 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
                 // constant in Calc.
                 AddEquationToLog("{6} = {7} * (0.85*{8}) = {7} * (0.85*{9}) = {5}{10}{5}",
                     new string[] { "~*s~", "~*S~", "~Unit1~", "~symbol~", 
-                    "~*I~", "~*B~", Nomenclature.DisplayName(8), TimesFactor.ToSmartString(DataType.Count), 
-                    Nomenclature.DisplayName(2),  A_g.ToSmartString(DataType.ModulusSquare, "{2}[", "]{2}"), Result.ToSmartString(DataType.ModulusSquare, "{2}[", "]{2}") }, "Art. 6.13.5.2", EQuationPriority.Medium);
+                    "~*I~", "~*B~", Nomenclature.DisplayName(8), TimesFactor.ToSmartString(DataType.None), 
+                    Nomenclature.DisplayName(2),  A_g.ToSmartString(DataType.Area, "{2}[", "]{2}"), Result.ToSmartString(DataType.Area, "{2}[", "]{2}") }, "Art. 6.13.5.2", EQuationPriority.Medium);
             }
             else
             {
                 AddEquationToLog("{6} = 0.85*{7} = 0.85*{8} = {5}{9}{5}",
                     new string[] { "~*s~", "~*S~", "~Unit1~", "~symbol~", 
-                    "~*I~", "~*B~", Nomenclature.DisplayName(8), Nomenclature.DisplayName(2),  A_g.ToSmartString(DataType.ModulusSquare, "{2}[", "]{2}"), Result.ToSmartString(DataType.ModulusSquare, "{2}[", "]{2}") }, "Art. 6.13.5.2", EQuationPriority.Medium);
+                    "~*I~", "~*B~", Nomenclature.DisplayName(8), Nomenclature.DisplayName(2),  A_g.ToSmartString(DataType.Area, "{2}[", "]{2}"), Result.ToSmartString(DataType.Area, "{2}[", "]{2}") }, "Art. 6.13.5.2", EQuationPriority.Medium);
             }
         }
 

@@ -1,7 +1,6 @@
 using System;
 using ConnectionDesignFramework.Design;
 using Bentley.SXPlatform.Core;
-using Bentley.Str.Units;
 using MathExtensions;
 
 namespace AASHTOConnectionDesign.AASHTO_10.Equations
@@ -23,16 +22,16 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
                 AddEquationToLog("{6} = {7} * (Min(0.84*({8}/{9})*{10}, {11})) = {7} * " +
                     "(Min(0.84*({12}/{13})*{14}, {15})) = {5}{16}{5}",
                     new string[] {"~*s~", "~*S~", "~Unit1~", "~symbol~", 
-                    "~*I~", "~*B~", Nomenclature.DisplayName(32), TimesFactor.ToSmartString(DataType.Count), 
-                    Nomenclature.DisplayName(3),  Nomenclature.DisplayName(2), Nomenclature.DisplayName(43), Nomenclature.DisplayName(46), A_n.ToSmartString(DataType.ModulusSquare, "{2}[", "]{2}"),
-                    A_g.ToSmartString(DataType.ModulusSquare, "{2}[", "]{2}"), F_u.ToSmartString(DataType.Stress, "{2}[", "]{2}"), F_yt.ToSmartString(DataType.Stress, "{2}[", "]{2}"),  Result.ToSmartString(DataType.Stress, "{2}[", "]{2}") }, "6.10.1.8-1", EQuationPriority.Medium);
+                    "~*I~", "~*B~", Nomenclature.DisplayName(32), TimesFactor.ToSmartString(DataType.None), 
+                    Nomenclature.DisplayName(3),  Nomenclature.DisplayName(2), Nomenclature.DisplayName(43), Nomenclature.DisplayName(46), A_n.ToSmartString(DataType.Area, "{2}[", "]{2}"),
+                    A_g.ToSmartString(DataType.Area, "{2}[", "]{2}"), F_u.ToSmartString(DataType.Stress, "{2}[", "]{2}"), F_yt.ToSmartString(DataType.Stress, "{2}[", "]{2}"),  Result.ToSmartString(DataType.Stress, "{2}[", "]{2}") }, "6.10.1.8-1", EQuationPriority.Medium);
             }
             else
             {
                 AddEquationToLog("{6} = Min(0.84*({7}/{8})*{9}, {10}) = Min(0.84*({11}/{12})*{13}, {14}) = {5}{15}{5}",
                     new string[] {"~*s~", "~*S~", "~Unit1~", "~symbol~", 
-                    "~*I~", "~*B~", Nomenclature.DisplayName(32), Nomenclature.DisplayName(3), Nomenclature.DisplayName(2), Nomenclature.DisplayName(43), Nomenclature.DisplayName(46), A_n.ToSmartString(DataType.ModulusSquare, "{2}[", "]{2}"),
-                    A_g.ToSmartString(DataType.ModulusSquare, "{2}[", "]{2}"), F_u.ToSmartString(DataType.Stress, "{2}[", "]{2}"), F_yt.ToSmartString(DataType.Stress, "{2}[", "]{2}"), Result.ToSmartString(DataType.Stress, "{2}[", "]{2}") }, "6.10.1.8-1", EQuationPriority.Medium);
+                    "~*I~", "~*B~", Nomenclature.DisplayName(32), Nomenclature.DisplayName(3), Nomenclature.DisplayName(2), Nomenclature.DisplayName(43), Nomenclature.DisplayName(46), A_n.ToSmartString(DataType.Area, "{2}[", "]{2}"),
+                    A_g.ToSmartString(DataType.Area, "{2}[", "]{2}"), F_u.ToSmartString(DataType.Stress, "{2}[", "]{2}"), F_yt.ToSmartString(DataType.Stress, "{2}[", "]{2}"), Result.ToSmartString(DataType.Stress, "{2}[", "]{2}") }, "6.10.1.8-1", EQuationPriority.Medium);
             }
         }
 

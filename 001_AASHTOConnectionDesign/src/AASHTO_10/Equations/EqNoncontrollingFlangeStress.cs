@@ -30,7 +30,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
 			                "~symbol~",      //3 
 			                "~*I~",          //4 
 			                "~*B~", 		//5
-                            Nomenclature.DisplayName(Nomenclatures.B12_R_cf),     //6
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.B12_R_cf),     //6
                             R_cf.ToSmartString(),   //7
                             Convert.ToString(Result)   //8
             }, "");
@@ -52,11 +52,11 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
 			                "~symbol~",      //3 
 			                "~*I~",          //4 
 			                "~*B~", 		//5
-                            Nomenclature.DisplayName(Nomenclatures.B12_f_ncf),           //6
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.B12_f_ncf),           //6
                             TimesFactor.ToSmartString(),                    //7
-                            Nomenclature.DisplayName(Nomenclatures.B12_f_cf),            //8
-                            Nomenclature.DisplayName(Nomenclatures.B12_f_ocf),           //9
-                            Nomenclature.DisplayName(Nomenclatures.B12_R_cf),            //10
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.B12_f_cf),            //8
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.B12_f_ocf),           //9
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.B12_R_cf),            //10
                             f_cf.ToSmartString(DataType.Stress, "{2}[", "]{2}"),         //11
                             f_ocf.ToSmartString(DataType.Stress, "{2}[", "]{2}"),        //12
                             R_cf.ToSmartString(),                         //13
@@ -73,10 +73,10 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
 			                "~symbol~",      //3 
 			                "~*I~",          //4 
 			                "~*B~", 		//5
-                            Nomenclature.DisplayName(Nomenclatures.B12_f_ncf),           //6
-                            Nomenclature.DisplayName(Nomenclatures.B12_f_cf),            //7
-                            Nomenclature.DisplayName(Nomenclatures.B12_f_ocf),           //8
-                            Nomenclature.DisplayName(Nomenclatures.B12_R_cf),            //9
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.B12_f_ncf),           //6
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.B12_f_cf),            //7
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.B12_f_ocf),           //8
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.B12_R_cf),            //9
                             f_cf.ToSmartString(DataType.Stress, "{2}[", "]{2}"),         //10
                             f_ocf.ToSmartString(DataType.Stress, "{2}[", "]{2}"),        //11
                             R_cf.ToSmartString(),                         //12
@@ -102,7 +102,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
 			                "~symbol~",      //3 
 			                "~*I~",          //4 
 			                "~*B~", 		//5
-                            Nomenclature.DisplayName(Nomenclatures.B12_f_ncf),           //6
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.B12_f_ncf),           //6
                             TimesFactor.ToSmartString(),                    //7
                             Result.ToSmartString(DataType.Stress, "{2}[", "]{2}")        //8
                     }, "6.13.6.1.4c-3");
@@ -117,7 +117,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
 			                "~symbol~",      //3 
 			                "~*I~",          //4 
 			                "~*B~", 		//5
-                            Nomenclature.DisplayName(Nomenclatures.B12_f_ncf)            //6
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.B12_f_ncf)            //6
                     }, "6.13.6.1.4c-3");
             }
             

@@ -27,10 +27,10 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
 			                "~symbol~",      //3 
 			                "~*I~",          //4 
 			                "~*B~",          //5
-                            Nomenclature.DisplayName(Nomenclatures.B3_f_v),      //6
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.B3_f_v),      //6
                             TimesFactor.ToSmartString(),        //7
-                            Nomenclature.DisplayName(Nomenclatures.B3_M_Row_A),        //8
-                            Nomenclature.DisplayName(Nomenclatures.BOLTD_S_xx),        //9
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.B3_M_Row_A),        //8
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.BOLTD_S_xx),        //9
                             MomentInPlane.ToSmartString(DataType.Moment, "{2}[", "]{2}"),  //10
                             Sxx.ToSmartString(DataType.SectionModulus, "{2}[", "]{2}"),    //11
                             Result.ToSmartString(DataType.Stress, "{2}[", "]{2}")         //12
@@ -46,9 +46,9 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
 			                "~symbol~",      //3 
 			                "~*I~",          //4 
 			                "~*B~",          //5
-                            Nomenclature.DisplayName(Nomenclatures.B3_f_v),     //6
-                            Nomenclature.DisplayName(Nomenclatures.B3_M_Row_A),       //7
-                            Nomenclature.DisplayName(Nomenclatures.BOLTD_S_xx),       //8
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.B3_f_v),     //6
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.B3_M_Row_A),       //7
+                            Nomenclature.DisplayName(Nomenclature.ENomenclature.BOLTD_S_xx),       //8
                             MomentInPlane.ToSmartString(DataType.Moment, "{2}[", "]{2}"), //9
                             Sxx.ToSmartString(DataType.SectionModulus, "{2}[", "]{2}"),   //10
                             Result.ToSmartString(DataType.Stress, "{2}[", "]{2}")        //11

@@ -1,6 +1,5 @@
 using ConnectionDesignFramework.Design;
 using Bentley.SXPlatform.Core;
-using Bentley.Str.Units;
 
 namespace AASHTOConnectionDesign.AASHTO_10.Equations
 {
@@ -22,7 +21,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
                 // whole moment.
                 AddEquationToLog("{6} = {7} * ({8}*{9}) = {7} * ({10}*{11}) = {5}{12}{5}",
                     new string[] { "~*s~", "~*S~", "~Unit1~", "~symbol~", 
-                    "~*I~", "~*B~", Nomenclature.DisplayName(71), TimesFactor.ToSmartString(DataType.Count), 
+                    "~*I~", "~*B~", Nomenclature.DisplayName(71), TimesFactor.ToSmartString(DataType.None), 
                     Nomenclature.DisplayName(121),  Nomenclature.DisplayName(12), V_uw.ToSmartString(DataType.Force, "{2}[", "]{2}"), BoltGroupEcc.ToSmartString(DataType.Length, "{2}[", "]{2}"),
                     Result.ToSmartString(DataType.Moment, "{2}[", "]{2}") }, "", EQuationPriority.Medium);
             }

@@ -1,6 +1,5 @@
 using ConnectionDesignFramework.Design;
 using Bentley.SXPlatform.Core;
-using Bentley.Str.Units;
 
 namespace AASHTOConnectionDesign.AASHTO_10.Equations
 {
@@ -23,9 +22,9 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
                 // parentheses follow the order R_h*F_cf, then R_cf*f_ncf.
                 AddEquationToLog("{6} = {7} * (({8}*{9}/2.0)*({10}*{11} + {12}*{13})) = {7} * (({14}*{15}/2.0)*({16}*{17} + {18}*{19})) = {5}{20}{5}",
                     new string[] { "~*s~", "~*S~", "~Unit1~", "~symbol~", 
-                    "~*I~", "~*B~", Nomenclature.DisplayName(57), TimesFactor.ToSmartString(DataType.Count), 
+                    "~*I~", "~*B~", Nomenclature.DisplayName(57), TimesFactor.ToSmartString(DataType.None), 
                     Nomenclature.DisplayName(116),  Nomenclature.DisplayName(20), Nomenclature.DisplayName(99), Nomenclature.DisplayName(28), Nomenclature.DisplayName(98), Nomenclature.DisplayName(31),
-                    t_w.ToSmartString(DataType.Length, "{2}[", "]{2}"), D.ToSmartString(DataType.Length, "{2}[", "]{2}"), R_h.ToSmartString(DataType.Count), F_cf.ToSmartString(DataType.Stress, "{2}[", "]{2}"), R_cf.ToSmartString(DataType.Count), f_ncf.ToSmartString(DataType.Stress, "{2}[", "]{2}"),
+                    t_w.ToSmartString(DataType.Length, "{2}[", "]{2}"), D.ToSmartString(DataType.Length, "{2}[", "]{2}"), R_h.ToSmartString(DataType.None), F_cf.ToSmartString(DataType.Stress, "{2}[", "]{2}"), R_cf.ToSmartString(DataType.None), f_ncf.ToSmartString(DataType.Stress, "{2}[", "]{2}"),
                     Result.ToSmartString(DataType.Force, "{2}[", "]{2}") }, "C6.13.6.1.4b-2", EQuationPriority.Medium);
             }
             else
@@ -33,7 +32,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Equations
                 AddEquationToLog("{6} = ({7}*{8}/2.0)*({9}*{10} + {11}*{12}) = ({13}*{14}/2.0)*({15}*{16} + {17}*{18}) = {5}{19}{5}",
                     new string[] { "~*s~", "~*S~", "~Unit1~", "~symbol~", 
                     "~*I~", "~*B~", Nomenclature.DisplayName(57), Nomenclature.DisplayName(116), Nomenclature.DisplayName(20), Nomenclature.DisplayName(99), Nomenclature.DisplayName(28), Nomenclature.DisplayName(98), Nomenclature.DisplayName(31),
-                    t_w.ToSmartString(DataType.Length, "{2}[", "]{2}"), D.ToSmartString(DataType.Length, "{2}[", "]{2}"), R_h.ToSmartString(DataType.Count), F_cf.ToSmartString(DataType.Stress, "{2}[", "]{2}"), R_cf.ToSmartString(DataType.Count), f_ncf.ToSmartString(DataType.Stress, "{2}[", "]{2}"),
+                    t_w.ToSmartString(DataType.Length, "{2}[", "]{2}"), D.ToSmartString(DataType.Length, "{2}[", "]{2}"), R_h.ToSmartString(DataType.None), F_cf.ToSmartString(DataType.Stress, "{2}[", "]{2}"), R_cf.ToSmartString(DataType.None), f_ncf.ToSmartString(DataType.Stress, "{2}[", "]{2}"),
                     Result.ToSmartString(DataType.Force, "{2}[", "]{2}") }, "C6.13.6.1.4b-2", EQuationPriority.Medium);
             }
         }

@@ -4,7 +4,6 @@ using AASHTOConnectionDesign.Loads;
 using Bentley.SXPlatform.Core;
 using Bentley.Structural.Units;
 using ConnectionDesignFramework.Design;
-using TelbeZa.SteelConnections.Com.SteelFrameConnections;
 using SteelFrameConnectionElements.Design;
 using System;
 
@@ -12,16 +11,6 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 {
     internal partial class FlangePlateDesign : IDesignReport
     {
-        /// <summary>
-        /// This identifies which end of the splice the flange stress calculation is made for. The
-        /// choice follows Location.
-        /// </summary>
-        private enum SideOfBeam
-        {
-            Left,
-            Right
-        }
-
         #region Factored lateral moment at top and bottom flange.
         /// <summary>
         /// Sums the factored lateral moments at the bottom flange for negative live load. Each dead
@@ -367,7 +356,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 
             bool oldEnabled = ReferencesStorage.Enabled;
 
-            if (m_designCode.DesignCode() >= AASHTODesignCode.K5)
+            if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD_2017_8)
             {
                 ReferencesStorage.Enabled = false;
             }
@@ -409,13 +398,13 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 
             if (PositiveFlexure)
             {
-                cf[0] = TopFlangeBendingStressesPosFlexure(LeftBeam, FlangeLocation.LeftTopFlange, isLeft ? SideOfBeam.Left : SideOfBeam.Right);
-                cf[1] = BottomFlangeBendingStressesPosFlexure(LeftBeam, FlangeLocation.LeftBottomFlange, isLeft ? SideOfBeam.Left : SideOfBeam.Right);
+                cf[0] = TopFlangeBendingStressesPosFlexure(LeftBeam, FlangeLocation.LeftTopFlange, isLeft ? SideOfBeam.LeftSide : SideOfBeam.RightSide);
+                cf[1] = BottomFlangeBendingStressesPosFlexure(LeftBeam, FlangeLocation.LeftBottomFlange, isLeft ? SideOfBeam.LeftSide : SideOfBeam.RightSide);
             }
             else
             {
-                cf[0] = TopFlangeBendingStressesNegFlexure(LeftBeam, FlangeLocation.LeftTopFlange, isLeft ? SideOfBeam.Left : SideOfBeam.Right);
-                cf[1] = BottomFlangeBendingStressesNegFlexure(LeftBeam, FlangeLocation.LeftBottomFlange, isLeft ? SideOfBeam.Left : SideOfBeam.Right);
+                cf[0] = TopFlangeBendingStressesNegFlexure(LeftBeam, FlangeLocation.LeftTopFlange, isLeft ? SideOfBeam.LeftSide : SideOfBeam.RightSide);
+                cf[1] = BottomFlangeBendingStressesNegFlexure(LeftBeam, FlangeLocation.LeftBottomFlange, isLeft ? SideOfBeam.LeftSide : SideOfBeam.RightSide);
             }
 
             TopSet.FlangeStress = cf[0];
@@ -591,7 +580,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 mServiceLoadDetails.Add(BottomSet);
             }
 
-            if (m_designCode.DesignCode() >= AASHTODesignCode.K5)
+            if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD_2017_8)
             {
                 ReferencesStorage.Enabled = isReporting;
             }

@@ -1,18 +1,12 @@
 using AASHTOConnectionDesign.AASHTO_10.Equations;
 using Bentley.Structural.Units;
 using Bentley.SXPlatform.Core;
-using ConnectionDesignFramework.Code;
 using ConnectionDesignFramework.Design;
-using ConnectionDesignFramework.Structural.Strings;
 using SteelFrameConnectionElements;
 using SteelFrameConnectionElements.Design;
 using System;
 using System.Linq;
 using AASHTOConnectionDesign.AASHTO_10.DesignCode;
-using ConnectionDesignFramework.Equations.Common;
-using ConnectionDesignFramework.Units;
-using SteelFrameConnectionElements.Extensions;
-using SteelFrameConnectionElements.Utils;
 
 namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 {
@@ -212,7 +206,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 
         Quantity RdistY = LongitudinalDistToExtreemBoltRow(flangeSpliceLoc).FromDataType(DataType.Length);
 
-        Quantity moi = polarMOI.FromDataType(DataType.Inertia);
+        Quantity moi = polarMOI.FromDataType(DataType.MomentOfInertia);
 
         Quantity pmx = pMx.FromDataType(DataType.Force);
 
@@ -454,14 +448,14 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
       // flexure; only earlier codes look at the sign of the force.
       bool pAx = true;
 
-      if (m_designCode.DesignCode() < DesignCodeMethod.AASHTO_10)
+      if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD)
       {
         pAx = GetNatureOfAxialForce(FlangeLocation.LeftTopFlange, true);
       }
 
       if (pAx)
       {
-        if (m_designCode.DesignCode() >= DesignCodeMethod.AASHTO_10)
+        if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD)
         {
           return (PlateGrossArea(FlangeLocation.LeftTopFlange, PlateLocation.Outer) * m_designCode.FactoredTensileFlexureYeidingStress(TopPlate.fynOuterPlate));
         }
@@ -478,14 +472,14 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
     {
       bool pAx = true;
 
-      if (m_designCode.DesignCode() < DesignCodeMethod.AASHTO_10)
+      if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD)
       {
         pAx = GetNatureOfAxialForce(FlangeLocation.LeftTopFlange, true);
       }
 
       if (pAx)
       {
-        if (m_designCode.DesignCode() >= DesignCodeMethod.AASHTO_10)
+        if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD)
         {
           return (PlateGrossArea(FlangeLocation.LeftTopFlange, PlateLocation.Inner) * m_designCode.FactoredTensileFlexureYeidingStress(TopPlate.fynInnerPlate));
         }
@@ -507,7 +501,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
       bool pAx = GetNatureOfAxialForce(FlangeLocation.LeftTopFlange, false);
       if (pAx)
       {
-        if (m_designCode.DesignCode() >= DesignCodeMethod.AASHTO_10)
+        if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD)
         {
           return (PlateGrossArea(FlangeLocation.LeftTopFlange, PlateLocation.Outer) * m_designCode.FactoredTensileFlexureYeidingStress(TopPlate.fynOuterPlate));
         }
@@ -526,7 +520,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 
       if (pAx)
       {
-        if (m_designCode.DesignCode() >= DesignCodeMethod.AASHTO_10)
+        if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD)
         {
           return (PlateGrossArea(FlangeLocation.LeftTopFlange, PlateLocation.Inner) * m_designCode.FactoredTensileFlexureYeidingStress(TopPlate.fynInnerPlate));
         }
@@ -543,14 +537,14 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
     {
       bool pAx = true;
 
-      if (m_designCode.DesignCode() < DesignCodeMethod.AASHTO_10)
+      if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD)
       {
         pAx = GetNatureOfAxialForce(FlangeLocation.LeftBottomFlange, true);
       }
 
       if (pAx)
       {
-        if (m_designCode.DesignCode() >= DesignCodeMethod.AASHTO_10)
+        if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD)
         {
           return (PlateGrossArea(FlangeLocation.LeftBottomFlange, PlateLocation.Outer) * m_designCode.FactoredTensileFlexureYeidingStress(BottomPlate.fynOuterPlate));
         }
@@ -567,14 +561,14 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
     {
       bool pAx = true;
 
-      if (m_designCode.DesignCode() < DesignCodeMethod.AASHTO_10)
+      if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD)
       {
         pAx = GetNatureOfAxialForce(FlangeLocation.LeftBottomFlange, true);
       }
 
       if (pAx)
       {
-        if (m_designCode.DesignCode() >= DesignCodeMethod.AASHTO_10)
+        if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD)
         {
           return (PlateGrossArea(FlangeLocation.LeftBottomFlange, PlateLocation.Inner) * m_designCode.FactoredTensileFlexureYeidingStress(BottomPlate.fynInnerPlate));
         }
@@ -593,7 +587,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 
       if (pAx)
       {
-        if (m_designCode.DesignCode() >= DesignCodeMethod.AASHTO_10)
+        if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD)
         {
           return (PlateGrossArea(FlangeLocation.LeftBottomFlange, PlateLocation.Outer) * m_designCode.FactoredTensileFlexureYeidingStress(BottomPlate.fynOuterPlate));
         }
@@ -612,7 +606,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 
       if (pAx)
       {
-        if (m_designCode.DesignCode() >= DesignCodeMethod.AASHTO_10)
+        if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD)
         {
           return (PlateGrossArea(FlangeLocation.LeftBottomFlange, PlateLocation.Inner) * m_designCode.FactoredTensileFlexureYeidingStress(BottomPlate.fynInnerPlate));
         }
@@ -635,7 +629,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 
       if (pAx)
       {
-        if (m_designCode.DesignCode() >= DesignCodeMethod.AASHTO_10)
+        if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD)
         {
           return (PlateGrossArea(FlangeLocation.LeftTopFlange, PlateLocation.Flange) * m_designCode.FactoredTensileFlexureYeidingStress(LeftBeam.IsPlateGirderSection ? LeftBeam.fynPGTop : LeftBeam.fyn));
         }
@@ -654,7 +648,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 
       if (pAx)
       {
-        if (m_designCode.DesignCode() >= DesignCodeMethod.AASHTO_10)
+        if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD)
         {
           return (PlateGrossArea(FlangeLocation.LeftTopFlange, PlateLocation.Flange) * m_designCode.FactoredTensileFlexureYeidingStress(LeftBeam.IsPlateGirderSection ? LeftBeam.fynPGTop : LeftBeam.fyn));
         }
@@ -673,7 +667,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 
       if (pAx)
       {
-        if (m_designCode.DesignCode() >= DesignCodeMethod.AASHTO_10)
+        if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD)
         {
           return (PlateGrossArea(FlangeLocation.LeftBottomFlange, PlateLocation.Flange) * m_designCode.FactoredTensileFlexureYeidingStress(LeftBeam.IsPlateGirderSection ? LeftBeam.fynPGBot : LeftBeam.fyn));
         }
@@ -692,7 +686,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 
       if (pAx)
       {
-        if (m_designCode.DesignCode() >= DesignCodeMethod.AASHTO_10)
+        if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD)
         {
           return (PlateGrossArea(FlangeLocation.LeftBottomFlange, PlateLocation.Flange) * m_designCode.FactoredTensileFlexureYeidingStress(LeftBeam.IsPlateGirderSection ? LeftBeam.fynPGBot : LeftBeam.fyn));
         }
@@ -715,7 +709,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
       // in positive flexure.
       bool pAx = false;
 
-      if (m_designCode.DesignCode() < DesignCodeMethod.AASHTO_10)
+      if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD)
       {
         pAx = GetNatureOfAxialForce(FlangeLocation.LeftTopFlange, true);
       }
@@ -726,7 +720,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
       }
       else
       {
-        if (m_designCode.DesignCode() >= DesignCodeMethod.AASHTO_10)
+        if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD)
         {
           // The composite flag from the live load combination is passed with the stress, and it is
           // taken from the positive flexure forces to match this case.
@@ -744,7 +738,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
     {
       bool pAx = false;
 
-      if (m_designCode.DesignCode() < DesignCodeMethod.AASHTO_10)
+      if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD)
       {
         pAx = GetNatureOfAxialForce(FlangeLocation.LeftTopFlange, true);
       }
@@ -755,7 +749,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
       }
       else
       {
-        if (m_designCode.DesignCode() >= DesignCodeMethod.AASHTO_10)
+        if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD)
         {
           return (PlateGrossArea(FlangeLocation.LeftTopFlange, PlateLocation.Inner) * m_designCode.FactoredCompressiveFlexureYeidingStress(TopPlate.fynInnerPlate, TopDesignForcesPosFlexure.IsSectionCompositeInLLCombination));
         }
@@ -779,7 +773,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
       }
       else
       {
-        if (m_designCode.DesignCode() >= DesignCodeMethod.AASHTO_10)
+        if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD)
         {
           return (PlateGrossArea(FlangeLocation.LeftTopFlange, PlateLocation.Outer) * m_designCode.FactoredCompressiveFlexureYeidingStress(TopPlate.fynOuterPlate, TopDesignForcesNegFlexure.IsSectionCompositeInLLCombination));
         }
@@ -800,7 +794,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
       }
       else
       {
-        if (m_designCode.DesignCode() >= DesignCodeMethod.AASHTO_10)
+        if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD)
         {
           return (PlateGrossArea(FlangeLocation.LeftTopFlange, PlateLocation.Inner) * m_designCode.FactoredCompressiveFlexureYeidingStress(TopPlate.fynInnerPlate, TopDesignForcesNegFlexure.IsSectionCompositeInLLCombination));
         }
@@ -816,7 +810,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
     {
       bool pAx = false;
 
-      if (m_designCode.DesignCode() < DesignCodeMethod.AASHTO_10)
+      if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD)
       {
         pAx = GetNatureOfAxialForce(FlangeLocation.LeftBottomFlange, true);
       }
@@ -827,7 +821,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
       }
       else
       {
-        if (m_designCode.DesignCode() >= DesignCodeMethod.AASHTO_10)
+        if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD)
         {
           return (PlateGrossArea(FlangeLocation.LeftBottomFlange, PlateLocation.Outer) * m_designCode.FactoredCompressiveFlexureYeidingStress(BottomPlate.fynOuterPlate, BottomDesignForcesPosFlexure.IsSectionCompositeInLLCombination));
         }
@@ -843,7 +837,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
     {
       bool pAx = false;
 
-      if (m_designCode.DesignCode() < DesignCodeMethod.AASHTO_10)
+      if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD)
       {
         pAx = GetNatureOfAxialForce(FlangeLocation.LeftBottomFlange, true);
       }
@@ -854,7 +848,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
       }
       else
       {
-        if (m_designCode.DesignCode() >= DesignCodeMethod.AASHTO_10)
+        if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD)
         {
           return (PlateGrossArea(FlangeLocation.LeftBottomFlange, PlateLocation.Inner) * m_designCode.FactoredCompressiveFlexureYeidingStress(BottomPlate.fynInnerPlate, BottomDesignForcesPosFlexure.IsSectionCompositeInLLCombination));
         }

@@ -1,8 +1,5 @@
 using System.Linq;
 using AASHTOConnectionDesign.AASHTO_10.DesignCode;
-using AASHTOConnectionDesign.AASHTO_10.Entities;
-using AASHTOConnectionDesign.AASHTO_10.Entities.Members;
-using AASHTOConnectionDesign.AASHTO_10.Entities.Shoes;
 using AASHTOConnectionDesign.AASHTO_10.Equations;
 using SteelFrameConnectionElements;
 using SteelFrameConnectionElements.Design;
@@ -22,7 +19,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             if (natureOfAxialForce) return null;
             // From LRFD_10 on, this is gross area times factored stress, a force. Earlier editions
             // return the stress alone. Callers must not compare results across editions.
-            return m_designCode.DesignCode() >= DesignCodeEnum.LRFD_10
+            return m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD
                 ? PlateGrossArea(FlangeLocation.LeftBottomFlange, PlateLocation.Outer)*
                   m_designCode.FactoredCompressiveFlexureYeidingStress(BottomPlate.fynOuterPlate,
                       BottomDesignForcesNegFlexure.IsSectionCompositeInLLCombination)
@@ -38,7 +35,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
         {
             var natureOfAxialForce = GetNatureOfAxialForce(FlangeLocation.LeftBottomFlange, false);
             if (natureOfAxialForce) return null;
-            return m_designCode.DesignCode() >= DesignCodeEnum.LRFD_10
+            return m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD
                 ? PlateGrossArea(FlangeLocation.LeftBottomFlange, PlateLocation.Inner)*
                   m_designCode.FactoredCompressiveFlexureYeidingStress(BottomPlate.fynInnerPlate,
                       BottomDesignForcesNegFlexure.IsSectionCompositeInLLCombination)
@@ -54,14 +51,14 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
         private double? GetTopOuterSplicePlateYieldingCapacityFractureOnNetSectionPos()
         {
             var natureOfAxialForce = true;
-            if (m_designCode.DesignCode() < DesignCodeEnum.LRFD_10)
+            if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD)
                 natureOfAxialForce = GetNatureOfAxialForce(FlangeLocation.LeftTopFlange, true);
             if (natureOfAxialForce == false) return null;
             // From LRFD_10 on, this returns a force: the smaller of 0.85 times the gross area and
             // the net area, times the factored stress. For example, a gross area of 10 and a net
             // area of 8 give min(8.5, 8) = 8, while a net area of 9 gives 8.5. Earlier editions
             // return only the factored stress, so the two results are in different units.
-            if (m_designCode.DesignCode() >= DesignCodeEnum.LRFD_10)
+            if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD)
                 return
                     System.Math.Min(0.85*PlateGrossArea(FlangeLocation.LeftTopFlange, PlateLocation.Outer),
                         GetNetSectionOuterTopPlate())*
@@ -81,7 +78,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             if (natureOfAxialForce == false) return null;
             // For negative flexure the net area is used directly, with no 0.85-of-gross cap. From
             // LRFD_10 on the result is a force; before it, a stress.
-            return m_designCode.DesignCode() >= DesignCodeEnum.LRFD_10
+            return m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD
                 ? GetNetSectionOuterTopPlate()*
                   m_designCode.FactoredTensileFlexureYeidingStressOnNetSection(TopPlate.funOuterPlate,
                       m_member.Parameters.HoleReductionFactor, 1.0)
@@ -95,12 +92,12 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
         private double? GetBottomOuterSplicePlateYieldingCapacityFractureOnNetSectionPos()
         {
             var natureOfAxialForce = true;
-            if (m_designCode.DesignCode() < DesignCodeEnum.LRFD_10)
+            if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD)
                 natureOfAxialForce = GetNatureOfAxialForce(FlangeLocation.LeftBottomFlange, true);
             if (natureOfAxialForce == false) return null;
             // For example, a gross area of 12 and a net area of 11 give min(10.2, 11) = 10.2 as
             // the governing area.
-            return m_designCode.DesignCode() >= DesignCodeEnum.LRFD_10
+            return m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD
                 ? System.Math.Min(0.85*PlateGrossArea(FlangeLocation.LeftBottomFlange, PlateLocation.Outer),
                       GetNetSectionOuterBottomPlate())*
                   m_designCode.FactoredTensileFlexureYeidingStressOnNetSection(BottomPlate.funOuterPlate,
@@ -116,7 +113,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
         {
             var natureOfAxialForce = GetNatureOfAxialForce(FlangeLocation.LeftBottomFlange, false);
             if (natureOfAxialForce == false) return null;
-            return m_designCode.DesignCode() >= DesignCodeEnum.LRFD_10
+            return m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD
                 ? GetNetSectionOuterBottomPlate()*
                   m_designCode.FactoredTensileFlexureYeidingStressOnNetSection(BottomPlate.funOuterPlate,
                       m_member.Parameters.HoleReductionFactor, 1.0)
@@ -130,10 +127,10 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
         private double? GetTopInnerSplicePlateYieldingCapacityFractureOnNetSectionPos()
         {
             var natureOfAxialForce = true;
-            if (m_designCode.DesignCode() < DesignCodeEnum.LRFD_10)
+            if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD)
                 natureOfAxialForce = GetNatureOfAxialForce(FlangeLocation.LeftTopFlange, true);
             if (natureOfAxialForce == false) return null;
-            return m_designCode.DesignCode() >= DesignCodeEnum.LRFD_10
+            return m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD
                 ? System.Math.Min(0.85*PlateGrossArea(FlangeLocation.LeftTopFlange, PlateLocation.Inner),
                       GetNetSectionInnerTopPlate())*
                   m_designCode.FactoredTensileFlexureYeidingStressOnNetSection(TopPlate.funInnerPlate,
@@ -149,7 +146,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
         {
             var natureOfAxialForce = GetNatureOfAxialForce(FlangeLocation.LeftTopFlange, false);
             if (natureOfAxialForce == false) return null;
-            return m_designCode.DesignCode() >= DesignCodeEnum.LRFD_10
+            return m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD
                 ? GetNetSectionInnerTopPlate()*
                   m_designCode.FactoredTensileFlexureYeidingStressOnNetSection(TopPlate.funInnerPlate,
                       m_member.Parameters.HoleReductionFactor, 1.0)
@@ -163,10 +160,10 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
         private double? GetBottomInnerSplicePlateYieldingCapacityFractureOnNetSectionPos()
         {
             var natureOfAxialForce = true;
-            if (m_designCode.DesignCode() < DesignCodeEnum.LRFD_10)
+            if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD)
                 natureOfAxialForce = GetNatureOfAxialForce(FlangeLocation.LeftBottomFlange, true);
             if (natureOfAxialForce == false) return null;
-            return m_designCode.DesignCode() >= DesignCodeEnum.LRFD_10
+            return m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD
                 ? System.Math.Min(0.85*PlateGrossArea(FlangeLocation.LeftBottomFlange, PlateLocation.Inner),
                       GetNetSectionInnerBottomPlate())*
                   m_designCode.FactoredTensileFlexureYeidingStressOnNetSection(BottomPlate.funInnerPlate,
@@ -182,7 +179,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
         {
             var natureOfAxialForce = GetNatureOfAxialForce(FlangeLocation.LeftBottomFlange, false);
             if (natureOfAxialForce == false) return null;
-            return m_designCode.DesignCode() >= DesignCodeEnum.LRFD_10
+            return m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD
                 ? GetNetSectionInnerBottomPlate()*
                   m_designCode.FactoredTensileFlexureYeidingStressOnNetSection(BottomPlate.funInnerPlate,
                       m_member.Parameters.HoleReductionFactor, 1.0)
@@ -197,40 +194,40 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
         private double? GetAllowableNetAreaInnerTopPlatePos()
         {
             var natureOfAxialForce = true;
-            if (m_designCode.DesignCode() < DesignCodeEnum.LRFD_10)
+            if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD)
                 natureOfAxialForce = GetNatureOfAxialForce(FlangeLocation.LeftTopFlange, true);
             if (natureOfAxialForce == false) return null;
-            if (m_designCode.DesignCode() >= DesignCodeEnum.LRFD_10) return EqNetToGrossArea.Calc(PlateGrossArea(FlangeLocation.LeftTopFlange, PlateLocation.Inner));
+            if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD) return EqNetToGrossArea.Calc(PlateGrossArea(FlangeLocation.LeftTopFlange, PlateLocation.Inner));
             return EqNetToGrossArea.Calc(PlateGrossArea(FlangeLocation.LeftTopFlange, PlateLocation.Inner));
         }
 
         private double? GetAllowableNetAreaOuterTopPlatePos()
         {
             var natureOfAxialForce = true;
-            if (m_designCode.DesignCode() < DesignCodeEnum.LRFD_10)
+            if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD)
                 natureOfAxialForce = GetNatureOfAxialForce(FlangeLocation.LeftTopFlange, true);
             if (natureOfAxialForce == false) return null;
-            if (m_designCode.DesignCode() >= DesignCodeEnum.LRFD_10) return EqNetToGrossArea.Calc(PlateGrossArea(FlangeLocation.LeftTopFlange, PlateLocation.Outer));
+            if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD) return EqNetToGrossArea.Calc(PlateGrossArea(FlangeLocation.LeftTopFlange, PlateLocation.Outer));
             return EqNetToGrossArea.Calc(PlateGrossArea(FlangeLocation.LeftTopFlange, PlateLocation.Outer));
         }
 
         private double? GetAllowableNetAreaInnerBottomPlatePos()
         {
             var natureOfAxialForce = true;
-            if (m_designCode.DesignCode() < DesignCodeEnum.LRFD_10)
+            if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD)
                 natureOfAxialForce = GetNatureOfAxialForce(FlangeLocation.LeftBottomFlange, true);
             if (natureOfAxialForce == false) return null;
-            if (m_designCode.DesignCode() >= DesignCodeEnum.LRFD_10) return EqNetToGrossArea.Calc(PlateGrossArea(FlangeLocation.LeftBottomFlange, PlateLocation.Inner));
+            if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD) return EqNetToGrossArea.Calc(PlateGrossArea(FlangeLocation.LeftBottomFlange, PlateLocation.Inner));
             return EqNetToGrossArea.Calc(PlateGrossArea(FlangeLocation.LeftBottomFlange, PlateLocation.Inner));
         }
 
         private double? GetAllowableNetAreaOuterBottomPlatePos()
         {
             var natureOfAxialForce = true;
-            if (m_designCode.DesignCode() < DesignCodeEnum.LRFD_10)
+            if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD)
                 natureOfAxialForce = GetNatureOfAxialForce(FlangeLocation.LeftBottomFlange, true);
             if (natureOfAxialForce == false) return null;
-            if (m_designCode.DesignCode() >= DesignCodeEnum.LRFD_10) return EqNetToGrossArea.Calc(PlateGrossArea(FlangeLocation.LeftBottomFlange, PlateLocation.Outer));
+            if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD) return EqNetToGrossArea.Calc(PlateGrossArea(FlangeLocation.LeftBottomFlange, PlateLocation.Outer));
             return EqNetToGrossArea.Calc(PlateGrossArea(FlangeLocation.LeftBottomFlange, PlateLocation.Outer));
         }
 
@@ -241,7 +238,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
         {
             var natureOfAxialForce = GetNatureOfAxialForce(FlangeLocation.LeftTopFlange, false);
             if (natureOfAxialForce == false) return null;
-            if (m_designCode.DesignCode() >= DesignCodeEnum.LRFD_10) return EqNetToGrossArea.Calc(PlateGrossArea(FlangeLocation.LeftTopFlange, PlateLocation.Inner));
+            if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD) return EqNetToGrossArea.Calc(PlateGrossArea(FlangeLocation.LeftTopFlange, PlateLocation.Inner));
             return EqNetToGrossArea.Calc(PlateGrossArea(FlangeLocation.LeftTopFlange, PlateLocation.Inner));
         }
 
@@ -249,7 +246,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
         {
             var natureOfAxialForce = GetNatureOfAxialForce(FlangeLocation.LeftTopFlange, false);
             if (natureOfAxialForce == false) return null;
-            if (m_designCode.DesignCode() >= DesignCodeEnum.LRFD_10) return EqNetToGrossArea.Calc(PlateGrossArea(FlangeLocation.LeftTopFlange, PlateLocation.Outer));
+            if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD) return EqNetToGrossArea.Calc(PlateGrossArea(FlangeLocation.LeftTopFlange, PlateLocation.Outer));
             return EqNetToGrossArea.Calc(PlateGrossArea(FlangeLocation.LeftTopFlange, PlateLocation.Outer));
         }
 
@@ -257,7 +254,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
         {
             var natureOfAxialForce = GetNatureOfAxialForce(FlangeLocation.LeftBottomFlange, false);
             if (natureOfAxialForce == false) return null;
-            if (m_designCode.DesignCode() >= DesignCodeEnum.LRFD_10) return EqNetToGrossArea.Calc(PlateGrossArea(FlangeLocation.LeftBottomFlange, PlateLocation.Inner));
+            if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD) return EqNetToGrossArea.Calc(PlateGrossArea(FlangeLocation.LeftBottomFlange, PlateLocation.Inner));
             return EqNetToGrossArea.Calc(PlateGrossArea(FlangeLocation.LeftBottomFlange, PlateLocation.Inner));
         }
 
@@ -265,7 +262,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
         {
             var natureOfAxialForce = GetNatureOfAxialForce(FlangeLocation.LeftBottomFlange, false);
             if (natureOfAxialForce == false) return null;
-            if (m_designCode.DesignCode() >= DesignCodeEnum.LRFD_10) return EqNetToGrossArea.Calc(PlateGrossArea(FlangeLocation.LeftBottomFlange, PlateLocation.Outer));
+            if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD) return EqNetToGrossArea.Calc(PlateGrossArea(FlangeLocation.LeftBottomFlange, PlateLocation.Outer));
             return EqNetToGrossArea.Calc(PlateGrossArea(FlangeLocation.LeftBottomFlange, PlateLocation.Outer));
         }
 
@@ -276,7 +273,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             // the check always proceeds.
             var flangeBendingStress = 0.0;
             var positiveFlangeBendingStressAcceptable = true;
-            if (m_designCode.DesignCode() < DesignCodeEnum.LRFD_10)
+            if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD)
             {
                 flangeBendingStress = FactoredFlangeBendingStresses(LeftBeam, FlangeLocation.LeftTopFlange, true);
                 // A stress of exactly zero counts as acceptable, so the check runs.
@@ -289,7 +286,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             var fynPG = m_member.fynPGTop;
             // From LRFD_10 on, this is net area times the value from EqNetToGrossFlangeArea, a
             // force. Earlier editions return that value alone.
-            return m_designCode.DesignCode() >= DesignCodeEnum.LRFD_10
+            return m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD
                 ? plateNetArea*
                   EqNetToGrossFlangeArea.Calc(plateNetArea, plateGrossArea, funPG, fynPG)
                 : EqNetToGrossFlangeArea.Calc(plateNetArea, plateGrossArea, funPG, fynPG);
@@ -306,7 +303,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             var plateNetArea = PlateNetArea(FlangeLocation.LeftTopFlange, PlateLocation.Flange);
             var funPG = LeftBeam.funPGTop;
             var fynPG = m_member.fynPGTop;
-            return m_designCode.DesignCode() >= DesignCodeEnum.LRFD_10
+            return m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD
                 ? plateNetArea*
                   EqNetToGrossFlangeArea.Calc(plateNetArea, plateGrossArea, funPG, fynPG)
                 : EqNetToGrossFlangeArea.Calc(plateNetArea, plateGrossArea, funPG, fynPG);
@@ -319,7 +316,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
         {
             var flangeBendingStress = 0.0;
             var positiveFlangeBendingStressAcceptable = true;
-            if (m_designCode.DesignCode() < DesignCodeEnum.LRFD_10)
+            if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD)
             {
                 flangeBendingStress = FactoredFlangeBendingStresses(LeftBeam, FlangeLocation.LeftBottomFlange, true);
                 positiveFlangeBendingStressAcceptable = flangeBendingStress >= 0.0;
@@ -329,7 +326,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             var plateNetArea = PlateNetArea(FlangeLocation.LeftBottomFlange, PlateLocation.Flange);
             var funPG = LeftBeam.funPGBot;
             var fynPG = m_member.fynPGBot;
-            return m_designCode.DesignCode() >= DesignCodeEnum.LRFD_10
+            return m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD
                 ? plateNetArea*
                   EqNetToGrossFlangeArea.Calc(plateNetArea, plateGrossArea, funPG, fynPG)
                 : EqNetToGrossFlangeArea.Calc(plateNetArea, plateGrossArea, funPG, fynPG);
@@ -345,7 +342,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             var plateNetArea = PlateNetArea(FlangeLocation.LeftBottomFlange, PlateLocation.Flange);
             var funPG = LeftBeam.funPGBot;
             var fynPG = m_member.fynPGBot;
-            return m_designCode.DesignCode() >= DesignCodeEnum.LRFD_10
+            return m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD
                 ? plateNetArea*
                   EqNetToGrossFlangeArea.Calc(plateNetArea, plateGrossArea, funPG, fynPG)
                 : EqNetToGrossFlangeArea.Calc(plateNetArea, plateGrossArea, funPG, fynPG);
@@ -379,7 +376,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             var clearedSectionLength = 2.0*TopInnerPlateThickness*
                                        (TopPlate.FlangeLongitEdgeDistance + (TopBoltsCols - 1)*TopBolts.LongitudinalSpacing);
             // Both branches make the same call, so block shear is a force in every edition.
-            return m_designCode.DesignCode() >= DesignCodeEnum.LRFD_10
+            return m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD
                 ? m_designCode.FactoredBlockShearResistance(m_member.Parameters.HoleReductionFactor,
                     TopPlate.funInnerPlate, shearPath, tensilePath, TopPlate.fynInnerPlate, clearedSectionLength)
                 : m_designCode.FactoredBlockShearResistance(m_member.Parameters.HoleReductionFactor,
@@ -392,7 +389,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
         private double? GetTopInnerSplicePlateBlockShearRuptureCapacityPos()
         {
             var natureOfAxialForce = true;
-            if (m_designCode.DesignCode() < DesignCodeEnum.LRFD_10)
+            if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD)
                 natureOfAxialForce = GetNatureOfAxialForce(FlangeLocation.LeftTopFlange, true);
             if (natureOfAxialForce == false) return null;
             return GetTopInnerSplicePlateBlockShearRuptureCapacity();
@@ -449,7 +446,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                                                             PlateLocation.Inner));
             var clearedSectionLength = 2.0*BottomInnerPlateThickness*
                                        (BottomPlate.FlangeLongitEdgeDistance + (BottomBoltsCols - 1)*BottomBolts.LongitudinalSpacing);
-            return m_designCode.DesignCode() >=  DesignCodeEnum.LRFD_10
+            return m_designCode.DesignCode() >=  AASHTODesignCode.AASHTO_10_LRFD
                 ? m_designCode.FactoredBlockShearResistance(m_member.Parameters.HoleReductionFactor,
                     BottomPlate.funInnerPlate, shearPath, tensilePath, BottomPlate.fynInnerPlate, clearedSectionLength)
                 : m_designCode.FactoredBlockShearResistance(m_member.Parameters.HoleReductionFactor,
@@ -462,7 +459,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
         private double? GetBottomInnerSplicePlateBlockShearRuptureCapacityPos()
         {
             var natureOfAxialForce = true;
-            if (m_designCode.DesignCode() < DesignCodeEnum.LRFD_10)
+            if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD)
                 natureOfAxialForce = GetNatureOfAxialForce(FlangeLocation.LeftBottomFlange, true);
             if (natureOfAxialForce == false) return null;
             return GetBottomInnerSplicePlateBlockShearRuptureCapacity();
@@ -527,7 +524,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
         private double? GetTopOuterSplicePlateBlockShearRuptureCapacityPos()
         {
             var natureOfAxialForce = true;
-            if (m_designCode.DesignCode() < DesignCodeEnum.LRFD_10)
+            if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD)
                 natureOfAxialForce = GetNatureOfAxialForce(FlangeLocation.LeftTopFlange, true);
             if (natureOfAxialForce == false) return null;
             return GetTopOuterSplicePlateBlockShearRuptureCapacity();
@@ -587,7 +584,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
         private double? GetBottomOuterSplicePlateBlockShearRuptureCapacityPos()
         {
             var natureOfAxialForce = true;
-            if (m_designCode.DesignCode() < DesignCodeEnum.LRFD_10)
+            if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD)
                 natureOfAxialForce = GetNatureOfAxialForce(FlangeLocation.LeftBottomFlange, true);
             if (natureOfAxialForce == false) return null;
             return GetBottomOuterSplicePlateBlockShearRuptureCapacity();

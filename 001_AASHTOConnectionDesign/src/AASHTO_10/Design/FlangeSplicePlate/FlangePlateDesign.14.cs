@@ -1,5 +1,3 @@
-using AASHTOConnectionDesign.Core.Design;
-using AASHTOConnectionDesign.Core.Extensions;
 using DesignCodeAASHTO = AASHTOConnectionDesign.AASHTO_10.DesignCode.DesignCodeAASHTO;
 using EqReductionFactorForShearResistance = AASHTOConnectionDesign.AASHTO_10.Equations.EqReductionFactorForShearResistance;
 using IDesignReport = SteelFrameConnectionElements.Design.IDesignReport;
@@ -36,7 +34,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
       bool axialForce = true;
       // From AASHTO 2017 onward the positive-bending capacity is always reported. Only older
       // editions skip it when the axial force check says the plate is not in the relevant state.
-      if (m_designCode.DesignCode() < DesignCodeAASHTO.AASHTO10.AASHTO_2017)
+      if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD_2017_8)
       {
         axialForce = GetNatureOfAxialForce(FlangeLocation.LeftTopFlange, true);
       }
@@ -100,7 +98,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
     private double? GetBottomFlangePlateBlockShearRuptureCapacityFailureMode1Pos()
     {
       bool axialForce = true;
-      if (m_designCode.DesignCode() < DesignCodeAASHTO.AASHTO10.AASHTO_2017)
+      if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD_2017_8)
       {
         axialForce = GetNatureOfAxialForce(FlangeLocation.LeftBottomFlange, true);
       }
@@ -161,7 +159,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
     private double? GetTopFlangePlateBlockShearRuptureCapacityFailureMode2Pos()
     {
       bool axialForce = true;
-      if (m_designCode.DesignCode() < DesignCodeAASHTO.AASHTO10.AASHTO_2017)
+      if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD_2017_8)
       {
         axialForce = GetNatureOfAxialForce(FlangeLocation.LeftTopFlange, true);
       }
@@ -222,7 +220,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
     private double? GetBottomFlangePlateBlockShearRuptureCapacityFailureMode2Pos()
     {
       bool axialForce = true;
-      if (m_designCode.DesignCode() < DesignCodeAASHTO.AASHTO10.AASHTO_2017)
+      if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD_2017_8)
       {
         axialForce = GetNatureOfAxialForce(FlangeLocation.LeftBottomFlange, true);
       }
@@ -270,7 +268,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
       // From 2017 the design code call returns a per-bolt resistance. It is multiplied by the bolt
       // count here, and the product is written to the report. Earlier editions already return the
       // group value.
-      if (m_designCode.DesignCode() >= DesignCodeAASHTO.AASHTO10.AASHTO_2017)
+      if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD_2017_8)
       {
         double? bolts = GetTopFactoredBoltShearResistancePos();
         // A null per-bolt resistance is treated as 0, so the total becomes 0 and is still
@@ -279,7 +277,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
         if (ConnectionDesignFramework.Design.ReferencesStorage.Enabled)
         {
           ConnectionDesignFramework.Design.ReferencesStorage.AddEquation(
-            $"Total resistance = {this.TopBolts.Rows} * {TopBolts.Columns} * {(bolts ?? 0).FromDataType().ToSmartString()} = ~*B~{r.FromDataType().ToSmartString()}~*B~",
+            $"Total resistance = {this.TopBolts.Rows} * {TopBolts.Columns} * {(bolts ?? 0).FromDataType(DataType.None).ToSmartString()} = ~*B~{r.FromDataType(DataType.None).ToSmartString()}~*B~",
             "6.13.6.1.3b");
         }
         return r;
@@ -384,7 +382,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
 
     private double? GetTotalTopFactoredBoltShearResistanceNeg()
     {
-      if (m_designCode.DesignCode() >= DesignCodeAASHTO.AASHTO10.AASHTO_2017)
+      if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD_2017_8)
       {
         // Nullable arithmetic: a null per-bolt resistance gives a null total here rather than 0.
         return TopBolts.Rows * TopBolts.Columns * GetTopFactoredBoltShearResistanceNeg();
@@ -467,14 +465,14 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
 
     private double? GetTotalBottomFactoredBoltShearResistancePos()
     {
-      if (m_designCode.DesignCode() >= DesignCodeAASHTO.AASHTO10.AASHTO_2017)
+      if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD_2017_8)
       {
         var bolts = GetBottomFactoredBoltShearResistancePos();
         double r = BottomBolts.Rows * BottomBolts.Columns * (bolts ?? 0);
         if (ConnectionDesignFramework.Design.ReferencesStorage.Enabled)
         {
           ConnectionDesignFramework.Design.ReferencesStorage.AddEquation(
-            $"Total resistance = {this.BottomBolts.Rows} * {this.BottomBolts.Columns} * {(bolts ?? 0).FromDataType().ToSmartString()} = ~*B~{r.FromDataType().ToSmartString()}~*B~",
+            $"Total resistance = {this.BottomBolts.Rows} * {this.BottomBolts.Columns} * {(bolts ?? 0).FromDataType(DataType.None).ToSmartString()} = ~*B~{r.FromDataType(DataType.None).ToSmartString()}~*B~",
             "6.13.6.1.3b");
         }
         return r;
@@ -559,7 +557,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
 
     private double? GetTotalBottomFactoredBoltShearResistanceNeg()
     {
-      if (m_designCode.DesignCode() >= DesignCodeAASHTO.AASHTO10.AASHTO_2017)
+      if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD_2017_8)
       {
         var bolts = GetBottomFactoredBoltShearResistanceNeg();
         // A null per-bolt value becomes 0 here, so the recorded total is 0 instead of null.
@@ -567,7 +565,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
         if (ConnectionDesignFramework.Design.ReferencesStorage.Enabled)
         {
           ConnectionDesignFramework.Design.ReferencesStorage.AddEquation(
-            $"Total resistance = {this.BottomBolts.Rows} * {this.BottomBolts.Columns} * {(bolts ?? 0).FromDataType().ToSmartString()} = ~*B~{r.FromDataType().ToSmartString()}~*B~",
+            $"Total resistance = {this.BottomBolts.Rows} * {this.BottomBolts.Columns} * {(bolts ?? 0).FromDataType(DataType.None).ToSmartString()} = ~*B~{r.FromDataType(DataType.None).ToSmartString()}~*B~",
             "6.13.6.1.3b");
         }
         return r;

@@ -1,10 +1,8 @@
 using System;
 using System.Linq;
 using ConnectionDesignFramework.Design;
-using ConnectionDesignFramework.Tables;
 using SteelFrameConnectionElements.Design;
 using AASHTOConnectionDesign.AASHTO_10.Equations;
-using Bentley.Str.Units;
 using AASHTOConnectionDesign.AASHTO_10.DesignCode;
 
 namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
@@ -440,13 +438,13 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
         {
             // Only a minimum column count is checked; no upper limit is given.
             return new IntegerCheckConstrains(TopBoltsCols,
-                                              m_designCode.GetMinNumberOfBoltColumns());
+                                              m_designCode.GetMinNumberOfBoltColumns(), null);
         }
 
         private IntegerCheckConstrains CheckNumberOfBoltRowsTop()
         {
             return new IntegerCheckConstrains(TopBoltsRows,
-                                              m_designCode.GetMinNumberOfBoltRows());
+                                              m_designCode.GetMinNumberOfBoltRows(), null);
         }
 
         /// <summary>
@@ -463,7 +461,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             // The thinner of the outer and inner plates must meet the minimum.
             return new SmallDimensionCheckConstrains(
                 Math.Min(TopOuterPlateThickness, TopInnerPlateThickness),
-                GetMinimumPlateThicknessTop());
+                GetMinimumPlateThicknessTop(), null);
         }
 
         #endregion Check for Flange Bolts Top
@@ -525,13 +523,13 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
         private IntegerCheckConstrains CheckNumberOfBoltColumnsBottom()
         {
             return new IntegerCheckConstrains(BottomBoltsCols,
-                                              m_designCode.GetMinNumberOfBoltColumns());
+                                              m_designCode.GetMinNumberOfBoltColumns(), null);
         }
 
         private IntegerCheckConstrains CheckNumberOfBoltRowsBottom()
         {
             return new IntegerCheckConstrains(BottomBoltsRows,
-                                              m_designCode.GetMinNumberOfBoltRows());
+                                              m_designCode.GetMinNumberOfBoltRows(), null);
         }
 
         private double GetMinimumPlateThicknessBottom()
@@ -545,7 +543,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             // The thinner bottom plate must meet the same code minimum as the top.
             return new SmallDimensionCheckConstrains(
                 Math.Min(BottomOuterPlateThickness, BottomInnerPlateThickness),
-                GetMinimumPlateThicknessBottom());
+                GetMinimumPlateThicknessBottom(), null);
         }
         #endregion Check for Flange Bolts Bottom
 

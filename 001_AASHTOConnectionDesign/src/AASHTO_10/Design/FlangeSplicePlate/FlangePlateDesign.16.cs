@@ -4,27 +4,15 @@ using AASHTOConnectionDesign.LanguageStrings;
 using Bentley.Structural;
 using Bentley.Structural.Units;
 using Bentley.Structural.UnitsApi1;
-using ConnectionDesignFramework.Analysis;
 using ConnectionDesignFramework.Design;
-using ConnectionDesignFramework.Loads;
-using ConnectionDesignFramework.Materials;
 using ConnectionDesignFramework.Model;
 using ConnectionDesignFramework.Reports;
-using ConnectionDesignFramework.Shapes;
 using Bentley.SXPlatform.Core;
 using MathExtensions;
-using SteelConnectionElements.Connectors;
-using SteelConnectionElements.Plates;
 
 using SteelFrameConnectionElements.Design;
-using AASHTOConnectionDesign.AASHTO_10.UI;
 using ConnectionDesignFramework;
-using SteelFrameConnectionElements.Bolts;
-using SteelFrameConnectionElements.Geometry;
-using SteelFrameConnectionElements.Model;
-using SteelFrameConnectionElements.Parts;
 using SteelFrameConnectionElements.Plates;
-using SteelFrameConnectionElements.StructuralDesign;
 
 #endregion
 
@@ -41,18 +29,18 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
         {
             #region Top Flange
 
-            m_designer.ReportBegin(EParagraphType.Emphasis_Strong, "Top Flange Splice");
+            m_designer.ReportBegin(EParagraphType.Main, "Top Flange Splice");
             try
             {
-                m_designer.ReportBegin(EParagraphType.Emphasis_Strong, string.Format("Splice Plates:"));
+                m_designer.ReportBegin(EParagraphType.Main, string.Format("Splice Plates:"));
                 // TopSplicePlateLength covers one side of the joint, so the full plate length is
                 // twice that value. For example, 300 mm per side is reported as 600 mm.
                 m_designer.ReportText(string.Format("Length: {0}"
-                    , Quantity.FromL(2 * TopSplicePlateLength, LengthUnit.MilliMeter).ToSmartString()));
+                    , Quantity.FromL(2 * TopSplicePlateLength, LengthUnit.Millimeter).ToSmartString()));
 
                 m_designer.ReportText(string.Format("Outer: Plate Width: {0} Thickness: {1}",
-                    Quantity.FromL(TopOuterSplicePlateWidth, LengthUnit.MilliMeter).ToSmartString(),
-                    Quantity.FromL(TopOuterPlateThickness, LengthUnit.MilliMeter).ToSmartString()));
+                    Quantity.FromL(TopOuterSplicePlateWidth, LengthUnit.Millimeter).ToSmartString(),
+                    Quantity.FromL(TopOuterPlateThickness, LengthUnit.Millimeter).ToSmartString()));
                 // In the top flange, a filler is listed whenever its thickness is above
                 // MathEx.ZERO.
                 if (TopOuterFillerPlateThickness > MathEx.ZERO)
@@ -65,7 +53,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                         TopOuterSplicePlateWidth,TopOuterFillerPlateThickness),
                         TopPlate.NameOuterPlate));
                     m_designer.ReportText(string.Format("Filler Thickness (Left): {0}",
-                       Quantity.FromL(TopOuterFillerPlateThickness, LengthUnit.MilliMeter).ToSmartString()));
+                       Quantity.FromL(TopOuterFillerPlateThickness, LengthUnit.Millimeter).ToSmartString()));
                 }
                 if (TopOuterFillerPlateThicknessOS > MathEx.ZERO)
                 {
@@ -76,12 +64,12 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                       TopOuterSplicePlateWidth, TopOuterFillerPlateThicknessOS),
                       TopPlate.NameOuterPlate));
                     m_designer.ReportText(string.Format("Filler Thickness (Right): {0}",
-                       Quantity.FromL(TopOuterFillerPlateThicknessOS, LengthUnit.MilliMeter).ToSmartString()));
+                       Quantity.FromL(TopOuterFillerPlateThicknessOS, LengthUnit.Millimeter).ToSmartString()));
                 }
 
                 m_designer.ReportText(string.Format("Inner: Plate Width: {0} Thickness: {1}",
-                    Quantity.FromL(TopInnerSplicePlateWidth, LengthUnit.MilliMeter).ToSmartString(),
-                    Quantity.FromL(TopInnerPlateThickness, LengthUnit.MilliMeter).ToSmartString()));
+                    Quantity.FromL(TopInnerSplicePlateWidth, LengthUnit.Millimeter).ToSmartString(),
+                    Quantity.FromL(TopInnerPlateThickness, LengthUnit.Millimeter).ToSmartString()));
                 if (TopInnerFillerPlateThickness > MathEx.ZERO)
                 {
                     m_designer.ReportText(string.Format("Filler Plate (Left): {0} ({1})",
@@ -89,7 +77,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                         TopInnerSplicePlateWidth, TopInnerFillerPlateThickness),
                         TopPlate.NameInnerPlate));
                     m_designer.ReportText(string.Format("Filler Thickness (Left): {0}",
-                       Quantity.FromL(TopInnerFillerPlateThickness, LengthUnit.MilliMeter).ToSmartString()));
+                       Quantity.FromL(TopInnerFillerPlateThickness, LengthUnit.Millimeter).ToSmartString()));
                 }
                 if (TopInnerFillerPlateThicknessOS > MathEx.ZERO)
                 {
@@ -98,13 +86,13 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                       TopInnerSplicePlateWidth,TopInnerFillerPlateThicknessOS),
                       TopPlate.NameInnerPlate));
                     m_designer.ReportText(string.Format("Filler Thickness (Right): {0}",
-                       Quantity.FromL(TopInnerFillerPlateThicknessOS, LengthUnit.MilliMeter).ToSmartString()));
+                       Quantity.FromL(TopInnerFillerPlateThicknessOS, LengthUnit.Millimeter).ToSmartString()));
                 }
 
                 // The polar moment is computed for the left top flange bolt group and reported as
                 // the value for the whole top splice.
                 m_designer.ReportText(string.Format("Polar MOI of the Bolts: {0}"
-                    ,Quantity.FromL2(PolarMomentOfInertia(FlangeLocation.LeftTopFlange), LengthUnit.MilliMeter).ToSmartString()));
+                    ,Quantity.FromL2(PolarMomentOfInertia(FlangeLocation.LeftTopFlange), LengthUnit.Millimeter).ToSmartString()));
                 // This closes the "Splice Plates" paragraph, so the checks below are written at
                 // the flange section level rather than inside the plate list.
                 m_designer.ReportEnd();
@@ -136,17 +124,17 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 
             #region Bottom Flange
 
-            m_designer.ReportBegin(EParagraphType.Emphasis_Strong, "Bottom Flange Splice");
+            m_designer.ReportBegin(EParagraphType.Main, "Bottom Flange Splice");
 
             try
             {
-                m_designer.ReportBegin(EParagraphType.Emphasis_Strong, string.Format("Splice Plates:"));
+                m_designer.ReportBegin(EParagraphType.Main, string.Format("Splice Plates:"));
                 m_designer.ReportText(string.Format("Length: {0}"
-                    , Quantity.FromL(2 * BottomSplicePlateLength, LengthUnit.MilliMeter).ToSmartString()));
+                    , Quantity.FromL(2 * BottomSplicePlateLength, LengthUnit.Millimeter).ToSmartString()));
 
                 m_designer.ReportText(string.Format("Outer: Plate Width: {0} Thickness: {1}",
-                    Quantity.FromL(BottomOuterSplicePlateWidth, LengthUnit.MilliMeter).ToSmartString(),
-                    Quantity.FromL(BottomOuterPlateThickness, LengthUnit.MilliMeter).ToSmartString()));
+                    Quantity.FromL(BottomOuterSplicePlateWidth, LengthUnit.Millimeter).ToSmartString(),
+                    Quantity.FromL(BottomOuterPlateThickness, LengthUnit.Millimeter).ToSmartString()));
                 // In the bottom flange, a filler is listed only when it is thicker than 0.0625 in.
                 // Thinner fillers are left out of this section, which is a different rule from the
                 // top flange.
@@ -157,7 +145,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                         BottomOuterSplicePlateWidth, BottomOuterFillerPlateThickness),
                         BottomPlate.NameOuterPlate));
                     m_designer.ReportText(string.Format("Filler Thickness (Letf): {0}",
-                       Quantity.FromL(BottomOuterFillerPlateThickness, LengthUnit.MilliMeter).ToSmartString()));
+                       Quantity.FromL(BottomOuterFillerPlateThickness, LengthUnit.Millimeter).ToSmartString()));
 
                 }
                 if (BottomOuterFillerPlateThicknessOS > 0.0625 * GlobalUnitSystem.Length.In)
@@ -167,13 +155,13 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                         BottomOuterSplicePlateWidth, BottomOuterFillerPlateThicknessOS),
                         BottomPlate.NameOuterPlate));
                     m_designer.ReportText(string.Format("Filler Thickness (Right): {0}",
-                       Quantity.FromL(BottomOuterFillerPlateThicknessOS, LengthUnit.MilliMeter).ToSmartString()));
+                       Quantity.FromL(BottomOuterFillerPlateThicknessOS, LengthUnit.Millimeter).ToSmartString()));
 
                 }
 
                 m_designer.ReportText(string.Format("Inner: Plate Width: {0} Thickness: {1}",
-                    Quantity.FromL(BottomInnerSplicePlateWidth, LengthUnit.MilliMeter).ToSmartString(),
-                    Quantity.FromL(BottomInnerPlateThickness, LengthUnit.MilliMeter).ToSmartString()));
+                    Quantity.FromL(BottomInnerSplicePlateWidth, LengthUnit.Millimeter).ToSmartString(),
+                    Quantity.FromL(BottomInnerPlateThickness, LengthUnit.Millimeter).ToSmartString()));
                 if (BottomInnerFillerPlateThickness > 0.0625 * GlobalUnitSystem.Length.In)
                 {
                     m_designer.ReportText(string.Format("Filler Plate (Left): {0} ({1})",
@@ -181,7 +169,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                         BottomInnerSplicePlateWidth, BottomInnerFillerPlateThickness),
                         BottomPlate.NameInnerPlate));
                     m_designer.ReportText(string.Format("Filler Thickness (Left): {0}",
-                       Quantity.FromL(BottomInnerFillerPlateThickness, LengthUnit.MilliMeter).ToSmartString()));
+                       Quantity.FromL(BottomInnerFillerPlateThickness, LengthUnit.Millimeter).ToSmartString()));
 
                 }
                 if (BottomInnerFillerPlateThicknessOS > 0.0625 * GlobalUnitSystem.Length.In)
@@ -191,14 +179,14 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                         BottomInnerSplicePlateWidth, BottomInnerFillerPlateThicknessOS),
                         BottomPlate.NameInnerPlate));
                     m_designer.ReportText(string.Format("Filler Thickness (Right): {0}",
-                       Quantity.FromL(BottomInnerFillerPlateThicknessOS, LengthUnit.MilliMeter).ToSmartString()));
+                       Quantity.FromL(BottomInnerFillerPlateThicknessOS, LengthUnit.Millimeter).ToSmartString()));
 
                 }
 
                 // As on the top flange, only the left bottom flange bolt group is used for the
                 // reported polar moment.
                 m_designer.ReportText(string.Format("Polar MOI of the Bolts: {0}"
-                    , Quantity.FromL2(PolarMomentOfInertia(FlangeLocation.LeftBottomFlange), LengthUnit.MilliMeter).ToSmartString()));
+                    , Quantity.FromL2(PolarMomentOfInertia(FlangeLocation.LeftBottomFlange), LengthUnit.Millimeter).ToSmartString()));
                 m_designer.ReportEnd();
 
                 m_designer.ReportCheck(LanguageReport.NumberOfBoltRows, CheckNumberOfBoltRowsBottom);

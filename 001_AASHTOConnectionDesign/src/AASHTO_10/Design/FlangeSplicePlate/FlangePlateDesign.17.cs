@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using SteelConnectionElements.Design;
 using SteelFrameConnectionElements;
 using SteelFrameConnectionElements.Design;
 using SteelFrameConnectionElements.Optimization;
@@ -336,7 +335,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
         {
             // This comparison relies on the enum order, so every edition ordered at or after LRFD8
             // takes the else branch.
-            if (m_designCode.DesignCode() < AASHTO_10.DesignCode.DesignCodeAASHTOEnum.LRFD8)
+            if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD_2017_8)
             {
                 if (this.Location == 1) // Left
                 {
@@ -416,7 +415,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
         /// </summary>
         public void AddCapacitiesForBottomPlateThicknesOptimization(CapacityInfo procedures)
         {
-            if (m_designCode.DesignCode() < AASHTO_10.DesignCode.DesignCodeAASHTOEnum.LRFD8)
+            if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD_2017_8)
             {
                 if (this.Location == 1) // Left
                 {

@@ -282,7 +282,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             // Codes before LRFD_7 use this older check list, in which each check is registered
             // separately for the Pos and Neg cases. LRFD_7 and later codes take the LRFD8 list in
             // the else branch instead, so a check added only here has no effect for newer codes.
-            if(m_designCode.DesignCode()<DesignCodeAASHTO.HL_93.LRFD_7)
+            if(m_designCode.DesignCode()<AASHTODesignCode.AASHTO_10_LRFD_2017_8)
             {
                 // Only Location 1 adds the splice-plate gross section, compression, net section,
                 // block shear, bearing and bolt shear checks; the flange-plate checks outside
@@ -503,7 +503,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
         {
             CapacityInfo procedures = new CapacityInfo();
             procedures.Reset();
-            if (m_designCode.DesignCode() < DesignCodeAASHTO.HL_93.LRFD_7)
+            if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD_2017_8)
             {
 
                 // Registered for every Location, unlike CheckNumberOfBoltColumnsTop.
@@ -732,52 +732,6 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
         private partial struct StrengthLoadDetailsLRFD8
         {
             private int mLoadID;
-            private string mDescription;
-
-            private double mDistAPos;
-            private double mDistANeg;
-            private double mAeTop;
-            private double mAeBottom;
-            private double mPfyTop;
-            private double mPfyBottom;
-            private double mPfy;
-            private double mMu_pos;
-            private double mMu_neg;
-            private double mMf_pos;
-            private double mMf_neg;
-
-            private double mRn_BoltShearResistanceTop;
-            private double mRn_BoltShearResistanceBottom;
-            private double mRn_BoltShearResistance;
-            private double mRr_BoltShearResistanceTop;
-            private double mRr_BoltShearResistanceBottom;
-            private double mRr_BoltShearResistance;
-
-            private double mMw_pos;
-            private double mMw_neg;
-            private double mAw_pos;
-            private double mAw_neg;
-            private double mHw_pos;
-            private double mHw_neg;
-
-            private double mHw_max;
-
-            private double mTInner;
-            private double mTOuter;
-
-            private double mTInnerTop;
-
-            private double mTOuterTop;
-
-            private double mTInnerBot;
-
-            private double mTOuterBot;
-
-            private double mFyfTop;
-            private double mFyfBot;
-
-            private double mTotalRr_BoltShearResistanceTop;
-            private double mTotalRr_BoltShearResistanceBottom;
 
             /// <summary>
             /// LoadID takes column 0, so each row of this table starts with its load id.

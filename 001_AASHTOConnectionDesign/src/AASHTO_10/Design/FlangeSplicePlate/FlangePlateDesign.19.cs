@@ -1,12 +1,8 @@
 using System;
-using Bentley.SXP.Core;
 using ConnectionDesignFramework.Reports;
 using AASHTOConnectionDesign.LanguageStrings;
-using ConnectionDesignFramework.Units;
-using ConnectionDesignFramework.DesignCodes;
 using SteelFrameConnectionElements.Design;
 using SteelConnectionElements;
-using AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate.Service;
 
 
 namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
@@ -18,7 +14,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
         /// <summary>
         /// structure containing all required data for LRFD strength limit state detailing checks in master table. (AASHTO Ed. 8)
         /// </summary>
-        private struct StrengthLoadDetailsLRFD8
+        private partial struct StrengthLoadDetailsLRFD8
         {
             /// <summary>
             /// Strength rows are mutable structs, so a row taken from a collection is a copy.

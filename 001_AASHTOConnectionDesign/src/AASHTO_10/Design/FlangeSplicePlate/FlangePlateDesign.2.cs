@@ -8,11 +8,7 @@ using Bentley.Structural.Units;
 using Bentley.Structural.UnitsApi1;
 using ConnectionDesignFramework;
 using ConnectionDesignFramework.Design;
-using SteelConnectionData;
-using SteelConnectionElements.Utilities;
-using SteelDesignTable;
 using SteelFrameConnectionElements.Design;
-using TableData;
 
 namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 {
@@ -146,7 +142,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 {
                     // Stresses are taken as pounds per square inch only for display. The returned
                     // value stays a raw double in those units.
-                    tempQ = Quantity.FromF_PER_L2(sxxDC1, ForceUnit.POUND, LengthUnit.INCH);
+                    tempQ = Quantity.FromF_PER_L2(sxxDC1, ForceUnit.Pound, LengthUnit.Inch);
 
                     eqn1 = $"{m_loads.Eta().ToString("F2")} * {m_loads.MaxFactorDC1().ToString("F2")} * {(tempQ).ToSmartString()}";
                     eqn = eqn + eqn1;
@@ -159,7 +155,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 sxxFactoredLLPosOrNeg = sxxFactoredLLPosOrNeg + ((1 / m_loads.Eta()) * m_loads.MinFactorDC1() * sxxDC1);
                 if (ReferencesStorage.Enabled)
                 {
-                    tempQ = Quantity.FromF_PER_L2(sxxDC1, ForceUnit.POUND, LengthUnit.INCH);
+                    tempQ = Quantity.FromF_PER_L2(sxxDC1, ForceUnit.Pound, LengthUnit.Inch);
 
                     eqn1 = $"(1.0/{m_loads.Eta().ToString("F2")}) * {m_loads.MinFactorDC1().ToString("F2")} * {(tempQ).ToSmartString()}";
                     eqn = eqn + eqn1;
@@ -171,7 +167,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 sxxFactoredLLPosOrNeg = sxxFactoredLLPosOrNeg + (m_loads.Eta() * m_loads.MaxFactorDC2() * sxxDC2);
                 if (ReferencesStorage.Enabled)
                 {
-                    tempQ = Quantity.FromF_PER_L2(sxxDC2, ForceUnit.POUND, LengthUnit.INCH);
+                    tempQ = Quantity.FromF_PER_L2(sxxDC2, ForceUnit.Pound, LengthUnit.Inch);
 
                     eqn1 = $" + {m_loads.Eta().ToString("F2")} * {m_loads.MaxFactorDC2().ToString("F2")} * {(tempQ).ToSmartString()}";
                     eqn = eqn + eqn1;
@@ -182,7 +178,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 sxxFactoredLLPosOrNeg = sxxFactoredLLPosOrNeg + ((1 / m_loads.Eta()) * m_loads.MinFactorDC2() * sxxDC2);
                 if (ReferencesStorage.Enabled)
                 {
-                    tempQ = Quantity.FromF_PER_L2(sxxDC2, ForceUnit.POUND, LengthUnit.INCH);
+                    tempQ = Quantity.FromF_PER_L2(sxxDC2, ForceUnit.Pound, LengthUnit.Inch);
 
                     eqn1 = $" + (1.0/{m_loads.Eta().ToString("F2")}) * {m_loads.MinFactorDC2().ToString("F2")} * {(tempQ).ToSmartString()}";
                     eqn = eqn + eqn1;
@@ -194,7 +190,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 sxxFactoredLLPosOrNeg = sxxFactoredLLPosOrNeg + (m_loads.Eta() * m_loads.MaxFactorDW() * sxxDW);
                 if (ReferencesStorage.Enabled)
                 {
-                    tempQ = Quantity.FromF_PER_L2(sxxDW, ForceUnit.POUND, LengthUnit.INCH);
+                    tempQ = Quantity.FromF_PER_L2(sxxDW, ForceUnit.Pound, LengthUnit.Inch);
 
                     eqn1 = $" + {m_loads.Eta().ToString("F2")} * {m_loads.MaxFactorDW().ToString("F2")} * {(tempQ).ToSmartString()}";
                     eqn = eqn + eqn1;
@@ -205,7 +201,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 sxxFactoredLLPosOrNeg = sxxFactoredLLPosOrNeg + ((1 / m_loads.Eta()) * m_loads.MinFactorDW() * sxxDW);
                 if (ReferencesStorage.Enabled)
                 {
-                    tempQ = Quantity.FromF_PER_L2(sxxDW, ForceUnit.POUND, LengthUnit.INCH);
+                    tempQ = Quantity.FromF_PER_L2(sxxDW, ForceUnit.Pound, LengthUnit.Inch);
 
                     eqn1 = $" + (1.0/{m_loads.Eta().ToString("F2")}) * {m_loads.MinFactorDW().ToString("F2")} * {(tempQ).ToSmartString()}";
                     eqn = eqn + eqn1;
@@ -217,7 +213,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 sxxFactoredLLPosOrNeg = sxxFactoredLLPosOrNeg + (m_loads.Eta() * m_loads.MaxFactorFSW() * sxxFws);
                 if (ReferencesStorage.Enabled)
                 {
-                    tempQ = Quantity.FromF_PER_L2(sxxFws, ForceUnit.POUND, LengthUnit.INCH);
+                    tempQ = Quantity.FromF_PER_L2(sxxFws, ForceUnit.Pound, LengthUnit.Inch);
 
                     eqn1 = $" + {m_loads.Eta().ToString("F2")} * {m_loads.MaxFactorFSW().ToString("F2")} * {(tempQ).ToSmartString()}";
                     eqn = eqn + eqn1;
@@ -228,7 +224,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 sxxFactoredLLPosOrNeg = sxxFactoredLLPosOrNeg + ((1 / m_loads.Eta()) * m_loads.MinFactorFSW() * sxxFws);
                 if (ReferencesStorage.Enabled)
                 {
-                    tempQ = Quantity.FromF_PER_L2(sxxFws, ForceUnit.POUND, LengthUnit.INCH);
+                    tempQ = Quantity.FromF_PER_L2(sxxFws, ForceUnit.Pound, LengthUnit.Inch);
 
                     eqn1 = $" + (1.0/{m_loads.Eta().ToString("F2")}) * {m_loads.MinFactorFSW().ToString("F2")} * {(tempQ).ToSmartString()}";
                     eqn = eqn + eqn1;
@@ -240,7 +236,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 
             if (ReferencesStorage.Enabled)
             {
-                tempQ = Quantity.FromF_PER_L2(sxxLL, ForceUnit.POUND, LengthUnit.INCH);
+                tempQ = Quantity.FromF_PER_L2(sxxLL, ForceUnit.Pound, LengthUnit.Inch);
 
                 eqn1 = $" + {m_loads.Eta().ToString("F2")} * {m_loads.MaxFactorLL().ToString("F2")} * {(tempQ).ToSmartString()}";
                 eqn = eqn + eqn1;
@@ -250,7 +246,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             // is enabled. The returned value is the same either way.
             if (ReferencesStorage.Enabled)
             {
-                tempQ = Quantity.FromF_PER_L2(sxxFactoredLLPosOrNeg, ForceUnit.POUND, LengthUnit.INCH);
+                tempQ = Quantity.FromF_PER_L2(sxxFactoredLLPosOrNeg, ForceUnit.Pound, LengthUnit.Inch);
 
                 ReferencesStorage.AddEquation($"");
                 ReferencesStorage.AddEquation(
@@ -279,7 +275,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             // rather than at the extreme fibre.
             ReferencesStorage.AddEquation(string.Empty);
             ReferencesStorage.AddEquation(
-                $"{(WhichSide == SideOfBeam.Left ? "Left" : "Right")} beam section is {(isCompositeforLLPos ? "composite" : "non-composite")} under positive live load condition.");
+                $"{(WhichSide == SideOfBeam.LeftSide ? "Left" : "Right")} beam section is {(isCompositeforLLPos ? "composite" : "non-composite")} under positive live load condition.");
             ReferencesStorage.AddEquation($"Top flange stress under positive live load condition.\n");
             //for all sections anyway
             ReferencesStorage.AddEquation($"DC1 (Steel only):");
@@ -372,7 +368,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 sxxFactoredLLPos = sxxFactoredLLPos + (m_loads.Eta() * m_loads.MaxFactorDC1() * sxxDC1);
                 if (ReferencesStorage.Enabled)
                 {
-                    tempQ = Quantity.FromF_PER_L2(sxxDC1, ForceUnit.POUND, LengthUnit.INCH);
+                    tempQ = Quantity.FromF_PER_L2(sxxDC1, ForceUnit.Pound, LengthUnit.Inch);
 
                     eqn1 = $"{m_loads.Eta().ToString("F2")} * {m_loads.MaxFactorDC1().ToString("F2")} * {(tempQ).ToSmartString()}";
                     eqn = eqn + eqn1;
@@ -386,7 +382,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 sxxFactoredLLPos = sxxFactoredLLPos + ((1 / m_loads.Eta()) * m_loads.MinFactorDC1() * sxxDC1);
                 if (ReferencesStorage.Enabled)
                 {
-                    tempQ = Quantity.FromF_PER_L2(sxxDC1, ForceUnit.POUND, LengthUnit.INCH);
+                    tempQ = Quantity.FromF_PER_L2(sxxDC1, ForceUnit.Pound, LengthUnit.Inch);
 
                     eqn1 = $"(1.0/{m_loads.Eta().ToString("F2")}) * {m_loads.MinFactorDC1().ToString("F2")} * {(tempQ).ToSmartString()}";
                     eqn = eqn + eqn1;
@@ -399,7 +395,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 sxxFactoredLLPos = sxxFactoredLLPos + (m_loads.Eta() * m_loads.MaxFactorDC2() * sxxDC2);
                 if (ReferencesStorage.Enabled)
                 {
-                    tempQ = Quantity.FromF_PER_L2(sxxDC2, ForceUnit.POUND, LengthUnit.INCH);
+                    tempQ = Quantity.FromF_PER_L2(sxxDC2, ForceUnit.Pound, LengthUnit.Inch);
 
                     eqn1 = $" + {m_loads.Eta().ToString("F2")} * {m_loads.MaxFactorDC2().ToString("F2")} * {(tempQ).ToSmartString()}";
                     eqn = eqn + eqn1;
@@ -411,7 +407,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 sxxFactoredLLPos = sxxFactoredLLPos + ((1 / m_loads.Eta()) * m_loads.MinFactorDC2() * sxxDC2);
                 if (ReferencesStorage.Enabled)
                 {
-                    tempQ = Quantity.FromF_PER_L2(sxxDC2, ForceUnit.POUND, LengthUnit.INCH);
+                    tempQ = Quantity.FromF_PER_L2(sxxDC2, ForceUnit.Pound, LengthUnit.Inch);
 
                     eqn1 = $" + (1.0/{m_loads.Eta().ToString("F2")}) * {m_loads.MinFactorDC2().ToString("F2")} * {(tempQ).ToSmartString()}";
                     eqn = eqn + eqn1;
@@ -423,7 +419,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 sxxFactoredLLPos = sxxFactoredLLPos + (m_loads.Eta() * m_loads.MaxFactorDW() * sxxDW);
                 if (ReferencesStorage.Enabled)
                 {
-                    tempQ = Quantity.FromF_PER_L2(sxxDW, ForceUnit.POUND, LengthUnit.INCH);
+                    tempQ = Quantity.FromF_PER_L2(sxxDW, ForceUnit.Pound, LengthUnit.Inch);
 
                     eqn1 = $" + {m_loads.Eta().ToString("F2")} * {m_loads.MaxFactorDW().ToString("F2")} * {(tempQ).ToSmartString()}";
                     eqn = eqn + eqn1;
@@ -434,7 +430,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 sxxFactoredLLPos = sxxFactoredLLPos + ((1 / m_loads.Eta()) * m_loads.MinFactorDW() * sxxDW);
                 if (ReferencesStorage.Enabled)
                 {
-                    tempQ = Quantity.FromF_PER_L2(sxxDW, ForceUnit.POUND, LengthUnit.INCH);
+                    tempQ = Quantity.FromF_PER_L2(sxxDW, ForceUnit.Pound, LengthUnit.Inch);
 
                     eqn1 = $" + (1.0/{m_loads.Eta().ToString("F2")}) * {m_loads.MinFactorDW().ToString("F2")} * {(tempQ).ToSmartString()}";
                     eqn = eqn + eqn1;
@@ -446,7 +442,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 sxxFactoredLLPos = sxxFactoredLLPos + (m_loads.Eta() * m_loads.MaxFactorFSW() * sxxFWS);
                 if (ReferencesStorage.Enabled)
                 {
-                    tempQ = Quantity.FromF_PER_L2(sxxFWS, ForceUnit.POUND, LengthUnit.INCH);
+                    tempQ = Quantity.FromF_PER_L2(sxxFWS, ForceUnit.Pound, LengthUnit.Inch);
 
                     eqn1 = $" + {m_loads.Eta().ToString("F2")} * {m_loads.MaxFactorFSW().ToString("F2")} * {(tempQ).ToSmartString()}";
                     eqn = eqn + eqn1;
@@ -457,7 +453,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 sxxFactoredLLPos = sxxFactoredLLPos + ((1 / m_loads.Eta()) * m_loads.MinFactorFSW() * sxxFWS);
                 if (ReferencesStorage.Enabled)
                 {
-                    tempQ = Quantity.FromF_PER_L2(sxxFWS, ForceUnit.POUND, LengthUnit.INCH);
+                    tempQ = Quantity.FromF_PER_L2(sxxFWS, ForceUnit.Pound, LengthUnit.Inch);
 
                     eqn1 = $" + (1.0/{m_loads.Eta().ToString("F2")}) * {m_loads.MinFactorFSW().ToString("F2")} * {(tempQ).ToSmartString()}";
                     eqn = eqn + eqn1;
@@ -469,7 +465,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             sxxFactoredLLPos = sxxFactoredLLPos + (m_loads.Eta() * m_loads.MaxFactorLL() * sxxLLPos);
             if (ReferencesStorage.Enabled)
             {
-                tempQ = Quantity.FromF_PER_L2(sxxLLPos, ForceUnit.POUND, LengthUnit.INCH);
+                tempQ = Quantity.FromF_PER_L2(sxxLLPos, ForceUnit.Pound, LengthUnit.Inch);
 
                 eqn1 = $" + {m_loads.Eta().ToString("F2")} * {m_loads.MaxFactorLL().ToString("F2")} * {(tempQ).ToSmartString()}";
                 eqn = eqn + eqn1;
@@ -479,11 +475,11 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             // not the computed stress.
             if (ReferencesStorage.Enabled)
             {
-                tempQ = Quantity.FromF_PER_L2(sxxFactoredLLPos, ForceUnit.POUND, LengthUnit.INCH);
+                tempQ = Quantity.FromF_PER_L2(sxxFactoredLLPos, ForceUnit.Pound, LengthUnit.Inch);
 
                 ReferencesStorage.AddEquation($"");
                 ReferencesStorage.AddEquation(
-                    $"{(WhichSide == SideOfBeam.Left ? "Left" : "Right")} Top flange factored bending stress under positive LL = {eqn} = ~*B~{(tempQ).ToSmartString()}~*B~\n");
+                    $"{(WhichSide == SideOfBeam.LeftSide ? "Left" : "Right")} Top flange factored bending stress under positive LL = {eqn} = ~*B~{(tempQ).ToSmartString()}~*B~\n");
                 ReferencesStorage.AddEquation($"");
             }
 

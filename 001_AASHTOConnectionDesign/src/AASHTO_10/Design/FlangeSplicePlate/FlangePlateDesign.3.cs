@@ -1,18 +1,9 @@
 using ConnectionDesignFramework.Design;
-using ConnectionDesignFramework.Documentation;
-using ConnectionDesignFramework.Loads;
 using AASHTOConnectionDesign.AASHTO_10;
 using AASHTOConnectionDesign.AASHTO_10.Design;
-using AASHTOConnectionDesign.AASHTO_10.Drawing;
 using AASHTOConnectionDesign.AASHTO_10.DesignCode;
-using AASHTOConnectionDesign.AASHTO_10.Documentation;
-using AASHTOConnectionDesign.FSHConnection;
 using AASHTOConnectionDesign.Loads;
 using Bentley.Structural.Units;
-using SteelConnectionElements.Design;
-using SteelConnectionElements.Drawing;
-using SteelConnectionElements.Global;
-using SteelConnectionElements.Utility;
 using SteelFrameConnectionElements.Design;
 using Bentley.SXPlatform.Core;
 using SteelFrameConnectionElements.Drawing;
@@ -36,7 +27,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             if (ReferencesStorage.Enabled)
             {
                 ReferencesStorage.AddEquation(string.Format(""));
-                ReferencesStorage.AddEquation(string.Format("{0} beam section is {1} under positive live load condition.", WhichSide == SideOfBeam.Left ? "Left" : "Right", bComposite ? "composite" : "non-composite"));
+                ReferencesStorage.AddEquation(string.Format("{0} beam section is {1} under positive live load condition.", WhichSide == SideOfBeam.LeftSide ? "Left" : "Right", bComposite ? "composite" : "non-composite"));
                 ReferencesStorage.AddEquation("Bottom flange stress under positive live load condition.\n");
             }
             // dStress starts at zero and collects eta-weighted, factored stresses from DC1, DC2,
@@ -216,7 +207,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 ReferencesStorage.AddEquation("");
                 // The token "~*B~" is passed as {0} and wraps the result value on both sides in
                 // the report line.
-                ReferencesStorage.AddEquation(string.Format("{1} Bottom flange factored bending stress under positive LL = {2} = {0}{3}{0}\n", "~*B~", WhichSide == SideOfBeam.Left ? "Left" : "Right", sl1, sl2));
+                ReferencesStorage.AddEquation(string.Format("{1} Bottom flange factored bending stress under positive LL = {2} = {0}{3}{0}\n", "~*B~", WhichSide == SideOfBeam.LeftSide ? "Left" : "Right", sl1, sl2));
                 ReferencesStorage.AddEquation("");
             }
             return dStress;

@@ -1,34 +1,11 @@
 using System;
 using System.Windows.Controls;
-using SteelConnectionElements.connections;
-using SteelConnectionElements.translators;
-using SteelConnectionElements.connections.bolted;
-using SteelConnectionElements.wrappers;
-using SteelConnectionElements.csielements.plates;
-using BoltedConnectionsWPF.AASHTO.GUI;
-using BoltedConnectionsWPF.AASHTO.Report;
-using SteelConnectionElements.csielements.fasteners;
-using SteelFrameDesign.AASHTO;
-using SteelConnectionElements.databases;
-using SteelConnectionElements.databases.users;
-using SteelDesignDatabase.comparers;
-using SteelFrameConnectionElements.connections;
-using SteelConnectionElements.csielements.welding;
-using SteelFrameConnectionElements.Database;
-using SteelFrameConnectionElements.Database.Types;
 using SteelFrameConnectionElements.Design;
-using SteelFrameConnectionElements.Utility;
-using ConnectionDesignFramework.Utility;
 using ConnectionDesignFramework;
 using AASHTOConnectionDesign.Loads;
 using Bentley.Structural.Units;
 using Bentley.SXPlatform.Core;
-using SteelMathNameSpace;
 using ConnectionDesignFramework.Design;
-using ConnectionDesignFramework.GUI;
-using SectionCatalogSelector.Database.Types;
-using AASHTOConnectionDesign.AASHTO_10.GUI.shear_conectors;
-using AASHTOConnectionDesign.GUI;
 
 namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 {

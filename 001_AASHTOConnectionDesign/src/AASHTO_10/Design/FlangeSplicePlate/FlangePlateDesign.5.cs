@@ -1,21 +1,12 @@
 using System;
 using System.Linq;
-using ConnectionDesignFramework.BasicElements;
 using SteelFrameConnectionElements.Design;
 using MathExtensions;
 using Bentley.Structural.Units;
 using Bentley.Structural.UnitsApi1;
 using SteelConnectionElements;
-using SteelConnectionElements.SCE.Joints;
-using SteelConnectionElements.SCE.Joints.Misc;
-using SteelConnectionElements.SCE.Types;
-using SteelConnectionElements.SCE.DataElements;
 using ConnectionDesignFramework.Design;
-using SteelConnectionElements.SCE.BaseClasses;
-using SteelConnectionElements.SCE.Design;
-using SteelConnectionElements.SCE.Enums;
 using AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate;
-using SteelConnectionElements.SCE.UserInformation;
 using Bentley.SXPlatform.Core;
 using AASHTOConnectionDesign.AASHTO_10.DesignCode;
 using AASHTOConnectionDesign.AASHTO_10.Equations;
@@ -31,7 +22,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             // For AASHTO_07 and later codes, reporting is disabled for the whole method and
             // restored to initialValue at the end. Code versions before that keep whatever
             // reporting state the caller set.
-            if (m_designCode.DesignCode() >= DesignCodeAASHTO.DesignCodesAASHTO.AASHTO_07)
+            if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD_2017_8)
             {
                 ReferencesStorage.Enabled = false;
             }
@@ -848,7 +839,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 
             // For AASHTO_07 and later codes this overrides IsEnabled and restores the state the
             // caller had on entry.
-            if (m_designCode.DesignCode() >= DesignCodeAASHTO.DesignCodesAASHTO.AASHTO_07)
+            if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD_2017_8)
             {
                 ReferencesStorage.Enabled = initialValue;
             }

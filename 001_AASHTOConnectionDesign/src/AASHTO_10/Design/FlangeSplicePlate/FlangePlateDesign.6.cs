@@ -1,23 +1,13 @@
-using SteelFrameConnectionElements.Utility;
 using System;
-using SteelFrameConnectionElements.Calculations;
-using ConnectionDesignFramework.Plates;
-using SteelFrameConnectionElements.Steel;
 using CDF = ConnectionDesignFramework;
 using CDFB = ConnectionDesignFramework.Bolt;
-using ConnectionDesignFramework.Steel;
 using ConnectionDesignFramework.Design;
-using ConnectionDesignFramework.Geometry;
-using UnitsApi;
 using Status = AASHTOConnectionDesign.AASHTO_10.DesignCode.DesignCodeAASHTO.Status;
 using UNITS = SteelFrameConnectionElements.Utility.MemberSections;
 using MathExtensions;
 using AASHTOConnectionDesign.Loads;
 using AASHTOConnectionDesign.AASHTO_10.DesignCode;
-using SteelFrameConnectionElements.Report.LatexTables;
 using SteelFrameConnectionElements.Design;
-using ConnectionDesignFramework.ApplicationData;
-using SteelFrameConnectionElements.Report;
 
 namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 {

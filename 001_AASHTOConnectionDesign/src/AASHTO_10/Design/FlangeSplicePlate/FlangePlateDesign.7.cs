@@ -1,23 +1,14 @@
 using System;
 using System.Linq;
-using Bentley.Structural.Codes.AASHTO_10.Chapter06.Chapter06LRFD;
-using Bentley.Structural.Codes.AASHTO_10.Chapter06.Chapter06LRFD.Walls;
-using Bentley.Structural.Codes.AASHTO_10.AASHTOLRFD;
 using Bentley.Structural.Units;
 using ConnectionDesignFramework.Model;
-using SteelConnectionElements.Utilities.Extensions;
 using Bentley.Structural.UnitsApi1;
-using ConnectionDesignFramework.Exceptions;
 using Math = System.Math;
 using ConnectionDesignFramework.Design;
 using System.Runtime.InteropServices;
 using System.Xml.Serialization;
-using SteelConnectionElements.Utilities;
 using ConnectionDesignFramework.Reports;
-using ConnectionDesignFramework.UI.ViewModel;
-using SteelConnectionElements.Utilities.Watermarks;
 using Chapter06LRFD = Bentley.Structural.Codes.AASHTO_10.Chapter06.Chapter06LRFD.Chapter06LRFD;
-using Bentley.Structural.Codes.AASHTO_10.Chapter06.Chapter06Common;
 using SteelFrameConnectionElements.Design;
 
 namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
@@ -297,27 +288,27 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
                 // The second argument to string.Format is never referenced by the format text, so
                 // the label prints exactly as written.
                 leftPropsStructs[ind].Description =string.Format( "A (in2):","~*S~");
-                leftPropsStructs[ind].SteelOnly = Quantity.FromL2(LeftSteelA, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].SteelAndRebar = Quantity.FromL2(LeftCompositeAN, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].SteelAndRebar3N = Quantity.FromL2(LeftCompositeA3N, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].CompN = Quantity.FromL2(LeftSteelAndReinforcementAN, LengthUnit.In).ToDouble();
+                leftPropsStructs[ind].SteelOnly = Quantity.FromL2(LeftSteelA, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].SteelAndRebar = Quantity.FromL2(LeftCompositeAN, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].SteelAndRebar3N = Quantity.FromL2(LeftCompositeA3N, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].CompN = Quantity.FromL2(LeftSteelAndReinforcementAN, LengthUnit.Inch).ToDouble();
                 // The post-increment on the last field of each row moves ind to the next row.
                 // Every field of a row must be set before this assignment.
-                leftPropsStructs[ind++].Comp3N = Quantity.FromL2(LeftSteelAndReinforcementA3N, LengthUnit.In).ToDouble();
+                leftPropsStructs[ind++].Comp3N = Quantity.FromL2(LeftSteelAndReinforcementA3N, LengthUnit.Inch).ToDouble();
 
                 leftPropsStructs[ind].Description =string.Format("CG from Top of TOPFL (in):","~*S~");
-                leftPropsStructs[ind].SteelOnly = Quantity.FromL(LeftSteelCG, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].SteelAndRebar = Quantity.FromL(LeftCompositeCGN, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].SteelAndRebar3N = Quantity.FromL(LeftCompositeCG3N, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].CompN = Quantity.FromL(LeftSteelAndReinforcementCGN, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind++].Comp3N = Quantity.FromL(LeftSteelAndReinforcementCG3N, LengthUnit.In).ToDouble();
+                leftPropsStructs[ind].SteelOnly = Quantity.FromL(LeftSteelCG, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].SteelAndRebar = Quantity.FromL(LeftCompositeCGN, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].SteelAndRebar3N = Quantity.FromL(LeftCompositeCG3N, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].CompN = Quantity.FromL(LeftSteelAndReinforcementCGN, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind++].Comp3N = Quantity.FromL(LeftSteelAndReinforcementCG3N, LengthUnit.Inch).ToDouble();
 
                 leftPropsStructs[ind].Description = string.Format("I (in4):","~*S~");
-                leftPropsStructs[ind].SteelOnly = Quantity.FromL4(LeftSteelI, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].SteelAndRebar = Quantity.FromL4(LeftCompositeIN, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].SteelAndRebar3N = Quantity.FromL4(LeftCompositeI3N, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].CompN = Quantity.FromL4(LeftSteelAndReinforcementIN, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind++].Comp3N = Quantity.FromL4(LeftSteelAndReinforcementI3N, LengthUnit.In).ToDouble();
+                leftPropsStructs[ind].SteelOnly = Quantity.FromL4(LeftSteelI, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].SteelAndRebar = Quantity.FromL4(LeftCompositeIN, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].SteelAndRebar3N = Quantity.FromL4(LeftCompositeI3N, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].CompN = Quantity.FromL4(LeftSteelAndReinforcementIN, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind++].Comp3N = Quantity.FromL4(LeftSteelAndReinforcementI3N, LengthUnit.Inch).ToDouble();
                 
                 leftPropsStructs[ind].Description = string.Format("S TOP of Slab (in3):","~*S~");
                 // The slab-top modulus is reported as 0 in the three steel columns. Only the last
@@ -325,50 +316,50 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
                 leftPropsStructs[ind].SteelOnly = 0.0;
                 leftPropsStructs[ind].SteelAndRebar = 0.0;
                 leftPropsStructs[ind].SteelAndRebar3N = 0.0;
-                leftPropsStructs[ind].CompN = Quantity.FromL3(LeftSteelAndReinforcementSxxSlabTopN, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind++].Comp3N = Quantity.FromL3(LeftSteelAndReinforcementSxxSlabTop3N, LengthUnit.In).ToDouble();
+                leftPropsStructs[ind].CompN = Quantity.FromL3(LeftSteelAndReinforcementSxxSlabTopN, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind++].Comp3N = Quantity.FromL3(LeftSteelAndReinforcementSxxSlabTop3N, LengthUnit.Inch).ToDouble();
 
                 leftPropsStructs[ind].Description = string.Format("S TOP of TOPFL (in3):","~*S~");
-                leftPropsStructs[ind].SteelOnly = Quantity.FromL3(LeftSteelSxxTopFlangeTop, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].SteelAndRebar = Quantity.FromL3(LeftCompositeSxxTopFlangeTopN, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].SteelAndRebar3N = Quantity.FromL3(LeftCompositeSxxTopFlangeTop3N, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].CompN = Quantity.FromL3(LeftSteelAndReinforcementSxxTopFlangeTopN, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind++].Comp3N = Quantity.FromL3(LeftSteelAndReinforcementSxxTopFlangeTop3N, LengthUnit.In).ToDouble();
+                leftPropsStructs[ind].SteelOnly = Quantity.FromL3(LeftSteelSxxTopFlangeTop, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].SteelAndRebar = Quantity.FromL3(LeftCompositeSxxTopFlangeTopN, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].SteelAndRebar3N = Quantity.FromL3(LeftCompositeSxxTopFlangeTop3N, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].CompN = Quantity.FromL3(LeftSteelAndReinforcementSxxTopFlangeTopN, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind++].Comp3N = Quantity.FromL3(LeftSteelAndReinforcementSxxTopFlangeTop3N, LengthUnit.Inch).ToDouble();
 
                 leftPropsStructs[ind].Description =string.Format("S MID of TOPFL (in3):","~*S~");
-                leftPropsStructs[ind].SteelOnly = Quantity.FromL3(LeftSteelSxxMidFlangeTop, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].SteelAndRebar = Quantity.FromL3(LeftCompositeSxxMidFlangeTopN, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].SteelAndRebar3N = Quantity.FromL3(LeftCompositeSxxMidFlangeTop3N, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].CompN = Quantity.FromL3(LeftSteelAndReinforcementSxxMidFlangeTopN, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind++].Comp3N = Quantity.FromL3(LeftSteelAndReinforcementSxxMidFlangeTop3N, LengthUnit.In).ToDouble();
+                leftPropsStructs[ind].SteelOnly = Quantity.FromL3(LeftSteelSxxMidFlangeTop, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].SteelAndRebar = Quantity.FromL3(LeftCompositeSxxMidFlangeTopN, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].SteelAndRebar3N = Quantity.FromL3(LeftCompositeSxxMidFlangeTop3N, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].CompN = Quantity.FromL3(LeftSteelAndReinforcementSxxMidFlangeTopN, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind++].Comp3N = Quantity.FromL3(LeftSteelAndReinforcementSxxMidFlangeTop3N, LengthUnit.Inch).ToDouble();
 
                 leftPropsStructs[ind].Description = string.Format("S TOP of Web (in3):","~*S~");
-                leftPropsStructs[ind].SteelOnly = Quantity.FromL3(LeftSteelSxxTopWeb, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].SteelAndRebar = Quantity.FromL3(LeftCompositeSxxTopWebN, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].SteelAndRebar3N = Quantity.FromL3(LeftCompositeSxxTopWeb3N, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].CompN = Quantity.FromL3(LeftSteelAndReinforcementSxxTopWebN, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind++].Comp3N = Quantity.FromL3(LeftSteelAndReinforcementSxxTopWeb3N, LengthUnit.In).ToDouble();
+                leftPropsStructs[ind].SteelOnly = Quantity.FromL3(LeftSteelSxxTopWeb, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].SteelAndRebar = Quantity.FromL3(LeftCompositeSxxTopWebN, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].SteelAndRebar3N = Quantity.FromL3(LeftCompositeSxxTopWeb3N, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].CompN = Quantity.FromL3(LeftSteelAndReinforcementSxxTopWebN, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind++].Comp3N = Quantity.FromL3(LeftSteelAndReinforcementSxxTopWeb3N, LengthUnit.Inch).ToDouble();
 
                 leftPropsStructs[ind].Description = string.Format("S BOT of Web (in3):","~*S~");
-                leftPropsStructs[ind].SteelOnly = Quantity.FromL3(LeftSteelSxxBottomWeb, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].SteelAndRebar = Quantity.FromL3(LeftCompositeSxxBottomWebN, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].SteelAndRebar3N = Quantity.FromL3(LeftCompositeSxxBotWeb3N, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].CompN = Quantity.FromL3(LeftSteelAndReinforcementSxxBottomWebN, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind++].Comp3N = Quantity.FromL3(LeftSteelAndReinforcementSxxBotWeb3N, LengthUnit.In).ToDouble();
+                leftPropsStructs[ind].SteelOnly = Quantity.FromL3(LeftSteelSxxBottomWeb, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].SteelAndRebar = Quantity.FromL3(LeftCompositeSxxBottomWebN, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].SteelAndRebar3N = Quantity.FromL3(LeftCompositeSxxBotWeb3N, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].CompN = Quantity.FromL3(LeftSteelAndReinforcementSxxBottomWebN, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind++].Comp3N = Quantity.FromL3(LeftSteelAndReinforcementSxxBotWeb3N, LengthUnit.Inch).ToDouble();
 
                 leftPropsStructs[ind].Description = string.Format($"S MID BOTFL (in3):","~*S~");
-                leftPropsStructs[ind].SteelOnly = Quantity.FromL3(LeftSteelSxxMidFlangeBottom, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].SteelAndRebar = Quantity.FromL3(LeftCompositeSxxMidFlangeBottomN, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].SteelAndRebar3N = Quantity.FromL3(LeftCompositeSxxMidFlangeBot3N, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].CompN = Quantity.FromL3(LeftSteelAndReinforcementSxxMidFlangeBottomN, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind++].Comp3N = Quantity.FromL3(LeftSteelAndReinforcementSxxMidFlangeBot3N, LengthUnit.In).ToDouble();
+                leftPropsStructs[ind].SteelOnly = Quantity.FromL3(LeftSteelSxxMidFlangeBottom, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].SteelAndRebar = Quantity.FromL3(LeftCompositeSxxMidFlangeBottomN, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].SteelAndRebar3N = Quantity.FromL3(LeftCompositeSxxMidFlangeBot3N, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].CompN = Quantity.FromL3(LeftSteelAndReinforcementSxxMidFlangeBottomN, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind++].Comp3N = Quantity.FromL3(LeftSteelAndReinforcementSxxMidFlangeBot3N, LengthUnit.Inch).ToDouble();
 
                 leftPropsStructs[ind].Description =string.Format("S BOT BOTFL (in3):","~*S~");
-                leftPropsStructs[ind].SteelOnly = Quantity.FromL3(LeftSteelSxxBotFlangeBottom, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].SteelAndRebar = Quantity.FromL3(LeftCompositeSxxBotFlangeBottomN, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].SteelAndRebar3N = Quantity.FromL3(LeftCompositeSxxBotFlangeBot3N, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].CompN = Quantity.FromL3(LeftSteelAndReinforcementSxxBotFlangeBottomN, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind++].Comp3N = Quantity.FromL3(LeftSteelAndReinforcementSxxBotFlangeBot3N, LengthUnit.In).ToDouble();
+                leftPropsStructs[ind].SteelOnly = Quantity.FromL3(LeftSteelSxxBotFlangeBottom, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].SteelAndRebar = Quantity.FromL3(LeftCompositeSxxBotFlangeBottomN, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].SteelAndRebar3N = Quantity.FromL3(LeftCompositeSxxBotFlangeBot3N, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].CompN = Quantity.FromL3(LeftSteelAndReinforcementSxxBotFlangeBottomN, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind++].Comp3N = Quantity.FromL3(LeftSteelAndReinforcementSxxBotFlangeBot3N, LengthUnit.Inch).ToDouble();
 
 
                 // This table is built and handed to the report before the same array is refilled
@@ -383,75 +374,75 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
                 ind = 0;
 
                 leftPropsStructs[ind].Description =string.Format("A (in2):","~*S~");
-                leftPropsStructs[ind].SteelOnly = Quantity.FromL2(RightSteelA, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].SteelAndRebar = Quantity.FromL2(RightCompositeAN, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].SteelAndRebar3N = Quantity.FromL2(RightCompositeA3N, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].CompN = Quantity.FromL2(RightSteelAndReinforcementAN, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind++].Comp3N = Quantity.FromL2(RightSteelAndReinforcementA3N, LengthUnit.In).ToDouble();
+                leftPropsStructs[ind].SteelOnly = Quantity.FromL2(RightSteelA, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].SteelAndRebar = Quantity.FromL2(RightCompositeAN, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].SteelAndRebar3N = Quantity.FromL2(RightCompositeA3N, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].CompN = Quantity.FromL2(RightSteelAndReinforcementAN, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind++].Comp3N = Quantity.FromL2(RightSteelAndReinforcementA3N, LengthUnit.Inch).ToDouble();
 
                 leftPropsStructs[ind].Description =string.Format("CG from Top of TOPFL (in):","~*S~");
-                leftPropsStructs[ind].SteelOnly = Quantity.FromL(RightSteelCG, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].SteelAndRebar = Quantity.FromL(RightCompositeCGN, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].SteelAndRebar3N = Quantity.FromL(RightCompositeCG3N, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].CompN = Quantity.FromL(RightSteelAndReinforcementCGN, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind++].Comp3N = Quantity.FromL(RightSteelAndReinforcementCG3N, LengthUnit.In).ToDouble();
+                leftPropsStructs[ind].SteelOnly = Quantity.FromL(RightSteelCG, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].SteelAndRebar = Quantity.FromL(RightCompositeCGN, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].SteelAndRebar3N = Quantity.FromL(RightCompositeCG3N, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].CompN = Quantity.FromL(RightSteelAndReinforcementCGN, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind++].Comp3N = Quantity.FromL(RightSteelAndReinforcementCG3N, LengthUnit.Inch).ToDouble();
 
                 leftPropsStructs[ind].Description =string.Format("I (in4):","~*S~");
-                leftPropsStructs[ind].SteelOnly = Quantity.FromL4(RightSteelI, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].SteelAndRebar = Quantity.FromL4(RightCompositeIN, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].SteelAndRebar3N = Quantity.FromL4(RightCompositeI3N, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].CompN = Quantity.FromL4(RightSteelAndReinforcementIN, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind++].Comp3N = Quantity.FromL4(RightSteelAndReinforcementI3N, LengthUnit.In).ToDouble();
+                leftPropsStructs[ind].SteelOnly = Quantity.FromL4(RightSteelI, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].SteelAndRebar = Quantity.FromL4(RightCompositeIN, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].SteelAndRebar3N = Quantity.FromL4(RightCompositeI3N, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].CompN = Quantity.FromL4(RightSteelAndReinforcementIN, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind++].Comp3N = Quantity.FromL4(RightSteelAndReinforcementI3N, LengthUnit.Inch).ToDouble();
 
                 leftPropsStructs[ind].Description =string.Format("S TOP of Slab (in3):","~*S~");
                 // As on the left, the steel columns of the slab-top row are set to zero.
                 leftPropsStructs[ind].SteelOnly = 0;
                 leftPropsStructs[ind].SteelAndRebar = 0;
                 leftPropsStructs[ind].SteelAndRebar3N = 0;
-                leftPropsStructs[ind].CompN = Quantity.FromL3(RightSteelAndReinforcementSxxSlabTopN, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind++].Comp3N = Quantity.FromL3(RightSteelAndReinforcementSxxSlabTop3N, LengthUnit.In).ToDouble();
+                leftPropsStructs[ind].CompN = Quantity.FromL3(RightSteelAndReinforcementSxxSlabTopN, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind++].Comp3N = Quantity.FromL3(RightSteelAndReinforcementSxxSlabTop3N, LengthUnit.Inch).ToDouble();
 
                 leftPropsStructs[ind].Description = string.Format("S TOP of TOPFL (in3):","~*S~");
-                leftPropsStructs[ind].SteelOnly = Quantity.FromL3(RightSteelSxxTopFlangeTop, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].SteelAndRebar = Quantity.FromL3(RightCompositeSxxTopFlangeTopN, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].SteelAndRebar3N = Quantity.FromL3(RightCompositeSxxTopFlangeTop3N, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].CompN = Quantity.FromL3(RightSteelAndReinforcementSxxTopFlangeTopN, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind++].Comp3N = Quantity.FromL3(RightSteelAndReinforcementSxxTopFlangeTop3N, LengthUnit.In).ToDouble();
+                leftPropsStructs[ind].SteelOnly = Quantity.FromL3(RightSteelSxxTopFlangeTop, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].SteelAndRebar = Quantity.FromL3(RightCompositeSxxTopFlangeTopN, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].SteelAndRebar3N = Quantity.FromL3(RightCompositeSxxTopFlangeTop3N, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].CompN = Quantity.FromL3(RightSteelAndReinforcementSxxTopFlangeTopN, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind++].Comp3N = Quantity.FromL3(RightSteelAndReinforcementSxxTopFlangeTop3N, LengthUnit.Inch).ToDouble();
 
                 leftPropsStructs[ind].Description = string.Format( "S MID of TOPFL (in3):","~*S~" );
-                leftPropsStructs[ind].SteelOnly = Quantity.FromL3(RightSteelSxxTopFlangeMid, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].SteelAndRebar = Quantity.FromL3(RightCompositeSxxTopFlangeMidN, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].SteelAndRebar3N = Quantity.FromL3(RightCompositeSxxTopFlangeMid3N, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].CompN = Quantity.FromL3(RightSteelAndReinforcementSxxTopFlangeMidN, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind++].Comp3N = Quantity.FromL3(RightSteelAndReinforcementSxxTopFlangeMid3N, LengthUnit.In).ToDouble();
+                leftPropsStructs[ind].SteelOnly = Quantity.FromL3(RightSteelSxxTopFlangeMid, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].SteelAndRebar = Quantity.FromL3(RightCompositeSxxTopFlangeMidN, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].SteelAndRebar3N = Quantity.FromL3(RightCompositeSxxTopFlangeMid3N, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].CompN = Quantity.FromL3(RightSteelAndReinforcementSxxTopFlangeMidN, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind++].Comp3N = Quantity.FromL3(RightSteelAndReinforcementSxxTopFlangeMid3N, LengthUnit.Inch).ToDouble();
 
                 leftPropsStructs[ind].Description =  string.Format( "S TOP of Web (in3):","~*S~");
-                leftPropsStructs[ind].SteelOnly = Quantity.FromL3(RightSteelSxxTopWeb, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].SteelAndRebar = Quantity.FromL3(RightCompositeSxxTopWebN, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].SteelAndRebar3N = Quantity.FromL3(RightCompositeSxxTopWeb3N, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].CompN = Quantity.FromL3(RightSteelAndReinforcementSxxTopWebN, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind++].Comp3N = Quantity.FromL3(RightSteelAndReinforcementSxxTopWeb3N, LengthUnit.In).ToDouble();
+                leftPropsStructs[ind].SteelOnly = Quantity.FromL3(RightSteelSxxTopWeb, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].SteelAndRebar = Quantity.FromL3(RightCompositeSxxTopWebN, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].SteelAndRebar3N = Quantity.FromL3(RightCompositeSxxTopWeb3N, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].CompN = Quantity.FromL3(RightSteelAndReinforcementSxxTopWebN, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind++].Comp3N = Quantity.FromL3(RightSteelAndReinforcementSxxTopWeb3N, LengthUnit.Inch).ToDouble();
 
                 leftPropsStructs[ind].Description =string.Format( "S BOT of Web (in3):","~*S~");
-                leftPropsStructs[ind].SteelOnly = Quantity.FromL3(RightSteelSxxBotWeb, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].SteelAndRebar = Quantity.FromL3(RightCompositeSxxBotWebN, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].SteelAndRebar3N = Quantity.FromL3(RightCompositeSxxBotWeb3N, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].CompN = Quantity.FromL3(RightSteelAndReinforcementSxxBotWebN, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind++].Comp3N = Quantity.FromL3(RightSteelAndReinforcementSxxBotWeb3N, LengthUnit.In).ToDouble();
+                leftPropsStructs[ind].SteelOnly = Quantity.FromL3(RightSteelSxxBotWeb, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].SteelAndRebar = Quantity.FromL3(RightCompositeSxxBotWebN, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].SteelAndRebar3N = Quantity.FromL3(RightCompositeSxxBotWeb3N, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].CompN = Quantity.FromL3(RightSteelAndReinforcementSxxBotWebN, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind++].Comp3N = Quantity.FromL3(RightSteelAndReinforcementSxxBotWeb3N, LengthUnit.Inch).ToDouble();
 
                 leftPropsStructs[ind].Description =string.Format( "S MID BOTFL (in3):" ,"~*S~");
-                leftPropsStructs[ind].SteelOnly = Quantity.FromL3(RightSteelSxxBotFlangeMid, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].SteelAndRebar = Quantity.FromL3(RightCompositeSxxBotFlangeMidN, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].SteelAndRebar3N = Quantity.FromL3(RightCompositeSxxBotFlangeMid3N, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].CompN = Quantity.FromL3(RightSteelAndReinforcementSxxBotFlangeMidN, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind++].Comp3N = Quantity.FromL3(RightSteelAndReinforcementSxxBotFlangeMid3N, LengthUnit.In).ToDouble();
+                leftPropsStructs[ind].SteelOnly = Quantity.FromL3(RightSteelSxxBotFlangeMid, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].SteelAndRebar = Quantity.FromL3(RightCompositeSxxBotFlangeMidN, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].SteelAndRebar3N = Quantity.FromL3(RightCompositeSxxBotFlangeMid3N, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].CompN = Quantity.FromL3(RightSteelAndReinforcementSxxBotFlangeMidN, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind++].Comp3N = Quantity.FromL3(RightSteelAndReinforcementSxxBotFlangeMid3N, LengthUnit.Inch).ToDouble();
 
                 leftPropsStructs[ind].Description = string.Format( "S BOT BOTFL (in3):","~*S~");
-                leftPropsStructs[ind].SteelOnly = Quantity.FromL3(RightSteelSxxBotFlangeBot, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].SteelAndRebar = Quantity.FromL3(RightCompositeSxxBotFlangeBotN, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].SteelAndRebar3N = Quantity.FromL3(RightCompositeSxxBotFlangeBot3N, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind].CompN = Quantity.FromL3(RightSteelAndReinforcementSxxBotFlangeBotN, LengthUnit.In).ToDouble();
-                leftPropsStructs[ind++].Comp3N = Quantity.FromL3(RightSteelAndReinforcementSxxBotFlangeBot3N, LengthUnit.In).ToDouble();
+                leftPropsStructs[ind].SteelOnly = Quantity.FromL3(RightSteelSxxBotFlangeBot, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].SteelAndRebar = Quantity.FromL3(RightCompositeSxxBotFlangeBotN, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].SteelAndRebar3N = Quantity.FromL3(RightCompositeSxxBotFlangeBot3N, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind].CompN = Quantity.FromL3(RightSteelAndReinforcementSxxBotFlangeBotN, LengthUnit.Inch).ToDouble();
+                leftPropsStructs[ind++].Comp3N = Quantity.FromL3(RightSteelAndReinforcementSxxBotFlangeBot3N, LengthUnit.Inch).ToDouble();
 
 
                // The right table is built from the same array, now holding only right girder

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using AASHTOConnectionDesign.ConnectionDesignInterfaces;
 using SteelFrameConnectionElements;
 using ConnectionDesignFramework.Design;
 using SteelConnectionElements;
@@ -246,7 +245,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 			if (ReferencesStorage.Enabled)
 			{
 				ReferencesStorage.AddEquation($"", "");
-				ReferencesStorage.AddEquation($"{((WhichSide == SideOfBeam.Left) ? "Left" : "Right")} beam section is {(isComposite ? "composite" : "non-composite")} under negative live load condition.","");
+				ReferencesStorage.AddEquation($"{((WhichSide == SideOfBeam.LeftSide) ? "Left" : "Right")} beam section is {(isComposite ? "composite" : "non-composite")} under negative live load condition.","");
 				ReferencesStorage.AddEquation($"Top flange stress under negative live load condition.\n", "");
 			}
 
@@ -433,7 +432,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 			if (ReferencesStorage.Enabled)
 			{
 				ReferencesStorage.AddEquation($"", "");
-				ReferencesStorage.AddEquation($"{((WhichSide == SideOfBeam.Left) ? "Left" : "Right")} Top flange factored bending stress under negative LL = {References} = ~*B~{Quantity.FromF_PER_L2(DesignForce, ForceUnit.Pound, LengthUnit.Inch).ToSmartString()}~*B~\n" ,"");
+				ReferencesStorage.AddEquation($"{((WhichSide == SideOfBeam.LeftSide) ? "Left" : "Right")} Top flange factored bending stress under negative LL = {References} = ~*B~{Quantity.FromF_PER_L2(DesignForce, ForceUnit.Pound, LengthUnit.Inch).ToSmartString()}~*B~\n" ,"");
 				ReferencesStorage.AddEquation($"", "");
 			}
 			// The value is returned as a stress, and the report logs it in pounds per square inch.

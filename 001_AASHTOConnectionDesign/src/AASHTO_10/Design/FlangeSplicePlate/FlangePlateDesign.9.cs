@@ -1,31 +1,10 @@
-using AASHTOConnectionDesign.AASHTO_10.CapacityChecks.Threshold;
-using AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate.Members;
-using AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate.Optimizer;
-using AASHTOConnectionDesign.AASHTO_10.Design.Report;
-using AASHTOConnectionDesign.AASHTO_10.Design.Report.BoltArrangementDiagram;
 using AASHTOConnectionDesign.AASHTO_10.DesignCode;
-using AASHTOConnectionDesign.Fasteners.Bolt;
 using AASHTOConnectionDesign.Loads;
-using AASHTOConnectionDesign.Utility;
 using ConnectionDesignFramework.Design;
-using ConnectionDesignFramework.Utility;
-using ConnectionDesignFramework.Utility.Extensions;
-using LimitStates;
-using StructuralUtility.Geometry;
 using SteelFrameConnectionElements.Design;
-using SteelFrameConnectionElements.Fasteners;
-using SteelFrameConnectionElements.HelperClasses.AISC;
-using SteelFrameConnectionElements.HelperClasses.AISC.v14;
-using SteelFrameConnectionElements.Materials;
-using SteelFrameConnectionElements.SteelConnectionGeometry;
-using StructuralUtility;
-using StructuralUtility.Logging;
-using ShapeDatabaseAdapter;
 using Bentley.SXPlatform.Core;
 using Bentley.Structural.Units;
-using Bentley.Structural.Units.LocalApi;
 using Bentley.Structural.UnitsApi1;
-using AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate.Helpers;
 
 namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 {
@@ -51,7 +30,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             if (ReferencesStorage.Enabled)
             {
                 ReferencesStorage.AddEquation(string.Format(""));
-                ReferencesStorage.AddEquation(string.Format("{0} beam section is {1} under negative live load condition.", WhichSide == SideOfBeam.LEFT ? "Left" : "Right", bCompositeSection ? "composite" : "non-composite"));
+                ReferencesStorage.AddEquation(string.Format("{0} beam section is {1} under negative live load condition.", WhichSide == SideOfBeam.LeftSide ? "Left" : "Right", bCompositeSection ? "composite" : "non-composite"));
                 ReferencesStorage.AddEquation(string.Format("Bottom flange stress under negative live load condition.\n"));
             }
 
@@ -177,7 +156,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 FactoredMlBottom = FactoredMlBottom + m_loads.Eta() * m_loads.MaxFactorDC1() * DC1BottomFlangeSxx;
                 if (ReferencesStorage.Enabled)
                 {
-                    dispQuantity = Quantity.FromF_PER_L2(DC1BottomFlangeSxx, ForceUnit.kip, LengthUnit.inch);
+                    dispQuantity = Quantity.FromF_PER_L2(DC1BottomFlangeSxx, ForceUnit.Kip, LengthUnit.Inch);
                     strFactoredMlBottomCont = string.Format("{0} * {1} * {2}", m_loads.Eta().ToString("F2"), m_loads.MaxFactorDC1().ToString("F2"), dispQuantity.ToSmartString());
                     strFactoredMlBottom = strFactoredMlBottom + strFactoredMlBottomCont;
                 }
@@ -190,7 +169,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 FactoredMlBottom = FactoredMlBottom + 1.0 / m_loads.Eta() * m_loads.MinFactorDC1() * DC1BottomFlangeSxx;
                 if (ReferencesStorage.Enabled)
                 {
-                    dispQuantity = Quantity.FromF_PER_L2(DC1BottomFlangeSxx, ForceUnit.kip, LengthUnit.inch);
+                    dispQuantity = Quantity.FromF_PER_L2(DC1BottomFlangeSxx, ForceUnit.Kip, LengthUnit.Inch);
                     strFactoredMlBottomCont = string.Format("(1.0/{0}) * {1} * {2}", m_loads.Eta().ToString("F2"), m_loads.MinFactorDC1().ToString("F2"), dispQuantity.ToSmartString());
                     strFactoredMlBottom = strFactoredMlBottom + strFactoredMlBottomCont;
                 }
@@ -201,7 +180,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 FactoredMlBottom = FactoredMlBottom + m_loads.Eta() * m_loads.MaxFactorDC2() * CompDC2BottomFlangeSxx; //include old stresses if composite
                 if (ReferencesStorage.Enabled)
                 {
-                    dispQuantity = Quantity.FromF_PER_L2(CompDC2BottomFlangeSxx, ForceUnit.kip, LengthUnit.inch);
+                    dispQuantity = Quantity.FromF_PER_L2(CompDC2BottomFlangeSxx, ForceUnit.Kip, LengthUnit.Inch);
                     strFactoredMlBottomCont = string.Format(" + {0} * {1} * {2}", m_loads.Eta().ToString("F2"), m_loads.MaxFactorDC2().ToString("F2"), dispQuantity.ToSmartString());
                     strFactoredMlBottom = strFactoredMlBottom + strFactoredMlBottomCont;
                 }
@@ -211,7 +190,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 FactoredMlBottom = FactoredMlBottom + 1.0 / m_loads.Eta() * m_loads.MinFactorDC2() * CompDC2BottomFlangeSxx;
                 if (ReferencesStorage.Enabled)
                 {
-                    dispQuantity = Quantity.FromF_PER_L2(CompDC2BottomFlangeSxx, ForceUnit.kip, LengthUnit.inch);
+                    dispQuantity = Quantity.FromF_PER_L2(CompDC2BottomFlangeSxx, ForceUnit.Kip, LengthUnit.Inch);
                     strFactoredMlBottomCont = string.Format(" + (1.0/{0}) * {1} * {2}", m_loads.Eta().ToString("F2"), m_loads.MinFactorDC2().ToString("F2"), dispQuantity.ToSmartString());
                     strFactoredMlBottom = strFactoredMlBottom + strFactoredMlBottomCont;
                 }
@@ -222,7 +201,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 FactoredMlBottom = FactoredMlBottom + m_loads.Eta() * m_loads.MaxFactorDW() * CompDWBottomFlangeSxx; // include old stresses if composite
                 if (ReferencesStorage.Enabled)
                 {
-                    dispQuantity = Quantity.FromF_PER_L2(CompDWBottomFlangeSxx, ForceUnit.kip, LengthUnit.inch);
+                    dispQuantity = Quantity.FromF_PER_L2(CompDWBottomFlangeSxx, ForceUnit.Kip, LengthUnit.Inch);
                     strFactoredMlBottomCont = string.Format(" + {0} * {1} * {2}", m_loads.Eta().ToString("F2"), m_loads.MaxFactorDW().ToString("F2"), dispQuantity.ToSmartString());
                     strFactoredMlBottom = strFactoredMlBottom + strFactoredMlBottomCont;
                 }
@@ -232,7 +211,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 FactoredMlBottom = FactoredMlBottom + 1.0 / m_loads.Eta() * m_loads.MinFactorDW() * CompDWBottomFlangeSxx;
                 if (ReferencesStorage.Enabled)
                 {
-                    dispQuantity = Quantity.FromF_PER_L2(CompDWBottomFlangeSxx, ForceUnit.kip, LengthUnit.inch);
+                    dispQuantity = Quantity.FromF_PER_L2(CompDWBottomFlangeSxx, ForceUnit.Kip, LengthUnit.Inch);
                     strFactoredMlBottomCont = string.Format(" + (1.0/{0}) * {1} * {2}", m_loads.Eta().ToString("F2"), m_loads.MinFactorDW().ToString("F2"), dispQuantity.ToSmartString());
                     strFactoredMlBottom = strFactoredMlBottom + strFactoredMlBottomCont;
                 }
@@ -243,7 +222,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 FactoredMlBottom = FactoredMlBottom + m_loads.Eta() * m_loads.MaxFactorFSW() * CompFSWBottomFlangeSxx; // include old stresses if composite
                 if (ReferencesStorage.Enabled)
                 {
-                    dispQuantity = Quantity.FromF_PER_L2(CompFSWBottomFlangeSxx, ForceUnit.kip, LengthUnit.inch);
+                    dispQuantity = Quantity.FromF_PER_L2(CompFSWBottomFlangeSxx, ForceUnit.Kip, LengthUnit.Inch);
                     strFactoredMlBottomCont = string.Format(" + {0} * {1} * {2}", m_loads.Eta().ToString("F2"), m_loads.MaxFactorFSW().ToString("F2"), dispQuantity.ToSmartString());
                     strFactoredMlBottom = strFactoredMlBottom + strFactoredMlBottomCont;
                 }
@@ -253,7 +232,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 FactoredMlBottom = FactoredMlBottom + 1.0 / m_loads.Eta() * m_loads.MinFactorFSW() * CompFSWBottomFlangeSxx;
                 if (ReferencesStorage.Enabled)
                 {
-                    dispQuantity = Quantity.FromF_PER_L2(CompFSWBottomFlangeSxx, ForceUnit.kip, LengthUnit.inch);
+                    dispQuantity = Quantity.FromF_PER_L2(CompFSWBottomFlangeSxx, ForceUnit.Kip, LengthUnit.Inch);
                     strFactoredMlBottomCont = string.Format(" + (1.0/{0}) * {1} * {2}", m_loads.Eta().ToString("F2"), m_loads.MinFactorFSW().ToString("F2"), dispQuantity.ToSmartString());
                     strFactoredMlBottom = strFactoredMlBottom + strFactoredMlBottomCont;
                 }
@@ -264,18 +243,18 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             FactoredMlBottom = FactoredMlBottom + m_loads.Eta() * m_loads.MinFactorLL() * CompLLNeg; //short term
             if (ReferencesStorage.Enabled)
             {
-                dispQuantity = Quantity.FromF_PER_L2(CompLLNeg, ForceUnit.kip, LengthUnit.inch);
+                dispQuantity = Quantity.FromF_PER_L2(CompLLNeg, ForceUnit.Kip, LengthUnit.Inch);
                 strFactoredMlBottomCont = string.Format(" + {0} * {1} * {2}", m_loads.Eta().ToString("F2"), m_loads.MinFactorLL().ToString("F2"), dispQuantity.ToSmartString());
                 strFactoredMlBottom = strFactoredMlBottom + strFactoredMlBottomCont;
             }
 
             if (ReferencesStorage.Enabled)
             {
-                dispQuantity = Quantity.FromF_PER_L2(FactoredMlBottom, ForceUnit.kip, LengthUnit.inch);
+                dispQuantity = Quantity.FromF_PER_L2(FactoredMlBottom, ForceUnit.Kip, LengthUnit.Inch);
                 ReferencesStorage.AddEquation(string.Format(""));
                 // Argument {0} is the bold marker that wraps the final value. Arguments {1}, {2}
                 // and {3} are the side, the formula and the total.
-                ReferencesStorage.AddEquation(string.Format("{1} Bottom flange factored bending stress under negative LL = {2} = {0}{3}{0}\n", "~*B~", WhichSide == SideOfBeam.LEFT ? "Left" : "Right", strFactoredMlBottom, dispQuantity.ToSmartString()));
+                ReferencesStorage.AddEquation(string.Format("{1} Bottom flange factored bending stress under negative LL = {2} = {0}{3}{0}\n", "~*B~", WhichSide == SideOfBeam.LeftSide ? "Left" : "Right", strFactoredMlBottom, dispQuantity.ToSmartString()));
                 ReferencesStorage.AddEquation(string.Format(""));
             }
 
@@ -307,7 +286,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 FactoredShear = FactoredShear + m_loads.Eta() * m_loads.MaxFactorDC1() * m_loads.ShearDC1;
                 if (ReferencesStorage.Enabled)
                 {
-                    var dispQuantity = m_loads.ShearDC1.FromDataType(DataType.SHEAR_FORCE);
+                    var dispQuantity = m_loads.ShearDC1.FromDataType(DataType.Force);
                     strFactoredShearCont = string.Format("{0} * {1} * {2}", m_loads.Eta().ToString("F2"), m_loads.MaxFactorDC1().ToString("F2"), dispQuantity.ToSmartString());
                     strFactoredShear = strFactoredShear + strFactoredShearCont;
                 }
@@ -317,7 +296,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 FactoredShear = FactoredShear + 1.0 / m_loads.Eta() * m_loads.MinFactorDC1() * m_loads.ShearDC1;
                 if (ReferencesStorage.Enabled)
                 {
-                    var dispQuantity = m_loads.ShearDC1.FromDataType(DataType.SHEAR_FORCE);
+                    var dispQuantity = m_loads.ShearDC1.FromDataType(DataType.Force);
                     strFactoredShearCont = string.Format("(1.0/{0}) * {1} * {2}", m_loads.Eta().ToString("F2"), m_loads.MinFactorDC1().ToString("F2"), dispQuantity.ToSmartString());
                     strFactoredShear = strFactoredShear + strFactoredShearCont;
                 }
@@ -333,7 +312,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 FactoredShear = FactoredShear + m_loads.Eta() * m_loads.MaxFactorDC2() * m_loads.ShearDC2;
                 if (ReferencesStorage.Enabled)
                 {
-                    var dispQuantity = m_loads.ShearDC2.FromDataType(DataType.SHEAR_FORCE);
+                    var dispQuantity = m_loads.ShearDC2.FromDataType(DataType.Force);
                     strFactoredShearCont = string.Format(" + {0} * {1} * {2}", m_loads.Eta().ToString("F2"), m_loads.MaxFactorDC2().ToString("F2"), dispQuantity.ToSmartString());
                     strFactoredShear = strFactoredShear + strFactoredShearCont;
                 }
@@ -343,7 +322,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 FactoredShear = FactoredShear + 1.0 / m_loads.Eta() * m_loads.MinFactorDC2() * m_loads.ShearDC2;
                 if (ReferencesStorage.Enabled)
                 {
-                    var dispQuantity = m_loads.ShearDC2.FromDataType(DataType.SHEAR_FORCE);
+                    var dispQuantity = m_loads.ShearDC2.FromDataType(DataType.Force);
                     strFactoredShearCont = string.Format(" + (1.0/{0}) * {1} * {2}", m_loads.Eta().ToString("F2"), m_loads.MinFactorDC2().ToString("F2"), dispQuantity.ToSmartString());
                     strFactoredShear = strFactoredShear + strFactoredShearCont;
                 }
@@ -355,7 +334,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 FactoredShear = FactoredShear + m_loads.Eta() * m_loads.MaxFactorDW() * m_loads.ShearDW;
                 if (ReferencesStorage.Enabled)
                 {
-                    var dispQuantity = m_loads.ShearDW.FromDataType(DataType.SHEAR_FORCE);
+                    var dispQuantity = m_loads.ShearDW.FromDataType(DataType.Force);
                     strFactoredShearCont = string.Format(" + {0} * {1} * {2}", m_loads.Eta().ToString("F2"), m_loads.MaxFactorDW().ToString("F2"), dispQuantity.ToSmartString());
                     strFactoredShear = strFactoredShear + strFactoredShearCont;
                 }
@@ -365,7 +344,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 FactoredShear = FactoredShear + 1.0 / m_loads.Eta() * m_loads.MinFactorDW() * m_loads.ShearDW;
                 if (ReferencesStorage.Enabled)
                 {
-                    var dispQuantity = m_loads.ShearDW.FromDataType(DataType.SHEAR_FORCE);
+                    var dispQuantity = m_loads.ShearDW.FromDataType(DataType.Force);
                     strFactoredShearCont = string.Format(" + (1.0/{0}) * {1} * {2}", m_loads.Eta().ToString("F2"), m_loads.MinFactorDW().ToString("F2"), dispQuantity.ToSmartString());
                     strFactoredShear = strFactoredShear + strFactoredShearCont;
                 }
@@ -377,7 +356,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 FactoredShear = FactoredShear + m_loads.Eta() * m_loads.MaxFactorFSW() * m_loads.ShearFSW;
                 if (ReferencesStorage.Enabled)
                 {
-                    var dispQuantity = m_loads.ShearFSW.FromDataType(DataType.SHEAR_FORCE);
+                    var dispQuantity = m_loads.ShearFSW.FromDataType(DataType.Force);
                     strFactoredShearCont = string.Format(" + {0} * {1} * {2}", m_loads.Eta().ToString("F2"), m_loads.MaxFactorFSW().ToString("F2"), dispQuantity.ToSmartString());
                     strFactoredShear = strFactoredShear + strFactoredShearCont;
                 }
@@ -387,7 +366,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 FactoredShear = FactoredShear + 1.0 / m_loads.Eta() * m_loads.MinFactorFSW() * m_loads.ShearFSW;
                 if (ReferencesStorage.Enabled)
                 {
-                    var dispQuantity = m_loads.ShearFSW.FromDataType(DataType.SHEAR_FORCE);
+                    var dispQuantity = m_loads.ShearFSW.FromDataType(DataType.Force);
                     strFactoredShearCont = string.Format(" + (1.0/{0}) * {1} * {2}", m_loads.Eta().ToString("F2"), m_loads.MinFactorFSW().ToString("F2"), dispQuantity.ToSmartString());
                     strFactoredShear = strFactoredShear + strFactoredShearCont;
                 }
@@ -398,14 +377,14 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             FactoredShear = FactoredShear + m_loads.Eta() * m_loads.MaxFactorLL() * m_loads.ShearLLNeg;
             if (ReferencesStorage.Enabled)
             {
-                var dispQuantity = m_loads.ShearLLNeg.FromDataType(DataType.SHEAR_FORCE);
+                var dispQuantity = m_loads.ShearLLNeg.FromDataType(DataType.Force);
                 strFactoredShearCont = string.Format(" + {0} * {1} * {2}", m_loads.Eta().ToString("F2"), m_loads.MaxFactorLL().ToString("F2"), dispQuantity.ToSmartString());
                 strFactoredShear = strFactoredShear + strFactoredShearCont;
             }
 
             if (ReferencesStorage.Enabled)
             {
-                var dispQuantity = FactoredShear.FromDataType(DataType.SHEAR_FORCE);
+                var dispQuantity = FactoredShear.FromDataType(DataType.Force);
                 ReferencesStorage.AddEquation(string.Format("\nFactored shear with negative LL = {1} = {0}{2}{0}\n", "~*B~", strFactoredShear, dispQuantity.ToSmartString()));
                 ReferencesStorage.AddEquation(string.Format(""));
             }
@@ -435,7 +414,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                     facLat1 = facLat1 + m_loads.Eta() * m_loads.MaxFactorDC1() * m_loads.LateralMomentTopDC1;
                     if (ReferencesStorage.Enabled)
                     {
-                        dispQuantity = m_loads.LateralMomentTopDC1.FromDataType(DataType.MOMENT);
+                        dispQuantity = m_loads.LateralMomentTopDC1.FromDataType(DataType.Moment);
                         strFacLatTot1 = string.Format("{0} * {1} * {2}", m_loads.Eta().ToString("F2"), m_loads.MaxFactorDC1().ToString("F2"), dispQuantity.ToSmartString());
                         strFacLatTot2 = strFacLatTot2 + strFacLatTot1;
                     }
@@ -445,7 +424,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                     facLat1 = facLat1 + 1.0 / m_loads.Eta() * m_loads.MinFactorDC1() * m_loads.LateralMomentTopDC1;
                     if (ReferencesStorage.Enabled)
                     {
-                        dispQuantity = m_loads.LateralMomentTopDC1.FromDataType(DataType.MOMENT);
+                        dispQuantity = m_loads.LateralMomentTopDC1.FromDataType(DataType.Moment);
                         strFacLatTot1 = string.Format("(1.0/{0}) * {1} * {2}", m_loads.Eta().ToString("F2"), m_loads.MinFactorDC1().ToString("F2"), dispQuantity.ToSmartString());
                         strFacLatTot2 = strFacLatTot2 + strFacLatTot1;
                     }
@@ -461,7 +440,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                     // branch is chosen.
                     if (ReferencesStorage.Enabled)
                     {
-                        dispQuantity = (bComposite ? 0.0 : m_loads.LateralMomentTopDC2).FromDataType(DataType.MOMENT);
+                        dispQuantity = (bComposite ? 0.0 : m_loads.LateralMomentTopDC2).FromDataType(DataType.Moment);
                         strFacLatTot1 = string.Format(" + {0} * {1} * {2}", m_loads.Eta().ToString("F2"), m_loads.MaxFactorDC2().ToString("F2"), dispQuantity.ToSmartString());
                         strFacLatTot2 = strFacLatTot2 + strFacLatTot1;
                     }
@@ -473,7 +452,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                     facLat1 = facLat1 + 1.0 / m_loads.Eta() * m_loads.MinFactorDC2() * (bComposite ? 0.0 : m_loads.LateralMomentTopDC2);
                     if (ReferencesStorage.Enabled)
                     {
-                        dispQuantity = (bComposite ? 0.0 : m_loads.LateralMomentTopDC2).FromDataType(DataType.MOMENT);
+                        dispQuantity = (bComposite ? 0.0 : m_loads.LateralMomentTopDC2).FromDataType(DataType.Moment);
                         strFacLatTot1 = string.Format(" + (1.0/{0}) * {1} * {2}", m_loads.Eta().ToString("F2"), m_loads.MinFactorDC2().ToString("F2"), dispQuantity.ToSmartString());
                         strFacLatTot2 = strFacLatTot2 + strFacLatTot1;
                     }
@@ -485,7 +464,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                     facLat1 = facLat1 + m_loads.Eta() * m_loads.MaxFactorDW() * (bComposite ? 0.0 : m_loads.LateralMomentTopDW); //neglect for composited concrete deck, continue to use old' stress for noncomposite section
                     if (ReferencesStorage.Enabled)
                     {
-                        dispQuantity = (bComposite ? 0.0 : m_loads.LateralMomentTopDW).FromDataType(DataType.MOMENT);
+                        dispQuantity = (bComposite ? 0.0 : m_loads.LateralMomentTopDW).FromDataType(DataType.Moment);
                         strFacLatTot1 = string.Format(" + {0} * {1} * {2}", m_loads.Eta().ToString("F2"), m_loads.MaxFactorDW().ToString("F2"), dispQuantity.ToSmartString());
                         strFacLatTot2 = strFacLatTot2 + strFacLatTot1;
                     }
@@ -495,7 +474,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                     facLat1 = facLat1 + 1.0 / m_loads.Eta() * m_loads.MinFactorDW() * (bComposite ? 0.0 : m_loads.LateralMomentTopDW); //neglect for composited concrete deck, continue to use old' stress for noncomposite section
                     if (ReferencesStorage.Enabled)
                     {
-                        dispQuantity = (bComposite ? 0.0 : m_loads.LateralMomentTopDW).FromDataType(DataType.MOMENT);
+                        dispQuantity = (bComposite ? 0.0 : m_loads.LateralMomentTopDW).FromDataType(DataType.Moment);
                         strFacLatTot1 = string.Format(" + (1.0/{0}) * {1} * {2}", m_loads.Eta().ToString("F2"), m_loads.MinFactorDW().ToString("F2"), dispQuantity.ToSmartString());
                         strFacLatTot2 = strFacLatTot2 + strFacLatTot1;
                     }
@@ -507,7 +486,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                     facLat1 = facLat1 + m_loads.Eta() * m_loads.MaxFactorFSW() * (bComposite ? 0.0 : m_loads.LateralMomentTopFSW); //neglect for composited concrete deck, continue to use old' stress for noncomposite section
                     if (ReferencesStorage.Enabled)
                     {
-                        dispQuantity = (bComposite ? 0.0 : m_loads.LateralMomentTopFSW).FromDataType(DataType.MOMENT);
+                        dispQuantity = (bComposite ? 0.0 : m_loads.LateralMomentTopFSW).FromDataType(DataType.Moment);
                         strFacLatTot1 = string.Format(" + {0} * {1} * {2}", m_loads.Eta().ToString("F2"), m_loads.MaxFactorFSW().ToString("F2"), dispQuantity.ToSmartString());
                         strFacLatTot2 = strFacLatTot2 + strFacLatTot1;
                     }
@@ -517,7 +496,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                     facLat1 = facLat1 + 1.0 / m_loads.Eta() * m_loads.MinFactorFSW() * (bComposite ? 0.0 : m_loads.LateralMomentTopFSW); //neglect for composited concrete deck, continue to use old' stress for noncomposite section
                     if (ReferencesStorage.Enabled)
                     {
-                        dispQuantity = (bComposite ? 0.0 : m_loads.LateralMomentTopFSW).FromDataType(DataType.MOMENT);
+                        dispQuantity = (bComposite ? 0.0 : m_loads.LateralMomentTopFSW).FromDataType(DataType.Moment);
                         strFacLatTot1 = string.Format(" + (1.0/{0}) * {1} * {2}", m_loads.Eta().ToString("F2"), m_loads.MinFactorFSW().ToString("F2"), dispQuantity.ToSmartString());
                         strFacLatTot2 = strFacLatTot2 + strFacLatTot1;
                     }
@@ -529,11 +508,11 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             facLat1 = facLat1 + m_loads.Eta() * m_loads.MaxFactorLL() * (bComposite ? 0.0 : m_loads.LateralMomentTopLLNeg); //neglect for composited concrete deck, continue to use old' stress for noncomposite section
             if (ReferencesStorage.Enabled)
             {
-                dispQuantity = (bComposite ? 0.0 : m_loads.LateralMomentTopLLNeg).FromDataType(DataType.MOMENT);
+                dispQuantity = (bComposite ? 0.0 : m_loads.LateralMomentTopLLNeg).FromDataType(DataType.Moment);
                 strFacLatTot1 = string.Format(" + {0} * {1} * {2}", m_loads.Eta().ToString("F2"), m_loads.MaxFactorLL().ToString("F2"), dispQuantity.ToSmartString());
                 strFacLatTot2 = strFacLatTot2 + strFacLatTot1;
 
-                dispQuantity = facLat1.FromDataType(DataType.MOMENT);
+                dispQuantity = facLat1.FromDataType(DataType.Moment);
 
                 // The report line is written only inside the enabled block. The value returned
                 // below is the same whether or not reporting is on.

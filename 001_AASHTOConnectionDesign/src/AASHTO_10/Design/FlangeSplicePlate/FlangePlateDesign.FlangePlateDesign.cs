@@ -5,8 +5,6 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
   using Bentley.SXPlatform.Core;
   using ConnectionDesignFramework;
   using ConnectionDesignFramework.Design;
-  using ConnectionDesignFramework.Loads;
-  using SteelConnectionElements.Core;
   using SteelFrameConnectionElements;
   using SteelFrameConnectionElements.Design;
   using SteelFrameConnectionElements.Loads;

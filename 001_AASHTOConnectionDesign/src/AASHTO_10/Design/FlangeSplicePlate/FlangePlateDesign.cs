@@ -1,19 +1,12 @@
 using System;
 using AASHTOConnectionDesign.AASHTO_10.DesignCode;
 using AASHTOConnectionDesign.Loads;
-using AASHTOConnectionDesign.Materials;
 using Bentley.Structural;
 using Bentley.Structural.Units;
 using Bentley.Structural.UnitsApi1;
 using Bentley.SXPlatform.Core;
-using ConnectionDesignFramework.Beams;
 using ConnectionDesignFramework.Design;
-using ConnectionDesignFramework.HSS;
-using ConnectionDesignFramework.Plates;
 using SteelFrameConnectionElements.Design;
-using SteelFrameConnectionElements.elements;
-using SteelConnectionElements.IOHandling;
-using SteelConnectionElements.materials;
 
 namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 {
@@ -56,8 +49,8 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             var leftMUnsupp = m_loads.Eta() * m_loads.MaxFactorLL() * m_loads.MomentLLPos;
             if (ReferencesStorage.Enabled)
             {
-                ReferencesStorage.AddEquation($"Factored positive LL moment = {m_loads.Eta()} * {m_loads.MaxFactorLL()} * {m_loads.MomentLLPos.FromDataType(DataType.MOMENT).ToSmartString()} =" +
-                    $" {@"~*B~"}{leftMUnsupp.FromDataType(DataType.MOMENT).ToSmartString()}{@"~*B~"}");
+                ReferencesStorage.AddEquation($"Factored positive LL moment = {m_loads.Eta()} * {m_loads.MaxFactorLL()} * {m_loads.MomentLLPos.FromDataType(DataType.Moment).ToSmartString()} =" +
+                    $" {@"~*B~"}{leftMUnsupp.FromDataType(DataType.Moment).ToSmartString()}{@"~*B~"}");
                 ReferencesStorage.AddEquation($"Beam section is {(isLeftComp ? "composite" : "non-composite")} under positive live load condition.");
                 ReferencesStorage.AddEquation($"Vertical stress at {(isTopFlangeLocation ? "Top" : "bottom")} flange mid thickness under positive live load condition:\n");
             }
@@ -102,8 +95,8 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             
             if (ReferencesStorage.Enabled)
             {
-                ReferencesStorage.AddEquation($"Factored negative LL moment = {m_loads.Eta()} * {m_loads.MinFactorLL()} * {m_loads.MomentLLNeg.FromDataType(DataType.MOMENT).ToSmartString()} =" +
-                    $" {@"~*B~"}{negativeleftMUnsupp.FromDataType(DataType.MOMENT).ToSmartString()}{@"~*B~"}");
+                ReferencesStorage.AddEquation($"Factored negative LL moment = {m_loads.Eta()} * {m_loads.MinFactorLL()} * {m_loads.MomentLLNeg.FromDataType(DataType.Moment).ToSmartString()} =" +
+                    $" {@"~*B~"}{negativeleftMUnsupp.FromDataType(DataType.Moment).ToSmartString()}{@"~*B~"}");
                 ReferencesStorage.AddEquation($"Beam section is {(isCompositeInNegLLComb ? "composite" : "non-composite")} under negative live load condition.");
                 ReferencesStorage.AddEquation($"Vertical stress at {(isTopFlangeLocation ? "Top" : "bottom")} flange mid thickness under negative live load condition:\n");
             }
@@ -135,9 +128,9 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 
             if(ReferencesStorage.Enabled)
             {
-                var posStress = Quantity.FromF_PER_L2(positiveleftFlangeMidStress, ForceUnit.LEFORCE, LengthUnit.IN);
-                var negStress = Quantity.FromF_PER_L2(negativeleftFlangeMidStress, ForceUnit.LEFORCE, LengthUnit.IN);
-                var deltaFStress = Quantity.FromF_PER_L2(deltaFcf, ForceUnit.LEFORCE, LengthUnit.IN);
+                var posStress = Quantity.FromF_PER_L2(positiveleftFlangeMidStress, ForceUnit.Kip, LengthUnit.Inch);
+                var negStress = Quantity.FromF_PER_L2(negativeleftFlangeMidStress, ForceUnit.Kip, LengthUnit.Inch);
+                var deltaFStress = Quantity.FromF_PER_L2(deltaFcf, ForceUnit.Kip, LengthUnit.Inch);
 
                 ReferencesStorage.AddEquation($"");
                 ReferencesStorage.AddEquation($"{(isTopFlangeLocation ? "Top" : "Bottom") } flange factored vertical bending stress range = Abs({posStress.ToSmartString()} " +
@@ -171,9 +164,9 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 
                 if (ReferencesStorage.Enabled)
                 {
-                    var qhopPlate = forces.HorizontalForceOuterPlate.FromDataType(DataType.FORCE_PER_SLENGTH);
+                    var qhopPlate = forces.HorizontalForceOuterPlate.FromDataType(DataType.DistributedLoad);
                     ReferencesStorage.AddEquation($"Horizontal Force on outer plate = {@"~*B~"}{qhopPlate.ToSmartString()}{@"~*B~"}");
-                    var qhipPlate = forces.HorizontalForceInnerPlate.FromDataType(DataType.FORCE_PER_SLENGTH);
+                    var qhipPlate = forces.HorizontalForceInnerPlate.FromDataType(DataType.DistributedLoad);
                     ReferencesStorage.AddEquation($"Horizontal Force on Inner plate = {@"~*B~"}{qhipPlate.ToSmartString()}{@"~*B~"}");
                 }
             }
@@ -184,9 +177,9 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 
                 if (ReferencesStorage.Enabled)
                 {
-                    var qhopPlate = forces.HorizontalForceOuterPlate.FromDataType(DataType.FORCE_PER_SLENGTH);
+                    var qhopPlate = forces.HorizontalForceOuterPlate.FromDataType(DataType.DistributedLoad);
                     ReferencesStorage.AddEquation($"Horizontal Force on outer plate = {@"~*B~"}{qhopPlate.ToSmartString()}{@"~*B~"}");
-                    var qhipPlate = forces.HorizontalForceInnerPlate.FromDataType(DataType.FORCE_PER_SLENGTH);
+                    var qhipPlate = forces.HorizontalForceInnerPlate.FromDataType(DataType.DistributedLoad);
                     ReferencesStorage.AddEquation($"Horizontal Force on Inner plate = {@"~*B~"}{qhipPlate.ToSmartString()}{@"~*B~"}");
                 }
             }
@@ -213,9 +206,9 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             mFatigueLoadDetails.DeltaMLAT = deltaMLAT;
             if (ReferencesStorage.Enabled)
             {
-                var qPosLateralM = PositiveMLateral.FromDataType(DataType.MOMENT);
-                var qNegLateralM = NegativeMLateral.FromDataType(DataType.MOMENT);
-                var qDeltaMLATM = deltaMLAT.FromDataType(DataType.MOMENT);
+                var qPosLateralM = PositiveMLateral.FromDataType(DataType.Moment);
+                var qNegLateralM = NegativeMLateral.FromDataType(DataType.Moment);
+                var qDeltaMLATM = deltaMLAT.FromDataType(DataType.Moment);
                 
                 ReferencesStorage.AddEquation($"");
                 ReferencesStorage.AddEquation($"{(isTopFlangeLocation ? "Top" : "Bottom")} flange factored lateral moment" +
@@ -354,7 +347,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
         {
             get
             {
-                if(m_designCode.DesignCode() >= DesignCodes.AASHTOLRFD8)
+                if(m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD_2017_8)
                 {
                     if (m_StrengthDesignForcesLRFD8 is null || m_loads.ID != m_LastDesignID)
                     {
@@ -385,7 +378,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
         {
             get
             {
-                if (m_designCode.DesignCode() >= DesignCodes.AASHTOLRFD8)
+                if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD_2017_8)
                 {
                     if (m_ServiceDesignForcesLRFD8 is null || m_loads.ID != m_LastDesignID)
                     {

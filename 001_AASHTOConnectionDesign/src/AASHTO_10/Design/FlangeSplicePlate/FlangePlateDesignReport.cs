@@ -1,5 +1,4 @@
 using ConnectionDesignFramework;
-using ConnectionDesignFramework.Components.MemberStructure;
 using ConnectionDesignFramework.Design;
 using ConnectionDesignFramework.Reports;
 using SteelFrameConnectionElements.Design;
@@ -18,8 +17,8 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
         /// </summary>
         private void ReportConnectorCapacities()
         {
-            m_designer.ReportBegin(EParagraphType.CapacityBlockBegin, "Tension Yielding on Net Section");
-            m_designer.ReportBegin(EParagraphType.CapacityBlockBegin, "Top Flange Splice");
+            m_designer.ReportBegin(EParagraphType.DesignCapacity, "Tension Yielding on Net Section");
+            m_designer.ReportBegin(EParagraphType.DesignCapacity, "Top Flange Splice");
 
             // Each check overwrites this value, and each save call reads only the result assigned
             // just before it, so a check and its save call must stay adjacent.
@@ -28,15 +27,15 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             // CopyAlreadyLoggedLoadIs and a save call, so their results never reach the
             // logged-load bookkeeping. For LRFD8 editions both flange sub-blocks of this section
             // are written with their headings and nothing inside.
-            if (m_designCode.DesignCode() < EDesignCode.AASHTOLRFD8Common)
+            if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD_2017_8)
             {
                 capacity = ReportYieldingFlexureOnNetSectionTopFlangePlatePositive();
                 capacity = ReportYieldingFlexureOnNetSectionTopFlangePlateNegative();
             }
             m_designer.ReportEnd();
-            m_designer.ReportBegin(EParagraphType.CapacityBlockBegin, "Bottom Flange Splice");
+            m_designer.ReportBegin(EParagraphType.DesignCapacity, "Bottom Flange Splice");
 
-            if (m_designCode.DesignCode() < EDesignCode.AASHTOLRFD8Common)
+            if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD_2017_8)
             {
                 capacity = ReportYieldingFlexureOnNetSectionBottomFlangePlatePositive();
                 capacity = ReportYieldingFlexureOnNetSectionBottomFlangePlateNegative();
@@ -48,10 +47,10 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 
 
 
-            m_designer.ReportBegin(EParagraphType.CapacityBlockBegin, "Block Shear Rupture under Tension");
-            m_designer.ReportBegin(EParagraphType.CapacityBlockBegin, "Top Flange Splice");
+            m_designer.ReportBegin(EParagraphType.DesignCapacity, "Block Shear Rupture under Tension");
+            m_designer.ReportBegin(EParagraphType.DesignCapacity, "Top Flange Splice");
 
-            if (m_designCode.DesignCode() < EDesignCode.AASHTOLRFD8Common)
+            if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD_2017_8)
             {
                 // Each check follows the same three steps. CopyAlreadyLoggedLoadIs runs first,
                 // then the check, then SaveOnlyCriticalLoadIdAsLogged is called with that check's
@@ -104,9 +103,9 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 SaveOnlyCriticalLoadIdAsLoggedToPositive(capacity);
             }
             m_designer.ReportEnd();
-            m_designer.ReportBegin(EParagraphType.CapacityBlockBegin, "Bottom Flange Splice");
+            m_designer.ReportBegin(EParagraphType.DesignCapacity, "Bottom Flange Splice");
 
-            if (m_designCode.DesignCode() < EDesignCode.AASHTOLRFD8Common)
+            if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD_2017_8)
             {
                 CopyAlreadyLoggedLoadIs(); // Copy loads already logged
                 capacity = ReportBottomFlangePlateBlockShearRuptureAllowableStressFailureMode1Pos();
@@ -157,18 +156,18 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             // For LRFD8 editions bolt shear and bolt bearing are reported here, by flange and by
             // plate layer, ahead of the splice plate sections. Older editions report bearing here,
             // split by sign, and report bolt shear further down under each splice plate section.
-            if (m_designCode.DesignCode() >= EDesignCode.AASHTOLRFD8Common)
+            if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD_2017_8)
             {
                 // The outer Bolt Shear Resistance block stays open around the Top Flange and
                 // Bottom Flange sub-blocks and is closed only after both have been closed.
-                m_designer.ReportBegin(EParagraphType.CapacityBlockBegin, "Bolt Shear Resistance");
-                m_designer.ReportBegin(EParagraphType.CapacityBlockBegin, "Top Flange");
+                m_designer.ReportBegin(EParagraphType.DesignCapacity, "Bolt Shear Resistance");
+                m_designer.ReportBegin(EParagraphType.DesignCapacity, "Top Flange");
                 CopyAlreadyLoggedLoadIs(); // Copy loads already logged
                 capacity = ReportBoltShearTopLRFD8();
                 SaveOnlyCriticalLoadIdAsLoggedToPositive(capacity);
 
                 m_designer.ReportEnd();
-                m_designer.ReportBegin(EParagraphType.CapacityBlockBegin, "Bottom Flange");
+                m_designer.ReportBegin(EParagraphType.DesignCapacity, "Bottom Flange");
                 CopyAlreadyLoggedLoadIs(); // Copy loads already logged
                 capacity = ReportBoltShearBottomLRFD8();
                 SaveOnlyCriticalLoadIdAsLoggedToPositive(capacity);
@@ -181,7 +180,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 // For newer editions bearing is grouped by the part the bolts bear on: flanges,
                 // inner plates and outer plates. Top and bottom results share one block, and all
                 // of them save to the positive side.
-                m_designer.ReportBegin(EParagraphType.CapacityBlockBegin, "Bolt Bearing Resistance on Flanges");
+                m_designer.ReportBegin(EParagraphType.DesignCapacity, "Bolt Bearing Resistance on Flanges");
                 CopyAlreadyLoggedLoadIs(); // Copy loads already logged
                 capacity = ReportTotalBearResistanceOnTopFlangeLRFD8();
                 SaveOnlyCriticalLoadIdAsLoggedToPositive(capacity);
@@ -191,7 +190,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 SaveOnlyCriticalLoadIdAsLoggedToPositive(capacity);
                 m_designer.ReportEnd();
 
-                m_designer.ReportBegin(EParagraphType.CapacityBlockBegin, "Bolt Bearing Resistance on Inner Plates");
+                m_designer.ReportBegin(EParagraphType.DesignCapacity, "Bolt Bearing Resistance on Inner Plates");
 
                 CopyAlreadyLoggedLoadIs(); // Copy loads already logged
                 capacity = ReportTotalBearResistanceOnTopInnerPlatesLRFD8();
@@ -202,7 +201,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 SaveOnlyCriticalLoadIdAsLoggedToPositive(capacity);
 
                 m_designer.ReportEnd();
-                m_designer.ReportBegin(EParagraphType.CapacityBlockBegin, "Bolt Bearing Resistance on Outer Plates");
+                m_designer.ReportBegin(EParagraphType.DesignCapacity, "Bolt Bearing Resistance on Outer Plates");
 
                 CopyAlreadyLoggedLoadIs(); // Copy loads already logged
                 capacity = ReportTotalBearResistanceOnTopOuterPlatesLRFD8();
@@ -217,8 +216,8 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             {
                 // For older editions bearing is grouped by flange splice, with one positive and
                 // one negative check for each splice.
-                m_designer.ReportBegin(EParagraphType.CapacityBlockBegin, "Bolt Bearing Resistance");
-                m_designer.ReportBegin(EParagraphType.CapacityBlockBegin, "Top Flange Splice");
+                m_designer.ReportBegin(EParagraphType.DesignCapacity, "Bolt Bearing Resistance");
+                m_designer.ReportBegin(EParagraphType.DesignCapacity, "Top Flange Splice");
 
                 CopyAlreadyLoggedLoadIs(); // Copy loads already logged
                 capacity = ReportBoltSBearingForceOnFlangePlateTopPos();
@@ -230,7 +229,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 m_designer.ReportEnd();
 
 
-                m_designer.ReportBegin(EParagraphType.CapacityBlockBegin, "Bottom Flange Splice");
+                m_designer.ReportBegin(EParagraphType.DesignCapacity, "Bottom Flange Splice");
 
                 CopyAlreadyLoggedLoadIs(); // Copy loads already logged
                 capacity = ReportBoltSBearingForceOnFlangePlateBottomPos();
@@ -248,15 +247,15 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 
             // This block stays open around every top splice plate check below and is closed only
             // after the fatigue block.
-            m_designer.ReportBegin(EParagraphType.CapacityBlockBegin, "Top Splice Plates");
+            m_designer.ReportBegin(EParagraphType.DesignCapacity, "Top Splice Plates");
 
 
-            m_designer.ReportBegin(EParagraphType.CapacityBlockBegin, "Tension Yielding on Gross Section");
+            m_designer.ReportBegin(EParagraphType.DesignCapacity, "Tension Yielding on Gross Section");
             // Splice plate checks run only when Location equals 2. For any other value the heading
             // pair is still written, which leaves an empty block in the report.
             if (this.Location == 2)
             {
-                if (m_designCode.DesignCode() < EDesignCode.AASHTOLRFD8Common)
+                if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD_2017_8)
                 {
                     CopyAlreadyLoggedLoadIs(); // Copy loads already logged
                     capacity = ReportYieldingFlexureOnGrossSectionInnerTopPlatePositive();
@@ -288,10 +287,10 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             m_designer.ReportEnd();
 
 
-            m_designer.ReportBegin(EParagraphType.CapacityBlockBegin, "Tension Yielding on Net Section");
+            m_designer.ReportBegin(EParagraphType.DesignCapacity, "Tension Yielding on Net Section");
             if (this.Location == 2)
             {
-                if (m_designCode.DesignCode() < EDesignCode.AASHTOLRFD8Common)
+                if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD_2017_8)
                 {
                     // Both the Pos and the Positive variant are reported for each plate, and
                     // likewise Neg and Negative. Each variant has its own bracketing pair and
@@ -342,10 +341,10 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             m_designer.ReportEnd();
 
 
-            m_designer.ReportBegin(EParagraphType.CapacityBlockBegin, "Compression Yielding on Gross Section");
+            m_designer.ReportBegin(EParagraphType.DesignCapacity, "Compression Yielding on Gross Section");
             if (this.Location == 2)
             {
-                if (m_designCode.DesignCode() < EDesignCode.AASHTOLRFD8Common)
+                if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD_2017_8)
                 {
                     CopyAlreadyLoggedLoadIs(); // Copy loads already logged
                     capacity = ReportCompressionYieldingFlexureOnGrossSectionInnerTopPlatePositive();
@@ -376,10 +375,10 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             }
             m_designer.ReportEnd();
 
-            m_designer.ReportBegin(EParagraphType.CapacityBlockBegin, "Block Shear Rupture under Tension");
+            m_designer.ReportBegin(EParagraphType.DesignCapacity, "Block Shear Rupture under Tension");
             if (this.Location == 2)
             {
-                if (m_designCode.DesignCode() < EDesignCode.AASHTOLRFD8Common)
+                if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD_2017_8)
                 {
                     // For older editions block shear is reported in both the allowable-stress form
                     // and the capacity form, for each plate and each sign.
@@ -431,9 +430,9 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 
             // Bearing and slip share this edition condition, so for LRFD8 editions neither block
             // is written, not even as an empty heading.
-            if (m_designCode.DesignCode() < EDesignCode.AASHTOLRFD8Common)
+            if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD_2017_8)
             {
-                m_designer.ReportBegin(EParagraphType.CapacityBlockBegin, "Bolt Bearing Resistance");
+                m_designer.ReportBegin(EParagraphType.DesignCapacity, "Bolt Bearing Resistance");
                 if (this.Location == 2)
                 {
                     CopyAlreadyLoggedLoadIs(); // Copy loads already logged
@@ -448,7 +447,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 
                 // The slip checks are not gated by Location, so they are reported for every
                 // Location value, unlike the other splice plate checks.
-                m_designer.ReportBegin(EParagraphType.CapacityBlockBegin, "Bolt Slip Resistance");
+                m_designer.ReportBegin(EParagraphType.DesignCapacity, "Bolt Slip Resistance");
                 CopyAlreadyLoggedLoadIs(); // Copy loads already logged
                 capacity = ReportTopGetMaxBoltShearCausingSlipPos();
                 SaveOnlyCriticalLoadIdAsLoggedToPositive(capacity);
@@ -462,9 +461,9 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             // For LRFD8 editions this block and the fatigue block below are not written at all,
             // not even as empty headings. Bolt shear for those editions appears in the flange
             // section above.
-            if (m_designCode.DesignCode() < EDesignCode.AASHTOLRFD8Common)
+            if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD_2017_8)
             {
-                m_designer.ReportBegin(EParagraphType.CapacityBlockBegin, "Bolt Shear Resistance");
+                m_designer.ReportBegin(EParagraphType.DesignCapacity, "Bolt Shear Resistance");
                 if (this.Location == 2)
                 {
                     CopyAlreadyLoggedLoadIs(); // Copy loads already logged
@@ -478,9 +477,9 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 m_designer.ReportEnd();
             }
 
-            if (m_designCode.DesignCode() < EDesignCode.AASHTOLRFD8Common)
+            if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD_2017_8)
             {
-                m_designer.ReportBegin(EParagraphType.CapacityBlockBegin, "Fatigue Resistance");
+                m_designer.ReportBegin(EParagraphType.DesignCapacity, "Fatigue Resistance");
                 if (this.Location == 2)
                 {
                     CopyAlreadyLoggedLoadIs(); // Copy loads already logged
@@ -499,12 +498,12 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 
             // The bottom splice plate section mirrors the top one block for block, under the same
             // edition and Location conditions, so the two halves of the report line up.
-            m_designer.ReportBegin(EParagraphType.CapacityBlockBegin, "Bottom Splice Plates");
+            m_designer.ReportBegin(EParagraphType.DesignCapacity, "Bottom Splice Plates");
 
-            m_designer.ReportBegin(EParagraphType.CapacityBlockBegin, "Tension Yielding on Gross Section");
+            m_designer.ReportBegin(EParagraphType.DesignCapacity, "Tension Yielding on Gross Section");
             if (this.Location == 2)
             {
-                if (m_designCode.DesignCode() < EDesignCode.AASHTOLRFD8Common)
+                if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD_2017_8)
                 {
                     CopyAlreadyLoggedLoadIs(); // Copy loads already logged
                     capacity = ReportYieldingFlexureOnGrossSectionInnerBottomPlatePositive();
@@ -535,10 +534,10 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             }
             m_designer.ReportEnd();
 
-            m_designer.ReportBegin(EParagraphType.CapacityBlockBegin, "Tension Yielding on Net Section");
+            m_designer.ReportBegin(EParagraphType.DesignCapacity, "Tension Yielding on Net Section");
             if (this.Location == 2)
             {
-                if (m_designCode.DesignCode() < EDesignCode.AASHTOLRFD8Common)
+                if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD_2017_8)
                 {
                     CopyAlreadyLoggedLoadIs(); // Copy loads already logged
                     capacity = ReportYieldingFlexureOnNetSectionInnerBottomPlatePos();
@@ -585,10 +584,10 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             }
             m_designer.ReportEnd();
 
-            m_designer.ReportBegin(EParagraphType.CapacityBlockBegin, "Compression Yielding on Gross Section");
+            m_designer.ReportBegin(EParagraphType.DesignCapacity, "Compression Yielding on Gross Section");
             if (this.Location == 2)
             {
-                if (m_designCode.DesignCode() < EDesignCode.AASHTOLRFD8Common)
+                if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD_2017_8)
                 {
                     CopyAlreadyLoggedLoadIs(); // Copy loads already logged
                     capacity = ReportCompressionYieldingFlexureOnGrossSectionInnerBottomPlatePositive();
@@ -619,10 +618,10 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             }
             m_designer.ReportEnd();
 
-            m_designer.ReportBegin(EParagraphType.CapacityBlockBegin, "Block Shear Rupture under Tension");
+            m_designer.ReportBegin(EParagraphType.DesignCapacity, "Block Shear Rupture under Tension");
             if (this.Location == 2)
             {
-                if (m_designCode.DesignCode() < EDesignCode.AASHTOLRFD8Common)
+                if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD_2017_8)
                 {
                     CopyAlreadyLoggedLoadIs(); // Copy loads already logged
                     capacity = ReportBottomInnerSplicePlateBlockShearRuptureAllowableStressPos();
@@ -670,9 +669,9 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             m_designer.ReportEnd();
 
 
-            if (m_designCode.DesignCode() < EDesignCode.AASHTOLRFD8Common)
+            if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD_2017_8)
             {
-                m_designer.ReportBegin(EParagraphType.CapacityBlockBegin, "Bolt Bearing Resistance");
+                m_designer.ReportBegin(EParagraphType.DesignCapacity, "Bolt Bearing Resistance");
                 if (this.Location == 2)
                 {
                     CopyAlreadyLoggedLoadIs(); // Copy loads already logged
@@ -686,7 +685,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 m_designer.ReportEnd();
 
                 // As for the top plates, slip is reported regardless of Location.
-                m_designer.ReportBegin(EParagraphType.CapacityBlockBegin, "Bolt Slip Resistance");
+                m_designer.ReportBegin(EParagraphType.DesignCapacity, "Bolt Slip Resistance");
                 CopyAlreadyLoggedLoadIs(); // Copy loads already logged
                 capacity = ReportBottomGetMaxBoltShearCausingSlipPos();
                 SaveOnlyCriticalLoadIdAsLoggedToPositive(capacity);
@@ -697,9 +696,9 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 m_designer.ReportEnd();
             }
 
-            if (m_designCode.DesignCode() < EDesignCode.AASHTOLRFD8Common)
+            if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD_2017_8)
             {
-                m_designer.ReportBegin(EParagraphType.CapacityBlockBegin, "Bolt Shear Resistance");
+                m_designer.ReportBegin(EParagraphType.DesignCapacity, "Bolt Shear Resistance");
                 if (this.Location == 2)
                 {
                     CopyAlreadyLoggedLoadIs(); // Copy loads already logged
@@ -712,9 +711,9 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 }
                 m_designer.ReportEnd();
             }
-            if (m_designCode.DesignCode() < EDesignCode.AASHTOLRFD8Common)
+            if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD_2017_8)
             {
-                m_designer.ReportBegin(EParagraphType.CapacityBlockBegin, "Fatigue Resistance");
+                m_designer.ReportBegin(EParagraphType.DesignCapacity, "Fatigue Resistance");
                 if (this.Location == 2)
                 {
                     CopyAlreadyLoggedLoadIs(); // Copy loads already logged

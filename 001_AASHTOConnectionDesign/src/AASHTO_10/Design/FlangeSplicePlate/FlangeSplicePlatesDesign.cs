@@ -3,24 +3,15 @@
 using System;
 using System.Collections.Generic;
 using AASHTOConnectionDesign.AASHTO_10.DesignCode;
-using AASHTOConnectionDesign.AASHTO_80.Design;
-using AASHTOConnectionDesign.Forces;
 using AASHTOConnectionDesign.Loads;
-using AASHTOConnectionDesign.Schemas.AASHTOConnectionDesignSchema;
 using Bentley.Structural.Units;
 using Bentley.Structural.UnitsApi1;
-using ConnectionDesignFramework.Capacities;
 using ConnectionDesignFramework.Database;
 using ConnectionDesignFramework.Design;
-using ConnectionDesignFramework.Documentation;
-using ConnectionDesignFramework.Exceptions;
 using ConnectionDesignFramework.Framework;
-using ConnectionDesignFramework.Resources;
-using ConnectionDesignFramework.Utilities;
 using MathExtensions;
 using SteelConnectionElements.Optimization;
 using SteelFrameConnectionElements;
-using SteelFrameConnectionElements.Forces;
 using SteelFrameConnectionElements.Optimization;
 using SteelFrameConnectionElements.Plates;
 using AASHTOConnectionDesign.LanguageStrings;
@@ -857,7 +848,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             
             // From AASHTO LRFD 2008 onward, strength and service details use the LRFD_8 reports.
             // Older codes use the design, service and fatigue reports.
-            if (m_designCode.DesignCode() >= DesignCodes.AASHTO_LRFD_08)
+            if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD_2017_8)
             {
                 m_LeftDesign.ReportStrengthLoadDetails_LRFD_8();
                 m_LeftDesign.ReportServiceLoadDetails_LRFD_8();
@@ -868,7 +859,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 m_LeftDesign.ReportServiceLoadDetails();
             }
             m_rightDesign.Report();
-            if (m_designCode.DesignCode() >= DesignCodes.AASHTO_LRFD_08)
+            if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD_2017_8)
             {
                 m_rightDesign.ReportStrengthLoadDetails_LRFD_8();
                 m_rightDesign.ReportServiceLoadDetails_LRFD_8();
@@ -881,7 +872,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             }
             // Fatigue details are reported only for codes before LRFD 2008, and only for the right
             // side.
-            if(m_designCode.DesignCode() < DesignCodes.AASHTO_LRFD_08)
+            if(m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD_2017_8)
                 m_rightDesign.ReportFatigueLoadDetails();
         }
 

@@ -2,9 +2,7 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using AASHTOConnectionDesign.AASHTO_10.DesignCode;
 using AASHTOConnectionDesign.AASHTO_10.Equations;
-using AASHTOConnectionDesign.AASHTO_10.Log;
 using AASHTOConnectionDesign.Loads;
-using AASHTOConnectionDesign.Report;
 using Bentley.SXPlatform.Core;
 using ConnectionDesignFramework;
 using ConnectionDesignFramework.Design;
@@ -25,52 +23,6 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
     /// </summary>
     internal partial class WebPlateDesign : IDesignReport
     {
-        /// <summary>
-        /// The bolted Web shear connection designer.
-        /// </summary>
-        private readonly ConnectionDesigner m_designer;
-
-        /// <summary>
-        /// The optimizer for the web shear connection.
-        /// </summary>
-        private readonly SteelFrameConnectionOptimizer m_optimizer;
-
-        /// <summary>
-        /// The AASHTO design code.
-        /// </summary>
-        private readonly DesignCodeAASHTO m_designCode;
-
-        /// <summary>
-        /// The loads acting on the web shear connection.
-        /// </summary>
-        private readonly MemberDesignLoadsShearConnectionsAASHTO m_loads;
-
-        /// <summary>
-        /// The Web bolt array.
-        /// </summary>
-        public BoltGroupDesignInfo m_bolts;
-
-        /// <summary>
-        /// The Web Plate array.
-        /// </summary>
-        private WebPlateDesignInfo m_webPlate;
-
-        /// <summary>
-        /// The member on the left to be connected.
-        /// </summary>
-        private readonly MemberDesignInfo m_member;
-
-        /// <summary>
-        /// the memeber on the right to be connected.
-        /// </summary>
-        private readonly MemberDesignInfo m_memberOpposite;
-
-        /// <summary>
-        /// Gets the position of the splice.
-        /// </summary>
-        /// <value>The location.</value>
-        public int Location { get; }
-
         public void Report()
         {
             m_designer.ReportText($"\t{LanguageReport.DesignCode}: {
@@ -161,17 +113,17 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
                     $"   Web Plate Material        : {
                             m_webPlate.MaterialName
                         } - E: {Quantity.FromF_PER_L2(m_webPlate.E,
-                            Bentley.Structural.UnitsApi1.ForceUnit.IPS,
+                            Bentley.Structural.UnitsApi1.ForceUnit.Kip,
                             Bentley.Structural.UnitsApi1.LengthUnit.Inch).Value
                         .ToString("N3")} (ksi)  Fy: {
                             Quantity.FromF_PER_L2(m_webPlate.fyn,
-                                Bentley.Structural.UnitsApi1.ForceUnit.IPS,
+                                Bentley.Structural.UnitsApi1.ForceUnit.Kip,
                                 Bentley.Structural.UnitsApi1.LengthUnit.Inch).Value
                             .ToString(
                                 "N3")
                         } (ksi)  Fu: {
                             Quantity.FromF_PER_L2(m_webPlate.fun,
-                                Bentley.Structural.UnitsApi1.ForceUnit.IPS,
+                                Bentley.Structural.UnitsApi1.ForceUnit.Kip,
                                 Bentley.Structural.UnitsApi1.LengthUnit.Inch).Value
                             .ToString(
                                 "N3")
@@ -249,7 +201,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
 
             // The strength and service detail tables depend on the design code edition, and the
             // fatigue table is reported for every edition.
-            if (m_designCode.DesignCode() >= EDesignCodes.LRFD8)
+            if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD_2017_8)
             {
                 ReportStrengthLoadDetailsLRFD8();
                 ReportServiceLoadDetailsLRFD8();
@@ -471,7 +423,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
             // From the LRFD8 edition onward, only the resistance checks for that edition constrain
             // the rows. Older editions instead check both positive and negative flexure, permanent
             // deflection and fatigue.
-            if (m_designCode.DesignCode() >= EDesignCodes.LRFD8)
+            if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD_2017_8)
             {
                 // The plate shear yielding, shear rupture and block shear checks apply only when
                 // Location is 1. Every location still gets the bolt bearing, slip and shear

@@ -1,13 +1,7 @@
 using System;
-using SteelConnectionElements.SteelAnalysis;
-using SteelConnectionElements.SteelElements;
 using ConnectionDesignFramework.Reports;
 using SteelFrameConnectionElements.Design;
-using MathExtensions.MathHelper;
 using AASHTOConnectionDesign.LanguageStrings;
-using AASHTOConnectionDesign.ConnectionHelpers;
-using ConnectionDesignFramework.ConnectionHelpers;
-using SteelFrameConnectionElements.SteelFrame;
 
 namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
 {

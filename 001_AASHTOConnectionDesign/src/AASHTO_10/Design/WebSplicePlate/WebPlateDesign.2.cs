@@ -46,7 +46,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
             get
             {
                 // Below LRFD8 the getter computes nothing and returns the default struct.
-                if (m_designCode.DesignCode() >= DesignCodeType.LRFD8)
+                if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD_2017_8)
                 {
                     if (!m_R_STR_I_LRFD_8.HasValue || m_loads.ID != m_LastDesignID)
                     {
@@ -72,7 +72,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
             get
             {
                 // Below LRFD8 the getter computes nothing and returns zero.
-                if (m_designCode.DesignCode() >= DesignCodeType.LRFD8)
+                if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD_2017_8)
                 {
                     if (!m_R_SER_II_LRFD_8.HasValue || m_loads.ID != m_LastDesignID)
                     {
@@ -146,7 +146,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
             if (ReferencesStorage.Enabled)
             {
                 ReferencesStorage.AddEquation(string.Format(Environment.NewLine));
-                ReferencesStorage.AddEquation(string.Format("{0} beam section is {1} under positive live load condition.", WhichSide == SideOfBeam.Left ? "Left" : "Right", isSectionCompositeLL ? "composite" : "non-composite"));
+                ReferencesStorage.AddEquation(string.Format("{0} beam section is {1} under positive live load condition.", WhichSide == SideOfBeam.LeftSide ? "Left" : "Right", isSectionCompositeLL ? "composite" : "non-composite"));
                 ReferencesStorage.AddEquation(string.Format("Top flange stress under positive live load condition.\n"));
             }
 
@@ -346,7 +346,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
 
                 ReferencesStorage.AddEquation(string.Format(""));
                 // Argument 0 wraps the total in the report's bold marker on both sides.
-                ReferencesStorage.AddEquation(string.Format("{1} Top flange factored bending stress under positive LL = {2} = {0}{3}{0}\n", "~*B~", WhichSide == SideOfBeam.Left ? "Left" : "Right", report, q0.ToSmartString()));
+                ReferencesStorage.AddEquation(string.Format("{1} Top flange factored bending stress under positive LL = {2} = {0}{3}{0}\n", "~*B~", WhichSide == SideOfBeam.LeftSide ? "Left" : "Right", report, q0.ToSmartString()));
             }
 
             return stress;
@@ -363,7 +363,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
             if (ReferencesStorage.Enabled)
             {
                 ReferencesStorage.AddEquation(string.Format(Environment.NewLine));
-                ReferencesStorage.AddEquation(string.Format("{0} beam section is {1} under positive live load condition.", WhichSide == SideOfBeam.Left ? "Left" : "Right", isSectionCompositeLL ? "composite" : "non-composite"));
+                ReferencesStorage.AddEquation(string.Format("{0} beam section is {1} under positive live load condition.", WhichSide == SideOfBeam.LeftSide ? "Left" : "Right", isSectionCompositeLL ? "composite" : "non-composite"));
                 ReferencesStorage.AddEquation(string.Format("Bottom flange stress under positive live load condition.\n"));
             }
 
@@ -544,7 +544,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
                 var q0 = Quantity.FromF_PER_L2(stress, ForceUnit.Kip, LengthUnit.Inch);
 
                 ReferencesStorage.AddEquation(string.Format(""));
-                ReferencesStorage.AddEquation(string.Format("{1} Bottom flange factored bending stress under positive LL = {2} = {0}{3}{0}\n", "~*B~", WhichSide == SideOfBeam.Left ? "Left" : "Right", report, q0.ToSmartString()));
+                ReferencesStorage.AddEquation(string.Format("{1} Bottom flange factored bending stress under positive LL = {2} = {0}{3}{0}\n", "~*B~", WhichSide == SideOfBeam.LeftSide ? "Left" : "Right", report, q0.ToSmartString()));
             }
 
             return stress;

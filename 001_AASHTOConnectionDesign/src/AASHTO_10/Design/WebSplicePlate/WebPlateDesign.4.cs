@@ -1,18 +1,11 @@
 using System;
 using SteelFrameConnectionElements.Design;
-using SteelConnectionElements.Plates;
-using ConnectionDesignFramework.Application.INTERNAL;
 using SteelFrameConnectionElements;
 using Bentley.SXPlatform.Core;
 using SteelConnectionElements;
-using ConnectionDesignFramework.Draw;
 using ConnectionDesignFramework.Design;
 using Bentley.Structural.Units;
-using Bentley.Structural.Math;
-using ConnectionExtensions;
 using ConnectionDesignFramework;
-using Bentley.SXPlatform.Core.Errors;
-using SteelConnectionElements.Bolts;
 
 namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
 {
@@ -152,7 +145,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
             if (ReferencesStorage.Enabled)
             {
                 Quantity m_moment = Vertical_Moment.FromDataType(LibraryBaseUnits.ForcePerLength);
-                ReferencesStorage.AddEquation(String.Format("\nFactored Vertical Moment with negative LL = {1} = {0}{2}{0}\n", ReferencesStorage.Styles.Bold, eq, m_moment.ToSmartString()), "");
+                ReferencesStorage.AddEquation(String.Format("\nFactored Vertical Moment with negative LL = {1} = {0}{2}{0}\n", EquationStyles.BOLD, eq, m_moment.ToSmartString()), "");
                 ReferencesStorage.AddEquation(String.Format(""), "");
             }
 
@@ -278,7 +271,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
             {
                 Quantity m_moment = Vertical_Moment.FromDataType(LibraryBaseUnits.ForcePerLength);
                 // Unlike the negative-flexure heading, this one has no leading newline.
-                ReferencesStorage.AddEquation(String.Format("Factored Vertical Moment under positive LL = {1} = {0}{2}{0}\n", ReferencesStorage.Styles.Bold, eq, m_moment.ToSmartString()), "");
+                ReferencesStorage.AddEquation(String.Format("Factored Vertical Moment under positive LL = {1} = {0}{2}{0}\n", EquationStyles.BOLD, eq, m_moment.ToSmartString()), "");
                 ReferencesStorage.AddEquation(String.Format(""), "");
             }
 

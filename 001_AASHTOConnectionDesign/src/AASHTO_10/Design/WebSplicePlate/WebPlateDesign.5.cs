@@ -1,14 +1,10 @@
 using System;
 using MathExtensions;
 using ConnectionDesignFramework.Design;
-using SteelConnectionElements.StructureBase;
-using SxpCommon;
 using Str = Bentley.Structural.Units.Quantity;
-using Bentley.SXP;
 using Bentley.SXPlatform.Core;
 using Bentley.Structural.Units;
 using StrUnit = Bentley.Structural.UnitsApi1;
-using SteelConnectionElements.Utility;
 using AASHTOConnectionDesign.AASHTO_10.Equations;
 using AASHTOConnectionDesign.AASHTO_10.DesignCode;
 

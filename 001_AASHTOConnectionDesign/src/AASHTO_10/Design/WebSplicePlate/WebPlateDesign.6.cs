@@ -1,15 +1,8 @@
 using System;
 using System.Linq;
-using AASHTOConnectionDesign.Config;
 using AASHTOConnectionDesign.Loads;
-using Bentley.Structural.MathExtensions;
 using Bentley.Structural.Units;
 using ConnectionDesignFramework.Design;
-using SteelConnectionElements.utility;
-using SteelConnectionElements.wrappers;
-using SteelConnectionElements.wrappers.steel;
-using SteelConnectionElements.wrappers.steel.bolts;
-using SteelConnectionElements.wrappers.steel.welds;
 using SteelFrameConnectionElements.Design;
 
 namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate

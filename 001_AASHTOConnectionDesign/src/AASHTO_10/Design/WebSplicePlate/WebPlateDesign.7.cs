@@ -5,7 +5,6 @@ using Bentley.SXPlatform.Core;
 using ConnectionDesignFramework.Design;
 using SteelFrameConnectionElements.Design;
 using SteelConnectionElements;
-using AASHTOConnectionDesign.DesignCode;
 using AASHTOConnectionDesign.Loads;
 using ConnectionDesignFramework;
 using AASHTOConnectionDesign.AASHTO_10.DesignCode;
@@ -36,7 +35,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
             if (ReferencesStorage.Enabled)
             {
                 ReferencesStorage.AddEquation(string.Format(""), "");
-                ReferencesStorage.AddEquation(string.Format("{0} beam section is {1} under negative live load condition.", WhichSide == SideOfBeam.Left ? "Left" : "Right",
+                ReferencesStorage.AddEquation(string.Format("{0} beam section is {1} under negative live load condition.", WhichSide == SideOfBeam.LeftSide ? "Left" : "Right",
                     composite ? "composite" : "non-composite"), "");
                 ReferencesStorage.AddEquation(string.Format("Top flange stress under negative live load condition.\n"), "");
             }
@@ -135,7 +134,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
                 Flange_Stress += m_loads.Eta() * m_loads.MaxFactorDC1() * fDC1;
                 if (ReferencesStorage.Enabled)
                 {
-                    Quantity q = Quantity.FromF_PER_L2(fDC1, F_UNITS.KSI, L_UNITS.IN);
+                    Quantity q = Quantity.FromF_PER_L2(fDC1, F_UNITS.Kip, L_UNITS.Inch);
                     // The first term has no leading " + ". Every later term adds its own
                     // separator, so the DC1 term has to stay first for the report text to read
                     // correctly.
@@ -151,7 +150,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
                 Flange_Stress += (1.0 / m_loads.Eta()) * m_loads.MinFactorDC1() * fDC1;
                 if (ReferencesStorage.Enabled)
                 {
-                    Quantity q = Quantity.FromF_PER_L2(fDC1, F_UNITS.KSI, L_UNITS.IN);
+                    Quantity q = Quantity.FromF_PER_L2(fDC1, F_UNITS.Kip, L_UNITS.Inch);
                     valueStr = string.Format("(1.0/{0}) * {1} * {2}", m_loads.Eta().ToString("F2"),
                         m_loads.MinFactorDC1().ToString("F2"), q.ToSmartString());
                     formulaString += valueStr;
@@ -162,7 +161,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
                 Flange_Stress += m_loads.Eta() * m_loads.MaxFactorDC2() * fDC2;
                 if (ReferencesStorage.Enabled)
                 {
-                    Quantity q = Quantity.FromF_PER_L2(fDC2, F_UNITS.KSI, L_UNITS.IN);
+                    Quantity q = Quantity.FromF_PER_L2(fDC2, F_UNITS.Kip, L_UNITS.Inch);
                     valueStr = string.Format(" + {0} * {1} * {2}", m_loads.Eta().ToString("F2"), 
                         m_loads.MaxFactorDC2().ToString("F2"), q.ToSmartString());
                     formulaString += valueStr;
@@ -173,7 +172,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
                 Flange_Stress += (1.0 / m_loads.Eta()) * m_loads.MinFactorDC2() * fDC2;
                 if (ReferencesStorage.Enabled)
                 {
-                    Quantity q = Quantity.FromF_PER_L2(fDC2, F_UNITS.KSI, L_UNITS.IN);
+                    Quantity q = Quantity.FromF_PER_L2(fDC2, F_UNITS.Kip, L_UNITS.Inch);
                     valueStr = string.Format(" + (1.0/{0}) * {1} * {2}", m_loads.Eta().ToString("F2"),
                         m_loads.MinFactorDC2().ToString("F2"), q.ToSmartString());
                     formulaString += valueStr;
@@ -184,7 +183,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
                 Flange_Stress += m_loads.Eta() * m_loads.MaxFactorDW() * fDW;
                 if (ReferencesStorage.Enabled)
                 {
-                    Quantity q = Quantity.FromF_PER_L2(fDW, F_UNITS.KSI, L_UNITS.IN);
+                    Quantity q = Quantity.FromF_PER_L2(fDW, F_UNITS.Kip, L_UNITS.Inch);
                     valueStr = string.Format(" + {0} * {1} * {2}", m_loads.Eta().ToString("F2"),
                         m_loads.MaxFactorDW().ToString("F2"), q.ToSmartString());
                     formulaString += valueStr;
@@ -195,7 +194,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
                 Flange_Stress += (1.0 / m_loads.Eta()) * m_loads.MinFactorDW() * fDW;
                 if (ReferencesStorage.Enabled)
                 {
-                    Quantity q = Quantity.FromF_PER_L2(fDW, F_UNITS.KSI, L_UNITS.IN);
+                    Quantity q = Quantity.FromF_PER_L2(fDW, F_UNITS.Kip, L_UNITS.Inch);
                     valueStr = string.Format(" + (1.0/{0}) * {1} * {2}", m_loads.Eta().ToString("F2"),
                         m_loads.MinFactorDW().ToString("F2"), q.ToSmartString());
                     formulaString += valueStr;
@@ -206,7 +205,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
                 Flange_Stress += m_loads.Eta() * m_loads.MaxFactorFSW() * fFWS;
                 if (ReferencesStorage.Enabled)
                 {
-                    Quantity q = Quantity.FromF_PER_L2(fFWS, F_UNITS.KSI, L_UNITS.IN);
+                    Quantity q = Quantity.FromF_PER_L2(fFWS, F_UNITS.Kip, L_UNITS.Inch);
                     valueStr = string.Format(" + {0} * {1} * {2}", m_loads.Eta().ToString("F2"),
                         m_loads.MaxFactorFSW().ToString("F2"), q.ToSmartString());
                     formulaString += valueStr;
@@ -217,7 +216,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
                 Flange_Stress += (1.0 / m_loads.Eta()) * m_loads.MinFactorFSW() * fFWS;
                 if (ReferencesStorage.Enabled)
                 {
-                    Quantity q = Quantity.FromF_PER_L2(fFWS, F_UNITS.KSI, L_UNITS.IN);
+                    Quantity q = Quantity.FromF_PER_L2(fFWS, F_UNITS.Kip, L_UNITS.Inch);
                     valueStr = string.Format(" + (1.0/{0}) * {1} * {2}", m_loads.Eta().ToString("F2"),
                         m_loads.MinFactorFSW().ToString("F2"), q.ToSmartString());
                     formulaString += valueStr;
@@ -228,21 +227,21 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
             Flange_Stress += m_loads.Eta() * m_loads.MinFactorLL() * fLLNeg;
             if (ReferencesStorage.Enabled)
             {
-                Quantity q = Quantity.FromF_PER_L2(fLLNeg, F_UNITS.KSI, L_UNITS.IN);
+                Quantity q = Quantity.FromF_PER_L2(fLLNeg, F_UNITS.Kip, L_UNITS.Inch);
                 valueStr = string.Format(" + {0} * {1} * {2}", m_loads.Eta().ToString("F2"),
                     m_loads.MinFactorLL().ToString("F2"), q.ToSmartString());
                 formulaString += valueStr;
             }
             if (ReferencesStorage.Enabled)
             {
-                Quantity q = Quantity.FromF_PER_L2(Flange_Stress, F_UNITS.KSI, L_UNITS.IN);
+                Quantity q = Quantity.FromF_PER_L2(Flange_Stress, F_UNITS.Kip, L_UNITS.Inch);
                 // The empty equations act as blank spacer lines in the report.
                 ReferencesStorage.AddEquation(string.Format(""), "");
                 // Argument {0} is a report markup token placed on both sides of the result value.
                 // {1} is the side, {2} the factored terms and {3} the total.
                 ReferencesStorage.AddEquation(string.Format(
                     "{1} Top flange factored bending stress under negative LL = {2} = {0}{3}{0}\n", "~*B~",
-                    WhichSide == SideOfBeam.Left ? "Left" : "Right", formulaString, q.ToSmartString()), "");
+                    WhichSide == SideOfBeam.LeftSide ? "Left" : "Right", formulaString, q.ToSmartString()), "");
             }
             // Units are ksi, matching the KSI quantities shown in the report. Negative values keep
             // the sign that BendingStressAtFlangeMidThickness gave.
@@ -258,7 +257,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
             if (ReferencesStorage.Enabled)
             {
                 ReferencesStorage.AddEquation(string.Format(""), "");
-                ReferencesStorage.AddEquation(string.Format("{0} beam section is {1} under negative live load condition.", WhichSide == SideOfBeam.Left ? "Left" : "Right",
+                ReferencesStorage.AddEquation(string.Format("{0} beam section is {1} under negative live load condition.", WhichSide == SideOfBeam.LeftSide ? "Left" : "Right",
                     composite ? "composite" : "non-composite"), "");
                 ReferencesStorage.AddEquation(string.Format("Bottom flange stress under negative live load condition.\n"), "");
             }
@@ -344,7 +343,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
                 Flange_Stress += m_loads.Eta() * m_loads.MaxFactorDC1() * fDC1;
                 if (ReferencesStorage.Enabled)
                 {
-                    Quantity q = Quantity.FromF_PER_L2(fDC1, F_UNITS.KSI, L_UNITS.IN);
+                    Quantity q = Quantity.FromF_PER_L2(fDC1, F_UNITS.Kip, L_UNITS.Inch);
                     valueStr = string.Format("{0} * {1} * {2}", m_loads.Eta().ToString("F2"),
                         m_loads.MaxFactorDC1().ToString("F2"), q.ToSmartString());
                     formulaString += valueStr;
@@ -355,7 +354,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
                 Flange_Stress += (1.0 / m_loads.Eta()) * m_loads.MinFactorDC1() * fDC1;
                 if (ReferencesStorage.Enabled)
                 {
-                    Quantity q = Quantity.FromF_PER_L2(fDC1, F_UNITS.KSI, L_UNITS.IN);
+                    Quantity q = Quantity.FromF_PER_L2(fDC1, F_UNITS.Kip, L_UNITS.Inch);
                     valueStr = string.Format("(1.0/{0}) * {1} * {2}", m_loads.Eta().ToString("F2"),
                         m_loads.MinFactorDC1().ToString("F2"), q.ToSmartString());
                     formulaString += valueStr;
@@ -366,7 +365,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
                 Flange_Stress += m_loads.Eta() * m_loads.MaxFactorDC2() * fDC2;
                 if (ReferencesStorage.Enabled)
                 {
-                    Quantity q = Quantity.FromF_PER_L2(fDC2, F_UNITS.KSI, L_UNITS.IN);
+                    Quantity q = Quantity.FromF_PER_L2(fDC2, F_UNITS.Kip, L_UNITS.Inch);
                     valueStr = string.Format(" + {0} * {1} * {2}", m_loads.Eta().ToString("F2"),
                         m_loads.MaxFactorDC2().ToString("F2"), q.ToSmartString());
                     formulaString += valueStr;
@@ -377,7 +376,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
                 Flange_Stress += (1.0 / m_loads.Eta()) * m_loads.MinFactorDC2() * fDC2;
                 if (ReferencesStorage.Enabled)
                 {
-                    Quantity q = Quantity.FromF_PER_L2(fDC2, F_UNITS.KSI, L_UNITS.IN);
+                    Quantity q = Quantity.FromF_PER_L2(fDC2, F_UNITS.Kip, L_UNITS.Inch);
                     valueStr = string.Format(" + (1.0/{0}) * {1} * {2}", m_loads.Eta().ToString("F2"),
                         m_loads.MinFactorDC2().ToString("F2"), q.ToSmartString());
                     formulaString += valueStr;
@@ -388,7 +387,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
                 Flange_Stress += m_loads.Eta() * m_loads.MaxFactorDW() * fDW;
                 if (ReferencesStorage.Enabled)
                 {
-                    Quantity q = Quantity.FromF_PER_L2(fDW, F_UNITS.KSI, L_UNITS.IN);
+                    Quantity q = Quantity.FromF_PER_L2(fDW, F_UNITS.Kip, L_UNITS.Inch);
                     valueStr = string.Format(" + {0} * {1} * {2}", m_loads.Eta().ToString("F2"),
                         m_loads.MaxFactorDW().ToString("F2"), q.ToSmartString());
                     formulaString += valueStr;
@@ -399,7 +398,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
                 Flange_Stress += (1.0 / m_loads.Eta()) * m_loads.MinFactorDW() * fDW;
                 if (ReferencesStorage.Enabled)
                 {
-                    Quantity q = Quantity.FromF_PER_L2(fDW, F_UNITS.KSI, L_UNITS.IN);
+                    Quantity q = Quantity.FromF_PER_L2(fDW, F_UNITS.Kip, L_UNITS.Inch);
                     valueStr = string.Format(" + (1.0/{0}) * {1} * {2}", m_loads.Eta().ToString("F2"),
                         m_loads.MinFactorDW().ToString("F2"), q.ToSmartString());
                     formulaString += valueStr;
@@ -410,7 +409,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
                 Flange_Stress += m_loads.Eta() * m_loads.MaxFactorFSW() * fFWS;
                 if (ReferencesStorage.Enabled)
                 {
-                    Quantity q = Quantity.FromF_PER_L2(fFWS, F_UNITS.KSI, L_UNITS.IN);
+                    Quantity q = Quantity.FromF_PER_L2(fFWS, F_UNITS.Kip, L_UNITS.Inch);
                     valueStr = string.Format(" + {0} * {1} * {2}", m_loads.Eta().ToString("F2"),
                         m_loads.MaxFactorFSW().ToString("F2"), q.ToSmartString());
                     formulaString += valueStr;
@@ -421,7 +420,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
                 Flange_Stress += (1.0 / m_loads.Eta()) * m_loads.MinFactorFSW() * fFWS;
                 if (ReferencesStorage.Enabled)
                 {
-                    Quantity q = Quantity.FromF_PER_L2(fFWS, F_UNITS.KSI, L_UNITS.IN);
+                    Quantity q = Quantity.FromF_PER_L2(fFWS, F_UNITS.Kip, L_UNITS.Inch);
                     valueStr = string.Format(" + (1.0/{0}) * {1} * {2}", m_loads.Eta().ToString("F2"),
                         m_loads.MinFactorFSW().ToString("F2"), q.ToSmartString());
                     formulaString += valueStr;
@@ -432,20 +431,20 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
             Flange_Stress += m_loads.Eta() * m_loads.MinFactorLL() * fLLNeg;
             if (ReferencesStorage.Enabled)
             {
-                Quantity q = Quantity.FromF_PER_L2(fLLNeg, F_UNITS.KSI, L_UNITS.IN);
+                Quantity q = Quantity.FromF_PER_L2(fLLNeg, F_UNITS.Kip, L_UNITS.Inch);
                 valueStr = string.Format(" + {0} * {1} * {2}", m_loads.Eta().ToString("F2"),
                     m_loads.MinFactorLL().ToString("F2"), q.ToSmartString());
                 formulaString += valueStr;
             }
             if (ReferencesStorage.Enabled)
             {
-                Quantity q = Quantity.FromF_PER_L2(Flange_Stress, F_UNITS.KSI, L_UNITS.IN);
+                Quantity q = Quantity.FromF_PER_L2(Flange_Stress, F_UNITS.Kip, L_UNITS.Inch);
                 ReferencesStorage.AddEquation(string.Format(""), "");
                 // Argument order matches the top flange message: markup token, side, formula,
                 // total.
                 ReferencesStorage.AddEquation(string.Format(
                     "{1} Bottom flange factored bending stress under negative LL = {2} = {0}{3}{0}\n", "~*B~",
-                    WhichSide == SideOfBeam.Left ? "Left" : "Right", formulaString, q.ToSmartString()), "");
+                    WhichSide == SideOfBeam.LeftSide ? "Left" : "Right", formulaString, q.ToSmartString()), "");
             }
             return Flange_Stress;	//ksi
         }

@@ -1,19 +1,12 @@
 using AASHTOConnectionDesign.AASHTO_10.DesignCode;
 using AASHTOConnectionDesign.AASHTO_10.Equations;
-using AASHTOConnectionDesign.AASHTO_10.General.Extensions;
 using Bentley.SXPlatform.Core;
 using ConnectionDesignFramework.Design;
-using SteelConnectionElements.fabrication;
-using SteelConnectionElements.Utility;
-using SteelConnectionElements.Utility.SingleBolt;
-using SteelFrameConnectionElements.Design.Detailing;
-using SteelFrameConnectionElements.WebSplicePlate;
 using System;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using static AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate.WebPlateDesign;
 using SteelFrameConnectionElements.Design;
-using SteelFrameConnectionElements.Design.Drawings.AdvanceSteel;
 
 namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
 {
@@ -45,7 +38,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
 
                     if (ReferencesStorage.Enabled)
                     {
-                        var ShearDC1 = m_loads.ShearDC1.FromDataType(Bentley.SXPlatform.Core.DataType.ANY);
+                        var ShearDC1 = m_loads.ShearDC1.FromDataType(Bentley.SXPlatform.Core.DataType.None);
                         strEquation = string.Format("{0} * {1} * {2}", m_loads.Eta().ToString("F2"),
                             m_loads.MaxFactorDC1().ToString("F2"), ShearDC1.ToSmartString());
 
@@ -57,7 +50,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
                     totalShear += (1 / m_loads.Eta()) * m_loads.MinFactorDC1() * m_loads.ShearDC1;
                     if (ReferencesStorage.Enabled)
                     {
-                        var ShearDC1 = m_loads.ShearDC1.FromDataType(Bentley.SXPlatform.Core.DataType.ANY);
+                        var ShearDC1 = m_loads.ShearDC1.FromDataType(Bentley.SXPlatform.Core.DataType.None);
                         strEquation = string.Format("(1.0/{0}) * {1} * {2}", m_loads.Eta().ToString("F2"),
                             m_loads.MinFactorDC1().ToString("F2"), ShearDC1.ToSmartString());
 
@@ -71,7 +64,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
 
                     if (ReferencesStorage.Enabled)
                     {
-                        var ShearDC2 = m_loads.ShearDC2.FromDataType(Bentley.SXPlatform.Core.DataType.ANY);
+                        var ShearDC2 = m_loads.ShearDC2.FromDataType(Bentley.SXPlatform.Core.DataType.None);
                         strEquation = string.Format(" + {0} * {1} * {2}", m_loads.Eta().ToString("F2"),
                             m_loads.MaxFactorDC2().ToString("F2"), ShearDC2.ToSmartString());
 
@@ -85,7 +78,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
 
                     if (ReferencesStorage.Enabled)
                     {
-                        var ShearDC2 = m_loads.ShearDC2.FromDataType(Bentley.SXPlatform.Core.DataType.ANY);
+                        var ShearDC2 = m_loads.ShearDC2.FromDataType(Bentley.SXPlatform.Core.DataType.None);
                         strEquation = string.Format(" + (1.0/{0}) * {1} * {2}", m_loads.Eta().ToString("F2"),
                             m_loads.MinFactorDC2().ToString("F2"), ShearDC2.ToSmartString());
 
@@ -98,7 +91,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
                     totalShear += m_loads.Eta() * m_loads.MaxFactorDW() * m_loads.ShearDW;
                     if (ReferencesStorage.Enabled)
                     {
-                        var ShearDW = m_loads.ShearDW.FromDataType(Bentley.SXPlatform.Core.DataType.ANY);
+                        var ShearDW = m_loads.ShearDW.FromDataType(Bentley.SXPlatform.Core.DataType.None);
                         strEquation = string.Format(" + {0} * {1} * {2}", m_loads.Eta().ToString("F2"),
                             m_loads.MaxFactorDW().ToString("F2"), ShearDW.ToSmartString());
 
@@ -110,7 +103,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
                     totalShear += (1 / m_loads.Eta()) * m_loads.MinFactorDW() * m_loads.ShearDW;
                     if (ReferencesStorage.Enabled)
                     {
-                        var ShearDW = m_loads.ShearDW.FromDataType(Bentley.SXPlatform.Core.DataType.ANY);
+                        var ShearDW = m_loads.ShearDW.FromDataType(Bentley.SXPlatform.Core.DataType.None);
                         strEquation = string.Format(" + (1.0/{0}) * {1} * {2}", m_loads.Eta().ToString("F2"),
                             m_loads.MinFactorDW().ToString("F2"), ShearDW.ToSmartString());
 
@@ -123,7 +116,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
                     totalShear += m_loads.Eta() * m_loads.MaxFactorFSW() * m_loads.ShearFSW;
                     if (ReferencesStorage.Enabled)
                     {
-                        var ShearFSW = m_loads.ShearFSW.FromDataType(Bentley.SXPlatform.Core.DataType.ANY);
+                        var ShearFSW = m_loads.ShearFSW.FromDataType(Bentley.SXPlatform.Core.DataType.None);
                         strEquation = string.Format(" + {0} * {1} * {2}", m_loads.Eta().ToString("F2"),
                             m_loads.MaxFactorFSW().ToString("F2"), ShearFSW.ToSmartString());
 
@@ -135,7 +128,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
                     totalShear += (1 / m_loads.Eta()) * m_loads.MinFactorFSW() * m_loads.ShearFSW;
                     if (ReferencesStorage.Enabled)
                     {
-                        var ShearFSW = m_loads.ShearFSW.FromDataType(Bentley.SXPlatform.Core.DataType.ANY);
+                        var ShearFSW = m_loads.ShearFSW.FromDataType(Bentley.SXPlatform.Core.DataType.None);
                         strEquation = string.Format(" + (1.0/{0}) * {1} * {2}", m_loads.Eta().ToString("F2"),
                             m_loads.MinFactorFSW().ToString("F2"), ShearFSW.ToSmartString());
 
@@ -148,7 +141,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
             totalShear += m_loads.Eta() * m_loads.MaxFactorLL() * m_loads.ShearLLNeg;
             if (ReferencesStorage.Enabled)
             {
-                var ShearLLNeg = m_loads.ShearLLNeg.FromDataType(Bentley.SXPlatform.Core.DataType.ANY);
+                var ShearLLNeg = m_loads.ShearLLNeg.FromDataType(Bentley.SXPlatform.Core.DataType.None);
                 strEquation = string.Format(" + {0} * {1} * {2}", m_loads.Eta().ToString("F2"),
                     m_loads.MaxFactorLL().ToString("F2"), ShearLLNeg.ToSmartString());
 
@@ -157,8 +150,8 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
 
             if (ReferencesStorage.Enabled)
             {
-                var totalShearToDisplay = totalShear.FromDataType(Bentley.SXPlatform.Core.DataType.ANY);
-                ReferencesStorage.AddEquation($"Factored shear under negative LL = {strEquationDescription} = {ReferencesStorage.B}" + totalShearToDisplay.ToSmartString() + $"{ReferencesStorage.B}\n", "", PriorityType.Negative);
+                var totalShearToDisplay = totalShear.FromDataType(Bentley.SXPlatform.Core.DataType.None);
+                ReferencesStorage.AddEquation($"Factored shear under negative LL = {strEquationDescription} = {EquationStyles.BOLD}" + totalShearToDisplay.ToSmartString() + $"{EquationStyles.BOLD}\n", "", PriorityType.Low);
             }
 
             return totalShear;
@@ -262,13 +255,13 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
             double[] bendingStresses = new double[2];
             if (PositiveFlexure)
             {
-                bendingStresses[(int)FlangeLocation.LeftTopFlange] = TopFlangeBendingStressesPosFlexure(m_member, FlangeLocation.LeftTopFlange, (IsLeftSide ? SideOfBeam.LEFT_SIDE : SideOfBeam.RIGHT_SIDE));
-                bendingStresses[(int)FlangeLocation.LeftBottomFlange] = BottomFlangeBendingStressesPosFlexure(m_member, FlangeLocation.LeftBottomFlange, (IsLeftSide ? SideOfBeam.LEFT_SIDE : SideOfBeam.RIGHT_SIDE));
+                bendingStresses[(int)FlangeLocation.LeftTopFlange] = TopFlangeBendingStressesPosFlexure(m_member, FlangeLocation.LeftTopFlange, (IsLeftSide ? SideOfBeam.LeftSide : SideOfBeam.RightSide));
+                bendingStresses[(int)FlangeLocation.LeftBottomFlange] = BottomFlangeBendingStressesPosFlexure(m_member, FlangeLocation.LeftBottomFlange, (IsLeftSide ? SideOfBeam.LeftSide : SideOfBeam.RightSide));
             }
             else
             {
-                bendingStresses[(int)FlangeLocation.LeftTopFlange] = TopFlangeBendingStressesNegFlexure(m_member, FlangeLocation.LeftTopFlange, (IsLeftSide ? SideOfBeam.LEFT_SIDE : SideOfBeam.RIGHT_SIDE));
-                bendingStresses[(int)FlangeLocation.LeftBottomFlange] = BottomFlangeBendingStressesNegFlexure(m_member, FlangeLocation.LeftBottomFlange, (IsLeftSide ? SideOfBeam.LEFT_SIDE : SideOfBeam.RIGHT_SIDE));
+                bendingStresses[(int)FlangeLocation.LeftTopFlange] = TopFlangeBendingStressesNegFlexure(m_member, FlangeLocation.LeftTopFlange, (IsLeftSide ? SideOfBeam.LeftSide : SideOfBeam.RightSide));
+                bendingStresses[(int)FlangeLocation.LeftBottomFlange] = BottomFlangeBendingStressesNegFlexure(m_member, FlangeLocation.LeftBottomFlange, (IsLeftSide ? SideOfBeam.LeftSide : SideOfBeam.RightSide));
             }
 
             FlangeLocation cflange = FlangeLocation.LeftTopFlange;
@@ -303,10 +296,10 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
                     ncflange = ncflange == FlangeLocation.LeftTopFlange ? FlangeLocation.RightTopFlange : FlangeLocation.RightBottomFlange;
 
                 }
-                ReferencesStorage.AddEquation($"Controlling Flange is {ReferencesStorage.B}{DesignCodeAASHTO.FlangeLocationToString(cflange)}{ReferencesStorage.B} and non-controlling flange is {ReferencesStorage.B}{DesignCodeAASHTO.FlangeLocationToString(ncflange)}{ReferencesStorage.B}", "", PriorityType.Negative);
-                var cfstressToDisplay = Bentley.Structural.Units.Quantity.FromF_PER_L2(cfstress, Bentley.Structural.UnitsApi1.ForceUnit.FU_KIP, Bentley.Structural.UnitsApi1.LengthUnit.LU_IN);
-                var ncstressToDisplay = Bentley.Structural.Units.Quantity.FromF_PER_L2(ncstress, Bentley.Structural.UnitsApi1.ForceUnit.FU_KIP, Bentley.Structural.UnitsApi1.LengthUnit.LU_IN);
-                ReferencesStorage.AddEquation($"Controlling Flange stress, f_s = {ReferencesStorage.B}" + cfstressToDisplay.ToSmartString() + $"{ReferencesStorage.B} and non-controlling flange stress, f_os = {ReferencesStorage.B}" + ncstressToDisplay.ToSmartString() + $"{ReferencesStorage.B}", "", PriorityType.Negative);
+                ReferencesStorage.AddEquation($"Controlling Flange is {EquationStyles.BOLD}{DesignCodeAASHTO.FlangeLocationToString(cflange)}{EquationStyles.BOLD} and non-controlling flange is {EquationStyles.BOLD}{DesignCodeAASHTO.FlangeLocationToString(ncflange)}{EquationStyles.BOLD}", "", PriorityType.Low);
+                var cfstressToDisplay = Bentley.Structural.Units.Quantity.FromF_PER_L2(cfstress, Bentley.Structural.UnitsApi1.ForceUnit.Kip, Bentley.Structural.UnitsApi1.LengthUnit.Inch);
+                var ncstressToDisplay = Bentley.Structural.Units.Quantity.FromF_PER_L2(ncstress, Bentley.Structural.UnitsApi1.ForceUnit.Kip, Bentley.Structural.UnitsApi1.LengthUnit.Inch);
+                ReferencesStorage.AddEquation($"Controlling Flange stress, f_s = {EquationStyles.BOLD}" + cfstressToDisplay.ToSmartString() + $"{EquationStyles.BOLD} and non-controlling flange stress, f_os = {EquationStyles.BOLD}" + ncstressToDisplay.ToSmartString() + $"{EquationStyles.BOLD}", "", PriorityType.Low);
             }
 
             if (PositiveFlexure)
@@ -778,12 +771,12 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
             // recorded. Example: 4 rows * 2 columns * 30 = 240. Earlier codes return the
             // single-bolt value without multiplying or recording it. shortConnection is always
             // false here.
-            if (m_designCode.DesignCode() >= DesignCodeItems.AASHTO17)
+            if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD_2017_8)
             {
                 var resistancePerBolt = m_designCode.BoltedConnectionFactoredResistance(m_bolts.Grade, FnvPerBoltResistance, 1, PlateLength, shortConnection); //F'nv applying shear surface factor          6.13.2.11.2
                 var totalResistance = BoltsRows * BoltsColumns * resistancePerBolt;
                 if (ReferencesStorage.Enabled)
-                    ReferencesStorage.AddEquation($"Total resistance = {BoltsRows} * {BoltsColumns} * {resistancePerBolt.FromDataType(Bentley.SXPlatform.Core.DataType.ANY).ToSmartString()} = {ReferencesStorage.B}{totalResistance.FromDataType(Bentley.SXPlatform.Core.DataType.ANY).ToSmartString()}{ReferencesStorage.B}", "6.13.6.1.3c", PriorityType.Negative);
+                    ReferencesStorage.AddEquation($"Total resistance = {BoltsRows} * {BoltsColumns} * {resistancePerBolt.FromDataType(Bentley.SXPlatform.Core.DataType.None).ToSmartString()} = {EquationStyles.BOLD}{totalResistance.FromDataType(Bentley.SXPlatform.Core.DataType.None).ToSmartString()}{EquationStyles.BOLD}", "6.13.6.1.3c", PriorityType.Low);
 
                 return totalResistance;
             }

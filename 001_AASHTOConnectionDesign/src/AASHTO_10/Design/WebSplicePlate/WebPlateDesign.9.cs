@@ -1,12 +1,7 @@
 using AASHTOConnectionDesign.AASHTO_10.DesignCode;
 using AASHTOConnectionDesign.AASHTO_10.Equations;
 using AASHTOConnectionDesign.Loads;
-using AASHTOConnectionDesign.Utility;
 using Bentley.SXPlatform.Core;
-using Bentley.SXPlatform.Core.Extensions;
-using Bentley.Structural.MathExtensions;
-using Bentley.SXM.UnitsApi.DataProvider;
-using Bentley.Structural.SteelConnectionElements.WkPts;
 using Bentley.Structural.Units;
 using ConnectionDesignFramework.Design;
 using ConnectionDesignFramework.Reports;
@@ -166,7 +161,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
         {
             // Under LRFD8 and later codes the result is a force, Sxx times the stress. Earlier
             // codes return only the factored yield stress.
-            if ((int)m_designCode.DesignCode() >= (int)EDesignCodeFactor.AASHTO_LRFD8)
+            if ((int)m_designCode.DesignCode() >= (int)AASHTODesignCode.AASHTO_10_LRFD_2017_8)
             {
 
                 int nPlates = m_webPlate.DoublePlate ? 2 : 1;
@@ -257,12 +252,12 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
 
             IntegerCheckConstrains CheckNumberOfBoltRows()
             {
-                return new IntegerCheckConstrains(BoltsRows, m_designCode.GetMinNumberOfBoltRows());
+                return new IntegerCheckConstrains(BoltsRows, m_designCode.GetMinNumberOfBoltRows(), null);
             }
 
             IntegerCheckConstrains CheckNumberOfBoltColumns()
             {
-                return new IntegerCheckConstrains(BoltsColumns, m_designCode.GetMinNumberOfBoltColumns());
+                return new IntegerCheckConstrains(BoltsColumns, m_designCode.GetMinNumberOfBoltColumns(), null);
             }
 
             SmallDimensionCheckConstrains CheckFillerPlateRequirement()
@@ -270,32 +265,32 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
                 Boolean doublePlate = m_webPlate.DoublePlate;
                 // The difference is converted into display units for the message only. The
                 // comparison uses the stored value, which is in internal units.
-                Quantity thkDifference = (m_memberOpposite.tw - m_member.tw).FromDataType(DataType.T);
+                Quantity thkDifference = (m_memberOpposite.tw - m_member.tw).FromDataType(DataType.Length);
                 // A filler is needed only when the opposite web is more than 1/16 in thicker. A
                 // difference of zero, a negative difference or a difference of exactly 1/16 in all
                 // report no filler.
                 if (thkDifference.Value > 0.0625 * GlobalUnitSystem.Length.In)
                 {
-                    string message = string.Format("Filler Plate is Required. Required filler plate thickness = {0}{1}{0}.", ReferencesStorage.LaTeX, thkDifference.ToString("N5", true));
+                    string message = string.Format("Filler Plate is Required. Required filler plate thickness = {0}{1}{0}.", EquationStyles.BOLD, thkDifference.ToString("N5", true));
                     if (ReferencesStorage.Enabled)
                     {
-                        ReferencesStorage.AddEquation(message, string.Empty, PriorityType.DebugAndVerbosed);
-                        ReferencesStorage.AddEquation("No additional check is required.", string.Empty, PriorityType.DebugAndVerbosed);
+                        ReferencesStorage.AddEquation(message, string.Empty, PriorityType.Low);
+                        ReferencesStorage.AddEquation("No additional check is required.", string.Empty, PriorityType.Low);
                     }
                     // The check value is the raw thickness difference, not the value converted for
                     // display.
-                    return new SmallDimensionCheckConstrains(m_memberOpposite.tw - m_member.tw);
+                    return new SmallDimensionCheckConstrains(m_memberOpposite.tw - m_member.tw, null, null);
                 }
 
                 if (ReferencesStorage.Enabled)
                 {
 
-                    Quantity thkq = (0.0625 * GlobalUnitSystem.Length.In).FromDataType(DataType.T);
+                    Quantity thkq = (0.0625 * GlobalUnitSystem.Length.In).FromDataType(DataType.Length);
 
 
-                    ReferencesStorage.AddEquation(string.Format("Filler Plate is not required as the difference in web thickness <= {0}{1}{0}.", ReferencesStorage.LaTeX, thkq.ToString("N5", true)), string.Empty, PriorityType.DebugAndVerbosed);
+                    ReferencesStorage.AddEquation(string.Format("Filler Plate is not required as the difference in web thickness <= {0}{1}{0}.", EquationStyles.BOLD, thkq.ToString("N5", true)), string.Empty, PriorityType.Low);
                 }
-                return new SmallDimensionCheckConstrains(0);
+                return new SmallDimensionCheckConstrains(0, null, null);
             }
 
 
@@ -306,38 +301,38 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
 
             SmallDimensionCheckConstrains CheckPlateThickness()
             {
-                return new SmallDimensionCheckConstrains(PlateThickness, GetMinimumPlateThickness());
+                return new SmallDimensionCheckConstrains(PlateThickness, GetMinimumPlateThickness(), null);
             }
 
             #region Main Methods
                 private void ReportGeometryChecks()
                 {
-                    m_designer.ReportBegin(EParagraphType.Checks, LanguageStrings.LanguageReport.WebPlate);
+                    m_designer.ReportBegin(EParagraphType.GeometryCheck, LanguageStrings.LanguageReport.WebPlate);
 
                     try
                     {
     
-                        m_designer.ReportCheck(LanguageStrings.LanguageReport.NumberOfBoltRows, CheckNumberOfBoltRows, IntDataType.Unitless);
-                        m_designer.ReportCheck(LanguageStrings.LanguageReport.NumberOfBoltCols, CheckNumberOfBoltColumns, IntDataType.Unitless);
+                        m_designer.ReportCheck(LanguageStrings.LanguageReport.NumberOfBoltRows, CheckNumberOfBoltRows, IntDataType.None);
+                        m_designer.ReportCheck(LanguageStrings.LanguageReport.NumberOfBoltCols, CheckNumberOfBoltColumns, IntDataType.None);
 
 
                         // Spacing is checked only when there is more than one bolt line in that
                         // direction, because a single line has no spacing.
                         if (BoltsRows > 1)
                         {
-                            m_designer.ReportCheck(LanguageStrings.LanguageReport.VerticalBoltSpacing, CheckBoltLongSpacing, DataType.T);
+                            m_designer.ReportCheck(LanguageStrings.LanguageReport.VerticalBoltSpacing, CheckBoltLongSpacing, DataType.Length);
                         }
 
                         if (BoltsColumns > 1)
                         {
-                            m_designer.ReportCheck(LanguageStrings.LanguageReport.TransversalBoltSpacing, CheckBoltTransvSpacing, DataType.T);
+                            m_designer.ReportCheck(LanguageStrings.LanguageReport.TransversalBoltSpacing, CheckBoltTransvSpacing, DataType.Length);
                         }
 
-                        m_designer.ReportCheck(LanguageStrings.LanguageReport.HorizontalEndDistance, CheckLongEndDistance, DataType.T);
-                        m_designer.ReportCheck(LanguageStrings.LanguageReport.VerticalEndDistance, CheckTransvEndDistance, DataType.T);
-                        m_designer.ReportCheck(LanguageStrings.LanguageReport.DistanceFromLastBoltRowToEdgeOfBeam, CheckHalfCrossOverDistance, DataType.T);
-                        m_designer.ReportCheck(LanguageStrings.LanguageReport.PlateHeight, CheckPlateHeight, DataType.T);
-                        m_designer.ReportCheck(LanguageStrings.LanguageReport.FillerPlate, CheckFillerPlateRequirement, DataType.T);
+                        m_designer.ReportCheck(LanguageStrings.LanguageReport.HorizontalEndDistance, CheckLongEndDistance, DataType.Length);
+                        m_designer.ReportCheck(LanguageStrings.LanguageReport.VerticalEndDistance, CheckTransvEndDistance, DataType.Length);
+                        m_designer.ReportCheck(LanguageStrings.LanguageReport.DistanceFromLastBoltRowToEdgeOfBeam, CheckHalfCrossOverDistance, DataType.Length);
+                        m_designer.ReportCheck(LanguageStrings.LanguageReport.PlateHeight, CheckPlateHeight, DataType.Length);
+                        m_designer.ReportCheck(LanguageStrings.LanguageReport.FillerPlate, CheckFillerPlateRequirement, DataType.Length);
                     }
                     finally
                     {
@@ -400,7 +395,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
                     #region Report Capacities
                     try
                     {
-                        m_designer.ReportBegin(EParagraphType.Capacity, LanguageStrings.LanguageReport.WebPlate);
+                        m_designer.ReportBegin(EParagraphType.DesignCapacity, LanguageStrings.LanguageReport.WebPlate);
 
                         // Splice plate capacities are reported only for location 1, so a second
                         // location with the same plate is not reported twice.
@@ -412,7 +407,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
                             // LRFD8 and later codes report shear yielding, rupture and block shear
                             // once, filed as positive. Earlier codes report each check separately
                             // for positive and negative flexure.
-                            if ((int)m_designCode.DesignCode() >= (int)EDesignCodeFactor.AASHTO_LRFD8)
+                            if ((int)m_designCode.DesignCode() >= (int)AASHTODesignCode.AASHTO_10_LRFD_2017_8)
                             { 
                                 CopyAlreadyLoggedLoadIs();
                                 retCap = ReportFactoredShearYieldingOnGrossAreaOfSplicePlateLRFD8();
@@ -483,11 +478,11 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
 
                     try
                     {
-                        m_designer.ReportBegin(EParagraphType.Capacity, LanguageStrings.LanguageReport.WebBolts);
+                        m_designer.ReportBegin(EParagraphType.DesignCapacity, LanguageStrings.LanguageReport.WebBolts);
 
                         // LRFD8 uses a single resultant bearing check in place of the separate
                         // resultant, horizontal, vertical and splice plate bearing reports.
-                        if ((int)m_designCode.DesignCode() >= (int)EDesignCodeFactor.AASHTO_LRFD8)
+                        if ((int)m_designCode.DesignCode() >= (int)AASHTODesignCode.AASHTO_10_LRFD_2017_8)
                         {
                             CopyAlreadyLoggedLoadIs();
                             RCapacity retCap = ReportTotalBoltBearingResistanceLRFD8();
@@ -564,7 +559,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
 
 
 
-                        if ((int)m_designCode.DesignCode() >= (int)EDesignCodeFactor.AASHTO_LRFD8)
+                        if ((int)m_designCode.DesignCode() >= (int)AASHTODesignCode.AASHTO_10_LRFD_2017_8)
                         {
                             CopyAlreadyLoggedLoadIs();
                             RCapacity retCap = ReportSlipResistanceOfBoltLRFD8();
@@ -596,7 +591,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
 
                         // Permanent deflection is a service check that is reported only for codes
                         // before LRFD8, and only at location 1.
-                        if ((int)m_designCode.DesignCode() < (int)EDesignCodeFactor.AASHTO_LRFD8)
+                        if ((int)m_designCode.DesignCode() < (int)AASHTODesignCode.AASHTO_10_LRFD_2017_8)
                         {
                             if (Location == 1)
                             {
@@ -624,7 +619,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
 
                         // Fatigue is reported only for codes before LRFD8. The top side is filed
                         // with positive bending and the bottom side with negative bending.
-                        if ((int)m_designCode.DesignCode() < (int)EDesignCodeFactor.AASHTO_LRFD8)
+                        if ((int)m_designCode.DesignCode() < (int)AASHTODesignCode.AASHTO_10_LRFD_2017_8)
                         {
 
                             CopyAlreadyLoggedLoadIs();

@@ -5,9 +5,7 @@ using SteelFrameConnectionElements.Optimization;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using AASHTOConnectionDesign.AASHTO_10.PlateBolted;
 using AASHTOConnectionDesign.AASHTO_10.Equations;
-using ConnectionDesignFramework.Code;
 using ConnectionDesignFramework.Design;
 using Bentley.SXPlatform.Core;
 using Bentley.Structural.Units;
@@ -309,7 +307,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
             {
                 ReferencesStorage.AddEquation(
                     string.Format("Factored positive LL moment = {1} * {2} * {3} = {0}{4}{0}",
-                    "~*B~", m_loads.Eta(), m_loads.MaxFactorLL(), m_loads.MomentLLPos.FromDataType(DataType.ForceLength).ToSmartString(), m_MomentFactoredLL.FromDataType(DataType.ForceLength).ToSmartString()));
+                    "~*B~", m_loads.Eta(), m_loads.MaxFactorLL(), m_loads.MomentLLPos.FromDataType(DataType.Moment).ToSmartString(), m_MomentFactoredLL.FromDataType(DataType.Moment).ToSmartString()));
                 ReferencesStorage.AddEquation(
                     string.Format("Beam section is {0} under positive live load condition.",
                     isSectionCompositeInfLLCom ? "composite" : "non-composite"));
@@ -390,7 +388,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
             {
                 ReferencesStorage.AddEquation(
                     string.Format("Factored negative LL moment = {1} * {2} * {3} = {0}{4}{0}",
-                    "~*B~", m_loads.Eta(), m_loads.MinFactorLL(), m_loads.MomentLLNeg.FromDataType(DataType.ForceLength).ToSmartString(), m_MomentFactoredLLNeg.FromDataType(DataType.ForceLength).ToSmartString()));
+                    "~*B~", m_loads.Eta(), m_loads.MinFactorLL(), m_loads.MomentLLNeg.FromDataType(DataType.Moment).ToSmartString(), m_MomentFactoredLLNeg.FromDataType(DataType.Moment).ToSmartString()));
                 ReferencesStorage.AddEquation(
                     string.Format("Beam section is {0} under negative live load condition.",
                     isSectionCompositeInLLCom ? "composite" : "non-composite"));
@@ -503,11 +501,11 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
 
             if (ReferencesStorage.Enabled)
             {
-                Quantity s0 = Quantity.FromF_PER_L2(f_Pos, ForceUnit.kip, LengthUnit.inch);
-                Quantity s1 = Quantity.FromF_PER_L2(q, ForceUnit.kip, LengthUnit.inch);
-                Quantity b0 = Quantity.FromF_PER_L2(f_Neg, ForceUnit.kip, LengthUnit.inch);
-                Quantity b1 = Quantity.FromF_PER_L2(twenty, ForceUnit.kip, LengthUnit.inch);
-                Quantity f = Quantity.FromF_PER_L2(total, ForceUnit.kip, LengthUnit.inch);
+                Quantity s0 = Quantity.FromF_PER_L2(f_Pos, ForceUnit.Kip, LengthUnit.Inch);
+                Quantity s1 = Quantity.FromF_PER_L2(q, ForceUnit.Kip, LengthUnit.Inch);
+                Quantity b0 = Quantity.FromF_PER_L2(f_Neg, ForceUnit.Kip, LengthUnit.Inch);
+                Quantity b1 = Quantity.FromF_PER_L2(twenty, ForceUnit.Kip, LengthUnit.Inch);
+                Quantity f = Quantity.FromF_PER_L2(total, ForceUnit.Kip, LengthUnit.Inch);
                 ReferencesStorage.AddEquation("");
                 ReferencesStorage.AddEquation(
                     string.Format("Total fatigue load stress range at the {1} of the web splice = Abs[({2}+{3}) - ({4}+{5})] = {0}{6}{0}",
