@@ -1139,7 +1139,7 @@ namespace AASHTOConnectionDesign.Connections
             MinimumDesginStrength = 75;
             MaxFatigueStressRange = Quantity.ParsePersistenceString("16 kp in-2");
             Setback = Quantity.ParsePersistenceString("0.5 in");
-            GirderAlignment = SpliceGirderAlignment.EdgeAlignment;
+            GirderAlignment = SpliceGirderAlignment.OutsideTopFlange;
             // Sections, materials and bolts default to the database's own defaults, so the
             // constructor needs a database with those entries.
             RightBeamSection = _database.Sections.DefaultI.Name;
@@ -1175,11 +1175,11 @@ namespace AASHTOConnectionDesign.Connections
             TopFlangeOutsidePlateMaterial = _database.Materials.DefaultSteel.Name;
             TopFlangeOutsidePlateThickness = Quantity.ParsePersistenceString("0.75 in");
             TopFlangeOutsidePlateHoleType = HoleTypes.Standard;
-            TopFlangeOutsidePlateSlotDirection = SlotDirection.Horizontal;
+            TopFlangeOutsidePlateSlotDirection = SlotDirection.ParallelToForce;
             TopFlangeInsidePlateMaterial = _database.Materials.DefaultSteel.Name;
             TopFlangeInsidePlateThickness = Quantity.ParsePersistenceString("0.75 in");
             TopFlangeInsidePlateHoleType = HoleTypes.Standard;
-            TopFlangeInsidePlateSlotDirection = SlotDirection.Horizontal;
+            TopFlangeInsidePlateSlotDirection = SlotDirection.ParallelToForce;
             TopFlangeInsidePlateWidth = Quantity.ParsePersistenceString("5.0 in");
             TopFlangeUniformBolts = _database.Bolts.Default.Name;
             TopFlangeUniformBoltNrows = 2;
@@ -1201,11 +1201,11 @@ namespace AASHTOConnectionDesign.Connections
             BottomFlangeOutsidePlateMaterial = _database.Materials.DefaultSteel.Name;
             BottomFlangeOutsidePlateThickness = Quantity.ParsePersistenceString("0.75 in");
             BottomFlangeOutsidePlateHoleType = HoleTypes.Standard;
-            BottomFlangeOutsidePlateSlotDirection = SlotDirection.Horizontal;
+            BottomFlangeOutsidePlateSlotDirection = SlotDirection.ParallelToForce;
             BottomInsideFlangePlateMaterial = _database.Materials.DefaultSteel.Name;
             BottomFlangeInsidePlateThickness = Quantity.ParsePersistenceString("0.75 in");
             BottomFlangeInsidePlateHoleType = HoleTypes.Standard;
-            BottomFlangeInsidePlateSlotDirection = SlotDirection.Horizontal;
+            BottomFlangeInsidePlateSlotDirection = SlotDirection.ParallelToForce;
             BottomFlangeInsidePlateWidth = Quantity.ParsePersistenceString("5.0 in");
             BottomFlangeUniformBolts = _database.Bolts.Default.Name;
             BottomFlangeUniformBoltNrows = 2;
@@ -1226,9 +1226,9 @@ namespace AASHTOConnectionDesign.Connections
             TopFlangeBoltLongitudinalDistanceToMemberEnd = Quantity.ParsePersistenceString("2.0 in");
             BottomFlangeBoltLongitudinalDistanceToMemberEnd = Quantity.ParsePersistenceString("2.0 in");
             BeamTopFlangeBoltHoleType = HoleTypes.Standard;
-            BeamTopFlangeBoltSlotDirection = SlotDirection.Horizontal;
+            BeamTopFlangeBoltSlotDirection = SlotDirection.ParallelToForce;
             BeamBottomFlangeBoltHoleType = HoleTypes.Standard;
-            BeamBottomFlangeBoltSlotDirection = SlotDirection.Horizontal;
+            BeamBottomFlangeBoltSlotDirection = SlotDirection.ParallelToForce;
         }
 
         /// <summary>
@@ -1275,62 +1275,62 @@ namespace AASHTOConnectionDesign.Connections
                 case 43: return false;
                 // Slot direction matters only for slotted holes, so it is active only for SlotBoth
                 // or SlotShort.
-                case 44: return (TopFlangeOutsidePlateHoleType == HoleTypes.SlotBoth || TopFlangeOutsidePlateHoleType == HoleTypes.SlotShort);
+                case 44: return (TopFlangeOutsidePlateHoleType == HoleTypes.LongSlotted || TopFlangeOutsidePlateHoleType == HoleTypes.ShortSlotted);
                 case 45: return HasInteriorPlates;
                 case 46: return HasInteriorPlates;
                 case 47: return false;
                 // Inside plate slot direction needs both interior plates and a slotted hole on
                 // that plate.
-                case 48: return (HasInteriorPlates && (TopFlangeInsidePlateHoleType == HoleTypes.SlotBoth || TopFlangeInsidePlateHoleType == HoleTypes.SlotShort));
+                case 48: return (HasInteriorPlates && (TopFlangeInsidePlateHoleType == HoleTypes.LongSlotted || TopFlangeInsidePlateHoleType == HoleTypes.ShortSlotted));
                 case 49: return HasInteriorPlates;
                 // Uniform bolt data (50 to 57) is active for Uniform or BothUniformAndStaggered;
                 // staggered data (58 to 65) is active for Staggered or BothUniformAndStaggered, so
                 // in the combined case both groups are checked.
-                case 50: return (TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Uniform || TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.BothUniformAndStaggered);
-                case 51: return (TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Uniform || TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.BothUniformAndStaggered);
-                case 52: return (TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Uniform || TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.BothUniformAndStaggered);
-                case 53: return (TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Uniform || TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.BothUniformAndStaggered);
+                case 50: return (TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Uniform || TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Combined);
+                case 51: return (TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Uniform || TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Combined);
+                case 52: return (TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Uniform || TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Combined);
+                case 53: return (TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Uniform || TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Combined);
                 // Transverse spacing needs more than one row; with one row there is no gap to
                 // space.
-                case 54: return ((TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Uniform || TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.BothUniformAndStaggered) && TopFlangeUniformBoltNrows > 1);
-                case 55: return (TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Uniform || TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.BothUniformAndStaggered);
-                case 56: return (TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Uniform || TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.BothUniformAndStaggered);
-                case 57: return (TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Uniform || TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.BothUniformAndStaggered);
-                case 58: return (TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Staggered || TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.BothUniformAndStaggered);
-                case 59: return (TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Staggered || TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.BothUniformAndStaggered);
-                case 60: return (TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Staggered || TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.BothUniformAndStaggered);
-                case 61: return (TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Staggered || TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.BothUniformAndStaggered);
-                case 62: return ((TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Staggered || TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.BothUniformAndStaggered) && TopFlangeStaggeredBoltNrows > 1);
-                case 63: return (TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Staggered || TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.BothUniformAndStaggered);
-                case 64: return (TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Staggered || TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.BothUniformAndStaggered);
-                case 65: return (TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Staggered || TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.BothUniformAndStaggered);
+                case 54: return ((TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Uniform || TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Combined) && TopFlangeUniformBoltNrows > 1);
+                case 55: return (TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Uniform || TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Combined);
+                case 56: return (TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Uniform || TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Combined);
+                case 57: return (TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Uniform || TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Combined);
+                case 58: return (TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Staggered || TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Combined);
+                case 59: return (TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Staggered || TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Combined);
+                case 60: return (TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Staggered || TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Combined);
+                case 61: return (TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Staggered || TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Combined);
+                case 62: return ((TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Staggered || TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Combined) && TopFlangeStaggeredBoltNrows > 1);
+                case 63: return (TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Staggered || TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Combined);
+                case 64: return (TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Staggered || TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Combined);
+                case 65: return (TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Staggered || TopFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Combined);
                 case 68: return false;
-                case 69: return (BottomFlangeOutsidePlateHoleType == HoleTypes.SlotBoth || BottomFlangeOutsidePlateHoleType == HoleTypes.SlotShort);
+                case 69: return (BottomFlangeOutsidePlateHoleType == HoleTypes.LongSlotted || BottomFlangeOutsidePlateHoleType == HoleTypes.ShortSlotted);
                 case 70: return HasInteriorPlates;
                 case 71: return HasInteriorPlates;
                 case 72: return false;
-                case 73: return (HasInteriorPlates && (BottomFlangeInsidePlateHoleType == HoleTypes.SlotBoth || BottomFlangeInsidePlateHoleType == HoleTypes.SlotShort));
+                case 73: return (HasInteriorPlates && (BottomFlangeInsidePlateHoleType == HoleTypes.LongSlotted || BottomFlangeInsidePlateHoleType == HoleTypes.ShortSlotted));
                 case 74: return HasInteriorPlates;
-                case 75: return (BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Uniform || BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.BothUniformAndStaggered);
-                case 76: return (BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Uniform || BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.BothUniformAndStaggered);
-                case 77: return (BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Uniform || BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.BothUniformAndStaggered);
-                case 78: return (BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Uniform || BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.BothUniformAndStaggered);
-                case 79: return ((BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Uniform || BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.BothUniformAndStaggered) && BottomFlangeUniformBoltNrows > 1);
-                case 80: return (BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Uniform || BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.BothUniformAndStaggered);
-                case 81: return (BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Uniform || BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.BothUniformAndStaggered);
-                case 82: return (BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Uniform || BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.BothUniformAndStaggered);
-                case 83: return (BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Staggered || BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.BothUniformAndStaggered);
-                case 84: return (BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Staggered || BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.BothUniformAndStaggered);
-                case 85: return (BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Staggered || BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.BothUniformAndStaggered);
-                case 86: return (BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Staggered || BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.BothUniformAndStaggered);
-                case 87: return ((BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Staggered || BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.BothUniformAndStaggered) && BottomFlangeStaggeredBoltNrows > 1);
-                case 88: return (BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Staggered || BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.BothUniformAndStaggered);
-                case 89: return (BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Staggered || BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.BothUniformAndStaggered);
-                case 90: return (BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Staggered || BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.BothUniformAndStaggered);
+                case 75: return (BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Uniform || BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Combined);
+                case 76: return (BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Uniform || BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Combined);
+                case 77: return (BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Uniform || BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Combined);
+                case 78: return (BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Uniform || BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Combined);
+                case 79: return ((BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Uniform || BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Combined) && BottomFlangeUniformBoltNrows > 1);
+                case 80: return (BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Uniform || BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Combined);
+                case 81: return (BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Uniform || BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Combined);
+                case 82: return (BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Uniform || BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Combined);
+                case 83: return (BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Staggered || BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Combined);
+                case 84: return (BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Staggered || BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Combined);
+                case 85: return (BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Staggered || BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Combined);
+                case 86: return (BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Staggered || BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Combined);
+                case 87: return ((BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Staggered || BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Combined) && BottomFlangeStaggeredBoltNrows > 1);
+                case 88: return (BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Staggered || BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Combined);
+                case 89: return (BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Staggered || BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Combined);
+                case 90: return (BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Staggered || BottomFlangeBoltConfiguration == FlangeSpliceBoltConfiguration.Combined);
                 case 93: return false;
-                case 94: return (BeamTopFlangeBoltHoleType == HoleTypes.SlotBoth || BeamTopFlangeBoltHoleType == HoleTypes.SlotShort);
+                case 94: return (BeamTopFlangeBoltHoleType == HoleTypes.LongSlotted || BeamTopFlangeBoltHoleType == HoleTypes.ShortSlotted);
                 case 95: return false;
-                case 96: return (BeamBottomFlangeBoltHoleType == HoleTypes.SlotBoth || BeamBottomFlangeBoltHoleType == HoleTypes.SlotShort);
+                case 96: return (BeamBottomFlangeBoltHoleType == HoleTypes.LongSlotted || BeamBottomFlangeBoltHoleType == HoleTypes.ShortSlotted);
             }
 
             // IDs not listed here, including 0 to 2, fall back to the base class rule.

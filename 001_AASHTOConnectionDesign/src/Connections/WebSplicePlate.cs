@@ -327,7 +327,7 @@ public class WebSplicePlate : SteelConnection, IWebSplicePlate
         LPlateMaterial = mDatabase.Materials.DefaultSteel.Name;
         SymmetricalConnection = true;
         PlateNp = true;
-        PosC = ConnectionPosition.Center;
+        PosC = ConnectionPosition.CenterLocated;
         DistTopEdge = Quantity.ParsePersistenceString( "4 in" );
         MinTopClearance = Quantity.ParsePersistenceString( "4 in" );
         MinBottomClearance = Quantity.ParsePersistenceString( "4 in" );
@@ -363,9 +363,9 @@ public class WebSplicePlate : SteelConnection, IWebSplicePlate
         LPlateLev = Quantity.ParsePersistenceString( "1.5 in" );
         LPlateLeh = Quantity.ParsePersistenceString( "1.5 in" );
         LMemberPlateBoltsBoltHT = HoleTypes.Standard;
-        LMemberPlateBoltsBoltVertSlot = SlotDirection.Perpendicular;
+        LMemberPlateBoltsBoltVertSlot = SlotDirection.TransverseToForce;
         LPlateBoltsBoltHT = HoleTypes.Standard;
-        LPlateBoltsBoltVertSlot = SlotDirection.Perpendicular;
+        LPlateBoltsBoltVertSlot = SlotDirection.TransverseToForce;
         // Left and right defaults mirror each other, so a fresh connection is symmetrical both in
         // its flag and in its data.
         efL = Quantity.ParsePersistenceString( "1.75 in" );
@@ -382,9 +382,9 @@ public class WebSplicePlate : SteelConnection, IWebSplicePlate
         RPlateLev = Quantity.ParsePersistenceString( "1.5 in" );
         RPlateLeh = Quantity.ParsePersistenceString( "1.5 in" );
         RMemberPlateBoltsBoltHT = HoleTypes.Standard;
-        RMemberPlateBoltsBoltVertSlot = SlotDirection.Perpendicular;
+        RMemberPlateBoltsBoltVertSlot = SlotDirection.TransverseToForce;
         RPlateBoltsBoltHT = HoleTypes.Standard;
-        RPlateBoltsBoltVertSlot = SlotDirection.Perpendicular;
+        RPlateBoltsBoltVertSlot = SlotDirection.TransverseToForce;
         efR = Quantity.ParsePersistenceString( "1.75 in" );
         RPlateB = Quantity.ParsePersistenceString( "4 in" );
         RHybridFactorTopFlange = 1.0;
@@ -991,7 +991,7 @@ public class WebSplicePlate : SteelConnection, IWebSplicePlate
             case 25: return false;
             // The distance from the top edge matters only when the connection is placed at the
             // top.
-            case 26: return PosC == ConnectionPosition.Top;
+            case 26: return PosC == ConnectionPosition.TopLocated;
             // All deck concrete and rebar inputs depend on the composite-section switch.
             case 33: return IsCompositeSection;
             case 34: return IsCompositeSection;
@@ -1150,8 +1150,8 @@ public class WebSplicePlate : SteelConnection, IWebSplicePlate
         joint.RightBeamSection = mDatabase.Sections[RMemberSection];
         // Both sides of a splice are always web-plate connections, and the design always has an
         // opposite connection.
-        joint.LeftBeamConnectionType = ConnectionTypes.WebPlate;
-        joint.RightBeamConnectionType = ConnectionTypes.WebPlate;
+        joint.LeftBeamConnectionType = ConnectionTypes.Bolted;
+        joint.RightBeamConnectionType = ConnectionTypes.Bolted;
 
         if (designParameters != null) designParameters.HasOppositeConnection = true;
 

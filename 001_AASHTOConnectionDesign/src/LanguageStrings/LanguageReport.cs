@@ -55,12 +55,10 @@ namespace AASHTOConnectionDesign.LanguageStrings
             // same DROPDOWN_JOA_00000001 text, so a change to that entry changes all of them.
             switch (p)
             {
-                case ConnectionTypes.BoltedTrials:
+                case ConnectionTypes.Bolted:
                     return AASHTOStrings.DROPDOWN_JOA_00000001;
-                case ConnectionTypes.WeldedTrials:
+                case ConnectionTypes.Welded:
                     return AASHTOStrings.DROPDOWN_JOA_0000000E;
-                case ConnectionTypes.WeldedPlate:
-                    return AASHTOStrings.DROPDOWN_JOA_0000000F;
                 default:
                     return string.Empty;
 
@@ -75,11 +73,11 @@ namespace AASHTOConnectionDesign.LanguageStrings
         {
             switch (p)
             {
-                case ConnectionPosition.Top:
+                case ConnectionPosition.TopLocated:
                     return AASHTOStrings.DROPDOWN_JOA_00000010;
-                case ConnectionPosition.Center:
+                case ConnectionPosition.CenterLocated:
                     return AASHTOStrings.DROPDOWN_JOA_00000011;
-                case ConnectionPosition.Bottom:
+                case ConnectionPosition.BottomLocated:
                     return AASHTOStrings.DROPDOWN_JOA_00000012;
                 default:
                     return string.Empty;
@@ -94,19 +92,17 @@ namespace AASHTOConnectionDesign.LanguageStrings
         {
             switch (p)
             {
-                case HoleTypes.STDD:
+                case HoleTypes.Standard:
                     return AASHTOStrings.DROPDOWN_JOA_0000009C;
 
-                case HoleTypes.OVS:
+                case HoleTypes.Oversized:
                     return AASHTOStrings.DROPDOWN_JOA_0000009D;
 
-                case HoleTypes.OHS:
+                case HoleTypes.ShortSlotted:
                     return AASHTOStrings.DROPDOWN_JOA_0000009E;
 
-                case HoleTypes.SSL:
+                case HoleTypes.LongSlotted:
                     return AASHTOStrings.DROPDOWN_JOA_0000009F;
-                case HoleTypes.LSL:
-                    return AASHTOStrings.DROPDOWN_SER_00000001;
                 default:
                     return string.Empty;
             }
@@ -120,20 +116,8 @@ namespace AASHTOConnectionDesign.LanguageStrings
 
             switch (p)
             {
-                case FilletArrangeType.Continuous:
+                case FilletArrangeType.Full:
                     return AASHTOStrings.DROPDOWN_JOA_00000001;
-                case FilletArrangeType.Intermittent:
-                    return AASHTOStrings.DROPDOWN_JOA_00000013;
-                case FilletArrangeType.Chain:
-                    return AASHTOStrings.DROPDOWN_JOA_00000014;
-                case FilletArrangeType.Staggered:
-                    return AASHTOStrings.DROPDOWN_JOA_00000015;
-                case FilletArrangeType.Stitch:
-                    return AASHTOStrings.DROPDOWN_SER_00000002;
-                case FilletArrangeType.IntermittentUnwelded:
-                    return AASHTOStrings.DROPDOWN_JOA_00000017;
-                case FilletArrangeType.StaggeredUnwelded:
-                    return AASHTOStrings.DROPDOWN_JOA_00000018;
 
                 default:
                     return string.Empty;
@@ -148,12 +132,8 @@ namespace AASHTOConnectionDesign.LanguageStrings
         {
             switch (p)
             {
-                case GirderBeamAlignment.Left:
-                    return AASHTOStrings.DROPDOWN_JOA_00000019;
-                case GirderBeamAlignment.Center:
+                case GirderBeamAlignment.Centered:
                     return AASHTOStrings.DROPDOWN_JOA_00000010;
-                case GirderBeamAlignment.Right:
-                    return AASHTOStrings.DROPDOWN_JOA_0000001A;
 
                 default:
                     return string.Empty;
@@ -164,12 +144,6 @@ namespace AASHTOConnectionDesign.LanguageStrings
         {
             switch (p)
             {
-                case MemberSectionType.RolledI:
-                    return AASHTOStrings.DROPDOWN_JOA_00000023;
-                case MemberSectionType.WideFlangeBeam:
-                    return AASHTOStrings.DROPDOWN_JOA_00000024;
-                case MemberSectionType.BuiltUpI:
-                    return AASHTOStrings.DROPDOWN_JOA_00000025;
                 default:
                     return string.Empty;
             }
@@ -179,12 +153,6 @@ namespace AASHTOConnectionDesign.LanguageStrings
         {
             switch (p)
             {
-                case WeldTypeDraw.Square:
-                    return AASHTOStrings.DROPDOWN_JOA_00000001;
-                case WeldTypeDraw.Bevel:
-                    return AASHTOStrings.DROPDOWN_JOA_00000033;
-                case WeldTypeDraw.Vee:
-                    return AASHTOStrings.DROPDOWN_JOA_00000034;
                 case WeldTypeDraw.Fillet:
                     return AASHTOStrings.DROPDOWN_JOA_00000035;
                 default:
@@ -216,9 +184,9 @@ namespace AASHTOConnectionDesign.LanguageStrings
         {
             switch (p)
             {
-                case SlotDirection.Longitudinal:
+                case SlotDirection.ParallelToForce:
                     return AASHTOStrings.DROPDOWN_JOA_00000089;
-                case SlotDirection.Transverse:
+                case SlotDirection.TransverseToForce:
                     return AASHTOStrings.DROPDOWN_JOA_0000008A;
                 default:
                     return string.Empty;
@@ -267,22 +235,22 @@ namespace AASHTOConnectionDesign.LanguageStrings
         }
         /// <summary>
         /// Left reuses the girder alignment left text, while center uses its own splice entry,
-        /// unlike GirderBeamAlignment.Center.
+        /// unlike GirderBeamAlignment.Centered.
         /// </summary>
         public static string Description(this SpliceGirderAlignment p)
         {
             switch (p)
             {
 
-                case SpliceGirderAlignment.Left:
+                case SpliceGirderAlignment.Centered:
                     return AASHTOStrings.DROPDOWN_JOA_00000019;
-                case SpliceGirderAlignment.Center:
+                case SpliceGirderAlignment.OutsideTopFlange:
                     return AASHTOStrings.DROPDOWN_SCR_00000023;
-                case SpliceGirderAlignment.Web:
+                case SpliceGirderAlignment.InsideTopFlange:
                     return AASHTOStrings.DROPDOWN_SCR_00000024;
-                case SpliceGirderAlignment.Top_Flange:
+                case SpliceGirderAlignment.OutsideBottomFlange:
                     return AASHTOStrings.DROPDOWN_SCR_00000025;
-                case SpliceGirderAlignment.Bottom_Flange:
+                case SpliceGirderAlignment.InsideBottomFlange:
                     return AASHTOStrings.DROPDOWN_SCR_00000026;
                 default:
                     return string.Empty;
@@ -292,11 +260,11 @@ namespace AASHTOConnectionDesign.LanguageStrings
         {
             switch (p)
             {
-                case FlangeSpliceBoltConfiguration.Flange_Width:
+                case FlangeSpliceBoltConfiguration.Uniform:
                     return AASHTOStrings.DROPDOWN_JOA_0000001F;
-                case FlangeSpliceBoltConfiguration.Gage:
+                case FlangeSpliceBoltConfiguration.Staggered:
                     return AASHTOStrings.DROPDOWN_SCR_00000027;
-                case FlangeSpliceBoltConfiguration.Custom:
+                case FlangeSpliceBoltConfiguration.Combined:
                     return AASHTOStrings.DROPDOWN_SCR_00000028;
                 default:
                     return string.Empty;
@@ -310,11 +278,11 @@ namespace AASHTOConnectionDesign.LanguageStrings
         {
             switch (p)
             {
-                case BuiltUpIFlangePosition.Default:
+                case BuiltUpIFlangePosition.None:
                     return AASHTOStrings.DROPDOWN_JOA_00000001;
-                case BuiltUpIFlangePosition.Top:
+                case BuiltUpIFlangePosition.TopFlange:
                     return AASHTOStrings.DROPDOWN_JOA_00000010;
-                case BuiltUpIFlangePosition.Bottom:
+                case BuiltUpIFlangePosition.BottomFlange:
                     return AASHTOStrings.DROPDOWN_JOA_00000012;
 
                 default:

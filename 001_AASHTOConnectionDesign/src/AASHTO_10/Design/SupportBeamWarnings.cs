@@ -57,7 +57,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design
             this.m_loads = loads;
             this.m_designer = designer;
             // With no connector, slot adequacy is judged as for a flange joint.
-            this.m_slotsHoleAdequacy = new SteelFrameConnectionElements.Design.SlotsAdequacyCalculator(this.m_connector == null ? JointType.Flange : this.m_connector.SupportPositionType, slotsHoleAdecuacy);
+            this.m_slotsHoleAdequacy = new SteelFrameConnectionElements.Design.SlotsAdequacyCalculator(this.m_connector == null ? JointType.BeamToColumnFlange : this.m_connector.SupportPositionType, slotsHoleAdecuacy);
         }
 
         /// <summary>

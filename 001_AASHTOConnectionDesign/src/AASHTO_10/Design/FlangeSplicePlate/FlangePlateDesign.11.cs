@@ -472,20 +472,20 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 case FlangeLocation.RightTopFlange:
                     // The flange hole type is read from LeftBeam for both left and right flanges.
                     if (plate == PlateLocation.Flange)
-                        return m_designCode.GetMaxBoltHoleDia(TopBolts.Diameter, LeftBeam.HoleTypeTop == HoleTypes.StandardSize);
+                        return m_designCode.GetMaxBoltHoleDia(TopBolts.Diameter, LeftBeam.HoleTypeTop == HoleTypes.Standard);
                     else if (plate == PlateLocation.Inner)
-                        return m_designCode.GetMaxBoltHoleDia(TopBolts.Diameter, TopPlate.HoleTypeInnerPlate == HoleTypes.StandardSize);
+                        return m_designCode.GetMaxBoltHoleDia(TopBolts.Diameter, TopPlate.HoleTypeInnerPlate == HoleTypes.Standard);
                     else if (plate == PlateLocation.Outer)
-                        return m_designCode.GetMaxBoltHoleDia(TopBolts.Diameter, TopPlate.HoleTypeOuterPlate == HoleTypes.StandardSize);
+                        return m_designCode.GetMaxBoltHoleDia(TopBolts.Diameter, TopPlate.HoleTypeOuterPlate == HoleTypes.Standard);
                     else
                         return 0;
                 default:
                     if (plate == PlateLocation.Flange)
-                        return m_designCode.GetMaxBoltHoleDia(BottomBolts.Diameter, LeftBeam.HoleTypeBottom == HoleTypes.StandardSize);
+                        return m_designCode.GetMaxBoltHoleDia(BottomBolts.Diameter, LeftBeam.HoleTypeBottom == HoleTypes.Standard);
                     else if (plate == PlateLocation.Inner)
-                        return m_designCode.GetMaxBoltHoleDia(BottomBolts.Diameter, BottomPlate.HoleTypeInnerPlate == HoleTypes.StandardSize);
+                        return m_designCode.GetMaxBoltHoleDia(BottomBolts.Diameter, BottomPlate.HoleTypeInnerPlate == HoleTypes.Standard);
                     else if (plate == PlateLocation.Outer)
-                        return m_designCode.GetMaxBoltHoleDia(BottomBolts.Diameter, BottomPlate.HoleTypeOuterPlate == HoleTypes.StandardSize);
+                        return m_designCode.GetMaxBoltHoleDia(BottomBolts.Diameter, BottomPlate.HoleTypeOuterPlate == HoleTypes.Standard);
                     else
                         return 0;
             }

@@ -141,7 +141,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             // The beams share a mid-depth line, so each flange face is offset by half the depth
             // difference. Example: RightBeam.Depth 40 and LeftBeam.Depth 36 give a top outer
             // filler of 20 - 18 = 2. The OS side gets 18 - 20 = -2, which is clamped to 0.
-            if (this.BeamToBeamConnectionPosition == SpliceGirderAlignment.CenteredOnCenterline)
+            if (this.BeamToBeamConnectionPosition == SpliceGirderAlignment.Centered)
             {
                 m_topOuterFillerPlateThickness = RightBeam.Depth / 2d - LeftBeam.Depth / 2d;
                 // Clamping keeps a shallower beam from producing a negative thickness, so the
@@ -179,7 +179,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                     if (m_bottomInnerFillerPlateThicknessOS < 0d) { m_bottomInnerFillerPlateThicknessOS = 0.0; }
                 }
             }
-            else if (this.BeamToBeamConnectionPosition == SpliceGirderAlignment.OutsideFaceTop)
+            else if (this.BeamToBeamConnectionPosition == SpliceGirderAlignment.OutsideTopFlange)
             {
                 m_topOuterFillerPlateThickness = 0.0;
                 m_topOuterFillerPlateThicknessOS = 0.0;
@@ -213,7 +213,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                     if (m_bottomInnerFillerPlateThicknessOS < 0d) { m_bottomInnerFillerPlateThicknessOS = 0.0; }
                 }
             }
-            else if (this.BeamToBeamConnectionPosition == SpliceGirderAlignment.InsideFaceTop)
+            else if (this.BeamToBeamConnectionPosition == SpliceGirderAlignment.InsideTopFlange)
             {
                 m_topInnerFillerPlateThickness = 0.0;
                 m_topInnerFillerPlateThicknessOS = 0.0;
@@ -243,7 +243,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                     if (m_bottomInnerFillerPlateThicknessOS < 0d) { m_bottomInnerFillerPlateThicknessOS = 0.0; }
                 }
             }
-            else if (this.BeamToBeamConnectionPosition == SpliceGirderAlignment.OutsideFaceBottom)
+            else if (this.BeamToBeamConnectionPosition == SpliceGirderAlignment.OutsideBottomFlange)
             {
                 m_topOuterFillerPlateThickness = RightBeam.Depth - LeftBeam.Depth;
                 if (m_topOuterFillerPlateThickness < 0d) { m_topOuterFillerPlateThickness = 0.0; }
@@ -273,7 +273,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                     if (m_bottomInnerFillerPlateThicknessOS < 0d) { m_bottomInnerFillerPlateThicknessOS = 0.0; }
                 }
             }
-            else if (this.BeamToBeamConnectionPosition == SpliceGirderAlignment.InsideFaceBottom)
+            else if (this.BeamToBeamConnectionPosition == SpliceGirderAlignment.InsideBottomFlange)
             {
                 m_topOuterFillerPlateThickness = RightBeam.Depth - RightBeam.bt - (LeftBeam.Depth - LeftBeam.bt);
                 if (m_topOuterFillerPlateThickness < 0d) { m_topOuterFillerPlateThickness = 0.0; }

@@ -2,7 +2,6 @@ using System;
 using CDF = ConnectionDesignFramework;
 using CDFB = ConnectionDesignFramework.Bolt;
 using ConnectionDesignFramework.Design;
-using Status = AASHTOConnectionDesign.AASHTO_10.DesignCode.DesignCodeAASHTO.Status;
 using UNITS = SteelFrameConnectionElements.Utility.MemberSections;
 using MathExtensions;
 using AASHTOConnectionDesign.Loads;

@@ -260,13 +260,13 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
             // Every named connection position uses the spacing that is passed in. Any other
             // position ignores that argument and uses the bolt group's current longitudinal
             // spacing instead.
-            if (m_webPlate.ConnectionPosition == ConnectionPosition.RightSplice)
+            if (m_webPlate.ConnectionPosition == ConnectionPosition.BottomLocated)
                 return EqPlateHeight.Calc(m_webPlate.VerticalEdgeDistance,
                     Rows, spacing);
-            if (m_webPlate.ConnectionPosition == ConnectionPosition.LeftSplice)
+            if (m_webPlate.ConnectionPosition == ConnectionPosition.TopLocated)
                 return EqPlateHeight.Calc(m_webPlate.VerticalEdgeDistance,
                     Rows, spacing);
-            if (m_webPlate.ConnectionPosition == ConnectionPosition.MidSpan)
+            if (m_webPlate.ConnectionPosition == ConnectionPosition.CenterLocated)
                 return EqPlateHeight.Calc(m_webPlate.VerticalEdgeDistance,
                     Rows, spacing);
             return EqPlateHeight.Calc(m_webPlate.VerticalEdgeDistance, Rows,
@@ -279,19 +279,19 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
         /// 
         private double GetAvailableBeamWebHeight()
         {
-            if (m_webPlate.ConnectionPosition == ConnectionPosition.RightSplice)
+            if (m_webPlate.ConnectionPosition == ConnectionPosition.BottomLocated)
                 return EqMaxPlateHeight.Calc(m_member.ClearDepth,
                     m_member.Parameters.MinTopClearance,
                     m_member.Parameters.MinBottomClearance);
             // For a left splice, the top clearance is the larger of the distance to the top girder
             // and the minimum top clearance. Any unlisted position uses the distance to the top
             // girder as both the top and the bottom clearance.
-            if (m_webPlate.ConnectionPosition == ConnectionPosition.LeftSplice)
+            if (m_webPlate.ConnectionPosition == ConnectionPosition.TopLocated)
                 return EqMaxPlateHeight.Calc(m_member.ClearDepth,
                     Math.Max(m_member.DistanceTopGirder,
                         m_member.Parameters.MinTopClearance),
                     m_member.Parameters.MinBottomClearance);
-            if (m_webPlate.ConnectionPosition == ConnectionPosition.MidSpan)
+            if (m_webPlate.ConnectionPosition == ConnectionPosition.CenterLocated)
                 return EqMaxPlateHeight.Calc(m_member.ClearDepth,
                     m_member.Parameters.MinTopClearance,
                     m_member.Parameters.MinBottomClearance);

@@ -43,7 +43,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
         {
             // The hole size follows the member's hole type. Only standard holes are flagged, so
             // every other type goes to the maximum oversize rule in the design code.
-            return m_designCode.GetMaxBoltHoleDia(m_bolts.Diameter, (m_member.HoleType == HoleTypes.StandardSize));
+            return m_designCode.GetMaxBoltHoleDia(m_bolts.Diameter, (m_member.HoleType == HoleTypes.Standard));
         }
 
         Double? GetTotalBoltBearingResistanceLRFD8()
@@ -118,7 +118,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
 
         double GetHoleDiaOnWebPlate()
         {
-            return m_designCode.GetMaxBoltHoleDia(m_bolts.Diameter, (m_webPlate.HoleType == HoleTypes.StandardSize));
+            return m_designCode.GetMaxBoltHoleDia(m_bolts.Diameter, (m_webPlate.HoleType == HoleTypes.Standard));
         }
 
         Double? GetBoltBearingOnSplicePlateCapacity()
@@ -238,13 +238,13 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
                 // All four position cases compute the same plate height. Only the top position
                 // changes the top clearance, which becomes the larger of the distance to the top
                 // girder and the minimum top clearance.
-                if (m_webPlate.ConnectionPosition == ConnectionPosition.Bottom)
+                if (m_webPlate.ConnectionPosition == ConnectionPosition.BottomLocated)
                     return new SmallDimensionCheckConstrains(EqPlateHeight.Calc(m_webPlate.VerticalEdgeDistance, BoltsRows, m_bolts.LongitudinalSpacing), null, EqMaxPlateHeight.Calc(m_member.ClearDepth, m_member.Parameters.MinTopClearance, m_member.Parameters.MinBottomClearance));
 
-                if (m_webPlate.ConnectionPosition == ConnectionPosition.Top)
+                if (m_webPlate.ConnectionPosition == ConnectionPosition.TopLocated)
                     return new SmallDimensionCheckConstrains(EqPlateHeight.Calc(m_webPlate.VerticalEdgeDistance, BoltsRows, m_bolts.LongitudinalSpacing), null, EqMaxPlateHeight.Calc(m_member.ClearDepth, Math.Max(m_member.DistanceTopGirder, m_member.Parameters.MinTopClearance), m_member.Parameters.MinBottomClearance));
 
-                if (m_webPlate.ConnectionPosition == ConnectionPosition.TopAndBottomOfWeb)
+                if (m_webPlate.ConnectionPosition == ConnectionPosition.CenterLocated)
                     return new SmallDimensionCheckConstrains(EqPlateHeight.Calc(m_webPlate.VerticalEdgeDistance, BoltsRows, m_bolts.LongitudinalSpacing), null, EqMaxPlateHeight.Calc(m_member.ClearDepth, m_member.Parameters.MinTopClearance, m_member.Parameters.MinBottomClearance));
 
                 return new SmallDimensionCheckConstrains(EqPlateHeight.Calc(m_webPlate.VerticalEdgeDistance, BoltsRows, m_bolts.LongitudinalSpacing), null, EqMaxPlateHeight.Calc(m_member.ClearDepth, m_member.Parameters.MinTopClearance, m_member.Parameters.MinBottomClearance));

@@ -224,17 +224,17 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
         /// </summary>
         private Double DistanceToTopOfWebSpliceMeasuredFromTOS()
         {
-            if (m_webPlate.ConnectionPosition == ConnectionPosition.Top)
+            if (m_webPlate.ConnectionPosition == ConnectionPosition.TopLocated)
             {
                 return LeftBeam.tf + LeftBeam.DistanceTopGirder;
             }
 
-            if (m_webPlate.ConnectionPosition == ConnectionPosition.Bottom)
+            if (m_webPlate.ConnectionPosition == ConnectionPosition.BottomLocated)
             {
                 return LeftBeam.tf;
             }
 
-            if (m_webPlate.ConnectionPosition == ConnectionPosition.Inside)
+            if (m_webPlate.ConnectionPosition == ConnectionPosition.CenterLocated)
             {
                 // For Inside, the splice ends DistanceTopGirder above the bottom of the clear
                 // depth, so its top edge sits one plate height above that.
@@ -250,17 +250,17 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
         /// </summary>
         private Double DistanceToBottomOfWebSpliceMeasuredFromTOS()
         {
-            if (m_webPlate.ConnectionPosition == ConnectionPosition.Top)
+            if (m_webPlate.ConnectionPosition == ConnectionPosition.TopLocated)
             {
                 return LeftBeam.tf + LeftBeam.DistanceTopGirder + this.SplicePlateHeight();
             }
 
-            if (m_webPlate.ConnectionPosition == ConnectionPosition.Bottom)
+            if (m_webPlate.ConnectionPosition == ConnectionPosition.BottomLocated)
             {
                 return LeftBeam.tf + this.SplicePlateHeight();
             }
 
-            if (m_webPlate.ConnectionPosition == ConnectionPosition.Inside)
+            if (m_webPlate.ConnectionPosition == ConnectionPosition.CenterLocated)
             {
                 return LeftBeam.tf + LeftBeam.ClearDepth - LeftBeam.DistanceTopGirder;
             }
