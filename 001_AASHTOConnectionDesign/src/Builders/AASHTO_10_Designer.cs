@@ -32,8 +32,8 @@ namespace AASHTOConnectionDesign.Builders
                 case 118:
                     if (ConsiderSlipResistance)
                     {
-                        return ((loadType == DesignLoadType.Service)
-                             || (loadType == DesignLoadType.DesignByUltimate))
+                        return ((loadType == DesignLoadType.dltService)
+                             || (loadType == DesignLoadType.dltStrength))
                                && slipLimitState.Equals(SlipResistanceLimitState.Serviceability);
                     }
                     else
@@ -44,17 +44,17 @@ namespace AASHTOConnectionDesign.Builders
                 case 108:
                 // Fatigue checks see fatigue loads and nothing else.
                 case 109:
-                    return (loadType == DesignLoadType.Fatigue);
+                    return (loadType == DesignLoadType.dltFatigue);
                 // final stage loads only
                 case 159:
                     // Only permanent loads whose description contains "FINAL" in any letter case
                     // qualify, so a final-stage load must carry that word. A null description
                     // would throw here.
-                    return (loadType == DesignLoadType.PermanentLoad) && loadDescription.ToUpper().Contains("FINAL");
+                    return (loadType == DesignLoadType.dltConstructionOrShipping) && loadDescription.ToUpper().Contains("FINAL");
             }
             // Checks not listed fall through the switch to this default: permanent and ultimate
             // loads, never service, fatigue or seismic.
-            return (loadType == DesignLoadType.PermanentLoad) || (loadType == DesignLoadType.DesignByUltimate); ;
+            return (loadType == DesignLoadType.dltConstructionOrShipping) || (loadType == DesignLoadType.dltStrength); ;
         }
         /// <summary>
         /// Flange-splice counterpart of the web filter, with the same rules applied to the flange
@@ -73,8 +73,8 @@ namespace AASHTOConnectionDesign.Builders
                 case 103:
                     if (ConsiderSlipResistance)
                     {
-                        return ((loadType == DesignLoadType.Service)
-                             || (loadType == DesignLoadType.DesignByUltimate))
+                        return ((loadType == DesignLoadType.dltService)
+                             || (loadType == DesignLoadType.dltStrength))
                                && slipLimitState.Equals(SlipResistanceLimitState.Serviceability);
                     }
                     else
@@ -86,16 +86,16 @@ namespace AASHTOConnectionDesign.Builders
                 case 105:
                 case 106:
                 case 107:
-                    return (loadType == DesignLoadType.Fatigue);
+                    return (loadType == DesignLoadType.dltFatigue);
                 // final stage loads only
                 case 151:
                 // Final-stage rule as for the web splice: the description must contain "FINAL", in
                 // any letter case.
                 case 156:
-                    return (loadType == DesignLoadType.PermanentLoad) && loadDescription.ToUpper().Contains("FINAL");
+                    return (loadType == DesignLoadType.dltConstructionOrShipping) && loadDescription.ToUpper().Contains("FINAL");
                 // default behavior
                 default:
-                    return (loadType == DesignLoadType.PermanentLoad) || (loadType == DesignLoadType.DesignByUltimate); ;
+                    return (loadType == DesignLoadType.dltConstructionOrShipping) || (loadType == DesignLoadType.dltStrength); ;
             }
         }
         /// <summary>

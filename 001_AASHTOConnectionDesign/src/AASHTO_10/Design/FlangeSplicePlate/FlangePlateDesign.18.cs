@@ -327,7 +327,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                     procedures.AddCapacity(ReportTopInnerSplicePlateBlockShearRuptureAllowableStressPos);
                     procedures.AddCapacity(ReportTopInnerSplicePlateBlockShearRuptureCapacityPos);
                     procedures.AddCapacity(ReportTopInnerSplicePlateBlockShearRuptureAllowableStressNeg);
-                    procedures.AddCapacity(ReportopInnerSplicePlateBlockShearRuptureCapacityNeg);
+                    procedures.AddCapacity(ReportTopInnerSplicePlateBlockShearRuptureCapacityNeg);
 
                     //For Design 1 - Use P/2 to check block shear rupture of the splice plate
                     procedures.AddCapacity(ReportTopOuterSplicePlateBlockShearRuptureAllowableStressPos);

@@ -731,8 +731,8 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
       // is a fatigue case, and the slip limit state is serviceability.
       if (srv.Parameters.ConsiderSlipResistance)
       {
-        if (m_loads.CombinationType == DesignLoadType.FatigueI
-            || m_loads.CombinationType == DesignLoadType.FatigueII)
+        if (m_loads.CombinationType == DesignLoadType.dltFatigue
+            || m_loads.CombinationType == DesignLoadType.dltFatigue)
         {
           if (!LeftBeam.Parameters.SlipLimitState.Equals(SlipResistanceLimitState.Serviceability)) return;
 

@@ -395,7 +395,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                     SaveOnlyCriticalLoadIdAsLoggedToNegative(capacity);
 
                     CopyAlreadyLoggedLoadIs(); // Copy loads already logged
-                    capacity = ReportopInnerSplicePlateBlockShearRuptureCapacityNeg();
+                    capacity = ReportTopInnerSplicePlateBlockShearRuptureCapacityNeg();
                     SaveOnlyCriticalLoadIdAsLoggedToNegative(capacity);
 
                     CopyAlreadyLoggedLoadIs(); // Copy loads already logged
