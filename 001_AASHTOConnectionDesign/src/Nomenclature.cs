@@ -97,6 +97,26 @@ namespace AASHTOConnectionDesign
             XML_f_cf,
             XML_f_n,
             XML_f_s,
+            Hs,
+            Msw,
+            Phiv,
+            Vn,
+            Vu,
+            f_os,
+            f_s,
+            R_filler,
+            gamma_filler,
+            h_plate,
+            L_ev,
+            N_rows,
+            N_columns,
+            s_rows,
+            R_v,
+            R_hb,
+            M_bolts,
+            x_bolt,
+            y_bolt,
+            I_p,
 
             Connection_A_g = A_g,
             B5_F_u = F_u,
@@ -105,6 +125,8 @@ namespace AASHTOConnectionDesign
             B12_f_ncf = f_ncf,
             XML_F_cf = F_cf,
             XML_R_h = R_h,
+            Muw = M_uw,
+            Vcf = V_uw,
         }
 
         private static readonly object[][] s_symbols =
@@ -196,9 +218,29 @@ namespace AASHTOConnectionDesign
             new object[] { ENomenclature.XML_f_cf, "f~*s~cf~*s~", "Maximum flexural stress at the mid-thickness of the controlling flange" },
             new object[] { ENomenclature.XML_f_n, "f~*s~n~*s~", "Flexural stress at the mid-thickness of the noncontrolling flange" },
             new object[] { ENomenclature.XML_f_s, "f~*s~s~*s~", "Factored flange stress" },
+            new object[] { ENomenclature.Hs, "H~*s~s~*s~", "Horizontal force in the web at the service limit state" },
+            new object[] { ENomenclature.Msw, "M~*s~sw~*s~", "Moment in the web at the service limit state" },
+            new object[] { ENomenclature.Phiv, "~symbol~f~symbol~~*s~v~*s~", "Resistance factor for shear" },
+            new object[] { ENomenclature.Vn, "V~*s~n~*s~", "Nominal shear resistance of the girder web" },
+            new object[] { ENomenclature.Vu, "V~*s~u~*s~", "Factored shear at the splice" },
+            new object[] { ENomenclature.f_os, "f~*s~os~*s~", "Service stress at the mid-thickness of the other flange" },
+            new object[] { ENomenclature.f_s, "f~*s~s~*s~", "Service stress at the mid-thickness of the flange with the larger stress" },
+            new object[] { ENomenclature.R_filler, "R", "Reduction factor of the bolt shear resistance for fillers" },
+            new object[] { ENomenclature.gamma_filler, "~symbol~g~symbol~", "Filler area over the smaller of the connected plate and the splice plates" },
+            new object[] { ENomenclature.h_plate, "h~*s~pl~*s~", "Height of the web splice plate" },
+            new object[] { ENomenclature.L_ev, "L~*s~ev~*s~", "Vertical edge distance of the bolts" },
+            new object[] { ENomenclature.N_rows, "N~*s~r~*s~", "Number of bolt rows" },
+            new object[] { ENomenclature.N_columns, "N~*s~c~*s~", "Number of bolt columns" },
+            new object[] { ENomenclature.s_rows, "s", "Spacing of the bolt rows" },
+            new object[] { ENomenclature.R_v, "R~*s~v~*s~", "Vertical force on the extreme bolt" },
+            new object[] { ENomenclature.R_hb, "R~*s~h~*s~", "Horizontal force on the extreme bolt" },
+            new object[] { ENomenclature.M_bolts, "M", "Moment on the bolt group" },
+            new object[] { ENomenclature.x_bolt, "x", "Horizontal distance from the center of the bolt group to the extreme bolt" },
+            new object[] { ENomenclature.y_bolt, "y", "Vertical distance from the center of the bolt group to the extreme bolt" },
+            new object[] { ENomenclature.I_p, "I~*s~p~*s~", "Polar moment of inertia of the bolt group" },
         };
 
-        private static readonly string[] s_display = new string[(int)ENomenclature.XML_f_s + 1];
+        private static readonly string[] s_display = new string[(int)ENomenclature.I_p + 1];
         private static readonly string[] s_description = new string[s_display.Length];
         private static readonly bool[] s_used = new bool[s_display.Length];
 

@@ -1,7 +1,7 @@
 namespace AASHTOConnectionDesign.Builders
 {
-    using AASHTOConnectionDesign.Connections;
-    using AASHTOConnectionDesign.Loads;
+    using global::AASHTOConnectionDesign.Connections;
+    using global::AASHTOConnectionDesign.Loads;
     using Bentley.Structural.Units;
     using ConnectionDesignFramework.Design;
     using ConnectionDesignFramework.Joint;

@@ -115,7 +115,7 @@ namespace AASHTOConnectionDesign.Builders
                 return loads.Description[loadIndex]+" ["+loadTypeDescriptions[loads.LoadType[loadIndex]]+"]";
             });
 
-            AASHTOConnectionDesign.Loads.MemberDesignLoadsShearConnectionsAASHTO designLoads;
+            global::AASHTOConnectionDesign.Loads.MemberDesignLoadsShearConnectionsAASHTO designLoads;
             designLoads = AASHTOLoadConversor.ConvertLoadsLoadsV2M3AxFlange(loadsCursor, loads, joint);
             if(designLoads==null)
             {
@@ -146,7 +146,7 @@ namespace AASHTOConnectionDesign.Builders
                 return loads.Description[loadIndex] + " [" + loadTypeDescriptions[loads.LoadType[loadIndex]] + "]";
             });
 
-            AASHTOConnectionDesign.Loads.MemberDesignLoadsShearConnectionsAASHTO designLoads;
+            global::AASHTOConnectionDesign.Loads.MemberDesignLoadsShearConnectionsAASHTO designLoads;
             designLoads = AASHTOLoadConversor.ConvertLoadsLoadsV2M3AxWeb(loadsCursor, loads,joint);
             if (designLoads == null)
             {

@@ -149,7 +149,7 @@ namespace AASHTOConnectionDesign.Builders
                 m_joint.TopFlangeUniformBoltNcols, m_joint.BottomFlangeUniformBoltNcols);
         }
 
-        public FlangeSplicePlateDesignerBuilder(ConnectionDesignFramework.Joint.BeamFlangeSpliceJoint joint, AASHTOConnectionDesign.Loads.MemberDesignLoadsShearConnectionsAASHTO loads, ConnectionDesigner designer, SteelFrameConnectionOptimizer optimizer, AASHTO_10.DesignCode.DesignCodeAASHTO designCode, int location)
+        public FlangeSplicePlateDesignerBuilder(ConnectionDesignFramework.Joint.BeamFlangeSpliceJoint joint, global::AASHTOConnectionDesign.Loads.MemberDesignLoadsShearConnectionsAASHTO loads, ConnectionDesigner designer, SteelFrameConnectionOptimizer optimizer, AASHTO_10.DesignCode.DesignCodeAASHTO designCode, int location)
         {
             m_joint = joint;
             m_loads = loads;

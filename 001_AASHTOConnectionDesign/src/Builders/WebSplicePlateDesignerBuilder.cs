@@ -77,7 +77,7 @@ namespace AASHTOConnectionDesign.Builders
 
         public WebSplicePlateDesignerBuilder(
             ConnectionDesignFramework.Joint.BSShearPlateJoint joint,
-            AASHTOConnectionDesign.Loads.MemberDesignLoadsShearConnectionsAASHTO designLoads,
+            global::AASHTOConnectionDesign.Loads.MemberDesignLoadsShearConnectionsAASHTO designLoads,
             ConnectionDesigner designer,
             SteelFrameConnectionOptimizer optimizer,
             AASHTO_10.DesignCode.DesignCodeAASHTO designCode,

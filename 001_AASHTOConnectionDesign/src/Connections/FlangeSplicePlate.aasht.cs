@@ -482,14 +482,14 @@ namespace AASHTOConnectionDesign.Connections
                     // and negatives.
                     if (!(MinimumDesginStrength > 0))
                     {
-                        return VARIABLE_MUST_BIGGER_THAN_0;
+                        return LanguageStrings.ConnectionErrors.MustBeGreaterThanZero;
                     }
                     break;
                 case 7:
                     var _MaxFatigueStressRange = MaxFatigueStressRange;
                     if (!(_MaxFatigueStressRange.ToDouble() > 0))
                     {
-                        return VARIABLE_MUST_BIGGER_THAN_0;
+                        return LanguageStrings.ConnectionErrors.MustBeGreaterThanZero;
                     }
                     break;
                 case 9:
@@ -497,170 +497,170 @@ namespace AASHTOConnectionDesign.Connections
                     // Setback may be zero; only a negative value or NaN is rejected.
                     if (!(_Setback.ToDouble() >= 0))
                     {
-                        return VARIABLE_MUST_BIGGER_THAN_OR_EQUAL_TO_0;
+                        return LanguageStrings.ConnectionErrors.MustBeGreaterThanOrEqualToZero;
                     }
                     break;
                 case 11:
                     if (string.IsNullOrWhiteSpace(RightBeamSection))
                     {
-                        return NOT_ASSIGNED;
+                        return LanguageStrings.ConnectionErrors.ObjectMustBeAssigned;
                     }
                     if (_database.Sections[RightBeamSection] == null)
                     {
-                        return CONNECTION_DESIGN_LIBRARY_INVALID;
+                        return LanguageStrings.ConnectionErrors.ObjectDoesNotExist;
                     }
                     // The section must exist in the library and be rolled, plate girder or
                     // built-up; the checks run in that order, so the first failure decides the
                     // error.
-                    if (!MatchesShape(RightBeamSection, SectionShapes.RolledSections, SectionShapes.PlateGirderSections, SectionShapes.BuiltUpSections))
+                    if (!MatchesShape(RightBeamSection, SectionShapes.I, SectionShapes.I, SectionShapes.I))
                     {
-                        return BEAM_HAS_INVALID_SHAPE;
+                        return LanguageStrings.ConnectionErrors.MustBeISection;
                     }
                     break;
                 case 12:
                     if (string.IsNullOrWhiteSpace(RightBeamMaterial))
                     {
-                        return NOT_ASSIGNED;
+                        return LanguageStrings.ConnectionErrors.ObjectMustBeAssigned;
                     }
                     if (_database.Materials[RightBeamMaterial] == null)
                     {
-                        return CONNECTION_DESIGN_LIBRARY_INVALID;
+                        return LanguageStrings.ConnectionErrors.ObjectDoesNotExist;
                     }
                     if (!ValidMaterial(RightBeamMaterial))
                     {
-                        return BEAM_HAS_INVALID_MATERIAL;
+                        return LanguageStrings.ConnectionErrors.MustBeValidMaterial;
                     }
                     break;
                 case 13:
                     if (string.IsNullOrWhiteSpace(RightBeamTopFlangeMaterial))
                     {
-                        return NOT_ASSIGNED;
+                        return LanguageStrings.ConnectionErrors.ObjectMustBeAssigned;
                     }
                     if (_database.Materials[RightBeamTopFlangeMaterial] == null)
                     {
-                        return CONNECTION_DESIGN_LIBRARY_INVALID;
+                        return LanguageStrings.ConnectionErrors.ObjectDoesNotExist;
                     }
                     if (!ValidMaterial(RightBeamTopFlangeMaterial))
                     {
-                        return BEAM_HAS_INVALID_MATERIAL;
+                        return LanguageStrings.ConnectionErrors.MustBeValidMaterial;
                     }
                     break;
                 case 14:
                     if (string.IsNullOrWhiteSpace(RightBeamBottomFlangeMaterial))
                     {
-                        return NOT_ASSIGNED;
+                        return LanguageStrings.ConnectionErrors.ObjectMustBeAssigned;
                     }
                     if (_database.Materials[RightBeamBottomFlangeMaterial] == null)
                     {
-                        return CONNECTION_DESIGN_LIBRARY_INVALID;
+                        return LanguageStrings.ConnectionErrors.ObjectDoesNotExist;
                     }
                     if (!ValidMaterial(RightBeamBottomFlangeMaterial))
                     {
-                        return BEAM_HAS_INVALID_MATERIAL;
+                        return LanguageStrings.ConnectionErrors.MustBeValidMaterial;
                     }
                     break;
                 case 15:
                     if (string.IsNullOrWhiteSpace(RightBeamWebMaterial))
                     {
-                        return NOT_ASSIGNED;
+                        return LanguageStrings.ConnectionErrors.ObjectMustBeAssigned;
                     }
                     if (_database.Materials[RightBeamWebMaterial] == null)
                     {
-                        return CONNECTION_DESIGN_LIBRARY_INVALID;
+                        return LanguageStrings.ConnectionErrors.ObjectDoesNotExist;
                     }
                     if (!ValidMaterial(RightBeamWebMaterial))
                     {
-                        return BEAM_HAS_INVALID_MATERIAL;
+                        return LanguageStrings.ConnectionErrors.MustBeValidMaterial;
                     }
                     break;
                 case 16:
                     if (string.IsNullOrWhiteSpace(LeftBeamSection))
                     {
-                        return NOT_ASSIGNED;
+                        return LanguageStrings.ConnectionErrors.ObjectMustBeAssigned;
                     }
                     if (_database.Sections[LeftBeamSection] == null)
                     {
-                        return CONNECTION_DESIGN_LIBRARY_INVALID;
+                        return LanguageStrings.ConnectionErrors.ObjectDoesNotExist;
                     }
-                    if (!MatchesShape(LeftBeamSection, SectionShapes.RolledSections, SectionShapes.PlateGirderSections, SectionShapes.BuiltUpSections))
+                    if (!MatchesShape(LeftBeamSection, SectionShapes.I, SectionShapes.I, SectionShapes.I))
                     {
-                        return BEAM_HAS_INVALID_SHAPE;
+                        return LanguageStrings.ConnectionErrors.MustBeISection;
                     }
                     break;
                 case 17:
                     if (string.IsNullOrWhiteSpace(LeftBeamMaterial))
                     {
-                        return NOT_ASSIGNED;
+                        return LanguageStrings.ConnectionErrors.ObjectMustBeAssigned;
                     }
                     if (_database.Materials[LeftBeamMaterial] == null)
                     {
-                        return CONNECTION_DESIGN_LIBRARY_INVALID;
+                        return LanguageStrings.ConnectionErrors.ObjectDoesNotExist;
                     }
                     if (!ValidMaterial(LeftBeamMaterial))
                     {
-                        return BEAM_HAS_INVALID_MATERIAL;
+                        return LanguageStrings.ConnectionErrors.MustBeValidMaterial;
                     }
                     break;
                 case 18:
                     if (string.IsNullOrWhiteSpace(LeftBeamTopFlangeMaterial))
                     {
-                        return NOT_ASSIGNED;
+                        return LanguageStrings.ConnectionErrors.ObjectMustBeAssigned;
                     }
                     if (_database.Materials[LeftBeamTopFlangeMaterial] == null)
                     {
-                        return CONNECTION_DESIGN_LIBRARY_INVALID;
+                        return LanguageStrings.ConnectionErrors.ObjectDoesNotExist;
                     }
                     if (!ValidMaterial(LeftBeamTopFlangeMaterial))
                     {
-                        return BEAM_HAS_INVALID_MATERIAL;
+                        return LanguageStrings.ConnectionErrors.MustBeValidMaterial;
                     }
                     break;
                 case 19:
                     if (string.IsNullOrWhiteSpace(LeftBeamBottomFlangeMaterial))
                     {
-                        return NOT_ASSIGNED;
+                        return LanguageStrings.ConnectionErrors.ObjectMustBeAssigned;
                     }
                     if (_database.Materials[LeftBeamBottomFlangeMaterial] == null)
                     {
-                        return CONNECTION_DESIGN_LIBRARY_INVALID;
+                        return LanguageStrings.ConnectionErrors.ObjectDoesNotExist;
                     }
                     if (!ValidMaterial(LeftBeamBottomFlangeMaterial))
                     {
-                        return BEAM_HAS_INVALID_MATERIAL;
+                        return LanguageStrings.ConnectionErrors.MustBeValidMaterial;
                     }
                     break;
                 case 20:
                     if (string.IsNullOrWhiteSpace(LeftBeamWebMaterial))
                     {
-                        return NOT_ASSIGNED;
+                        return LanguageStrings.ConnectionErrors.ObjectMustBeAssigned;
                     }
                     if (_database.Materials[LeftBeamWebMaterial] == null)
                     {
-                        return CONNECTION_DESIGN_LIBRARY_INVALID;
+                        return LanguageStrings.ConnectionErrors.ObjectDoesNotExist;
                     }
                     if (!ValidMaterial(LeftBeamWebMaterial))
                     {
-                        return BEAM_HAS_INVALID_MATERIAL;
+                        return LanguageStrings.ConnectionErrors.MustBeValidMaterial;
                     }
                     break;
                 case 22:
                     if (!(HoleReductionFactor > 0))
                     {
-                        return VARIABLE_MUST_BIGGER_THAN_0;
+                        return LanguageStrings.ConnectionErrors.MustBeGreaterThanZero;
                     }
                     break;
                 case 26:
                     var _DeckConcreteWidth = DeckConcreteWidth;
                     if (!(_DeckConcreteWidth.ToDouble() > 0))
                     {
-                        return VARIABLE_MUST_BIGGER_THAN_0;
+                        return LanguageStrings.ConnectionErrors.MustBeGreaterThanZero;
                     }
                     break;
                 case 27:
                     var _DeckConcreteThickness = DeckConcreteThickness;
                     if (!(_DeckConcreteThickness.ToDouble() > 0))
                     {
-                        return VARIABLE_MUST_BIGGER_THAN_0;
+                        return LanguageStrings.ConnectionErrors.MustBeGreaterThanZero;
                     }
                     break;
                 case 28:
@@ -668,150 +668,150 @@ namespace AASHTOConnectionDesign.Connections
                     // Haunch thickness may be zero, matching its default of 0 in.
                     if (!(_HaunchThickness.ToDouble() >= 0))
                     {
-                        return VARIABLE_MUST_BIGGER_THAN_OR_EQUAL_TO_0;
+                        return LanguageStrings.ConnectionErrors.MustBeGreaterThanOrEqualToZero;
                     }
                     break;
                 case 29:
                     if (string.IsNullOrWhiteSpace(DeckConcreteMaterial))
                     {
-                        return NOT_ASSIGNED;
+                        return LanguageStrings.ConnectionErrors.ObjectMustBeAssigned;
                     }
                     if (_database.Materials[DeckConcreteMaterial] == null)
                     {
-                        return CONNECTION_DESIGN_LIBRARY_INVALID;
+                        return LanguageStrings.ConnectionErrors.ObjectDoesNotExist;
                     }
                     if (!ValidMaterial(DeckConcreteMaterial))
                     {
-                        return BEAM_HAS_INVALID_MATERIAL;
+                        return LanguageStrings.ConnectionErrors.MustBeValidMaterial;
                     }
                     break;
                 case 31:
                     // Data ID 31 is the rebar area, yet this checks the rebar material name.
                     if (!ValidMaterial(DeckRebarMaterial))
                     {
-                        return BEAM_HAS_INVALID_MATERIAL;
+                        return LanguageStrings.ConnectionErrors.MustBeValidMaterial;
                     }
                     break;
                 case 32:
                     if (string.IsNullOrWhiteSpace(DeckRebarMaterial))
                     {
-                        return NOT_ASSIGNED;
+                        return LanguageStrings.ConnectionErrors.ObjectMustBeAssigned;
                     }
                     if (_database.Materials[DeckRebarMaterial] == null)
                     {
-                        return CONNECTION_DESIGN_LIBRARY_INVALID;
+                        return LanguageStrings.ConnectionErrors.ObjectDoesNotExist;
                     }
                     if (!ValidMaterial(DeckRebarMaterial))
                     {
-                        return BEAM_HAS_INVALID_MATERIAL;
+                        return LanguageStrings.ConnectionErrors.MustBeValidMaterial;
                     }
                     break;
                 case 35:
                     if (!(LHybridFactorTopFlange > 0))
                     {
-                        return VARIABLE_MUST_BIGGER_THAN_0;
+                        return LanguageStrings.ConnectionErrors.MustBeGreaterThanZero;
                     }
                     break;
                 case 36:
                     if (!(LHybridFactorBottomFlange > 0))
                     {
-                        return VARIABLE_MUST_BIGGER_THAN_0;
+                        return LanguageStrings.ConnectionErrors.MustBeGreaterThanZero;
                     }
                     break;
                 case 37:
                     var _LNominalShearResistance = LNominalShearResistance;
                     if (!(_LNominalShearResistance.ToDouble() > 0))
                     {
-                        return VARIABLE_MUST_BIGGER_THAN_0;
+                        return LanguageStrings.ConnectionErrors.MustBeGreaterThanZero;
                     }
                     break;
                 case 38:
                     if (!(RHybridFactorTopFlange > 0))
                     {
-                        return VARIABLE_MUST_BIGGER_THAN_0;
+                        return LanguageStrings.ConnectionErrors.MustBeGreaterThanZero;
                     }
                     break;
                 case 39:
                     if (!(RHybridFactorBottomFlange > 0))
                     {
-                        return VARIABLE_MUST_BIGGER_THAN_0;
+                        return LanguageStrings.ConnectionErrors.MustBeGreaterThanZero;
                     }
                     break;
                 case 40:
                     var _RNominalShearResistance = RNominalShearResistance;
                     if (!(_RNominalShearResistance.ToDouble() > 0))
                     {
-                        return VARIABLE_MUST_BIGGER_THAN_0;
+                        return LanguageStrings.ConnectionErrors.MustBeGreaterThanZero;
                     }
                     break;
                 case 41:
                     if (string.IsNullOrWhiteSpace(TopFlangeOutsidePlateMaterial))
                     {
-                        return NOT_ASSIGNED;
+                        return LanguageStrings.ConnectionErrors.ObjectMustBeAssigned;
                     }
                     if (_database.Materials[TopFlangeOutsidePlateMaterial] == null)
                     {
-                        return CONNECTION_DESIGN_LIBRARY_INVALID;
+                        return LanguageStrings.ConnectionErrors.ObjectDoesNotExist;
                     }
                     if (!ValidMaterial(TopFlangeOutsidePlateMaterial))
                     {
-                        return BEAM_HAS_INVALID_MATERIAL;
+                        return LanguageStrings.ConnectionErrors.MustBeValidMaterial;
                     }
                     break;
                 case 42:
                     var _TopFlangeOutsidePlateThickness = TopFlangeOutsidePlateThickness;
                     if (!(_TopFlangeOutsidePlateThickness.ToDouble() > 0))
                     {
-                        return VARIABLE_MUST_BIGGER_THAN_0;
+                        return LanguageStrings.ConnectionErrors.MustBeGreaterThanZero;
                     }
                     break;
                 case 45:
                     if (string.IsNullOrWhiteSpace(TopFlangeInsidePlateMaterial))
                     {
-                        return NOT_ASSIGNED;
+                        return LanguageStrings.ConnectionErrors.ObjectMustBeAssigned;
                     }
                     if (_database.Materials[TopFlangeInsidePlateMaterial] == null)
                     {
-                        return CONNECTION_DESIGN_LIBRARY_INVALID;
+                        return LanguageStrings.ConnectionErrors.ObjectDoesNotExist;
                     }
                     if (!ValidMaterial(TopFlangeInsidePlateMaterial))
                     {
-                        return BEAM_HAS_INVALID_MATERIAL;
+                        return LanguageStrings.ConnectionErrors.MustBeValidMaterial;
                     }
                     break;
                 case 46:
                     var _TopFlangeInsidePlateThickness = TopFlangeInsidePlateThickness;
                     if (!(_TopFlangeInsidePlateThickness.ToDouble() > 0))
                     {
-                        return VARIABLE_MUST_BIGGER_THAN_0;
+                        return LanguageStrings.ConnectionErrors.MustBeGreaterThanZero;
                     }
                     break;
                 case 49:
                     var _TopFlangeInsidePlateWidth = TopFlangeInsidePlateWidth;
                     if (!(_TopFlangeInsidePlateWidth.ToDouble() > 0))
                     {
-                        return VARIABLE_MUST_BIGGER_THAN_0;
+                        return LanguageStrings.ConnectionErrors.MustBeGreaterThanZero;
                     }
                     break;
                 case 50:
                     if (string.IsNullOrWhiteSpace(TopFlangeUniformBolts))
                     {
-                        return NOT_ASSIGNED;
+                        return LanguageStrings.ConnectionErrors.ObjectMustBeAssigned;
                     }
                     if (_database.Bolts[TopFlangeUniformBolts] == null)
                     {
-                        return CONNECTION_DESIGN_LIBRARY_INVALID;
+                        return LanguageStrings.ConnectionErrors.ObjectDoesNotExist;
                     }
                     if (!ValidBolt(TopFlangeUniformBolts))
                     {
-                        return STEEL_MATERIAL_NOT_ALLOWED_BY_CODE;
+                        return LanguageStrings.ConnectionErrors.MustBeValidBolt;
                     }
                     break;
                 case 51:
                     // Uniform layouts need an even row count; the default is 2 rows by 2 columns.
                     if (!EvenNumberOfBolts(TopFlangeUniformBoltNrows))
                     {
-                        return N_ROWS_IS_NOT_EVEN;
+                        return LanguageStrings.ConnectionErrors.MustBeEvenNumberOfRows;
                     }
                     break;
                 case 52:
@@ -819,56 +819,56 @@ namespace AASHTOConnectionDesign.Connections
                     // fails.
                     if (TopFlangeUniformBoltNcols <= 1)
                     {
-                        return NUMBER_OF_TRANSVERSAL_BOLTS_MUST_BE_GREATHER_THAN_ONE;
+                        return LanguageStrings.ConnectionErrors.MustBeGreaterThanOrEqualToInt2;
                     }
                     break;
                 case 53:
                     var _TopFlangeUniformBoltsLongitudinalSpacing = TopFlangeUniformBoltsLongitudinalSpacing;
                     if (!(_TopFlangeUniformBoltsLongitudinalSpacing.ToDouble() > 0))
                     {
-                        return VARIABLE_MUST_BIGGER_THAN_0;
+                        return LanguageStrings.ConnectionErrors.MustBeGreaterThanZero;
                     }
                     break;
                 case 54:
                     var _TopFlangeUniformBoltsTransversalSpacing = TopFlangeUniformBoltsTransversalSpacing;
                     if (!(_TopFlangeUniformBoltsTransversalSpacing.ToDouble() > 0))
                     {
-                        return VARIABLE_MUST_BIGGER_THAN_0;
+                        return LanguageStrings.ConnectionErrors.MustBeGreaterThanZero;
                     }
                     break;
                 case 55:
                     var _TopFlangeUniformBoltsLongitudinalEdgeDistance = TopFlangeUniformBoltsLongitudinalEdgeDistance;
                     if (!(_TopFlangeUniformBoltsLongitudinalEdgeDistance.ToDouble() > 0))
                     {
-                        return VARIABLE_MUST_BIGGER_THAN_0;
+                        return LanguageStrings.ConnectionErrors.MustBeGreaterThanZero;
                     }
                     break;
                 case 56:
                     var _TopFlangeUniformBoltsTransversalEdgeDistance = TopFlangeUniformBoltsTransversalEdgeDistance;
                     if (!(_TopFlangeUniformBoltsTransversalEdgeDistance.ToDouble() > 0))
                     {
-                        return VARIABLE_MUST_BIGGER_THAN_0;
+                        return LanguageStrings.ConnectionErrors.MustBeGreaterThanZero;
                     }
                     break;
                 case 57:
                     var _TopFlangeUniformBoltsTransverseCrossoverDistance = TopFlangeUniformBoltsTransverseCrossoverDistance;
                     if (!(_TopFlangeUniformBoltsTransverseCrossoverDistance.ToDouble() > 0))
                     {
-                        return VARIABLE_MUST_BIGGER_THAN_0;
+                        return LanguageStrings.ConnectionErrors.MustBeGreaterThanZero;
                     }
                     break;
                 case 58:
                     if (string.IsNullOrWhiteSpace(TopFlangeStaggeredBolts))
                     {
-                        return NOT_ASSIGNED;
+                        return LanguageStrings.ConnectionErrors.ObjectMustBeAssigned;
                     }
                     if (_database.Bolts[TopFlangeStaggeredBolts] == null)
                     {
-                        return CONNECTION_DESIGN_LIBRARY_INVALID;
+                        return LanguageStrings.ConnectionErrors.ObjectDoesNotExist;
                     }
                     if (!ValidBolt(TopFlangeStaggeredBolts))
                     {
-                        return STEEL_MATERIAL_NOT_ALLOWED_BY_CODE;
+                        return LanguageStrings.ConnectionErrors.MustBeValidBolt;
                     }
                     break;
                 case 59:
@@ -876,233 +876,233 @@ namespace AASHTOConnectionDesign.Connections
                     // value is 4, which is also the default.
                     if (!EvenNumberOfBolts(TopFlangeStaggeredBoltNrows) || TopFlangeStaggeredBoltNrows <= 2)
                     {
-                        return N_ROWS_IS_NOT_EVEN_OR_IS_LOWER_THAN_2;
+                        return LanguageStrings.ConnectionErrors.MustBeEvenNumberOfRowsAndGreatherThanTwo;
                     }
                     break;
                 case 60:
                     if (TopFlangeStaggeredBoltNcols <= 1)
                     {
-                        return NUMBER_OF_TRANSVERSAL_BOLTS_MUST_BE_GREATHER_THAN_ONE;
+                        return LanguageStrings.ConnectionErrors.MustBeGreaterThanOrEqualToInt2;
                     }
                     break;
                 case 61:
                     var _TopFlangeStaggeredBoltsLongitudinalSpacing = TopFlangeStaggeredBoltsLongitudinalSpacing;
                     if (!(_TopFlangeStaggeredBoltsLongitudinalSpacing.ToDouble() > 0))
                     {
-                        return VARIABLE_MUST_BIGGER_THAN_0;
+                        return LanguageStrings.ConnectionErrors.MustBeGreaterThanZero;
                     }
                     break;
                 case 62:
                     var _TopFlangeStaggeredBoltsTransversalSpacing = TopFlangeStaggeredBoltsTransversalSpacing;
                     if (!(_TopFlangeStaggeredBoltsTransversalSpacing.ToDouble() > 0))
                     {
-                        return VARIABLE_MUST_BIGGER_THAN_0;
+                        return LanguageStrings.ConnectionErrors.MustBeGreaterThanZero;
                     }
                     break;
                 case 63:
                     var _TopFlangeStaggeredBoltsLongitudinalEdgeDistance = TopFlangeStaggeredBoltsLongitudinalEdgeDistance;
                     if (!(_TopFlangeStaggeredBoltsLongitudinalEdgeDistance.ToDouble() > 0))
                     {
-                        return VARIABLE_MUST_BIGGER_THAN_0;
+                        return LanguageStrings.ConnectionErrors.MustBeGreaterThanZero;
                     }
                     break;
                 case 64:
                     var _TopFlangeStaggeredBoltsTransversalEdgeDistance = TopFlangeStaggeredBoltsTransversalEdgeDistance;
                     if (!(_TopFlangeStaggeredBoltsTransversalEdgeDistance.ToDouble() > 0))
                     {
-                        return VARIABLE_MUST_BIGGER_THAN_0;
+                        return LanguageStrings.ConnectionErrors.MustBeGreaterThanZero;
                     }
                     break;
                 case 65:
                     var _TopFlangeStaggeredBoltsTransverseCrossoverDistance = TopFlangeStaggeredBoltsTransverseCrossoverDistance;
                     if (!(_TopFlangeStaggeredBoltsTransverseCrossoverDistance.ToDouble() > 0))
                     {
-                        return VARIABLE_MUST_BIGGER_THAN_0;
+                        return LanguageStrings.ConnectionErrors.MustBeGreaterThanZero;
                     }
                     break;
                 case 66:
                     if (string.IsNullOrWhiteSpace(BottomFlangeOutsidePlateMaterial))
                     {
-                        return NOT_ASSIGNED;
+                        return LanguageStrings.ConnectionErrors.ObjectMustBeAssigned;
                     }
                     if (_database.Materials[BottomFlangeOutsidePlateMaterial] == null)
                     {
-                        return CONNECTION_DESIGN_LIBRARY_INVALID;
+                        return LanguageStrings.ConnectionErrors.ObjectDoesNotExist;
                     }
                     if (!ValidMaterial(BottomFlangeOutsidePlateMaterial))
                     {
-                        return BEAM_HAS_INVALID_MATERIAL;
+                        return LanguageStrings.ConnectionErrors.MustBeValidMaterial;
                     }
                     break;
                 case 67:
                     var _BottomFlangeOutsidePlateThickness = BottomFlangeOutsidePlateThickness;
                     if (!(_BottomFlangeOutsidePlateThickness.ToDouble() > 0))
                     {
-                        return VARIABLE_MUST_BIGGER_THAN_0;
+                        return LanguageStrings.ConnectionErrors.MustBeGreaterThanZero;
                     }
                     break;
                 case 70:
                     if (string.IsNullOrWhiteSpace(BottomInsideFlangePlateMaterial))
                     {
-                        return NOT_ASSIGNED;
+                        return LanguageStrings.ConnectionErrors.ObjectMustBeAssigned;
                     }
                     if (_database.Materials[BottomInsideFlangePlateMaterial] == null)
                     {
-                        return CONNECTION_DESIGN_LIBRARY_INVALID;
+                        return LanguageStrings.ConnectionErrors.ObjectDoesNotExist;
                     }
                     if (!ValidMaterial(BottomInsideFlangePlateMaterial))
                     {
-                        return BEAM_HAS_INVALID_MATERIAL;
+                        return LanguageStrings.ConnectionErrors.MustBeValidMaterial;
                     }
                     break;
                 case 71:
                     var _BottomFlangeInsidePlateThickness = BottomFlangeInsidePlateThickness;
                     if (!(_BottomFlangeInsidePlateThickness.ToDouble() > 0))
                     {
-                        return VARIABLE_MUST_BIGGER_THAN_0;
+                        return LanguageStrings.ConnectionErrors.MustBeGreaterThanZero;
                     }
                     break;
                 case 74:
                     var _BottomFlangeInsidePlateWidth = BottomFlangeInsidePlateWidth;
                     if (!(_BottomFlangeInsidePlateWidth.ToDouble() > 0))
                     {
-                        return VARIABLE_MUST_BIGGER_THAN_0;
+                        return LanguageStrings.ConnectionErrors.MustBeGreaterThanZero;
                     }
                     break;
                 case 75:
                     if (string.IsNullOrWhiteSpace(BottomFlangeUniformBolts))
                     {
-                        return NOT_ASSIGNED;
+                        return LanguageStrings.ConnectionErrors.ObjectMustBeAssigned;
                     }
                     if (_database.Bolts[BottomFlangeUniformBolts] == null)
                     {
-                        return CONNECTION_DESIGN_LIBRARY_INVALID;
+                        return LanguageStrings.ConnectionErrors.ObjectDoesNotExist;
                     }
                     if (!ValidBolt(BottomFlangeUniformBolts))
                     {
-                        return STEEL_MATERIAL_NOT_ALLOWED_BY_CODE;
+                        return LanguageStrings.ConnectionErrors.MustBeValidBolt;
                     }
                     break;
                 case 76:
                     if (!EvenNumberOfBolts(BottomFlangeUniformBoltNrows))
                     {
-                        return N_ROWS_IS_NOT_EVEN;
+                        return LanguageStrings.ConnectionErrors.MustBeEvenNumberOfRows;
                     }
                     break;
                 case 77:
                     if (BottomFlangeUniformBoltNcols <= 1)
                     {
-                        return NUMBER_OF_TRANSVERSAL_BOLTS_MUST_BE_GREATHER_THAN_ONE;
+                        return LanguageStrings.ConnectionErrors.MustBeGreaterThanOrEqualToInt2;
                     }
                     break;
                 case 78:
                     var _BottomFlangeUniformBoltsLongitudinalSpacing = BottomFlangeUniformBoltsLongitudinalSpacing;
                     if (!(_BottomFlangeUniformBoltsLongitudinalSpacing.ToDouble() > 0))
                     {
-                        return VARIABLE_MUST_BIGGER_THAN_0;
+                        return LanguageStrings.ConnectionErrors.MustBeGreaterThanZero;
                     }
                     break;
                 case 79:
                     var _BottomFlangeUniformBoltsTransversalSpacing = BottomFlangeUniformBoltsTransversalSpacing;
                     if (!(_BottomFlangeUniformBoltsTransversalSpacing.ToDouble() > 0))
                     {
-                        return VARIABLE_MUST_BIGGER_THAN_0;
+                        return LanguageStrings.ConnectionErrors.MustBeGreaterThanZero;
                     }
                     break;
                 case 80:
                     var _BottomFlangeUniformBoltsLongitudinalEdgeDistance = BottomFlangeUniformBoltsLongitudinalEdgeDistance;
                     if (!(_BottomFlangeUniformBoltsLongitudinalEdgeDistance.ToDouble() > 0))
                     {
-                        return VARIABLE_MUST_BIGGER_THAN_0;
+                        return LanguageStrings.ConnectionErrors.MustBeGreaterThanZero;
                     }
                     break;
                 case 81:
                     var _BottomFlangeUniformBoltsTransversalEdgeDistance = BottomFlangeUniformBoltsTransversalEdgeDistance;
                     if (!(_BottomFlangeUniformBoltsTransversalEdgeDistance.ToDouble() > 0))
                     {
-                        return VARIABLE_MUST_BIGGER_THAN_0;
+                        return LanguageStrings.ConnectionErrors.MustBeGreaterThanZero;
                     }
                     break;
                 case 82:
                     var _BottomFlangeUniformBoltsTransverseCrossoverDistance = BottomFlangeUniformBoltsTransverseCrossoverDistance;
                     if (!(_BottomFlangeUniformBoltsTransverseCrossoverDistance.ToDouble() > 0))
                     {
-                        return VARIABLE_MUST_BIGGER_THAN_0;
+                        return LanguageStrings.ConnectionErrors.MustBeGreaterThanZero;
                     }
                     break;
                 case 83:
                     if (string.IsNullOrWhiteSpace(BottomFlangeStaggeredBolts))
                     {
-                        return NOT_ASSIGNED;
+                        return LanguageStrings.ConnectionErrors.ObjectMustBeAssigned;
                     }
                     if (_database.Bolts[BottomFlangeStaggeredBolts] == null)
                     {
-                        return CONNECTION_DESIGN_LIBRARY_INVALID;
+                        return LanguageStrings.ConnectionErrors.ObjectDoesNotExist;
                     }
                     if (!ValidBolt(BottomFlangeStaggeredBolts))
                     {
-                        return STEEL_MATERIAL_NOT_ALLOWED_BY_CODE;
+                        return LanguageStrings.ConnectionErrors.MustBeValidBolt;
                     }
                     break;
                 case 84:
                     if (!EvenNumberOfBolts(BottomFlangeStaggeredBoltNrows) || BottomFlangeStaggeredBoltNrows <= 2)
                     {
-                        return N_ROWS_IS_NOT_EVEN_OR_IS_LOWER_THAN_2;
+                        return LanguageStrings.ConnectionErrors.MustBeEvenNumberOfRowsAndGreatherThanTwo;
                     }
                     break;
                 case 85:
                     if (BottomFlangeStaggeredBoltNcols <= 1)
                     {
-                        return NUMBER_OF_TRANSVERSAL_BOLTS_MUST_BE_GREATHER_THAN_ONE;
+                        return LanguageStrings.ConnectionErrors.MustBeGreaterThanOrEqualToInt2;
                     }
                     break;
                 case 86:
                     var _BottomFlangeStaggeredBoltsLongitudinalSpacing = BottomFlangeStaggeredBoltsLongitudinalSpacing;
                     if (!(_BottomFlangeStaggeredBoltsLongitudinalSpacing.ToDouble() > 0))
                     {
-                        return VARIABLE_MUST_BIGGER_THAN_0;
+                        return LanguageStrings.ConnectionErrors.MustBeGreaterThanZero;
                     }
                     break;
                 case 87:
                     var _BottomFlangeStaggeredBoltsTransversalSpacing = BottomFlangeStaggeredBoltsTransversalSpacing;
                     if (!(_BottomFlangeStaggeredBoltsTransversalSpacing.ToDouble() > 0))
                     {
-                        return VARIABLE_MUST_BIGGER_THAN_0;
+                        return LanguageStrings.ConnectionErrors.MustBeGreaterThanZero;
                     }
                     break;
                 case 88:
                     var _BottomFlangeStaggeredBoltsLongitudinalEdgeDistance = BottomFlangeStaggeredBoltsLongitudinalEdgeDistance;
                     if (!(_BottomFlangeStaggeredBoltsLongitudinalEdgeDistance.ToDouble() > 0))
                     {
-                        return VARIABLE_MUST_BIGGER_THAN_0;
+                        return LanguageStrings.ConnectionErrors.MustBeGreaterThanZero;
                     }
                     break;
                 case 89:
                     var _BottomFlangeStaggeredBoltsTransversalEdgeDistance = BottomFlangeStaggeredBoltsTransversalEdgeDistance;
                     if (!(_BottomFlangeStaggeredBoltsTransversalEdgeDistance.ToDouble() > 0))
                     {
-                        return VARIABLE_MUST_BIGGER_THAN_0;
+                        return LanguageStrings.ConnectionErrors.MustBeGreaterThanZero;
                     }
                     break;
                 case 90:
                     var _BottomFlangeStaggeredBoltsTransverseCrossoverDistance = BottomFlangeStaggeredBoltsTransverseCrossoverDistance;
                     if (!(_BottomFlangeStaggeredBoltsTransverseCrossoverDistance.ToDouble() > 0))
                     {
-                        return VARIABLE_MUST_BIGGER_THAN_0;
+                        return LanguageStrings.ConnectionErrors.MustBeGreaterThanZero;
                     }
                     break;
                 case 91:
                     var _TopFlangeBoltLongitudinalDistanceToMemberEnd = TopFlangeBoltLongitudinalDistanceToMemberEnd;
                     if (!(_TopFlangeBoltLongitudinalDistanceToMemberEnd.ToDouble() > 0))
                     {
-                        return VARIABLE_MUST_BIGGER_THAN_0;
+                        return LanguageStrings.ConnectionErrors.MustBeGreaterThanZero;
                     }
                     break;
                 case 92:
                     var _BottomFlangeBoltLongitudinalDistanceToMemberEnd = BottomFlangeBoltLongitudinalDistanceToMemberEnd;
                     if (!(_BottomFlangeBoltLongitudinalDistanceToMemberEnd.ToDouble() > 0))
                     {
-                        return VARIABLE_MUST_BIGGER_THAN_0;
+                        return LanguageStrings.ConnectionErrors.MustBeGreaterThanZero;
                     }
                     break;
             }

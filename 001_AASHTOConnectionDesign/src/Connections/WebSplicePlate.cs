@@ -521,7 +521,7 @@ public class WebSplicePlate : SteelConnection, IWebSplicePlate
                 {
                     if (mDatabase.Sections[LMemberSection] == null)
                     { return 1; }
-                    else if (!MatchesShape(LMemberSection, SectionShapes.eTypeI))
+                    else if (!MatchesShape(LMemberSection, SectionShapes.I))
                     { return 11; }
                 }
                 break;
@@ -576,7 +576,7 @@ public class WebSplicePlate : SteelConnection, IWebSplicePlate
                 {
                     if (mDatabase.Sections[RMemberSection] == null)
                     { return 1;}
-                    else if (!MatchesShape(RMemberSection, SectionShapes.eTypeI))
+                    else if (!MatchesShape(RMemberSection, SectionShapes.I))
                     { return 11; }
                 }
                 break;

@@ -2,6 +2,7 @@ using System;
 using SteelFrameConnectionElements.Loads;
 using ConnectionDesignFramework.Reports;
 using ConnectionDesignFramework.Design;
+using Bentley.SXPlatform.Core;
 
 namespace AASHTOConnectionDesign.Loads
 {
@@ -80,73 +81,73 @@ namespace AASHTOConnectionDesign.Loads
             /// indices reorders the table. This header is looked up by key in the AASHTO language
             /// strings rather than shown literally.
             /// </summary>
-            [DataTableColumn(0, "REPORT_SCR_00000323", typeof(AASHTOConnectionDesign.LanguageStrings.AASHTOStrings))]
+            [DataTableColumn(0, "REPORT_SCR_00000323", typeof(global::AASHTOConnectionDesign.LanguageStrings.AASHTOStrings))]
             public string Description
             {
                 get { return m_description; }
             }
 
-            [DataTableColumn(1, "Eta", BentleyDataTypes.Double)]
+            [DataTableColumn(1, "Eta", DataType.None)]
             public double Eta
             {
                 get { return m_Eta; }
             }
 
-            [DataTableColumn(2, "minfactorDC1", BentleyDataTypes.Double)]
+            [DataTableColumn(2, "minfactorDC1", DataType.None)]
             public double MinfactorDC1
             {
                 get { return m_minFactorDC1; }
             }
 
-            [DataTableColumn(3, "minfactorDC2", BentleyDataTypes.Double)]
+            [DataTableColumn(3, "minfactorDC2", DataType.None)]
             public double MinfactorDC2
             {
                 get { return m_minFactorDC2; }
             }
 
-            [DataTableColumn(4, "minfactorDW", BentleyDataTypes.Double)]
+            [DataTableColumn(4, "minfactorDW", DataType.None)]
             public double MinfactorDW
             {
                 get { return m_minFactorDW; }
             }
 
-            [DataTableColumn(5, "minfactorFSW", BentleyDataTypes.Double)]
+            [DataTableColumn(5, "minfactorFSW", DataType.None)]
             public double MinfactorFSW
             {
                 get { return m_minFactorFSW; }
             }
 
-            [DataTableColumn(6, "minfactorLL", BentleyDataTypes.Double)]
+            [DataTableColumn(6, "minfactorLL", DataType.None)]
             public double MinfactorLL
             {
                 get { return m_minFactorLL; }
             }
 
-            [DataTableColumn(7, "maxfactorDC1", BentleyDataTypes.Double)]
+            [DataTableColumn(7, "maxfactorDC1", DataType.None)]
             public double MaxfactorDC1
             {
                 get { return m_maxFactorDC1; }
             }
 
-            [DataTableColumn(8, "maxfactorDC2", BentleyDataTypes.Double)]
+            [DataTableColumn(8, "maxfactorDC2", DataType.None)]
             public double MaxfactorDC2
             {
                 get { return m_maxFactorDC2; }
             }
 
-            [DataTableColumn(9, "maxfactorDW", BentleyDataTypes.Double)]
+            [DataTableColumn(9, "maxfactorDW", DataType.None)]
             public double MaxfactorDW
             {
                 get { return m_maxFactorDW; }
             }
 
-            [DataTableColumn(10, "maxfactorFSW", BentleyDataTypes.Double)]
+            [DataTableColumn(10, "maxfactorFSW", DataType.None)]
             public double MaxfactorFSW
             {
                 get { return m_maxFactorFSW; }
             }
 
-            [DataTableColumn(11, "maxfactorLL", BentleyDataTypes.Double)]
+            [DataTableColumn(11, "maxfactorLL", DataType.None)]
             public double MaxfactorLL
             {
                 get { return m_maxFactorLL; }

@@ -1,6 +1,7 @@
 using SteelFrameConnectionElements.Loads;
 using ConnectionDesignFramework.Reports;
 using ConnectionDesignFramework.Design;
+using Bentley.SXPlatform.Core;
 
 namespace AASHTOConnectionDesign.Loads
 {
@@ -55,25 +56,25 @@ namespace AASHTOConnectionDesign.Loads
             /// Report column order follows these indices. The header key is resolved through the
             /// AASHTO language strings.
             /// </summary>
-            [DataTableColumn(0, "REPORT_SCR_00000323", typeof(AASHTOConnectionDesign.LanguageStrings.AASHTOStrings))]
+            [DataTableColumn(0, "REPORT_SCR_00000323", typeof(global::AASHTOConnectionDesign.LanguageStrings.AASHTOStrings))]
             public string Description
             {
                 get { return m_description; }
             }
 
-            [DataTableColumn(1, "Pu", BentleyDataTypes.Force)]
+            [DataTableColumn(1, "Pu", DataType.Force)]
             public double Axial
             {
                 get { return m_axial; }
             }
 
-            [DataTableColumn(2, "Mu33", BentleyDataTypes.Force)]
+            [DataTableColumn(2, "Mu33", DataType.Moment)]
             public double InPlaneMoment
             {
                 get { return m_inPlaneMoment; }
             }
 
-            [DataTableColumn(3, "Mu22", BentleyDataTypes.MomentXZ)]
+            [DataTableColumn(3, "Mu22", DataType.Moment)]
             public double OutOfPlaneMoment
             {
                 get { return m_outOfPlaneMoment; }

@@ -12,7 +12,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design
     /// </summary>
     internal class SupportBeamWarnings
     {
-        SteelFrameConnectionElements.Design.SlotsAdequacyCalculator m_slotsHoleAdequacy;
+        global::SteelFrameConnectionElements.Design.SlotsAdequacyCalculator m_slotsHoleAdequacy;
         ConnectionDesignFramework.Design.ConnectionDesigner m_designer;
         /// <summary>
         /// Indicate the Connector (like a Coped Flange)
@@ -57,7 +57,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design
             this.m_loads = loads;
             this.m_designer = designer;
             // With no connector, slot adequacy is judged as for a flange joint.
-            this.m_slotsHoleAdequacy = new SteelFrameConnectionElements.Design.SlotsAdequacyCalculator(this.m_connector == null ? JointType.BeamToColumnFlange : this.m_connector.SupportPositionType, slotsHoleAdecuacy);
+            this.m_slotsHoleAdequacy = new global::SteelFrameConnectionElements.Design.SlotsAdequacyCalculator(this.m_connector == null ? JointType.BeamToColumnFlange : this.m_connector.SupportPositionType, slotsHoleAdecuacy);
         }
 
         /// <summary>

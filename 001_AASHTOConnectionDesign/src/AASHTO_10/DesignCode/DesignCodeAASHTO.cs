@@ -156,14 +156,14 @@ namespace AASHTOConnectionDesign.AASHTO_10.DesignCode
 
         /// <summary>
         /// Factored shear resistance of one bolt: Rr = φs R Rn, with R the filler reduction
-        /// (6.13.6.1.5, 1 without fillers). When the length between the extreme bolts exceeds 50
-        /// in (38 in from the 8th edition) Rn is taken as 0.80 (0.83) of its value (6.13.2.7);
-        /// the reduction is not applied to short connections.
+        /// (6.13.6.1.5, 1 without fillers). In a joint reduced for its length (a flange splice in
+        /// tension, as its callers pass it) whose length between the extreme bolts exceeds 50 in
+        /// (38 in from the 8th edition), Rn is taken as 0.80 (0.83) of its value (6.13.2.7).
         /// </summary>
-        public double BoltedConnectionFactoredResistance(BoltGrade Grade, double NominalResistance, double ReductionFactor, double JointLength, bool ShortConnection)
+        public double BoltedConnectionFactoredResistance(BoltGrade Grade, double NominalResistance, double ReductionFactor, double JointLength, bool ReduceForJointLength)
         {
             double limit = Inch(IsEighthEdition ? 38.0 : 50.0);
-            double lengthFactor = (!ShortConnection && JointLength > limit) ? (IsEighthEdition ? 0.83 : 0.80) : 1.0;
+            double lengthFactor = (ReduceForJointLength && JointLength > limit) ? (IsEighthEdition ? 0.83 : 0.80) : 1.0;
             double phi = Phis(Grade);
             double Rr = phi * ReductionFactor * lengthFactor * NominalResistance;
             Log($"R~*s~r~*s~ = ~symbol~f~symbol~~*s~s~*s~ R {(lengthFactor < 1.0 ? lengthFactor + " " : "")}R~*s~n~*s~ = {phi} * {ReductionFactor.ToSmartString()} * {(lengthFactor < 1.0 ? lengthFactor + " * " : "")}{S(NominalResistance, DataType.Force)} = ~*B~{S(Rr, DataType.Force)}~*B~",

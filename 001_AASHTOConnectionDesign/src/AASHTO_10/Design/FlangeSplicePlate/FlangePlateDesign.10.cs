@@ -435,7 +435,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             // Flange index 3 is used for the top flange here and in the outer and inner plate
             // splits below. The same index must be passed to all three calls, or the area and the
             // split would refer to different flanges.
-            double EffectiveArea = AreaOfFlange(3, Tension, true, Location == 1);
+            double EffectiveArea = AreaOfFlange((int)FlangeLocation.LeftTopFlange, Tension, true, Location == 1);
             TopLoad.HorizontalForce = m_designCode.FlangeDesignForce(fcf, EffectiveArea);
             TopLoad.HorizontalForce *= Tension ? 1 : -1;
 
@@ -446,8 +446,8 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 
             // The split is applied to the already signed force, so both plate forces carry the
             // tension or compression sign.
-            TopLoad.HorizontalForceOuterPlate = OuterPlateForce(3, TopLoad.HorizontalForce);
-            TopLoad.HorizontalForceInnerPlate = InnerPlateForce(3, TopLoad.HorizontalForce);
+            TopLoad.HorizontalForceOuterPlate = OuterPlateForce((int)FlangeLocation.LeftTopFlange, TopLoad.HorizontalForce);
+            TopLoad.HorizontalForceInnerPlate = InnerPlateForce((int)FlangeLocation.LeftTopFlange, TopLoad.HorizontalForce);
 
             if (ReferencesStorage.Enabled)
             {
@@ -520,7 +520,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 
             // EffectiveArea is reused for the bottom flange with index 4. The top flange area was
             // already copied to TopSet above, so that copy must stay before this line.
-            EffectiveArea = AreaOfFlange(4, Tension2, true, Location == 1);
+            EffectiveArea = AreaOfFlange((int)FlangeLocation.LeftBottomFlange, Tension2, true, Location == 1);
             BottomLoad.HorizontalForce = m_designCode.FlangeDesignForce(fcf2, EffectiveArea);
             BottomLoad.HorizontalForce *= Tension2 ? 1 : -1;
 
@@ -529,8 +529,8 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 ReferencesStorage.AddEquation($"[{(Tension2 ? "Tensile" : "Compressive")}]", "");
             }
 
-            BottomLoad.HorizontalForceOuterPlate = OuterPlateForce(4, BottomLoad.HorizontalForce);
-            BottomLoad.HorizontalForceInnerPlate = InnerPlateForce(4, BottomLoad.HorizontalForce);
+            BottomLoad.HorizontalForceOuterPlate = OuterPlateForce((int)FlangeLocation.LeftBottomFlange, BottomLoad.HorizontalForce);
+            BottomLoad.HorizontalForceInnerPlate = InnerPlateForce((int)FlangeLocation.LeftBottomFlange, BottomLoad.HorizontalForce);
 
             if (ReferencesStorage.Enabled)
             {

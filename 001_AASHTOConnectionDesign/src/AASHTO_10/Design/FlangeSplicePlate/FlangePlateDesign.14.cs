@@ -2,6 +2,7 @@ using DesignCodeAASHTO = AASHTOConnectionDesign.AASHTO_10.DesignCode.DesignCodeA
 using EqReductionFactorForShearResistance = AASHTOConnectionDesign.AASHTO_10.Equations.EqReductionFactorForShearResistance;
 using IDesignReport = SteelFrameConnectionElements.Design.IDesignReport;
 using Math = System.Math;
+using Bentley.SXPlatform.Core;
 
 namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
   internal partial class FlangePlateDesign : IDesignReport
@@ -354,8 +355,8 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
 
       double[] fu = new double[2];
       fc[0] = TopFlangeBendingStressesPosFlexure(LeftBeam, FlangeLocation.LeftTopFlange, FlangePlateDesign.SideOfBeam.LeftSide);
-      // fc >= 0 is treated as compression and keeps the full yield stress. Only tension applies
-      // the reduction factor.
+      // fc >= 0 is tension and keeps the full yield stress. Only compression applies the
+      // reduction factor.
       fu[0] = m_designCode.BendingStressAtFlangeRatio(fc[0], (fc[0] >= 0.0) ? 1.0 : YieldStressReductionFactorTopPos, LeftBeam.IsPlateGirderSection ? LeftBeam.fynPGTop : LeftBeam.fyn, FlangeLocation.LeftTopFlange);
       fc[1] = TopFlangeBendingStressesPosFlexure(RightBeam, FlangeLocation.RightTopFlange, FlangePlateDesign.SideOfBeam.RightSide);
       fu[1] = m_designCode.BendingStressAtFlangeRatio(fc[1], (fc[1] >= 0.0) ? 1.0 : YieldStressReductionFactorTopPos, RightBeam.IsPlateGirderSection ? RightBeam.fynPGTop : RightBeam.fyn, FlangeLocation.RightTopFlange);
@@ -368,8 +369,8 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
       }
 
       double fb = fc[side];
-      // The governing side's stress sign decides whether the bolt resistance uses the compression
-      // case.
+      // The governing side's stress sign decides whether the bolt resistance is reduced for the
+      // joint length: only a flange in tension (fb >= 0) is.
       bool hasCompression = fb >= 0;
 
       // Length used for the joint-length reduction: plate length less the edge distance, the

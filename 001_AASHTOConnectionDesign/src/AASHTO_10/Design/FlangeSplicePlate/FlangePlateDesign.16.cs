@@ -97,21 +97,21 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 // the flange section level rather than inside the plate list.
                 m_designer.ReportEnd();
 
-                m_designer.ReportCheck(LanguageReport.NumberOfBoltRows, CheckNumberOfBoltRowsTop);
-                m_designer.ReportCheck(LanguageReport.NumberOfBoltCols, CheckNumberOfBoltColumnsTop);
+                m_designer.ReportCheck(LanguageReport.NumberOfBoltRows, CheckNumberOfBoltRowsTop, IntDataType.None);
+                m_designer.ReportCheck(LanguageReport.NumberOfBoltCols, CheckNumberOfBoltColumnsTop, IntDataType.None);
 
                 // Longitudinal spacing only exists between columns, so the check is skipped when
                 // there is a single column of bolts.
                 if (TopBoltsCols > 1)
-                    m_designer.ReportCheck(LanguageReport.LongitudinalBoltSpacing, CheckBoltLongSpacingTop);
+                    m_designer.ReportCheck(LanguageReport.LongitudinalBoltSpacing, CheckBoltLongSpacingTop, DataType.Length);
                 // Transverse spacing only exists between rows, so the check is skipped when there
                 // is a single row of bolts.
                 if (TopBoltsRows > 1)
-                    m_designer.ReportCheck(LanguageReport.TransversalBoltSpacing, CheckBoltTransvSpacingTop);
+                    m_designer.ReportCheck(LanguageReport.TransversalBoltSpacing, CheckBoltTransvSpacingTop, DataType.Length);
 
-                m_designer.ReportCheck(LanguageReport.HorizontalEndDistance, CheckLongEndDistanceTop);
-                m_designer.ReportCheck(LanguageReport.VerticalEndDistance, CheckTransvEndDistanceTop);
-                m_designer.ReportCheck(LanguageReport.DistanceFromLastBoltRowToEdgeOfBeam, CheckDistanceFromLastBoltRowToEdgeOfBeamTop);
+                m_designer.ReportCheck(LanguageReport.HorizontalEndDistance, CheckLongEndDistanceTop, DataType.Length);
+                m_designer.ReportCheck(LanguageReport.VerticalEndDistance, CheckTransvEndDistanceTop, DataType.Length);
+                m_designer.ReportCheck(LanguageReport.DistanceFromLastBoltRowToEdgeOfBeam, CheckDistanceFromLastBoltRowToEdgeOfBeamTop, DataType.Length);
             }
             finally
             {
@@ -189,17 +189,17 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                     , Quantity.FromL2(PolarMomentOfInertia(FlangeLocation.LeftBottomFlange), LengthUnit.Millimeter).ToSmartString()));
                 m_designer.ReportEnd();
 
-                m_designer.ReportCheck(LanguageReport.NumberOfBoltRows, CheckNumberOfBoltRowsBottom);
-                m_designer.ReportCheck(LanguageReport.NumberOfBoltCols, CheckNumberOfBoltColumnsBottom);
+                m_designer.ReportCheck(LanguageReport.NumberOfBoltRows, CheckNumberOfBoltRowsBottom, IntDataType.None);
+                m_designer.ReportCheck(LanguageReport.NumberOfBoltCols, CheckNumberOfBoltColumnsBottom, IntDataType.None);
 
                 if (BottomBoltsCols > 1)
-                    m_designer.ReportCheck(LanguageReport.LongitudinalBoltSpacing, CheckBoltLongSpacingBottom);
+                    m_designer.ReportCheck(LanguageReport.LongitudinalBoltSpacing, CheckBoltLongSpacingBottom, DataType.Length);
                 if (BottomBoltsRows > 1)
-                    m_designer.ReportCheck(LanguageReport.TransversalBoltSpacing, CheckBoltTransvSpacingBottom);
+                    m_designer.ReportCheck(LanguageReport.TransversalBoltSpacing, CheckBoltTransvSpacingBottom, DataType.Length);
 
-                m_designer.ReportCheck(LanguageReport.HorizontalEndDistance, CheckLongEndDistanceBottom);
-                m_designer.ReportCheck(LanguageReport.VerticalEndDistance, CheckTransvEndDistanceBottom);
-                m_designer.ReportCheck(LanguageReport.DistanceFromLastBoltRowToEdgeOfBeam, CheckDistanceFromLastBoltRowToEdgeOfBeamBottom);
+                m_designer.ReportCheck(LanguageReport.HorizontalEndDistance, CheckLongEndDistanceBottom, DataType.Length);
+                m_designer.ReportCheck(LanguageReport.VerticalEndDistance, CheckTransvEndDistanceBottom, DataType.Length);
+                m_designer.ReportCheck(LanguageReport.DistanceFromLastBoltRowToEdgeOfBeam, CheckDistanceFromLastBoltRowToEdgeOfBeamBottom, DataType.Length);
 
             }
             finally

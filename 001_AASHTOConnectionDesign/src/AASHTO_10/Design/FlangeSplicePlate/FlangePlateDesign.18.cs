@@ -686,7 +686,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             /// The first attribute argument is the column index, so Description is always the first
             /// column. Changing an index reorders the report table.
             /// </summary>
-            [ConnectionDesignFramework.Reports.DataTableColumnAttribute(0, "REPORT_SCR_00000323", typeof(AASHTOConnectionDesign.LanguageStrings.AASHTOStrings))]
+            [ConnectionDesignFramework.Reports.DataTableColumnAttribute(0, "REPORT_SCR_00000323", typeof(global::AASHTOConnectionDesign.LanguageStrings.AASHTOStrings))]
             public string Description
             {
                 get { return mDescription; }

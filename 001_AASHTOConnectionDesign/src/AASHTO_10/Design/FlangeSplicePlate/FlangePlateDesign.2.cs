@@ -40,7 +40,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 
             // DC1 always uses the bare steel modulus, whatever the composite state, since it is
             // the only load labelled steel only.
-            double sxxtemp = (flangeLoc == FlangeLocation.Top ? member.SxxTopFlangeTop : member.SxxBotFlangeBottom);
+            double sxxtemp = ((flangeLoc == FlangeLocation.LeftTopFlange || flangeLoc == FlangeLocation.RightTopFlange) ? member.SxxTopFlangeTop : member.SxxBotFlangeBottom);
             // Each Calc call below follows the label line added just before it, so the label and
             // the stress it heads keep their order in the report.
             double sxxDC1 = EqVerticalBendingStress.Calc(m_loads.MomentDC1, sxxtemp);
@@ -52,7 +52,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 member.CalculateCompositeSectionProperties(3.0, false);
 
                 //get the bending stress
-                sxxtemp = (flangeLoc == FlangeLocation.Top
+                sxxtemp = ((flangeLoc == FlangeLocation.LeftTopFlange || flangeLoc == FlangeLocation.RightTopFlange)
                     ? member.CompositeSxxTopFlangeTop
                     : member.CompositeSxxBotFlangeBottom);
 
@@ -74,7 +74,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                     true);
 
                 //get the bending stress
-                sxxtemp = (flangeLoc == FlangeLocation.Top
+                sxxtemp = ((flangeLoc == FlangeLocation.LeftTopFlange || flangeLoc == FlangeLocation.RightTopFlange)
                     ? member.CompositeSxxTopFlangeTop
                     : member.CompositeSxxBotFlangeBottom);
 
@@ -97,7 +97,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 member.CalculateCompositeSectionProperties(1.0, false);
 
                 //get the bending stress
-                sxxtemp = (flangeLoc == FlangeLocation.Top
+                sxxtemp = ((flangeLoc == FlangeLocation.LeftTopFlange || flangeLoc == FlangeLocation.RightTopFlange)
                     ? member.CompositeSxxTopFlangeTop
                     : member.CompositeSxxBotFlangeBottom);
 
@@ -110,7 +110,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                     true);
 
                 //get the bending stress
-                sxxtemp = (flangeLoc == FlangeLocation.Top
+                sxxtemp = ((flangeLoc == FlangeLocation.LeftTopFlange || flangeLoc == FlangeLocation.RightTopFlange)
                     ? member.CompositeSxxTopFlangeTop
                     : member.CompositeSxxBotFlangeBottom);
 

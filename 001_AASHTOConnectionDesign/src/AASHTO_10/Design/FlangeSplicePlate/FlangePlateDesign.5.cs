@@ -438,9 +438,9 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                     {
                         ReferencesStorage.AddEquation(@"Horizontal Force on Controlling Flange (Top Flange):", "");
                     }
-                    // The first argument to AreaOfFlange, OuterPlateForce and InnerPlateForce is 3
-                    // for the top flange and 4 for the bottom flange throughout this method.
-                    double Af = AreaOfFlange(3, Convert.ToBoolean(PoP), false, Location == ConnectionLocation.Interior);
+                    // The first argument to AreaOfFlange, OuterPlateForce and InnerPlateForce is the
+                    // left top or left bottom flange throughout this method.
+                    double Af = AreaOfFlange((int)FlangeLocation.LeftTopFlange, Convert.ToBoolean(PoP), false, Location == 1);
                     TopDesignForces.HorizontalForce = m_designCode.FlangeDesignForce(Fcfn, Af);
                     // FlangeDesignForce is followed by a sign flip for compression, so a
                     // compressive flange carries a negative horizontal force. The outer and inner
@@ -450,8 +450,8 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                     {
                         ReferencesStorage.AddEquation(@"[" + (Convert.ToBoolean(PoP) ? "Tensile" : "Compressive") + "]");
                     }
-                    TopDesignForces.HorizontalForceOuterPlate = OuterPlateForce(3, TopDesignForces.HorizontalForce);
-                    TopDesignForces.HorizontalForceInnerPlate = InnerPlateForce(3, TopDesignForces.HorizontalForce);
+                    TopDesignForces.HorizontalForceOuterPlate = OuterPlateForce((int)FlangeLocation.LeftTopFlange, TopDesignForces.HorizontalForce);
+                    TopDesignForces.HorizontalForceInnerPlate = InnerPlateForce((int)FlangeLocation.LeftTopFlange, TopDesignForces.HorizontalForce);
 
                     if (ReferencesStorage.Enabled)
                     {
@@ -500,15 +500,15 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                     {
                         ReferencesStorage.AddEquation(@"Horizontal Force on Non-Controlling Flange (Bottom Flange):");
                     }
-                    Af = AreaOfFlange(4, Convert.ToBoolean(PoN), false, Location == ConnectionLocation.Interior);
+                    Af = AreaOfFlange((int)FlangeLocation.LeftBottomFlange, Convert.ToBoolean(PoN), false, Location == 1);
                     BotDesignForces.HorizontalForce = m_designCode.FlangeDesignForce(Fncfn, Af);
                     BotDesignForces.HorizontalForce *= Convert.ToBoolean(PoN) ? 1 : -1;
                     if (ReferencesStorage.Enabled)
                     {
                         ReferencesStorage.AddEquation(@"[" + (Convert.ToBoolean(PoN) ? "Tensile" : "Compressive") + "]");
                     }
-                    BotDesignForces.HorizontalForceOuterPlate = OuterPlateForce(4, BotDesignForces.HorizontalForce);
-                    BotDesignForces.HorizontalForceInnerPlate = InnerPlateForce(4, BotDesignForces.HorizontalForce);
+                    BotDesignForces.HorizontalForceOuterPlate = OuterPlateForce((int)FlangeLocation.LeftBottomFlange, BotDesignForces.HorizontalForce);
+                    BotDesignForces.HorizontalForceInnerPlate = InnerPlateForce((int)FlangeLocation.LeftBottomFlange, BotDesignForces.HorizontalForce);
                     if (ReferencesStorage.Enabled)
                     {
                         Quantity HFOP = BotDesignForces.HorizontalForceOuterPlate.FromDataType(DataType.Force);
@@ -547,15 +547,15 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                     {
                         ReferencesStorage.AddEquation(@"Horizontal Force on Controlling Flange (Top Flange):");
                     }
-                    double Af = AreaOfFlange(3, Convert.ToBoolean(PoP), false, Location == ConnectionLocation.Interior);
+                    double Af = AreaOfFlange((int)FlangeLocation.LeftTopFlange, Convert.ToBoolean(PoP), false, Location == 1);
                     TopDesignForces.HorizontalForce = m_designCode.FlangeDesignForce(Fcfn, Af);
                     TopDesignForces.HorizontalForce *= Convert.ToBoolean(PoP) ? 1 : -1;
                     if (ReferencesStorage.Enabled)
                     {
                         ReferencesStorage.AddEquation(@"[" + (Convert.ToBoolean(PoP) ? "Tensile" : "Compressive") + "]");
                     }
-                    TopDesignForces.HorizontalForceOuterPlate = OuterPlateForce(3, TopDesignForces.HorizontalForce);
-                    TopDesignForces.HorizontalForceInnerPlate = InnerPlateForce(3, TopDesignForces.HorizontalForce);
+                    TopDesignForces.HorizontalForceOuterPlate = OuterPlateForce((int)FlangeLocation.LeftTopFlange, TopDesignForces.HorizontalForce);
+                    TopDesignForces.HorizontalForceInnerPlate = InnerPlateForce((int)FlangeLocation.LeftTopFlange, TopDesignForces.HorizontalForce);
                     if (ReferencesStorage.Enabled)
                     {
                         Quantity HFOP = TopDesignForces.HorizontalForceOuterPlate.FromDataType(DataType.Force);
@@ -596,15 +596,15 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                     {
                         ReferencesStorage.AddEquation(@"Horizontal Force on Non-Controlling Flange (Bottom Flange):");
                     }
-                    Af = AreaOfFlange(4, Convert.ToBoolean(PoN), false, Location == ConnectionLocation.Interior);
+                    Af = AreaOfFlange((int)FlangeLocation.LeftBottomFlange, Convert.ToBoolean(PoN), false, Location == 1);
                     BotDesignForces.HorizontalForce = m_designCode.FlangeDesignForce(Fncfn, Af);
                     BotDesignForces.HorizontalForce *= Convert.ToBoolean(PoN) ? 1 : -1;
                     if (ReferencesStorage.Enabled)
                     {
                         ReferencesStorage.AddEquation(@"[" + (Convert.ToBoolean(PoN) ? "Tensile" : "Compressive") + "]");
                     }
-                    BotDesignForces.HorizontalForceOuterPlate = OuterPlateForce(4, BotDesignForces.HorizontalForce);
-                    BotDesignForces.HorizontalForceInnerPlate = InnerPlateForce(4, BotDesignForces.HorizontalForce);
+                    BotDesignForces.HorizontalForceOuterPlate = OuterPlateForce((int)FlangeLocation.LeftBottomFlange, BotDesignForces.HorizontalForce);
+                    BotDesignForces.HorizontalForceInnerPlate = InnerPlateForce((int)FlangeLocation.LeftBottomFlange, BotDesignForces.HorizontalForce);
                     if (ReferencesStorage.Enabled)
                     {
                         Quantity HFOP = BotDesignForces.HorizontalForceOuterPlate.FromDataType(DataType.Force);
@@ -645,15 +645,15 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                     {
                         ReferencesStorage.AddEquation(@"Horizontal Force on Controlling Flange (Bottom Flange):");
                     }
-                    double Af = AreaOfFlange(4, Convert.ToBoolean(PoP), false, Location == ConnectionLocation.Interior);
+                    double Af = AreaOfFlange((int)FlangeLocation.LeftBottomFlange, Convert.ToBoolean(PoP), false, Location == 1);
                     BotDesignForces.HorizontalForce = m_designCode.FlangeDesignForce(Fcfn, Af);
                     BotDesignForces.HorizontalForce *= Convert.ToBoolean(PoP) ? 1 : -1;
                     if (ReferencesStorage.Enabled)
                     {
                         ReferencesStorage.AddEquation(@"[" + (Convert.ToBoolean(PoP) ? "Tensile" : "Compressive") + "]");
                     }
-                    BotDesignForces.HorizontalForceOuterPlate = OuterPlateForce(4, BotDesignForces.HorizontalForce);
-                    BotDesignForces.HorizontalForceInnerPlate = InnerPlateForce(4, BotDesignForces.HorizontalForce);
+                    BotDesignForces.HorizontalForceOuterPlate = OuterPlateForce((int)FlangeLocation.LeftBottomFlange, BotDesignForces.HorizontalForce);
+                    BotDesignForces.HorizontalForceInnerPlate = InnerPlateForce((int)FlangeLocation.LeftBottomFlange, BotDesignForces.HorizontalForce);
                     if (ReferencesStorage.Enabled)
                     {
                         Quantity HFOP = BotDesignForces.HorizontalForceOuterPlate.FromDataType(DataType.Force);
@@ -689,15 +689,15 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                     {
                         ReferencesStorage.AddEquation(@"Horizontal Force on Non-Controlling Flange (Top Flange):");
                     }
-                    Af = AreaOfFlange(3, Convert.ToBoolean(PoN), false, Location == ConnectionLocation.Interior);
+                    Af = AreaOfFlange((int)FlangeLocation.LeftTopFlange, Convert.ToBoolean(PoN), false, Location == 1);
                     TopDesignForces.HorizontalForce = m_designCode.FlangeDesignForce(Fncfn, Af);
                     TopDesignForces.HorizontalForce *= Convert.ToBoolean(PoN) ? 1 : -1;
                     if (ReferencesStorage.Enabled)
                     {
                         ReferencesStorage.AddEquation(@"[" + (Convert.ToBoolean(PoN) ? "Tensile" : "Compressive") + "]");
                     }
-                    TopDesignForces.HorizontalForceOuterPlate = OuterPlateForce(3, TopDesignForces.HorizontalForce);
-                    TopDesignForces.HorizontalForceInnerPlate = InnerPlateForce(3, TopDesignForces.HorizontalForce);
+                    TopDesignForces.HorizontalForceOuterPlate = OuterPlateForce((int)FlangeLocation.LeftTopFlange, TopDesignForces.HorizontalForce);
+                    TopDesignForces.HorizontalForceInnerPlate = InnerPlateForce((int)FlangeLocation.LeftTopFlange, TopDesignForces.HorizontalForce);
                     if (ReferencesStorage.Enabled)
                     {
                         Quantity HFOP = TopDesignForces.HorizontalForceOuterPlate.FromDataType(DataType.Force);
@@ -740,15 +740,15 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                     {
                         ReferencesStorage.AddEquation(@"Horizontal Force on Controlling Flange (Bottom Flange):");
                     }
-                    double Af = AreaOfFlange(4, Convert.ToBoolean(PoP), false, Location == ConnectionLocation.Interior);
+                    double Af = AreaOfFlange((int)FlangeLocation.LeftBottomFlange, Convert.ToBoolean(PoP), false, Location == 1);
                     BotDesignForces.HorizontalForce = m_designCode.FlangeDesignForce(Fcfn, Af);
                     BotDesignForces.HorizontalForce *= Convert.ToBoolean(PoP) ? 1 : -1;
                     if (ReferencesStorage.Enabled)
                     {
                         ReferencesStorage.AddEquation(@"[" + (Convert.ToBoolean(PoP) ? "Tensile" : "Compressive") + "]");
                     }
-                    BotDesignForces.HorizontalForceOuterPlate = OuterPlateForce(4, BotDesignForces.HorizontalForce);
-                    BotDesignForces.HorizontalForceInnerPlate = InnerPlateForce(4, BotDesignForces.HorizontalForce);
+                    BotDesignForces.HorizontalForceOuterPlate = OuterPlateForce((int)FlangeLocation.LeftBottomFlange, BotDesignForces.HorizontalForce);
+                    BotDesignForces.HorizontalForceInnerPlate = InnerPlateForce((int)FlangeLocation.LeftBottomFlange, BotDesignForces.HorizontalForce);
                     if (ReferencesStorage.Enabled)
                     {
                         Quantity HFOP = BotDesignForces.HorizontalForceOuterPlate.FromDataType(DataType.Force);
@@ -783,15 +783,15 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                     {
                         ReferencesStorage.AddEquation(@"Horizontal Force on Non-Controlling Flange (Top Flange):");
                     }
-                    Af = AreaOfFlange(3, Convert.ToBoolean(PoN), false, Location == ConnectionLocation.Interior);
+                    Af = AreaOfFlange((int)FlangeLocation.LeftTopFlange, Convert.ToBoolean(PoN), false, Location == 1);
                     TopDesignForces.HorizontalForce = m_designCode.FlangeDesignForce(Fncfn, Af);
                     TopDesignForces.HorizontalForce *= Convert.ToBoolean(PoN) ? 1 : -1;
                     if (ReferencesStorage.Enabled)
                     {
                         ReferencesStorage.AddEquation(@"[" + (Convert.ToBoolean(PoN) ? "Tensile" : "Compressive") + "]");
                     }
-                    TopDesignForces.HorizontalForceOuterPlate = OuterPlateForce(3, TopDesignForces.HorizontalForce);
-                    TopDesignForces.HorizontalForceInnerPlate = InnerPlateForce(3, TopDesignForces.HorizontalForce);
+                    TopDesignForces.HorizontalForceOuterPlate = OuterPlateForce((int)FlangeLocation.LeftTopFlange, TopDesignForces.HorizontalForce);
+                    TopDesignForces.HorizontalForceInnerPlate = InnerPlateForce((int)FlangeLocation.LeftTopFlange, TopDesignForces.HorizontalForce);
                     if (ReferencesStorage.Enabled)
                     {
                         Quantity HFOP = TopDesignForces.HorizontalForceOuterPlate.FromDataType(DataType.Force);

@@ -1,8 +1,6 @@
 using System;
 using CDF = ConnectionDesignFramework;
-using CDFB = ConnectionDesignFramework.Bolt;
 using ConnectionDesignFramework.Design;
-using UNITS = SteelFrameConnectionElements.Utility.MemberSections;
 using MathExtensions;
 using AASHTOConnectionDesign.Loads;
 using AASHTOConnectionDesign.AASHTO_10.DesignCode;

@@ -8,7 +8,6 @@ using ConnectionDesignFramework.Design;
 using System.Runtime.InteropServices;
 using System.Xml.Serialization;
 using ConnectionDesignFramework.Reports;
-using Chapter06LRFD = Bentley.Structural.Codes.AASHTO_10.Chapter06.Chapter06LRFD.Chapter06LRFD;
 using SteelFrameConnectionElements.Design;
 
 namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
@@ -157,7 +156,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
                 // read before the next call, so these blocks have to stay in this order: call
                 // first, then read. The first argument matches the N or 3N suffix of the variables
                 // filled right after it.
-                _leftGirder.CalculateCompositeSectionProperties(1d,true);
+                _leftGirder.CalculateCompositeSectionProperties(1d,false);
                 LeftCompositeAN = _leftGirder.CompositeArea;
                 LeftCompositeCGN = _leftGirder.CompositeCG;
                 LeftCompositeIN = _leftGirder.CompositeIxx;
@@ -172,7 +171,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
                 // This is the 3N case with the same second argument as above. The earlier N values
                 // were already copied into locals, so overwriting the Composite* properties here
                 // is harmless.
-                _leftGirder.CalculateCompositeSectionProperties(3d,true);
+                _leftGirder.CalculateCompositeSectionProperties(3d,false);
                 LeftCompositeA3N = _leftGirder.CompositeArea;
                 LeftCompositeCG3N = _leftGirder.CompositeCG;
                 LeftCompositeI3N = _leftGirder.CompositeIxx;
@@ -184,10 +183,10 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
                 LeftCompositeSxxBotFlangeBot3N = Math.Abs(_leftGirder.CompositeSxxBotFlangeBottom);
 
 
-                // With the second argument false, the same Composite* properties hold the values
+                // With the second argument true, the same Composite* properties hold the values
                 // stored under the SteelAndReinforcement names. CompositeSxxSlabTop is read only
-                // in these false cases on the left girder.
-                _leftGirder.CalculateCompositeSectionProperties(1d,false);
+                // in these true cases on the left girder.
+                _leftGirder.CalculateCompositeSectionProperties(1d,true);
                 LeftSteelAndReinforcementAN = _leftGirder.CompositeArea;
                 LeftSteelAndReinforcementCGN = _leftGirder.CompositeCG;
                 LeftSteelAndReinforcementIN = _leftGirder.CompositeIxx;
@@ -200,7 +199,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
                 LeftSteelAndReinforcementSxxBotFlangeBottomN = Math.Abs(_leftGirder.CompositeSxxBotFlangeBottom);
 
 
-                _leftGirder.CalculateCompositeSectionProperties(3d,false);
+                _leftGirder.CalculateCompositeSectionProperties(3d,true);
                 LeftSteelAndReinforcementA3N = _leftGirder.CompositeArea;
                 LeftSteelAndReinforcementCG3N = _leftGirder.CompositeCG;
                 LeftSteelAndReinforcementI3N = _leftGirder.CompositeIxx;
@@ -213,7 +212,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
                 LeftSteelAndReinforcementSxxBotFlangeBot3N = Math.Abs(_leftGirder.CompositeSxxBotFlangeBottom);
                 
                 // The right girder follows the same call-then-read sequence as the left. Here
-                // CompositeSxxSlabTop is also read after the true cases, but those values do not
+                // CompositeSxxSlabTop is also read after the false cases, but those values do not
                 // reach the table.
                 RightSteelA = _rightGirder.Area;
                 RightSteelCG = _rightGirder.CGy;
@@ -226,7 +225,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
                 RightSteelSxxBotFlangeBot = Math.Abs(_rightGirder.SxxBotFlangeBottom);
 
 
-                _rightGirder.CalculateCompositeSectionProperties(1d,true);
+                _rightGirder.CalculateCompositeSectionProperties(1d,false);
                 RightCompositeAN = _rightGirder.CompositeArea;
                 RightCompositeCGN = _rightGirder.CompositeCG;
                 RightCompositeIN = _rightGirder.CompositeIxx;
@@ -239,7 +238,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
                 RightCompositeSxxBotFlangeBotN = Math.Abs(_rightGirder.CompositeSxxBotFlangeBottom);
 
 
-                _rightGirder.CalculateCompositeSectionProperties(3d,true);
+                _rightGirder.CalculateCompositeSectionProperties(3d,false);
                 RightCompositeA3N = _rightGirder.CompositeArea;
                 RightCompositeCG3N = _rightGirder.CompositeCG;
                 RightCompositeI3N = _rightGirder.CompositeIxx;
@@ -252,7 +251,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
                 RightCompositeSxxBotFlangeBot3N = Math.Abs(_rightGirder.CompositeSxxBotFlangeBottom);
 
 
-                _rightGirder.CalculateCompositeSectionProperties(1d,false);
+                _rightGirder.CalculateCompositeSectionProperties(1d,true);
                 RightSteelAndReinforcementAN = _rightGirder.CompositeArea;
                 RightSteelAndReinforcementCGN = _rightGirder.CompositeCG;
                 RightSteelAndReinforcementIN = _rightGirder.CompositeIxx;
@@ -264,7 +263,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
                 RightSteelAndReinforcementSxxBotFlangeMidN = Math.Abs(_rightGirder.CompositeSxxMidFlangeThicknessBottom);
                 RightSteelAndReinforcementSxxBotFlangeBotN = Math.Abs(_rightGirder.CompositeSxxBotFlangeBottom);
 
-                _rightGirder.CalculateCompositeSectionProperties(3d,false);
+                _rightGirder.CalculateCompositeSectionProperties(3d,true);
                 RightSteelAndReinforcementA3N = _rightGirder.CompositeArea;
                 RightSteelAndReinforcementCG3N = _rightGirder.CompositeCG;
                 RightSteelAndReinforcementI3N = _rightGirder.CompositeIxx;

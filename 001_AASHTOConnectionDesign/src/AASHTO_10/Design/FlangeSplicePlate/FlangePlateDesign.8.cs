@@ -238,9 +238,9 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 		
 		private double TopFlangeBendingStressesNegFlexure(MemberDesignInfo member, FlangeLocation flangeLoc, SideOfBeam WhichSide)
 		{
-			// Composite behaviour is tested with negativeMoment set to false, even though this is
+			// Composite behaviour is tested with the positive live load, even though this is
 			// the negative-flexure check.
-			bool isComposite = IsSectionCompositeInLLCombination(member, negativeMoment: false);
+			bool isComposite = IsSectionCompositeInLLCombination(member, isPositive: true);
 
 			if (ReferencesStorage.Enabled)
 			{

@@ -24,7 +24,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             Bentley.Structural.Units.Quantity dispQuantity;
             // This flag selects both the section used for DC2, DW, FSW and LL and the label shown
             // in the report. It is read once here so both uses agree.
-            bool bCompositeSection = IsSectionCompositeInLLCombination(member);
+            bool bCompositeSection = IsSectionCompositeInLLCombination(member, true);
             // Report lines are written only when ReferencesStorage is enabled. The empty equation
             // gives a blank line before this block.
             if (ReferencesStorage.Enabled)

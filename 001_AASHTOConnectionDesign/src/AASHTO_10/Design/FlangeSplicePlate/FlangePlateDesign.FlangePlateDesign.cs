@@ -9,8 +9,8 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
   using SteelFrameConnectionElements.Design;
   using SteelFrameConnectionElements.Loads;
   using SteelConnectionElements.Elements;
-  using AASHTOConnectionDesign.AASHTO_10.Equations;
-  using AASHTOConnectionDesign.Loads;
+  using global::AASHTOConnectionDesign.AASHTO_10.Equations;
+  using global::AASHTOConnectionDesign.Loads;
 
 
   internal partial class FlangePlateDesign : IDesignReport

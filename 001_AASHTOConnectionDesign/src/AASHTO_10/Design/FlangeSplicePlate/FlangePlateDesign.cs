@@ -147,20 +147,20 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             {
                 // The stress range is turned into a flange force over the area of the left flange.
                 // The left flange area is used for both sides of the splice.
-                forces.HorizontalForce = m_designCode.FlangeDesignForce(deltaFcf, AreaOfFlange(FlangeLocation.LeftTopFlange)); 
+                forces.HorizontalForce = m_designCode.FlangeDesignForce(deltaFcf, AreaOfFlange((int)FlangeLocation.LeftTopFlange, false)); 
 
             }
             else
             {
-                forces.HorizontalForce = m_designCode.FlangeDesignForce(deltaFcf, AreaOfFlange(FlangeLocation.LeftBottomFlange));
+                forces.HorizontalForce = m_designCode.FlangeDesignForce(deltaFcf, AreaOfFlange((int)FlangeLocation.LeftBottomFlange, false));
             }
             mFatigueLoadDetails.DeltaPcf = forces.HorizontalForce;
             if (isTopFlangeLocation)
             {
                 // The flange force is split between the outer and inner splice plates. The same
                 // force is passed to both calls, so each helper decides its own share.
-                forces.HorizontalForceOuterPlate = OuterPlateForce(FlangeLocation.LeftTopFlange, forces.HorizontalForce);
-                forces.HorizontalForceInnerPlate = InnerPlateForce(FlangeLocation.LeftTopFlange, forces.HorizontalForce);
+                forces.HorizontalForceOuterPlate = OuterPlateForce((int)FlangeLocation.LeftTopFlange, forces.HorizontalForce);
+                forces.HorizontalForceInnerPlate = InnerPlateForce((int)FlangeLocation.LeftTopFlange, forces.HorizontalForce);
 
                 if (ReferencesStorage.Enabled)
                 {
@@ -172,8 +172,8 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             }
             else
             {
-                forces.HorizontalForceOuterPlate = OuterPlateForce(FlangeLocation.LeftBottomFlange, forces.HorizontalForce);
-                forces.HorizontalForceInnerPlate = InnerPlateForce(FlangeLocation.LeftBottomFlange, forces.HorizontalForce);
+                forces.HorizontalForceOuterPlate = OuterPlateForce((int)FlangeLocation.LeftBottomFlange, forces.HorizontalForce);
+                forces.HorizontalForceInnerPlate = InnerPlateForce((int)FlangeLocation.LeftBottomFlange, forces.HorizontalForce);
 
                 if (ReferencesStorage.Enabled)
                 {

@@ -35,7 +35,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
 
                 if (ReferencesStorage.Enabled)
                 {
-                    Quantity m_moment = m_loads.MomentDC1.FromDataType(LibraryBaseUnits.ForcePerLength);
+                    Quantity m_moment = m_loads.MomentDC1.FromDataType(DataType.Moment);
                     // The first term has no leading " + ", so the equation text starts cleanly.
                     // Every later term is prefixed with " + ", even when its moment is negative.
                     eq1 = String.Format("{0} * {1} * {2}", m_loads.Eta().ToString("F2"), m_loads.MaxFactorDC1().ToString("F2"), m_moment.ToSmartString());
@@ -51,7 +51,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
 
                 if (ReferencesStorage.Enabled)
                 {
-                    Quantity m_moment = m_loads.MomentDC1.FromDataType(LibraryBaseUnits.ForcePerLength);
+                    Quantity m_moment = m_loads.MomentDC1.FromDataType(DataType.Moment);
                     eq1 = String.Format("(1.0/{0}) * {1} * {2}", m_loads.Eta().ToString("F2"), m_loads.MinFactorDC1().ToString("F2"), m_moment.ToSmartString());
                     eq += eq1;
                 }
@@ -64,7 +64,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
 
                 if (ReferencesStorage.Enabled)
                 {
-                    Quantity m_moment = m_loads.MomentDC2.FromDataType(LibraryBaseUnits.ForcePerLength);
+                    Quantity m_moment = m_loads.MomentDC2.FromDataType(DataType.Moment);
                     eq1 = String.Format(" + {0} * {1} * {2}", m_loads.Eta().ToString("F2"), m_loads.MaxFactorDC2().ToString("F2"), m_moment.ToSmartString());
                     eq += eq1;
                 }
@@ -75,7 +75,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
 
                 if (ReferencesStorage.Enabled)
                 {
-                    Quantity m_moment = m_loads.MomentDC2.FromDataType(LibraryBaseUnits.ForcePerLength);
+                    Quantity m_moment = m_loads.MomentDC2.FromDataType(DataType.Moment);
                     eq1 = String.Format(" + (1.0/{0}) * {1} * {2}", m_loads.Eta().ToString("F2"), m_loads.MinFactorDC2().ToString("F2"), m_moment.ToSmartString());
                     eq += eq1;
                 }
@@ -88,7 +88,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
 
                 if (ReferencesStorage.Enabled)
                 {
-                    Quantity m_moment = m_loads.MomentDW.FromDataType(LibraryBaseUnits.ForcePerLength);
+                    Quantity m_moment = m_loads.MomentDW.FromDataType(DataType.Moment);
                     eq1 = String.Format(" + {0} * {1} * {2}", m_loads.Eta().ToString("F2"), m_loads.MaxFactorDW().ToString("F2"), m_moment.ToSmartString());
                     eq += eq1;
                 }
@@ -99,7 +99,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
 
                 if (ReferencesStorage.Enabled)
                 {
-                    Quantity m_moment = m_loads.MomentDW.FromDataType(LibraryBaseUnits.ForcePerLength);
+                    Quantity m_moment = m_loads.MomentDW.FromDataType(DataType.Moment);
                     eq1 = String.Format(" + (1.0/{0}) * {1} * {2}", m_loads.Eta().ToString("F2"), m_loads.MinFactorDW().ToString("F2"), m_moment.ToSmartString());
                     eq += eq1;
                 }
@@ -111,7 +111,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
 
                 if (ReferencesStorage.Enabled)
                 {
-                    Quantity m_moment = m_loads.MomentFSW.FromDataType(LibraryBaseUnits.ForcePerLength);
+                    Quantity m_moment = m_loads.MomentFSW.FromDataType(DataType.Moment);
                     eq1 = String.Format(" + {0} * {1} * {2}", m_loads.Eta().ToString("F2"), m_loads.MaxFactorFSW().ToString("F2"), m_moment.ToSmartString());
                     eq += eq1;
                 }
@@ -122,7 +122,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
 
                 if (ReferencesStorage.Enabled)
                 {
-                    Quantity m_moment = m_loads.MomentFSW.FromDataType(LibraryBaseUnits.ForcePerLength);
+                    Quantity m_moment = m_loads.MomentFSW.FromDataType(DataType.Moment);
                     eq1 = String.Format(" + (1.0/{0}) * {1} * {2}", m_loads.Eta().ToString("F2"), m_loads.MinFactorFSW().ToString("F2"), m_moment.ToSmartString());
                     eq += eq1;
                 }
@@ -134,7 +134,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
             
             if (ReferencesStorage.Enabled)
             {
-                Quantity m_moment = m_loads.MomentLLNeg.FromDataType(LibraryBaseUnits.ForcePerLength);
+                Quantity m_moment = m_loads.MomentLLNeg.FromDataType(DataType.Moment);
                 eq1 = String.Format(" + {0} * {1} * {2}", m_loads.Eta().ToString("F2"), m_loads.MaxFactorLL().ToString("F2"), m_moment.ToSmartString());
                 eq += eq1;
             }
@@ -144,7 +144,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
             // AddEquation adds an empty entry to the report.
             if (ReferencesStorage.Enabled)
             {
-                Quantity m_moment = Vertical_Moment.FromDataType(LibraryBaseUnits.ForcePerLength);
+                Quantity m_moment = Vertical_Moment.FromDataType(DataType.Moment);
                 ReferencesStorage.AddEquation(String.Format("\nFactored Vertical Moment with negative LL = {1} = {0}{2}{0}\n", EquationStyles.BOLD, eq, m_moment.ToSmartString()), "");
                 ReferencesStorage.AddEquation(String.Format(""), "");
             }
@@ -171,7 +171,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
 
                 if (ReferencesStorage.Enabled)
                 {
-                    Quantity m_moment = m_loads.MomentDC1.FromDataType(LibraryBaseUnits.ForcePerLength);
+                    Quantity m_moment = m_loads.MomentDC1.FromDataType(DataType.Moment);
                     eq1 = String.Format("{0} * {1} * {2}", m_loads.Eta().ToString("F2"), m_loads.MaxFactorDC1().ToString("F2"), m_moment.ToSmartString());
                     eq += eq1;
                 }
@@ -184,7 +184,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
 
                 if (ReferencesStorage.Enabled)
                 {
-                    Quantity m_moment = m_loads.MomentDC1.FromDataType(LibraryBaseUnits.ForcePerLength);
+                    Quantity m_moment = m_loads.MomentDC1.FromDataType(DataType.Moment);
                     eq1 = String.Format("(1.0/{0}) * {1} * {2}", m_loads.Eta().ToString("F2"), m_loads.MinFactorDC1().ToString("F2"), m_moment.ToSmartString());
                     eq += eq1;
                 }
@@ -196,7 +196,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
 
                 if (ReferencesStorage.Enabled)
                 {
-                    Quantity m_moment = m_loads.MomentDC2.FromDataType(LibraryBaseUnits.ForcePerLength);
+                    Quantity m_moment = m_loads.MomentDC2.FromDataType(DataType.Moment);
                     eq1 = String.Format(" + {0} * {1} * {2}", m_loads.Eta().ToString("F2"), m_loads.MaxFactorDC2().ToString("F2"), m_moment.ToSmartString());
                     eq += eq1;
                 }
@@ -207,7 +207,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
 
                 if (ReferencesStorage.Enabled)
                 {
-                    Quantity m_moment = m_loads.MomentDC2.FromDataType(LibraryBaseUnits.ForcePerLength);
+                    Quantity m_moment = m_loads.MomentDC2.FromDataType(DataType.Moment);
                     eq1 = String.Format(" + (1.0/{0}) * {1} * {2}", m_loads.Eta().ToString("F2"), m_loads.MinFactorDC2().ToString("F2"), m_moment.ToSmartString());
                     eq += eq1;
                 }
@@ -218,7 +218,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
 
                 if (ReferencesStorage.Enabled)
                 {
-                    Quantity m_moment = m_loads.MomentDW.FromDataType(LibraryBaseUnits.ForcePerLength);
+                    Quantity m_moment = m_loads.MomentDW.FromDataType(DataType.Moment);
                     eq1 = String.Format(" + {0} * {1} * {2}", m_loads.Eta().ToString("F2"), m_loads.MaxFactorDW().ToString("F2"), m_moment.ToSmartString());
                     eq += eq1;
                 }
@@ -229,7 +229,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
 
                 if (ReferencesStorage.Enabled)
                 {
-                    Quantity m_moment = m_loads.MomentDW.FromDataType(LibraryBaseUnits.ForcePerLength);
+                    Quantity m_moment = m_loads.MomentDW.FromDataType(DataType.Moment);
                     eq1 = String.Format(" + (1.0/{0}) * {1} * {2}", m_loads.Eta().ToString("F2"), m_loads.MinFactorDW().ToString("F2"), m_moment.ToSmartString());
                     eq += eq1;
                 }
@@ -240,7 +240,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
 
                 if (ReferencesStorage.Enabled)
                 {
-                    Quantity m_moment = m_loads.MomentFSW.FromDataType(LibraryBaseUnits.ForcePerLength);
+                    Quantity m_moment = m_loads.MomentFSW.FromDataType(DataType.Moment);
                     eq1 = String.Format(" + {0} * {1} * {2}", m_loads.Eta().ToString("F2"), m_loads.MaxFactorFSW().ToString("F2"), m_moment.ToSmartString());
                     eq += eq1;
                 }
@@ -251,7 +251,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
 
                 if (ReferencesStorage.Enabled)
                 {
-                    Quantity m_moment = m_loads.MomentFSW.FromDataType(LibraryBaseUnits.ForcePerLength);
+                    Quantity m_moment = m_loads.MomentFSW.FromDataType(DataType.Moment);
                     eq1 = String.Format(" + (1.0/{0}) * {1} * {2}", m_loads.Eta().ToString("F2"), m_loads.MinFactorFSW().ToString("F2"), m_moment.ToSmartString());
                     eq += eq1;
                 }
@@ -262,14 +262,14 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
 
             if (ReferencesStorage.Enabled)
             {
-                Quantity m_moment = m_loads.MomentLLPos.FromDataType(LibraryBaseUnits.ForcePerLength);
+                Quantity m_moment = m_loads.MomentLLPos.FromDataType(DataType.Moment);
                 eq1 = String.Format(" + {0} * {1} * {2}", m_loads.Eta().ToString("F2"), m_loads.MaxFactorLL().ToString("F2"), m_moment.ToSmartString());
                 eq += eq1;
             }
 
             if (ReferencesStorage.Enabled)
             {
-                Quantity m_moment = Vertical_Moment.FromDataType(LibraryBaseUnits.ForcePerLength);
+                Quantity m_moment = Vertical_Moment.FromDataType(DataType.Moment);
                 // Unlike the negative-flexure heading, this one has no leading newline.
                 ReferencesStorage.AddEquation(String.Format("Factored Vertical Moment under positive LL = {1} = {0}{2}{0}\n", EquationStyles.BOLD, eq, m_moment.ToSmartString()), "");
                 ReferencesStorage.AddEquation(String.Format(""), "");

@@ -237,9 +237,9 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
             // ControllingFlangeSide is true only for the left side. CalculateServiceLoad always
             // evaluates the left flanges' stresses, and the side only picks LEFT_SIDE or
             // RIGHT_SIDE for the stress routines.
-            savedDesignLoadDetails.ControllingFlangeSide = Location == (int)LeftOrRightSide.I_DEC_LEFT_SIDE;
+            savedDesignLoadDetails.ControllingFlangeSide = Location == 1;
 
-            bool IsLeftSide = Location == (int)LeftOrRightSide.I_DEC_LEFT_SIDE;
+            bool IsLeftSide = Location == 1;
 
             // Recording is switched off only on the left side, and only when this load ID was
             // already logged for the same flexure sign. This keeps a recalculation from writing

@@ -251,6 +251,14 @@ namespace Bentley.Structural.Units
             return Join(m_value.ToString(CultureInfo.CurrentCulture), QuantityParse.UserUnitString(m_units));
         }
 
+        /// <summary>The value in a numeric format (e.g. "N3"), followed by the user unit text when
+        /// showUnits.</summary>
+        public string ToString(string format, bool showUnits)
+        {
+            string value = m_value.ToString(format, CultureInfo.CurrentCulture);
+            return showUnits ? Join(value, QuantityParse.UserUnitString(m_units)) : value;
+        }
+
         /// <summary>As ToString, with the value rounded for display: three decimals, or four
         /// significant digits below 1, without trailing zeros.</summary>
         public string ToSmartString()
