@@ -1,7 +1,23 @@
 namespace SteelFrameConnectionElements.Definitions.Connectors
 {
-    // Declared by package 1 so that the rest of 058 compiles; filled by package 2 (issue 15).
+    /// <summary>
+    /// Plan size of the grout bed under a base plate and its thickness.
+    /// </summary>
     public struct RGroutDimension
     {
+        private readonly double FLongitudinal;
+        private readonly double FTransversal;
+        private readonly double FThickness;
+
+        public RGroutDimension(double Longitudinal, double Transversal, double Thickness)
+        {
+            FLongitudinal = Longitudinal;
+            FTransversal = Transversal;
+            FThickness = Thickness;
+        }
+
+        public double Longitudinal { get { return FLongitudinal; } }
+        public double Transversal { get { return FTransversal; } }
+        public double Thickness { get { return FThickness; } }
     }
 }

@@ -1,7 +1,21 @@
+using ConnectionDesignFramework.Database;
+using SteelFrameConnectionElements.Definitions.Elements;
+
 namespace SteelFrameConnectionElements.Definitions.Connectors
 {
-    // Declared by package 1 so that the rest of 058 compiles; filled by package 2 (issue 15).
+    /// <summary>
+    /// The transverse stiffener of a knee joint as the user sets it: plate size and material, its
+    /// corner clips, whether it spans the full depth (otherwise UserLength), and its weld. WeldData is
+    /// a field, so its members can be set in place.
+    /// </summary>
     public struct RStiffenerPlateForKneeData
     {
+        public double Thickness;
+        public double Width;
+        public double UserLength;
+        public bool FullDepth;
+        public double CornerClips;
+        public Material Material;
+        public RWeldData WeldData;
     }
 }

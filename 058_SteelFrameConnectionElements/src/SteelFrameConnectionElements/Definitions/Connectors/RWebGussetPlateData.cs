@@ -1,7 +1,14 @@
 namespace SteelFrameConnectionElements.Definitions.Connectors
 {
-    // Declared by package 1 so that the rest of 058 compiles; filled by package 2 (issue 15).
+    /// <summary>
+    /// A gusset plate on the beam web beside a moment end plate: its thickness, where it sits among
+    /// the bolt rows, and its distance from the bolt row it follows. The joints set the fields one by
+    /// one through their properties.
+    /// </summary>
     public struct RWebGussetPlateData
     {
+        public double Thickness;
+        public double Distance;
+        public MEPBeamWebGussetPosition Position;
     }
 }

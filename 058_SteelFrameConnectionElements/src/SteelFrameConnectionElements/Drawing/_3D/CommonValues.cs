@@ -1,7 +1,10 @@
 namespace SteelFrameConnectionElements.Drawing._3D
 {
-    // Declared by package 1 so that the rest of 058 compiles; filled by package 2 (issue 15).
+    /// <summary>
+    /// Fixed values the 3D drawers share.
+    /// </summary>
     public static class CommonValues
     {
+        public const double DegreesInRightAngle = 90.0;
     }
 }

@@ -128,7 +128,7 @@ namespace SteelFrameConnectionElements.Drawing._3D
             {
                 // The contour is built once and reused for all four inside plates. NotApplicable
                 // means the plate has no corner clips.
-                m_insidePlateContour = (m_insidePlate.Value.CornerClipLocation == PlateClipLocation.NotApplicable) ?
+                m_insidePlateContour = (m_insidePlate.Value.CornerClipLocation == CornerClip.None) ?
                     PlateConstructors.CreateRectangle(m_insidePlate.Value.Length, m_insidePlate.Value.Width) :
                     PlateConstructors.CreateRectangleWithCornerClips
                     (

@@ -490,7 +490,7 @@ namespace SteelFrameConnectionElements.Drawing._3D
 			d3d.PopMatrix();
 		}
 
-		public SinglePlateSpliceConnectorDraw3D(SinglePlateSpliceMembersDrawingInfo membersInfo, SinglePlateBeamSpliceDrawingInfo singlePlateInfo, SinglePlateBeamSpliceBoltDrawingInfo boltInfo, SinglePlateBeamSpliceWeldDrawingInfo weldInfo, SinglePlateColumnSpliceDrawingInfo singlePlateCSInfo, SinglePlateColumnSpliceBoltDrawingInfo boltInfoCS, SinglePlateColumnSpliceWeldDrawingInfo weldInfoCS)
+		public SinglePlateSpliceConnectorDraw3D(SinglePlateSpliceMembersDrawingInfo membersInfo, SinglePlateBeamSpliceDrawingInfo singlePlateInfo, SinglePlateBeamSpliceBoltDrawingInfo boltInfo, SinglePlateBeamSpliceWeldDrawingInfo weldInfo, SinglePlateColumnSpliceDrawingInfo singlePlateCSInfo = default, SinglePlateColumnSpliceBoltDrawingInfo boltInfoCS = default, SinglePlateColumnSpliceWeldDrawingInfo weldInfoCS = default)
 		{
 			m_membersInfo = membersInfo;
 			m_singlePlateInfo = singlePlateInfo;

@@ -28,9 +28,9 @@ namespace SteelFrameConnectionElements.Drawing._3D
             md3d.PushMatrix();
             // Lowers the block by half its depth so its top sits at the vertical grout offset.
             md3d.Translate(0, -geometryInfo.Depth / 2 + FVerticalOffset);
-            // A ParallelToWeb orientation turns the block a quarter turn so its width and height
+            // A longitudinal lug (parallel to the column web) turns the block a quarter turn so its width and height
             // axes swap in plan.
-            if (geometryInfo.Orientation == BeamFlangeOrientation.ParallelToWeb)
+            if (geometryInfo.Orientation == BasePlateShearLugOrientation.Longitudinal)
                 md3d.RotateAboutY(90);
             // Width and height each gain one thickness on both sides, so the grout wraps the
             // stiffener. For example, a width of 100 with thickness 20 gives 140.

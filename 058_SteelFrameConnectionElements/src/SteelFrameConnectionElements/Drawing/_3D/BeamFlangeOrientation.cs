@@ -1,7 +1,0 @@
-namespace SteelFrameConnectionElements.Drawing._3D
-{
-    // Declared by package 1 so that the rest of 058 compiles; filled by package 2 (issue 15).
-    public enum BeamFlangeOrientation
-    {
-    }
-}
