@@ -1,7 +1,14 @@
 namespace SteelFrameConnectionElements.Connector
 {
-    // Declared by package 1 so that the rest of 058 compiles; filled by package 2 (issue 15).
-    public static class ConnectorCommandsID
+    /// <summary>
+    /// Ids of the dimensions and labels of an angle connector's details, before its location is
+    /// added.
+    /// </summary>
+    public enum ConnectorCommandsID
     {
+        AngleWidthDim = 1,
+        TopAngleHeight = 2,
+        BeamAngleLength = 3,
+        AngleNumber = 4
     }
 }

@@ -1,7 +1,15 @@
+using SteelFrameConnectionElements.Drawing.Dxf;
+
 namespace SteelFrameConnectionElements.Connector
 {
-    // Declared by package 1 so that the rest of 058 compiles; filled by package 2 (issue 15).
-    public static class ConnectorLineWeightDimensions
+    /// <summary>
+    /// The variables an angle connector's labels carry: the angle's section and material, and
+    /// its length.
+    /// </summary>
+    public enum ConnectorLineWeightDimensions
     {
+        dimAngle = dxfConnectionVarNames.ConnectorSection,
+        dimAngleB = dxfConnectionVarNames.ConnectorMaterial,
+        dimAngleL = dxfConnectionVarNames.ConnectorSectionLLength
     }
 }

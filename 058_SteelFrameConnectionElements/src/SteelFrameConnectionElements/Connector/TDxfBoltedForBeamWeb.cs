@@ -1,7 +1,49 @@
+using ConnectionDesignFramework.Framework;
+using SteelFrameConnectionElements.Drawing.BoltedPlate;
+using SteelFrameConnectionElements.Drawing.Dxf;
+using SteelFrameConnectionElements.Plates;
+
 namespace SteelFrameConnectionElements.Connector
 {
-    // Declared by package 1 so that the rest of 058 compiles; filled by package 2 (issue 15).
-    public class TDxfBoltedForBeamWeb
+    /// <summary>
+    /// The bolts through a plate and the beam web. The plate runs from x = 0 at the support to b on
+    /// the beam, so its grid starts at the plate's insertion point (b - LeH less the gage, L/2 - LeV
+    /// less the pitch). The front view shows the grid end on, the side and top views one row or
+    /// one column from the side, through the plate and the web.
+    /// </summary>
+    public class TDxfBoltedForBeamWeb : TDxfBoltedBaseSupport
     {
+        private readonly IDxf mDxf;
+
+        public TDxfBoltedForBeamWeb(IDxf Dxf, TGenericPlate Bolts, TOnDxfVariable OnDxfVariable, int Location)
+            : base(Dxf, Bolts, OnDxfVariable, Location)
+        {
+            mDxf = Dxf;
+        }
+
+        protected override void dxfBoltsFrontView()
+        {
+            mDxf.PushMatrix();
+            mDxf.Translate(FBolts.InsertionX, FBolts.InsertionY);
+            dxfCircularBolts(FBolts.nrow, FBolts.ncol, FBolts.SpaV, FBolts.SpaH, Diameter);
+            mDxf.PopMatrix();
+        }
+
+        protected override void dxfBoltsLateralView()
+        {
+            mDxf.PushMatrix();
+            mDxf.Translate(FBolts.tp - FBolts.BoltLength / 2, FBolts.InsertionY);
+            dxfRectangularBolts(FBolts.nrow, FBolts.SpaV, Diameter, FBolts.BoltLength);
+            mDxf.PopMatrix();
+        }
+
+        protected override void dxfBoltsTopView()
+        {
+            mDxf.PushMatrix();
+            mDxf.Translate(FBolts.InsertionX + GetGageSpaH(), FBolts.tp - FBolts.BoltLength / 2);
+            mDxf.Rotate(90);
+            dxfRectangularBolts(FBolts.ncol, FBolts.SpaH, Diameter, FBolts.BoltLength);
+            mDxf.PopMatrix();
+        }
     }
 }

@@ -1,7 +1,14 @@
+using Bentley.SXPlatform.Core.Drawing;
+using SteelFrameConnectionElements.Drawing.Dxf;
+
 namespace SteelFrameConnectionElements.Connector
 {
-    // Declared by package 1 so that the rest of 058 compiles; filled by package 2 (issue 15).
+    /// <summary>
+    /// Line widths of the web angle cleat details: inner lines normal, outlines heavy.
+    /// </summary>
     public static class dxfWidthLevel
     {
+        public const int DRAW_WIDTH_LEVEL_LINES = (int)DxfDrawingValues.LineWidthNormal;
+        public const int DRAW_WIDTH_LEVEL_BORDER = (int)LineWidth.Heavy;
     }
 }

@@ -1,7 +1,16 @@
 namespace SteelFrameConnectionElements.Definitions.Graphics
 {
-    // Declared by package 1 so that the rest of 058 compiles; filled by package 2 (issue 15).
+    /// <summary>
+    /// The presets of TDxfDrawVariables: which element's variables label which view axes.
+    /// </summary>
     public enum DrawVariablesConstructors
     {
+        CreateAsConnectorFrontXFrontY,
+        CreateAsConnectorFrontXFrontYTopY,
+        CreateAsConnectorTopXTopYLateralY,
+        CreateAsShearLugLateralXLateralYFrontX,
+        CreateAsShearLugLateralYFrontXFrontY,
+        CreateAsTransverseStiffenerTopXTopYLateralX,
+        CreateAsEndPlateFrontXFrontY
     }
 }

@@ -15,6 +15,12 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
         public const int DXF_WELD_SYMBOL_FILLED_BOTH = 3;
         public const int DXF_WELD_SYMBOL_ALL_AROUND = 4;
         public const int DXF_WELD_SYMBOL_FILLED_REF_BOTH = 5;
+
+        /// <summary>
+        /// Variable that labels a plate with its description; a plate's description stands where
+        /// a connector's section name does.
+        /// </summary>
+        public const int DXF_VAR_PLATE_DESCRIPTION = dxfConnectionVarNames.ConnectorSection;
         /// <summary>
         /// View spacing constants are plain integers with no unit conversion applied here.
         /// </summary>

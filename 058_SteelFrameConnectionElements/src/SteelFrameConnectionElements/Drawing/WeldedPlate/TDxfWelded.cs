@@ -14,6 +14,14 @@ namespace SteelFrameConnectionElements.Drawing.WeldedPlate
     /// </summary>
     public class TDxfWelded
     {
+        /// <summary>
+        /// Symbol codes by name; a fillet is drawn filled on both sides of the reference line.
+        /// </summary>
+        public enum Symbol
+        {
+            FILLET = dxfConnectionConstants.DXF_WELD_SYMBOL_FILLED_BOTH
+        }
+
         private readonly IDxf mDxf;
 
         protected int FSymbol;
