@@ -182,7 +182,7 @@ namespace SteelFrameConnectionElements.Drawing.Members
             xyz pRT = this.GetTopRightPoint();
             m_dxf.Translate(this.GetTopRightPoint().x, pRT.y);
             m_dxf.Rotate(-90 + m_angle);
-            m_dxf.dxfHorizontalBrokenLine(m_YSide, BrokenX, BrokenY);
+            m_dxf.dxfHorizontalBrokenLine(m_YSide, BrokenX, BrokenY, 0, 0);
             m_dxf.PopMatrix();
         }
 
