@@ -374,15 +374,15 @@ namespace ConnectionDesignFramework.Joint
             return new ClipAngleMembersDrawingInfo(
                                 RightBeamConnectionType, ConnectionTypes.Bolted,
                                 RightBeamSection.tw, LeftAngleSection.T,
-                                plateData: null,
-                                beamData: RightBeamSection,
+                                sectionSupport: null,
+                                sectionBeam: RightBeamSection,
                                 copedData: m_copeData,
-                                aXrot: 0.0, aYrot: 0.0, aZrot: 0.0,
-                                verticalEccentricity: GetBeamVerticalEccentricityForDrawing(),
+                                horizontalEccentricity: 0.0, skewAngle: 0.0, slopeAngle: 0.0,
+                                verticalEccentricityForGirderBeams: GetBeamVerticalEccentricityForDrawing(),
                                 setback: Setback,
-                                defaultConnector: true,
-                                jointType: SteelFrameConnectionElements.JointType.BeamSplice,
-                                transformToDefault: false);
+                                doubleConnector: true,
+                                supportPositionType: SteelFrameConnectionElements.JointType.BeamSplice,
+                                beamSpliceLeftBeamBolts: false);
         }
 
         private ClipAngleDrawingInfo CreateRightClipAngleDrawingInfo()
@@ -430,15 +430,15 @@ namespace ConnectionDesignFramework.Joint
             return new ClipAngleMembersDrawingInfo(
                                 LeftBeamConnectionType, ConnectionTypes.Bolted,
                                 LeftBeamSection.tw, RightAngleSection.T,
-                                plateData: null,
-                                beamData: LeftBeamSection,
+                                sectionSupport: null,
+                                sectionBeam: LeftBeamSection,
                                 copedData: m_copeData,
-                                aXrot: 0.0, aYrot: 0.0, aZrot: 0,
-                                verticalEccentricity: GetBeamVerticalEccentricityForDrawing(),
+                                horizontalEccentricity: 0.0, skewAngle: 0.0, slopeAngle: 0,
+                                verticalEccentricityForGirderBeams: GetBeamVerticalEccentricityForDrawing(),
                                 setback: Setback,
-                                defaultConnector: true,
-                                jointType: SteelFrameConnectionElements.JointType.BeamSplice,
-                                transformToDefault: true);
+                                doubleConnector: true,
+                                supportPositionType: SteelFrameConnectionElements.JointType.BeamSplice,
+                                beamSpliceLeftBeamBolts: true);
         }
 
         private ClipAngleDrawingInfo CreateLeftClipAngleDrawingInfo()
@@ -521,7 +521,7 @@ namespace ConnectionDesignFramework.Joint
                 CreateRightClipAngleBoltDrawingInfo(),
                 CreateRightClipAngleWeldDrawingInfo(),
                 RightLocation,
-                rightSection: false);
+                rightBeamConnectorInverted: false);
             return connector;
         }
 
@@ -536,7 +536,7 @@ namespace ConnectionDesignFramework.Joint
                 CreateLeftClipAngleBoltDrawingInfo(),
                 CreateLeftClipAngleWeldDrawingInfo(),
                 LeftLocation,
-                rightSection: true);
+                rightBeamConnectorInverted: true);
             return connector;
         }
 

@@ -2432,7 +2432,7 @@ namespace ConnectionDesignFramework.Joint
                     m_dxf.TextJustify(SXPlatform.Core.Drawing.HorizontalTextAlignment.Center, SXPlatform.Core.Drawing.VerticalTextAlignment.Bottom);
                     // Section and material labels are anchored at the outer bottom flange's limit
                     // point.
-                    m_dxf.cdxfVariables(points[3].ToXYZ(), m_onDXFVariable, new int[2], member.SectionDXFName, member.MaterialDXFName);
+                    m_dxf.cdxfVariables(points[3].ToXYZ(), m_onDXFVariable, new int[2], new[] { member.SectionDXFName, member.MaterialDXFName });
                 }
                 finally
                 {

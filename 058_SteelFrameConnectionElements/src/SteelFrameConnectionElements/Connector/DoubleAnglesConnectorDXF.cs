@@ -477,8 +477,8 @@ namespace SteelFrameConnectionElements.Connector
                 5.0 * GlobalUnitSystem.Length.In,
                 -(m_membersInfo.SectionBeam.bfTop / 2.0 + 3.0 * GlobalUnitSystem.Length.In),
                 this.OnDxfVariable,
-                new List<int>() { m_location, m_location },
-                new List<int>() { 53, 54 });
+                new int[] { m_location, m_location },
+                new int[] { 53, 54 });
 
             m_dxf.PopMatrix();
         }

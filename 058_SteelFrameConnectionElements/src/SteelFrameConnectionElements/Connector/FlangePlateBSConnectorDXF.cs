@@ -595,10 +595,10 @@ namespace SteelFrameConnectionElements.Connector
 			// above the top corner.
 			XYZ pointTopRight = m_dxf.cdxfGetTopRightPointForSlantedBox(plateWidth / 2 +
 													GetWeldRightBeamSideForDetailingTopBottomOffsetX(weldSetback),
-													plateLength * 2, dimension: 0);
+													plateLength * 2, Angle: 0);
 			XYZ pointRightBottom = m_dxf.cdxfGetBottomRightPointForSlantedBox(plateWidth / 2 +
 													GetWeldRightBeamSideForDetailingTopBottomOffsetX(weldSetback),
-													plateLength * 2, dimension: 0);
+													plateLength * 2, Angle: 0);
 			m_dxf.PushAttrib();
 			SetWeldedProperties();
 
@@ -641,10 +641,10 @@ namespace SteelFrameConnectionElements.Connector
 			double plateWidth = outsidePlate.Width;
 			XYZ pointTopRight = m_dxf.cdxfGetTopRightPointForSlantedBox(plateWidth / 2 +
 													GetWeldRightBeamSideForDetailingTopBottomOffsetX(weldSetback),
-													flangeWidth * 2, dimension: 0);
+													flangeWidth * 2, Angle: 0);
 			XYZ pointRightBottom = m_dxf.cdxfGetBottomRightPointForSlantedBox(plateWidth / 2 +
 													GetWeldRightBeamSideForDetailingTopBottomOffsetX(weldSetback),
-													flangeWidth * 2, dimension: 0);
+													flangeWidth * 2, Angle: 0);
 
 			m_dxf.PushAttrib();
 			SetWeldedProperties();

@@ -600,9 +600,7 @@ namespace SteelFrameConnectionElements.Connector
                 TDxfBoltedInfo dxfInfo = new TDxfBoltedInfo(m_dxf, m_location);
                 dxfInfo.OnDxfVariablesInfo = PonDxfVariablesForInfoBoltBeamTop;
                 // When a transversal end distance exists, the note anchors on the outer bolt row
-                // and steps inward. Otherwise it anchors one spacing further in, and the group
-                // span is computed from the plate length minus both end distances. The symbol
-                // radius is half the smaller bolt spacing.
+                // and steps inward. Otherwise it anchors one spacing further in.
                 if (m_flangePlate.TransversalLe > 0.0001)
                 {
                     dxfInfo.Draw(
@@ -610,10 +608,7 @@ namespace SteelFrameConnectionElements.Connector
                         new xyz( m_flangePlate.Length - m_flangePlate.LongitudinalLe, -m_bottomColumnDepth / 2.0),
                         m_flangePlate.LongitudinalSpa, 
                         -m_flangePlate.LongitudinalSpa,
-                        TotalBolts(),
-                        m_flangePlate.GroupLongitudinalSpa + m_flangePlate.LongitudinalSpa,
-                        m_flangePlate.TransversalSpa,
-                        System.Math.Min(m_flangePlate.LongitudinalSpa, m_flangePlate.TransversalSpa)/2.0
+                        TotalBolts()
                         );
                 }
                 else
@@ -623,10 +618,7 @@ namespace SteelFrameConnectionElements.Connector
                         new xyz( m_flangePlate.Length - m_flangePlate.LongitudinalLe - m_flangePlate.LongitudinalSpa, -m_bottomColumnDepth / 2.0),
                         m_flangePlate.LongitudinalSpa,
                         m_flangePlate.LongitudinalSpa,
-                        TotalBolts(),
-                        m_flangePlate.Length - 2.0 * m_flangePlate.LongitudinalLe - m_flangePlate.LongitudinalSpa,
-                        m_flangePlate.TransversalSpa,
-                        System.Math.Min(m_flangePlate.LongitudinalSpa, m_flangePlate.TransversalSpa) / 2.0
+                        TotalBolts()
                         );
                 }
                 // Plate description

@@ -32,7 +32,7 @@ namespace SteelFrameConnectionElements.Connector
       // The variable ID picks the pedestal text (1002) or the plain support text (1000), so the
       // label follows WithPedestal.
       int[] getIDs = { (FConcreteSupport.WithPedestal ? 1002 : 1000) };
-      rdimensionValues.DrawInY(metric, number, fOnDXFVariable, indexStop, getIDs);
+      rdimensionValues.DrawInY(metric, number, fOnDXFVariable, indexStop, getIDs[0]);
     }
 
     private void DrawTopDimensionSupportDimWidth()
@@ -46,7 +46,7 @@ namespace SteelFrameConnectionElements.Connector
       int indexStop = 0;
       // Same pedestal switch as for the length: 1003 with a pedestal, 1001 without.
       int[] getIDs = { (FConcreteSupport.WithPedestal ? 1003 : 1001) };
-      rdimensionValues.DrawInX(metric, number, fOnDXFVariable, indexStop, getIDs);
+      rdimensionValues.DrawInX(metric, number, fOnDXFVariable, indexStop, getIDs[0]);
     }
 
     // Declarations

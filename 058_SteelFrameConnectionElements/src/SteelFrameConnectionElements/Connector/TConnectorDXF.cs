@@ -942,7 +942,7 @@ namespace SteelFrameConnectionElements.Connector
             DrawWeldedForGeneralSupport(Dxf, Welded, Symbol, ViewType.Lateral, false);
         }
 
-        public void dxfWeldedForGeneralSupportFrontal(IDxf Dxf, TGenericPlate Welded, int Symbol, bool RightSide)
+        public void dxfWeldedForGeneralSupportFrontal(IDxf Dxf, TGenericPlate Welded, int Symbol, bool RightSide = false)
         {
             DrawWeldedForGeneralSupport(Dxf, Welded, Symbol, ViewType.Front, RightSide);
         }

@@ -50,12 +50,12 @@ namespace SteelFrameConnectionElements.Connector
             // The weld axis runs from the origin to the same point both leaders end at, so the
             // symbol sits where the two leaders meet.
             objDrawCompound.dxfWeldFilletBasic(
-                AXIS_Info: new MathExtensions.XYZ.xyz[]{
+                Points: new MathExtensions.XYZ.xyz[]{
                     new MathExtensions.XYZ.xyz(0, 0),
                     GetWeldSupportSupportStartPoint()
                 },
-                bMould: Location,
-                iWeldPos: Drawing.Dxf.DimTypes.WeldBehindNearShop,
+                Location: Location,
+                Symbol: (int)Drawing.Dxf.DimTypes.WeldBehindNearShop,
                 VarName: VarName);
 
             Dxf.PopAttrib();
@@ -198,13 +198,13 @@ namespace SteelFrameConnectionElements.Connector
                                      );
 
             var objDrawCompound= new Drawing.DrawCompoundDXF(Dxf,OnDxfVariable);
-            objDrawCompound.dxfWeldFilletBasic(AXIS_Info: new MathExtensions.XYZ.xyz[]{
+            objDrawCompound.dxfWeldFilletBasic(Points: new MathExtensions.XYZ.xyz[]{
                                                     new MathExtensions.XYZ.xyz((GetBottomDimensionForWeldedCommonPointX()),
                                                             (BeamPlate.Section.bf / 2)),
                                                       GetBottomDimensionForWeldedStartPoint()
                                                             },
-                                                  bMould: Location,
-                                                  VarName: 543,iWeldPos: Drawing.Dxf.DimTypes.WeldNearField
+                                                  Location: Location,
+                                                  VarName: 543,Symbol: (int)Drawing.Dxf.DimTypes.WeldNearField
                                                  );
             Dxf.PopAttrib();
         }

@@ -160,7 +160,7 @@ namespace SteelFrameConnectionElements.Connector
             Dxf.Translate(-SupportPlate.tp / 2, 0);
             // The length is multiplied by the slope cosine to give its projected length in plan,
             // and the box is slanted by the skew angle.
-            Dxf.cdxfSlantedBox(TopFPLength * CosSlope(), TopFPWidth, SkewAngle, 0);
+            Dxf.cdxfSlantedBox(TopFPLength * CosSlope(), TopFPWidth, SkewAngle, 0, false);
             Dxf.PopMatrix();
         }
 

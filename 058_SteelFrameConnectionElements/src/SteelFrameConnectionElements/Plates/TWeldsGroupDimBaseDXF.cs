@@ -51,7 +51,7 @@ namespace SteelFrameConnectionElements.Plates
             FWeldSymbol = WeldSymbol;
             FAdittionalLeadersAssigned = false;
         }
-        public void AddAdittionalLeaders(xyz[] OriginAditionalLeaders)
+        public void AddAdittionalLeaders(params xyz[] OriginAditionalLeaders)
         {
             FAdittionalLeaders = new xyz[OriginAditionalLeaders.Length];
             for (int i = 0; i < FAdittionalLeaders.Length; i++)

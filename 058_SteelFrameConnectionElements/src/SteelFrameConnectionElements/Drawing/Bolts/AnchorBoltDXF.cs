@@ -229,7 +229,7 @@ namespace SteelFrameConnectionElements.Drawing.Bolts
             if (this.FlipHorizontal)
                 this.mDxf.FlipVertical();
             this.mDxf.Begin(Bentley.SXPlatform.Core.Drawing.Element.Arc);
-            this.mDxf.Angles(90.0, 180.0);
+            this.mDxf.Angles(90.0, 180.0, Bentley.SXPlatform.Core.Drawing.ArrowPosition.None);
             this.mDxf.Radius(FAnchor.HookRadius + FAnchor.Radius);
             this.mDxf.Vertex(0.0, -FAnchor.HookRadius);
             this.mDxf.Radius(FAnchor.HookRadius - FAnchor.Radius);
@@ -299,7 +299,7 @@ namespace SteelFrameConnectionElements.Drawing.Bolts
             this.mDxf.Vertex(-FAnchor.HookRadius, FAnchor.Diameter / 2.0);
             this.mDxf.End();
             this.mDxf.Begin(Bentley.SXPlatform.Core.Drawing.Element.Arc);
-            this.mDxf.Angles(90.0, 270.0);
+            this.mDxf.Angles(90.0, 270.0, Bentley.SXPlatform.Core.Drawing.ArrowPosition.None);
             this.mDxf.Radius(FAnchor.Diameter / 2.0);
             this.mDxf.Vertex(-FAnchor.HookRadius, 0.0);
             this.mDxf.End();
@@ -314,7 +314,7 @@ namespace SteelFrameConnectionElements.Drawing.Bolts
             if (this.FlipHorizontal)
                 this.mDxf.FlipVertical();
             this.mDxf.Begin(Bentley.SXPlatform.Core.Drawing.Element.Arc);
-            this.mDxf.Angles(90.0, 270.0);
+            this.mDxf.Angles(90.0, 270.0, Bentley.SXPlatform.Core.Drawing.ArrowPosition.None);
             this.mDxf.Radius(FAnchor.HookRadius + FAnchor.Radius);
             this.mDxf.Vertex(0.0, -FAnchor.HookRadius);
             this.mDxf.Radius(FAnchor.HookRadius - FAnchor.Radius);

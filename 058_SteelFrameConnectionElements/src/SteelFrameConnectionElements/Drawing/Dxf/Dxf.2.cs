@@ -104,7 +104,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
         /// other, so the two must have the same length.
         /// </summary>
         void cdxfLaunchVariables(TOnDxfVariable OnDxfVariable, int[] Location, int[] VarsName);
-        void cdxfLeader(xyz[] Points);
+        void cdxfLeader(params xyz[] Points);
         /// <summary>
         /// The StartPoint overloads give the leader as a start point plus DistanceX and DistanceY.
         /// The Points overload gives the full polyline instead.

@@ -425,7 +425,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 		#endregion
 		#region Section -- cdxfLeader
 
-		public void cdxfLeader(XYZ.xyz[] Points)
+		public void cdxfLeader(params XYZ.xyz[] Points)
 		{
 			mDrawingDxf.Begin(Element.Leader);
 			// Vertices are sent last to first, so the leader starts at the final array point.

@@ -27,10 +27,13 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
         Both
     }
 
-    /// <summary>Where a weld symbol is placed.</summary>
+    /// <summary>
+    /// Where a weld symbol is placed, as the weld symbol code it draws: on the other side of the
+    /// reference line (behind the arrow) or on the arrow side.
+    /// </summary>
     public enum DimTypes
     {
-        WeldBehindNearShop,
-        WeldNearField
+        WeldBehindNearShop = dxfConnectionConstants.DXF_WELD_SYMBOL_FILLED_TOP,
+        WeldNearField = dxfConnectionConstants.DXF_WELD_SYMBOL_FILLED_BOTTOM
     }
 }
