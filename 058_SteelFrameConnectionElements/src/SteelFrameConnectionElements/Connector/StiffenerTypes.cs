@@ -1,7 +1,12 @@
 namespace SteelFrameConnectionElements.Connector
 {
-    // Declared by package 1 so that the rest of 058 compiles; filled by package 2 (issue 15).
+    /// <summary>
+    /// The stiffener under the seat of a stiffened seated connection.
+    /// </summary>
     public enum StiffenerTypes
     {
+        Angle,
+        Tee,
+        Plate
     }
 }

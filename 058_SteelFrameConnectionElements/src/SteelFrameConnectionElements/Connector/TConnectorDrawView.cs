@@ -2,6 +2,6 @@ using SteelFrameConnectionElements.Drawing.Dxf;
 
 namespace SteelFrameConnectionElements.Connector
 {
-    // Declared by package 1 so that the rest of 058 compiles; its callers give the signature. Package 2 (issue 15).
+    // A step of the older connector drawing template (TConnectorTemplateDXFOld) handed to a handler.
     public delegate void TConnectorDrawView(IDxf Dxf);
 }

@@ -1,5 +1,5 @@
 namespace SteelFrameConnectionElements.Connector
 {
-    // Declared by package 1 so that the rest of 058 compiles; its callers give the signature. Package 2 (issue 15).
+    // A step of the older connector drawing template (TConnectorTemplateDXFOld) handed to a handler.
     public delegate double TMoveConnectorValues();
 }
