@@ -577,7 +577,7 @@ namespace ConnectionDesignFramework.Joint
         {
             if (LeftBeamSection.Shape == SectionShapes.I)
             {
-                return SteelFrameConnectionElements.WarningsChecks.ConnectorFitInBeam(CreateLeftGeometricLimits(), this.LeftBeamSection.T, this.LeftBeamSection.Depth);
+                return SteelFrameConnectionElements.WarningsChecks.ConnectorFitInBeam(CreateLeftGeometricLimits(), this.LeftBeamSection.T, this.LeftBeamSection.Depth, 0.0, 0.0);
             }
             throw new InvalidOperationException("Joint supports only I shaped beams");
         }
@@ -586,7 +586,7 @@ namespace ConnectionDesignFramework.Joint
         {
             if (RightBeamSection.Shape == SectionShapes.I)
             {
-                return SteelFrameConnectionElements.WarningsChecks.ConnectorFitInBeam(this.CreateGeometricLimits(), this.RightBeamSection.T, this.RightBeamSection.Depth);
+                return SteelFrameConnectionElements.WarningsChecks.ConnectorFitInBeam(this.CreateGeometricLimits(), this.RightBeamSection.T, this.RightBeamSection.Depth, 0.0, 0.0);
             }
             throw new InvalidOperationException("Joint supports only I shaped beams");
         }

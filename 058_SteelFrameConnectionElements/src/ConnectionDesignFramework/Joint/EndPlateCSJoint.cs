@@ -83,7 +83,7 @@ namespace ConnectionDesignFramework.Joint
             var dxf = new ColumnSpliceJointDXF(Dxf, m_column.Section, m_column.Section, 0, 0,
                                                GetTotalConnectorThickness(),
                                                OnDxfVariable, BuiltUpIFlangePosition.None, BuiltUpIFlangePosition.None);
-            dxf.DrawDxf();
+            dxf.DrawDxf(0);
             // The connection drawing needs these view positions, so members must be drawn before
             // the connection.
             viewPositionsDXF = dxf.ViewPositionDXF;

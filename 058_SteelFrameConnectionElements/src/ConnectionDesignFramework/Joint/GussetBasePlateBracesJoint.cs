@@ -964,7 +964,7 @@ namespace ConnectionDesignFramework.Joint
             drawer.AssignEccentricity(GetGeometryConcreteSupport().LongitudinalDelta,
                 GetGeometryConcreteSupport().TransversalDelta);
 
-            drawer.DrawDxf();
+            drawer.DrawDxf(0);
 
             viewPositions = drawer.ViewPositionsDXF;
         }

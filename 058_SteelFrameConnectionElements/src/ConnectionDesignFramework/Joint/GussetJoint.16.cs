@@ -593,7 +593,7 @@ namespace ConnectionDesignFramework.Joint
         {
             // The plate description is built from the beam shear plate's length, width and
             // thickness, in that order.
-            get { return Plates.PlateTools.BuildPlateDescription(GetSinglePlate(ConnectorPosition.RightColumn).ShearPlateBeam.Length, GetSinglePlate(ConnectorPosition.RightColumn).ShearPlateBeam.b, GetSinglePlate(ConnectorPosition.RightColumn).ShearPlateBeam.tp); }
+            get { return global::SteelFrameConnectionElements.Plates.PlateTools.BuildPlateDescription(GetSinglePlate(ConnectorPosition.RightColumn).ShearPlateBeam.Length, GetSinglePlate(ConnectorPosition.RightColumn).ShearPlateBeam.b, GetSinglePlate(ConnectorPosition.RightColumn).ShearPlateBeam.tp); }
         }
         public double RightBeamColumnPlateConnectorAngleLength
         {
@@ -602,7 +602,7 @@ namespace ConnectionDesignFramework.Joint
 
         public string LeftBeamColumnPlateDescription
         {
-            get { return Plates.PlateTools.BuildPlateDescription(GetSinglePlate(ConnectorPosition.LeftColumn).ShearPlateBeam.Length, GetSinglePlate(ConnectorPosition.LeftColumn).ShearPlateBeam.b, GetSinglePlate(ConnectorPosition.LeftColumn).ShearPlateBeam.tp); }
+            get { return global::SteelFrameConnectionElements.Plates.PlateTools.BuildPlateDescription(GetSinglePlate(ConnectorPosition.LeftColumn).ShearPlateBeam.Length, GetSinglePlate(ConnectorPosition.LeftColumn).ShearPlateBeam.b, GetSinglePlate(ConnectorPosition.LeftColumn).ShearPlateBeam.tp); }
         }
         /// <summary>
         /// On the left column the beam leg length is read, while the right column reads the support
@@ -615,7 +615,7 @@ namespace ConnectionDesignFramework.Joint
 
         public string GussetToColumnUpperRightBracePlateDescription
         {
-            get { return Plates.PlateTools.BuildPlateDescription(GetSinglePlate(ConnectorPosition.UpperRightColumn).ShearPlateBeamLength, GetSinglePlate(ConnectorPosition.UpperRightColumn).ShearPlateBeamWidth, GetSinglePlate(ConnectorPosition.UpperRightColumn).ShearPlateTp); }
+            get { return global::SteelFrameConnectionElements.Plates.PlateTools.BuildPlateDescription(GetSinglePlate(ConnectorPosition.UpperRightColumn).ShearPlateBeamLength, GetSinglePlate(ConnectorPosition.UpperRightColumn).ShearPlateBeamWidth, GetSinglePlate(ConnectorPosition.UpperRightColumn).ShearPlateTp); }
         }
         public double GussetToColumnUpperRightBracePlateConnectorAngleLength
         {
@@ -624,7 +624,7 @@ namespace ConnectionDesignFramework.Joint
 
         public string GussetToBeamUpperRightBracePlateDescription
         {
-            get { return Plates.PlateTools.BuildPlateDescription(GetSinglePlate(ConnectorPosition.UpperRightBeam).ShearPlateBeamLength, GetSinglePlate(ConnectorPosition.UpperRightBeam).ShearPlateBeamWidth, GetSinglePlate(ConnectorPosition.UpperRightBeam).ShearPlateTp); }
+            get { return global::SteelFrameConnectionElements.Plates.PlateTools.BuildPlateDescription(GetSinglePlate(ConnectorPosition.UpperRightBeam).ShearPlateBeamLength, GetSinglePlate(ConnectorPosition.UpperRightBeam).ShearPlateBeamWidth, GetSinglePlate(ConnectorPosition.UpperRightBeam).ShearPlateTp); }
         }
         public double GussetToBeamUpperRightBracePlateConnectorAngleLength
         {
@@ -633,7 +633,7 @@ namespace ConnectionDesignFramework.Joint
 
         public string GussetToColumnUpperLeftBracePlateDescription
         {
-            get { return Plates.PlateTools.BuildPlateDescription(GetSinglePlate(ConnectorPosition.UpperLeftColumn).ShearPlateBeamLength, GetSinglePlate(ConnectorPosition.UpperLeftColumn).ShearPlateBeamWidth, GetSinglePlate(ConnectorPosition.UpperLeftColumn).ShearPlateTp); }
+            get { return global::SteelFrameConnectionElements.Plates.PlateTools.BuildPlateDescription(GetSinglePlate(ConnectorPosition.UpperLeftColumn).ShearPlateBeamLength, GetSinglePlate(ConnectorPosition.UpperLeftColumn).ShearPlateBeamWidth, GetSinglePlate(ConnectorPosition.UpperLeftColumn).ShearPlateTp); }
         }
         public double GussetToColumnUpperLeftBracePlateConnectorAngleLength
         {

@@ -8,8 +8,8 @@ namespace SteelFrameConnectionElements.Connector
     /// <summary>
     /// The bolts through a plate and the beam web. The plate runs from x = 0 at the support to b on
     /// the beam, so its grid starts at the plate's insertion point (b - LeH less the gage, L/2 - LeV
-    /// less the pitch). The front view shows the grid end on, the side and top views one row or
-    /// one column from the side, through the plate and the web.
+    /// less the pitch). The side (lateral) view looks at the plate's face and shows the grid end on;
+    /// the front and top views show one row or one column from the side, through plate and web.
     /// </summary>
     public class TDxfBoltedForBeamWeb : TDxfBoltedBaseSupport
     {
@@ -21,7 +21,7 @@ namespace SteelFrameConnectionElements.Connector
             mDxf = Dxf;
         }
 
-        protected override void dxfBoltsFrontView()
+        protected override void dxfBoltsLateralView()
         {
             mDxf.PushMatrix();
             mDxf.Translate(FBolts.InsertionX, FBolts.InsertionY);
@@ -29,7 +29,7 @@ namespace SteelFrameConnectionElements.Connector
             mDxf.PopMatrix();
         }
 
-        protected override void dxfBoltsLateralView()
+        protected override void dxfBoltsFrontView()
         {
             mDxf.PushMatrix();
             mDxf.Translate(FBolts.tp - FBolts.BoltLength / 2, FBolts.InsertionY);

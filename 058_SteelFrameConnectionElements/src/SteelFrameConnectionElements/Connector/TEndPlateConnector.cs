@@ -154,7 +154,7 @@ namespace SteelFrameConnectionElements.Connector
 			base.FillSupportPlate();
 			if (base.SupportPlate.PlateType == ConnectionTypes.Bolted)
 			{
-				if (base.SupportPositionType != SupportPosition.Web)
+				if (base.SupportPositionType != JointType.BeamToColumnWeb)
 				{
 					// INFINITE stands for an edge that does not limit the bolt layout.
 					base.SupportPlate.LeV = MathEx.INFINITE;

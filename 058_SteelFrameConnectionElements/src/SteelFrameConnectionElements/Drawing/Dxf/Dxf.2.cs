@@ -69,7 +69,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
         /// one or two interior lines, measured along X, and can make them dashed.
         /// </summary>
         void cdxfGeneralPlate(double XSide, double YSide);
-        void cdxfGeneralPlate(double XSide, double YSide, double Line1DistanceInX, double Line2DistanceInX, bool IsLineDashed);
+        void cdxfGeneralPlate(double XSide, double YSide, double Line1DistanceInX, double Line2DistanceInX, bool IsLineDashed = false);
         /// <summary>
         /// FromTheCorner changes where the line distances are measured from. The other overloads
         /// keep their own reference.

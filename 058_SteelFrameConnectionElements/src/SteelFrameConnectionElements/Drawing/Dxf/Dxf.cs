@@ -615,7 +615,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 		public void cdxfGeneralPlate(double XSide, double YSide, double LineDistanceInX, bool IsLineDashed)
 		{	cdxfGeneralPlate(XSide, YSide, LineDistanceInX, 0, IsLineDashed, false);	}
 
-		public void cdxfGeneralPlate(double XSide, double YSide, double Line1DistanceInX, double Line2DistanceInX, bool IsLineDashed)
+		public void cdxfGeneralPlate(double XSide, double YSide, double Line1DistanceInX, double Line2DistanceInX, bool IsLineDashed = false)
 		{	cdxfGeneralPlate(XSide, YSide, Line1DistanceInX, Line2DistanceInX, IsLineDashed, false);		}
 		
 		public void cdxfGeneralPlate(double XSide, double YSide, double Line1DistanceInX, double Line2DistanceInX, bool IsLineDashed, bool FromTheCorner)

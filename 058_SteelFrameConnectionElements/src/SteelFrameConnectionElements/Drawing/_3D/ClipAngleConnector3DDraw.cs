@@ -557,7 +557,7 @@ namespace SteelFrameConnectionElements.Drawing._3D
             d3d.PopMatrix();
         }
 
-        private void DrawAngle(Id3d d3d)
+        internal void DrawAngle(Id3d d3d)
         {
             d3d.PushMatrix();
             // Dividing by cos(skew) widens the gap seen along the skewed direction, for example a
@@ -583,7 +583,7 @@ namespace SteelFrameConnectionElements.Drawing._3D
             d3d.PopMatrix();
         }
 
-        private void DrawBolts(Id3d d3d)
+        internal void DrawBolts(Id3d d3d)
         {
             d3d.PushMatrix();
             if (m_membersInfo.BeamConnectorType == ConnectionTypes.Bolted)
@@ -626,7 +626,7 @@ namespace SteelFrameConnectionElements.Drawing._3D
             d3d.PopMatrix();
         }
 
-        private void DrawWelds(Id3d d3d)
+        internal void DrawWelds(Id3d d3d)
         {
             d3d.PushMatrix();
             d3d.RotateAboutZ(-90);
