@@ -1162,7 +1162,7 @@ namespace AASHTOConnectionDesign.Connections
             HaunchThickness = Quantity.ParsePersistenceString("0 in");
             DeckConcreteMaterial = _database.Materials.DefaultConcrete.Name;
             DeckRebarPosition = Quantity.ParsePersistenceString("3 in");
-            DeckRebarArea = Quantity.ParsePersistenceString("24 in-2");
+            DeckRebarArea = Quantity.ParsePersistenceString("24 in2");
             DeckRebarMaterial = _database.Materials.DefaultSteel.Name;
             TopFlangeBoltConfiguration = FlangeSpliceBoltConfiguration.Uniform;
             BottomFlangeBoltConfiguration = FlangeSpliceBoltConfiguration.Uniform;

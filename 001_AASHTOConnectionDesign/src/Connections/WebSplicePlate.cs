@@ -341,7 +341,7 @@ public class WebSplicePlate : SteelConnection, IWebSplicePlate
         HaunchThickness = Quantity.ParsePersistenceString( "0 in" );
         DeckConcreteMaterial = mDatabase.Materials.DefaultConcrete.Name;
         DeckRebarPosition = Quantity.ParsePersistenceString( "3 in" );
-        DeckRebarArea = Quantity.ParsePersistenceString( "24 in-2" );
+        DeckRebarArea = Quantity.ParsePersistenceString( "24 in2" );
         DeckRebarMaterial = mDatabase.Materials.DefaultSteel.Name;
 
 

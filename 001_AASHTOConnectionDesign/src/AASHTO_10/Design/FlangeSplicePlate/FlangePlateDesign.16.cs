@@ -29,18 +29,18 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
         {
             #region Top Flange
 
-            m_designer.ReportBegin(EParagraphType.Main, "Top Flange Splice");
+            m_designer.ReportBegin(EParagraphType.GeometryCheck, "Top Flange Splice");
             try
             {
-                m_designer.ReportBegin(EParagraphType.Main, string.Format("Splice Plates:"));
+                m_designer.ReportBegin(EParagraphType.GeometryCheck, string.Format("Splice Plates:"));
                 // TopSplicePlateLength covers one side of the joint, so the full plate length is
-                // twice that value. For example, 300 mm per side is reported as 600 mm.
+                // twice that value. For example, 12 in per side is reported as 24 in.
                 m_designer.ReportText(string.Format("Length: {0}"
-                    , Quantity.FromL(2 * TopSplicePlateLength, LengthUnit.Millimeter).ToSmartString()));
+                    , Quantity.FromL(2 * TopSplicePlateLength, LengthUnit.Inch).ToSmartString()));
 
                 m_designer.ReportText(string.Format("Outer: Plate Width: {0} Thickness: {1}",
-                    Quantity.FromL(TopOuterSplicePlateWidth, LengthUnit.Millimeter).ToSmartString(),
-                    Quantity.FromL(TopOuterPlateThickness, LengthUnit.Millimeter).ToSmartString()));
+                    Quantity.FromL(TopOuterSplicePlateWidth, LengthUnit.Inch).ToSmartString(),
+                    Quantity.FromL(TopOuterPlateThickness, LengthUnit.Inch).ToSmartString()));
                 // In the top flange, a filler is listed whenever its thickness is above
                 // MathEx.ZERO.
                 if (TopOuterFillerPlateThickness > MathEx.ZERO)
@@ -53,7 +53,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                         TopOuterSplicePlateWidth,TopOuterFillerPlateThickness),
                         TopPlate.NameOuterPlate));
                     m_designer.ReportText(string.Format("Filler Thickness (Left): {0}",
-                       Quantity.FromL(TopOuterFillerPlateThickness, LengthUnit.Millimeter).ToSmartString()));
+                       Quantity.FromL(TopOuterFillerPlateThickness, LengthUnit.Inch).ToSmartString()));
                 }
                 if (TopOuterFillerPlateThicknessOS > MathEx.ZERO)
                 {
@@ -64,12 +64,12 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                       TopOuterSplicePlateWidth, TopOuterFillerPlateThicknessOS),
                       TopPlate.NameOuterPlate));
                     m_designer.ReportText(string.Format("Filler Thickness (Right): {0}",
-                       Quantity.FromL(TopOuterFillerPlateThicknessOS, LengthUnit.Millimeter).ToSmartString()));
+                       Quantity.FromL(TopOuterFillerPlateThicknessOS, LengthUnit.Inch).ToSmartString()));
                 }
 
                 m_designer.ReportText(string.Format("Inner: Plate Width: {0} Thickness: {1}",
-                    Quantity.FromL(TopInnerSplicePlateWidth, LengthUnit.Millimeter).ToSmartString(),
-                    Quantity.FromL(TopInnerPlateThickness, LengthUnit.Millimeter).ToSmartString()));
+                    Quantity.FromL(TopInnerSplicePlateWidth, LengthUnit.Inch).ToSmartString(),
+                    Quantity.FromL(TopInnerPlateThickness, LengthUnit.Inch).ToSmartString()));
                 if (TopInnerFillerPlateThickness > MathEx.ZERO)
                 {
                     m_designer.ReportText(string.Format("Filler Plate (Left): {0} ({1})",
@@ -77,7 +77,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                         TopInnerSplicePlateWidth, TopInnerFillerPlateThickness),
                         TopPlate.NameInnerPlate));
                     m_designer.ReportText(string.Format("Filler Thickness (Left): {0}",
-                       Quantity.FromL(TopInnerFillerPlateThickness, LengthUnit.Millimeter).ToSmartString()));
+                       Quantity.FromL(TopInnerFillerPlateThickness, LengthUnit.Inch).ToSmartString()));
                 }
                 if (TopInnerFillerPlateThicknessOS > MathEx.ZERO)
                 {
@@ -86,13 +86,13 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                       TopInnerSplicePlateWidth,TopInnerFillerPlateThicknessOS),
                       TopPlate.NameInnerPlate));
                     m_designer.ReportText(string.Format("Filler Thickness (Right): {0}",
-                       Quantity.FromL(TopInnerFillerPlateThicknessOS, LengthUnit.Millimeter).ToSmartString()));
+                       Quantity.FromL(TopInnerFillerPlateThicknessOS, LengthUnit.Inch).ToSmartString()));
                 }
 
                 // The polar moment is computed for the left top flange bolt group and reported as
                 // the value for the whole top splice.
                 m_designer.ReportText(string.Format("Polar MOI of the Bolts: {0}"
-                    ,Quantity.FromL2(PolarMomentOfInertia(FlangeLocation.LeftTopFlange), LengthUnit.Millimeter).ToSmartString()));
+                    ,Quantity.FromL2(PolarMomentOfInertia(FlangeLocation.LeftTopFlange), LengthUnit.Inch).ToSmartString()));
                 // This closes the "Splice Plates" paragraph, so the checks below are written at
                 // the flange section level rather than inside the plate list.
                 m_designer.ReportEnd();
@@ -124,17 +124,17 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 
             #region Bottom Flange
 
-            m_designer.ReportBegin(EParagraphType.Main, "Bottom Flange Splice");
+            m_designer.ReportBegin(EParagraphType.GeometryCheck, "Bottom Flange Splice");
 
             try
             {
-                m_designer.ReportBegin(EParagraphType.Main, string.Format("Splice Plates:"));
+                m_designer.ReportBegin(EParagraphType.GeometryCheck, string.Format("Splice Plates:"));
                 m_designer.ReportText(string.Format("Length: {0}"
-                    , Quantity.FromL(2 * BottomSplicePlateLength, LengthUnit.Millimeter).ToSmartString()));
+                    , Quantity.FromL(2 * BottomSplicePlateLength, LengthUnit.Inch).ToSmartString()));
 
                 m_designer.ReportText(string.Format("Outer: Plate Width: {0} Thickness: {1}",
-                    Quantity.FromL(BottomOuterSplicePlateWidth, LengthUnit.Millimeter).ToSmartString(),
-                    Quantity.FromL(BottomOuterPlateThickness, LengthUnit.Millimeter).ToSmartString()));
+                    Quantity.FromL(BottomOuterSplicePlateWidth, LengthUnit.Inch).ToSmartString(),
+                    Quantity.FromL(BottomOuterPlateThickness, LengthUnit.Inch).ToSmartString()));
                 // In the bottom flange, a filler is listed only when it is thicker than 0.0625 in.
                 // Thinner fillers are left out of this section, which is a different rule from the
                 // top flange.
@@ -145,7 +145,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                         BottomOuterSplicePlateWidth, BottomOuterFillerPlateThickness),
                         BottomPlate.NameOuterPlate));
                     m_designer.ReportText(string.Format("Filler Thickness (Letf): {0}",
-                       Quantity.FromL(BottomOuterFillerPlateThickness, LengthUnit.Millimeter).ToSmartString()));
+                       Quantity.FromL(BottomOuterFillerPlateThickness, LengthUnit.Inch).ToSmartString()));
 
                 }
                 if (BottomOuterFillerPlateThicknessOS > 0.0625 * GlobalUnitSystem.Length.In)
@@ -155,13 +155,13 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                         BottomOuterSplicePlateWidth, BottomOuterFillerPlateThicknessOS),
                         BottomPlate.NameOuterPlate));
                     m_designer.ReportText(string.Format("Filler Thickness (Right): {0}",
-                       Quantity.FromL(BottomOuterFillerPlateThicknessOS, LengthUnit.Millimeter).ToSmartString()));
+                       Quantity.FromL(BottomOuterFillerPlateThicknessOS, LengthUnit.Inch).ToSmartString()));
 
                 }
 
                 m_designer.ReportText(string.Format("Inner: Plate Width: {0} Thickness: {1}",
-                    Quantity.FromL(BottomInnerSplicePlateWidth, LengthUnit.Millimeter).ToSmartString(),
-                    Quantity.FromL(BottomInnerPlateThickness, LengthUnit.Millimeter).ToSmartString()));
+                    Quantity.FromL(BottomInnerSplicePlateWidth, LengthUnit.Inch).ToSmartString(),
+                    Quantity.FromL(BottomInnerPlateThickness, LengthUnit.Inch).ToSmartString()));
                 if (BottomInnerFillerPlateThickness > 0.0625 * GlobalUnitSystem.Length.In)
                 {
                     m_designer.ReportText(string.Format("Filler Plate (Left): {0} ({1})",
@@ -169,7 +169,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                         BottomInnerSplicePlateWidth, BottomInnerFillerPlateThickness),
                         BottomPlate.NameInnerPlate));
                     m_designer.ReportText(string.Format("Filler Thickness (Left): {0}",
-                       Quantity.FromL(BottomInnerFillerPlateThickness, LengthUnit.Millimeter).ToSmartString()));
+                       Quantity.FromL(BottomInnerFillerPlateThickness, LengthUnit.Inch).ToSmartString()));
 
                 }
                 if (BottomInnerFillerPlateThicknessOS > 0.0625 * GlobalUnitSystem.Length.In)
@@ -179,14 +179,14 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                         BottomInnerSplicePlateWidth, BottomInnerFillerPlateThicknessOS),
                         BottomPlate.NameInnerPlate));
                     m_designer.ReportText(string.Format("Filler Thickness (Right): {0}",
-                       Quantity.FromL(BottomInnerFillerPlateThicknessOS, LengthUnit.Millimeter).ToSmartString()));
+                       Quantity.FromL(BottomInnerFillerPlateThicknessOS, LengthUnit.Inch).ToSmartString()));
 
                 }
 
                 // As on the top flange, only the left bottom flange bolt group is used for the
                 // reported polar moment.
                 m_designer.ReportText(string.Format("Polar MOI of the Bolts: {0}"
-                    , Quantity.FromL2(PolarMomentOfInertia(FlangeLocation.LeftBottomFlange), LengthUnit.Millimeter).ToSmartString()));
+                    , Quantity.FromL2(PolarMomentOfInertia(FlangeLocation.LeftBottomFlange), LengthUnit.Inch).ToSmartString()));
                 m_designer.ReportEnd();
 
                 m_designer.ReportCheck(LanguageReport.NumberOfBoltRows, CheckNumberOfBoltRowsBottom, IntDataType.None);

@@ -140,9 +140,9 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 sxxFactoredLLPosOrNeg = sxxFactoredLLPosOrNeg + (m_loads.Eta() * m_loads.MaxFactorDC1() * sxxDC1);
                 if (ReferencesStorage.Enabled)
                 {
-                    // Stresses are taken as pounds per square inch only for display. The returned
+                    // Stresses are taken as kip per square inch only for display. The returned
                     // value stays a raw double in those units.
-                    tempQ = Quantity.FromF_PER_L2(sxxDC1, ForceUnit.Pound, LengthUnit.Inch);
+                    tempQ = Quantity.FromF_PER_L2(sxxDC1, ForceUnit.Kip, LengthUnit.Inch);
 
                     eqn1 = $"{m_loads.Eta().ToString("F2")} * {m_loads.MaxFactorDC1().ToString("F2")} * {(tempQ).ToSmartString()}";
                     eqn = eqn + eqn1;
@@ -155,7 +155,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 sxxFactoredLLPosOrNeg = sxxFactoredLLPosOrNeg + ((1 / m_loads.Eta()) * m_loads.MinFactorDC1() * sxxDC1);
                 if (ReferencesStorage.Enabled)
                 {
-                    tempQ = Quantity.FromF_PER_L2(sxxDC1, ForceUnit.Pound, LengthUnit.Inch);
+                    tempQ = Quantity.FromF_PER_L2(sxxDC1, ForceUnit.Kip, LengthUnit.Inch);
 
                     eqn1 = $"(1.0/{m_loads.Eta().ToString("F2")}) * {m_loads.MinFactorDC1().ToString("F2")} * {(tempQ).ToSmartString()}";
                     eqn = eqn + eqn1;
@@ -167,7 +167,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 sxxFactoredLLPosOrNeg = sxxFactoredLLPosOrNeg + (m_loads.Eta() * m_loads.MaxFactorDC2() * sxxDC2);
                 if (ReferencesStorage.Enabled)
                 {
-                    tempQ = Quantity.FromF_PER_L2(sxxDC2, ForceUnit.Pound, LengthUnit.Inch);
+                    tempQ = Quantity.FromF_PER_L2(sxxDC2, ForceUnit.Kip, LengthUnit.Inch);
 
                     eqn1 = $" + {m_loads.Eta().ToString("F2")} * {m_loads.MaxFactorDC2().ToString("F2")} * {(tempQ).ToSmartString()}";
                     eqn = eqn + eqn1;
@@ -178,7 +178,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 sxxFactoredLLPosOrNeg = sxxFactoredLLPosOrNeg + ((1 / m_loads.Eta()) * m_loads.MinFactorDC2() * sxxDC2);
                 if (ReferencesStorage.Enabled)
                 {
-                    tempQ = Quantity.FromF_PER_L2(sxxDC2, ForceUnit.Pound, LengthUnit.Inch);
+                    tempQ = Quantity.FromF_PER_L2(sxxDC2, ForceUnit.Kip, LengthUnit.Inch);
 
                     eqn1 = $" + (1.0/{m_loads.Eta().ToString("F2")}) * {m_loads.MinFactorDC2().ToString("F2")} * {(tempQ).ToSmartString()}";
                     eqn = eqn + eqn1;
@@ -190,7 +190,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 sxxFactoredLLPosOrNeg = sxxFactoredLLPosOrNeg + (m_loads.Eta() * m_loads.MaxFactorDW() * sxxDW);
                 if (ReferencesStorage.Enabled)
                 {
-                    tempQ = Quantity.FromF_PER_L2(sxxDW, ForceUnit.Pound, LengthUnit.Inch);
+                    tempQ = Quantity.FromF_PER_L2(sxxDW, ForceUnit.Kip, LengthUnit.Inch);
 
                     eqn1 = $" + {m_loads.Eta().ToString("F2")} * {m_loads.MaxFactorDW().ToString("F2")} * {(tempQ).ToSmartString()}";
                     eqn = eqn + eqn1;
@@ -201,7 +201,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 sxxFactoredLLPosOrNeg = sxxFactoredLLPosOrNeg + ((1 / m_loads.Eta()) * m_loads.MinFactorDW() * sxxDW);
                 if (ReferencesStorage.Enabled)
                 {
-                    tempQ = Quantity.FromF_PER_L2(sxxDW, ForceUnit.Pound, LengthUnit.Inch);
+                    tempQ = Quantity.FromF_PER_L2(sxxDW, ForceUnit.Kip, LengthUnit.Inch);
 
                     eqn1 = $" + (1.0/{m_loads.Eta().ToString("F2")}) * {m_loads.MinFactorDW().ToString("F2")} * {(tempQ).ToSmartString()}";
                     eqn = eqn + eqn1;
@@ -213,7 +213,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 sxxFactoredLLPosOrNeg = sxxFactoredLLPosOrNeg + (m_loads.Eta() * m_loads.MaxFactorFSW() * sxxFws);
                 if (ReferencesStorage.Enabled)
                 {
-                    tempQ = Quantity.FromF_PER_L2(sxxFws, ForceUnit.Pound, LengthUnit.Inch);
+                    tempQ = Quantity.FromF_PER_L2(sxxFws, ForceUnit.Kip, LengthUnit.Inch);
 
                     eqn1 = $" + {m_loads.Eta().ToString("F2")} * {m_loads.MaxFactorFSW().ToString("F2")} * {(tempQ).ToSmartString()}";
                     eqn = eqn + eqn1;
@@ -224,7 +224,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 sxxFactoredLLPosOrNeg = sxxFactoredLLPosOrNeg + ((1 / m_loads.Eta()) * m_loads.MinFactorFSW() * sxxFws);
                 if (ReferencesStorage.Enabled)
                 {
-                    tempQ = Quantity.FromF_PER_L2(sxxFws, ForceUnit.Pound, LengthUnit.Inch);
+                    tempQ = Quantity.FromF_PER_L2(sxxFws, ForceUnit.Kip, LengthUnit.Inch);
 
                     eqn1 = $" + (1.0/{m_loads.Eta().ToString("F2")}) * {m_loads.MinFactorFSW().ToString("F2")} * {(tempQ).ToSmartString()}";
                     eqn = eqn + eqn1;
@@ -236,7 +236,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 
             if (ReferencesStorage.Enabled)
             {
-                tempQ = Quantity.FromF_PER_L2(sxxLL, ForceUnit.Pound, LengthUnit.Inch);
+                tempQ = Quantity.FromF_PER_L2(sxxLL, ForceUnit.Kip, LengthUnit.Inch);
 
                 eqn1 = $" + {m_loads.Eta().ToString("F2")} * {m_loads.MaxFactorLL().ToString("F2")} * {(tempQ).ToSmartString()}";
                 eqn = eqn + eqn1;
@@ -246,7 +246,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             // is enabled. The returned value is the same either way.
             if (ReferencesStorage.Enabled)
             {
-                tempQ = Quantity.FromF_PER_L2(sxxFactoredLLPosOrNeg, ForceUnit.Pound, LengthUnit.Inch);
+                tempQ = Quantity.FromF_PER_L2(sxxFactoredLLPosOrNeg, ForceUnit.Kip, LengthUnit.Inch);
 
                 ReferencesStorage.AddEquation($"");
                 ReferencesStorage.AddEquation(
@@ -368,7 +368,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 sxxFactoredLLPos = sxxFactoredLLPos + (m_loads.Eta() * m_loads.MaxFactorDC1() * sxxDC1);
                 if (ReferencesStorage.Enabled)
                 {
-                    tempQ = Quantity.FromF_PER_L2(sxxDC1, ForceUnit.Pound, LengthUnit.Inch);
+                    tempQ = Quantity.FromF_PER_L2(sxxDC1, ForceUnit.Kip, LengthUnit.Inch);
 
                     eqn1 = $"{m_loads.Eta().ToString("F2")} * {m_loads.MaxFactorDC1().ToString("F2")} * {(tempQ).ToSmartString()}";
                     eqn = eqn + eqn1;
@@ -382,7 +382,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 sxxFactoredLLPos = sxxFactoredLLPos + ((1 / m_loads.Eta()) * m_loads.MinFactorDC1() * sxxDC1);
                 if (ReferencesStorage.Enabled)
                 {
-                    tempQ = Quantity.FromF_PER_L2(sxxDC1, ForceUnit.Pound, LengthUnit.Inch);
+                    tempQ = Quantity.FromF_PER_L2(sxxDC1, ForceUnit.Kip, LengthUnit.Inch);
 
                     eqn1 = $"(1.0/{m_loads.Eta().ToString("F2")}) * {m_loads.MinFactorDC1().ToString("F2")} * {(tempQ).ToSmartString()}";
                     eqn = eqn + eqn1;
@@ -395,7 +395,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 sxxFactoredLLPos = sxxFactoredLLPos + (m_loads.Eta() * m_loads.MaxFactorDC2() * sxxDC2);
                 if (ReferencesStorage.Enabled)
                 {
-                    tempQ = Quantity.FromF_PER_L2(sxxDC2, ForceUnit.Pound, LengthUnit.Inch);
+                    tempQ = Quantity.FromF_PER_L2(sxxDC2, ForceUnit.Kip, LengthUnit.Inch);
 
                     eqn1 = $" + {m_loads.Eta().ToString("F2")} * {m_loads.MaxFactorDC2().ToString("F2")} * {(tempQ).ToSmartString()}";
                     eqn = eqn + eqn1;
@@ -407,7 +407,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 sxxFactoredLLPos = sxxFactoredLLPos + ((1 / m_loads.Eta()) * m_loads.MinFactorDC2() * sxxDC2);
                 if (ReferencesStorage.Enabled)
                 {
-                    tempQ = Quantity.FromF_PER_L2(sxxDC2, ForceUnit.Pound, LengthUnit.Inch);
+                    tempQ = Quantity.FromF_PER_L2(sxxDC2, ForceUnit.Kip, LengthUnit.Inch);
 
                     eqn1 = $" + (1.0/{m_loads.Eta().ToString("F2")}) * {m_loads.MinFactorDC2().ToString("F2")} * {(tempQ).ToSmartString()}";
                     eqn = eqn + eqn1;
@@ -419,7 +419,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 sxxFactoredLLPos = sxxFactoredLLPos + (m_loads.Eta() * m_loads.MaxFactorDW() * sxxDW);
                 if (ReferencesStorage.Enabled)
                 {
-                    tempQ = Quantity.FromF_PER_L2(sxxDW, ForceUnit.Pound, LengthUnit.Inch);
+                    tempQ = Quantity.FromF_PER_L2(sxxDW, ForceUnit.Kip, LengthUnit.Inch);
 
                     eqn1 = $" + {m_loads.Eta().ToString("F2")} * {m_loads.MaxFactorDW().ToString("F2")} * {(tempQ).ToSmartString()}";
                     eqn = eqn + eqn1;
@@ -430,7 +430,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 sxxFactoredLLPos = sxxFactoredLLPos + ((1 / m_loads.Eta()) * m_loads.MinFactorDW() * sxxDW);
                 if (ReferencesStorage.Enabled)
                 {
-                    tempQ = Quantity.FromF_PER_L2(sxxDW, ForceUnit.Pound, LengthUnit.Inch);
+                    tempQ = Quantity.FromF_PER_L2(sxxDW, ForceUnit.Kip, LengthUnit.Inch);
 
                     eqn1 = $" + (1.0/{m_loads.Eta().ToString("F2")}) * {m_loads.MinFactorDW().ToString("F2")} * {(tempQ).ToSmartString()}";
                     eqn = eqn + eqn1;
@@ -442,7 +442,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 sxxFactoredLLPos = sxxFactoredLLPos + (m_loads.Eta() * m_loads.MaxFactorFSW() * sxxFWS);
                 if (ReferencesStorage.Enabled)
                 {
-                    tempQ = Quantity.FromF_PER_L2(sxxFWS, ForceUnit.Pound, LengthUnit.Inch);
+                    tempQ = Quantity.FromF_PER_L2(sxxFWS, ForceUnit.Kip, LengthUnit.Inch);
 
                     eqn1 = $" + {m_loads.Eta().ToString("F2")} * {m_loads.MaxFactorFSW().ToString("F2")} * {(tempQ).ToSmartString()}";
                     eqn = eqn + eqn1;
@@ -453,7 +453,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 sxxFactoredLLPos = sxxFactoredLLPos + ((1 / m_loads.Eta()) * m_loads.MinFactorFSW() * sxxFWS);
                 if (ReferencesStorage.Enabled)
                 {
-                    tempQ = Quantity.FromF_PER_L2(sxxFWS, ForceUnit.Pound, LengthUnit.Inch);
+                    tempQ = Quantity.FromF_PER_L2(sxxFWS, ForceUnit.Kip, LengthUnit.Inch);
 
                     eqn1 = $" + (1.0/{m_loads.Eta().ToString("F2")}) * {m_loads.MinFactorFSW().ToString("F2")} * {(tempQ).ToSmartString()}";
                     eqn = eqn + eqn1;
@@ -465,7 +465,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             sxxFactoredLLPos = sxxFactoredLLPos + (m_loads.Eta() * m_loads.MaxFactorLL() * sxxLLPos);
             if (ReferencesStorage.Enabled)
             {
-                tempQ = Quantity.FromF_PER_L2(sxxLLPos, ForceUnit.Pound, LengthUnit.Inch);
+                tempQ = Quantity.FromF_PER_L2(sxxLLPos, ForceUnit.Kip, LengthUnit.Inch);
 
                 eqn1 = $" + {m_loads.Eta().ToString("F2")} * {m_loads.MaxFactorLL().ToString("F2")} * {(tempQ).ToSmartString()}";
                 eqn = eqn + eqn1;
@@ -475,7 +475,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             // not the computed stress.
             if (ReferencesStorage.Enabled)
             {
-                tempQ = Quantity.FromF_PER_L2(sxxFactoredLLPos, ForceUnit.Pound, LengthUnit.Inch);
+                tempQ = Quantity.FromF_PER_L2(sxxFactoredLLPos, ForceUnit.Kip, LengthUnit.Inch);
 
                 ReferencesStorage.AddEquation($"");
                 ReferencesStorage.AddEquation(

@@ -156,7 +156,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
                 // read before the next call, so these blocks have to stay in this order: call
                 // first, then read. The first argument matches the N or 3N suffix of the variables
                 // filled right after it.
-                _leftGirder.CalculateCompositeSectionProperties(1d,false);
+                _leftGirder.CalculateCompositeSectionProperties(1d,true);
                 LeftCompositeAN = _leftGirder.CompositeArea;
                 LeftCompositeCGN = _leftGirder.CompositeCG;
                 LeftCompositeIN = _leftGirder.CompositeIxx;
@@ -171,7 +171,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
                 // This is the 3N case with the same second argument as above. The earlier N values
                 // were already copied into locals, so overwriting the Composite* properties here
                 // is harmless.
-                _leftGirder.CalculateCompositeSectionProperties(3d,false);
+                _leftGirder.CalculateCompositeSectionProperties(3d,true);
                 LeftCompositeA3N = _leftGirder.CompositeArea;
                 LeftCompositeCG3N = _leftGirder.CompositeCG;
                 LeftCompositeI3N = _leftGirder.CompositeIxx;
@@ -183,10 +183,10 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
                 LeftCompositeSxxBotFlangeBot3N = Math.Abs(_leftGirder.CompositeSxxBotFlangeBottom);
 
 
-                // With the second argument true, the same Composite* properties hold the values
+                // With the second argument false, the same Composite* properties hold the values
                 // stored under the SteelAndReinforcement names. CompositeSxxSlabTop is read only
-                // in these true cases on the left girder.
-                _leftGirder.CalculateCompositeSectionProperties(1d,true);
+                // in these false cases on the left girder.
+                _leftGirder.CalculateCompositeSectionProperties(1d,false);
                 LeftSteelAndReinforcementAN = _leftGirder.CompositeArea;
                 LeftSteelAndReinforcementCGN = _leftGirder.CompositeCG;
                 LeftSteelAndReinforcementIN = _leftGirder.CompositeIxx;
@@ -199,7 +199,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
                 LeftSteelAndReinforcementSxxBotFlangeBottomN = Math.Abs(_leftGirder.CompositeSxxBotFlangeBottom);
 
 
-                _leftGirder.CalculateCompositeSectionProperties(3d,true);
+                _leftGirder.CalculateCompositeSectionProperties(3d,false);
                 LeftSteelAndReinforcementA3N = _leftGirder.CompositeArea;
                 LeftSteelAndReinforcementCG3N = _leftGirder.CompositeCG;
                 LeftSteelAndReinforcementI3N = _leftGirder.CompositeIxx;
@@ -212,7 +212,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
                 LeftSteelAndReinforcementSxxBotFlangeBot3N = Math.Abs(_leftGirder.CompositeSxxBotFlangeBottom);
                 
                 // The right girder follows the same call-then-read sequence as the left. Here
-                // CompositeSxxSlabTop is also read after the false cases, but those values do not
+                // CompositeSxxSlabTop is also read after the true cases, but those values do not
                 // reach the table.
                 RightSteelA = _rightGirder.Area;
                 RightSteelCG = _rightGirder.CGy;
@@ -225,7 +225,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
                 RightSteelSxxBotFlangeBot = Math.Abs(_rightGirder.SxxBotFlangeBottom);
 
 
-                _rightGirder.CalculateCompositeSectionProperties(1d,false);
+                _rightGirder.CalculateCompositeSectionProperties(1d,true);
                 RightCompositeAN = _rightGirder.CompositeArea;
                 RightCompositeCGN = _rightGirder.CompositeCG;
                 RightCompositeIN = _rightGirder.CompositeIxx;
@@ -238,7 +238,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
                 RightCompositeSxxBotFlangeBotN = Math.Abs(_rightGirder.CompositeSxxBotFlangeBottom);
 
 
-                _rightGirder.CalculateCompositeSectionProperties(3d,false);
+                _rightGirder.CalculateCompositeSectionProperties(3d,true);
                 RightCompositeA3N = _rightGirder.CompositeArea;
                 RightCompositeCG3N = _rightGirder.CompositeCG;
                 RightCompositeI3N = _rightGirder.CompositeIxx;
@@ -251,7 +251,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
                 RightCompositeSxxBotFlangeBot3N = Math.Abs(_rightGirder.CompositeSxxBotFlangeBottom);
 
 
-                _rightGirder.CalculateCompositeSectionProperties(1d,true);
+                _rightGirder.CalculateCompositeSectionProperties(1d,false);
                 RightSteelAndReinforcementAN = _rightGirder.CompositeArea;
                 RightSteelAndReinforcementCGN = _rightGirder.CompositeCG;
                 RightSteelAndReinforcementIN = _rightGirder.CompositeIxx;
@@ -263,7 +263,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
                 RightSteelAndReinforcementSxxBotFlangeMidN = Math.Abs(_rightGirder.CompositeSxxMidFlangeThicknessBottom);
                 RightSteelAndReinforcementSxxBotFlangeBotN = Math.Abs(_rightGirder.CompositeSxxBotFlangeBottom);
 
-                _rightGirder.CalculateCompositeSectionProperties(3d,true);
+                _rightGirder.CalculateCompositeSectionProperties(3d,false);
                 RightSteelAndReinforcementA3N = _rightGirder.CompositeArea;
                 RightSteelAndReinforcementCG3N = _rightGirder.CompositeCG;
                 RightSteelAndReinforcementI3N = _rightGirder.CompositeIxx;

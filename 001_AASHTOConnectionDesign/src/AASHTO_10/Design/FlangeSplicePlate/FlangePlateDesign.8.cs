@@ -342,7 +342,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 				DesignForce = DesignForce + m_loads.Eta() * m_loads.MaxFactorDC1() * BendingStress1;
 				if (ReferencesStorage.Enabled)
 				{
-					ReferencesTemp = $"{m_loads.Eta().ToString("F2")} * {m_loads.MaxFactorDC1().ToString("F2")} * {Quantity.FromF_PER_L2(BendingStress1, ForceUnit.Pound, LengthUnit.Inch).ToSmartString()}";
+					ReferencesTemp = $"{m_loads.Eta().ToString("F2")} * {m_loads.MaxFactorDC1().ToString("F2")} * {Quantity.FromF_PER_L2(BendingStress1, ForceUnit.Kip, LengthUnit.Inch).ToSmartString()}";
 					References += ReferencesTemp;
 				}
 
@@ -353,7 +353,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 				DesignForce = DesignForce + 1 / m_loads.Eta() * m_loads.MinFactorDC1() * BendingStress1;
 				if (ReferencesStorage.Enabled)
 				{
-					ReferencesTemp = $"(1.0/{m_loads.Eta().ToString("F2")}) * {m_loads.MinFactorDC1().ToString("F2")} * {Quantity.FromF_PER_L2(BendingStress1, ForceUnit.Pound, LengthUnit.Inch).ToSmartString()}";
+					ReferencesTemp = $"(1.0/{m_loads.Eta().ToString("F2")}) * {m_loads.MinFactorDC1().ToString("F2")} * {Quantity.FromF_PER_L2(BendingStress1, ForceUnit.Kip, LengthUnit.Inch).ToSmartString()}";
 					References += ReferencesTemp;
 				}
 
@@ -365,7 +365,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 				DesignForce = DesignForce + m_loads.Eta() * m_loads.MaxFactorDC2() * BendingStress2;
 				if (ReferencesStorage.Enabled)
 				{
-					ReferencesTemp = $" + {m_loads.Eta().ToString("F2")} * {m_loads.MaxFactorDC2().ToString("F2")} * {Quantity.FromF_PER_L2(BendingStress2, ForceUnit.Pound, LengthUnit.Inch).ToSmartString()}";
+					ReferencesTemp = $" + {m_loads.Eta().ToString("F2")} * {m_loads.MaxFactorDC2().ToString("F2")} * {Quantity.FromF_PER_L2(BendingStress2, ForceUnit.Kip, LengthUnit.Inch).ToSmartString()}";
 					References += ReferencesTemp;
 				}
 
@@ -375,7 +375,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 				DesignForce = DesignForce + 1 / m_loads.Eta() * m_loads.MinFactorDC2() * BendingStress2;
 				if (ReferencesStorage.Enabled)
 				{
-					ReferencesTemp = $" + (1.0/{m_loads.Eta().ToString("F2")}) * {m_loads.MinFactorDC2().ToString("F2")} * {Quantity.FromF_PER_L2(BendingStress2, ForceUnit.Pound, LengthUnit.Inch).ToSmartString()}";
+					ReferencesTemp = $" + (1.0/{m_loads.Eta().ToString("F2")}) * {m_loads.MinFactorDC2().ToString("F2")} * {Quantity.FromF_PER_L2(BendingStress2, ForceUnit.Kip, LengthUnit.Inch).ToSmartString()}";
 					References += ReferencesTemp;
 				}
 
@@ -387,7 +387,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 				DesignForce = DesignForce + m_loads.Eta() * m_loads.MaxFactorDW() * BendingStress3;
 				if (ReferencesStorage.Enabled)
 				{
-					ReferencesTemp = $" + {m_loads.Eta().ToString("F2")} * {m_loads.MaxFactorDW().ToString("F2")} * {Quantity.FromF_PER_L2(BendingStress3, ForceUnit.Pound, LengthUnit.Inch).ToSmartString()}";
+					ReferencesTemp = $" + {m_loads.Eta().ToString("F2")} * {m_loads.MaxFactorDW().ToString("F2")} * {Quantity.FromF_PER_L2(BendingStress3, ForceUnit.Kip, LengthUnit.Inch).ToSmartString()}";
 					References += ReferencesTemp;
 				}
 			}
@@ -396,7 +396,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 				DesignForce = DesignForce + 1 / m_loads.Eta() * m_loads.MinFactorDW() * BendingStress3;
 				if (ReferencesStorage.Enabled)
 				{
-					ReferencesTemp = $" + (1.0/{m_loads.Eta().ToString("F2")}) * {m_loads.MinFactorDW().ToString("F2")} * {Quantity.FromF_PER_L2(BendingStress3, ForceUnit.Pound, LengthUnit.Inch).ToSmartString()}";
+					ReferencesTemp = $" + (1.0/{m_loads.Eta().ToString("F2")}) * {m_loads.MinFactorDW().ToString("F2")} * {Quantity.FromF_PER_L2(BendingStress3, ForceUnit.Kip, LengthUnit.Inch).ToSmartString()}";
 					References += ReferencesTemp;
 				}
 			}
@@ -406,7 +406,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 				DesignForce = DesignForce + m_loads.Eta() * m_loads.MaxFactorFSW() * BendingStress4;
 				if (ReferencesStorage.Enabled)
 				{
-					ReferencesTemp = $" + {m_loads.Eta().ToString("F2")} * {m_loads.MaxFactorFSW().ToString("F2")} * {Quantity.FromF_PER_L2(BendingStress4, ForceUnit.Pound, LengthUnit.Inch).ToSmartString()}";
+					ReferencesTemp = $" + {m_loads.Eta().ToString("F2")} * {m_loads.MaxFactorFSW().ToString("F2")} * {Quantity.FromF_PER_L2(BendingStress4, ForceUnit.Kip, LengthUnit.Inch).ToSmartString()}";
 					References += ReferencesTemp;
 				}
 			}
@@ -415,7 +415,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 				DesignForce = DesignForce + 1 / m_loads.Eta() * m_loads.MinFactorFSW() * BendingStress4;
 				if (ReferencesStorage.Enabled)
 				{
-					ReferencesTemp = $" + (1.0/{m_loads.Eta().ToString("F2")}) * {m_loads.MinFactorFSW().ToString("F2")} * {Quantity.FromF_PER_L2(BendingStress4, ForceUnit.Pound, LengthUnit.Inch).ToSmartString()}";
+					ReferencesTemp = $" + (1.0/{m_loads.Eta().ToString("F2")}) * {m_loads.MinFactorFSW().ToString("F2")} * {Quantity.FromF_PER_L2(BendingStress4, ForceUnit.Kip, LengthUnit.Inch).ToSmartString()}";
 					References += ReferencesTemp;
 				}
 			}
@@ -425,17 +425,17 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 			DesignForce = DesignForce + m_loads.Eta() * m_loads.MinFactorLL() * BendingStress5;
 			if (ReferencesStorage.Enabled)
 			{
-				ReferencesTemp = $" + {m_loads.Eta().ToString("F2")} * {m_loads.MinFactorLL().ToString("F2")} * {Quantity.FromF_PER_L2(BendingStress5, ForceUnit.Pound, LengthUnit.Inch).ToSmartString()}";
+				ReferencesTemp = $" + {m_loads.Eta().ToString("F2")} * {m_loads.MinFactorLL().ToString("F2")} * {Quantity.FromF_PER_L2(BendingStress5, ForceUnit.Kip, LengthUnit.Inch).ToSmartString()}";
 				References += ReferencesTemp;
 			}
 
 			if (ReferencesStorage.Enabled)
 			{
 				ReferencesStorage.AddEquation($"", "");
-				ReferencesStorage.AddEquation($"{((WhichSide == SideOfBeam.LeftSide) ? "Left" : "Right")} Top flange factored bending stress under negative LL = {References} = ~*B~{Quantity.FromF_PER_L2(DesignForce, ForceUnit.Pound, LengthUnit.Inch).ToSmartString()}~*B~\n" ,"");
+				ReferencesStorage.AddEquation($"{((WhichSide == SideOfBeam.LeftSide) ? "Left" : "Right")} Top flange factored bending stress under negative LL = {References} = ~*B~{Quantity.FromF_PER_L2(DesignForce, ForceUnit.Kip, LengthUnit.Inch).ToSmartString()}~*B~\n" ,"");
 				ReferencesStorage.AddEquation($"", "");
 			}
-			// The value is returned as a stress, and the report logs it in pounds per square inch.
+			// The value is returned as a stress, and the report logs it in kip per square inch.
 			return DesignForce; //This is the total design force for top flange (considering bending) at connection.
 		}
 	}

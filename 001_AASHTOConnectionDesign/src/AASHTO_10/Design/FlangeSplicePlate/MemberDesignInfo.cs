@@ -10,7 +10,8 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
     /// steels (of each plate for a plate girder), the holes in its flanges, the gap between the
     /// girder ends and the design parameters (deck and rebar). Gives the steel section's
     /// properties and, after CalculateCompositeSectionProperties, those of the composite section.
-    /// Heights are measured up from the bottom of the girder; a section modulus is I over the
+    /// Depths are measured down from the top of the top flange (the slab lies above, at negative
+    /// depths), as the reports' "CG from Top of TOPFL" reads them; a section modulus is I over the
     /// distance of its fibre below the centroid, so M / S is a tensile (positive) stress at the
     /// bottom and a compressive (negative) one at the top under a positive moment.
     /// </summary>
@@ -96,13 +97,13 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             get { return IsPlateGirderSection ? BfTop * tf + ClearDepth * tw + BfBot * bt : m_section.Area; }
         }
 
-        /// <summary>Height of the centroid above the bottom, of the three plates.</summary>
+        /// <summary>Depth of the centroid below the top of the top flange, of the three plates.</summary>
         public double CGy
         {
             get
             {
                 double aTop = BfTop * tf, aWeb = ClearDepth * tw, aBot = BfBot * bt;
-                return (aTop * (Depth - tf / 2.0) + aWeb * (bt + ClearDepth / 2.0) + aBot * bt / 2.0) / (aTop + aWeb + aBot);
+                return (aTop * tf / 2.0 + aWeb * (tf + ClearDepth / 2.0) + aBot * (Depth - bt / 2.0)) / (aTop + aWeb + aBot);
             }
         }
 
@@ -114,7 +115,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 if (!IsPlateGirderSection)
                     return m_section.Ixx;
                 double cg = CGy;
-                return Plate(BfTop, tf, Depth - tf / 2.0, cg) + Plate(tw, ClearDepth, bt + ClearDepth / 2.0, cg) + Plate(BfBot, bt, bt / 2.0, cg);
+                return Plate(BfTop, tf, tf / 2.0, cg) + Plate(tw, ClearDepth, tf + ClearDepth / 2.0, cg) + Plate(BfBot, bt, Depth - bt / 2.0, cg);
             }
         }
 
@@ -123,12 +124,12 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             return Width * Height * Height * Height / 12.0 + Width * Height * (Y - CG) * (Y - CG);
         }
 
-        public double SxxTopFlangeTop { get { return Ixx / (CGy - Depth); } }
-        public double SxxMidFlangeThicknessTop { get { return Ixx / (CGy - (Depth - tf / 2.0)); } }
-        public double SxxTopWeb { get { return Ixx / (CGy - (Depth - tf)); } }
-        public double SxxBotWeb { get { return Ixx / (CGy - bt); } }
-        public double SxxMidFlangeThicknessBottom { get { return Ixx / (CGy - bt / 2.0); } }
-        public double SxxBotFlangeBottom { get { return Ixx / CGy; } }
+        public double SxxTopFlangeTop { get { return Ixx / -CGy; } }
+        public double SxxMidFlangeThicknessTop { get { return Ixx / (tf / 2.0 - CGy); } }
+        public double SxxTopWeb { get { return Ixx / (tf - CGy); } }
+        public double SxxBotWeb { get { return Ixx / (Depth - bt - CGy); } }
+        public double SxxMidFlangeThicknessBottom { get { return Ixx / (Depth - bt / 2.0 - CGy); } }
+        public double SxxBotFlangeBottom { get { return Ixx / (Depth - CGy); } }
 
         #endregion
 
@@ -156,14 +157,14 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
         public void CalculateCompositeSectionProperties(double modularRatio, bool positiveBending)
         {
             double steelA = Area, steelCG = CGy, steelI = Ixx;
-            double slabBottom = Depth + m_parameters.HaunchThickness;
-            double slabTop = slabBottom + m_parameters.DeckConcreteThickness;
+            double slabBottom = -m_parameters.HaunchThickness;
+            double slabTop = slabBottom - m_parameters.DeckConcreteThickness;
             double area, y, inertia, top;
             if (positiveBending)
             {
                 double Er = m_parameters.DeckRebarMaterial != null && m_parameters.DeckRebarMaterial.E > 0 ? m_parameters.DeckRebarMaterial.E : E;
                 area = m_parameters.DeckRebarArea * Er / E;
-                y = slabTop - m_parameters.DeckRebarPosition;
+                y = slabTop + m_parameters.DeckRebarPosition;
                 inertia = 0;
                 top = y;
             }
@@ -174,7 +175,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 double width = m_parameters.DeckConcreteWidth / (modularRatio * n);
                 double thickness = m_parameters.DeckConcreteThickness;
                 area = width * thickness;
-                y = slabBottom + thickness / 2.0;
+                y = slabBottom - thickness / 2.0;
                 inertia = width * thickness * thickness * thickness / 12.0;
                 top = slabTop;
             }
@@ -182,13 +183,13 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             CompositeArea = steelA + area;
             CompositeCG = (steelA * steelCG + area * y) / CompositeArea;
             CompositeIxx = steelI + steelA * (steelCG - CompositeCG) * (steelCG - CompositeCG) + inertia + area * (y - CompositeCG) * (y - CompositeCG);
-            CompositeSxxSlabTop = CompositeIxx / (CompositeCG - top);
-            CompositeSxxTopFlangeTop = CompositeIxx / (CompositeCG - Depth);
-            CompositeSxxMidFlangeThicknessTop = CompositeIxx / (CompositeCG - (Depth - tf / 2.0));
-            CompositeSxxTopWeb = CompositeIxx / (CompositeCG - (Depth - tf));
-            CompositeSxxBotWeb = CompositeIxx / (CompositeCG - bt);
-            CompositeSxxMidFlangeThicknessBottom = CompositeIxx / (CompositeCG - bt / 2.0);
-            CompositeSxxBotFlangeBottom = CompositeIxx / CompositeCG;
+            CompositeSxxSlabTop = CompositeIxx / (top - CompositeCG);
+            CompositeSxxTopFlangeTop = CompositeIxx / -CompositeCG;
+            CompositeSxxMidFlangeThicknessTop = CompositeIxx / (tf / 2.0 - CompositeCG);
+            CompositeSxxTopWeb = CompositeIxx / (tf - CompositeCG);
+            CompositeSxxBotWeb = CompositeIxx / (Depth - bt - CompositeCG);
+            CompositeSxxMidFlangeThicknessBottom = CompositeIxx / (Depth - bt / 2.0 - CompositeCG);
+            CompositeSxxBotFlangeBottom = CompositeIxx / (Depth - CompositeCG);
         }
 
         #endregion

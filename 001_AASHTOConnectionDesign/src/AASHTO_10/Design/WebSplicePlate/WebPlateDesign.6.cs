@@ -38,7 +38,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
                 // its own call and before the next one. If a call is moved or a read is reordered,
                 // the table silently reports the values of a different modular ratio or bending
                 // sense.
-                M1.CalculateCompositeSectionProperties(modularRatio: 1, positiveBending: false);
+                M1.CalculateCompositeSectionProperties(modularRatio: 1, positiveBending: true);
                 double M1CompositeAreaN = M1.CompositeArea;
                 double M1CompositeCGN = M1.CompositeCG;
                 double M1CompositeIxxN = M1.CompositeIxx;
@@ -50,7 +50,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
                 double M1CompositeSxxBotFlangeBottomN = M1.CompositeSxxBotFlangeBottom;
                 // From here on, the Composite* properties hold the positive-bending,
                 // modular-ratio-3 section until the negative-bending call below.
-                M1.CalculateCompositeSectionProperties(modularRatio: 3, positiveBending: false);
+                M1.CalculateCompositeSectionProperties(modularRatio: 3, positiveBending: true);
                 double M1CompositeAreaN3 = M1.CompositeArea;
                 double M1CompositeCG3 = M1.CompositeCG;
                 double M1CompositeIxxN3 = M1.CompositeIxx;
@@ -66,7 +66,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
                 double M1CompositeSxxBotFlangeBottom = Math.Abs(M1.CompositeSxxBotFlangeBottom);
                 // Negative bending is where the slab top gets a section modulus. Here it is read
                 // at ratio 1 and, below, at ratio 3.
-                M1.CalculateCompositeSectionProperties(modularRatio: 1, positiveBending: true);
+                M1.CalculateCompositeSectionProperties(modularRatio: 1, positiveBending: false);
                 double M1CompositeAreaNNeg = M1.CompositeArea;
                 double M1CompositeCGNNeg = M1.CompositeCG;
                 double M1CompositeIxxNNeg = M1.CompositeIxx;
@@ -77,7 +77,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
                 double M1CompositeSxxBotWebNNeg = M1.CompositeSxxBotWeb;
                 double M1CompositeSxxMidFlangeThicknessBottomNNeg = M1.CompositeSxxMidFlangeThicknessBottom;
                 double M1CompositeSxxBotFlangeBottomNNeg = M1.CompositeSxxBotFlangeBottom;
-                M1.CalculateCompositeSectionProperties(modularRatio: 3, positiveBending: true);
+                M1.CalculateCompositeSectionProperties(modularRatio: 3, positiveBending: false);
                 double M1CompositeAreaN3Neg = M1.CompositeArea;
                 double M1CompositeCG3Neg = M1.CompositeCG;
                 double M1CompositeIxxN3Neg = M1.CompositeIxx;
@@ -100,7 +100,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
                 double M3SxxBotWeb = M3.SxxBotWeb;
                 double M3SxxMidFlangeThicknessBottom = M3.SxxMidFlangeThicknessBottom;
                 double M3SxxBotFlangeBottom = M3.SxxBotFlangeBottom;
-                M3.CalculateCompositeSectionProperties(modularRatio: 1, positiveBending: false);
+                M3.CalculateCompositeSectionProperties(modularRatio: 1, positiveBending: true);
                 double M3CompositeAreaN = M3.CompositeArea;
                 double M3CompositeCGN = M3.CompositeCG;
                 double M3CompositeIxxN = M3.CompositeIxx;
@@ -111,7 +111,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
                 double M3CompositeSxxBotWebN = M3.CompositeSxxBotWeb;
                 double M3CompositeSxxMidFlangeThicknessBottomN = M3.CompositeSxxMidFlangeThicknessBottom;
                 double M3CompositeSxxBotFlangeBottomN = M3.CompositeSxxBotFlangeBottom;
-                M3.CalculateCompositeSectionProperties(modularRatio: 3, positiveBending: false);
+                M3.CalculateCompositeSectionProperties(modularRatio: 3, positiveBending: true);
                 double M3CompositeAreaN3 = M3.CompositeArea;
                 double M3CompositeCG3 = M3.CompositeCG;
                 double M3CompositeIxxN3 = M3.CompositeIxx;
@@ -127,7 +127,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
                 double M3CompositeSxxBotFlangeBottom = Math.Abs(M3.CompositeSxxBotFlangeBottom);
                 // Negative bending at modular ratio 1 for the right girder. The reads below must
                 // stay between this call and the ratio-3 call that follows.
-                M3.CalculateCompositeSectionProperties(modularRatio: 1, positiveBending: true);
+                M3.CalculateCompositeSectionProperties(modularRatio: 1, positiveBending: false);
                 double M3CompositeAreaNNeg = M3.CompositeArea;
                 double M3CompositeCGNNeg = M3.CompositeCG;
                 double M3CompositeIxxNNeg = M3.CompositeIxx;
@@ -138,7 +138,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
                 double M3CompositeSxxBotWebNNeg = M3.CompositeSxxBotWeb;
                 double M3CompositeSxxMidFlangeThicknessBottomNNeg = M3.CompositeSxxMidFlangeThicknessBottom;
                 double M3CompositeSxxBotFlangeBottomNNeg = M3.CompositeSxxBotFlangeBottom;
-                M3.CalculateCompositeSectionProperties(modularRatio: 3, positiveBending: true);
+                M3.CalculateCompositeSectionProperties(modularRatio: 3, positiveBending: false);
                 double M3CompositeAreaN3Neg = M3.CompositeArea;
                 double M3CompositeCG3Neg = M3.CompositeCG;
                 double M3CompositeIxxN3Neg = M3.CompositeIxx;
