@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using Bentley.Structural.Units;
+using Bentley.Structural.UnitsApi1;
 using Bentley.SXPlatform.Core;
 using Bentley.SXPlatform.Core.Drawing;
 using ConnectionDesignFramework;
@@ -34,6 +35,8 @@ namespace Start.Commands
 
         public static int Run(string[] args)
         {
+            // The catalog and the loads are in kip and inch.
+            GlobalUnitSystem.Set(new UnitSystemSpec { Force = ForceUnit.Kip, Length = LengthUnit.Inch, Angle = AngleUnit.Degree, Time = TimeUnit.Second });
             string[] lines = File.ReadAllLines(args[0]).Select(l => l.Trim()).Where(l => l.Length > 0 && l[0] != '#').ToArray();
             var cdf = new CDF();
             new Part032.Catalog(lines.Where(l => CatalogWords.Contains(Words(l)[0])).ToArray()).Fill(cdf.Database);

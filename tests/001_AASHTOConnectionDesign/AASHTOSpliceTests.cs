@@ -1,0 +1,187 @@
+using System;
+using System.IO;
+using System.Linq;
+using AASHTOConnectionDesign;
+using AASHTOConnectionDesign.AASHTO_10.DesignCode;
+using Bentley.Structural.Units;
+using Bentley.Structural.UnitsApi1;
+using ConnectionDesignFramework.Database;
+using ConnectionDesignFramework.Joint;
+using SteelFrameConnectionElements;
+using Start.Commands;
+using Xunit;
+
+namespace Tests.AASHTOSpliceTests
+{
+    /// <summary>
+    /// 001: the web and flange splices designed from the start's example, and the AASHTO LRFD 6.13
+    /// rules they rest on, checked by hand (kip, inch; 7/8 in A325 bolt: Ab = 0.6013 in2, Pt = 39 kip).
+    /// </summary>
+    [Collection("Start console")]
+    public class AASHTOSpliceTests
+    {
+        private static string Example()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(dir, "000_Start", "examples")))
+                dir = Path.GetDirectoryName(dir);
+            return Path.Combine(dir, "000_Start", "examples", "aashto_splices.txt");
+        }
+
+        private static string Run(string input)
+        {
+            var output = new StringWriter();
+            TextWriter old = Console.Out;
+            Console.SetOut(output);
+            try { Assert.Equal(0, Part001.Run(new[] { input })); }
+            finally { Console.SetOut(old); }
+            return output.ToString().Replace("\r", "");
+        }
+
+        private static DesignCodeAASHTO Code(AASHTODesignCode Edition)
+        {
+            GlobalUnitSystem.Set(new UnitSystemSpec { Force = ForceUnit.Kip, Length = LengthUnit.Inch, Angle = AngleUnit.Degree, Time = TimeUnit.Second });
+            return new DesignCodeAASHTO(new DesignParametersAASHTO { DesignCode = Edition });
+        }
+
+        [Fact]
+        public void StartDesignsAndOptimizesTheExampleSplices()
+        {
+            string output = Run(Example());
+            // Web splice, two 3/8 in plates, 8 rows by 2 columns each side, Strength I.
+            Assert.Contains("Bentley.AASHTO.WebSplicePlate \"Web-G1\": valid", output);
+            // Composite girder, n = 29000 / 3605: CG below the top of the steel 1.591 in (n) and 7.938 in (3n).
+            Assert.Contains("CG from Top of TOPFL (in): | 17.95 | 14.974 | 14.974 | 1.591 | 7.938", output);
+            // Vu = 1.25 40 + 1.25 8 + 1.5 6 + 1.75 60 = 174 kip < 0.5 phi_v Vn = 250 kip: Vuw = 1.5 Vu.
+            Assert.Contains("V_uw = 1.5*V_u = 1.5*174 kip = 261 kip", output);
+            // Bolt shear, threads included, two shear planes: 0.38 Ab Fub Ns = 54.84 kip, phi_s = 0.80.
+            Assert.Contains("R_n = 0.38 A_b F_ub N_s = 0.38 * 0.6013 in2 * 120 kip/in2 * 2 = 54.84 kip", output);
+            Assert.Contains("R_r = φ_s R R_n = 0.8 * 1 * 54.84 kip = 43.872 kip", output);
+            // Slip, standard holes, class B, two slip planes: Kh Ks Ns Pt = 1.0 0.50 2 39 = 39 kip.
+            Assert.Contains("R_n = K_h K_s N_s P_t = 1 * 0.5 * 2 * 39 kip = 39 kip", output);
+            // Bearing on the 5/8 in web, end clear distance 1.75 - 15/32 = 1.281 in < 2d: 1.2 Lc t Fu.
+            Assert.Contains("R_n = 1.2 L_c t F_u = 1.2 * 1.281 in * 0.625 in * 65 kip/in2 = 62.461 kip", output);
+            string[] status = output.Split('\n').Where(l => l.Contains(": status ")).ToArray();
+            Assert.Equal(4, status.Length);
+            Assert.Contains("status NoGood, critical ratio 1.655, load 0, governing check ShearResistancePosFlex Left", status[0]);
+            // Optimized: more bolt columns and a thicker plate; the plate's flexure still governs.
+            Assert.Contains("Total Number of Horz. Cols: 8", output);
+            Assert.Contains("status NoGood, critical ratio 1.201", status[1]);
+            // Flange splice, outside and inside plates, 4 rows by 3 columns each side.
+            Assert.Contains("Bentley.AASHTO.FlangeSplicePlate \"Flange-G1\": valid", output);
+            Assert.Contains("PL 3/4x12x20: status OK, critical ratio 0.868", status[2]);
+            Assert.Contains("status OK, critical ratio 0.809", status[3]);
+        }
+
+        [Fact]
+        public void StartListsTheInputErrorsOfAnInvalidSplice()
+        {
+            string input = Path.GetTempFileName();
+            File.WriteAllLines(input, File.ReadAllLines(Example()).TakeWhile(l => l != "web").Concat(new[]
+            {
+                "flange",
+                "set Name=F LeftBeamSection=W36X150 RightBeamSection=W36X150 TopFlangeBoltConfiguration=Staggered TopFlangeStaggeredBoltNrows=3",
+            }));
+            try
+            {
+                string output = Run(input);
+                Assert.Contains("\"F\": not valid", output);
+                Assert.Contains("Staggered bolt rows: Must be an even number of rows, greater than two", output);
+                Assert.Contains("not designed", output);
+            }
+            finally { File.Delete(input); }
+        }
+
+        [Fact]
+        public void BoltShearResistanceFollowsTheEditionTheThreadsAndTheJointLength()
+        {
+            var interims = Code(AASHTODesignCode.AASHTO_10_LRFD_2016_Interims);
+            var eighth = Code(AASHTODesignCode.AASHTO_10_LRFD_2017_8);
+            // 6.13.2.7: 0.48 (threads excluded) and 0.38 (included) Ab Fub Ns; 0.56 and 0.45 from the 8th edition.
+            Assert.Equal(0.48 * 0.60132 * 120, interims.BoltedConnectionNominalResistance(true, BoltGrade.A325, 0.875, 1), 2);
+            Assert.Equal(0.38 * 0.60132 * 120, interims.BoltedConnectionNominalResistance(false, BoltGrade.A325, 0.875, 1), 2);
+            Assert.Equal(0.56 * 0.60132 * 120 * 2, eighth.BoltedConnectionNominalResistance(true, BoltGrade.A325, 0.875, 2), 2);
+            Assert.Equal(0.45 * 0.60132 * 150, eighth.BoltedConnectionNominalResistance(false, BoltGrade.A490, 0.875, 1), 2);
+            // A325 over 1 in: Fub 105 ksi before the 8th edition, 120 ksi after.
+            Assert.Equal(105, interims.BoltTensileStrength(BoltGrade.A325, 1.125), 6);
+            Assert.Equal(120, eighth.BoltTensileStrength(BoltGrade.A325, 1.125), 6);
+            // phi_s 0.80 (0.75 for A307); a long joint in tension takes 0.80 Rn past 50 in (0.83 past 38 in, 8th).
+            Assert.Equal(0.80 * 100, interims.BoltedConnectionFactoredResistance(BoltGrade.A325, 100, 1, 40, true), 6);
+            Assert.Equal(0.80 * 0.80 * 100, interims.BoltedConnectionFactoredResistance(BoltGrade.A325, 100, 1, 60, true), 6);
+            Assert.Equal(0.80 * 100, interims.BoltedConnectionFactoredResistance(BoltGrade.A325, 100, 1, 60, false), 6);
+            Assert.Equal(0.80 * 0.83 * 100, eighth.BoltedConnectionFactoredResistance(BoltGrade.A325, 100, 1, 40, true), 6);
+            Assert.Equal(0.75 * 0.9 * 100, interims.BoltedConnectionFactoredResistance(BoltGrade.A307, 100, 0.9, 10, true), 6);
+        }
+
+        [Fact]
+        public void SlipResistanceTakesKhKsAndThePretensionOfTheTables()
+        {
+            var interims2015 = Code(AASHTODesignCode.AASHTO_10_LRFD_2015_Interims);
+            var interims = Code(AASHTODesignCode.AASHTO_10_LRFD_2016_Interims);
+            var eighth = Code(AASHTODesignCode.AASHTO_10_LRFD_2017_8);
+            // Rn = Kh Ks Ns Pt (6.13.2.8-1).
+            Assert.Equal(1.0 * 0.50 * 2 * 39, interims.BoltSlipResistance(HoleTypes.Standard, SurfaceConditionClass.Class_B, 0.875, BoltGrade.A325, 2), 6);
+            Assert.Equal(0.85 * 0.33 * 39, interims2015.BoltSlipResistance(HoleTypes.Oversized, SurfaceConditionClass.Class_A, 0.875, BoltGrade.A325, 1), 6);
+            Assert.Equal(0.85 * 0.30 * 39, interims.BoltSlipResistance(HoleTypes.ShortSlotted, SurfaceConditionClass.Class_C, 0.875, BoltGrade.A325, 1), 6);
+            Assert.Equal(0.60 * 0.45 * 39, interims.BoltSlipResistance(HoleTypes.LongSlotted, SurfaceConditionClass.Class_D, 0.875, BoltGrade.A325, 1), 6);
+            // Pt: A490 1 in 64 kip; A325 1 1/8 in 56 kip, 64 kip from the 8th edition.
+            Assert.Equal(0.50 * 64, interims.BoltSlipResistance(HoleTypes.Standard, SurfaceConditionClass.Class_B, 1.0, BoltGrade.A490, 1), 6);
+            Assert.Equal(0.50 * 56, interims.BoltSlipResistance(HoleTypes.Standard, SurfaceConditionClass.Class_B, 1.125, BoltGrade.A325, 1), 6);
+            Assert.Equal(0.50 * 64, eighth.BoltSlipResistance(HoleTypes.Standard, SurfaceConditionClass.Class_B, 1.125, BoltGrade.A325, 1), 6);
+        }
+
+        [Fact]
+        public void BearingBlockShearAndPlateResistances()
+        {
+            var code = Code(AASHTODesignCode.AASHTO_10_LRFD_2016_Interims);
+            // 6.13.2.9: 2.4 d t Fu where the clear distance is at least 2d, else 1.2 Lc t Fu; phi_bb 0.80.
+            Assert.Equal(2.4 * 0.875 * 0.625 * 65, code.NominalBoltBearingResistanceAtBoltHoles(0.875, 1.75, 0.625, 65), 6);
+            Assert.Equal(1.2 * 1.28125 * 0.625 * 65, code.NominalBoltBearingResistanceAtBoltHoles(0.875, 1.28125, 0.625, 65), 6);
+            Assert.Equal(0.80 * 62.5, code.FactoredBoltBearingResistanceAtBoltHoles(62.5), 6);
+            // 6.13.4-1: phi_bs Rp min(0.58 Fu Avn + Fu Atn, 0.58 Fy Avg + Fu Atn): rupture, then yielding governs.
+            Assert.Equal(0.80 * (0.58 * 65 * 11.6016 + 65 * 2.3203), code.FactoredBlockShearResistance(1, 65, 11.6016, 2.3203, 50, 16.875), 6);
+            Assert.Equal(0.80 * (0.58 * 50 * 10 + 65 * 2), code.FactoredBlockShearResistance(1, 65, 10, 2, 50, 10), 6);
+            // 6.13.5.3: phi_v 0.58 Fy Avg and phi_vu 0.58 Rp Fu Avn; tension phi_y Fy; compression phi_c Fy.
+            Assert.Equal(1.00 * 0.58 * 50 * 18, code.FactoredShearYieldingGrossArea(50, 18), 6);
+            Assert.Equal(0.80 * 0.58 * 65 * 12.375, code.FactoredShearRuptureNetArea(1, 65, 12.375), 6);
+            Assert.Equal(0.95 * 50, code.FactoredTensileFlexureYeidingStress(50), 6);
+            Assert.Equal(0.90 * 50, code.FactoredCompressiveFlexureYeidingStress(50, true), 6);
+            Assert.Equal(0.95 * 50, Code(AASHTODesignCode.AASHTO_10_LRFD_2017_8).FactoredCompressiveFlexureYeidingStress(50, true), 6);
+        }
+
+        [Fact]
+        public void SpliceDesignForcesOfTheWebAndTheFlanges()
+        {
+            var code = Code(AASHTODesignCode.AASHTO_10_LRFD_2016_Interims);
+            // 6.13.6.1.4b: Vuw = 1.5 Vu below 0.5 phi_v Vn, else the mean of Vu and phi_v Vn.
+            Assert.Equal(1.5 * 174, code.WebPlateDesignShear(174, 500), 6);
+            Assert.Equal((300 + 500) / 2.0, code.WebPlateDesignShear(300, 500), 6);
+            // 6.13.6.1.4c-1: Fcf = (|fcf / Rh| + alpha phi_f Fyf) / 2, at least 0.75 alpha phi_f Fyf.
+            Assert.Equal((40 + 50) / 2.0, code.ControllingFlangeDesignStress(40, 1, 1, 50, 0.75), 6);
+            Assert.Equal(0.75 * 50, code.ControllingFlangeDesignStress(21.044, 1, 1, 50, 0.75), 6);
+            Assert.Equal(37.5 / 21.044, code.ControllingFlangeDesignStressRatio(37.5, 21.044), 6);
+            // C6.13.6.1.4b: Muw = tw D^2 / 12 |Rh Fcf - Rcf fncf|, Huw = tw D / 2 (Rh Fcf + Rcf fncf).
+            double Rcf = 37.5 / 21.044;
+            Assert.Equal(0.625 * 34.02 * 34.02 / 12 * Math.Abs(37.5 + Rcf * 6.792), code.WebPlateDesignMoment(0.625, 34.02, 1, 37.5, Rcf, -6.792), 6);
+            Assert.Equal(0.625 * 34.02 / 2 * (37.5 - Rcf * 6.792), code.WebPlateDesignHorizontalForce(0.625, 34.02, 1, 37.5, Rcf, -6.792), 6);
+        }
+
+        [Fact]
+        public void SpacingEdgeDistanceAndHoleLimits()
+        {
+            var code = Code(AASHTODesignCode.AASHTO_10_LRFD_2016_Interims);
+            // 6.13.2.6: spacing at least 3d, sealing pitch 4 + 4t at most 7 in, edges from the table and at most 8t, 5 in.
+            Assert.Equal(2.625, code.GetMinBoltSpacing(0.875), 6);
+            Assert.Equal(5.5, code.GetMaxBoltSpacing(0.375), 6);
+            Assert.Equal(7.0, code.GetMaxBoltSpacing(1.0), 6);
+            Assert.Equal(1.5, code.GetMinEndDistance(0.875, true), 6);
+            Assert.Equal(1.125, code.GetMinEndDistance(0.875, false), 6);
+            Assert.Equal(3.0, code.GetMaxEndDistance(0.375), 6);
+            Assert.Equal(5.0, code.GetMaxEndDistance(1.0), 6);
+            // Table 6.13.2.4.2-1: standard 15/16 in, oversize 1 1/16 in for a 7/8 in bolt; 1 1/4 in for 1 in.
+            Assert.Equal(0.9375, code.GetMaxBoltHoleDia(0.875, true), 6);
+            Assert.Equal(1.0625, code.GetMaxBoltHoleDia(0.875, false), 6);
+            Assert.Equal(1.25, code.GetMaxBoltHoleDia(1.0, false), 6);
+        }
+    }
+}
