@@ -1,5 +1,4 @@
 using SteelDesignLibrary;
-using BridgeUtils;
 
 namespace LFD2002
 {

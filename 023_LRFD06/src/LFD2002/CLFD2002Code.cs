@@ -60,12 +60,12 @@ namespace LFD2002
 			// the unsupported shape in the message.
 			switch (Section.Shape)
 			{
-				case EShape.WeldedPlateGirder:
+				case EShape.IWeldedWithCoverPlates:
 					// The section is cast with "as", so a welded section that does not implement
 					// the covers interface passes null to the member.
 					mbr = new CLFD2002MemberIWeldedCovers(mDesignCode, Section as ISectionIWeldedWithCoverPlates, Material, Length);
 					break;
-				case EShape.TubSection:
+				case EShape.AASHTOTub:
 					if (!(Section is ISectionAASSHTOTub) || !(Material is ILRFDTubMaterial))
 						mbr = null;
 					break;

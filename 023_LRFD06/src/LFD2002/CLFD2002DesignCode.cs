@@ -25,7 +25,7 @@ namespace LFD2002
         /// </summary>
         public void StampReference(ELFD2002Reference ReferenceId)
         {
-            mReferenceList.AddReference((int)ReferenceId, EPriority.MANDATORY);
+            mReferenceList.AddReference((int)ReferenceId, EPriority.High);
         }
     }
 }

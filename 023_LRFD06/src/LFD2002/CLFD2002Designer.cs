@@ -1007,7 +1007,7 @@ namespace LFD2002
         private double? GetLiveLoadFactorA2()
         {
             if (Math.Abs(mForce.LR_Factor_A2 - 0) < 0.001)
-                return (mForce.RatingType == LRFD06.ERatingType.Inventory) ? 2.17 : 1.3;
+                return (mForce.RatingType == LFD2002.ERatingType.Inventory) ? 2.17 : 1.3;
             else
                 return mForce.LR_Factor_A2;
         }
@@ -2254,7 +2254,7 @@ namespace LFD2002
         private double? GetFactorF()
         {
             // F is 0.6 for inventory rating and 1.0 for every other rating type.
-            return (mForce.RatingType == LRFD06.ERatingType.Inventory) ? 0.6 : 1.0;
+            return (mForce.RatingType == LFD2002.ERatingType.Inventory) ? 0.6 : 1.0;
         }
 
         public override void AssignResults(ILFD2002MemberDesignResults Results, int Index)
@@ -3427,7 +3427,7 @@ namespace LFD2002
         {
             // Service A2 defaults to 1.67 for inventory and 1.0 otherwise.
             if (Math.Abs(mForce.LR_Factor_A2 - 0) < 0.001)
-                return (mForce.RatingType == LRFD06.ERatingType.Inventory) ? 1.67 : 1.0;
+                return (mForce.RatingType == LFD2002.ERatingType.Inventory) ? 1.67 : 1.0;
             else
                 return mForce.LR_Factor_A2;
         }

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using AashtoSteelDesignCommon;
 using LRFDSteelDesignLibrary;
 using SteelDesignLibrary;
 namespace LFD2002

@@ -2,7 +2,6 @@ using System;
 using SteelSectionsLibrary;
 using SteelDesignLibrary;
 using LRFD06;
-using BridgeUtils;
 
 namespace LFD2002
 {
@@ -471,7 +470,7 @@ namespace LFD2002
             // the reinforcement variants.
             switch (effDesignSectionType)
             {
-                case EffectiveDesignSectionType.NonComposite:
+                case EffectiveDesignSectionType.Noncomposite:
                     return mSectionSteelOnly;
 
                 case EffectiveDesignSectionType.SteelAndConcreteSlab:
@@ -479,7 +478,7 @@ namespace LFD2002
                         return mSectionSteelAndSlabN;
                     else
                         return mSectionSteelAndSlab3N;
-                case EffectiveDesignSectionType.SteelAndLongReinforcement:
+                case EffectiveDesignSectionType.SteelAndLongRebar:
                 default:
                     if (modularRatioOpt == EModularRatioOption.N_Equals_N)
                         return mSectionSteelAndLRN;

@@ -56,12 +56,12 @@ namespace LRFD06
 
             switch (Section.Shape)
             {
-				case EShape.eAASHTOWelded:
+				case EShape.IWeldedWithCoverPlates:
                     // The "as" cast gives a null section when the shape flag says welded but the
                     // object is another type.
                     AnalyzedMember = new CLRFD06MemberIWeldedCovers(mDesignCode, Section as ISectionIWeldedWithCoverPlates, Material, Length);
                     break;
-				case EShape.eAASHTOTub:
+				case EShape.AASHTOTub:
                     // A tub member needs both a tub section and a tub material. If either is
                     // missing, the member stays null and a design is still built around it.
                     if (Section is ISectionAASSHTOTub && Material is ILRFDTubMaterial)
@@ -73,8 +73,8 @@ namespace LRFD06
                         AnalyzedMember = null;
                     }
                     break;
-				case EShape.eUnknown:
-                // eUnknown and any shape not listed above end here.
+				case EShape.Unassigned:
+                // Unassigned and any shape not listed above end here.
                 default: throw new Exception(String.Format("The section type {0} is not supported by this specific Design Code.", Section.Shape.ToString() ));
             }
             

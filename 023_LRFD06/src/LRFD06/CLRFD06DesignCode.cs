@@ -39,7 +39,7 @@ namespace LRFD06
         {
             // Clauses are stored by their enum's integer value and always marked Mandatory, so
             // every stamped clause appears in the report.
-            mReferenceList.AddReference((int)ReferenceId, EPriority.Mandatory);
+            mReferenceList.AddReference((int)ReferenceId, EPriority.High);
         }
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using SteelDesignLibrary;
-using SteelSections;
 using LRFDSteelDesignLibrary;
 
 namespace LRFD06

@@ -1,7 +1,5 @@
 using System;
 using LRFDSteelDesignLibrary;
-using Member;
-using NRFDEngSteel.CadsSteelBasic;
 using SteelDesignLibrary;
 
 namespace LRFD06

@@ -1,7 +1,5 @@
 using SteelDesignLibrary;
 using LRFDSteelDesignLibrary;
-using SteelSectionLibrary;
-using SectionDefinitionLibrary;
 
 namespace LRFD06
 {
@@ -625,7 +623,7 @@ namespace LRFD06
 
             // The slab stress is checked only for these limit states. For any other state,
             // mCheckFSlabAgainstFPrimC is left as it was.
-            bool calculateCondition = mForce.LimitState == ELimitState.ServiceII ||
+            bool calculateCondition = mForce.LimitState == ELimitState.Service_2 ||
                mForce.LimitState == ELimitState.Strength_2 ||
                 mForce.LimitState == ELimitState.Strength_3 ||
                 mForce.LimitState == ELimitState.Strength_4 ||

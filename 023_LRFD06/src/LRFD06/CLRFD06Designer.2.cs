@@ -1,15 +1,11 @@
-using AashtoSteelDesign.CustomExceptions;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using AashtoSteelDesign.Resources;
 using SteelDesignLibrary;
 using System.Runtime.InteropServices;
 
-using LRFD06ModifiedCode;
 using LRFDSteelDesignLibrary;
 
-using SteelSections;
 
 namespace LRFD06
 {

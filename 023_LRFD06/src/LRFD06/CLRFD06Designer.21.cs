@@ -1,7 +1,6 @@
 using System;
-using Bentley.Str.SteelDesign.SteelDesignLibrary;
-using Bentley.Str.SteelSections;
-using Bentley.Str.SteelDesign.LRFDSteelDesignLibrary;
+using SteelDesignLibrary;
+using LRFDSteelDesignLibrary;
 
 #pragma warning disable
 namespace LRFD06

@@ -1,7 +1,5 @@
 using System;
 using System.Linq;
-using Bentley.Str.SteelSections;
-using Bentley.Str.SteelDesign;
 using NameSpaceLRFDLibrary = LRFDSteelDesignLibrary;
 
 namespace LRFD06

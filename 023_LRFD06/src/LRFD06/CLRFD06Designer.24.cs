@@ -1,4 +1,3 @@
-using SteelSections;
 using System;
 using LRFDSteelDesignLibrary;
 using SteelDesignLibrary;
@@ -13,7 +12,7 @@ namespace LRFD06
 
         private void CheckTransverseSpacingShearConnector()
         {
-            if (mMember != null && mMember.ShearConnectionType == EShearConnectorsType.Stud)
+            if (mMember != null && mMember.ShearConnectionType == EShearConnectionType.Stud)
             {
                 // The minimum spacing must be stored before the interaction check runs, because
                 // GetMinTransverseSpacingSCLeft reads it and returns null if it is unset.

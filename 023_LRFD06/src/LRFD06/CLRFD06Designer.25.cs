@@ -1,10 +1,7 @@
 using System;
 using System.Linq;
-using AisLib;
-using DesignCheckProcessor;
 using LRFDSteelDesignLibrary;
 using SteelDesignLibrary;
-using StrProducts.Dotnet.MemberDesigner;
 
 namespace LRFD06 {
     public partial class CLRFD06Designer<M> : CDesigner<M, ILRFDForce, ILRFD06MemberDesignResults> where M : CLRFD06Member {
@@ -58,7 +55,7 @@ namespace LRFD06 {
                     // Only the first reference in list order that matches is rated, because each
                     // branch ends with break. The order of References therefore decides which
                     // clause governs when several are present. Null entries are skipped.
-                    if (mControllingLRMomentResistance.References[j] != null && ((int)mControllingLRMomentResistance.References[j] == 178 || (int)mControllingLRMomentResistance.References[j] == 179 || (int)mControllingLRMomentResistance.References[j] == 180 || (int)mControllingLRMomentResistance.References[j] == 181)) { //Cl_6.10.4.3.2
+                    if (mControllingLRMomentResistance.References[j] != null && (mControllingLRMomentResistance.References[j].Value == 178 || mControllingLRMomentResistance.References[j].Value == 179 || mControllingLRMomentResistance.References[j].Value == 180 || mControllingLRMomentResistance.References[j].Value == 181)) { //Cl_6.10.4.3.2
                         double ab = 0.0;
                         double ap = 0.0;
                         double pv = 0.0;
@@ -110,7 +107,7 @@ namespace LRFD06 {
                 for (int j = 0; j < mControllingLRMomentResistance.References.Count; j++) {
                     // Reference 95 uses the same moment-based equation and sign rule as the
                     // appendix branch above.
-                    if (mControllingLRMomentResistance.References[j] != null && (int)mControllingLRMomentResistance.References[j] == 95) {//Cl_6.10.6.2
+                    if (mControllingLRMomentResistance.References[j] != null && mControllingLRMomentResistance.References[j].Value == 95) {//Cl_6.10.6.2
                         double ab = 0.0;
                         double ap = 0.0;
                         double pv = 0.0;
@@ -140,7 +137,7 @@ namespace LRFD06 {
                         LLLrRep = pv;
                         break;
                     }
-                    else if (mControllingLRMomentResistance.References[j] != null && (int)mControllingLRMomentResistance.References[j] == 101) { //Cl_6.10.6.2.4a
+                    else if (mControllingLRMomentResistance.References[j] != null && mControllingLRMomentResistance.References[j].Value == 101) { //Cl_6.10.6.2.4a
                         //LC_355_43_46_52:flexural capacity of positive (negative) region of non-composite steel superstructure with compact web)
                         double tmp_DC1 = 0.0;
                         double tmp_DW = 0.0;
@@ -152,27 +149,27 @@ namespace LRFD06 {
                         // stay zero when their source is null.
                         if (IsFlexureNegativeAccStresses) {
                             if (mLR_DC_Bot != null)
-                                tmp_DC1 = (double)mLR_DC_Bot;
+                                tmp_DC1 = mLR_DC_Bot.Value;
                             if (mLR_DW_Bot != null)
-                                tmp_DW = (double)mLR_DW_Bot;
+                                tmp_DW = mLR_DW_Bot.Value;
                             if (mLR_LLIm_Bot != null)
-                                tmp_HL_LL = (double)mLR_LLIm_Bot;
+                                tmp_HL_LL = mLR_LLIm_Bot.Value;
                             if (mLR_DC1_Bot != null)
-                                DC1LrRep = (double)mLR_DC1_Bot;
+                                DC1LrRep = mLR_DC1_Bot.Value;
                             if (mLR_DC2_Bot != null)
-                                DC2LrRep = (double)mLR_DC2_Bot;
+                                DC2LrRep = mLR_DC2_Bot.Value;
                         }
                         else {
                             if (mLR_DC_Top != null)
-                                tmp_DC1 = (double)mLR_DC_Top;
+                                tmp_DC1 = mLR_DC_Top.Value;
                             if (mLR_DW_Top != null)
-                                tmp_DW = (double)mLR_DW_Top;
+                                tmp_DW = mLR_DW_Top.Value;
                             if (mLR_LLIp_Top != null)
-                                tmp_HL_LL = (double)mLR_LLIp_Top;
+                                tmp_HL_LL = mLR_LLIp_Top.Value;
                             if (mLR_DC1_Top != null)
-                                DC1LrRep = (double)mLR_DC1_Top;
+                                DC1LrRep = mLR_DC1_Top.Value;
                             if (mLR_DC2_Top != null)
-                                DC2LrRep = (double)mLR_DC2_Top;
+                                DC2LrRep = mLR_DC2_Top.Value;
                         }
 
                         // Same sign rule as the moment-based branches: the capacity follows the
@@ -193,7 +190,7 @@ namespace LRFD06 {
                         LLLrRep = tmp_HL_LL;
                         break;
                     }
-                    else if (mControllingLRMomentResistance.References[j] != null && (int)mControllingLRMomentResistance.References[j] == 102) {//Cl_6.10.6.2.4a
+                    else if (mControllingLRMomentResistance.References[j] != null && mControllingLRMomentResistance.References[j].Value == 102) {//Cl_6.10.6.2.4a
                         //LC_356_44_47_53:flexural capacity of negative (positive) region of non-composite steel superstructure with compact web)
                         double tmp_DC1 = 0.0;
                         double tmp_DW = 0.0;
@@ -204,27 +201,27 @@ namespace LRFD06 {
                         if (IsFlexureNegativeAccStresses) {
                             //Notice that top flange compression controls
                             if (mLR_DC_Top != null)
-                                tmp_DC1 = (double)mLR_DC_Top;
+                                tmp_DC1 = mLR_DC_Top.Value;
                             if (mLR_DW_Top != null)
-                                tmp_DW = (double)mLR_DW_Top;
+                                tmp_DW = mLR_DW_Top.Value;
                             if (mLR_LLIm_Top != null)//Notice that this is a max or lowest value to used
-                                tmp_HL_LL = (double)mLR_LLIm_Top;
+                                tmp_HL_LL = mLR_LLIm_Top.Value;
                             if (mLR_DC1_Top != null)
-                                DC1LrRep = (double)mLR_DC1_Top;
+                                DC1LrRep = mLR_DC1_Top.Value;
                             if (mLR_DC2_Top != null)
-                                DC2LrRep = (double)mLR_DC2_Top;
+                                DC2LrRep = mLR_DC2_Top.Value;
                         }
                         else {
                             if (mLR_DC_Bot != null)
-                                tmp_DC1 = (double)mLR_DC_Bot;
+                                tmp_DC1 = mLR_DC_Bot.Value;
                             if (mLR_DW_Bot != null)
-                                tmp_DW = (double)mLR_DW_Bot;
+                                tmp_DW = mLR_DW_Bot.Value;
                             if (mLR_LLIp_Bot != null)//Notice that this is a max or lowest value to used
-                                tmp_HL_LL = (double)mLR_LLIp_Bot;
+                                tmp_HL_LL = mLR_LLIp_Bot.Value;
                             if (mLR_DC1_Bot != null)
-                                DC1LrRep = (double)mLR_DC1_Bot;
+                                DC1LrRep = mLR_DC1_Bot.Value;
                             if (mLR_DC2_Bot != null)
-                                DC2LrRep = (double)mLR_DC2_Bot;
+                                DC2LrRep = mLR_DC2_Bot.Value;
                         }
 
                         double tmp_Mu = mForce.LR_Phi_C * mForce.LR_Phi_S * mControllingLRMomentResistance.Value;
@@ -242,14 +239,14 @@ namespace LRFD06 {
                         LLLrRep = tmp_HL_LL;
                         break;
                     }
-                    else if (mControllingLRMomentResistance.References[j] != null && (int)mControllingLRMomentResistance.References[j] == 106) {//Cl_6.10.6.2.4b
+                    else if (mControllingLRMomentResistance.References[j] != null && mControllingLRMomentResistance.References[j].Value == 106) {//Cl_6.10.6.2.4b
                         //LC_354_42)composite box flange girder with fixed bottom flange
                         //LC_353_45__composite box flange girder with fixed top flange
                         break;
                         //NOT AN OPTION
                     }
                     else if (mControllingLRMomentResistance.References[j] != null &&
-                        ((int)mControllingLRMomentResistance.References[j] == 115 || (int)mControllingLRMomentResistance.References[j] == 116 || (int)mControllingLRMomentResistance.References[j] == 117)) {//Cl_6.10.6.2.4c
+                        (mControllingLRMomentResistance.References[j].Value == 115 || mControllingLRMomentResistance.References[j].Value == 116 || mControllingLRMomentResistance.References[j].Value == 117)) {//Cl_6.10.6.2.4c
                         //LC_359_41_48_54)Shear plus Flexure in composite welded sections and hybrid or nonhybrid
 
                         double tmp_DC1 = 0.0;
@@ -297,37 +294,37 @@ namespace LRFD06 {
                             // with either sign therefore line up with the direction of the moment.
                             if (mLR_DC_Bot != null) {
                                 if (DC1 + DC2 < 0.0)
-                                    cur_DC = -1.0 * Math.Abs((double)mLR_DC_Bot);
+                                    cur_DC = -1.0 * Math.Abs(mLR_DC_Bot.Value);
                                 else
-                                    cur_DC = Math.Abs((double)mLR_DC_Bot);
+                                    cur_DC = Math.Abs(mLR_DC_Bot.Value);
                             }
 
                             if (mLR_DW_Bot != null) {
                                 if (DW < 0.0)
-                                    cur_DW = -1.0 * Math.Abs((double)mLR_DW_Bot);
+                                    cur_DW = -1.0 * Math.Abs(mLR_DW_Bot.Value);
                                 else
-                                    cur_DW = Math.Abs((double)mLR_DW_Bot);
+                                    cur_DW = Math.Abs(mLR_DW_Bot.Value);
                             }
 
-                            double tmp_Sx_2 = (double)mSSteelBottomLRN;
+                            double tmp_Sx_2 = mSSteelBottomLRN.Value;
                             // The live load moment becomes a fiber value by dividing by the
                             // section modulus; for example, -2400 / 200 = -12.
                             cur_HL_LL = HL_LL_IM / tmp_Sx_2;
                             if (mFlDC1_LR_Bottom != null)
-                                cur_flDC1 = (double)mFlDC1_LR_Bottom;
+                                cur_flDC1 = mFlDC1_LR_Bottom.Value;
                             if (mFlDC2_LR_Bottom != null)
-                                cur_flDC2 = (double)mFlDC2_LR_Bottom;
+                                cur_flDC2 = mFlDC2_LR_Bottom.Value;
                             if (mFlDW_LR_Bottom != null)
-                                cur_flDW = (double)mFlDW_LR_Bottom;
+                                cur_flDW = mFlDW_LR_Bottom.Value;
 
                             // The lateral live load value is the larger magnitude of IM and IP.
                             // With only one present it uses that one; with neither it stays zero.
                             if (mFlLLIm_LR_Bottom != null && mFlLLIp_LR_Bottom != null)
-                                cur_flLL_IM = Math.Max(Math.Abs((double)mFlLLIm_LR_Bottom), Math.Abs((double)mFlLLIp_LR_Bottom));
+                                cur_flLL_IM = Math.Max(Math.Abs(mFlLLIm_LR_Bottom.Value), Math.Abs(mFlLLIp_LR_Bottom.Value));
                             else if (mFlLLIm_LR_Bottom != null)
-                                cur_flLL_IM = Math.Abs((double)mFlLLIm_LR_Bottom);
+                                cur_flLL_IM = Math.Abs(mFlLLIm_LR_Bottom.Value);
                             else if (mFlLLIp_LR_Bottom != null)
-                                cur_flLL_IM = Math.Abs((double)mFlLLIp_LR_Bottom);
+                                cur_flLL_IM = Math.Abs(mFlLLIp_LR_Bottom.Value);
 
                             double Mu = mForce.LR_Phi_C * mForce.LR_Phi_S * mControllingLRMomentResistance.Value;
                             StampReference(ELRFD06Reference.MBE_4_2_1_1);
@@ -345,16 +342,16 @@ namespace LRFD06 {
                             // but each uses the sign of its own moment.
                             if (mLR_DC1_Bot != null) {
                                 if (DC1 < 0.0)
-                                    tmp_DC1 = -1.0 * Math.Abs((double)mLR_DC1_Bot);
+                                    tmp_DC1 = -1.0 * Math.Abs(mLR_DC1_Bot.Value);
                                 else
-                                    tmp_DC1 = Math.Abs((double)mLR_DC1_Bot);
+                                    tmp_DC1 = Math.Abs(mLR_DC1_Bot.Value);
                             }
 
                             if (mLR_DC2_Bot != null) {
                                 if (DC2 < 0.0)
-                                    tmp_DC2 = -1.0 * Math.Abs((double)mLR_DC2_Bot);
+                                    tmp_DC2 = -1.0 * Math.Abs(mLR_DC2_Bot.Value);
                                 else
-                                    tmp_DC2 = Math.Abs((double)mLR_DC2_Bot);
+                                    tmp_DC2 = Math.Abs(mLR_DC2_Bot.Value);
                             }
                             tmp_DW = cur_DW;
                             tmp_HL_LL = cur_HL_LL;
@@ -368,33 +365,33 @@ namespace LRFD06 {
                             // positive DC1 + DC2 therefore gives a negative cur_DC.
                             if (mLR_DC_Top != null) {
                                 if (DC1 + DC2 < 0.0)
-                                    cur_DC = +1.0 * Math.Abs((double)mLR_DC_Top);
+                                    cur_DC = +1.0 * Math.Abs(mLR_DC_Top.Value);
                                 else
-                                    cur_DC = -1.0 * Math.Abs((double)mLR_DC_Top);
+                                    cur_DC = -1.0 * Math.Abs(mLR_DC_Top.Value);
                             }
 
                             if (mLR_DW_Top != null) {
                                 if (DW < 0.0)
-                                    cur_DW = +1.0 * Math.Abs((double)mLR_DW_Top);
+                                    cur_DW = +1.0 * Math.Abs(mLR_DW_Top.Value);
                                 else
-                                    cur_DW = -1.0 * Math.Abs((double)mLR_DW_Top);
+                                    cur_DW = -1.0 * Math.Abs(mLR_DW_Top.Value);
                             }
 
-                            double tmp_Sx_2 = (double)mSSteelTopN;
+                            double tmp_Sx_2 = mSSteelTopN.Value;
                             cur_HL_LL = -1.0 * HL_LL_IM / tmp_Sx_2;
                             if (mFlDC1_LR_Top != null)
-                                cur_flDC1 = (double)mFlDC1_LR_Top;
+                                cur_flDC1 = mFlDC1_LR_Top.Value;
                             if (mFlDC2_LR_Top != null)
-                                cur_flDC2 = (double)mFlDC2_LR_Top;
+                                cur_flDC2 = mFlDC2_LR_Top.Value;
                             if (mFlDW_LR_Top != null)
-                                cur_flDW = (double)mFlDW_LR_Top;
+                                cur_flDW = mFlDW_LR_Top.Value;
 
                             if (mFlLLIm_LR_Top != null && mFlLLIp_LR_Top != null)
-                                cur_flLL_IM = Math.Max(Math.Abs((double)mFlLLIm_LR_Top), Math.Abs((double)mFlLLIp_LR_Top));
+                                cur_flLL_IM = Math.Max(Math.Abs(mFlLLIm_LR_Top.Value), Math.Abs(mFlLLIp_LR_Top.Value));
                             else if (mFlLLIm_LR_Top != null)
-                                cur_flLL_IM = Math.Abs((double)mFlLLIm_LR_Top);
+                                cur_flLL_IM = Math.Abs(mFlLLIm_LR_Top.Value);
                             else if (mFlLLIp_LR_Top != null)
-                                cur_flLL_IM = Math.Abs((double)mFlLLIp_LR_Top);
+                                cur_flLL_IM = Math.Abs(mFlLLIp_LR_Top.Value);
 
                             double Mu = mForce.LR_Phi_C * mForce.LR_Phi_S * mControllingLRMomentResistance.Value;
                             StampReference(ELRFD06Reference.MBE_4_2_1_1);
@@ -406,16 +403,16 @@ namespace LRFD06 {
 
                             if (mLR_DC1_Top != null) {
                                 if (DC1 < 0.0)
-                                    tmp_DC1 = Math.Abs((double)mLR_DC1_Top);
+                                    tmp_DC1 = Math.Abs(mLR_DC1_Top.Value);
                                 else
-                                    tmp_DC1 = -1.0 * Math.Abs((double)mLR_DC1_Top);
+                                    tmp_DC1 = -1.0 * Math.Abs(mLR_DC1_Top.Value);
                             }
 
                             if (mLR_DC2_Top != null) {
                                 if (DC2 < 0.0)
-                                    tmp_DC2 = Math.Abs((double)mLR_DC2_Top);
+                                    tmp_DC2 = Math.Abs(mLR_DC2_Top.Value);
                                 else
-                                    tmp_DC2 = -1.0 * Math.Abs((double)mLR_DC2_Top);
+                                    tmp_DC2 = -1.0 * Math.Abs(mLR_DC2_Top.Value);
                             }
                             tmp_DW = cur_DW;
                             tmp_HL_LL = cur_HL_LL;
@@ -432,33 +429,33 @@ namespace LRFD06 {
                         if (HL_LL_IP < 0.0) {
                             if (mLR_DC_Bot != null) {
                                 if (DC1 + DC2 < 0.0)
-                                    cur_DC = -1.0 * Math.Abs((double)mLR_DC_Bot);
+                                    cur_DC = -1.0 * Math.Abs(mLR_DC_Bot.Value);
                                 else
-                                    cur_DC = Math.Abs((double)mLR_DC_Bot);
+                                    cur_DC = Math.Abs(mLR_DC_Bot.Value);
                             }
 
                             if (mLR_DW_Bot != null) {
                                 if (DW < 0.0)
-                                    cur_DW = -1.0 * Math.Abs((double)mLR_DW_Bot);
+                                    cur_DW = -1.0 * Math.Abs(mLR_DW_Bot.Value);
                                 else
-                                    cur_DW = Math.Abs((double)mLR_DW_Bot);
+                                    cur_DW = Math.Abs(mLR_DW_Bot.Value);
                             }
 
-                            double tmp_Sx_2 = (double)mSSteelBottomLRN;
+                            double tmp_Sx_2 = mSSteelBottomLRN.Value;
                             cur_HL_LL = HL_LL_IP / tmp_Sx_2;
                             if (mFlDC1_LR_Bottom != null)
-                                cur_flDC1 = (double)mFlDC1_LR_Bottom;
+                                cur_flDC1 = mFlDC1_LR_Bottom.Value;
                             if (mFlDC2_LR_Bottom != null)
-                                cur_flDC2 = (double)mFlDC2_LR_Bottom;
+                                cur_flDC2 = mFlDC2_LR_Bottom.Value;
                             if (mFlDW_LR_Bottom != null)
-                                cur_flDW = (double)mFlDW_LR_Bottom;
+                                cur_flDW = mFlDW_LR_Bottom.Value;
 
                             if (mFlLLIm_LR_Bottom != null && mFlLLIp_LR_Bottom != null)
-                                cur_flLL_IM = Math.Max(Math.Abs((double)mFlLLIm_LR_Bottom), Math.Abs((double)mFlLLIp_LR_Bottom));
+                                cur_flLL_IM = Math.Max(Math.Abs(mFlLLIm_LR_Bottom.Value), Math.Abs(mFlLLIp_LR_Bottom.Value));
                             else if (mFlLLIm_LR_Bottom != null)
-                                cur_flLL_IM = Math.Abs((double)mFlLLIm_LR_Bottom);
+                                cur_flLL_IM = Math.Abs(mFlLLIm_LR_Bottom.Value);
                             else if (mFlLLIp_LR_Bottom != null)
-                                cur_flLL_IM = Math.Abs((double)mFlLLIp_LR_Bottom);
+                                cur_flLL_IM = Math.Abs(mFlLLIp_LR_Bottom.Value);
 
                             double Mu = mForce.LR_Phi_C * mForce.LR_Phi_S * mControllingLRMomentResistance.Value;
                             StampReference(ELRFD06Reference.MBE_4_2_1_1);
@@ -468,16 +465,16 @@ namespace LRFD06 {
 
                             if (mLR_DC1_Bot != null) {
                                 if (DC1 < 0.0)
-                                    tmp_DC1_2 = -1.0 * Math.Abs((double)mLR_DC1_Bot);
+                                    tmp_DC1_2 = -1.0 * Math.Abs(mLR_DC1_Bot.Value);
                                 else
-                                    tmp_DC1_2 = Math.Abs((double)mLR_DC1_Bot);
+                                    tmp_DC1_2 = Math.Abs(mLR_DC1_Bot.Value);
                             }
 
                             if (mLR_DC2_Bot != null) {
                                 if (DC2 < 0.0)
-                                    tmp_DC2_2 = -1.0 * Math.Abs((double)mLR_DC2_Bot);
+                                    tmp_DC2_2 = -1.0 * Math.Abs(mLR_DC2_Bot.Value);
                                 else
-                                    tmp_DC2_2 = Math.Abs((double)mLR_DC2_Bot);
+                                    tmp_DC2_2 = Math.Abs(mLR_DC2_Bot.Value);
                             }
                             tmp_DW_2 = cur_DW;
                             tmp_HL_LL_2 = cur_HL_LL;
@@ -489,33 +486,33 @@ namespace LRFD06 {
                         else {
                             if (mLR_DC_Top != null) {
                                 if (DC1 + DC2 < 0.0)
-                                    cur_DC = +1.0 * Math.Abs((double)mLR_DC_Top);
+                                    cur_DC = +1.0 * Math.Abs(mLR_DC_Top.Value);
                                 else
-                                    cur_DC = -1.0 * Math.Abs((double)mLR_DC_Top);
+                                    cur_DC = -1.0 * Math.Abs(mLR_DC_Top.Value);
                             }
 
                             if (mLR_DW_Top != null) {
                                 if (DW < 0.0)
-                                    cur_DW = +1.0 * Math.Abs((double)mLR_DW_Top);
+                                    cur_DW = +1.0 * Math.Abs(mLR_DW_Top.Value);
                                 else
-                                    cur_DW = -1.0 * Math.Abs((double)mLR_DW_Top);
+                                    cur_DW = -1.0 * Math.Abs(mLR_DW_Top.Value);
                             }
 
-                            double tmp_Sx_2 = (double)mSSteelTopN;
+                            double tmp_Sx_2 = mSSteelTopN.Value;
                             cur_HL_LL = -1.0 * HL_LL_IP / tmp_Sx_2;
                             if (mFlDC1_LR_Top != null)
-                                cur_flDC1 = (double)mFlDC1_LR_Top;
+                                cur_flDC1 = mFlDC1_LR_Top.Value;
                             if (mFlDC2_LR_Top != null)
-                                cur_flDC2 = (double)mFlDC2_LR_Top;
+                                cur_flDC2 = mFlDC2_LR_Top.Value;
                             if (mFlDW_LR_Top != null)
-                                cur_flDW = (double)mFlDW_LR_Top;
+                                cur_flDW = mFlDW_LR_Top.Value;
 
                             if (mFlLLIm_LR_Top != null && mFlLLIp_LR_Top != null)
-                                cur_flLL_IM = Math.Max(Math.Abs((double)mFlLLIm_LR_Top), Math.Abs((double)mFlLLIp_LR_Top));
+                                cur_flLL_IM = Math.Max(Math.Abs(mFlLLIm_LR_Top.Value), Math.Abs(mFlLLIp_LR_Top.Value));
                             else if (mFlLLIm_LR_Top != null)
-                                cur_flLL_IM = Math.Abs((double)mFlLLIm_LR_Top);
+                                cur_flLL_IM = Math.Abs(mFlLLIm_LR_Top.Value);
                             else if (mFlLLIp_LR_Top != null)
-                                cur_flLL_IM = Math.Abs((double)mFlLLIp_LR_Top);
+                                cur_flLL_IM = Math.Abs(mFlLLIp_LR_Top.Value);
 
                             double Mu = mForce.LR_Phi_C * mForce.LR_Phi_S * mControllingLRMomentResistance.Value;
                             StampReference(ELRFD06Reference.MBE_4_2_1_1);
@@ -525,16 +522,16 @@ namespace LRFD06 {
 
                             if (mLR_DC1_Top != null) {
                                 if (DC1 < 0.0)
-                                    tmp_DC1_2 = Math.Abs((double)mLR_DC1_Top);
+                                    tmp_DC1_2 = Math.Abs(mLR_DC1_Top.Value);
                                 else
-                                    tmp_DC1_2 = -1.0 * Math.Abs((double)mLR_DC1_Top);
+                                    tmp_DC1_2 = -1.0 * Math.Abs(mLR_DC1_Top.Value);
                             }
 
                             if (mLR_DC2_Top != null) {
                                 if (DC2 < 0.0)
-                                    tmp_DC2_2 = Math.Abs((double)mLR_DC2_Top);
+                                    tmp_DC2_2 = Math.Abs(mLR_DC2_Top.Value);
                                 else
-                                    tmp_DC2_2 = -1.0 * Math.Abs((double)mLR_DC2_Top);
+                                    tmp_DC2_2 = -1.0 * Math.Abs(mLR_DC2_Top.Value);
                             }
                             tmp_DW_2 = cur_DW;
                             tmp_HL_LL_2 = cur_HL_LL;
@@ -569,7 +566,7 @@ namespace LRFD06 {
                         }
                         break;
                     }
-                    else if (mControllingLRMomentResistance.References[j] != null && (int)mControllingLRMomentResistance.References[j] == 118) {//Cl_6.10.6.2.5c
+                    else if (mControllingLRMomentResistance.References[j] != null && mControllingLRMomentResistance.References[j].Value == 118) {//Cl_6.10.6.2.5c
                         //LC_361_57)Shear plus Flexure in composite hybrid and nonhybrid welded sections in negative flexure and compact webs	
 
                         double tmp_DC1 = 0.0;
@@ -611,33 +608,33 @@ namespace LRFD06 {
                                 // Top fiber signs are again the opposite of the moment's sign, and
                                 // bottom fiber signs follow it, as in the branch above.
                                 if (DC1 + DC2 < 0.0)
-                                    cur_DC = Math.Abs((double)mLR_DC_Top);
+                                    cur_DC = Math.Abs(mLR_DC_Top.Value);
                                 else
-                                    cur_DC = -1.0 * Math.Abs((double)mLR_DC_Top);
+                                    cur_DC = -1.0 * Math.Abs(mLR_DC_Top.Value);
                             }
 
                             if (mLR_DW_Top != null) {
                                 if (DW < 0.0)
-                                    cur_DW = Math.Abs((double)mLR_DW_Top);
+                                    cur_DW = Math.Abs(mLR_DW_Top.Value);
                                 else
-                                    cur_DW = -1.0 * Math.Abs((double)mLR_DW_Top);
+                                    cur_DW = -1.0 * Math.Abs(mLR_DW_Top.Value);
                             }
 
-                            double tmp_Sx_2 = (double)mSSteelTopLRN;
+                            double tmp_Sx_2 = mSSteelTopLRN.Value;
                             cur_HL_LL = -1.0 * HL_LL_IM / tmp_Sx_2;
                             if (mFlDC1_LR_Top != null)
-                                cur_flDC1 = (double)mFlDC1_LR_Top;
+                                cur_flDC1 = mFlDC1_LR_Top.Value;
                             if (mFlDC2_LR_Top != null)
-                                cur_flDC2 = (double)mFlDC2_LR_Top;
+                                cur_flDC2 = mFlDC2_LR_Top.Value;
                             if (mFlDW_LR_Top != null)
-                                cur_flDW = (double)mFlDW_LR_Top;
+                                cur_flDW = mFlDW_LR_Top.Value;
 
                             if (mFlLLIm_LR_Top != null && mFlLLIp_LR_Top != null)
-                                cur_flLL_IM = Math.Max(Math.Abs((double)mFlLLIm_LR_Top), Math.Abs((double)mFlLLIp_LR_Top));
+                                cur_flLL_IM = Math.Max(Math.Abs(mFlLLIm_LR_Top.Value), Math.Abs(mFlLLIp_LR_Top.Value));
                             else if (mFlLLIm_LR_Top != null)
-                                cur_flLL_IM = Math.Abs((double)mFlLLIm_LR_Top);
+                                cur_flLL_IM = Math.Abs(mFlLLIm_LR_Top.Value);
                             else if (mFlLLIp_LR_Top != null)
-                                cur_flLL_IM = Math.Abs((double)mFlLLIp_LR_Top);
+                                cur_flLL_IM = Math.Abs(mFlLLIp_LR_Top.Value);
 
                             double Mu = mForce.LR_Phi_C * mForce.LR_Phi_S * mControllingLRMomentResistance.Value;
                             StampReference(ELRFD06Reference.MBE_4_2_1_1);
@@ -653,16 +650,16 @@ namespace LRFD06 {
 
                             if (mLR_DC1_Top != null) {
                                 if (DC1 < 0.0)
-                                    tmp_DC1 = Math.Abs((double)mLR_DC1_Top);
+                                    tmp_DC1 = Math.Abs(mLR_DC1_Top.Value);
                                 else
-                                    tmp_DC1 = -1.0 * Math.Abs((double)mLR_DC1_Top);
+                                    tmp_DC1 = -1.0 * Math.Abs(mLR_DC1_Top.Value);
                             }
 
                             if (mLR_DC2_Top != null) {
                                 if (DC2 < 0.0)
-                                    tmp_DC2 = Math.Abs((double)mLR_DC2_Top);
+                                    tmp_DC2 = Math.Abs(mLR_DC2_Top.Value);
                                 else
-                                    tmp_DC2 = -1.0 * Math.Abs((double)mLR_DC2_Top);
+                                    tmp_DC2 = -1.0 * Math.Abs(mLR_DC2_Top.Value);
                             }
                             tmp_DW = cur_DW;
                             tmp_HL_LL = cur_HL_LL;
@@ -675,33 +672,33 @@ namespace LRFD06 {
                             //Bottom
                             if (mLR_DC_Bot != null) {
                                 if (DC1 + DC2 < 0.0)
-                                    cur_DC = -1.0 * Math.Abs((double)mLR_DC_Bot);
+                                    cur_DC = -1.0 * Math.Abs(mLR_DC_Bot.Value);
                                 else
-                                    cur_DC = Math.Abs((double)mLR_DC_Bot);
+                                    cur_DC = Math.Abs(mLR_DC_Bot.Value);
                             }
 
                             if (mLR_DW_Bot != null) {
                                 if (DW < 0.0)
-                                    cur_DW = -1.0 * Math.Abs((double)mLR_DW_Bot);
+                                    cur_DW = -1.0 * Math.Abs(mLR_DW_Bot.Value);
                                 else
-                                    cur_DW = Math.Abs((double)mLR_DW_Bot);
+                                    cur_DW = Math.Abs(mLR_DW_Bot.Value);
                             }
 
-                            double tmp_Sx_2 = (double)mSSteelBottomN;
+                            double tmp_Sx_2 = mSSteelBottomN.Value;
                             cur_HL_LL = HL_LL_IM / tmp_Sx_2;
                             if (mFlDC1_LR_Bottom != null)
-                                cur_flDC1 = (double)mFlDC1_LR_Bottom;
+                                cur_flDC1 = mFlDC1_LR_Bottom.Value;
                             if (mFlDC2_LR_Bottom != null)
-                                cur_flDC2 = (double)mFlDC2_LR_Bottom;
+                                cur_flDC2 = mFlDC2_LR_Bottom.Value;
                             if (mFlDW_LR_Bottom != null)
-                                cur_flDW = (double)mFlDW_LR_Bottom;
+                                cur_flDW = mFlDW_LR_Bottom.Value;
 
                             if (mFlLLIm_LR_Bottom != null && mFlLLIp_LR_Bottom != null)
-                                cur_flLL_IM = Math.Max(Math.Abs((double)mFlLLIm_LR_Bottom), Math.Abs((double)mFlLLIp_LR_Bottom));
+                                cur_flLL_IM = Math.Max(Math.Abs(mFlLLIm_LR_Bottom.Value), Math.Abs(mFlLLIp_LR_Bottom.Value));
                             else if (mFlLLIm_LR_Bottom != null)
-                                cur_flLL_IM = Math.Abs((double)mFlLLIm_LR_Bottom);
+                                cur_flLL_IM = Math.Abs(mFlLLIm_LR_Bottom.Value);
                             else if (mFlLLIp_LR_Bottom != null)
-                                cur_flLL_IM = Math.Abs((double)mFlLLIp_LR_Bottom);
+                                cur_flLL_IM = Math.Abs(mFlLLIp_LR_Bottom.Value);
 
                             double Mu = mForce.LR_Phi_C * mForce.LR_Phi_S * mControllingLRMomentResistance.Value;
 
@@ -712,16 +709,16 @@ namespace LRFD06 {
 
                             if (mLR_DC1_Bot != null) {
                                 if (DC1 < 0.0)
-                                    tmp_DC1 = -1.0 * Math.Abs((double)mLR_DC1_Bot);
+                                    tmp_DC1 = -1.0 * Math.Abs(mLR_DC1_Bot.Value);
                                 else
-                                    tmp_DC1 = Math.Abs((double)mLR_DC1_Bot);
+                                    tmp_DC1 = Math.Abs(mLR_DC1_Bot.Value);
                             }
 
                             if (mLR_DC2_Bot != null) {
                                 if (DC2 < 0.0)
-                                    tmp_DC2 = -1.0 * Math.Abs((double)mLR_DC2_Bot);
+                                    tmp_DC2 = -1.0 * Math.Abs(mLR_DC2_Bot.Value);
                                 else
-                                    tmp_DC2 = Math.Abs((double)mLR_DC2_Bot);
+                                    tmp_DC2 = Math.Abs(mLR_DC2_Bot.Value);
                             }
                             tmp_DW = cur_DW;
                             tmp_HL_LL = cur_HL_LL;
@@ -737,33 +734,33 @@ namespace LRFD06 {
                             //Top
                             if (mLR_DC_Top != null) {
                                 if (DC1 + DC2 < 0.0)
-                                    cur_DC = Math.Abs((double)mLR_DC_Top);
+                                    cur_DC = Math.Abs(mLR_DC_Top.Value);
                                 else
-                                    cur_DC = -1.0 * Math.Abs((double)mLR_DC_Top);
+                                    cur_DC = -1.0 * Math.Abs(mLR_DC_Top.Value);
                             }
 
                             if (mLR_DW_Top != null) {
                                 if (DW < 0.0)
-                                    cur_DW = Math.Abs((double)mLR_DW_Top);
+                                    cur_DW = Math.Abs(mLR_DW_Top.Value);
                                 else
-                                    cur_DW = -1.0 * Math.Abs((double)mLR_DW_Top);
+                                    cur_DW = -1.0 * Math.Abs(mLR_DW_Top.Value);
                             }
 
-                            double tmp_Sx_2 = (double)mSSteelTopLRN;
+                            double tmp_Sx_2 = mSSteelTopLRN.Value;
                             cur_HL_LL = -1.0 * HL_LL_IP / tmp_Sx_2;
                             if (mFlDC1_LR_Top != null)
-                                cur_flDC1 = (double)mFlDC1_LR_Top;
+                                cur_flDC1 = mFlDC1_LR_Top.Value;
                             if (mFlDC2_LR_Top != null)
-                                cur_flDC2 = (double)mFlDC2_LR_Top;
+                                cur_flDC2 = mFlDC2_LR_Top.Value;
                             if (mFlDW_LR_Top != null)
-                                cur_flDW = (double)mFlDW_LR_Top;
+                                cur_flDW = mFlDW_LR_Top.Value;
 
                             if (mFlLLIm_LR_Top != null && mFlLLIp_LR_Top != null)
-                                cur_flLL_IM = Math.Max(Math.Abs((double)mFlLLIm_LR_Top), Math.Abs((double)mFlLLIp_LR_Top));
+                                cur_flLL_IM = Math.Max(Math.Abs(mFlLLIm_LR_Top.Value), Math.Abs(mFlLLIp_LR_Top.Value));
                             else if (mFlLLIm_LR_Top != null)
-                                cur_flLL_IM = Math.Abs((double)mFlLLIm_LR_Top);
+                                cur_flLL_IM = Math.Abs(mFlLLIm_LR_Top.Value);
                             else if (mFlLLIp_LR_Top != null)
-                                cur_flLL_IM = Math.Abs((double)mFlLLIp_LR_Top);
+                                cur_flLL_IM = Math.Abs(mFlLLIp_LR_Top.Value);
 
                             double Mu = mForce.LR_Phi_C * mForce.LR_Phi_S * mControllingLRMomentResistance.Value;
                             StampReference(ELRFD06Reference.MBE_4_2_1_1);
@@ -773,16 +770,16 @@ namespace LRFD06 {
 
                             if (mLR_DC1_Top != null) {
                                 if (DC1 < 0.0)
-                                    tmp_DC1_2 = Math.Abs((double)mLR_DC1_Top);
+                                    tmp_DC1_2 = Math.Abs(mLR_DC1_Top.Value);
                                 else
-                                    tmp_DC1_2 = -1.0 * Math.Abs((double)mLR_DC1_Top);
+                                    tmp_DC1_2 = -1.0 * Math.Abs(mLR_DC1_Top.Value);
                             }
 
                             if (mLR_DC2_Top != null) {
                                 if (DC2 < 0.0)
-                                    tmp_DC2_2 = Math.Abs((double)mLR_DC2_Top);
+                                    tmp_DC2_2 = Math.Abs(mLR_DC2_Top.Value);
                                 else
-                                    tmp_DC2_2 = -1.0 * Math.Abs((double)mLR_DC2_Top);
+                                    tmp_DC2_2 = -1.0 * Math.Abs(mLR_DC2_Top.Value);
                             }
                             tmp_DW_2 = cur_DW;
                             tmp_HL_LL_2 = cur_HL_LL;
@@ -795,33 +792,33 @@ namespace LRFD06 {
                             //Bottom
                             if (mLR_DC_Bot != null) {
                                 if (DC1 + DC2 < 0.0)
-                                    cur_DC = -1.0 * Math.Abs((double)mLR_DC_Bot);
+                                    cur_DC = -1.0 * Math.Abs(mLR_DC_Bot.Value);
                                 else
-                                    cur_DC = Math.Abs((double)mLR_DC_Bot);
+                                    cur_DC = Math.Abs(mLR_DC_Bot.Value);
                             }
 
                             if (mLR_DW_Bot != null) {
                                 if (DW < 0.0)
-                                    cur_DW = -1.0 * Math.Abs((double)mLR_DW_Bot);
+                                    cur_DW = -1.0 * Math.Abs(mLR_DW_Bot.Value);
                                 else
-                                    cur_DW = Math.Abs((double)mLR_DW_Bot);
+                                    cur_DW = Math.Abs(mLR_DW_Bot.Value);
                             }
 
-                            double tmp_Sx_2 = (double)mSSteelBottomN;
+                            double tmp_Sx_2 = mSSteelBottomN.Value;
                             cur_HL_LL = HL_LL_IP / tmp_Sx_2;
                             if (mFlDC1_LR_Bottom != null)
-                                cur_flDC1 = (double)mFlDC1_LR_Bottom;
+                                cur_flDC1 = mFlDC1_LR_Bottom.Value;
                             if (mFlDC2_LR_Bottom != null)
-                                cur_flDC2 = (double)mFlDC2_LR_Bottom;
+                                cur_flDC2 = mFlDC2_LR_Bottom.Value;
                             if (mFlDW_LR_Bottom != null)
-                                cur_flDW = (double)mFlDW_LR_Bottom;
+                                cur_flDW = mFlDW_LR_Bottom.Value;
 
                             if (mFlLLIm_LR_Bottom != null && mFlLLIp_LR_Bottom != null)
-                                cur_flLL_IM = Math.Max(Math.Abs((double)mFlLLIm_LR_Bottom), Math.Abs((double)mFlLLIp_LR_Bottom));
+                                cur_flLL_IM = Math.Max(Math.Abs(mFlLLIm_LR_Bottom.Value), Math.Abs(mFlLLIp_LR_Bottom.Value));
                             else if (mFlLLIm_LR_Bottom != null)
-                                cur_flLL_IM = Math.Abs((double)mFlLLIm_LR_Bottom);
+                                cur_flLL_IM = Math.Abs(mFlLLIm_LR_Bottom.Value);
                             else if (mFlLLIp_LR_Bottom != null)
-                                cur_flLL_IM = Math.Abs((double)mFlLLIp_LR_Bottom);
+                                cur_flLL_IM = Math.Abs(mFlLLIp_LR_Bottom.Value);
 
                             double Mu = mForce.LR_Phi_C * mForce.LR_Phi_S * mControllingLRMomentResistance.Value;
 
@@ -832,16 +829,16 @@ namespace LRFD06 {
 
                             if (mLR_DC1_Bot != null) {
                                 if (DC1 < 0.0)
-                                    tmp_DC1_2 = -1.0 * Math.Abs((double)mLR_DC1_Bot);
+                                    tmp_DC1_2 = -1.0 * Math.Abs(mLR_DC1_Bot.Value);
                                 else
-                                    tmp_DC1_2 = Math.Abs((double)mLR_DC1_Bot);
+                                    tmp_DC1_2 = Math.Abs(mLR_DC1_Bot.Value);
                             }
 
                             if (mLR_DC2_Bot != null) {
                                 if (DC2 < 0.0)
-                                    tmp_DC2_2 = -1.0 * Math.Abs((double)mLR_DC2_Bot);
+                                    tmp_DC2_2 = -1.0 * Math.Abs(mLR_DC2_Bot.Value);
                                 else
-                                    tmp_DC2_2 = Math.Abs((double)mLR_DC2_Bot);
+                                    tmp_DC2_2 = Math.Abs(mLR_DC2_Bot.Value);
                             }
                             tmp_DW_2 = cur_DW;
                             tmp_HL_LL_2 = cur_HL_LL;
@@ -875,7 +872,7 @@ namespace LRFD06 {
                         }
                         break;
                     }
-                    else if (mControllingLRMomentResistance.References[j] != null && (int)mControllingLRMomentResistance.References[j] == 119) {//Cl_6.10.6.2.5c
+                    else if (mControllingLRMomentResistance.References[j] != null && mControllingLRMomentResistance.References[j].Value == 119) {//Cl_6.10.6.2.5c
                         //LC_363_58)Shear plus flexure in composite hybrid and nonhybrid welded sections in negative flexure	
 
                         double cur_DC = 0.0;
@@ -913,19 +910,19 @@ namespace LRFD06 {
                             // live load values for the report.
                             if (mLR_DC_Bot != null) {
                                 if (DC1 + DC2 < 0.0)
-                                    cur_DC = -1.0 * Math.Abs((double)mLR_DC_Bot);
+                                    cur_DC = -1.0 * Math.Abs(mLR_DC_Bot.Value);
                                 else
-                                    cur_DC = Math.Abs((double)mLR_DC_Bot);
+                                    cur_DC = Math.Abs(mLR_DC_Bot.Value);
                             }
 
                             if (mLR_DW_Bot != null) {
                                 if (DW < 0.0)
-                                    cur_DW = -1.0 * Math.Abs((double)mLR_DW_Bot);
+                                    cur_DW = -1.0 * Math.Abs(mLR_DW_Bot.Value);
                                 else
-                                    cur_DW = Math.Abs((double)mLR_DW_Bot);
+                                    cur_DW = Math.Abs(mLR_DW_Bot.Value);
                             }
 
-                            double tmp_Sx_2 = (double)mSSteelBottomLRN;
+                            double tmp_Sx_2 = mSSteelBottomLRN.Value;
                             cur_HL_LL = HL_LL_IM / tmp_Sx_2;
 
                             StampReference(ELRFD06Reference.MBE_4_2_1_1);
@@ -933,16 +930,16 @@ namespace LRFD06 {
 
                             if (mLR_DC1_Bot != null) {
                                 if (DC1 < 0.0)
-                                    tmp_DC1_1 = -1.0 * Math.Abs((double)mLR_DC1_Bot);
+                                    tmp_DC1_1 = -1.0 * Math.Abs(mLR_DC1_Bot.Value);
                                 else
-                                    tmp_DC1_1 = Math.Abs((double)mLR_DC1_Bot);
+                                    tmp_DC1_1 = Math.Abs(mLR_DC1_Bot.Value);
                             }
 
                             if (mLR_DC2_Bot != null) {
                                 if (DC2 < 0.0)
-                                    tmp_DC2_1 = -1.0 * Math.Abs((double)mLR_DC2_Bot);
+                                    tmp_DC2_1 = -1.0 * Math.Abs(mLR_DC2_Bot.Value);
                                 else
-                                    tmp_DC2_1 = Math.Abs((double)mLR_DC2_Bot);
+                                    tmp_DC2_1 = Math.Abs(mLR_DC2_Bot.Value);
                             }
                             tmp_DW_1 = cur_DW;
                             tmp_HL_LL_1 = cur_HL_LL;
@@ -950,19 +947,19 @@ namespace LRFD06 {
                         else {
                             if (mLR_DC_Top != null) {
                                 if (DC1 + DC2 < 0.0)
-                                    cur_DC = +1.0 * Math.Abs((double)mLR_DC_Top);
+                                    cur_DC = +1.0 * Math.Abs(mLR_DC_Top.Value);
                                 else
-                                    cur_DC = -1.0 * Math.Abs((double)mLR_DC_Top);
+                                    cur_DC = -1.0 * Math.Abs(mLR_DC_Top.Value);
                             }
 
                             if (mLR_DW_Top != null) {
                                 if (DW < 0.0)
-                                    cur_DW = +1.0 * Math.Abs((double)mLR_DW_Top);
+                                    cur_DW = +1.0 * Math.Abs(mLR_DW_Top.Value);
                                 else
-                                    cur_DW = -1.0 * Math.Abs((double)mLR_DW_Top);
+                                    cur_DW = -1.0 * Math.Abs(mLR_DW_Top.Value);
                             }
 
-                            double tmp_Sx_2 = (double)mSSteelTopN;
+                            double tmp_Sx_2 = mSSteelTopN.Value;
                             cur_HL_LL = -1.0 * HL_LL_IM / tmp_Sx_2;
 
                             double Mu = mForce.LR_Phi_C * mForce.LR_Phi_S * mControllingLRMomentResistance.Value;
@@ -974,16 +971,16 @@ namespace LRFD06 {
 
                             if (mLR_DC1_Top != null) {
                                 if (DC1 < 0.0)
-                                    tmp_DC1_1 = Math.Abs((double)mLR_DC1_Top);
+                                    tmp_DC1_1 = Math.Abs(mLR_DC1_Top.Value);
                                 else
-                                    tmp_DC1_1 = -1.0 * Math.Abs((double)mLR_DC1_Top);
+                                    tmp_DC1_1 = -1.0 * Math.Abs(mLR_DC1_Top.Value);
                             }
 
                             if (mLR_DC2_Top != null) {
                                 if (DC2 < 0.0)
-                                    tmp_DC2_1 = Math.Abs((double)mLR_DC2_Top);
+                                    tmp_DC2_1 = Math.Abs(mLR_DC2_Top.Value);
                                 else
-                                    tmp_DC2_1 = -1.0 * Math.Abs((double)mLR_DC2_Top);
+                                    tmp_DC2_1 = -1.0 * Math.Abs(mLR_DC2_Top.Value);
                             }
                             tmp_DW_1 = cur_DW;
                             tmp_HL_LL_1 = cur_HL_LL;
@@ -993,19 +990,19 @@ namespace LRFD06 {
                         if (HL_LL_IP < 0.0) {
                             if (mLR_DC_Bot != null) {
                                 if (DC1 + DC2 < 0.0)
-                                    cur_DC = -1.0 * Math.Abs((double)mLR_DC_Bot);
+                                    cur_DC = -1.0 * Math.Abs(mLR_DC_Bot.Value);
                                 else
-                                    cur_DC = Math.Abs((double)mLR_DC_Bot);
+                                    cur_DC = Math.Abs(mLR_DC_Bot.Value);
                             }
 
                             if (mLR_DW_Bot != null) {
                                 if (DW < 0.0)
-                                    cur_DW = -1.0 * Math.Abs((double)mLR_DW_Bot);
+                                    cur_DW = -1.0 * Math.Abs(mLR_DW_Bot.Value);
                                 else
-                                    cur_DW = Math.Abs((double)mLR_DW_Bot);
+                                    cur_DW = Math.Abs(mLR_DW_Bot.Value);
                             }
 
-                            double tmp_Sx_2 = (double)mSSteelBottomLRN;
+                            double tmp_Sx_2 = mSSteelBottomLRN.Value;
                             cur_HL_LL = HL_LL_IP / tmp_Sx_2;
 
                             StampReference(ELRFD06Reference.MBE_4_2_1_1);
@@ -1013,16 +1010,16 @@ namespace LRFD06 {
 
                             if (mLR_DC1_Bot != null) {
                                 if (DC1 < 0.0)
-                                    tmp_DC1_2 = -1.0 * Math.Abs((double)mLR_DC1_Bot);
+                                    tmp_DC1_2 = -1.0 * Math.Abs(mLR_DC1_Bot.Value);
                                 else
-                                    tmp_DC1_2 = Math.Abs((double)mLR_DC1_Bot);
+                                    tmp_DC1_2 = Math.Abs(mLR_DC1_Bot.Value);
                             }
 
                             if (mLR_DC2_Bot != null) {
                                 if (DC2 < 0.0)
-                                    tmp_DC2_2 = -1.0 * Math.Abs((double)mLR_DC2_Bot);
+                                    tmp_DC2_2 = -1.0 * Math.Abs(mLR_DC2_Bot.Value);
                                 else
-                                    tmp_DC2_2 = Math.Abs((double)mLR_DC2_Bot);
+                                    tmp_DC2_2 = Math.Abs(mLR_DC2_Bot.Value);
                             }
                             tmp_DW_2 = cur_DW;
                             tmp_HL_LL_2 = cur_HL_LL;
@@ -1030,19 +1027,19 @@ namespace LRFD06 {
                         else {
                             if (mLR_DC_Top != null) {
                                 if (DC1 + DC2 < 0.0)
-                                    cur_DC = +1.0 * Math.Abs((double)mLR_DC_Top);
+                                    cur_DC = +1.0 * Math.Abs(mLR_DC_Top.Value);
                                 else
-                                    cur_DC = -1.0 * Math.Abs((double)mLR_DC_Top);
+                                    cur_DC = -1.0 * Math.Abs(mLR_DC_Top.Value);
                             }
 
                             if (mLR_DW_Top != null) {
                                 if (DW < 0.0)
-                                    cur_DW = +1.0 * Math.Abs((double)mLR_DW_Top);
+                                    cur_DW = +1.0 * Math.Abs(mLR_DW_Top.Value);
                                 else
-                                    cur_DW = -1.0 * Math.Abs((double)mLR_DW_Top);
+                                    cur_DW = -1.0 * Math.Abs(mLR_DW_Top.Value);
                             }
 
-                            double tmp_Sx_2 = (double)mSSteelTopN;
+                            double tmp_Sx_2 = mSSteelTopN.Value;
                             cur_HL_LL = -1.0 * HL_LL_IP / tmp_Sx_2;
 
                             double Mu = mForce.LR_Phi_C * mForce.LR_Phi_S * mControllingLRMomentResistance.Value;
@@ -1054,16 +1051,16 @@ namespace LRFD06 {
 
                             if (mLR_DC1_Top != null) {
                                 if (DC1 < 0.0)
-                                    tmp_DC1_2 = Math.Abs((double)mLR_DC1_Top);
+                                    tmp_DC1_2 = Math.Abs(mLR_DC1_Top.Value);
                                 else
-                                    tmp_DC1_2 = -1.0 * Math.Abs((double)mLR_DC1_Top);
+                                    tmp_DC1_2 = -1.0 * Math.Abs(mLR_DC1_Top.Value);
                             }
 
                             if (mLR_DC2_Top != null) {
                                 if (DC2 < 0.0)
-                                    tmp_DC2_2 = Math.Abs((double)mLR_DC2_Top);
+                                    tmp_DC2_2 = Math.Abs(mLR_DC2_Top.Value);
                                 else
-                                    tmp_DC2_2 = -1.0 * Math.Abs((double)mLR_DC2_Top);
+                                    tmp_DC2_2 = -1.0 * Math.Abs(mLR_DC2_Top.Value);
                             }
                             tmp_DW_2 = cur_DW;
                             tmp_HL_LL_2 = cur_HL_LL;
@@ -1073,19 +1070,19 @@ namespace LRFD06 {
                         if (HL_LL_IM < 0.0) {
                             if (mLR_DC_Top != null) {
                                 if (DC1 + DC2 < 0.0)
-                                    cur_DC = +1.0 * Math.Abs((double)mLR_DC_Top);
+                                    cur_DC = +1.0 * Math.Abs(mLR_DC_Top.Value);
                                 else
-                                    cur_DC = -1.0 * Math.Abs((double)mLR_DC_Top);
+                                    cur_DC = -1.0 * Math.Abs(mLR_DC_Top.Value);
                             }
 
                             if (mLR_DW_Top != null) {
                                 if (DW < 0.0)
-                                    cur_DW = +1.0 * Math.Abs((double)mLR_DW_Top);
+                                    cur_DW = +1.0 * Math.Abs(mLR_DW_Top.Value);
                                 else
-                                    cur_DW = -1.0 * Math.Abs((double)mLR_DW_Top);
+                                    cur_DW = -1.0 * Math.Abs(mLR_DW_Top.Value);
                             }
 
-                            double tmp_Sx_2 = (double)mSSteelTopLRN;
+                            double tmp_Sx_2 = mSSteelTopLRN.Value;
                             cur_HL_LL = -1.0 * HL_LL_IM / tmp_Sx_2;
 
                             double Mu = mForce.LR_Phi_C * mForce.LR_Phi_S * mControllingLRMomentResistance.Value;
@@ -1098,16 +1095,16 @@ namespace LRFD06 {
 
                             if (mLR_DC1_Top != null) {
                                 if (DC1 < 0.0)
-                                    tmp_DC1_3 = Math.Abs((double)mLR_DC1_Top);
+                                    tmp_DC1_3 = Math.Abs(mLR_DC1_Top.Value);
                                 else
-                                    tmp_DC1_3 = -1.0 * Math.Abs((double)mLR_DC1_Top);
+                                    tmp_DC1_3 = -1.0 * Math.Abs(mLR_DC1_Top.Value);
                             }
 
                             if (mLR_DC2_Top != null) {
                                 if (DC2 < 0.0)
-                                    tmp_DC2_3 = Math.Abs((double)mLR_DC2_Top);
+                                    tmp_DC2_3 = Math.Abs(mLR_DC2_Top.Value);
                                 else
-                                    tmp_DC2_3 = -1.0 * Math.Abs((double)mLR_DC2_Top);
+                                    tmp_DC2_3 = -1.0 * Math.Abs(mLR_DC2_Top.Value);
                             }
                             tmp_DW_3 = cur_DW;
                             tmp_HL_LL_3 = cur_HL_LL;
@@ -1115,19 +1112,19 @@ namespace LRFD06 {
                         else {
                             if (mLR_DC_Bot != null) {
                                 if (DC1 + DC2 < 0.0)
-                                    cur_DC = -1.0 * Math.Abs((double)mLR_DC_Bot);
+                                    cur_DC = -1.0 * Math.Abs(mLR_DC_Bot.Value);
                                 else
-                                    cur_DC = Math.Abs((double)mLR_DC_Bot);
+                                    cur_DC = Math.Abs(mLR_DC_Bot.Value);
                             }
 
                             if (mLR_DW_Bot != null) {
                                 if (DW < 0.0)
-                                    cur_DW = -1.0 * Math.Abs((double)mLR_DW_Bot);
+                                    cur_DW = -1.0 * Math.Abs(mLR_DW_Bot.Value);
                                 else
-                                    cur_DW = Math.Abs((double)mLR_DW_Bot);
+                                    cur_DW = Math.Abs(mLR_DW_Bot.Value);
                             }
 
-                            double tmp_Sx_2 = (double)mSSteelBottomN;
+                            double tmp_Sx_2 = mSSteelBottomN.Value;
                             cur_HL_LL = HL_LL_IM / tmp_Sx_2;
 
                             StampReference(ELRFD06Reference.MBE_4_2_1_1);
@@ -1135,16 +1132,16 @@ namespace LRFD06 {
 
                             if (mLR_DC1_Bot != null) {
                                 if (DC1 < 0.0)
-                                    tmp_DC1_3 = -1.0 * Math.Abs((double)mLR_DC1_Bot);
+                                    tmp_DC1_3 = -1.0 * Math.Abs(mLR_DC1_Bot.Value);
                                 else
-                                    tmp_DC1_3 = Math.Abs((double)mLR_DC1_Bot);
+                                    tmp_DC1_3 = Math.Abs(mLR_DC1_Bot.Value);
                             }
 
                             if (mLR_DC2_Bot != null) {
                                 if (DC2 < 0.0)
-                                    tmp_DC2_3 = -1.0 * Math.Abs((double)mLR_DC2_Bot);
+                                    tmp_DC2_3 = -1.0 * Math.Abs(mLR_DC2_Bot.Value);
                                 else
-                                    tmp_DC2_3 = Math.Abs((double)mLR_DC2_Bot);
+                                    tmp_DC2_3 = Math.Abs(mLR_DC2_Bot.Value);
                             }
                             tmp_DW_3 = cur_DW;
                             tmp_HL_LL_3 = cur_HL_LL;
@@ -1154,35 +1151,35 @@ namespace LRFD06 {
                         if (HL_LL_IP < 0.0) {
                             if (mLR_DC_Top != null) {
                                 if (DC1 + DC2 < 0.0)
-                                    cur_DC = +1.0 * Math.Abs((double)mLR_DC_Top);
+                                    cur_DC = +1.0 * Math.Abs(mLR_DC_Top.Value);
                                 else
-                                    cur_DC = -1.0 * Math.Abs((double)mLR_DC_Top);
+                                    cur_DC = -1.0 * Math.Abs(mLR_DC_Top.Value);
                             }
 
                             if (mLR_DW_Top != null) {
                                 if (DW < 0.0)
-                                    cur_DW = +1.0 * Math.Abs((double)mLR_DW_Top);
+                                    cur_DW = +1.0 * Math.Abs(mLR_DW_Top.Value);
                                 else
-                                    cur_DW = -1.0 * Math.Abs((double)mLR_DW_Top);
+                                    cur_DW = -1.0 * Math.Abs(mLR_DW_Top.Value);
                             }
 
-                            double tmp_Sx_2 = (double)mSSteelTopLRN;
+                            double tmp_Sx_2 = mSSteelTopLRN.Value;
                             cur_HL_LL = -1.0 * HL_LL_IP / tmp_Sx_2;
 
                             StampReference(ELRFD06Reference.MBE_4_2_1_1);
 
                             if (mLR_DC1_Top != null) {
                                 if (DC1 < 0.0)
-                                    tmp_DC1_4 = Math.Abs((double)mLR_DC1_Top);
+                                    tmp_DC1_4 = Math.Abs(mLR_DC1_Top.Value);
                                 else
-                                    tmp_DC1_4 = -1.0 * Math.Abs((double)mLR_DC1_Top);
+                                    tmp_DC1_4 = -1.0 * Math.Abs(mLR_DC1_Top.Value);
                             }
 
                             if (mLR_DC2_Top != null) {
                                 if (DC2 < 0.0)
-                                    tmp_DC2_4 = Math.Abs((double)mLR_DC2_Top);
+                                    tmp_DC2_4 = Math.Abs(mLR_DC2_Top.Value);
                                 else
-                                    tmp_DC2_4 = -1.0 * Math.Abs((double)mLR_DC2_Top);
+                                    tmp_DC2_4 = -1.0 * Math.Abs(mLR_DC2_Top.Value);
                             }
                             tmp_DW_4 = cur_DW;
                             tmp_HL_LL_4 = cur_HL_LL;
@@ -1190,35 +1187,35 @@ namespace LRFD06 {
                         else {
                             if (mLR_DC_Bot != null) {
                                 if (DC1 + DC2 < 0.0)
-                                    cur_DC = -1.0 * Math.Abs((double)mLR_DC_Bot);
+                                    cur_DC = -1.0 * Math.Abs(mLR_DC_Bot.Value);
                                 else
-                                    cur_DC = Math.Abs((double)mLR_DC_Bot);
+                                    cur_DC = Math.Abs(mLR_DC_Bot.Value);
                             }
 
                             if (mLR_DW_Bot != null) {
                                 if (DW < 0.0)
-                                    cur_DW = -1.0 * Math.Abs((double)mLR_DW_Bot);
+                                    cur_DW = -1.0 * Math.Abs(mLR_DW_Bot.Value);
                                 else
-                                    cur_DW = Math.Abs((double)mLR_DW_Bot);
+                                    cur_DW = Math.Abs(mLR_DW_Bot.Value);
                             }
 
-                            double tmp_Sx_2 = (double)mSSteelBottomN;
+                            double tmp_Sx_2 = mSSteelBottomN.Value;
                             cur_HL_LL = HL_LL_IP / tmp_Sx_2;
 
                             StampReference(ELRFD06Reference.MBE_4_2_1_1);
 
                             if (mLR_DC1_Bot != null) {
                                 if (DC1 < 0.0)
-                                    tmp_DC1_4 = -1.0 * Math.Abs((double)mLR_DC1_Bot);
+                                    tmp_DC1_4 = -1.0 * Math.Abs(mLR_DC1_Bot.Value);
                                 else
-                                    tmp_DC1_4 = Math.Abs((double)mLR_DC1_Bot);
+                                    tmp_DC1_4 = Math.Abs(mLR_DC1_Bot.Value);
                             }
 
                             if (mLR_DC2_Bot != null) {
                                 if (DC2 < 0.0)
-                                    tmp_DC2_4 = -1.0 * Math.Abs((double)mLR_DC2_Bot);
+                                    tmp_DC2_4 = -1.0 * Math.Abs(mLR_DC2_Bot.Value);
                                 else
-                                    tmp_DC2_4 = Math.Abs((double)mLR_DC2_Bot);
+                                    tmp_DC2_4 = Math.Abs(mLR_DC2_Bot.Value);
                             }
                             tmp_DW_4 = cur_DW;
                             tmp_HL_LL_4 = cur_HL_LL;
@@ -1280,7 +1277,7 @@ namespace LRFD06 {
                     // Service references 51 and 54 rate the top fiber, and 52 and 55 rate the
                     // bottom fiber. Each computes the rating once with the IP live load and once
                     // with IM, keeping the dead load values fixed. The lower of the two governs.
-                    if (mControllingLRMomentResistance.References[j] != null && (int)mControllingLRMomentResistance.References[j] == 51) {//6.10.4.2.2
+                    if (mControllingLRMomentResistance.References[j] != null && mControllingLRMomentResistance.References[j].Value == 51) {//6.10.4.2.2
                         double tmp_DC = 0.0;
                         double tmp_DW = 0.0;
                         double tmp_HL_LL = 0.0;
@@ -1295,11 +1292,11 @@ namespace LRFD06 {
                         double tmp_HL_LL_2 = 0.0;
 
                         if (mLR_DC_Top != null)
-                            tmp_DC = (double)mLR_DC_Top;
+                            tmp_DC = mLR_DC_Top.Value;
                         if (mLR_DW_Top != null)
-                            tmp_DW = (double)mLR_DW_Top;
+                            tmp_DW = mLR_DW_Top.Value;
                         if (mLR_LLIp_Top != null)
-                            tmp_HL_LL = (double)mLR_LLIp_Top;
+                            tmp_HL_LL = mLR_LLIp_Top.Value;
                         // The capacity follows the sign of the live load value, as in the strength
                         // branches, so a negative IP value still gives a positive ratio when the
                         // margin is positive.
@@ -1311,15 +1308,15 @@ namespace LRFD06 {
                         if (tmp_HL_LL != 0.0)
                             tmp_minRating_2 = ((Mu - tmp_DC - tmp_DW) / tmp_HL_LL);
                         if (mLR_DC1_Top != null)
-                            tmp_DC1 = (double)mLR_DC1_Top;
+                            tmp_DC1 = mLR_DC1_Top.Value;
                         if (mLR_DC2_Top != null)
-                            tmp_DC2 = (double)mLR_DC2_Top;
+                            tmp_DC2 = mLR_DC2_Top.Value;
                         tmp_DW_1 = tmp_DW;
                         tmp_HL_LL_1 = tmp_HL_LL;
                         // If mLR_LLIm_Top is null the IP value is kept. Both ratings then come out
                         // equal and, by the tie rule, the second set is reported.
                         if (mLR_LLIm_Top != null)
-                            tmp_HL_LL = (double)mLR_LLIm_Top;
+                            tmp_HL_LL = mLR_LLIm_Top.Value;
                         // Mu is rebuilt from the unsigned resistance because the first pass may
                         // have flipped it. Flipping again without this would undo the sign for a
                         // negative IM value.
@@ -1330,9 +1327,9 @@ namespace LRFD06 {
                         if (tmp_HL_LL != 0.0)
                             tmp_maxRating_2 = ((Mu - tmp_DC - tmp_DW) / tmp_HL_LL);
                         if (mLR_DC1_Top != null)
-                            tmp_DC1_2 = (double)mLR_DC1_Top;
+                            tmp_DC1_2 = mLR_DC1_Top.Value;
                         if (mLR_DC2_Top != null)
-                            tmp_DC2_2 = (double)mLR_DC2_Top;
+                            tmp_DC2_2 = mLR_DC2_Top.Value;
                         tmp_DW_2 = tmp_DW;
                         tmp_HL_LL_2 = tmp_HL_LL;
                         StampReference(ELRFD06Reference.MBE_4_2_1_1);
@@ -1352,7 +1349,7 @@ namespace LRFD06 {
                         }
                         break;
                     }
-                    else if (mControllingLRMomentResistance.References[j] != null && (int)mControllingLRMomentResistance.References[j] == 52) {//Cl_6.10.4.2.2
+                    else if (mControllingLRMomentResistance.References[j] != null && mControllingLRMomentResistance.References[j].Value == 52) {//Cl_6.10.4.2.2
                         //LC_366_52_General
                         double tmp_DC = 0.0;
                         double tmp_DW = 0.0;
@@ -1369,11 +1366,11 @@ namespace LRFD06 {
 
                         // Same two-pass scheme as reference 51, read from the bottom fiber.
                         if (mLR_DC_Bot != null)
-                            tmp_DC = (double)mLR_DC_Bot;
+                            tmp_DC = mLR_DC_Bot.Value;
                         if (mLR_DW_Bot != null)
-                            tmp_DW = (double)mLR_DW_Bot;
+                            tmp_DW = mLR_DW_Bot.Value;
                         if (mLR_LLIp_Bot != null)
-                            tmp_HL_LL = (double)mLR_LLIp_Bot;
+                            tmp_HL_LL = mLR_LLIp_Bot.Value;
                         double Mu = mForce.LR_Phi_C * mForce.LR_Phi_S * mControllingLRMomentResistance.Value;
                         if (tmp_HL_LL < 0.0)
                             Mu *= -1.0;
@@ -1382,14 +1379,14 @@ namespace LRFD06 {
                         if (tmp_HL_LL != 0.0)
                             tmp_minRating_2 = ((Mu - tmp_DC - tmp_DW) / tmp_HL_LL);
                         if (mLR_DC1_Bot != null)
-                            tmp_DC1 = (double)mLR_DC1_Bot;
+                            tmp_DC1 = mLR_DC1_Bot.Value;
                         if (mLR_DC2_Bot != null)
-                            tmp_DC2 = (double)mLR_DC2_Bot;
+                            tmp_DC2 = mLR_DC2_Bot.Value;
                         tmp_DW_1 = tmp_DW;
                         tmp_HL_LL_1 = tmp_HL_LL;
                         // A null mLR_LLIm_Bot keeps the IP value for the second pass.
                         if (mLR_LLIm_Bot != null)
-                            tmp_HL_LL = (double)mLR_LLIm_Bot;
+                            tmp_HL_LL = mLR_LLIm_Bot.Value;
                         Mu = mForce.LR_Phi_C * mForce.LR_Phi_S * mControllingLRMomentResistance.Value;
                         if (tmp_HL_LL < 0.0)
                             Mu *= -1.0;
@@ -1398,9 +1395,9 @@ namespace LRFD06 {
                         if (tmp_HL_LL != 0.0)
                             tmp_maxRating_2 = ((Mu - tmp_DC - tmp_DW) / tmp_HL_LL);
                         if (mLR_DC1_Bot != null)
-                            tmp_DC1_2 = (double)mLR_DC1_Bot;
+                            tmp_DC1_2 = mLR_DC1_Bot.Value;
                         if (mLR_DC2_Bot != null)
-                            tmp_DC2_2 = (double)mLR_DC2_Bot;
+                            tmp_DC2_2 = mLR_DC2_Bot.Value;
                         tmp_DW_2 = tmp_DW;
                         tmp_HL_LL_2 = tmp_HL_LL;
                         StampReference(ELRFD06Reference.MBE_4_2_1_1);
@@ -1419,7 +1416,7 @@ namespace LRFD06 {
                         }
                         break;
                     }
-                    else if (mControllingLRMomentResistance.References[j] != null && (int)mControllingLRMomentResistance.References[j] == 54) {//Cl_6.10.4.2.2
+                    else if (mControllingLRMomentResistance.References[j] != null && mControllingLRMomentResistance.References[j].Value == 54) {//Cl_6.10.4.2.2
                         //LC_367_53_General
                         double tmp_DC = 0.0;
                         double tmp_DW = 0.0;
@@ -1435,11 +1432,11 @@ namespace LRFD06 {
                         double tmp_HL_LL_2 = 0.0;
 
                         if (mLR_DC_Top != null)
-                            tmp_DC = (double)mLR_DC_Top;
+                            tmp_DC = mLR_DC_Top.Value;
                         if (mLR_DW_Top != null)
-                            tmp_DW = (double)mLR_DW_Top;
+                            tmp_DW = mLR_DW_Top.Value;
                         if (mLR_LLIp_Top != null)
-                            tmp_HL_LL = (double)mLR_LLIp_Top;
+                            tmp_HL_LL = mLR_LLIp_Top.Value;
                         double Mu = mForce.LR_Phi_C * mForce.LR_Phi_S * mControllingLRMomentResistance.Value;
                         if (tmp_HL_LL < 0.0)
                             Mu *= -1.0;
@@ -1448,13 +1445,13 @@ namespace LRFD06 {
                         if (tmp_HL_LL != 0.0)
                             tmp_minRating_2 = ((Mu - tmp_DC - tmp_DW) / tmp_HL_LL);
                         if (mLR_DC1_Top != null)
-                            tmp_DC1 = (double)mLR_DC1_Top;
+                            tmp_DC1 = mLR_DC1_Top.Value;
                         if (mLR_DC2_Top != null)
-                            tmp_DC2 = (double)mLR_DC2_Top;
+                            tmp_DC2 = mLR_DC2_Top.Value;
                         tmp_DW_1 = tmp_DW;
                         tmp_HL_LL_1 = tmp_HL_LL;
                         if (mLR_LLIm_Top != null)
-                            tmp_HL_LL = (double)mLR_LLIm_Top;
+                            tmp_HL_LL = mLR_LLIm_Top.Value;
                         Mu = mForce.LR_Phi_C * mForce.LR_Phi_S * mControllingLRMomentResistance.Value;
                         if (tmp_HL_LL < 0.0)
                             Mu *= -1.0;
@@ -1463,9 +1460,9 @@ namespace LRFD06 {
                         if (tmp_HL_LL != 0.0)
                             tmp_maxRating_2 = ((Mu - tmp_DC - tmp_DW) / tmp_HL_LL);
                         if (mLR_DC1_Top != null)
-                            tmp_DC1_2 = (double)mLR_DC1_Top;
+                            tmp_DC1_2 = mLR_DC1_Top.Value;
                         if (mLR_DC2_Top != null)
-                            tmp_DC2_2 = (double)mLR_DC2_Top;
+                            tmp_DC2_2 = mLR_DC2_Top.Value;
                         tmp_DW_2 = tmp_DW;
                         tmp_HL_LL_2 = tmp_HL_LL;
                         StampReference(ELRFD06Reference.MBE_4_2_1_1);
@@ -1484,7 +1481,7 @@ namespace LRFD06 {
                         }
                         break;
                     }
-                    else if (mControllingLRMomentResistance.References[j] != null && (int)mControllingLRMomentResistance.References[j] == 55) {//6.10.4.2.2
+                    else if (mControllingLRMomentResistance.References[j] != null && mControllingLRMomentResistance.References[j].Value == 55) {//6.10.4.2.2
                         double tmp_DC = 0.0;
                         double tmp_DW = 0.0;
                         double tmp_HL_LL = 0.0;
@@ -1499,11 +1496,11 @@ namespace LRFD06 {
                         double tmp_HL_LL_2 = 0.0;
 
                         if (mLR_DC_Bot != null)
-                            tmp_DC = (double)mLR_DC_Bot;
+                            tmp_DC = mLR_DC_Bot.Value;
                         if (mLR_DW_Bot != null)
-                            tmp_DW = (double)mLR_DW_Bot;
+                            tmp_DW = mLR_DW_Bot.Value;
                         if (mLR_LLIp_Bot != null)
-                            tmp_HL_LL = (double)mLR_LLIp_Bot;
+                            tmp_HL_LL = mLR_LLIp_Bot.Value;
                         double Mu = mForce.LR_Phi_C * mForce.LR_Phi_S * mControllingLRMomentResistance.Value;
                         if (tmp_HL_LL < 0.0)
                             Mu *= -1.0;
@@ -1512,13 +1509,13 @@ namespace LRFD06 {
                         if (tmp_HL_LL != 0.0)
                             tmp_minRating_2 = ((Mu - tmp_DC - tmp_DW) / tmp_HL_LL);
                         if (mLR_DC1_Bot != null)
-                            tmp_DC1 = (double)mLR_DC1_Bot;
+                            tmp_DC1 = mLR_DC1_Bot.Value;
                         if (mLR_DC2_Bot != null)
-                            tmp_DC2 = (double)mLR_DC2_Bot;
+                            tmp_DC2 = mLR_DC2_Bot.Value;
                         tmp_DW_1 = tmp_DW;
                         tmp_HL_LL_1 = tmp_HL_LL;
                         if (mLR_LLIm_Bot != null)
-                            tmp_HL_LL = (double)mLR_LLIm_Bot;
+                            tmp_HL_LL = mLR_LLIm_Bot.Value;
                         Mu = mForce.LR_Phi_C * mForce.LR_Phi_S * mControllingLRMomentResistance.Value;
                         if (tmp_HL_LL < 0.0)
                             Mu *= -1.0;
@@ -1527,9 +1524,9 @@ namespace LRFD06 {
                         if (tmp_HL_LL != 0.0)
                             tmp_maxRating_2 = ((Mu - tmp_DC - tmp_DW) / tmp_HL_LL);
                         if (mLR_DC1_Bot != null)
-                            tmp_DC1_2 = (double)mLR_DC1_Bot;
+                            tmp_DC1_2 = mLR_DC1_Bot.Value;
                         if (mLR_DC2_Bot != null)
-                            tmp_DC2_2 = (double)mLR_DC2_Bot;
+                            tmp_DC2_2 = mLR_DC2_Bot.Value;
                         tmp_DW_2 = tmp_DW;
                         tmp_HL_LL_2 = tmp_HL_LL;
                         StampReference(ELRFD06Reference.MBE_4_2_1_1);
@@ -1548,7 +1545,7 @@ namespace LRFD06 {
                         }
                         break;
                     }
-                    else if (mControllingLRMomentResistance.References[j] != null && (int)mControllingLRMomentResistance.References[j] == 56) {//6.10.4.2.2
+                    else if (mControllingLRMomentResistance.References[j] != null && mControllingLRMomentResistance.References[j].Value == 56) {//6.10.4.2.2
                         double tmp_DC1 = 0.0;
                         double tmp_DW = 0.0;
                         double tmp_HL_LL = 0.0;
@@ -1557,27 +1554,27 @@ namespace LRFD06 {
                         // bottom with IM for negative flexure, top with IP otherwise.
                         if (IsFlexureNegativeAccStresses) {
                             if (mLR_DC_Bot != null)
-                                tmp_DC1 = (double)mLR_DC_Bot;
+                                tmp_DC1 = mLR_DC_Bot.Value;
                             if (mLR_DW_Bot != null)
-                                tmp_DW = (double)mLR_DW_Bot;
+                                tmp_DW = mLR_DW_Bot.Value;
                             if (mLR_LLIm_Bot != null)
-                                tmp_HL_LL = (double)mLR_LLIm_Bot;
+                                tmp_HL_LL = mLR_LLIm_Bot.Value;
                             if (mLR_DC1_Bot != null)
-                                DC1LrRep = (double)mLR_DC1_Bot;
+                                DC1LrRep = mLR_DC1_Bot.Value;
                             if (mLR_DC2_Bot != null)
-                                DC2LrRep = (double)mLR_DC2_Bot;
+                                DC2LrRep = mLR_DC2_Bot.Value;
                         }
                         else {
                             if (mLR_DC_Top != null)
-                                tmp_DC1 = (double)mLR_DC_Top;
+                                tmp_DC1 = mLR_DC_Top.Value;
                             if (mLR_DW_Top != null)
-                                tmp_DW = (double)mLR_DW_Top;
+                                tmp_DW = mLR_DW_Top.Value;
                             if (mLR_LLIp_Top != null)
-                                tmp_HL_LL = (double)mLR_LLIp_Top;
+                                tmp_HL_LL = mLR_LLIp_Top.Value;
                             if (mLR_DC1_Top != null)
-                                DC1LrRep = (double)mLR_DC1_Top;
+                                DC1LrRep = mLR_DC1_Top.Value;
                             if (mLR_DC2_Top != null)
-                                DC2LrRep = (double)mLR_DC2_Top;
+                                DC2LrRep = mLR_DC2_Top.Value;
                         }
 
                         StampReference(ELRFD06Reference.MBE_4_2_1_1);

@@ -1,5 +1,4 @@
 using System;
-using Bentley.Str.SteelDesign.Designer.LRFDInterface;
 using LRFDSteelDesignLibrary;
 using SteelDesignLibrary;
 
@@ -66,7 +65,7 @@ namespace LRFD06
         /// panels instead of 3D. End panels use 0.5D, or 0.5 times the sub-panel depth when
         /// longitudinal stiffeners are present. The return codes match the base method.
         /// </summary>
-        private double? CheckWebSlendernessAlneRioDM()
+        private double? CheckWebSlendernessPennDOTDM()
         {
             if (mMember == null || mWebSlenderness == null) { return null; }
 
@@ -256,7 +255,7 @@ namespace LRFD06
         /// 0.5D, or to 0.5 times the compression-side sub-panel depth when longitudinal stiffeners
         /// exist. The formula still divides a by the full web depth.
         /// </summary>
-        private double? GetKAlneRioDM()
+        private double? GetKPennDOTDM()
         {
             if (mMember == null) { return null; }
 
@@ -276,7 +275,7 @@ namespace LRFD06
             var whereWebSlenderness = mWebSlenderness?.Value ?? 0;
 
             // The compression side is chosen by the sign of flexure, as in
-            // CheckWebSlendernessAlneRioDM.
+            // CheckWebSlendernessPennDOTDM.
             var subPanelDepthToLongitutidinalStiffener = this.IsFlexureNegativeAccStresses
                 ? mMember.MaxBottomSubPanelDepthToLongitStiffener
                 : mMember.MaxTopSubPanelDepthToLongitStiffener;
@@ -432,7 +431,7 @@ namespace LRFD06
         /// </summary>
         /// <param name="d_0">Transverse stiffener spacing</param>
         /// <param name="IsStiffened">Is the position stiffened in the web or not</param>
-        private double GetKAlneRioDM(double d_0, bool IsStiffened)
+        private double GetKPennDOTDM(double d_0, bool IsStiffened)
         {
             if (mMember == null) { return 0; }
 
@@ -635,7 +634,7 @@ namespace LRFD06
         /// Agency variant of GetVp. It has the same Vp value, and the stamped clauses follow the
         /// agency spacing limits.
         /// </summary>
-        private double? GetVpAlneRioDM()
+        private double? GetVpPennDOTDM()
         {
             if (mMember == null) { return null; }
             var fy = mMember.GetFyWeb();
@@ -778,7 +777,7 @@ namespace LRFD06
         /// Agency variant of GetVcr. The value is the same and the stamped clauses follow the
         /// agency spacing limits.
         /// </summary>
-        private double? GetVcrAlneRioDM()
+        private double? GetVcrPennDOTDM()
         {
             if (mC == null || mVp == null || mMember == null)
             { return null; }
@@ -917,9 +916,9 @@ namespace LRFD06
         }
 
         /// <summary>
-        /// Agency variant of the classification, using the same limits as GetKAlneRioDM.
+        /// Agency variant of the classification, using the same limits as GetKPennDOTDM.
         /// </summary>
-        private double? GetWebTransversalStiffenerClassificationAlneRioDM()
+        private double? GetWebTransversalStiffenerClassificationPennDOTDM()
         {
             if (mMember == null) { return null; }
             var d0 = mMember.GetWebDepth();

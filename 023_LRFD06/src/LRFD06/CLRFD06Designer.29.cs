@@ -600,7 +600,7 @@ namespace LRFD06
                 return;
             }
 
-            if (Enum_CheckResult.Fail_1 == mWebSlendernessCheck.Value)
+            if ((int)ECheckResultType.Fail == mWebSlendernessCheck.Value)
             {
                 return;
             }
@@ -855,7 +855,7 @@ namespace LRFD06
             // A failed slenderness check gives zero resistance rather than null. The capacity
             // check skips on this failure anyway.
             if (null != mWebSlendernessCheck &&
-                Enum_CheckResult.Fail_1 == mWebSlendernessCheck.Value)
+                (int)ECheckResultType.Fail == mWebSlendernessCheck.Value)
             {
                 return 0.0;
             }
@@ -1047,7 +1047,7 @@ namespace LRFD06
             double WebSlendernessRight = (null != mWebSlenderness) ? mWebSlenderness.Value : 0.0;
 
             if (null != mWebSlendernessCheck &&
-                Enum_CheckResult.Fail_1 == mWebSlendernessCheck.Value)
+                (int)ECheckResultType.Fail == mWebSlendernessCheck.Value)
             {
                 return 0.0;
             }

@@ -1,5 +1,4 @@
 using SteelDesignLibrary;
-using SteelSectionLibrary;
 
 using LRFDSteelDesignLibrary;
 

@@ -1,5 +1,3 @@
-using Bentley.Str.SteelDesign.Aashto2004Lrfd.Internal;
-using Bentley.Str.SteelSections;
 using LRFDSteelDesignLibrary;
 using SteelDesignLibrary;
 

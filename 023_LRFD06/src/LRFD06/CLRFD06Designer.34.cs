@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using SteelDesignLibrary;
 using LRFDSteelDesignLibrary;
-using LRFD2006;
 
 namespace LRFD06
 {

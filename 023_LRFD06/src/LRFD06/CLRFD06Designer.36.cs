@@ -1,7 +1,6 @@
 using System;
 using SteelDesignLibrary;
 using LRFDSteelDesignLibrary;
-using CodeOutOfServiceInterface;
 
 namespace LRFD06
 {

@@ -1,6 +1,5 @@
 using System;
 using SteelDesignLibrary;
-using SteelDesignLibrary.SDSShapesDatabase;
 using LRFDSteelDesignLibrary;
 
 namespace LRFD06

@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Collections.Generic;
 using SteelDesignLibrary;
-using BridgeAnalysisDefinitions;
 using LRFDSteelDesignLibrary;
 using System;
 
@@ -66,18 +65,14 @@ namespace LRFD06
             sumA += mMember.GetAreaBottomFlange();
 
             double a1 = am1b;
-            double d0 = 0.0;
-            if (this.mMember.SlabWidth.HasValue && this.mMember.SlabN.HasValue)
-            {
-                d0 = mMember.SlabWidth.Value / mMember.SlabN.Value;
-            }
+            double d0 = mMember.GetSlabThick();
             double yE = 0.0;
             if (this.mMember.SlabY.HasValue)
             {
                 yE = this.mMember.SlabY.Value;
             }
             // The bar height is measured from the bottom: bottom flange thickness plus left web
-            // height plus slab offset, less half of SlabWidth / SlabN, plus the layer's BottomY.
+            // height plus slab offset, less half the slab thickness, plus the layer's BottomY.
             double y0 = mMember.GetFlangeBottomThickness()
                 + mMember.GetLeftWebHeight() + yE - d0 / 2.0 + ym1b;
             double m1 = a1 * y0;
@@ -171,11 +166,7 @@ namespace LRFD06
             am2b /= 3.0;
 
 
-            double d0 = 0.0;
-            if (this.mMember.SlabWidth.HasValue && this.mMember.SlabN.HasValue)
-            {
-                d0 = mMember.SlabWidth.Value / mMember.SlabN.Value;
-            }
+            double d0 = mMember.GetSlabThick();
             double yE = 0.0;
             if (this.mMember.SlabY.HasValue)
             {

@@ -103,11 +103,11 @@ namespace LRFD06
 
             // Flexure with ordinary steel gives 0.9 and flexure with prestressed steel gives 1.0.
             // Any other steel type taken into flexure keeps the 1.0 default.
-            if (steelType == ESteelType.Steel && forceType == EForceType.Flexure)
+            if (steelType == ESteelType.Reinforced && forceType == EForceType.Flexure)
                 dResult = 0.9;
             else if (steelType == ESteelType.Prestressed && forceType == EForceType.Flexure)
                 dResult = 1.0;
-            else if ((steelType == ESteelType.Steel
+            else if ((steelType == ESteelType.Reinforced
                       || (steelType == ESteelType.Prestressed))
                       && (forceType == EForceType.Shear || forceType == EForceType.Torsion)
                      )
@@ -119,17 +119,17 @@ namespace LRFD06
                 else if (concreteType == EConcreteType.Normal)
                     dResult = 0.9;
             }
-            else if ((steelType == ESteelType.Steel
+            else if ((steelType == ESteelType.Reinforced
                       || (steelType == ESteelType.Prestressed))
                       && forceType == EForceType.Compression
                      )
                 dResult = 0.75;
-            else if ((steelType == ESteelType.Steel
+            else if ((steelType == ESteelType.Reinforced
                       || (steelType == ESteelType.Prestressed))
                       && forceType == EForceType.Bearing
                      )
                 dResult = 0.7;
-            else if ((steelType == ESteelType.Steel
+            else if ((steelType == ESteelType.Reinforced
                       || (steelType == ESteelType.Prestressed)
                       ) &&
                       forceType == EForceType.Compression && modelType == EModelType.StrutAndTie)

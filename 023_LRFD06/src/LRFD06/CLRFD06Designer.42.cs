@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using LRFDSteelDesignLibrary;
-using ShapeDatabaseIntegration;
 using SteelDesignLibrary;
-using IStructuralCriteria;
 
 namespace LRFD06
 {

@@ -1,10 +1,6 @@
 using System.Collections.Generic;
 using LRFDSteelDesignLibrary;
-using ModuleAbstraction;
-using ModuleCmbd;
-using ModuleLFD;
 using SteelDesignLibrary;
-using SteelSections;
 
 namespace LRFD06
 {

@@ -80,7 +80,7 @@ namespace LRFD06
                 return null;
 
             // Pn is the smaller of the steel-side force (P1n) and the concrete-side force (P2n).
-            return Math.Min((double)mP1nShearConn, (double)mP2nShearConn);
+            return Math.Min(mP1nShearConn.Value, mP2nShearConn.Value);
         }
 
 
@@ -95,7 +95,7 @@ namespace LRFD06
             // "6.10.10.4.2-6"
             StampReference(ELRFD06Reference.EQ_6_10_10_4_2_6);
 
-            return mPpShearConn + mPnShearConn;
+            return mPpShearConn.Value + mPnShearConn.Value;
         }
 
 
@@ -119,7 +119,7 @@ namespace LRFD06
                     return Double.MaxValue;
 
                 // Ln: arc length between the point of maximum moment and the point of zero moment
-                shearConnectorForce = (double)mPtShearConn * mMember.LnShearConnector / mMember.RShearConnector;
+                shearConnectorForce = mPtShearConn.Value * mMember.LnShearConnector / mMember.RShearConnector;
             }
 
             // "6.10.10.4.2-9"
@@ -197,7 +197,7 @@ namespace LRFD06
             if (mQnShearConnector == null) return null;
 
             double phifactor = GetPhiFactorStrengthLimitState(StrengthLimitState.ShearConnectors);
-            double qn = (double)mQnShearConnector;
+            double qn = mQnShearConnector.Value;
 
             StampReference(ELRFD06Reference.EQ_6_10_10_4_1_1);
 
@@ -211,8 +211,8 @@ namespace LRFD06
         {
             if (mQrShearConn == null || mPShearConnector == null) return null;
 
-            double qRshearConn = (double)mQrShearConn;
-            double pShearConnector = (double)mPShearConnector;
+            double qRshearConn = mQrShearConn.Value;
+            double pShearConnector = mPShearConnector.Value;
 
             StampReference(ELRFD06Reference.EQ_6_10_10_4_1_2);
 
@@ -306,7 +306,7 @@ namespace LRFD06
             if (mDc == null)
                 return;
 
-            double dblWebDepthInCompression = (double)mDc;
+            double dblWebDepthInCompression = mDc.Value;
             double dblWebLeftThickness = (double)mMember.GetLeftWebThick();
 
             // The slenderness is 2*Dc/tw for the left web, passed as demand against the
@@ -456,19 +456,19 @@ namespace LRFD06
 
             double M1 = 0;
             double maxM;
-            double minM = (double)mM0;
+            double minM = mM0.Value;
 
             // If the average of M0 and M2 exceeds the mid-brace moment, M1 is M0. Otherwise M1 =
             // max(M0, 2*Mmid - M2). For example, M0=100, M2=300, Mmid=250 gives an average of 200,
             // which is not above 250, so M1 = max(100, 500-300) = 200.
-            if (((double)mM0 + (double)mM2) / 2 > Mb)
+            if ((mM0.Value + mM2.Value) / 2 > Mb)
             {
-                M1 = (double)mM0;
+                M1 = mM0.Value;
                 StampReference(ELRFD06Reference.EQ_A_6_3_3_11);
             }
             else
             {
-                maxM = 2 * (double)Mb - (double)mM2;
+                maxM = 2 * (double)Mb - mM2.Value;
 
                 if (maxM < minM)
                     M1 = minM;
@@ -598,7 +598,7 @@ namespace LRFD06
 
             if (mM2 == null)
                 return null;
-            double M2 = (double)mM2;
+            double M2 = mM2.Value;
 
             // Cb is fixed at 1.0 when M2 is zero, which also prevents a division by zero below. It
             // is also 1.0 when the mid-brace moment exceeds M2, so the gradient formula only runs
@@ -619,7 +619,7 @@ namespace LRFD06
             {
                 if (mM1 == null)
                     return null;
-                double M1 = (double)mM1;
+                double M1 = mM1.Value;
 
                 // This is the moment-gradient formula, capped at 2.3. For example, M1/M2 = 0.5
                 // gives 1.75 - 0.525 + 0.075 = 1.3. With M1/M2 = -1, the result 1.75 + 1.05 + 0.3
@@ -767,7 +767,7 @@ namespace LRFD06
             if (mMnc == null) return null;
 
             double phifactor = GetPhiFactorStrengthLimitState(StrengthLimitState.Flexure);
-            double mncValue = (double)mMnc;
+            double mncValue = mMnc.Value;
 
             StampReference(ELRFD06Reference.ART_A_6_1_1);
 
@@ -779,7 +779,7 @@ namespace LRFD06
             if (mMncLateralTorsion == null) return null;
 
             double phifactor = GetPhiFactorStrengthLimitState(StrengthLimitState.Flexure);
-            double mncValue = (double)mMncLateralTorsion;
+            double mncValue = mMncLateralTorsion.Value;
 
             StampReference(ELRFD06Reference.ART_A_6_1_1);
 
@@ -791,7 +791,7 @@ namespace LRFD06
             if (mMnc == null || mMncLateralTorsion == null) return null;
 
             double phifactor = GetPhiFactorStrengthLimitState(StrengthLimitState.Flexure);
-            double mncValue = Math.Min((double)mMnc, (double)mMncLateralTorsion);
+            double mncValue = Math.Min(mMnc.Value, mMncLateralTorsion.Value);
 
             StampReference(ELRFD06Reference.ART_A_6_1_1);
 
@@ -809,8 +809,8 @@ namespace LRFD06
             mTempOverallChecksA6Ratio = null;
             if (mFl == null || mMember == null || mMu == null || mMyBottom == null || mMyTop == null || mMnc == null || mMncLateralTorsion == null) return null;
 
-            double Mu = (double)mMu;
-            double Fl = (double)mFl;
+            double Mu = mMu.Value;
+            double Fl = mFl.Value;
             double angleFlangeStrinessC = IsFlexureNegativeAccStresses ? mMember.GetFyFlangeBottom() : mMember.GetFyFlangeTop();
             double YieldMoment = IsFlexureNegativeAccStresses ? mMyBottom.Value : mMyTop.Value;
             // Dividing Myc by Fyc gives a section modulus, so Fl*S/3 converts the lateral flange
@@ -819,7 +819,7 @@ namespace LRFD06
             double PhiRf = GetPhiFactorStrengthLimitState(StrengthLimitState.Flexure);
             // The governing nominal resistance is the lesser of local buckling and
             // lateral-torsional buckling.
-            double Mnldl = Math.Min((double)mMnc, (double)mMncLateralTorsion);
+            double Mnldl = Math.Min(mMnc.Value, mMncLateralTorsion.Value);
 
             // This is a good place to generate val to track A6 optimization. 
             if (PhiRf * Mnldl != 0)
@@ -880,7 +880,7 @@ namespace LRFD06
             if (mMnt == null) return null;
 
             double phifactor = GetPhiFactorStrengthLimitState(StrengthLimitState.Flexure);
-            double mntValue = (double)mMnt;
+            double mntValue = mMnt.Value;
 
             StampReference(ELRFD06Reference.ART_A_6_1_2);
 
@@ -893,8 +893,8 @@ namespace LRFD06
             mTempOverallChecksA6Ratio = null;
             if (mFl == null || mMember == null || mMu == null || mMyBottom == null || mMyTop == null || mMnt == null) return null;
 
-            double Mu = (double)mMu;
-            double Fl = (double)mFl;
+            double Mu = mMu.Value;
+            double Fl = mFl.Value;
             // This is the A6.1.1 check with the flange roles mirrored. The tension flange is the
             // top in negative flexure and the bottom in positive flexure.
             double angleFlangeStrinessC = IsFlexureNegativeAccStresses ? mMember.GetFyFlangeTop() :
@@ -904,7 +904,7 @@ namespace LRFD06
                                                                       mMyBottom.Value;
             double Ratio = YieldMoment / angleFlangeStrinessC;
             double PhiRf = GetPhiFactorStrengthLimitState(StrengthLimitState.Flexure);
-            double Mnldl = (double)mMnt;
+            double Mnldl = mMnt.Value;
 
             // This is a good place to generate val to track A6 optimization. 
             if (PhiRf * Mnldl != 0)
@@ -963,7 +963,7 @@ namespace LRFD06
             // The compression-flange yield moment is the bottom flange's in negative flexure and
             // the top flange's in positive flexure.
             double mpcValue = IsFlexureNegativeAccStresses ? mMyBottom.Value : mMyTop.Value;
-            double rpcValue = (double)mRpc;
+            double rpcValue = mRpc.Value;
 
             StampReference(ELRFD06Reference.ART_A_6_1_3);
 
@@ -975,8 +975,8 @@ namespace LRFD06
             mTempOverallChecksA6Ratio = null;
             if (mMu == null || mA6PhiRpcMycResult == null) return null;
 
-            double Mu = (double)mMu;
-            double MyRpc = (double)mA6PhiRpcMycResult;
+            double Mu = mMu.Value;
+            double MyRpc = mA6PhiRpcMycResult.Value;
 
             // This is a good place to generate a value to track A6 optimization status.
             if (MyRpc != 0)
@@ -1035,7 +1035,7 @@ namespace LRFD06
             // The tension flange's yield moment is taken, which is the top flange's in negative
             // flexure.
             double mpcValue = IsFlexureNegativeAccStresses ? mMyTop.Value : mMyBottom.Value;
-            double rpcValue = (double)mRpt;
+            double rpcValue = mRpt.Value;
 
             StampReference(ELRFD06Reference.ART_A_6_1_4);
 

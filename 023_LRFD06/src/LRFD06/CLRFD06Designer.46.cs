@@ -4,8 +4,6 @@ using LRFDSteelDesignLibrary;
 namespace LRFD06
 {
     using DResultFunction = SteelDesignLibrary.DResultFunction;
-    using DResult = SteelDesignLibrary.DResult;
-    using LRFDSteelDesignCollection = SteelDesignLibrary.CSteelDesingCollection<LRFD06.CLRFD06Member, AashtoSteelDesign.CAashtoSteelDesignUnit, ILRFD06UnitDesignResults, LRFDSteelDesignLibrary.ILRFDForce, ILRFD06MemberDesignResults>;
 
     public partial class CLRFD06Designer<M> : SteelDesignLibrary.CDesigner<M, LRFDSteelDesignLibrary.ILRFDForce, ILRFD06MemberDesignResults> where M : CLRFD06Member
     {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using SteelDesignLibrary;
 using LRFDSteelDesignLibrary;
-using AASHTODesignResults;
 using SteelSectionsLibrary;              
 
 namespace LRFD06
@@ -138,13 +137,13 @@ namespace LRFD06
             {
                 return;
             }
-            double M1 = (double)mM1;
-            double M2 = (double)mM2;
+            double M1 = mM1.Value;
+            double M2 = mM2.Value;
             // The sign is -1 when M1 and M2 have the same sign and +1 otherwise. Example: M1/M2 =
             // 0.5 with both positive gives (0.1 + 0.003) * rt * E / Fy. M2 of zero makes the ratio
             // infinite or NaN.
-            double CbSign = ((mM1 < 0) == (mM2 < 0)) ? -1 : 1;
-            double rt = (double)mRt;
+            double CbSign = ((mM1.Value < 0) == (mM2.Value < 0)) ? -1 : 1;
+            double rt = mRt.Value;
             double E = mMember.GetMaterialE();//(9.13)
             double Fy = (IsFlexureNegativeAccStresses) ? mMember.GetFyFlangeBottom() : mMember.GetFyFlangeTop();
             double RefValue = (0.1 - 0.006 * CbSign * (M1 / M2)) * ((rt * E) / Fy);
@@ -191,7 +190,7 @@ namespace LRFD06
                 return;
             }
             double Phiv = mDesignCode.PhivShear();
-            double Vcr = (double)mVcr;
+            double Vcr = mVcr.Value;
             double RefValue = Phiv * Vcr;
             mCheck_B_6_2_5_1 = mResultCalculator.CalculateInteractionCapacity(
                  new DResultFunction(Calculate_B_6_2_5_1_Left), RefValue);
@@ -204,7 +203,7 @@ namespace LRFD06
             }
             // The absolute shear is compared so that the sign of Vu does not matter; with Vu null
             // the capacity has no demand value.
-            double Result = Math.Abs((double)mVu);
+            double Result = Math.Abs(mVu.Value);
             StampReference(ELRFD06Reference.EQ_B_6_2_5_1);
             return Result;
         }
@@ -259,7 +258,7 @@ namespace LRFD06
             }
 
             // set parameters according to selected AASHTOCodeType (2008 is available)
-            if (mMember.AASHTOCodeType >= MemberAASHTOCodeType.Code2008)
+            if (mMember.AASHTOCodeType >= EAAHSTOCodeType.Interim_2008)
             {
                 mForce.Gamma_Fatigue_I = 1.75;
                 mForce.Gamma_Fatigue_II = 0.80;
@@ -301,7 +300,7 @@ namespace LRFD06
             }
 
             // set parameters according to selected AASHTOCodeType (2008 is available)
-            if (mMember.AASHTOCodeType >= MemberAASHTOCodeType.Code2008)
+            if (mMember.AASHTOCodeType >= EAAHSTOCodeType.Interim_2008)
             {
                 mForce.Gamma_Fatigue_I = 1.75;
                 mForce.Gamma_Fatigue_II = 0.80;
@@ -1154,10 +1153,10 @@ namespace LRFD06
                 }
             }
 
-            double DeltaFNdev = (double)this.mDeltaF;
-            double GammaFat = (double)this.mGammaFatigue;
-            double DeltaF_n = (double)this.mNominalFatigueResistance;
-            double SigmaW = (double)this.mSigmaWTopFatigueTub; //(-) for top and (+) for bottom de facto map + and -
+            double DeltaFNdev = this.mDeltaF.Value;
+            double GammaFat = this.mGammaFatigue.Value;
+            double DeltaF_n = this.mNominalFatigueResistance.Value;
+            double SigmaW = this.mSigmaWTopFatigueTub.Value; //(-) for top and (+) for bottom de facto map + and -
             // Ratio is (GammaFat * DeltaF * PTFactor + SigmaW) / DeltaF_n; SigmaW is added after
             // factoring, so it is not scaled by gamma or PTFactor. Example: gamma 0.8, DeltaF 10,
             // PTFactor 1.0, SigmaW 2, DeltaF_n 12 gives (8 + 2) / 12 = 0.83.

@@ -838,7 +838,7 @@ namespace LRFD06
 				return new double?(0.0);
 			}
 
-			if (mMember.MemberLineType == ELRFD06MemberLineType.Straight)
+			if (mMember.MemberLineType == EMemberLineType.Straight)
 			{
 				return new double?(0.0);
 			}

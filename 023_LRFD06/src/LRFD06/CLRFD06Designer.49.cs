@@ -1,9 +1,5 @@
 using System;
 
-using StructuralCommon.MaterialProperties;
-using StructuralCommon.Components;
-using StructuralCommon.Design;
-using StructuralCommon.Resources;
 using SteelDesignLibrary;
 using LRFDSteelDesignLibrary;
 

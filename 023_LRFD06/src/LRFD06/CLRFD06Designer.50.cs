@@ -4,7 +4,6 @@ namespace LRFD06
 
   using SteelDesignLibrary;
   using LRFDSteelDesignLibrary;
-  using SteelSections;
 
   public partial class CLRFD06Designer<M> : CDesigner<M, ILRFDForce, ILRFD06MemberDesignResults> where M : CLRFD06Member
   {
@@ -84,7 +83,7 @@ namespace LRFD06
         if (mMember.ContinousShearConnectors)
         {
           if ((mFtSlab != null) && (mFtSlab.Value < 2 * mExceptionFctf && mOverallCheck_6_10_1_7 != null &&
-            mOverallCheck_6_10_1_7.Value == SteelDesignLibrary.EStatusType.Fail))
+            mOverallCheck_6_10_1_7.Value == (int)ECheckResultType.Fail))
           {
             sSteelBottom = mSSteelBottom.Value;
             sSteelBottomN = mSSteelBottomN.Value;
@@ -314,7 +313,7 @@ namespace LRFD06
         if (mMember.ContinousShearConnectors == true)
         {
           if ((mFtSlab != null) && (mFtSlab.Value < 2 * mExceptionFctf && mOverallCheck_6_10_1_7 != null &&
-            mOverallCheck_6_10_1_7.Value == SteelDesignLibrary.EStatusType.Fail))
+            mOverallCheck_6_10_1_7.Value == (int)ECheckResultType.Fail))
           {
             sSteelTop = mSSteelTop.Value;
             sSteelTopN = mSSteelTopN.Value;
@@ -469,7 +468,7 @@ namespace LRFD06
 
   private Double? CalculateCheck_6_10_4_2_2_1_Right()
   {
-    if (mRh == null)
+    if (this.mRh == null)
       return null;
 
     double mRh = this.mRh.Value;
@@ -502,7 +501,7 @@ namespace LRFD06
 
 	private Double? CalculateCheck_6_10_4_2_2_2_Right()
 	{
-    if (mRh == null)
+    if (this.mRh == null)
       return null;
 
     double mRh = this.mRh.Value;
@@ -532,7 +531,7 @@ namespace LRFD06
 
 	private Double? CalculateCheck_6_10_4_2_2_3_Bottom_Right()
 	{
-    if (mRh == null)
+    if (this.mRh == null)
       return null;
 
     double mRh = this.mRh.Value;
@@ -560,7 +559,7 @@ namespace LRFD06
 
 	private Double? CalculateCheck_6_10_4_2_2_3_Top_Right()
 	{
-    if (mRh == null)
+    if (this.mRh == null)
       return null;
 
     double mRh = this.mRh.Value;
@@ -603,7 +602,7 @@ namespace LRFD06
 
 	private Double? CalculateCheck_6_10_4_2_2_4_Right()
 	{
-    if (mFcrw == null)
+    if (this.mFcrw == null)
       return null;
 
     double mFcrw = this.mFcrw.Value;

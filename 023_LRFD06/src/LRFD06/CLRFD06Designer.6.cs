@@ -1,15 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using AashtoSpecsLibrary;
-using AnalysisModelAgent;
 using LRFDSteelDesignLibrary;
-using ReferenceInterfaces;
-using SectionsCalculator;
-using SectionsLibrary;
 using SteelDesignLibrary;
-using SteelSections;
-using AashtoSteelDesign.SteelDesign02;
 
 namespace LRFD06
 {
@@ -48,9 +41,9 @@ namespace LRFD06
             double MZ2 = (mForce.Mz[3] == null) ? 0 : (double)mForce.Mz[3];
             double MZ2i = (mForce.Mz[4] == null) ? 0 : (double)mForce.Mz[4];
 
-            double SsteelT = (double)mSSteelBottom;
-            double SsteelB = (double)mSSteelBottomN;
-            double SsteelT3 = (double)mSSteelBottom3N;
+            double SsteelT = mSSteelBottom.Value;
+            double SsteelB = mSSteelBottomN.Value;
+            double SsteelT3 = mSSteelBottom3N.Value;
 
             // Non-final composite cases divide the first moment by the modulus of the second slot
             // instead of its own.
@@ -313,8 +306,8 @@ namespace LRFD06
             }
             else
             {
-                alpha2top = (mFBp == null) ? 0 : (double)mFBp;
-                alpha2bot = (mFBm == null) ? 0 : (double)mFBm;
+                alpha2top = (mFBp == null) ? 0 : mFBp.Value;
+                alpha2bot = (mFBm == null) ? 0 : mFBm.Value;
             }
 
             bool isTop = alpha2bot < 0;
@@ -384,7 +377,7 @@ namespace LRFD06
                 }
 
                 // A null flexure type is stored as 0.
-                m_globalDictFlexureTypeAccStressesBB.Add(mForce.Name, (mFlexureTypeAccStresses == null) ? 0 : (double)mFlexureTypeAccStresses);
+                m_globalDictFlexureTypeAccStressesBB.Add(mForce.Name, (mFlexureTypeAccStresses == null) ? 0 : mFlexureTypeAccStresses.Value);
             }
             else if (mMember.POIName.Contains("MBP"))
             {
@@ -399,7 +392,7 @@ namespace LRFD06
                     m_globalDictFlexureTypeAccStressesMB.Remove(mForce.Name);
                 }
 
-                m_globalDictFlexureTypeAccStressesMB.Add(mForce.Name, (mFlexureTypeAccStresses == null) ? 0 : (double)mFlexureTypeAccStresses);
+                m_globalDictFlexureTypeAccStressesMB.Add(mForce.Name, (mFlexureTypeAccStresses == null) ? 0 : mFlexureTypeAccStresses.Value);
             }
             else if (mMember.POIName.Contains("EBP"))
             {
@@ -414,7 +407,7 @@ namespace LRFD06
                     m_globalDictFlexureTypeAccStressesEB.Remove(mForce.Name);
                 }
 
-                m_globalDictFlexureTypeAccStressesEB.Add(mForce.Name, (mFlexureTypeAccStresses == null) ? 0 : (double)mFlexureTypeAccStresses);
+                m_globalDictFlexureTypeAccStressesEB.Add(mForce.Name, (mFlexureTypeAccStresses == null) ? 0 : mFlexureTypeAccStresses.Value);
             }
 
             //force
@@ -470,10 +463,10 @@ namespace LRFD06
             if (mMember == null || mForce == null) { return; }
             if (mMember.POIName.Contains("BBP"))
             {
-                m_globalFTpBB = (mFTp == null) ? 0 : (double)mFTp;
-                m_globalFTmBB = (mFTm == null) ? 0 : (double)mFTm;
-                m_globalFBpBB = (mFBp == null) ? 0 : (double)mFBp;
-                m_globalFBmBB = (mFBm == null) ? 0 : (double)mFBm;
+                m_globalFTpBB = (mFTp == null) ? 0 : mFTp.Value;
+                m_globalFTmBB = (mFTm == null) ? 0 : mFTm.Value;
+                m_globalFBpBB = (mFBp == null) ? 0 : mFBp.Value;
+                m_globalFBmBB = (mFBm == null) ? 0 : mFBm.Value;
 
                 // There may be mupliple start-to-end POIs due to member specific issue (e.g.. 1002 using different boundary conditions for different Zs to get envelope forces).
                 if (m_isTheSameCheckPoint == false)
@@ -523,10 +516,10 @@ namespace LRFD06
             }
             else if (mMember.POIName.Contains("MBP"))
             {
-                m_globalFTpMB = (mFTp == null) ? 0 : (double)mFTp;
-                m_globalFTmMB = (mFTm == null) ? 0 : (double)mFTm;
-                m_globalFBpMB = (mFBp == null) ? 0 : (double)mFBp;
-                m_globalFBmMB = (mFBm == null) ? 0 : (double)mFBm;
+                m_globalFTpMB = (mFTp == null) ? 0 : mFTp.Value;
+                m_globalFTmMB = (mFTm == null) ? 0 : mFTm.Value;
+                m_globalFBpMB = (mFBp == null) ? 0 : mFBp.Value;
+                m_globalFBmMB = (mFBm == null) ? 0 : mFBm.Value;
 
                 // There may be mupliple start-to-end POIs due to member specific issue (e.g.. 1002 using different boundary conditions for different Zs to get envelope forces).
                 if (m_isTheSameCheckPoint == false)
@@ -572,10 +565,10 @@ namespace LRFD06
             }
             else if (mMember.POIName.Contains("EBP"))
             {
-                m_globalFTpEB = (mFTp == null) ? 0 : (double)mFTp;
-                m_globalFTmEB = (mFTm == null) ? 0 : (double)mFTm;
-                m_globalFBpEB = (mFBp == null) ? 0 : (double)mFBp;
-                m_globalFBmEB = (mFBm == null) ? 0 : (double)mFBm;
+                m_globalFTpEB = (mFTp == null) ? 0 : mFTp.Value;
+                m_globalFTmEB = (mFTm == null) ? 0 : mFTm.Value;
+                m_globalFBpEB = (mFBp == null) ? 0 : mFBp.Value;
+                m_globalFBmEB = (mFBm == null) ? 0 : mFBm.Value;
 
                 // There may be mupliple start-to-end POIs due to member specific issue (e.g.. 1002 using different boundary conditions for different Zs to get envelope forces).
                 if (m_isTheSameCheckPoint == false)
@@ -621,10 +614,10 @@ namespace LRFD06
             }
             else
             {
-                m_globalFTpPOI = (mFTp == null) ? 0 : (double)mFTp;
-                m_globalFTmPOI = (mFTm == null) ? 0 : (double)mFTm;
-                m_globalFBpPOI = (mFBp == null) ? 0 : (double)mFBp;
-                m_globalFBmPOI = (mFBm == null) ? 0 : (double)mFBm;
+                m_globalFTpPOI = (mFTp == null) ? 0 : mFTp.Value;
+                m_globalFTmPOI = (mFTm == null) ? 0 : mFTm.Value;
+                m_globalFBpPOI = (mFBp == null) ? 0 : mFBp.Value;
+                m_globalFBmPOI = (mFBm == null) ? 0 : mFBm.Value;
 
                 // Ordinary POIs keep no dictionary. Their accumulated values pass through the
                 // result calculator and are written back into mFTp..mFBm, so later steps read the

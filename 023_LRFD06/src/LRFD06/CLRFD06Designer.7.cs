@@ -1,4 +1,3 @@
-using CodeCheckingHelpers;
 using LRFDSteelDesignLibrary;
 using SteelDesignLibrary;
 using System;
@@ -17,11 +16,6 @@ namespace LRFD06
 		/// mMember holds the associating member of type M.
 		/// </summary>
 		private readonly CLRFD06Member mMember;
-
-		/// <summary>
-		/// mForce holds the applied loads and its combinations of components of type LRFDSteelDesignLibrary.ILRFDForce.
-		/// </summary>
-		private readonly LRFDSteelDesignLibrary.ILRFDForce mForce;
 
 		/// <summary>
 		/// mSSteelBottom holds the mSSteelBottom intermediate step result.
@@ -82,27 +76,6 @@ namespace LRFD06
         /// mOverallCheck_6_10_1_7 holds the mOverallCheck_6_10_1_7 intermediate step result.
         /// </summary>
         private SteelDesignLibrary.IIntermediateResult mOverallCheck_6_10_1_7 = null;
-
-        /// <summary>
-        /// m_gDictSectionPropertiesStage is a Dictionary of type <"string", <see cref="CStageSectionPropertiesData"/>.
-        /// <para>
-        /// m_gDictSectionPropertiesStage defines Section Properties StageLoadCase Name.
-        /// </para>And
-        /// <para>
-        /// m_gDictSectionPropertiesStage defines the calculated section properties data Composite and NonComposite.
-        /// </para>
-        /// </summary>
-        private static Dictionary<string, CStageSectionPropertiesData> m_gDictSectionPropertiesStage;
-
-        /// <summary>
-        /// Gets flexure is Negative(-ve).
-        /// </summary>
-        public bool IsFlexureNegative { get; }
-
-        /// <summary>
-        /// Gets flexure is Positive(+ve).
-        /// </summary>
-        public bool IsFlexurePositive { get; }
 
         private double? GetLRDCTopAsResult()
 		{

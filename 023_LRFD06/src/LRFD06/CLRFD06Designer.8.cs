@@ -84,7 +84,7 @@ namespace LRFD06
                 {
                     // Check flexture for service II
                     if (mMember.ContinousShearConnectors && mOverallCheck_6_10_1_7 != null &&
-                        mOverallCheck_6_10_1_7.Value == (int)EFlexureCheckingType.NIR__CC)
+                        mOverallCheck_6_10_1_7.Value == (int)ECheckResultType.Pass)
                     {
                         // A slab tensile stress below twice the rupture modulus keeps the full N
                         // and 3N top moduli. For example, with fr = 0.48 the limit is 0.96.

@@ -1,9 +1,7 @@
 using System;
 using System.Linq;
 using SteelDesignLibrary;
-using Common=SteelDesignLibrary.Common;
 using LRFDSteelDesignLibrary;
-using LRFDSteelSections;
 
 namespace LRFD06
 {
@@ -44,7 +42,7 @@ namespace LRFD06
             // weight. The 2x comparison then reduces to a test of whether the slab tension is
             // negative.
             double dModulusOfRupture = 0.0;
-            if (concreteType == EConcreteType.NormalWeight)
+            if (concreteType == EConcreteType.Normal)
             {
                 // This takes the square root of the slab strength. For example, a strength of 4
                 // gives 0.24 * 2 = 0.48.
@@ -66,7 +64,7 @@ namespace LRFD06
             {
                 if (mForce.LimitState == ELimitState.Service_2)
                 {
-                    if (mMember.ContinousShearConnectors && mOverallCheck_6_10_1_7 != null && (int)mOverallCheck_6_10_1_7.Value == (int)eFlexureCheckStatus.Passed)
+                    if (mMember.ContinousShearConnectors && mOverallCheck_6_10_1_7 != null && (int)mOverallCheck_6_10_1_7.Value == (int)ECheckResultType.Pass)
                     {
                         //6_10_1_2_1
                         if (mFtSlab != null && mFtSlab.Value < 2 * dModulusOfRupture)

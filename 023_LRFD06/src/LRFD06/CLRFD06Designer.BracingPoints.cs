@@ -33,8 +33,8 @@ namespace LRFD06
       else
         return;
 
-      ClosedFormulacsLib.EFlexureType flexType = ClosedFormulacsLib.EFlexureType.Unknown;
-      ClosedFormulacsLib.EFlexureType flexTypeAcc = ClosedFormulacsLib.EFlexureType.Unknown;
+      EFlexureType flexType = EFlexureType.Unknown;
+      EFlexureType flexTypeAcc = EFlexureType.Unknown;
       SteelSectionsLibrary.ISectionIWeldedWithCoverPlates isec = null;
       
       if (!dictBP.ContainsKey(this.mForce.Name))
@@ -211,7 +211,7 @@ namespace LRFD06
       }
     }
 
-    private double GetFTpSimplifiedFunctionForBracingPoint(ClosedFormulacsLib.EFlexureType flexType)
+    private double GetFTpSimplifiedFunctionForBracingPoint(EFlexureType flexType)
     {
       if (this.mMember == null || this.mForce == null || this.mSSteelTop == null || this.mSSteelTopN == null
         || this.mSSteelTop3N == null)
@@ -236,7 +236,7 @@ namespace LRFD06
           
 
       #region Section (A)(D4) and (B)(D4)
-      LRFDSteelDesignLibrary.ECheckingCrackingMomentType CheckingCrackingMomentType = this.mMember.CheckingCrackingMomentType;
+      LRFD06.ECheckingCrackingMomentType CheckingCrackingMomentType = this.mMember.CheckingCrackingMomentType;
       LRFD06.EConcreteType concreteType = this.mMember.ConcreteType;
       double fcSlab = this.mMember.GetFcSlab();
       double Fr = 0.0; // Modulus of Rupture
@@ -253,17 +253,17 @@ namespace LRFD06
         Fr = this.GetModulusOfRupture(concreteType, CheckingCrackingMomentType);
       }
 
-      bool strengthLimitState = this.mForce.LimitState == LRFDSteelDesignLibrary.ELimitState.Strength_1
-        || this.mForce.LimitState == LRFDSteelDesignLibrary.ELimitState.Strength_2
-        || this.mForce.LimitState == LRFDSteelDesignLibrary.ELimitState.Strength_3
-        || this.mForce.LimitState == LRFDSteelDesignLibrary.ELimitState.Strength_4
-        || this.mForce.LimitState == LRFDSteelDesignLibrary.ELimitState.Strength_5
-        || this.mForce.LimitState == LRFDSteelDesignLibrary.ELimitState.Construction;
+      bool strengthLimitState = this.mForce.LimitState == LRFD06.ELimitState.Strength_1
+        || this.mForce.LimitState == LRFD06.ELimitState.Strength_2
+        || this.mForce.LimitState == LRFD06.ELimitState.Strength_3
+        || this.mForce.LimitState == LRFD06.ELimitState.Strength_4
+        || this.mForce.LimitState == LRFD06.ELimitState.Strength_5
+        || this.mForce.LimitState == LRFD06.ELimitState.Construction;
 
-      bool serviceLimitState = this.mForce.LimitState == LRFDSteelDesignLibrary.ELimitState.Service_1
-        || this.mForce.LimitState == LRFDSteelDesignLibrary.ELimitState.Service_2
-        || this.mForce.LimitState == LRFDSteelDesignLibrary.ELimitState.Service_3
-        || this.mForce.LimitState == LRFDSteelDesignLibrary.ELimitState.Service_4;
+      bool serviceLimitState = this.mForce.LimitState == LRFD06.ELimitState.Service_1
+        || this.mForce.LimitState == LRFD06.ELimitState.Service_2
+        || this.mForce.LimitState == LRFD06.ELimitState.Service_3
+        || this.mForce.LimitState == LRFD06.ELimitState.Service_4;
 
 
       // Negative flexure under a FINAL force re-selects the moduli. For Service_2 with continuous
@@ -271,11 +271,11 @@ namespace LRFD06
       // keeps the gross composite moduli. Higher slab tension switches to the
       // steel-plus-reinforcement moduli; if those are null, or the slab stress is null, the result
       // is 0. For Service_2 without those conditions, all three moduli become steel-only.
-      if (flexType == ClosedFormulacsLib.EFlexureType.Negative)
+      if (flexType == EFlexureType.Negative)
       {
         if (this.mForce.Name.ToUpper().Contains("FINAL"))
         {
-          if (this.mForce.LimitState == LRFDSteelDesignLibrary.ELimitState.Service_2)
+          if (this.mForce.LimitState == LRFD06.ELimitState.Service_2)
           {
             if (this.mMember.ContinousShearConnectors && this.mOverallCheck_6_10_1_7 != null
               && this.mOverallCheck_6_10_1_7.Value == 2)
@@ -399,13 +399,13 @@ namespace LRFD06
       // negative, and under any other flexure type it is always negated. Example: a
       // positive-flexure sum of +3.2 returns -3.2 and -3.2 stays -3.2; a negative-flexure sum of
       // -3.2 returns +3.2.
-      if (!(flexType == ClosedFormulacsLib.EFlexureType.Positive && result < 0.0))
+      if (!(flexType == EFlexureType.Positive && result < 0.0))
         result = -result;
 
       return result;
     }
 
-    private double GetFTmSimplifiedFunctionForBracingPoint(ClosedFormulacsLib.EFlexureType flexType)
+    private double GetFTmSimplifiedFunctionForBracingPoint(EFlexureType flexType)
     {
       if (this.mMember == null || this.mForce == null || this.mSSteelTop == null || this.mSSteelTopN == null
         || this.mSSteelTop3N == null)
@@ -425,7 +425,7 @@ namespace LRFD06
           
 
       #region Section (A)(D4) and (B)(D4)
-      LRFDSteelDesignLibrary.ECheckingCrackingMomentType CheckingCrackingMomentType = this.mMember.CheckingCrackingMomentType;
+      LRFD06.ECheckingCrackingMomentType CheckingCrackingMomentType = this.mMember.CheckingCrackingMomentType;
       LRFD06.EConcreteType concreteType = this.mMember.ConcreteType;
       double fcSlab = this.mMember.GetFcSlab();
       double Fr = 0.0; // Modulus of Rupture
@@ -439,23 +439,23 @@ namespace LRFD06
         Fr = this.GetModulusOfRupture(concreteType, CheckingCrackingMomentType);
       }
 
-      bool strengthLimitState = this.mForce.LimitState == LRFDSteelDesignLibrary.ELimitState.Strength_1
-        || this.mForce.LimitState == LRFDSteelDesignLibrary.ELimitState.Strength_2
-        || this.mForce.LimitState == LRFDSteelDesignLibrary.ELimitState.Strength_3
-        || this.mForce.LimitState == LRFDSteelDesignLibrary.ELimitState.Strength_4
-        || this.mForce.LimitState == LRFDSteelDesignLibrary.ELimitState.Strength_5
-        || this.mForce.LimitState == LRFDSteelDesignLibrary.ELimitState.Construction;
+      bool strengthLimitState = this.mForce.LimitState == LRFD06.ELimitState.Strength_1
+        || this.mForce.LimitState == LRFD06.ELimitState.Strength_2
+        || this.mForce.LimitState == LRFD06.ELimitState.Strength_3
+        || this.mForce.LimitState == LRFD06.ELimitState.Strength_4
+        || this.mForce.LimitState == LRFD06.ELimitState.Strength_5
+        || this.mForce.LimitState == LRFD06.ELimitState.Construction;
 
-      bool serviceLimitState = this.mForce.LimitState == LRFDSteelDesignLibrary.ELimitState.Service_1
-        || this.mForce.LimitState == LRFDSteelDesignLibrary.ELimitState.Service_2
-        || this.mForce.LimitState == LRFDSteelDesignLibrary.ELimitState.Service_3
-        || this.mForce.LimitState == LRFDSteelDesignLibrary.ELimitState.Service_4;
+      bool serviceLimitState = this.mForce.LimitState == LRFD06.ELimitState.Service_1
+        || this.mForce.LimitState == LRFD06.ELimitState.Service_2
+        || this.mForce.LimitState == LRFD06.ELimitState.Service_3
+        || this.mForce.LimitState == LRFD06.ELimitState.Service_4;
 
-      if (flexType == ClosedFormulacsLib.EFlexureType.Negative)
+      if (flexType == EFlexureType.Negative)
       {
         if (this.mForce.Name.ToUpper().Contains("FINAL"))
         {
-          if (this.mForce.LimitState == LRFDSteelDesignLibrary.ELimitState.Service_2)
+          if (this.mForce.LimitState == LRFD06.ELimitState.Service_2)
           {
             if (this.mMember.ContinousShearConnectors && this.mOverallCheck_6_10_1_7 != null
               && this.mOverallCheck_6_10_1_7.Value == 2)
@@ -565,13 +565,13 @@ namespace LRFD06
 
       // This is the same rule as in the FTp function, written the other way round: it negates
       // unless flexure is positive and the sum is already negative.
-      if (ClosedFormulacsLib.EFlexureType.Positive != flexType || !(result < 0.0))
+      if (EFlexureType.Positive != flexType || !(result < 0.0))
         result = -result;
 
       return result;
     }
 
-    private double GetFBpSimplifiedFunctionForBracingPoint(ClosedFormulacsLib.EFlexureType flexType)
+    private double GetFBpSimplifiedFunctionForBracingPoint(EFlexureType flexType)
     {
       if (this.mMember == null || this.mForce == null || this.mSSteelBottom == null || this.mSSteelBottomN == null
         || this.mSSteelBottom3N == null)
@@ -591,7 +591,7 @@ namespace LRFD06
           
 
       #region Section (A)(D4) and (B)(D4)
-      LRFDSteelDesignLibrary.ECheckingCrackingMomentType CheckingCrackingMomentType = this.mMember.CheckingCrackingMomentType;
+      LRFD06.ECheckingCrackingMomentType CheckingCrackingMomentType = this.mMember.CheckingCrackingMomentType;
       LRFD06.EConcreteType concreteType = this.mMember.ConcreteType;
       double fcSlab = this.mMember.GetFcSlab();
       double Fr = 0.0; // Modulus of Rupture
@@ -605,23 +605,23 @@ namespace LRFD06
         Fr = this.GetModulusOfRupture(concreteType, CheckingCrackingMomentType);
       }
 
-      bool strengthLimitState = this.mForce.LimitState == LRFDSteelDesignLibrary.ELimitState.Strength_1
-        || this.mForce.LimitState == LRFDSteelDesignLibrary.ELimitState.Strength_2
-        || this.mForce.LimitState == LRFDSteelDesignLibrary.ELimitState.Strength_3
-        || this.mForce.LimitState == LRFDSteelDesignLibrary.ELimitState.Strength_4
-        || this.mForce.LimitState == LRFDSteelDesignLibrary.ELimitState.Strength_5
-        || this.mForce.LimitState == LRFDSteelDesignLibrary.ELimitState.Construction;
+      bool strengthLimitState = this.mForce.LimitState == LRFD06.ELimitState.Strength_1
+        || this.mForce.LimitState == LRFD06.ELimitState.Strength_2
+        || this.mForce.LimitState == LRFD06.ELimitState.Strength_3
+        || this.mForce.LimitState == LRFD06.ELimitState.Strength_4
+        || this.mForce.LimitState == LRFD06.ELimitState.Strength_5
+        || this.mForce.LimitState == LRFD06.ELimitState.Construction;
 
-      bool serviceLimitState = this.mForce.LimitState == LRFDSteelDesignLibrary.ELimitState.Service_1
-        || this.mForce.LimitState == LRFDSteelDesignLibrary.ELimitState.Service_2
-        || this.mForce.LimitState == LRFDSteelDesignLibrary.ELimitState.Service_3
-        || this.mForce.LimitState == LRFDSteelDesignLibrary.ELimitState.Service_4;
+      bool serviceLimitState = this.mForce.LimitState == LRFD06.ELimitState.Service_1
+        || this.mForce.LimitState == LRFD06.ELimitState.Service_2
+        || this.mForce.LimitState == LRFD06.ELimitState.Service_3
+        || this.mForce.LimitState == LRFD06.ELimitState.Service_4;
 
-      if (flexType == ClosedFormulacsLib.EFlexureType.Negative)
+      if (flexType == EFlexureType.Negative)
       {
         if (this.mForce.Name.ToUpper().Contains("FINAL"))
         {
-          if (this.mForce.LimitState == LRFDSteelDesignLibrary.ELimitState.Service_2)
+          if (this.mForce.LimitState == LRFD06.ELimitState.Service_2)
           {
             if (this.mMember.ContinousShearConnectors && this.mOverallCheck_6_10_1_7 != null
               && this.mOverallCheck_6_10_1_7.Value == 2)
@@ -732,14 +732,14 @@ namespace LRFD06
       // Bottom-flange sign rule: under positive flexure the result is always zero or positive. Any
       // other flexure type keeps the raw sum, so top and bottom end up with opposite sign
       // conventions.
-      if (flexType == ClosedFormulacsLib.EFlexureType.Positive && result < 0.0)
+      if (flexType == EFlexureType.Positive && result < 0.0)
         result = -result;
 
       return result;
 
     }
 
-    private double GetFBmSimplifiedFunctionForBracingPoint(ClosedFormulacsLib.EFlexureType flexType)
+    private double GetFBmSimplifiedFunctionForBracingPoint(EFlexureType flexType)
     {
       if (this.mMember == null || this.mForce == null || this.mSSteelBottom == null || this.mSSteelBottomN == null
         || this.mSSteelBottom3N == null)
@@ -759,7 +759,7 @@ namespace LRFD06
           
 
       #region Section (A)(D4) and (B)(D4)
-      LRFDSteelDesignLibrary.ECheckingCrackingMomentType CheckingCrackingMomentType = this.mMember.CheckingCrackingMomentType;
+      LRFD06.ECheckingCrackingMomentType CheckingCrackingMomentType = this.mMember.CheckingCrackingMomentType;
       LRFD06.EConcreteType concreteType = this.mMember.ConcreteType;
       double fcSlab = this.mMember.GetFcSlab();
       double Fr = 0.0; // Modulus of Rupture
@@ -773,23 +773,23 @@ namespace LRFD06
         Fr = this.GetModulusOfRupture(concreteType, CheckingCrackingMomentType);
       }
 
-      bool strengthLimitState = this.mForce.LimitState == LRFDSteelDesignLibrary.ELimitState.Strength_1
-        || this.mForce.LimitState == LRFDSteelDesignLibrary.ELimitState.Strength_2
-        || this.mForce.LimitState == LRFDSteelDesignLibrary.ELimitState.Strength_3
-        || this.mForce.LimitState == LRFDSteelDesignLibrary.ELimitState.Strength_4
-        || this.mForce.LimitState == LRFDSteelDesignLibrary.ELimitState.Strength_5
-        || this.mForce.LimitState == LRFDSteelDesignLibrary.ELimitState.Construction;
+      bool strengthLimitState = this.mForce.LimitState == LRFD06.ELimitState.Strength_1
+        || this.mForce.LimitState == LRFD06.ELimitState.Strength_2
+        || this.mForce.LimitState == LRFD06.ELimitState.Strength_3
+        || this.mForce.LimitState == LRFD06.ELimitState.Strength_4
+        || this.mForce.LimitState == LRFD06.ELimitState.Strength_5
+        || this.mForce.LimitState == LRFD06.ELimitState.Construction;
 
-      bool serviceLimitState = this.mForce.LimitState == LRFDSteelDesignLibrary.ELimitState.Service_1
-        || this.mForce.LimitState == LRFDSteelDesignLibrary.ELimitState.Service_2
-        || this.mForce.LimitState == LRFDSteelDesignLibrary.ELimitState.Service_3
-        || this.mForce.LimitState == LRFDSteelDesignLibrary.ELimitState.Service_4;
+      bool serviceLimitState = this.mForce.LimitState == LRFD06.ELimitState.Service_1
+        || this.mForce.LimitState == LRFD06.ELimitState.Service_2
+        || this.mForce.LimitState == LRFD06.ELimitState.Service_3
+        || this.mForce.LimitState == LRFD06.ELimitState.Service_4;
 
-      if (flexType == ClosedFormulacsLib.EFlexureType.Negative)
+      if (flexType == EFlexureType.Negative)
       {
         if (this.mForce.Name.ToUpper().Contains("FINAL"))
         {
-          if (this.mForce.LimitState == LRFDSteelDesignLibrary.ELimitState.Service_2)
+          if (this.mForce.LimitState == LRFD06.ELimitState.Service_2)
           {
             if (this.mMember.ContinousShearConnectors && this.mOverallCheck_6_10_1_7 != null
               && this.mOverallCheck_6_10_1_7.Value == 2)
@@ -897,7 +897,7 @@ namespace LRFD06
 
       double result = Mt / Sxb + Md / Sxb_3n + Ml / Sxb_3n + Mf / Sxb_n;
 
-      if (flexType == ClosedFormulacsLib.EFlexureType.Positive && result < 0.0)
+      if (flexType == EFlexureType.Positive && result < 0.0)
         result = -result;
 
       return result;
@@ -908,10 +908,10 @@ namespace LRFD06
     /// reinforcement and the list is not null. It affects every later property computation on this
     /// member.
     /// </summary>
-    private void CheckIgnoreDeckLRInNegativeBendingForBracingPoints(ClosedFormulacsLib.EFlexureType flexType)
+    private void CheckIgnoreDeckLRInNegativeBendingForBracingPoints(EFlexureType flexType)
     {
       if (this.mMember.IgnoreDeckLRNegativeBending && this.mMember.DeckReinforcementLayersList != null
-        && ClosedFormulacsLib.EFlexureType.Negative == (flexType))
+        && EFlexureType.Negative == (flexType))
       {
         this.mMember.DeckReinforcementLayersList.Clear();
       }

@@ -7,7 +7,7 @@ namespace LRFD06
     /// work with members typed as CLRFD06Member or a subclass. Static fields below are shared by
     /// every instance of the same closed generic type, not by the whole program.
     /// </summary>
-    public class CLRFD06Designer<M>: SteelDesignLibrary.CDesigner<M, LRFDSteelDesignLibrary.ILRFDForce, ILRFD06MemberDesignResults>
+    public partial class CLRFD06Designer<M>: SteelDesignLibrary.CDesigner<M, LRFDSteelDesignLibrary.ILRFDForce, ILRFD06MemberDesignResults>
 		where M: CLRFD06Member
     {
 		private bool m_isTheSameCheckPoint;
@@ -59,9 +59,7 @@ namespace LRFD06
 		/// </summary>
 		readonly ILRFD06DesignCode mDesignCode;
 		readonly SteelDesignLibrary.IResultCalculator mResultCalculator;
-		readonly CLRFD06Member mMember;
 		readonly ILRFD06MemberDesign mMemberDesign;
-		readonly LRFDSteelDesignLibrary.ILRFDForce mForce;
 		#endregion
 		#region [Design Results / Intermediate Values that created]
 
@@ -75,8 +73,6 @@ namespace LRFD06
 		SteelDesignLibrary.IIntermediateResult mYBottom;
 		SteelDesignLibrary.IIntermediateResult mYTop;
 		SteelDesignLibrary.IIntermediateResult mISect;
-		SteelDesignLibrary.IIntermediateResult mSSteelBottom;
-		SteelDesignLibrary.IIntermediateResult mSSteelTop;
 		SteelDesignLibrary.IIntermediateResult mIyFlangeBottom;
 		SteelDesignLibrary.IIntermediateResult mIyFlangeTop;
 		SteelDesignLibrary.IIntermediateResult mISectYY;
@@ -93,8 +89,6 @@ namespace LRFD06
 		SteelDesignLibrary.IIntermediateResult mYBottomN;
 		SteelDesignLibrary.IIntermediateResult mYTopN;
 		SteelDesignLibrary.IIntermediateResult mISectN;
-		SteelDesignLibrary.IIntermediateResult mSSteelBottomN;
-		SteelDesignLibrary.IIntermediateResult mSSteelTopN;
 		SteelDesignLibrary.IIntermediateResult mSSectHeightN;
 
 		SteelDesignLibrary.IIntermediateResult mYTopConcN;
@@ -107,8 +101,6 @@ namespace LRFD06
 		SteelDesignLibrary.IIntermediateResult mYBottom3N;
 		SteelDesignLibrary.IIntermediateResult mYTop3N;
 		SteelDesignLibrary.IIntermediateResult mISect3N;
-		SteelDesignLibrary.IIntermediateResult mSSteelBottom3N;
-		SteelDesignLibrary.IIntermediateResult mSSteelTop3N;
 		SteelDesignLibrary.IIntermediateResult mSSectHeight3N;
 
 		SteelDesignLibrary.IIntermediateResult mYTopConc3N;
@@ -118,15 +110,11 @@ namespace LRFD06
 		SteelDesignLibrary.IIntermediateResult mYBottomLRN;
 		SteelDesignLibrary.IIntermediateResult mYTopLRN;
 		SteelDesignLibrary.IIntermediateResult mISectLRN;
-		SteelDesignLibrary.IIntermediateResult mSSteelBottomLRN;
-		SteelDesignLibrary.IIntermediateResult mSSteelTopLRN;
 
 		SteelDesignLibrary.IIntermediateResult mYNALR3N;
 		SteelDesignLibrary.IIntermediateResult mYBottomLR3N;
 		SteelDesignLibrary.IIntermediateResult mYTopLR3N;
 		SteelDesignLibrary.IIntermediateResult mISectLR3N;
-		SteelDesignLibrary.IIntermediateResult mSSteelBottomLR3N;
-		SteelDesignLibrary.IIntermediateResult mSSteelTopLR3N;
 		#endregion Section Properties
 		
 		#region Load Effects		
@@ -303,11 +291,9 @@ namespace LRFD06
 
 		#region 6.10.1.6
 		SteelDesignLibrary.ICapacity mCheck_6_10_1_6_1;
-		SteelDesignLibrary.IIntermediateResult mFtSlab;
 		#endregion
 
 		#region 6.10.1.7
-		SteelDesignLibrary.IIntermediateResult mOverallCheck_6_10_1_7;
         #endregion
 
         #region 6.10.1.9.1

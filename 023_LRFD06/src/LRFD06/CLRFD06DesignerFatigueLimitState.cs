@@ -39,11 +39,11 @@ namespace LRFD06
                 }
             }
 
-            double dDeltaF = (double) mDeltaF;
-            double dGammaFatigue = (double) mGammaFatigue;
-            double dNominalFatigueResistance = (double) mNominalFatigueResistance;
+            double dDeltaF = mDeltaF.Value;
+            double dGammaFatigue = mGammaFatigue.Value;
+            double dNominalFatigueResistance = mNominalFatigueResistance.Value;
 
-            double dSigmaWBottomFatigueTub = (double) mSigmaWBottomFatigueTub;
+            double dSigmaWBottomFatigueTub = mSigmaWBottomFatigueTub.Value;
             // Adds the warping stress at the bottom of the tub to the factored live-load stress
             // range before dividing by resistance. Example: γ 1.5, Δf 4, PTF 1, warping 1 against
             // resistance 10 gives a ratio of 0.7.
@@ -80,10 +80,10 @@ namespace LRFD06
                 }
             }
 
-            double dDeltaF = (double) mDeltaF;
-            double dGammaFatigue = (double) mGammaFatigue;
-            double dNominalFatigueResistance = (double) mNominalFatigueResistance;
-            double dSigmaWTopFatigueTub = (double) mSigmaWTopFatigueTub;
+            double dDeltaF = mDeltaF.Value;
+            double dGammaFatigue = mGammaFatigue.Value;
+            double dNominalFatigueResistance = mNominalFatigueResistance.Value;
+            double dSigmaWTopFatigueTub = mSigmaWTopFatigueTub.Value;
          
             StampReference(ELRFD06Reference.ART_6_6_1_2_2);
            
@@ -126,10 +126,10 @@ namespace LRFD06
                 }
             }
 
-            double dDeltaF = (double)mDeltaF;
-            double dGammaFatigue = (double)mGammaFatigue;
-            double dNominalFatigueResistance = (double)mNominalFatigueResistance;
-            double dSigmaWBottomFatigueTub = (double)mSigmaWBottomFatigueTub;
+            double dDeltaF = mDeltaF.Value;
+            double dGammaFatigue = mGammaFatigue.Value;
+            double dNominalFatigueResistance = mNominalFatigueResistance.Value;
+            double dSigmaWBottomFatigueTub = mSigmaWBottomFatigueTub.Value;
          
            
             StampReference(ELRFD06Reference.ART_6_6_1_2_2);
@@ -156,7 +156,7 @@ namespace LRFD06
             double dCycless;
             // The code type is compared by enum order, so every code type declared at or after
             // Interim_2008 uses the newer thresholds.
-            if (mMember.AASHTOCodeType >= EAASHTOCodeType.Interim_2008)
+            if (mMember.AASHTOCodeType >= EAAHSTOCodeType.Interim_2008)
             {
                 switch (detailCategory)
                 {
@@ -317,7 +317,7 @@ namespace LRFD06
             // Traffic at or below the 75-year threshold for the detail gives finite life (Fatigue
             // II). Traffic above it gives infinite life (Fatigue I). The boundary value itself
             // counts as finite life.
-            if (mADDT_SL <= dAddtSL)
+            if (mADDT_SL.Value <= dAddtSL)
             {
                 eFatigueType = EFatigueType.Fatigue_II_FinitLife;
             }
@@ -343,7 +343,7 @@ namespace LRFD06
             double dAddtSL = Get100YrAddtSL(mMember.FatigueDetailCategory);
             // Same rule as the 75-year check, but measured against the 100-year thresholds, which
             // are lower for every category.
-            if (mADDT_SL <= dAddtSL)
+            if (mADDT_SL.Value <= dAddtSL)
             {
                 eFatigueType = EFatigueType.Fatigue_II_FinitLife;
             }
@@ -473,7 +473,7 @@ namespace LRFD06
                 case EMemberType.SimpleSpanGirder:
                     // From Interim 2008 on, and for spans over 480 regardless of code type, the
                     // span length no longer raises the cycle count to 2.
-                    if (mMember.SpanLength > 480 || mMember.AASHTOCodeType >= EAASHTOCodeType.Interim_2008)
+                    if (mMember.SpanLength > 480 || mMember.AASHTOCodeType >= EAAHSTOCodeType.Interim_2008)
                     {
                         dNL = 1;
                     }
@@ -487,7 +487,7 @@ namespace LRFD06
                 case EMemberType.ContinuousGirderNearInteriorSupport:
                     // Near interior supports, the cycle count is 1.5 rather than 1 in the newer or
                     // long-span case.
-                    if (mMember.SpanLength > 480 || mMember.AASHTOCodeType >= EAASHTOCodeType.Interim_2008)
+                    if (mMember.SpanLength > 480 || mMember.AASHTOCodeType >= EAAHSTOCodeType.Interim_2008)
                     {
                         dNL = 1.5;
                     }
@@ -499,7 +499,7 @@ namespace LRFD06
                     break;
 
                 case EMemberType.ContinuousGirderNotNearInteriorSupport:
-                    if (mMember.SpanLength > 480 || mMember.AASHTOCodeType >= EAASHTOCodeType.Interim_2008)
+                    if (mMember.SpanLength > 480 || mMember.AASHTOCodeType >= EAAHSTOCodeType.Interim_2008)
                     {
                         dNL = 1;
                     }
@@ -528,7 +528,7 @@ namespace LRFD06
                 case EMemberType.Transverse:
                     // The spacing limit is 20 ft written in inches, so TransverseMemberSpacing is
                     // taken to be in inches here.
-                    if (mMember.TransverseMemberSpacing > 20.0*12 || mMember.AASHTOCodeType >= EAASHTOCodeType.Interim_2008)
+                    if (mMember.TransverseMemberSpacing > 20.0*12 || mMember.AASHTOCodeType >= EAAHSTOCodeType.Interim_2008)
                     {
                         dNL = 1;
                     }
@@ -553,7 +553,7 @@ namespace LRFD06
             }
 
             double dResistance = 0;
-            EFatigueType fatigueType = (EFatigueType) mFatigueType;
+            EFatigueType fatigueType = (EFatigueType)mFatigueType.Value;
             switch (fatigueType)
             {
                 case EFatigueType.Fatigue_I_InfiniteLife:
@@ -572,7 +572,7 @@ namespace LRFD06
                         // before the cube root is taken.
                         double A = GetConstantA(mMember.FatigueDetailCategory)*Math.Pow(10, 8);
                         double NL = GetCyclesPerTruckPassage(mMember.MemberType);
-                        double n = (double) mADDT_SL;
+                        double n = mADDT_SL.Value;
                         // Cycle count over the service life: 365 days × 75 years × cycles per
                         // passage × ADTT_SL. Example: NL 1, ADTT_SL 1000 gives N = 27,375,000;
                         // with A = 44e8 (category C), (A/N)^(1/3) ≈ 5.44.
@@ -596,7 +596,7 @@ namespace LRFD06
             }
 
             double dResistance = 0;
-            EFatigueType fatigueType = (EFatigueType) mFatigueType;
+            EFatigueType fatigueType = (EFatigueType)mFatigueType.Value;
             switch (fatigueType)
             {
                 case EFatigueType.Fatigue_I_InfiniteLife:
@@ -613,7 +613,7 @@ namespace LRFD06
 
                         double A = GetConstantA(mMember.FatigueDetailCategory)*Math.Pow(10, 8);
                         double NL = GetCyclesPerTruckPassage(mMember.MemberType);
-                        double n = (double) mADDT_SL;
+                        double n = mADDT_SL.Value;
                         //36500
                         double N = 365*100*NL*n;
                         dResistance = Math.Pow(A/N, 1.0/3.0);
@@ -632,9 +632,9 @@ namespace LRFD06
                 return null;
             }
 
-            double dDeltaF = (double) mDeltaF;
-            double dGammaFatigue = (double) mGammaFatigue;
-            double dNominalFatigueResistance = (double) mNominalFatigueResistance;
+            double dDeltaF = mDeltaF.Value;
+            double dGammaFatigue = mGammaFatigue.Value;
+            double dNominalFatigueResistance = mNominalFatigueResistance.Value;
             double dPTF_Fatigue = 1.0;
 
             if (mMember.PennDOTDMDesign)
@@ -695,9 +695,9 @@ namespace LRFD06
                 }
             }
 
-            double dDeltaF = (double) mDeltaF;
-            double dGammaFatigue = (double) mGammaFatigue;
-            double dNominalFatigueResistance = (double) mNominalFatigueResistance;
+            double dDeltaF = mDeltaF.Value;
+            double dGammaFatigue = mGammaFatigue.Value;
+            double dNominalFatigueResistance = mNominalFatigueResistance.Value;
             // A ratio above 1 means the factored stress range exceeds the nominal resistance. A
             // resistance of 0 yields infinity or NaN here.
             double dRatio = (dGammaFatigue * dDeltaF * dPTF_Fatigue)/(dNominalFatigueResistance);
@@ -720,7 +720,7 @@ namespace LRFD06
             {
                 dGamma = mForce.Gamma_Fatigue_I;
             }
-            else if (mADDT_SL != null && mADDT_SL > dAddtSL)
+            else if (mADDT_SL != null && mADDT_SL.Value > dAddtSL)
             {
                 dGamma = mForce.Gamma_Fatigue_I;
             }
@@ -747,7 +747,7 @@ namespace LRFD06
             {
                 dGamma = mForce.Gamma_Fatigue_I;
             }
-            else if (mADDT_SL != null && mADDT_SL > dAddtSL)
+            else if (mADDT_SL != null && mADDT_SL.Value > dAddtSL)
             {
                 dGamma = mForce.Gamma_Fatigue_I;
             }
@@ -782,18 +782,18 @@ namespace LRFD06
                 // properties.
                 if (mForce.IsCompositeSection)
                 {
-                    dISect = (mISectN == null) ? 0.0 : (double)mISectN;
+                    dISect = (mISectN == null) ? 0.0 : mISectN.Value;
                     dDist = this.m_dDistN;
                 }
                 else
                 {
-                    dISect = (mISect == null) ? 0.0 : (double)mISect;
+                    dISect = (mISect == null) ? 0.0 : mISect.Value;
                     dDist = this.m_dDist;
                 }
             }
             else if (this.IsFlexureNegativeAccStresses)
             {
-                double dFtSlab = (mFtSlab == null) ? 0.0 : (double)mFtSlab;
+                double dFtSlab = (mFtSlab == null) ? 0.0 : mFtSlab.Value;
                 double dFcSlab = (mMember.GetFcSlab());
                 ECheckingCrackingMomentType eCheckingCrackingMomentType = mMember.CheckingCrackingMomentType;
                 EConcreteType concreteType = mMember.ConcreteType;
@@ -810,18 +810,18 @@ namespace LRFD06
                         break;
                 }
  
-                ECheckResultType eOverallCheck_6_10_1_7 = (mOverallCheck_6_10_1_7 == null) ? ECheckResultType.Pass : (ECheckResultType)(int)mOverallCheck_6_10_1_7;
+                ECheckResultType eOverallCheck_6_10_1_7 = (mOverallCheck_6_10_1_7 == null) ? ECheckResultType.Pass : (ECheckResultType)(int)mOverallCheck_6_10_1_7.Value;
 
                 if (dFtSlab < 2.0 * dFr
                     && eOverallCheck_6_10_1_7 == ECheckResultType.Pass
                     && mForce.IsCompositeSection)
                 {
-                    dISect = (mISectN == null) ? 0.0 : (double)mISectN;
+                    dISect = (mISectN == null) ? 0.0 : mISectN.Value;
                     dDist = this.m_dDistN;
                 }
                 else
                 {
-                    dISect = (mISect == null) ? 0.0 : (double)mISect;
+                    dISect = (mISect == null) ? 0.0 : mISect.Value;
                     dDist = this.m_dDist;
                 }
             }
@@ -935,7 +935,7 @@ namespace LRFD06
                 return;
             }
 
-            double dVcr = (double)mVcr;
+            double dVcr = mVcr.Value;
             // The web shear demand is compared against Vcr alone.
             double dVn2 = dVcr;
 
@@ -991,7 +991,7 @@ namespace LRFD06
 
                 // For a tub, the torsional moment becomes a web shear through the inclined web
                 // length, the cosine of the web angle and 2·A0.
-                dMxMax = dMxMax * mMember.GetLengthWebLeft() * Math.Cos(mMember.TetaVertAngleWebTub) / (2.0 * (double)mA0TubN);
+                dMxMax = dMxMax * mMember.GetLengthWebLeft() * Math.Cos(mMember.TetaVertAngleWebTub) / (2.0 * mA0TubN.Value);
 
                 double dShearFatigueFinal = 0;
                 // The larger magnitude was taken with Math.Abs, so the shear is never negative

@@ -25,7 +25,7 @@ namespace LRFD06
 
 			// From the 2015 second edition on, both fatigue load factors are set here. This
 			// happens before any check below reads them.
-			if (mMember.AASHTOCodeType >= EAASHTOCodeType.Second2015)
+			if (mMember.AASHTOCodeType >= EAAHSTOCodeType.AASHTO_2015_6)
 			{
 				mForce.Gamma_Fatigue_I = 1.75;		// FATIGUE I - LOAD FACTOR -- OVERRIDE LibSectTub whose value is a constant
 				mForce.Gamma_Fatigue_II = 0.80;		// FATIGUE II - LOAD FACTOR -- OVERRIDE LibSectTub whose value is a constant
@@ -727,90 +727,6 @@ namespace LRFD06
 			mGamma__41_TopTransStiffWeb_LeftTub = mResultCalculator.CalculateIntermediateResult(GetGammaFatigueAsResult);
 			mDeltaF__41_TopTransStiffWeb_LeftTub = mResultCalculator.CalculateIntermediateResult(GetDeltaFAsResult);
 			mRatio__41_TopTransStiffWeb_LeftTub = mResultCalculator.CalculateIntermediateResult(GetFatigueRatioAsResult);
-		}
-
-		private void SaveResultsFatigueLimitStateForTOPTransStiffnerToWebRightTub()
-		{
-			mADDT_SL__41_TopTransStiffWeb_RightTub = mResultCalculator.CalculateIntermediateResult(GetADTTSLAsResult);
-			mFatigueType__41_TopTransStiffWeb_RightTub = mResultCalculator.CalculateIntermediateResult(GetFatigueTypeAsResult);
-			mNominalFatigueResistance__41_TopTransStiffWeb_RightTub = mResultCalculator.CalculateIntermediateResult(GetNominalFatigueResistanceAsResult);
-			mCheck_6_6_1_2_2__41_TopTransStiffWeb_RightTub = mResultCalculator.CalculateIntermediateResult(GetCheck6_6_1_2_2_asResult);
-			if (mCheck_6_10_5_3_1 != null)
-			{
-				mCheck_6_10_5_3_1__41_TopTransStiffWeb_RightTub = mResultCalculator.CalculateInteractionCapacity(GetCheck_6_10_5_3_1_asValue, mCheck_6_10_5_3_1.Demand);
-			}
-			else
-			{
-				mCheck_6_10_5_3_1__41_TopTransStiffWeb_RightTub = null;
-			}
-			if ((mDetail != null) && (mDetail is CStringIntermediateResult))
-			{
-				mDetail__41_TopTransStiffWeb_RightTub = new CStringIntermediateResult(((CStringIntermediateResult)mDetail).StrValue);
-			}
-			else
-			{
-				mDetail__41_TopTransStiffWeb_RightTub = null;
-			}
-
-			mGamma__41_TopTransStiffWeb_RightTub = mResultCalculator.CalculateIntermediateResult(GetGammaFatigueAsResult);
-			mDeltaF__41_TopTransStiffWeb_RightTub = mResultCalculator.CalculateIntermediateResult(GetDeltaFAsResult);
-			mRatio__41_TopTransStiffWeb_RightTub = mResultCalculator.CalculateIntermediateResult(GetFatigueRatioAsResult);
-		}
-
-		private void SaveResultsFatigueLimitStateForBOTTOMTransStiffnerToWebLeftTub()
-		{
-			mADDT_SL__41_BOTTOMTransStiffWeb_LeftTub = mResultCalculator.CalculateIntermediateResult(GetADTTSLAsResult);
-			mFatigueType__41_BOTTOMTransStiffWeb_LeftTub = mResultCalculator.CalculateIntermediateResult(GetFatigueTypeAsResult);
-			mNominalFatigueResistance__41_BOTTOMTransStiffWeb_LeftTub = mResultCalculator.CalculateIntermediateResult(GetNominalFatigueResistanceAsResult);
-			mCheck_6_6_1_2_2__41_BOTTOMransStiffWeb_LeftTub = mResultCalculator.CalculateIntermediateResult(GetCheck6_6_1_2_2_asResult);
-			if (mCheck_6_10_5_3_1 != null)
-			{
-				mCheck_6_10_5_3_1__41_BOTTOMTransStiffWeb_LeftTub = mResultCalculator.CalculateInteractionCapacity(GetCheck_6_10_5_3_1_asValue, mCheck_6_10_5_3_1.Demand);
-			}
-			else
-			{
-				mCheck_6_10_5_3_1__41_BOTTOMTransStiffWeb_LeftTub = null;
-			}
-			if ((mDetail != null) && (mDetail is CStringIntermediateResult))
-			{
-				mDetail__41_BOTTOMTransStiffWeb_LeftTub = new CStringIntermediateResult(((CStringIntermediateResult)mDetail).StrValue);
-			}
-			else
-			{
-				mDetail__41_BOTTOMTransStiffWeb_LeftTub = null;
-			}
-
-			mGamma__41_BOTTOMTransStiffWeb_LeftTub = mResultCalculator.CalculateIntermediateResult(GetGammaFatigueAsResult);
-			mDeltaF__41_BOTTOMTransStiffWeb_LeftTub = mResultCalculator.CalculateIntermediateResult(GetDeltaFAsResult);
-			mRatio__41_BOTTOMTransStiffWeb_LeftTub = mResultCalculator.CalculateIntermediateResult(GetFatigueRatioAsResult);
-		}
-
-		private void SaveResultsFatigueLimitStateForBOTTOMTransStiffnerToWebRightTub()
-		{
-			mADDT_SL__41_BOTTOMTransStiffWeb_RightTub = mResultCalculator.CalculateIntermediateResult(GetADTTSLAsResult);
-			mFatigueType__41_BOTTOMTransStiffWeb_RightTub = mResultCalculator.CalculateIntermediateResult(GetFatigueTypeAsResult);
-			mNominalFatigueResistance__41_BOTTOMTransStiffWeb_RightTub = mResultCalculator.CalculateIntermediateResult(GetNominalFatigueResistanceAsResult);
-			mCheck_6_6_1_2_2__41_BOTTOMTransStiffWeb_RightTub = mResultCalculator.CalculateIntermediateResult(GetCheck6_6_1_2_2_asResult);
-			if (mCheck_6_10_5_3_1 != null)
-			{
-				mCheck_6_10_5_3_1__41_BOTTOMTransStiffWeb_RightTub = mResultCalculator.CalculateInteractionCapacity(GetCheck_6_10_5_3_1_asValue, mCheck_6_10_5_3_1.Demand);
-			}
-			else
-			{
-				mCheck_6_10_5_3_1__41_BOTTOMTransStiffWeb_RightTub = null;
-			}
-			if ((mDetail != null) && (mDetail is CStringIntermediateResult))
-			{
-				mDetail__41_BOTTOMTransStiffWeb_RightTub = new CStringIntermediateResult(((CStringIntermediateResult)mDetail).StrValue);
-			}
-			else
-			{
-				mDetail__41_BOTTOMTransStiffWeb_RightTub = null;
-			}
-
-			mGamma__41_BOTTOMTransStiffWeb_RightTub = mResultCalculator.CalculateIntermediateResult(GetGammaFatigueAsResult);
-			mDeltaF__41_BOTTOMTransStiffWeb_RightTub = mResultCalculator.CalculateIntermediateResult(GetDeltaFAsResult);
-			mRatio__41_BOTTOMTransStiffWeb_RightTub = mResultCalculator.CalculateIntermediateResult(GetFatigueRatioAsResult);
 		}
 		#endregion Fatigue/Fracture Limit State
 	}

@@ -72,7 +72,7 @@ namespace LRFD06
 				}
 				pitch = nShearConn * ZrShearConn / VSRShearConn;
 
-				if (mMember.ShearConnectionType == EShearConnectionType.EMBEDDED)
+				if (mMember.ShearConnectionType == EShearConnectionType.Stud)
 				{
 					double depth = 0.0;
 					if (mMember is CLRFD06MemberTub)
@@ -86,7 +86,7 @@ namespace LRFD06
 
 					double min = 6.0 * mMember.DiaShearConnStud;
 					double max = 24.0;
-					if (mMember.AASHTOCodeType >= EAASHTOCodeType.Second2015 && depth >= 24.0)
+					if (mMember.AASHTOCodeType >= EAAHSTOCodeType.AASHTO_2015_6 && depth >= 24.0)
 					{
 						max = 48.0;
 					}

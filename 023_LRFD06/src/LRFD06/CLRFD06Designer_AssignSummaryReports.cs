@@ -2,7 +2,6 @@ using System;
 
 using SteelDesignLibrary;
 using LRFDSteelDesignLibrary;
-using Str.ToBeShared;
 
 
 

@@ -120,7 +120,7 @@ namespace LRFD06
             // Normal-weight concrete gives 0.24 times the square root of f'c. Example: f'c 4.0
             // gives 0.48. Lightweight uses GetModulusOfRupture. Any other concrete type returns
             // 0.0.
-            if (c == EConcreteType.NormalWeight)
+            if (c == EConcreteType.Normal)
                 frValue = 0.24 * Math.Sqrt(f1);
             else if (c == EConcreteType.LightWeight)
                 frValue = this.GetModulusOfRupture(c, type);

@@ -143,9 +143,9 @@ namespace LRFD06
     private bool mUseLoadRating = true;
     private int mADTT = 2000;
     private double mRoadwayWidth = 24.0;
-    private EHighwayType mHighwayType = SteelDesignLibrary.EHighwayType.OtherUrban;
-    private EFatigueDetailCategory mFatigueDetailCategory = SteelDesignLibrary.EFatigueDetailCategory.Undefined;
-    private EMemberType mMemberType = SteelDesignLibrary.EMemberType.ContinuousGirderNearInteriorSupport;
+    private EHighwayType mHighwayType = LRFD06.EHighwayType.OtherUrban;
+    private EFatigueDetailCategory mFatigueDetailCategory = LRFD06.EFatigueDetailCategory.Undefined;
+    private EMemberType mMemberType = LRFD06.EMemberType.ContinuousGirderNearInteriorSupport;
     private double mSpanLength = 140.0;
     private double mTransverseMemberSpacing = 144.0;
     private double mTransStiffnerDistToTop = 4.0;

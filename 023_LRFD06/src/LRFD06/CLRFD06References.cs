@@ -747,6 +747,14 @@ namespace LRFD06
 					{
 						return "Equation 6.10.9.3.3-2";
 					}
+				case ELRFD06Reference.EQ_6_10_9_3_3_4:
+					{
+						return "Equation 6.10.9.3.3-4";
+					}
+				case ELRFD06Reference.EQ_6_10_9_3_3_7:
+					{
+						return "Equation 6.10.9.3.3-7";
+					}
 				// This text has a space between the letter and the clause number. Any code that
 				// matches on the returned text needs the exact string.
 				case ELRFD06Reference.EQ_D_6_4_1_2:

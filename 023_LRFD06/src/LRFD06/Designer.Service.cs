@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using LRFDSteelDesignLibrary;
 using SteelDesignLibrary;
-using SteelSections;
 
 namespace LRFD06
 {

@@ -5,6 +5,8 @@ namespace LRFD06
     /// </summary>
     public enum EAAHSTOCodeType : int
     {
+        AASHTO_2006 = -2,
+        Interim_2008 = -1,
         AASHTO_2015_6 = 0,
         AASHTO_2016_7 = 1,
         AASHTO_2017_8 = 2

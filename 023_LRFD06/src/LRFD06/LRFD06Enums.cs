@@ -80,7 +80,8 @@ namespace LRFD06
 		Shear,
 		Torsion,
 		Bearing,
-		Compression
+		Compression,
+		Flexure
 	}
 	public enum EHighwayType
 	{
@@ -111,7 +112,8 @@ namespace LRFD06
 		Service_4  ,
 		Fatigue_1  ,
 		Fatigue_2  ,
-		Construction
+		Construction,
+		Permanent_Loads
 	}
 	/// <summary>
 	/// ELOADTYPE_COUNT is not a load; it equals the number of members before it (8) and can size
@@ -197,7 +199,8 @@ namespace LRFD06
 		SingleAngle,
 		Plate, 
 		Web,
-		CircularTube
+		CircularTube,
+		Angle
 	}
 	public enum EShearConnectionType
 	{
@@ -459,6 +462,57 @@ namespace LRFD06
 		EQ_6_8_2_1_2,
 		ART_6_8_2_2,
 		ART_6_8_3,
-		ART_6_8_4
+		ART_6_8_4,
+		EQ_6_10_9_3_3_4,
+		EQ_6_10_9_3_3_7
+	}
+	/// <summary>
+	/// Slots of the size-8 force arrays of ILRFDForce, which are laid out by ELoadType: the
+	/// permanent loads DC1, DC2 and DW, then the live load with impact, positive and negative.
+	/// </summary>
+	public enum EASHTOForceType
+	{
+		LFS_DC_DC1 = ELoadType.DC1,
+		LFS_DC_DC2 = ELoadType.DC2,
+		LFS_DW = ELoadType.DW,
+		LFS_LL_IP = ELoadType.LL_I_P,
+		LFS_LL_IM = ELoadType.LL_I_M
+	}
+	/// <summary>
+	/// The same slots, used as array indices without a cast.
+	/// </summary>
+	public static class ELoadCode
+	{
+		public const int DC1 = (int)ELoadType.DC1;
+		public const int DC2 = (int)ELoadType.DC2;
+		public const int DW = (int)ELoadType.DW;
+		public const int LLIp = (int)ELoadType.LL_I_P;
+		public const int LLIm = (int)ELoadType.LL_I_M;
+	}
+	/// <summary>
+	/// The special fatigue checks (6.10.5.3) read the unfactored permanent load effects from the
+	/// first three slots and the fatigue live load, positive and negative, from the next two.
+	/// </summary>
+	public enum ELRFDLoadCombination
+	{
+		StrengthI_LLIM = ELoadType.DC1,
+		StrengthII = ELoadType.DC2,
+		StrengthIII = ELoadType.DW,
+		Fatigue_CombA = ELoadType.LL_I_P,
+		Fatigue_CombB = ELoadType.LL_I_M
+	}
+	/// <summary>
+	/// One name for each of the eight slots, so that every slot can be cleared in turn.
+	/// </summary>
+	public enum ELocation
+	{
+		I,
+		I_Avg,
+		I_Max,
+		J,
+		J_Avg,
+		J_Max,
+		K,
+		L
 	}
 }

@@ -3,6 +3,12 @@ using SteelDesignLibrary;
 namespace LRFD06
 {
 	/// <summary>
+	/// Designs a member for a force list under the LRFD criteria.
+	/// </summary>
+	public interface ILRFD06MemberDesign : IMemberDesign<ILRFD06MemberDesignCriteria, LRFDSteelDesignLibrary.ILRFDForce, LRFDSteelDesignLibrary.ILRFDForceList, ILRFD06MemberDesignResults>
+	{
+	}
+	/// <summary>
 	/// Exposes one intermediate result list per Appendix B6 article, B6.2.1 to B6.2.6, for
 	/// reporting each overall check.
 	/// </summary>

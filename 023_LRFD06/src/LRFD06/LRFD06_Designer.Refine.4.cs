@@ -121,7 +121,7 @@ namespace LRFD06
 				if (this.mDPerTwLeftTub != null && CLRFD06Designer<M>.mCriticalDesOptRatioTub < this.mDPerTwLeftTub.Ratio)
 				{
 					CLRFD06Designer<M>.mCriticalDesOptRatioTub = this.mDPerTwLeftTub.Ratio;
-					CLRFD06Designer<M>.mCriticalReferenceIdDesOptTub = (this.mMember.LeftWebHasLongitudinalStiffners ? ELRFD06Reference.EQ_6_11_2_1_3 : ELRFD06Reference.EQ_6_11_2_1_2);
+					CLRFD06Designer<M>.mCriticalReferenceIdDesOptTub = (this.mMember.LeftWebHasLongitudinalStiffners ? ELRFD06Reference.EQ_6_11_2_1_3_1 : ELRFD06Reference.EQ_6_11_2_1_2_1);
 				}
 			}
 		}
@@ -132,7 +132,7 @@ namespace LRFD06
 			{
 				return null;
 			}
-			this.StampReference(this.mMember.LeftWebHasLongitudinalStiffners ? ELRFD06Reference.EQ_6_11_2_1_3 : ELRFD06Reference.EQ_6_11_2_1_2);
+			this.StampReference(this.mMember.LeftWebHasLongitudinalStiffners ? ELRFD06Reference.EQ_6_11_2_1_3_1 : ELRFD06Reference.EQ_6_11_2_1_2_1);
 			// A zero web thickness gives an infinite or NaN double rather than throwing an
 			// exception.
 			return this.mMember.GetLengthWebLeft() / mMember.GetLeftWebThick();
@@ -154,7 +154,7 @@ namespace LRFD06
 			{
 				return null;
 			}
-			this.StampReference(this.mMember.RightWebHasLongitudinalStiffners ? ELRFD06Reference.EQ_6_11_2_1_3 : ELRFD06Reference.EQ_6_11_2_1_2);
+			this.StampReference(this.mMember.RightWebHasLongitudinalStiffners ? ELRFD06Reference.EQ_6_11_2_1_3_1 : ELRFD06Reference.EQ_6_11_2_1_2_1);
 			return this.mMember.GetLengthWebRight() / mMember.GetRightWebThick();
 		}
 

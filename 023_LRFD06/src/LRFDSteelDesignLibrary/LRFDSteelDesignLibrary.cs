@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using SteelSections;
 using LFD2002;
 using SteelDesignLibrary;
 using LRFD06;
@@ -97,5 +96,10 @@ namespace LRFDSteelDesignLibrary {
         Double FywRight { get; set; }
         Double FytLeft { get; set; }
         Double FytRight { get; set; }
+    }
+    /// <summary>
+    /// The forces a member is designed for, one per POI, limit state and stage.
+    /// </summary>
+    public interface ILRFDForceList : IForces<ILRFDForce, ILRFDForceList> {
     }
 }
