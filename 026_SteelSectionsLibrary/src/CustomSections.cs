@@ -25,6 +25,9 @@ namespace SteelSectionsLibrary
         )
         {
             var Segment = Custom.AddSegment(Pi, Pf, Thickness);
+            // Identical ends (a plate of zero width) add no segment.
+            if (Segment == null)
+                return;
             Segment.SegmentType = Rigid;
             Segment.Closed = Closed;
             Segment.IsJoin = IsJoint;

@@ -199,8 +199,8 @@ namespace LFD2002
         private void DesignFlexureAsIGirder()
         {
             // Capacities and rating factors are built only when a force is present and its
-            // CanRunDesign flag is false. Otherwise every flexure field below stays null.
-            if (mForce != null && !mForce.CanRunDesign)
+            // CanRunDesign flag is set. Otherwise every flexure field below stays null.
+            if (mForce != null && mForce.CanRunDesign)
             {
                 // Section properties and flange stresses are shared by the composite and
                 // noncomposite paths, so they are set before either path reads them.
@@ -258,6 +258,14 @@ namespace LFD2002
             mDcSSN = mResultCalculator.CalculateIntermediateResult(GetDcNoncompositeNegFlex);
             mAfTop = mResultCalculator.CalculateIntermediateResult(GetAfTop);
             mAfBot = mResultCalculator.CalculateIntermediateResult(GetAfBot);
+            // Flange Iy, Lb and lambda are read by the composite noncompact routes as well, and
+            // reported.
+            mIyfBot = mResultCalculator.CalculateIntermediateResult(GetIyfBot);
+            mIyfTop = mResultCalculator.CalculateIntermediateResult(GetIyfTop);
+            mLbTop = mResultCalculator.CalculateIntermediateResult(GetLbTop);
+            mLbBot = mResultCalculator.CalculateIntermediateResult(GetLbBot);
+            mLambdaP = mResultCalculator.CalculateIntermediateResult(GetLambda_PosFlex);
+            mLambdaN = mResultCalculator.CalculateIntermediateResult(GetLambda_NegFlex);
             mAreaSS = mResultCalculator.CalculateIntermediateResult(GetAreaSS);
             mNAySSTop = mResultCalculator.CalculateIntermediateResult(GetNAySSTop);
             mNAySSBot = mResultCalculator.CalculateIntermediateResult(GetNAySSBot);
@@ -1782,7 +1790,7 @@ namespace LFD2002
                 mBeta = mResultCalculator.CalculateIntermediateResult(GetBeta);
                 mDPrime = mResultCalculator.CalculateIntermediateResult(GetDPrime);
 
-                if (mDp.Value > 5 * mDPrime.Value)
+                if (mDp.Value <= 5 * mDPrime.Value)
                     return true;
                 else
                     return false;

@@ -2411,6 +2411,7 @@ namespace LFD2002
             destinationSection.SttPos = sourceSection.SttPos;
             destinationSection.SttPPos = sourceSection.SttPPos;
             destinationSection.Tgc = sourceSection.Tgc;
+            destinationSection.Tpc = sourceSection.Tpc;
             destinationSection.Tormod = sourceSection.Tormod;
             destinationSection.Zrr = sourceSection.Zrr;
             destinationSection.ZrrP = sourceSection.ZrrP;

@@ -25,6 +25,18 @@ namespace LFD2002
 		}
 
 		/// <summary>
+		/// The member builds its composite sections when it is created, before the slab and deck
+		/// reinforcement criteria can be set; they are built again from the criteria as set.
+		/// </summary>
+		protected override void SetupDesign()
+		{
+			if (mMember is CLFD2002MemberIWeldedCovers member)
+			{
+				member.SetSection((SteelSectionsLibrary.ISectionIWeldedWithCoverPlates)member.SectionSteelOnly);
+			}
+		}
+
+		/// <summary>
 		/// mDesigner is overwritten on every call, so it always holds the designer for the last
 		/// force passed in.
 		/// </summary>

@@ -1,0 +1,137 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using LFD2002;
+using LRFD06;
+using LRFDSteelDesignLibrary;
+using SteelDesignLibrary;
+using SteelSectionsLibrary;
+using Start.Commands;
+using Xunit;
+
+namespace Tests.LRFD06Tests
+{
+    /// <summary>AASHTO LRFD and LFD 2002 checks of a welded plate girder (kip, in) as the start's 023 command runs them.
+    /// One collection: the designers keep the bracing points' data and the warnings in static lists.</summary>
+    [Collection("Start console")]
+    public class LRFD06Tests
+    {
+        private const string Girder = "section G1 22 1.5 54 0.5625 16 1";
+        private const string Material = "material E=29000 Fyc=50 Fyt=50 Fyw=50 Fys=60 Fyrb=60 Fyrt=60 FcSlab=4 EsConcrete=3640";
+        private const string Member = "member 1200 SpanLength=1800 SlabN=8 SlabThickness=8.5 SlabWidth=100 SlabY=5.25 BottomFlangeUnbracedLength=240 UnbracedLength=240 HasTraverseStiffeners=true HasLongitudinalStiffeners=false SpacingBetweenTraverseStiffeners=162 IsInteriorPanel=true ContinousShearConnectors=true FatigueDetailCategory=C";
+
+        private static string Run(params string[] Lines)
+        {
+            string input = Path.GetTempFileName();
+            File.WriteAllLines(input, Lines);
+            var output = new StringWriter();
+            TextWriter old = Console.Out;
+            Console.SetOut(output);
+            try { Assert.Equal(0, Part023.Run(new[] { input, "AASHTO_2006", "AASHTO_2017_8" })); }
+            finally { Console.SetOut(old); File.Delete(input); }
+            return output.ToString().Replace("\r", "");
+        }
+
+        /// <summary>The girder with its slab and two layers of deck bars, at the point G1-5, designed for one force with
+        /// basic computations only (section properties and moments).</summary>
+        private static ILRFD06MemberDesignResults Basic(bool Composite, Action<ILRFD06MemberDesignCriteria> Criteria = null)
+        {
+            ILRFD06Code code = CLRFDSteelDesign.GetLRFD06Code();
+            ILRFDMaterial material = code.CreateMaterial("Steel");
+            (material.E, material.Fyc, material.Fyt, material.Fyw, material.FcSlab) = (29000, 50, 50, 50, 4);
+            ILRFD06MemberDesign member = code.CreateMember(Sections.CreateIWeldedWithCoverPlates("G1", 22, 1.5, 0, 54, 0.5625, 16, 1, 0), material, 1200);
+            ILRFD06MemberDesignCriteria criteria = member.Criteria;
+            (criteria.POIName, criteria.SlabN, criteria.SlabThickness, criteria.SlabWidth, criteria.SlabY) = ("G1-5", 8, 8.5, 100, 5.25);
+            criteria.DeckReinforcementLayersList = new List<CDeckReinforcementLayer> { new CDeckReinforcementLayer { AreaOfSteel = 3.1, BottomY = 6.5 }, new CDeckReinforcementLayer { AreaOfSteel = 2.5, BottomY = 2 } };
+            criteria.DesignChecksType = EDesignChecksType.BasicComputations;
+            Criteria?.Invoke(criteria);
+            ILRFDForceList forces = code.CreateForces();
+            ILRFDForce force = forces.Add(1);
+            (force.Name, force.StageName, force.LimitState, force.IsCompositeSection, force.CanRunDesign) = ("STRENGTH1_FINAL", "STRENGTH1_FINAL", LRFD06.ELimitState.Strength_1, Composite, true);
+            force.PreviousStagesDataList = new List<CPreviousStageData>();
+            new double?[] { 12000, 3000, 2500, 24000, -8000 }.CopyTo(force.Mz, 0);
+            return member.Design(forces);
+        }
+
+        [Fact]
+        public void StartCommandPrintsTheLRFDChecksOfEachEditionAndTheLFDRatings()
+        {
+            string text = Run(Girder, Material, Member + " POIName=G1-12", "rebar 3.1 6.5", "rebar 2.5 2",
+                "force STRENGTH1_FINAL Strength_1 IsCompositeSection=true Mz=12000,3000,2500,24000,-8000 Fy=150,40,30,220,-60",
+                "force FATIGUE1_FINAL Fatigue_1 IsCompositeSection=true Mz=0,0,0,5200,-1800 Fy=10,5,3,48,-14",
+                "brace BBP STRENGTH1_FINAL Mz=9000,2250,1900,19000,-9500", "brace EBP STRENGTH1_FINAL Mz=13000,3250,2700,25000,-7000",
+                "rating STRENGTH1_FINAL Strength_1 IsCompositeSection=true RatingType=Inventory Mz=9600,2400,1670,13700,-4570 Fy=120,32,20,126,-34");
+
+            Assert.Contains("LRFD AASHTO_2006, G1-12\n", text);
+            Assert.Contains("LRFD AASHTO_2017_8, G1-12\n", text);
+            Assert.Contains("LFD 2002, G1-12\n", text);
+            // D / tw = 54 / 0.5625 against 150; bf / 2tf of the top flange against 12.
+            Assert.Contains("  SectionLimits.WebDepthPerThickness                        STRENGTH1_FINAL  ratio 0.64     value 96       demand 150      Equation 6.10.2.1-1\n", text);
+            Assert.Contains("  SectionLimits.FlangeProportions1C                         STRENGTH1_FINAL  ratio 0.6667   value 8        demand 12       Equation 6.10.2.2-1\n", text);
+            // 6.10.5.3: the permanent shears (the first three slots) and the fatigue shear times 1.5 (2006) or 1.75 (2008 on).
+            Assert.Contains("  Fatigue.Check_6_10_5_3_1__31_Top                          FATIGUE1_FINAL   ratio 0.1861   value 90  ", text);
+            Assert.Contains("  Fatigue.Check_6_10_5_3_1__31_Top                          FATIGUE1_FINAL   ratio 0.2109   value 102 ", text);
+            Assert.Matches("  Bending.MomentRatingFactor_LLIp_BottomFlange +STRENGTH1_FINAL", text);
+            Assert.Matches("  governing: [A-Z0-9_]+, ratio [0-9.]+, Equation", text);
+        }
+
+        [Fact]
+        public void CompositeSectionPropertiesLongTermAndWithDeckBars()
+        {
+            ILRFD06BasicIntermediateResults basic = Basic(true).BasicIntermediateResults;
+            // Slab 100 / 24 wide at 3n, its centre 27 + 5.25 above the web's mid-depth.
+            Assert.Equal(5.805626, basic.YNA3N[0].Value, 5);
+            Assert.Equal(78080.41, basic.ISect3N[0].Value, 1);
+            Assert.Equal(3518.027, basic.SSteelTop3N[0].Value, 2);
+            Assert.Equal(2276.023, basic.SSteelBottom3N[0].Value, 2);
+            Assert.Equal(2543.802, basic.SSteelTopConc3N[0].Value, 2);
+            // Steel with the bars (3.1 and 2.5 in2, 6.5 and 2 in above the slab's bottom), in full (LRN) and a third (LR3N).
+            Assert.Equal(-3.457487, basic.YNALRN[0].Value, 5);
+            Assert.Equal(49824.67, basic.ISectLRN[0].Value, 1);
+            Assert.Equal(1583.873, basic.SSteelTopLRN[0].Value, 2);
+            Assert.Equal(1989.604, basic.SSteelBottomLRN[0].Value, 2);
+            Assert.Equal(-5.109447, basic.YNALR3N[0].Value, 5);
+            Assert.Equal(1351.871, basic.SSteelTopLR3N[0].Value, 2);
+            Assert.Equal(1913.580, basic.SSteelBottomLR3N[0].Value, 2);
+        }
+
+        [Fact]
+        public void NonCompositeSectionTakesTheSteelAloneAndSupportPointsNoMoment()
+        {
+            ILRFD06BasicIntermediateResults basic = Basic(false).BasicIntermediateResults;
+            foreach (var list in new[] { basic.ISect3N, basic.ISectLRN, basic.ISectLR3N })
+                Assert.Equal(basic.ISect[0].Value, list[0].Value, 6);
+            Assert.Equal(basic.SSteelTop[0].Value, basic.SSteelTopLR3N[0].Value, 6);
+            Assert.Equal(12000 + 3000 + 2500 + 24000, basic.Mp[0].Value, 6);
+
+            // At a begin or end support every slot of the moments is cleared.
+            Assert.Equal(0, Basic(true, c => c.IsBeginOrEndSupportPOI = true).BasicIntermediateResults.Mp[0].Value);
+        }
+
+        [Fact]
+        public void LFDRatingUsesTheSlabSetAfterTheMemberWasMade()
+        {
+            double Rating(double SlabWidth)
+            {
+                ILFD2002Code code = CLRFDSteelDesign.GetLFD2002Code();
+                ILRFDMaterial material = code.CreateMaterial("Steel");
+                (material.E, material.Fyc, material.Fyt, material.Fyw, material.FcSlab, material.Fys) = (29e6, 50000, 50000, 50000, 4000, 60000);
+                ILFD2002MemberDesign member = code.CreateMember(Sections.CreateIWeldedWithCoverPlates("G1", 22, 1.5, 0, 54, 0.5625, 16, 1, 0), material, 1200);
+                (member.Criteria.SlabN, member.Criteria.SlabThickness, member.Criteria.SlabWidth, member.Criteria.SlabY) = (8, 8.5, SlabWidth, 5.25);
+                member.Criteria.UnbracedLength = member.Criteria.BottomFlangeUnbracedLength = 240;
+                member.Criteria.DeckReinforcementLayersList = new List<CDeckReinforcementLayer>();
+                ILRFDForceList forces = code.CreateForces();
+                ILRFDForce force = forces.Add(1);
+                (force.Name, force.LimitState, force.IsCompositeSection, force.CanRunDesign, force.RatingType) = ("INV", LRFD06.ELimitState.Strength_1, true, true, LFD2002.ERatingType.Inventory);
+                new double?[] { 9.6e6, 2.4e6, 1.67e6, 13.7e6, -4.57e6 }.CopyTo(force.Mz, 0);
+                new double?[] { 120e3, 32e3, 20e3, 126e3, -34e3 }.CopyTo(force.Fy, 0);
+                foreach (Action<CLRFDBracingPointData> set in new Action<CLRFDBracingPointData>[] { d => force.BeginBraceData = d, d => force.MiddleBraceData = d, d => force.EndBraceData = d })
+                    set(new CLRFDBracingPointData { Mp = 25e6, Mm = -8e6 });
+                return member.Design(forces).BendingCapacities.MomentRatingFactor_LLIp_BottomFlange[0].Value;
+            }
+
+            Assert.NotEqual(Rating(100), Rating(50), 3);
+        }
+    }
+}
