@@ -35,6 +35,11 @@ namespace Start.Commands
                 ILRFD06MemberDesignResults results = member.Design(designed = Forces(lines, code.CreateForces(), null));
                 Console.WriteLine("LRFD " + member.Criteria.AASHTOCodeType + ", " + member.Criteria.POIName);
                 Print(results, results.Forces);
+                // The I-girder's shear check (6.10.9.1) is a pass or fail code beside Vu and phi Vn.
+                for (int i = 0; i < results.Forces.Count; i++)
+                    if (results.ShearIntermediateResults.Check_6_10_9_1[i] is IIntermediateResult shear)
+                        Console.WriteLine("  " + "Shear.Check_6_10_9_1".PadRight(58) + results.Forces[i].Name.PadRight(16) + " Vu " + G(results.BasicIntermediateResults.Vu[i].Value)
+                            + " phi Vn " + G(results.ShearIntermediateResults.PhiV[i].Value * results.ShearIntermediateResults.Vn[i].Value) + " " + (ECheckResultType)(int)shear.Value + " " + shear.References.ToTextSeparatedByComma());
             }
 
             // LFD 2002 rates the "rating" lines (else the forces) in lb and psi, and reads the bracing points' moments that the LRFD

@@ -72,6 +72,8 @@ namespace Tests.LRFD06Tests
             // 6.10.5.3: the permanent shears (the first three slots) and the fatigue shear times 1.5 (2006) or 1.75 (2008 on).
             Assert.Contains("  Fatigue.Check_6_10_5_3_1__31_Top                          FATIGUE1_FINAL   ratio 0.1861   value 90  ", text);
             Assert.Contains("  Fatigue.Check_6_10_5_3_1__31_Top                          FATIGUE1_FINAL   ratio 0.2109   value 102 ", text);
+            // Vp = 0.58 Fyw D tw = 880.9, k = 5 + 5 / (162 / 54)^2, C = 0.549, tension field: phi Vn = 592.8.
+            Assert.Contains("STRENGTH1_FINAL  Vu 440 phi Vn 592.8 Pass Equation 6.10.9.1-1\n", text);
             Assert.Matches("  Bending.MomentRatingFactor_LLIp_BottomFlange +STRENGTH1_FINAL", text);
             Assert.Matches("  governing: [A-Z0-9_]+, ratio [0-9.]+, Equation", text);
         }
@@ -107,6 +109,34 @@ namespace Tests.LRFD06Tests
 
             // At a begin or end support every slot of the moments is cleared.
             Assert.Equal(0, Basic(true, c => c.IsBeginOrEndSupportPOI = true).BasicIntermediateResults.Mp[0].Value);
+        }
+
+        [Fact]
+        public void TubBarsCountInFullShortTermAndByAThirdLongTerm()
+        {
+            ILRFD06BasicIntermediateResults Tub(double BarArea)
+            {
+                ILRFD06Code code = CLRFDSteelDesign.GetLRFD06Code();
+                ILRFDTubMaterial material = code.CreateTubMaterial("Steel");
+                (material.E, material.Fyc, material.Fyt, material.Fyw, material.FywLeft, material.FywRight, material.FytLeft, material.FytRight, material.FcSlab) = (29000, 50, 50, 50, 50, 50, 50, 50, 4);
+                ILRFD06MemberDesign member = code.CreateMember(Sections.CreateAASHTOTub("U1", 80, 1, 60, 0.5, 10, 0, 60, 0.5, 10, 0, 16, 1, 0, 16, 1, 0, 120, 100, 5), material, 1200);
+                ILRFD06MemberDesignCriteria criteria = member.Criteria;
+                (criteria.POIName, criteria.SlabN, criteria.SlabThickness, criteria.SlabWidth, criteria.SlabY) = ("U1-5", 8, 8.5, 120, 5.25);
+                criteria.DeckReinforcementLayersList = new List<CDeckReinforcementLayer> { new CDeckReinforcementLayer { AreaOfSteel = BarArea, BottomY = 6.5 } };
+                criteria.DesignChecksType = EDesignChecksType.BasicComputations;
+                ILRFDForceList forces = code.CreateForces();
+                ILRFDForce force = forces.Add(1);
+                (force.Name, force.StageName, force.LimitState, force.IsCompositeSection, force.CanRunDesign) = ("STRENGTH1_FINAL", "STRENGTH1_FINAL", LRFD06.ELimitState.Strength_1, true, true);
+                force.PreviousStagesDataList = new List<CPreviousStageData>();
+                new double?[] { 12000, 3000, 2500, 24000, -8000 }.CopyTo(force.Mz, 0);
+                return member.Design(forces).BasicIntermediateResults;
+            }
+
+            ILRFD06BasicIntermediateResults bars = Tub(4), tripled = Tub(12);
+            Assert.True(bars.YBottomLRN[0].Value > bars.YBottom[0].Value);
+            Assert.Equal(bars.YBottomLRN[0].Value, tripled.YBottomLR3N[0].Value, 9);
+            Assert.Equal(bars.ISectLRN[0].Value, tripled.ISectLR3N[0].Value, 6);
+            Assert.Equal(bars.SSteelTopLRN[0].Value, tripled.SSteelTopLR3N[0].Value, 6);
         }
 
         [Fact]
