@@ -35,6 +35,11 @@ namespace Start.Commands
                 ILRFD06MemberDesignResults results = member.Design(designed = Forces(lines, code.CreateForces(), null));
                 Console.WriteLine("LRFD " + member.Criteria.AASHTOCodeType + ", " + member.Criteria.POIName);
                 Print(results, results.Forces);
+                // The report rows: per article the checks made (SummaryData) and those designed with room to spare (SummaryDataOD).
+                foreach (var list in typeof(ILRFD06BasicIntermediateResults).GetProperties().Where(p => p.Name.StartsWith("SummaryData")))
+                    for (int i = 0; i < results.Forces.Count; i++)
+                        foreach (CSummaryDataResult row in ((IIntermediateResultList)list.GetValue(results.BasicIntermediateResults))[i] as IEnumerable<CSummaryDataResult> ?? new CSummaryDataResult[0])
+                            Console.WriteLine("  " + (list.Name + ": " + row.SummaryName).PadRight(58) + results.Forces[i].Name.PadRight(16) + " ratio " + G(row.Ratio) + " " + row.StrReference);
                 // The I-girder's shear check (6.10.9.1) is a pass or fail code beside Vu and phi Vn.
                 for (int i = 0; i < results.Forces.Count; i++)
                     if (results.ShearIntermediateResults.Check_6_10_9_1[i] is IIntermediateResult shear)

@@ -72,6 +72,10 @@ namespace Tests.LRFD06Tests
             // 6.10.5.3: the permanent shears (the first three slots) and the fatigue shear times 1.5 (2006) or 1.75 (2008 on).
             Assert.Contains("  Fatigue.Check_6_10_5_3_1__31_Top                          FATIGUE1_FINAL   ratio 0.1861   value 90  ", text);
             Assert.Contains("  Fatigue.Check_6_10_5_3_1__31_Top                          FATIGUE1_FINAL   ratio 0.2109   value 102 ", text);
+            // Report rows: the flange-to-web weld (category B, 16 ksi) for the range 7000 kip-in * 42.897 in / 109139 in4
+            // = 2.751 ksi, times 1.5 (2006) or 1.75.
+            Assert.Contains("  SummaryDataOD_6_10_5: Fatigue check: Bottom flange to web FATIGUE1_FINAL   ratio 0.2579 Article 6.6.1.2.2\n", text);
+            Assert.Contains("  SummaryDataOD_6_10_5: Fatigue check: Bottom flange to web FATIGUE1_FINAL   ratio 0.3009 Article 6.6.1.2.2\n", text);
             // Vp = 0.58 Fyw D tw = 880.9, k = 5 + 5 / (162 / 54)^2, C = 0.549, tension field: phi Vn = 592.8.
             Assert.Contains("STRENGTH1_FINAL  Vu 440 phi Vn 592.8 Pass Equation 6.10.9.1-1\n", text);
             Assert.Matches("  Bending.MomentRatingFactor_LLIp_BottomFlange +STRENGTH1_FINAL", text);
