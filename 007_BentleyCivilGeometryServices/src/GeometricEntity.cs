@@ -59,7 +59,10 @@ namespace Bentley.Civil.Geometry.Services
         {
             Corrupted,      // The data seems to be corropted on the file
             Unsupported,    // This type of entity is not supported by this provider version
-            NonGeometric    // This packet is not a geometric entity
+            NonGeometric,   // This packet is not a geometric entity
+            UnknownReason,  // No specific reason is recorded
+            Invalid,        // The entity is not valid
+            UnhandledElement // The element is of a kind the provider does not handle
         }
         /// <summary>
         /// Each derived entity reports exactly one reason. Callers can branch on it to tell damaged

@@ -3,7 +3,6 @@ using System.Resources;
 
 namespace Bentley.Civil.Geometry.Services
   {
-  using Bentley.Geometry.Services;
   using Bentley.ECSystem.Repository;
   using Bentley.Collections;
   using System.Collections.Generic;

@@ -9,7 +9,6 @@ namespace Bentley.Civil.Geometry.Services
   using System.Collections.Generic;
   using Bentley.ECSystem.ServiceModel;
   using Bentley.Exceptions;
-  using Bentley.Geometry.Services;
   using System.Linq;
   using System.ServiceModel;
 
@@ -847,7 +846,99 @@ namespace Bentley.Civil.Geometry.Services
     /// <summary>
     /// Use 'PlanLinear' to specify object type.
     /// </summary>
-    PlanLinear
+    PlanLinear,
+    /// <summary>
+    /// Use 'HorizontalAlignment' to specify object type.
+    /// </summary>
+    HorizontalAlignment,
+    /// <summary>
+    /// Use 'VerticalAlignment' to specify object type.
+    /// </summary>
+    VerticalAlignment,
+    /// <summary>
+    /// Use 'CompoundAlignment' to specify object type.
+    /// </summary>
+    CompoundAlignment,
+    /// <summary>
+    /// Use 'CogoPoint' to specify object type.
+    /// </summary>
+    CogoPoint,
+    /// <summary>
+    /// Use 'CogoPointEntity' to specify object type.
+    /// </summary>
+    CogoPointEntity,
+    /// <summary>
+    /// Use 'Point' to specify object type.
+    /// </summary>
+    Point,
+    /// <summary>
+    /// Use 'PointString' to specify object type.
+    /// </summary>
+    PointString,
+    /// <summary>
+    /// Use 'PointLinear' to specify object type.
+    /// </summary>
+    PointLinear,
+    /// <summary>
+    /// Use 'Arc' to specify object type.
+    /// </summary>
+    Arc,
+    /// <summary>
+    /// Use 'CircularArc' to specify object type.
+    /// </summary>
+    CircularArc,
+    /// <summary>
+    /// Use 'Clothoid' to specify object type.
+    /// </summary>
+    Clothoid,
+    /// <summary>
+    /// Use 'SurveyChain' to specify object type.
+    /// </summary>
+    SurveyChain,
+    /// <summary>
+    /// Use 'Tin' to specify object type.
+    /// </summary>
+    Tin,
+    /// <summary>
+    /// Use 'TerrainModel' to specify object type.
+    /// </summary>
+    TerrainModel,
+    /// <summary>
+    /// Use 'View' to specify object type.
+    /// </summary>
+    View,
+    /// <summary>
+    /// Use 'PropertyTable' to specify object type.
+    /// </summary>
+    PropertyTable,
+    /// <summary>
+    /// Use 'DisplayStyle' to specify object type.
+    /// </summary>
+    DisplayStyle,
+    /// <summary>
+    /// Use 'UnsupportedElement' to specify object type.
+    /// </summary>
+    UnsupportedElement,
+    /// <summary>
+    /// Use 'UnsupportedHorizontalAlignment' to specify object type.
+    /// </summary>
+    UnsupportedHorizontalAlignment,
+    /// <summary>
+    /// Use 'EixsCompoundAlignment' to specify object type.
+    /// </summary>
+    EixsCompoundAlignment,
+    /// <summary>
+    /// Use 'EixsNativeAlignmentVertical' to specify object type.
+    /// </summary>
+    EixsNativeAlignmentVertical,
+    /// <summary>
+    /// Use 'Unknown' to specify object type.
+    /// </summary>
+    Unknown,
+    /// <summary>
+    /// Use 'Invalid' to specify object type.
+    /// </summary>
+    Invalid
     }
     #endregion
   }

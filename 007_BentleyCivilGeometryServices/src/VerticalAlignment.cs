@@ -45,7 +45,8 @@ namespace Bentley.Civil.Geometry.Services
         {
             Corrupted,      // The data seems to be corropted on the file
             Unsupported,    // This type of entity is not supported by this provider version
-            NonGeometric    // This packet is not a geometric entity
+            NonGeometric,   // This packet is not a geometric entity
+            Invalid         // The entity is not valid
         }
         /// <summary>
         /// This is the reason reported for a vertical record that could not be read as a normal

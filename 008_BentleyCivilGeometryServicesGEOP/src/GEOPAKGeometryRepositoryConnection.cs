@@ -229,16 +229,16 @@ namespace Bentley.Civil.Geometry.Services.GEOPAK
                 if ((innerException != null) && innerException is GEOPAKException)
                 {
                     GEOPAKException gpkException = innerException as GEOPAKException;
-                    if (gpkException.Status == ExceptionStatus.unableToConnect)
+                    if (gpkException.Status == ExceptionStatus.OldGPK)
                     {
-                        // unableToConnect is reported as BadImageFormatException, carrying the
+                        // OldGPK is reported as BadImageFormatException, carrying the
                         // location as the file name.
                         throw new System.BadImageFormatException(gpkException.Message, location, exception);
                     }
-                    else if (gpkException.Status == ExceptionStatus.readProtected)
+                    else if (gpkException.Status == ExceptionStatus.UnableToOpenFile)
                     {
 
-                        // readProtected is reported as AccessViolationException.
+                        // UnableToOpenFile is reported as AccessViolationException.
                         throw new System.AccessViolationException(gpkException.Message, exception);
                     }
                     

@@ -120,7 +120,7 @@ namespace Bentley.Civil.Geometry.Services.GEOPAK
         {
             get
             {
-                return Geometry.GeometricEntityType.PointLinear;
+                return GeometricEntityType.PointLinear;
             }
         }
 

@@ -92,7 +92,7 @@ namespace Bentley.Civil.Geometry.Services.GEOPAK
         {
             get
             {
-               return Geometry.GeometricEntityType.Unsupported;
+               return GeometricEntityType.Unsupported;
             }
         }
 

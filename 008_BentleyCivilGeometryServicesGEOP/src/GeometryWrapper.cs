@@ -21,12 +21,12 @@ namespace Bentley.Civil.Geometry.Services.GEOPAK
             int ret = m_geopakAccess.ConnectToGpk(filePath, 0);
             if (ret == 1)
             {
-                GEOPAKException e = new GEOPAKException(ExceptionStatus.readProtected);
+                GEOPAKException e = new GEOPAKException(ExceptionStatus.UnableToOpenFile);
                 throw new Exception("Unable to connect to GPK file",e);
             }
             if (ret == -1)
             {
-                GEOPAKException e = new GEOPAKException(ExceptionStatus.unableToConnect);
+                GEOPAKException e = new GEOPAKException(ExceptionStatus.OldGPK);
                 throw new Exception("Old style of GPK file was encounter", e);
             }
 

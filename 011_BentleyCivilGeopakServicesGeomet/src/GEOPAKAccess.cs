@@ -258,6 +258,18 @@ namespace Bentley.Civil.Geopak.Services.Geometry
             if (elementName == null || elementName.Length == 0)
                 return null;
 
+            // A generic kind looks for the name among the kinds read one by one.
+            if (et > GEOPAKElementType.NONE)
+            {
+                for (GEOPAKElementType kind = GEOPAKElementType.POINT; kind < GEOPAKElementType.NONE; kind++)
+                {
+                    GEOPAKElement found = ReadElementByNameAndType(kind, elementName);
+                    if (found != null)
+                        return found;
+                }
+                return null;
+            }
+
             // A named lookup bypasses the per-type caches and builds a new object each time. The
             // result is therefore never the same instance as one in a list from
             // ReadElementsByType.
@@ -587,6 +599,9 @@ namespace Bentley.Civil.Geopak.Services.Geometry
         /// <returns>IEnumerator</returns>
         public IEnumerator<GEOPAKElement> GetEnumerator(GEOPAKElementType et)
         {
+            // A generic kind enumerates every element.
+            if (et > GEOPAKElementType.NONE)
+                return this.GetEnumerator();
             // For type NONE or an unconnected file this enumerates an empty list rather than
             // throwing.
             return this.ReadElementsByType(et).GetEnumerator();

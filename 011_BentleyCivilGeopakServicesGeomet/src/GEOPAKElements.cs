@@ -12,7 +12,9 @@ namespace Bentley.Civil.Geopak.Services.Geometry
 
 
     /// <summary>
-    /// NONE is last, so adding a kind before it shifts its numeric value.
+    /// NONE ends the kinds that are read one by one, so adding a kind before it shifts its numeric value.
+    /// The kinds after it are the generic ones of the newer element vocabulary: each reads every element,
+    /// and the caller picks the elements by their own type.
     /// </summary>
     public enum GEOPAKElementType
         {
@@ -23,7 +25,15 @@ namespace Bentley.Civil.Geopak.Services.Geometry
         CHAIN,
         PROFILE, 
         SURVEYCHAIN, 
-        NONE
+        NONE,
+        alignment,
+        ndpsys,
+        chain,
+        element,
+        string2,
+        fsbroad_pts,
+        curv,
+        block
         }
 
 

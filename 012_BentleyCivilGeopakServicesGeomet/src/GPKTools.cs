@@ -3,7 +3,7 @@ using System.Resources;
 using Bentley.Civil.Geopak.Services.Geometry.Local;
 
 namespace Bentley.Civil.Geopak.Services.Geometry.Local
- { public class GPKTools
+ { public partial class GPKTools
     {        
         /// <summary>
         /// Record-type codes for entries in a chain's native list; they must match the values
