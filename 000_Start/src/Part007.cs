@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using Bentley.Civil.Geometry.Linear;
 using Bentley.Civil.Geometry.Services;
@@ -24,6 +25,7 @@ namespace Start.Commands
             var plugins = new[]
             {
                 typeof(Bentley.Civil.Geometry.Services.GEOPAK.GEOPAKGeometryRepositoryConnectionProvider).Assembly,
+                typeof(Bentley.Civil.Geometry.Services.InRoads.InRoadsGeometryRepositoryConnectionProvider).Assembly,
             };
             string pluginId = "Bentley.Civil.Geometry.Services." + args[0];
             GeometryRepositoryConnectionService service = GeometryRepositoryConnectionServiceFactory.GetService();
@@ -31,8 +33,10 @@ namespace Start.Commands
             GeometryRepositoryConnectionServicePolicy policy = service.GetProviderPolicy(pluginId, null);
             Console.WriteLine("policy: creatable " + policy.Creatable + ", openable " + policy.Openable);
 
-            GeometryRepositoryConnection connection = service.Open(pluginId, args[1], null);
-            Console.WriteLine("opened " + connection.GeometryRepositoryIdentifier.Location + " through " + connection.GeometryRepositoryIdentifier.PluginID);
+            // The host hands a repository file over by its full path.
+            string location = File.Exists(args[1]) ? Path.GetFullPath(args[1]) : args[1];
+            GeometryRepositoryConnection connection = service.Open(pluginId, location, null);
+            Console.WriteLine("opened " + args[1] + " through " + connection.GeometryRepositoryIdentifier.PluginID);
             GeometryHandler handler = GeometryHandlerServiceFactory.GetService().GetGeometryHandler(connection, null);
             PlanLinearEntity alignment = null;
             foreach (GeometryModel model in handler.GetGeometryModels())

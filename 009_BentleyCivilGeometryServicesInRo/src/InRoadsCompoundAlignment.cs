@@ -135,7 +135,7 @@ namespace Bentley.Civil.Geometry.Services.InRoads
             }
         }
 
-        public override Civil.Geometry.Linear.Stationing Stationing
+        public override Civil.Linear.Stationing Stationing
         {
             get
             {
@@ -369,7 +369,7 @@ namespace Bentley.Civil.Geometry.Services.InRoads
                 }
             }
 
-            public override Civil.Geometry.Linear.Stationing Stationing
+            public override Civil.Linear.Stationing Stationing
             {
                 get
                 {

@@ -9,14 +9,10 @@ using Bentley.ECSystem;
 using Bentley.ECSystem.Extensibility;
 using Bentley.ECSystem.Repository;
 using Bentley.Exceptions;
-using Bentley.Geometry.Common;
 using Bentley.Geometry;
-using Bentley.ECObjects.XML;
-using Bentley.ECObjects.Serialization;
 using Bentley.InRoads.Sdk.Cogo;
 using Bentley.Civil.Geometry.Linear;
 using Bentley.InRoads.Sdk;
-using Bentley.InRoads.Sdk.Geometry;
 
 namespace Bentley.Civil.Geometry.Services.InRoads
     {

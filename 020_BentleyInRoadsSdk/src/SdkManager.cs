@@ -3,7 +3,6 @@ using Bentley.InRoads.Sdk.Profile;
 using Bentley.InRoads.Sdk.CrossSection;
 using Bentley.InRoads.Sdk.Dtm;
 using Bentley.InRoads.Sdk.Cogo;
-using Bentley.InRoads.Sdk.Utilities;
 
 
 namespace Bentley.InRoads.Sdk

@@ -41,6 +41,15 @@ namespace Tests.BentleyCivilGeometryServicesTests
         }
 
         [Fact]
+        public void CommandOpensAnInRoadsProjectAndPrintsItsAlignmentWithTheProfile()
+        {
+            string text = Run("InRoads", Tests.BentleyCivilGeometryServicesInRoTests.InRoadsProject.Write());
+            Assert.Contains("model Bypass: 4 entities", text);
+            Assert.Contains("  Clothoid    station  10270.000  length   60.000  (1215.444, 5157.701) to (1243.515, 5210.686)  radius -250.000 to 0.000", text);
+            Assert.Contains("profile CL1-P: elevation 120.000 at the start, 121.000 at the end", text);
+        }
+
+        [Fact]
         public void ServiceRoutesByPluginAndFillsPoliciesFromTheDefault()
         {
             GeometryRepositoryConnectionService service = GeometryRepositoryConnectionServiceFactory.GetPrivateService(

@@ -8,7 +8,7 @@ using static Bentley.InRoads.Sdk.NativeMethods;
 
 namespace Bentley.InRoads.Sdk.Cogo
 {
-	public abstract class Alignment : IEnumerable<AlignmentElement>
+	public abstract partial class Alignment : IEnumerable<AlignmentElement>
 	{
 		public enum StationFormat : int
 		{
@@ -28,6 +28,11 @@ namespace Bentley.InRoads.Sdk.Cogo
 
 		public unsafe string Description
 		{
+			get {
+				char* text = stackalloc char[TextSize];
+				Error.CheckStandard (scadSDK_cogoAlignmentInfoGet (null, text, null, TextSize, AlignmentPointer));
+				return new string (text);
+			}
 			set {
 				unsafe
 				{
@@ -47,6 +52,11 @@ namespace Bentley.InRoads.Sdk.Cogo
 
 		public unsafe string Style
 		{
+			get {
+				char* text = stackalloc char[TextSize];
+				Error.CheckStandard (scadSDK_cogoAlignmentInfoGet (null, null, text, TextSize, AlignmentPointer));
+				return new string (text);
+			}
 			set {
 				unsafe
 				{

@@ -4,7 +4,7 @@ using static Bentley.InRoads.Sdk.NativeMethods;
 
 namespace Bentley.InRoads.Sdk.Cogo
 {
-	public class AlignmentElement
+	public partial class AlignmentElement
 	{
 		/// <summary>
 		/// Type codes as the engine returns them from scadSDK_cogoElementType, each a separate bit

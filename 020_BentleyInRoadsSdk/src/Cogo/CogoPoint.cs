@@ -7,7 +7,7 @@ namespace Bentley.InRoads.Sdk.Cogo
     /// Exposes its native element pointer so callers outside this library can pass it to native
     /// code.
     /// </summary>
-    public class CogoPoint : AlignmentElement
+    public partial class CogoPoint : AlignmentElement
     {
         /// <summary>
         /// The IntPtr shares the native pointer and does not copy the element.

@@ -10,7 +10,7 @@ namespace Bentley.InRoads.Sdk.Cogo
     /// <summary>
     /// Enumerates elements through the alignment pointer held here.
     /// </summary>
-    public class CogoPointBuffer : IEnumerable
+    public partial class CogoPointBuffer : IEnumerable
     {
          private unsafe ALGalign* Alignment;
 

@@ -6,7 +6,7 @@ namespace Bentley.InRoads.Sdk.Cogo
     /// Wraps a native horizontal alignment; its members pass UnmanagedPointer, and some also pass
     /// UnmanagedProjectPointer, to the native calls.
     /// </summary>
-    public class HorizontalAlignment : Alignment
+    public partial class HorizontalAlignment : Alignment
     {
         /// <summary>
         /// Sets the station value at the start of the alignment; a failing native status is raised

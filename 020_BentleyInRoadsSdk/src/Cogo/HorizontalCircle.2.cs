@@ -2,7 +2,7 @@ using Bentley.InRoads.Sdk.Common;
 
 namespace Bentley.InRoads.Sdk.Cogo
 {
-    public class HorizontalCircle : HorizontalElement
+    public partial class HorizontalCircle : HorizontalElement
     {
         /// <summary>
         /// Set nowhere in the code here.

@@ -1,6 +1,6 @@
 namespace Bentley.InRoads.Sdk.Cogo
 {
-	public class HorizontalCircle : HorizontalElement
+	public partial class HorizontalCircle : HorizontalElement
 	{
 		/// <summary>
 		/// The alignment argument is accepted but not stored.

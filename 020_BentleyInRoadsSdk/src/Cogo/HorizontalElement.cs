@@ -7,7 +7,7 @@ using static Bentley.InRoads.Sdk.NativeMethods;
 namespace Bentley.InRoads.Sdk.Cogo
 {
 	// Class: HorizontalElement
-	public class HorizontalElement : AlignmentElement
+	public partial class HorizontalElement : AlignmentElement
 	{
 		public unsafe string Name
 		{

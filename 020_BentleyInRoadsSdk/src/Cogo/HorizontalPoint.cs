@@ -1,6 +1,6 @@
 namespace Bentley.InRoads.Sdk.Cogo
 {
-	public class HorizontalPoint
+	public partial class HorizontalPoint
 	{
 		unsafe ALGpnt* Pointer;
 

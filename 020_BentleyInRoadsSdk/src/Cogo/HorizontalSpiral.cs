@@ -1,6 +1,6 @@
 namespace Bentley.InRoads.Sdk.Cogo
 {
-	public class HorizontalSpiral : HorizontalElement
+	public partial class HorizontalSpiral : HorizontalElement
 	{
 
 		/// <summary>

@@ -6,7 +6,7 @@ using Bentley.InRoads.Sdk.Common;
 namespace Bentley.InRoads.Sdk.Cogo
 {
     //A Civil Project contains alignments.
-    public unsafe class Project
+    public unsafe partial class Project
     {
         /// <summary>
         /// Raw handle to the native project; this wrapper never frees it, and every member except

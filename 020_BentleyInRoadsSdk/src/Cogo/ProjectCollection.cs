@@ -33,11 +33,20 @@ namespace Bentley.InRoads.Sdk.Cogo
         }
 
         /// <summary>
-        /// Write-only; a null value throws when UnmanagedPointer is read, and an invalid project
-        /// throws from its validity check.
+        /// Reading it with no active project throws; setting a null value throws when UnmanagedPointer
+        /// is read, and an invalid project throws from its validity check.
         /// </summary>
         public unsafe Project Active
         {
+            get
+            {
+                ALGproject* project = NativeMethods.scadSDK_cogoGetActiveProject();
+                if (project == null)
+                {
+                    throw new System.Exception("There is no active project.");
+                }
+                return new Project(project);
+            }
             set
             {
                 Error.CheckStandard(Module1.scadSDK_cogoSetActiveProject(value.UnmanagedPointer));

@@ -5,7 +5,7 @@ namespace Bentley.InRoads.Sdk.Cogo
     /// <summary>
     /// Holds only the native element pointer, like the other element types.
     /// </summary>
-    public class StationEquation : AlignmentElement
+    public partial class StationEquation : AlignmentElement
     {
         internal unsafe StationEquation(ALGele* pointer)
             : base(pointer)

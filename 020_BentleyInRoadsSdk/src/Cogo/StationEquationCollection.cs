@@ -8,7 +8,7 @@ using static Bentley.InRoads.Sdk.NativeMethods;
 namespace Bentley.InRoads.Sdk.Cogo
 {
 	// Class: StationEquationCollection
-	public class StationEquationCollection : IEnumerable
+	public partial class StationEquationCollection : IEnumerable
 	{
 		unsafe ALGalign* HorizontalAlignment;
 		unsafe ALGalign* EquationBuffer;

@@ -24,6 +24,10 @@ namespace Bentley.InRoads.Sdk.Cogo
 
 		public unsafe VerticalAlignment Active
 		{
+			get {
+				ALGalign* vertical = scadSDK_cogoGetActiveVerticalAlignment (ParentHorizontalAlignment);
+				return vertical == null ? null : new VerticalAlignment (Project, ParentHorizontalAlignment, vertical);
+			}
 			set {
 				Error.CheckStandard (scadSDK_cogoSetActiveVerticalAlignment (value.UnmanagedPointer));
 			}

@@ -5,7 +5,7 @@ using static Bentley.InRoads.Sdk.NativeMethods;
 
 namespace Bentley.InRoads.Sdk.Cogo
 {
-	public class VerticalCircle : VerticalElement
+	public partial class VerticalCircle : VerticalElement
 	{
 
 

@@ -3,7 +3,7 @@ using static Bentley.InRoads.Sdk.NativeMethods;
 
 namespace Bentley.InRoads.Sdk.Cogo
 {
-	public class VerticalElement : AlignmentElement
+	public partial class VerticalElement : AlignmentElement
 	{
 		/// <summary>
 		/// Only parabola, line, arc and spiral codes make a wrapper; any other code returns null.

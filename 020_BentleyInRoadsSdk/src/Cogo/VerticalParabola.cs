@@ -5,7 +5,7 @@ using static Bentley.InRoads.Sdk.NativeMethods;
 
 namespace Bentley.InRoads.Sdk.Cogo
 {
-	public class VerticalParabola : VerticalElement
+	public partial class VerticalParabola : VerticalElement
 	{
 
 		public unsafe bool IsSagCurve

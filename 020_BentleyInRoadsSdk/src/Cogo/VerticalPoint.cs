@@ -1,6 +1,6 @@
 namespace Bentley.InRoads.Sdk.Cogo
 {
-	public class VerticalPoint
+	public partial class VerticalPoint
 	{
 		unsafe readonly ALGvpnt* Pointer;
 

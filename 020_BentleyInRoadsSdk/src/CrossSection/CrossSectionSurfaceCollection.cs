@@ -7,7 +7,7 @@ namespace Bentley.InRoads.Sdk.CrossSection
     /// The collection is its own enumerator, so two loops over one instance share a single
     /// position.
     /// </summary>
-    public class CrossSectionSurfaceCollection : IEnumerable, IEnumerator
+    public partial class CrossSectionSurfaceCollection : IEnumerable, IEnumerator
     {
         private Int32 CurrentSurfaceIndex;
         private Int32 SectionIndex;

@@ -9,7 +9,7 @@ namespace Bentley.InRoads.Sdk.Dtm
     /// The count is cached at Reset, so it must be refreshed after native changes, as RemoveCurrent
     /// and Clear do.
     /// </summary>
-    public class FeatureStyleCollection : IEnumerable, IEnumerator
+    public partial class FeatureStyleCollection : IEnumerable, IEnumerator
     {
         private int Index;
 

@@ -8,7 +8,7 @@ namespace Bentley.InRoads.Sdk.Ird
 	/// Enumerates a list of top points, and GetEnumerator returns that list's enumerator as it
 	/// stands.
 	/// </summary>
-	public class TopCrossSectionPointCollection : IEnumerable
+	public partial class TopCrossSectionPointCollection : IEnumerable
 	{
 		double dStation;
 		List<TopCrossSectionPoint> TopPoints;
