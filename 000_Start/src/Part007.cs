@@ -26,6 +26,7 @@ namespace Start.Commands
             {
                 typeof(Bentley.Civil.Geometry.Services.GEOPAK.GEOPAKGeometryRepositoryConnectionProvider).Assembly,
                 typeof(Bentley.Civil.Geometry.Services.InRoads.InRoadsGeometryRepositoryConnectionProvider).Assembly,
+                typeof(Bentley.Civil.Geometry.Services.MX.MXGeometryRepositoryConnectionProvider).Assembly,
             };
             string pluginId = "Bentley.Civil.Geometry.Services." + args[0];
             GeometryRepositoryConnectionService service = GeometryRepositoryConnectionServiceFactory.GetService();

@@ -35,7 +35,7 @@ namespace Bentley.Civil.Geometry.Services.MX
 		static private Double m_chordToArcTolerance = .010;
 		static private Double m_strokeInterval = 10.00;
 		static private Double m_startBearing = Math.PI / 2.0;
-		static private Hand m_closeCircularArcHand = Hand.Left;
+		static private Hand m_closeCircularArcHand = Hand.CounterClockwise;
 		static private bool m_isImperial = false;
 		static private CoOrdinateSystem m_coOrdinateSystem = CoOrdinateSystem.XY;
 
@@ -108,7 +108,7 @@ namespace Bentley.Civil.Geometry.Services.MX
 			DPoint3d tPoint1 = new DPoint3d();
 			DPoint3d tPoint2 = new DPoint3d();
 			double radius;
-			Hand hand = Hand.Right;
+			Hand hand = Hand.Clockwise;
 			tPoint1.X = GeometryStringPoint1.X;
 			tPoint1.Y = GeometryStringPoint1.Y;
 			tPoint1.Z = 0.0;
@@ -120,7 +120,7 @@ namespace Bentley.Civil.Geometry.Services.MX
 			// separately.
 			if (radius < 0.0)
 			{
-				hand = Hand.Left;
+				hand = Hand.CounterClockwise;
 			}
 			CircularArc arc =
 				CircularArc.Create4(tPoint1,tPoint2,Math.Abs(radius),hand);
@@ -167,7 +167,7 @@ namespace Bentley.Civil.Geometry.Services.MX
 			bearing = Math.PI / 2.0 - GeometryStringPoint1.Bearing;
 			length = GeometryStringPoint2.Chainage - GeometryStringPoint1.Chainage;
 			Spiral spiral = null;
-			Hand turnHand = Hand.Right;
+			Hand turnHand = Hand.Clockwise;
 			// A negative radius on either end means a left-hand turn. Both radii are negated
 			// together, so the spiral constructors always receive non-negative radii plus an
 			// explicit hand.
@@ -175,7 +175,7 @@ namespace Bentley.Civil.Geometry.Services.MX
 			{
 				Radius1 = -Radius1;
 				Radius2 = -Radius2;
-				turnHand = Hand.Left;
+				turnHand = Hand.CounterClockwise;
 			}
 			// kd is computed from the non-straight radius and the spiral length.
 			double kd = Math.Abs(Radius * length);
@@ -3450,7 +3450,7 @@ namespace Bentley.Civil.Geometry.Services.MX
 					if (sweepAngle < .001)
 					{
 						double hand = 1;
-						if (m_closeCircularArcHand == Hand.Left)
+						if (m_closeCircularArcHand == Hand.CounterClockwise)
 							hand = 1.0;
 						else
 							hand = -1.0;

@@ -110,7 +110,7 @@ namespace Bentley.Civil.MX.ModelFile
 
 		            // The string must be opened before its native record is read, and closed again
 		            // on every path that reaches CloseString.
-		            OpenString(ModelObject.OpenStatus.ReadOnly);
+		            OpenString(ModelObject.OpenStatus.OpenForRead);
                     MXContourString* contourString = NativeMethods.toMXContourString((MXRunTimeObject*)_StringTableRecord());
 
                     if (contourString != null)
@@ -127,7 +127,7 @@ namespace Bentley.Civil.MX.ModelFile
                {
 		             // Writing needs a read-write open; a read-only open would not allow the
 		             // height to change.
-		             OpenString(ModelObject.OpenStatus.ReadWrite);
+		             OpenString(ModelObject.OpenStatus.OpenForWrite);
                      MXContourString* contourString = NativeMethods.toMXContourString((MXRunTimeObject*)_StringTableRecord());
                      // A record that is not a contour string is left untouched, and the assignment
                      // is dropped without any error.

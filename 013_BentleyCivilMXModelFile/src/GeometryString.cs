@@ -344,7 +344,7 @@ namespace Bentley.Civil.MX.ModelFile
     //
     //---------------------------------------------------------
     [Serializable]
-    public sealed class GeometryString : MXString
+    public sealed partial class GeometryString : MXString
     {
         //-------------------------------------------
         [Browsable(false)]

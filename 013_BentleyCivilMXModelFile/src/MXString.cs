@@ -234,6 +234,11 @@ namespace Bentley.Civil.MX.ModelFile
 				CloseString();
 				return strReturn;
 			}
+			set {
+				OpenString(ModelObject.OpenStatus.OpenForWrite);
+				StringTable.SetName(_StringTableRecord(), value);
+				CloseString();
+			}
 		} // end of GetStringName
 
 
@@ -252,6 +257,11 @@ namespace Bentley.Civil.MX.ModelFile
 				}
 				CloseString();
 				return strReturn;
+			}
+			set {
+				OpenString(ModelObject.OpenStatus.OpenForWrite);
+				StringTable.SetSubReference(_StringTableRecord(), value);
+				CloseString();
 			}
 		} // end of GetSubReference()
 
@@ -542,7 +552,7 @@ namespace Bentley.Civil.MX.ModelFile
 			{
 				// Only non-Null entries are kept, each with its point index. For example, Null,
 				// Bearing, Null, Start gives (1, Bearing) and (3, Start).
-				if (discoTypes[i] != DiscoType.Null)
+				if (discoTypes[i] != DiscoType.None)
 				{
 					discoInfo = new DiscoInfo(i, discoTypes[i]);
 					rval1[c++] = discoInfo;

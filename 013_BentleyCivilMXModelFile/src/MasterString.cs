@@ -167,7 +167,7 @@ namespace Bentley.Civil.MX.ModelFile
     //
     //---------------------------------------------------------
     [Serializable]
-    public sealed class MasterString : MXString
+    public sealed partial class MasterString : MXString
     {
         //-------------------------------------------
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -1,3 +1,4 @@
+using Bentley.Civil.DTM;
 namespace Bentley.Civil.MX.ModelFile {
 internal unsafe partial class Module1 {
     [System.Runtime.CompilerServices.FixedAddressValueType] internal static int domainUnloading;
@@ -33,23 +34,23 @@ internal unsafe partial class Module1 {
     public static extern void ModelFileSetFlag( Bentley.Civil.MX.ModelFile.MXModelFile* modelFile,  [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool value) ;
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern Bentley.Civil.MX.ModelFile.MX3dString* MX3dStringConstruct( Bentley.Civil.MX.ModelFile.MX3dString* target) ;
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern void* @new( uint size) ;
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern void delete( void* pointer) ;
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern Bentley.Civil.MX.ModelFile.ErrorStatus CloseModelObject( Bentley.Civil.MX.ModelFile.ModelObject* modelObject) ;
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern Bentley.Civil.MX.ModelFile.ModelTableRecord* ModelTableRecordConstruct( Bentley.Civil.MX.ModelFile.ModelTableRecord* target) ;
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.StdCall), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern void* GlobalReAlloc( void* buff,  uint size,  uint flags) ;
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.StdCall), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern void* GlobalFree( void* buff) ;
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.StdCall), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern int GlobalUnlock( void* buff) ;
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.StdCall), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern void* GlobalAlloc( uint flags,  uint size) ;
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.StdCall), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern void* GlobalLock( void* buff) ;
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern Bentley.Civil.MX.ModelFile.MXStream* MXStreamConstruct( Bentley.Civil.MX.ModelFile.MXStream* target) ;
@@ -71,7 +72,7 @@ internal unsafe partial class Module1 {
     public static extern MXStreamArchive* StreamArchiveConstruct( MXStreamArchive* target,  bo* stream,  [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool option) ;
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern void StreamArchiveDestruct( MXStreamArchive* target) ;
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern void DeleteStreamArchive( void* pMXStreamArchive) ;
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern void ContourSetStation( Bentley.Civil.MX.ModelFile.MXContourString* csObj,  double stn) ;
@@ -89,33 +90,33 @@ internal unsafe partial class Module1 {
     public static extern bool ParseCoordinates( sbyte* bufferPtr,  double* northing_,  double* easting_,  Bentley.Civil.MX.ModelFile.eCoordSystems* coordSys,  bool* usePrevious) ;
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern sbyte* strstr( sbyte* string1,  sbyte* string2) ;
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern int strnicmp(sbyte* s1, sbyte* s2, uint count) ;
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.StdCall), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern uint GetPrivateProfileStringA(sbyte* section, sbyte* entry, sbyte* def_prop_value, sbyte* value_string, uint char_count, sbyte* file_path) ;
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern void _splitpath(sbyte* path, sbyte* drive, sbyte* dir, sbyte* fname, sbyte* ext) ;
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern int DynCommsReadSettings( CDynMOSSComms* this_,  sbyte* dmIniFile,  sbyte* buffer0,  sbyte* buffer1,  sbyte* buffer2,  int bufferSize) ;
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern int DynCommsConnect( CDynMOSSComms* this_,  sbyte* serverName) ;
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.StdCall), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern int ReleaseMutex( void* hMutex) ;
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.StdCall), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern int SetEvent( void* hEvent) ;
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.StdCall), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern int CloseHandle( void* hObject) ;
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.StdCall), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern uint WaitForSingleObject( void* hObject,  uint dwMilliseconds) ;
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.StdCall), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern void* CreateEventA( _SECURITY_ATTRIBUTES* lpEventAttributes,  int bManualReset,  int bInitialState,  sbyte* lpName) ;
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.StdCall), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern void* OpenEventA( uint dwDesiredAccess,  int bInheritHandle,  sbyte* lpName) ;
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.StdCall), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern int SetThreadPriority( void* hThread,  int nPriority) ;
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.StdCall), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern void* GetCurrentThread() ;
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.StdCall), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern int GetThreadPriority( void* hThread) ;
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern int DynCommsServe( CDynMOSSComms* serv) ;
@@ -135,7 +136,7 @@ internal unsafe partial class Module1 {
     public static extern Bentley.Civil.MX.ModelFile.ErrorStatus ModelTableGetAt( Bentley.Civil.MX.ModelFile.ModelTable* this_,  sbyte* name,  Bentley.Civil.MX.ModelFile.ModelTableRecord** pTableRecord,  Bentley.Civil.MX.ModelFile.ModelObject.OpenStatus openStatus,  [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool instantiate) ;
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern Bentley.Civil.MX.ModelFile.ErrorStatus ModelTableAdd( Bentley.Civil.MX.ModelFile.ModelTable* this_,  sbyte* name,  Bentley.Civil.MX.ModelFile.ModelTableRecord** pTableRecord,  sbyte* pSurveyFile) ;
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern sbyte* strupr( sbyte* String) ;
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern Bentley.Civil.MX.ModelFile.ErrorStatus ModelTableGetAt( Bentley.Civil.MX.ModelFile.ModelTable* this_,  sbyte* zPartitionName,  Bentley.Civil.MX.ModelFile.ModelObjectId* objectId,  [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool instantiate) ;
@@ -167,7 +168,7 @@ internal unsafe partial class Module1 {
     public static extern void ModelIteratorStep( Bentley.Civil.MX.ModelFile.ModelTableIterator* this_) ;
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern Bentley.Civil.MX.ModelFile.ErrorStatus ModelIteratorGetRecord( Bentley.Civil.MX.ModelFile.ModelTableIterator* this_,  Bentley.Civil.MX.ModelFile.ModelTableRecord** pTableRecord,  Bentley.Civil.MX.ModelFile.ModelObject.OpenStatus openStatus) ;
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern sbyte* strncpy(sbyte* str1, sbyte* str2, uint count) ;
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern Bentley.Civil.MX.ModelFile.MXGeometryString* GeometryStringConstruct( Bentley.Civil.MX.ModelFile.MXGeometryString* target) ;
@@ -237,15 +238,15 @@ internal unsafe partial class Module1 {
     public static extern Bentley.Civil.MX.ModelFile.MXMaskTable.eStringMask MaskTableGetMask( Bentley.Civil.MX.ModelFile.MXMaskTable* this_,  sbyte* defaultString,  sbyte* newString) ;
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern Bentley.Civil.MX.ModelFile.MXMaskTable.eStringMask MaskTableGetMask( Bentley.Civil.MX.ModelFile.MXMaskTable* this_,  Bentley.Civil.MX.ModelFile.StringTableRecord* record) ;
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern void __CxxUnregisterExceptionObject( void* perActList,  int catchInProgress) ;
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern int __CxxQueryExceptionSize() ;
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern int __CxxDetectRethrow( void* exPtr) ;
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern int __CxxRegisterExceptionObject( void* ptr,  void* cxxregist) ;
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern int __CxxExceptionFilter( void* ppExcept,  void* retThrow,  int enterType,  void* prevUW) ;
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern Bentley.Civil.MX.ModelFile.ErrorStatus StringTableAdd( Bentley.Civil.MX.ModelFile.StringTable* table,  sbyte* name,  Bentley.Civil.MX.ModelFile.StringTableRecord* tableRecord) ;
@@ -336,9 +337,9 @@ internal unsafe partial class Module1 {
     public static extern sbyte* StringRecordGetDescription( Bentley.Civil.MX.ModelFile.StringTableRecord* this_) ;
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern Bentley.Civil.MX.ModelFile.ErrorStatus StringRecordSetDescription( Bentley.Civil.MX.ModelFile.StringTableRecord* this_,  sbyte* text) ;
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern int bcdtmExport_MXTriangulationFromDtmObject( BC_DTM_OBJ* dtmP,  void* triPtrP,  void* pointsPtrP) ;
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern int bcdtmImport_MXTriangulationToDtmObject( BC_DTM_OBJ* dtmP,  void* triPtrP,  void* pointsPtrP) ;
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern Bentley.Civil.MX.ModelFile.ErrorStatus TriangleStringGetTriangles( Bentley.Civil.MX.ModelFile.MXTriangleString* triangleString,  MXTriangle* triangle) ;
@@ -346,33 +347,33 @@ internal unsafe partial class Module1 {
     public static extern Bentley.Civil.MX.ModelFile.MXTriangleString* TriangleStringConstruct( Bentley.Civil.MX.ModelFile.MXTriangleString* target) ;
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern void* _getFiberPtrId() ;
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern void _amsg_exit(int value) ;
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern void __security_init_cookie() ;
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.StdCall), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern void Sleep( uint millisecondsTimeout) ;
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern void ThrowModuleLoadException( System.String value,  System.Exception innerException) ;
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern void ThrowModuleLoadException(System.String value) ;
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern void RaiseModuleLoadFailure() ;
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern void ThrowNestedModuleLoadException( System.Exception firstException,  System.Exception secondException) ;
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern void RegisterModuleUnloadHandler(System.EventHandler handler) ;
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern void _cexit() ;
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern int __FrameUnwindFilter(_EXCEPTION_POINTERS* pExPtrs) ;
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern void terminate() ;
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern void* _encode_pointer(void* ptr) ;
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern void* _decode_pointer(void* ptr) ;
-    [System.Runtime.InteropServices.DllImport("", EntryPoint="", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern void* _encoded_null() ;
     /// <summary>
     /// Offset 4 of the native notify object holds a GCHandle stored as a 32-bit int, with 0 meaning

@@ -50,6 +50,15 @@ namespace Tests.BentleyCivilGeometryServicesTests
         }
 
         [Fact]
+        public void CommandOpensAnMXModelFileAndPrintsItsGeometryString()
+        {
+            string text = Run("MX", Tests.BentleyCivilGeometryServicesMXTests.MXModelText.Write());
+            Assert.Contains("  CompoundAlignment GC00", text);
+            Assert.Contains("  CircularArc station  10180.000  length   90.000  (1154.611, 5092.033) to (1215.444, 5157.701)  radius 250.000", text);
+            Assert.Contains("profile GC00: elevation 120.000 at the start, 121.000 at the end", text);
+        }
+
+        [Fact]
         public void ServiceRoutesByPluginAndFillsPoliciesFromTheDefault()
         {
             GeometryRepositoryConnectionService service = GeometryRepositoryConnectionServiceFactory.GetPrivateService(

@@ -1,0 +1,59 @@
+using System;
+using System.Linq;
+using Bentley.Civil.Geometry.Linear;
+using Bentley.Civil.Geometry.Services;
+using Bentley.Civil.Geometry.Services.MX;
+using Bentley.Geometry;
+using Xunit;
+
+namespace Tests.BentleyCivilGeometryServicesMXTests
+{
+    [Collection("Start console")]
+    public class MXProviderTests
+    {
+        static GeometryRepositoryConnection Open(string path, bool edit)
+        {
+            var options = new GeometryConnectionOptions { AllowEditing = edit };
+            return MXGeometryRepositoryConnectionProvider.GetInstance().Open(path, options.ConnectionInfoObject, null);
+        }
+
+        static GeometryModel Model(GeometryRepositoryConnection connection)
+        {
+            return new MXGeometryHandlerProvider().GetGeometryHandler(connection, null).GetGeometryModels().Single();
+        }
+
+        [Fact]
+        public void ProfileComesFromTheVerticalTangentPoints()
+        {
+            GeometryModel model = Model(Open(MXModelText.Write(), false));
+            var profile = (VerticalAlignment)model.GetEntityIterator(GeometricEntityType.Profile).Single();
+            Assert.Equal(126.0 - (1.0 / 30 + 6.5 / 220) * 120 / 8, profile.Geometry.GetYAtX(10180.0), 4);
+            Assert.Equal(new[] { "P001" }, model.GetEntityIterator(GeometricEntityType.PointList).Select(e => e.Name).ToArray());
+        }
+
+        [Fact]
+        public void AlignmentAddedToAModelIsWrittenToTheFileAndReadsBack()
+        {
+            string path = MXModelText.Write();
+            GeometryRepositoryConnection connection = Open(path, true);
+            GeometryModel model = Model(connection);
+            var created = (MXCompoundAlignment)model.CreateEntityByName("G", GeometricEntityType.CompoundAlignment);
+            created.StrokeIntervalLine = 20;
+            created.StrokeIntervalArc = 10;
+            created.StrokeIntervalTransition = 10;
+            created.ChordToArc = 0.005;
+            LinearElement line = new Line(new DPoint3d(0, 0, 0), new DPoint3d(100, 0, 0));
+            LinearElement arc = CircularArc.Create12(line.EndPoint.Coordinates, 200, Math.PI / 2, 0.4, Hand.Clockwise);
+            created.SetGeometry(new LinearComplex(new[] { line, arc }));
+            model.AddToModel(created);
+            string name = created.Name;
+            MXGeometryRepositoryConnectionProvider.GetInstance().Close(connection, null);
+
+            GeometryModel reread = Model(Open(path, false));
+            var alignment = (CompoundAlignment)reread.GetEntityByName(name, GeometricEntityType.CompoundAlignment);
+            LinearElement[] elements = ((LinearComplex)alignment.Geometry).GetSubLinearElements();
+            Assert.Equal(180.0, alignment.Geometry.Length, 3);
+            Assert.Equal(arc.EndPoint.Coordinates.Y, elements.Last().EndPoint.Coordinates.Y, 3);
+        }
+    }
+}
