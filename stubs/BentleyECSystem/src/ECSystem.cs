@@ -113,14 +113,15 @@ namespace Bentley.ECSystem
     /// <summary>Identifies a plug-in (provider) by its id and name.</summary>
     public class ECPluginIdentifier
     {
+        readonly string m_name;
+
         public ECPluginIdentifier(string pluginId, string name)
         {
             ECPluginID = pluginId;
-            Name = name;
+            m_name = name;
         }
 
         public string ECPluginID { get; private set; }
-        public string Name { get; private set; }
 
         public override string ToString()
         {

@@ -7,8 +7,8 @@
 // read them, elements report a clockwise arc or spiral with a negative radius and a straight end of a spiral
 // as an infinite radius (1e30), while the add entry points take a counterclockwise curve's radius negative and
 // a straight end as 0. The rest of the host (terrain surfaces and features, cross sections, profile sets,
-// corridors and superelevation, transforms, events, cant, LandXML) is not stood in for: those entry points answer
-// NotAvailable.
+// corridors and superelevation, transforms, events, cant, LandXML) is not stood in for: there the stand-in holds
+// nothing (no surfaces, sets, sections or cant alignments) and its operations answer NotAvailable.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
