@@ -5,21 +5,26 @@ using System.Linq;
 using Bentley.SXPlatform.Core.Drawing;
 using Bentley.SXPlatform.DesktopControls.Drawing;
 using Bentley.SXPlatform.DesktopControls.Dxf;
+using Bentley.SXPlatform.DesktopControls.FileIO;
 
 namespace Start.Commands
 {
     /// <summary>
     /// 030 DesktopControls: a drawing read from a text file is recorded through the DXF drawer (layers, colours,
-    /// line styles, lines, polylines, polygons, arcs, circles, texts) and exported as a DXF file by its renderer.
+    /// line styles, lines, polylines, polygons, arcs, circles, texts) and exported as a DXF file by its renderer;
+    /// files opened through the file manager, which keeps the list of recent files.
     /// </summary>
     public static class Part030
     {
         public const string Usage = "DRAWING.txt OUT.dxf   (lines: layer GROUP NAME | color NAME | style Solid|Dash|Dot|DashDot|DashDotDot"
             + " | line X1 Y1 X2 Y2 | polyline X Y X Y... | polygon X Y X Y... | arc X Y R START END | circle X Y R"
-            + " | text X Y HEIGHT Left|Center|Right Top|Center|Bottom TEXT), e.g. 030 000_Start/examples/drawing.txt /tmp/drawing.dxf";
+            + " | text X Y HEIGHT Left|Center|Right Top|Center|Bottom TEXT), e.g. 030 000_Start/examples/drawing.txt /tmp/drawing.dxf"
+            + "   | files RECENT.xml FILE...   (each FILE loaded and saved through the file manager, the recent list read back and its latest file reopened)";
 
         public static int Run(string[] args)
         {
+            if (args[0] == "files")
+                return Files(args[1], args.Skip(2).ToArray());
             var drawer = new DXFDrawer();
             foreach (string raw in File.ReadAllLines(args[0]))
             {
@@ -65,6 +70,32 @@ namespace Start.Commands
 
             new DXFRendering(drawer, new ILayer[0], false, false).ExportToDXF(args[1]);
             Console.WriteLine("written {0}: {1} lines", args[1], File.ReadAllLines(args[1]).Length);
+            return 0;
+        }
+
+        /// <summary>The host's file handlers: they say which file they are given.</summary>
+        private static FileManager Manager(string recentFiles)
+        {
+            return new FileManager(new FileParameters(".txt", "Drawing", recentFiles, "Drawings|*.txt", "Drawings|*.txt"),
+                file => Console.WriteLine("new " + file),
+                file => Console.WriteLine("load {0}: {1} lines", file, File.ReadAllLines(file).Length),
+                file => Console.WriteLine("save " + file),
+                (string file, out string newFile) => newFile = file);
+        }
+
+        private static int Files(string recentFiles, string[] files)
+        {
+            FileManager manager = Manager(recentFiles);
+            foreach (string file in files)
+            {
+                manager.Load(file);
+                manager.Save();
+            }
+            // A new manager reads the recent list back, most recent first, and reopens the latest file.
+            manager = Manager(recentFiles);
+            Console.WriteLine("recent files: " + string.Join(", ", manager.RecentFiles));
+            manager.Reopen();
+            Console.WriteLine("current file: " + manager.CurrentFile);
             return 0;
         }
 

@@ -346,7 +346,7 @@ namespace Bentley.SXPlatform.DesktopControls.ControlArray
                 {
                 case Key.Left:
                     {
-                    POnExclusiveNavigationArrowKey (sender, NavigationArrowDirection.NavArrowLeft);
+                    POnExclusiveNavigationArrowKey (sender, NavigationArrowDirection.Left);
                     // Marking the key handled stops the toolbar's own arrow navigation. Keys other
                     // than arrows pass through untouched.
                     e.Handled = true;
@@ -354,19 +354,19 @@ namespace Bentley.SXPlatform.DesktopControls.ControlArray
                     }
                 case Key.Right:
                     {
-                    POnExclusiveNavigationArrowKey (sender, NavigationArrowDirection.NavArrowRight);
+                    POnExclusiveNavigationArrowKey (sender, NavigationArrowDirection.Right);
                     e.Handled = true;
                     break;
                     }
                 case Key.Up:
                     {
-                    POnExclusiveNavigationArrowKey (sender, NavigationArrowDirection.NavArrowUp);
+                    POnExclusiveNavigationArrowKey (sender, NavigationArrowDirection.Up);
                     e.Handled = true;
                     break;
                     }
                 case Key.Down:
                     {
-                    POnExclusiveNavigationArrowKey (sender, NavigationArrowDirection.NavArrowDown);
+                    POnExclusiveNavigationArrowKey (sender, NavigationArrowDirection.Down);
                     e.Handled = true;
                     break;
                     }

@@ -43,16 +43,16 @@ namespace Bentley.SXPlatform.DesktopControls.ControlArray
                 {
                 switch (baseItem.EditorType)
                     {
-                    // Buttons and macros share a builder, so both must be ButtonItem instances.
+                    // Buttons and home buttons share a builder, so both must be ButtonItem instances.
                     case EditorType.Button:
-                    case EditorType.Macro:
+                    case EditorType.HomeButton:
                         enumerableControls.Add(BuildButton(baseItem as ButtonItem));
                         break;
                     case EditorType.ComboBox:
                         enumerableControls.Add(BuildComboBox(baseItem as ComboBoxItem));
                         break;
-                    case EditorType.Edit:
-                        var editBoxItem = baseItem as IEditBoxItem;
+                    case EditorType.EditBox:
+                        var editBoxItem = baseItem as Constructs.IEditBoxItem;
                         // Edit boxes are further split by data type. Each data type goes to its
                         // own overload, which returns its own bind type.
                         switch (editBoxItem.EditorDataType)
@@ -60,7 +60,7 @@ namespace Bentley.SXPlatform.DesktopControls.ControlArray
                             case EditorDataType.Double:
                                 enumerableControls.Add(BuildEditBox(baseItem as DoubleEditBoxItem));
                                 break;
-                            case EditorDataType.Int:
+                            case EditorDataType.Integer:
                                 enumerableControls.Add(BuildEditBox(baseItem as IntEditBoxItem));
                                 break;
                             case EditorDataType.Quantity:
@@ -72,21 +72,21 @@ namespace Bentley.SXPlatform.DesktopControls.ControlArray
                             }
 
                         break;
-                    // Check boxes, toggle buttons and radio buttons share one builder and must all
-                    // be CheckItem instances. Their EditorType is copied onto the bind, which
+                    // Check boxes, toggle buttons and collapsable buttons share one builder and must
+                    // all be CheckItem instances. Their EditorType is copied onto the bind, which
                     // keeps them apart.
-                    case EditorType.Check:
+                    case EditorType.CheckBox:
                     case EditorType.ToggleButton:
-                    case EditorType.Radio:
+                    case EditorType.CollapsableButton:
                         enumerableControls.Add(BuildCheck(baseItem as CheckItem));
                         break;
                     case EditorType.MatrixButton:
                         enumerableControls.Add(BuildMatrixButton(baseItem as MatrixItem));
                         break;
-                    case EditorType.ToggleItemList:
+                    case EditorType.CheckBoxList:
                         enumerableControls.Add(BuildToggleItemList(baseItem as ToggleItemList));
                         break;
-                    case EditorType.RadioGroup:
+                    case EditorType.RadioButtonList:
                         enumerableControls.Add(BuildRadioButton(baseItem as RadioGroupItem));
                         break;
                     case EditorType.SplitButton:
@@ -94,10 +94,10 @@ namespace Bentley.SXPlatform.DesktopControls.ControlArray
                         // because their own orientation is derived from it.
                         enumerableControls.Add(BuildSplitButtonItem(baseItem as SplitButtonItem, structure.Orientation));
                         break;
-                    case EditorType.CustomContentComboWorksheet:
+                    case EditorType.CustomContentCombo:
                         enumerableControls.Add(BuildCustomContentComboWorksheet(baseItem as CustomContentComboWorksheetItem));
                         break;
-                    case EditorType.MultiSelectCombobox:
+                    case EditorType.MultipleSelectionComboBox:
                         enumerableControls.Add(BuildMultipleSelectionComboBox(baseItem as MultiSelectComboBoxItem));
                         break;
                     case EditorType.Label:
@@ -106,7 +106,7 @@ namespace Bentley.SXPlatform.DesktopControls.ControlArray
                     case EditorType.ListBox:
                         enumerableControls.Add(BuildListBox(baseItem as ListItem));
                         break;
-                    case EditorType.MultipleSelectionList:
+                    case EditorType.MultipleSelectionListBox:
                         enumerableControls.Add(BuildMultipleSelectionListBox(baseItem as MultipleSelecctionListItem));
                         break;
                     case EditorType.DropdownListButton:
