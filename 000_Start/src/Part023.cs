@@ -47,8 +47,8 @@ namespace Start.Commands
                             + " phi Vn " + G(results.ShearIntermediateResults.PhiV[i].Value * results.ShearIntermediateResults.Vn[i].Value) + " " + (ECheckResultType)(int)shear.Value + " " + shear.References.ToTextSeparatedByComma());
             }
 
-            // LFD 2002 rates the "rating" lines (else the forces) in lb and psi, and reads the bracing points' moments that the LRFD
-            // design found for the force of the same name.
+            // LFD 2002 rates the "rating" lines (else the forces) in lb and psi, and reads the bracing points' moments and stresses
+            // that the LRFD design found for the force of the same name, turned into lb-in and psi.
             ILFD2002Code lfd = CLRFDSteelDesign.GetLFD2002Code();
             ILFD2002MemberDesign lfdMember = lfd.CreateMember(Section(lines), Material(lines, lfd.CreateMaterial, 1000), Length(lines));
             Set(lfdMember.Criteria, lines, "member");
@@ -58,9 +58,9 @@ namespace Start.Commands
             {
                 ILRFDForce braced = Enumerable.Range(0, designed.Count).Select(j => designed[j]).FirstOrDefault(f => f.StageName == lfdForces[i].Name);
                 if (braced == null) continue;
-                lfdForces[i].BeginBraceData = braced.BeginBraceData;
-                lfdForces[i].MiddleBraceData = braced.MiddleBraceData;
-                lfdForces[i].EndBraceData = braced.EndBraceData;
+                lfdForces[i].BeginBraceData = Scaled(braced.BeginBraceData, 1000);
+                lfdForces[i].MiddleBraceData = Scaled(braced.MiddleBraceData, 1000);
+                lfdForces[i].EndBraceData = Scaled(braced.EndBraceData, 1000);
             }
             ILFD2002MemberDesignResults lfdResults = lfdMember.Design(lfdForces);
             Console.WriteLine("LFD 2002, " + lfdMember.Criteria.POIName);
@@ -82,6 +82,9 @@ namespace Start.Commands
             }
             return member;
         }
+
+        static CLRFDBracingPointData Scaled(CLRFDBracingPointData d, double Scale) => new CLRFDBracingPointData { FlexureType = d.FlexureType,
+            FTp = d.FTp * Scale, FTm = d.FTm * Scale, FBp = d.FBp * Scale, FBm = d.FBm * Scale, Mp = d.Mp * Scale, Mm = d.Mm * Scale };
 
         static ISection Section(List<string[]> lines)
         {

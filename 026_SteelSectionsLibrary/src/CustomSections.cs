@@ -392,16 +392,15 @@ namespace SteelSectionsLibrary
             AddSegment(Custom, P[0], P[3], tw, false, ESegmentType.Web_I_C, false);
 
             int next = 6;
-            // Plates are stacked from the top flange outwards: each centre line sits half its own
-            // thickness beyond the previous plate, which starts at zero so the first plate is
-            // offset only by half its thickness.
-            double topGap = d + .5 * tfb;
+            // Plates are stacked from the top face of the top flange outwards: each centre line
+            // sits half its own thickness beyond the previous plate's half thickness, which starts
+            // at zero so the first plate is offset only by half its thickness.
+            double topGap = d + .5 * tfb + tft;
             double topPreviousThickness = 0;
             foreach (ISectionCover plate in topCoverPlates)
             {
-                // Example: d = 500, tfb = 20, plates of 10 and 12 give centre lines at 515 and
-                // 526, so the second plate is 510 + 0.5 * 10 + 0.5 * 12... measured from 510 as
-                // the running gap.
+                // Example: d = 500, tfb = 20, tft = 0, plates of 10 and 12 give centre lines at
+                // 515 and 526, so the second plate is 515 + 0.5 * 10 + 0.5 * 12.
                 topGap += topPreviousThickness + .5 * plate.Thickness;
                 P[next] = Custom.AddPoint(-.5 * plate.Width, topGap);
                 // The pre-increment makes next point at the right end while next - 1 is the left
@@ -411,7 +410,7 @@ namespace SteelSectionsLibrary
 
                 AddSegment(Custom, P[next - 1], P[next], plate.Thickness, false, ESegmentType.Cover_Plate, false);
 
-                topPreviousThickness = plate.Thickness;
+                topPreviousThickness = .5 * plate.Thickness;
                 next++;
             }
 
@@ -427,7 +426,7 @@ namespace SteelSectionsLibrary
 
                 AddSegment(Custom, P[next - 1], P[next], plate.Thickness, false, ESegmentType.Cover_Plate, false);
 
-                bottomPreviousThickness = plate.Thickness;
+                bottomPreviousThickness = .5 * plate.Thickness;
                 next++;
             }
             return Custom;

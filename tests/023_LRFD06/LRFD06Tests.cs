@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
+using System.Text.RegularExpressions;
 using LFD2002;
 using LRFD06;
 using LRFDSteelDesignLibrary;
@@ -19,7 +20,7 @@ namespace Tests.LRFD06Tests
     {
         private const string Girder = "section G1 22 1.5 54 0.5625 16 1";
         private const string Material = "material E=29000 Fyc=50 Fyt=50 Fyw=50 Fys=60 Fyrb=60 Fyrt=60 FcSlab=4 EsConcrete=3640";
-        private const string Member = "member 1200 SpanLength=1800 SlabN=8 SlabThickness=8.5 SlabWidth=100 SlabY=5.25 BottomFlangeUnbracedLength=240 UnbracedLength=240 HasTraverseStiffeners=true HasLongitudinalStiffeners=false SpacingBetweenTraverseStiffeners=162 IsInteriorPanel=true ContinousShearConnectors=true FatigueDetailCategory=C";
+        private const string Member = "member 1200 SpanLength=1800 SlabN=8 SlabThickness=8.5 SlabWidth=100 SlabY=5.25 BottomFlangeUnbracedLength=240 UnbracedLength=240 HasTraverseStiffeners=true HasLongitudinalStiffeners=false SpacingBetweenTraverseStiffeners=162 IsInteriorPanel=true HasStiffenedWebs=true ContinousShearConnectors=true FatigueDetailCategory=C";
 
         private static string Run(params string[] Lines)
         {
@@ -57,7 +58,7 @@ namespace Tests.LRFD06Tests
         [Fact]
         public void StartCommandPrintsTheLRFDChecksOfEachEditionAndTheLFDRatings()
         {
-            string text = Run(Girder, Material, Member + " POIName=G1-12", "rebar 3.1 6.5", "rebar 2.5 2",
+            string text = Run(Girder, Material, Member + " POIName=G1-12", "rebar 2.5 2", "rebar 3.1 6.5",
                 "force STRENGTH1_FINAL Strength_1 IsCompositeSection=true Mz=12000,3000,2500,24000,-8000 Fy=150,40,30,220,-60",
                 "force FATIGUE1_FINAL Fatigue_1 IsCompositeSection=true Mz=0,0,0,5200,-1800 Fy=10,5,3,48,-14",
                 "brace BBP STRENGTH1_FINAL Mz=9000,2250,1900,19000,-9500", "brace EBP STRENGTH1_FINAL Mz=13000,3250,2700,25000,-7000",
@@ -78,7 +79,19 @@ namespace Tests.LRFD06Tests
             Assert.Contains("  SummaryDataOD_6_10_5: Fatigue check: Bottom flange to web FATIGUE1_FINAL   ratio 0.3009 Article 6.6.1.2.2\n", text);
             // Vp = 0.58 Fyw D tw = 880.9, k = 5 + 5 / (162 / 54)^2, C = 0.549, tension field: phi Vn = 592.8.
             Assert.Contains("STRENGTH1_FINAL  Vu 440 phi Vn 592.8 Pass Equation 6.10.9.1-1\n", text);
-            Assert.Matches("  Bending.MomentRatingFactor_LLIp_BottomFlange +STRENGTH1_FINAL", text);
+            // LFD 2002, inventory: RF = (C - 1.3 D) / (2.17 L) for D = 9600 + 2400 + 1670 kip-in, L = 13700 or -4570 kip-in
+            // (126 or -34 kip shear, D 172 kip). Positive: Mp 148359 kip-in (PNA in the top flange, slab 0.85 f'c b ts with
+            // the full width, bars at Fys), My = Fy Sn,bottom = 124069, Dp 7.453 against D' = 0.7 (56.5 + 8.5) / 7.5 give
+            // Mu 145908; the bottom flange yields at 9600 / 1890.4 + 4070 / 2297.9 ksi on the steel and 3n sections, and the
+            // rest of Fy on the n section: 120742. Negative (steel and deck bars): Fy S,bottom = 100563 against
+            // Fcr (2200 / 6.833)^2 -> 50 ksi, S 1890.4 and Rb 1.131; the top flange 230260. Shear: tension field, C 0.5425,
+            // Vu = 880.9 (C + 0.87 (1 - C) / sqrt(10)) = 588.8 kip.
+            Assert.Contains("  Bending.MomentRatingFactor_LLIp_TopFlange                 STRENGTH1_FINAL  ratio 0.232    value 4.31     demand 1", text);
+            Assert.Contains("  Bending.MomentRatingFactor_LLIp_BottomFlange              STRENGTH1_FINAL  ratio 0.2887   value 3.464    demand 1", text);
+            Assert.Contains("  Bending.MomentRatingFactor_LLIn_TopFlange                 STRENGTH1_FINAL  ratio 0.03998  value 25.01    demand 1", text);
+            Assert.Contains("  Bending.MomentRatingFactor_LLIn_BottomFlange              STRENGTH1_FINAL  ratio 0.0838   value 11.93    demand 1", text);
+            Assert.Contains("  Shear.ShearRatingFactor_LLIp                              STRENGTH1_FINAL  ratio 0.7487   value 1.336    demand 1", text);
+            Assert.Contains("  Shear.ShearRatingFactor_LLIn                              STRENGTH1_FINAL  ratio 0.09082  value 11.01    demand 1", text);
             Assert.Matches("  governing: [A-Z0-9_]+, ratio [0-9.]+, Equation", text);
         }
 
@@ -141,6 +154,77 @@ namespace Tests.LRFD06Tests
             Assert.Equal(bars.YBottomLRN[0].Value, tripled.YBottomLR3N[0].Value, 9);
             Assert.Equal(bars.ISectLRN[0].Value, tripled.ISectLR3N[0].Value, 6);
             Assert.Equal(bars.SSteelTopLRN[0].Value, tripled.SSteelTopLR3N[0].Value, 6);
+        }
+
+        /// <summary>The girder with its slab and two layers of deck bars (the lowest first), rated at inventory by LFD 2002 in lb
+        /// and in for DC1, DC2, DW and the live load of the point.</summary>
+        private static ILFD2002MemberDesignResults Lfd()
+        {
+            ILFD2002Code code = CLRFDSteelDesign.GetLFD2002Code();
+            ILRFDMaterial material = code.CreateMaterial("Steel");
+            (material.E, material.Fyc, material.Fyt, material.Fyw, material.FcSlab, material.Fys) = (29e6, 50000, 50000, 50000, 4000, 60000);
+            ILFD2002MemberDesign member = code.CreateMember(Sections.CreateIWeldedWithCoverPlates("G1", 22, 1.5, 0, 54, 0.5625, 16, 1, 0), material, 1200);
+            ILFD2002MemberDesignCriteria criteria = member.Criteria;
+            (criteria.SlabN, criteria.SlabThickness, criteria.SlabWidth, criteria.UnbracedLength) = (8, 8.5, 100, 240);
+            (criteria.HasTraverseStiffeners, criteria.HasStiffenedWebs, criteria.HasLongitudinalStiffeners, criteria.SpacingBetweenTraverseStiffeners) = (true, true, false, 162);
+            criteria.DeckReinforcementLayersList = new List<CDeckReinforcementLayer> { new CDeckReinforcementLayer { AreaOfSteel = 2.5, BottomY = 2 }, new CDeckReinforcementLayer { AreaOfSteel = 3.1, BottomY = 6.5 } };
+            ILRFDForceList forces = code.CreateForces();
+            ILRFDForce force = forces.Add(1);
+            (force.Name, force.LimitState, force.IsCompositeSection, force.CanRunDesign, force.RatingType) = ("INV", LRFD06.ELimitState.Strength_1, true, true, LFD2002.ERatingType.Inventory);
+            new double?[] { 9.6e6, 2.4e6, 1.67e6, 13.7e6, -4.57e6 }.CopyTo(force.Mz, 0);
+            new double?[] { 120e3, 32e3, 20e3, 126e3, -34e3 }.CopyTo(force.Fy, 0);
+            (force.BeginBraceData, force.MiddleBraceData, force.EndBraceData) = (new CLRFDBracingPointData(), new CLRFDBracingPointData(), new CLRFDBracingPointData());
+            return member.Design(forces);
+        }
+
+        [Fact]
+        public void LFDSectionsStackTheSlabAndBarsOnTheTopFlangeAtTheirModularRatio()
+        {
+            // Plates on their centre lines, the web between the flanges' centre lines: steel A 80.078, centroid 21.760 above
+            // the bottom flange's centre line, I 42552.9, the section 56.5 deep.
+            ILFD2002GeneralIntermediateResults general = Lfd().GeneralIntermediateResults;
+            Assert.Equal(33.9896, general.YTop[0].Value, 4);
+            Assert.Equal(22.5104, general.YBottom[0].Value, 4);
+            Assert.Equal(1251.940, general.SSteelTop[0].Value, 3);
+            Assert.Equal(1890.366, general.SSteelBottom[0].Value, 3);
+            // The slab 100 / 8 (n) or 100 / 24 (3n) wide, 8.5 thick on the top flange.
+            Assert.Equal(109964.07, general.ISectN[0].Value, 2);
+            Assert.Equal(20.6842, general.YTopN[0].Value, 4);
+            Assert.Equal(2481.374, general.SSteelBottomN[0].Value, 3);
+            Assert.Equal(78673.68, general.ISect3N[0].Value, 2);
+            Assert.Equal(30.7634, general.YTop3N[0].Value, 4);
+            Assert.Equal(2557.383, general.SSteelTop3N[0].Value, 3);
+            Assert.Equal(2297.938, general.SSteelBottom3N[0].Value, 3);
+            // Negative flexure: the steel and the bars (2.5 and 3.1 in2, 2 and 6.5 in above the flange), in full and by a third.
+            Assert.Equal(50332.89, general.ISectLRN[0].Value, 2);
+            Assert.Equal(25.0255, general.YBottomLRN[0].Value, 4);
+            Assert.Equal(2011.261, general.SSteelBottomLRN[0].Value, 3);
+            Assert.Equal(45263.94, general.ISectLR3N[0].Value, 2);
+            Assert.Equal(1935.433, general.SSteelBottomLR3N[0].Value, 3);
+        }
+
+        [Fact]
+        public void LFDAllowableLiveLoadIsTheCapacityLessDeadLoadAtTheRatingLevel()
+        {
+            // Inventory: (Vu / 1.3 - (120 + 32 + 20) kip) 0.6 with Vu 588.77 kip; (Mu / 1.3 - 13670 kip-in) 0.6 with Mu 145908.
+            ILFD2002MemberDesignResults results = Lfd();
+            Assert.Equal(168539.8, results.ShearIntermediateResults.Vac_LLIp[0].Value, 1);
+            Assert.Equal(59140.20, results.BendingIntermediateResults.Mac_LLIp_TopFlange[0].Value / 1000, 2);
+        }
+
+        [Fact]
+        public void NoncompositeLFDRatingReadsTheBracingMomentsInPoundInches()
+        {
+            // A 3/4 in web: compact proportions, Lb / ry = 280 / 4.303 = 65.1. With the smaller end moment 32150 kip-in of the
+            // LRFD design against Mp = Fy Z = 91482 kip-in, (3.6 - 2.2 M1 / Mp) 1e6 / Fy = 56.5 < 65.1: noncompact, unbraced
+            // (Lb > 2e7 Af / (Fy d) = 113), Iyc / Iy = 0.204; the bottom flange then gives Fy S = 98143 kip-in and
+            // RF = (98143 - 1.3 * 13670) / (2.17 * 13700) = 2.704 (as compact, Fy Z, it would be 2.479).
+            string text = Run("section G2 22 1.5 54 0.75 16 1", Material, Member.Replace("240", "280") + " POIName=G2-12", "rebar 2.5 2", "rebar 3.1 6.5",
+                "force STRENGTH1_FINAL Strength_1 IsCompositeSection=true Mz=12000,3000,2500,24000,-8000 Fy=150,40,30,220,-60",
+                "brace BBP STRENGTH1_FINAL Mz=9000,2250,1900,19000,-9500", "brace EBP STRENGTH1_FINAL Mz=13000,3250,2700,25000,-7000",
+                "rating STRENGTH1_FINAL Strength_1 IsCompositeSection=false RatingType=Inventory Mz=9600,2400,1670,13700,-4570 Fy=120,32,20,126,-34");
+            string rf = Regex.Match(text, @"(?s)LFD 2002.*MomentRatingFactor_LLIp_BottomFlange +STRENGTH1_FINAL +ratio \S+ +value (\S+)").Groups[1].Value;
+            Assert.Equal(2.7035, double.Parse(rf, CultureInfo.InvariantCulture), 2);
         }
 
         [Fact]

@@ -228,8 +228,8 @@ namespace LFD2002
                 // live-load moment.
                 mFactorA1 = mResultCalculator.CalculateIntermediateResult(GetDeadLoadFactorA1);
                 mFactorA2 = mResultCalculator.CalculateIntermediateResult(GetLiveLoadFactorA2);
-                // Rating factor = (Mac - A1 * dead moment) / (A2 * live moment). Positive flexure
-                // uses the positive live moment, negative flexure the negative one.
+                // Rating factor = (Mu - A1 * dead moment) / (A2 * live moment). Positive flexure
+                // uses the positive live moment, negative flexure the negative one and -Mu.
                 mMomentRF_PT = mResultCalculator.CalculateCapacity(GetMomentRF_PosFlexTopFlange, 1);
                 mMomentRF_PB = mResultCalculator.CalculateCapacity(GetMomentRF_PosFlexBotFlange, 1);
                 mMomentRF_NT = mResultCalculator.CalculateCapacity(GetMomentRF_NegFlexTopFlange, 1);
@@ -1027,25 +1027,25 @@ namespace LFD2002
         private double? GetMomentRF_PosFlexTopFlange()
         {
             double MDload = mMomentMdl.Value + mMomentMsdl.Value;
-            return ((mMacPT.Value - mFactorA1.Value * MDload) / (mFactorA2.Value * mMomentMllP.Value));
+            return ((mMuPT.Value - mFactorA1.Value * MDload) / (mFactorA2.Value * mMomentMllP.Value));
         }
 
         private double? GetMomentRF_PosFlexBotFlange()
         {
             double MDload = mMomentMdl.Value + mMomentMsdl.Value;
-            return ((mMacPB.Value - mFactorA1.Value * MDload) / (mFactorA2.Value * mMomentMllP.Value));
+            return ((mMuPB.Value - mFactorA1.Value * MDload) / (mFactorA2.Value * mMomentMllP.Value));
         }
 
         private double? GetMomentRF_NegFlexTopFlange()
         {
             double MDload = mMomentMdl.Value + mMomentMsdl.Value;
-            return ((mMacNT.Value - mFactorA1.Value * MDload) / (mFactorA2.Value * mMomentMllN.Value));
+            return ((-mMuNT.Value - mFactorA1.Value * MDload) / (mFactorA2.Value * mMomentMllN.Value));
         }
 
         private double? GetMomentRF_NegFlexBotFlange()
         {
             double MDload = mMomentMdl.Value + mMomentMsdl.Value;
-            return ((mMacNB.Value - mFactorA1.Value * MDload) / (mFactorA2.Value * mMomentMllN.Value));
+            return ((-mMuNB.Value - mFactorA1.Value * MDload) / (mFactorA2.Value * mMomentMllN.Value));
         }
 
         /// <summary>
@@ -1498,7 +1498,7 @@ namespace LFD2002
         private void DesignAsCSLRNoncompactBracedI_LargeLb()
         {
             double iyf_btm = mMember.GetMomentOfInertiaIy(EffectiveDesignSectionType.SteelAndLongRebar, EModularRatioOption.N_Equals_N);
-            if (mIyfBot.Value / iyf_btm >= 1 && mIyfBot.Value / iyf_btm <= 0.9)
+            if (mIyfBot.Value / iyf_btm >= 0.1 && mIyfBot.Value / iyf_btm <= 0.9)
             {
                 mLambdaN = mResultCalculator.CalculateIntermediateResult(GetLambda_NegFlex);
                 if (mDcCSLR.Value / mMember.GetWebThickness() <= mLambdaN.Value / Math.Sqrt(mMember.GetFyWeb()) && mMember.HasLongitudinalStiffeners) // Range I.a
@@ -1576,7 +1576,7 @@ namespace LFD2002
         private void DesignAsCSLRNoncompactUnbracedIGirder()
         {
             double iyf_btm = mMember.GetMomentOfInertiaIy(EffectiveDesignSectionType.SteelAndLongRebar, EModularRatioOption.N_Equals_N);
-            if (mIyfBot.Value / iyf_btm >= 1 && mIyfBot.Value / iyf_btm <= 0.9)
+            if (mIyfBot.Value / iyf_btm >= 0.1 && mIyfBot.Value / iyf_btm <= 0.9)
             {
                 mLambdaN = mResultCalculator.CalculateIntermediateResult(GetLambda_NegFlex);
                 if (mDcCSLR.Value / mMember.GetWebThickness() <= mLambdaN.Value / Math.Sqrt(mMember.GetFyWeb())
@@ -1810,7 +1810,7 @@ namespace LFD2002
         /// </summary>
         private double? GetCSlab()
         {
-            return 0.85 * mMember.GetFcSlab() * mMember.GetSlabWidthN() * mMember.GetSlabThick() + mMember.GetTotalAreaOfLongitudinalBars() * mMember.GetFys();
+            return 0.85 * mMember.GetFcSlab() * (mMember.SlabWidth ?? 0) * mMember.GetSlabThick() + mMember.GetTotalAreaOfLongitudinalBars() * mMember.GetFys();
         }
 
         /// <summary>
@@ -1888,7 +1888,7 @@ namespace LFD2002
 
             double Fs = mMember.GetFys();
             double Fc = mMember.GetFcSlab();
-            double Bs = mMember.GetSlabWidthN();
+            double Bs = mMember.SlabWidth ?? 0;
             double Ts = mMember.GetSlabThick();
 
             SteelSectionsLibrary.ISectionIWeldedWithCoverPlates Section = (SteelSectionsLibrary.ISectionIWeldedWithCoverPlates)mMember.SectionSteelOnly;
@@ -1965,7 +1965,7 @@ namespace LFD2002
 
             double Fs = mMember.GetFys();
             double Fc = mMember.GetFcSlab();
-            double Bs = mMember.GetSlabWidthN();
+            double Bs = mMember.SlabWidth ?? 0;
             double Ts = mMember.GetSlabThick();
 
             SteelSectionsLibrary.ISectionIWeldedWithCoverPlates Section = (SteelSectionsLibrary.ISectionIWeldedWithCoverPlates)mMember.SectionSteelOnly;
@@ -2060,7 +2060,7 @@ namespace LFD2002
 
             double Fs = mMember.GetFys();
             double Fc = mMember.GetFcSlab();
-            double Bs = mMember.GetSlabWidthN();
+            double Bs = mMember.SlabWidth ?? 0;
             double Ts = mMember.GetSlabThick();
 
             double CTop = 0;
@@ -2129,9 +2129,9 @@ namespace LFD2002
 
         private double? GetMyPositive()
         {
-            // The stored My value is the slab-composite bottom elastic modulus.
-            // GetMuCSCCompactIGirder uses it directly in the 0.85 term.
-            return mMember.GetElasticSectionModulusSBottom(EffectiveDesignSectionType.SteelAndConcreteSlab, EModularRatioOption.N_Equals_N); // Sb;
+            // My, the first yield of the bottom flange on the slab-composite section, for the 0.85
+            // My term of GetMuCSCCompactIGirder.
+            return mMember.GetFyFlangeBottom() * mMember.GetElasticSectionModulusSBottom(EffectiveDesignSectionType.SteelAndConcreteSlab, EModularRatioOption.N_Equals_N); // Fy Sb
         }
 
         /// <summary>
@@ -2856,7 +2856,7 @@ namespace LFD2002
             // Only when the flange Iy ratio test passes are lambda, Mr, Lp, Lr and Cb computed.
             // The Rb and Mu getters below read mMrP and mLambdaP regardless.
             double Iyf = mMember.GetMomentOfInertiaIy(EffectiveDesignSectionType.Noncomposite, EModularRatioOption.N_Equals_N);
-            if ((mIyfTop.Value / Iyf) >= 1.0 && (mIyfTop.Value / Iyf) <= 0.9)
+            if ((mIyfTop.Value / Iyf) >= 0.1 && (mIyfTop.Value / Iyf) <= 0.9)
             {
                 mLambdaP = mResultCalculator.CalculateIntermediateResult(GetLambda_PosFlex);
                 if ((mDcSSP.Value / mMember.GetWebThickness()) <= (mLambdaP.Value / Math.Sqrt(mMember.GetFyWeb())) && mMember.HasLongitudinalStiffeners)
@@ -2912,7 +2912,7 @@ namespace LFD2002
         private void DesignAsUnbracedNoncompositeNoncompactIGirder_NegFlex()
         {
             double Iyf = mMember.GetMomentOfInertiaIy(EffectiveDesignSectionType.Noncomposite, EModularRatioOption.N_Equals_N);
-            if ((mIyfBot.Value / Iyf) >= 1.0 && (mIyfBot.Value / Iyf) <= 0.9)
+            if ((mIyfBot.Value / Iyf) >= 0.1 && (mIyfBot.Value / Iyf) <= 0.9)
             {
                 mLambdaN = mResultCalculator.CalculateIntermediateResult(GetLambda_NegFlex);
                 if ((mDcSSN.Value / mMember.GetWebThickness()) <= mLambdaN.Value / Math.Sqrt(mMember.GetFyWeb()) && mMember.HasLongitudinalStiffeners)
@@ -3322,13 +3322,14 @@ namespace LFD2002
 
         private double? GetFcrP()
         {
-            // Fcr = (2200 / (D / tw))^2 capped at flange Fy. Example: D/tw 10 gives 48400.
-            return Math.Min(Math.Pow(2200.0 / mWebSlenderness, 2), mMember.GetFyFlangeTop());
+            // Fcr = (2200 / (b / t))^2 of the compression flange, capped at its Fy. Example: b/t 10
+            // gives 48400.
+            return Math.Min(Math.Pow(2200.0 / mTopFlangeSlenderness, 2), mMember.GetFyFlangeTop());
         }
 
         private double? GetFcrN()
         {
-            return Math.Min(Math.Pow(2200.0 / mWebSlenderness, 2), mMember.GetFyFlangeBottom());
+            return Math.Min(Math.Pow(2200.0 / mBotFlangeSlenderness, 2), mMember.GetFyFlangeBottom());
         }
         #endregion For Design As Noncomposite NonCompact I Girder
         #region Serviceability Checks
@@ -3638,7 +3639,7 @@ namespace LFD2002
 
         private void DesignShearAsIGirder()
         {
-            // Do feeds K, K feeds C, and C and Vp feed Vu. Vu feeds Vac, and Vac feeds the rating
+            // Do feeds K, K feeds C, and C and Vp feed Vu. Vu feeds Vac and the rating
             // factors, so the order is fixed.
             mDo = mResultCalculator.CalculateIntermediateResult(GetDo);
             mBucklingCoeffK = mResultCalculator.CalculateIntermediateResult(GetBucklingCoeffK);
@@ -3827,26 +3828,26 @@ namespace LFD2002
 
         private double? GetVacP()
         {
-            return ((mVuP.Value / 1.3) - (mMomentMdl.Value + mMomentMsdl.Value)) * mFactorF.Value;
+            return ((mVuP.Value / 1.3) - (mShearVdl.Value + mShearVsdl.Value)) * mFactorF.Value;
         }
 
         private double? GetVacN()
         {
-            return ((mVuN.Value / 1.3) + (mMomentMdl.Value + mMomentMsdl.Value)) * mFactorF.Value;
+            return ((mVuN.Value / 1.3) + (mShearVdl.Value + mShearVsdl.Value)) * mFactorF.Value;
         }
 
         private double? GetShearRF_P()
         {
             double VDload = mShearVdl.Value + mShearVsdl.Value;
-            // Shear rating factor = (Vac - A1 * dead shear) / (A2 * live shear). A zero live shear
+            // Shear rating factor = (Vu - A1 * dead shear) / (A2 * live shear). A zero live shear
             // gives infinity or NaN.
-            return (mVacP.Value - mFactorA1.Value * VDload) / (mFactorA2.Value * mShearVllp.Value);
+            return (mVuP.Value - mFactorA1.Value * VDload) / (mFactorA2.Value * mShearVllp.Value);
         }
 
         private double? GetShearRF_N()
         {
             double VDload = mShearVdl.Value + mShearVsdl.Value;
-            return (mVacN.Value - mFactorA1.Value * VDload) / (mFactorA2.Value * mShearVlln.Value);
+            return (-mVuN.Value - mFactorA1.Value * VDload) / (mFactorA2.Value * mShearVlln.Value);
         }
         #endregion
         #endregion

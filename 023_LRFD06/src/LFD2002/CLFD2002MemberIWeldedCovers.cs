@@ -101,14 +101,12 @@ namespace LFD2002
             double area = 0;
             double h = 0;
             double w = 0;
-            // w and accumdiam carry over from the first reinforcement loop into the second,
-            // because they are not reset between the two loops.
             double accumdiam = 0;
 
             //------
 
-            // for Elastic (with LRN calculations)
-            mSectionSteelAndLRN = (ISectionIWeldedWithCoverPlates)mSectionSteelAndSlabN.CloneScaled(1);
+            // for Elastic (with LRN calculations): the steel and the deck bars, without the slab
+            mSectionSteelAndLRN = (ISectionIWeldedWithCoverPlates)mSectionSteelOnly.CloneScaled(1);
 
             if (DeckReinforcementLayersList != null)
                 foreach (CDeckReinforcementLayer layer in DeckReinforcementLayersList)
@@ -137,7 +135,9 @@ namespace LFD2002
             //------
 
             // for Elastic (with LRN/3 calculations)
-            mSectionSteelAndLR3N = (ISectionIWeldedWithCoverPlates)mSectionSteelAndSlabN.CloneScaled(1);
+            mSectionSteelAndLR3N = (ISectionIWeldedWithCoverPlates)mSectionSteelOnly.CloneScaled(1);
+            w = 0;
+            accumdiam = 0;
 
             if (DeckReinforcementLayersList != null)
                 foreach (CDeckReinforcementLayer layer in DeckReinforcementLayersList)
@@ -148,8 +148,6 @@ namespace LFD2002
                     // Dividing the width by 3 scales the reinforcement area to one third in this
                     // variant, matching the 3n treatment of the slab.
                     h = area / (3*diam); // special case for Elastic calc for LRN/3
-                    // Here w starts from the last gap of the first loop rather than from zero, so
-                    // the first row's offset depends on that earlier value.
                     w = dist - accumdiam - w - 0.5 * diam;
                     accumdiam = diam;
 
@@ -163,16 +161,14 @@ namespace LFD2002
         // outer distance of the rough section
         public override double GetDepth(EffectiveDesignSectionType effDesignSectionType)
         {
-            // The depth is always taken from the n variant, whatever modular ratio option is
-            // passed in.
+            // The depth is the same for the n and 3n variants.
             ISectionIWeldedWithCoverPlates sect = GetSection(effDesignSectionType, EModularRatioOption.N_Equals_N);
 
-            // The top flange thickness is read from the slab-n section, not from sect.
-            // SlabThickness.Value is required here and throws if it is unset.
+            // The top flange thickness is read from the slab-n section, not from sect. A slab
+            // stands among the top covers.
             return sect.WebDepth + mSectionSteelAndSlabN.TopFlangeThickness + sect.BottomFlangeThickness
                 + this.GetCoversTopTotalThickness(effDesignSectionType, EModularRatioOption.N_Equals_N)
-                + this.GetCoversBottomTotalThickness(effDesignSectionType, EModularRatioOption.N_Equals_N)
-                + this.SlabThickness.Value;
+                + this.GetCoversBottomTotalThickness(effDesignSectionType, EModularRatioOption.N_Equals_N);
         }
 
         public override double GetWebDepth()
@@ -205,38 +201,36 @@ namespace LFD2002
         {
             // Both neutral-axis depths are measured from mid-depth, using Tgc as an offset from
             // the centre. Top subtracts it and bottom adds it, so the two always sum to GetDepth.
-            return 0.5 * GetDepth(effDesignSectionType) - this.GetSection(effDesignSectionType, EModularRatioOption.N_Equals_N).Tgc;
+            return 0.5 * GetDepth(effDesignSectionType) - this.GetSection(effDesignSectionType, modularRatioOpt).Tgc;
         }
 
         public override double GetNADepthFromBottom(EffectiveDesignSectionType effDesignSectionType, EModularRatioOption modularRatioOpt)
         {
-            return 0.5 * GetDepth(effDesignSectionType) + this.GetSection(effDesignSectionType, EModularRatioOption.N_Equals_N).Tgc;
+            return 0.5 * GetDepth(effDesignSectionType) + this.GetSection(effDesignSectionType, modularRatioOpt).Tgc;
         }
 
         public override double GetPNADepthFromTop(EffectiveDesignSectionType effDesignSectionType, EModularRatioOption modularRatioOpt)
         {
             // The plastic neutral axis uses the same mid-depth convention as the elastic one, with
             // Tpc in place of Tgc.
-            return 0.5 * GetDepth(effDesignSectionType) - this.GetSection(effDesignSectionType, EModularRatioOption.N_Equals_N).Tpc;
+            return 0.5 * GetDepth(effDesignSectionType) - this.GetSection(effDesignSectionType, modularRatioOpt).Tpc;
         }
 
         public override double GetPNADepthFromBottom(EffectiveDesignSectionType effDesignSectionType, EModularRatioOption modularRatioOpt)
         {
-            return 0.5 * GetDepth(effDesignSectionType) + this.GetSection(effDesignSectionType, EModularRatioOption.N_Equals_N).Tpc;
+            return 0.5 * GetDepth(effDesignSectionType) + this.GetSection(effDesignSectionType, modularRatioOpt).Tpc;
         }
 
         public override double GetTopFlangeAreaIncludingCoverPlates(EffectiveDesignSectionType effDesignSectionType, EModularRatioOption modularRatioOpt)
         {
-            ISectionIWeldedWithCoverPlates sect = GetSection(effDesignSectionType, EModularRatioOption.N_Equals_N);
+            ISectionIWeldedWithCoverPlates sect = GetSection(effDesignSectionType, modularRatioOpt);
 
-            // The plate part always comes from the n section, while the cover area is passed the
-            // caller's ratio option.
             return sect.TopFlangeWidth * sect.TopFlangeThickness + GetCoversTopArea(effDesignSectionType, modularRatioOpt);
         }
 
         public override double GetBottomFlangeAreaIncludingCoverPlates(EffectiveDesignSectionType effDesignSectionType, EModularRatioOption modularRatioOpt)
         {
-            ISectionIWeldedWithCoverPlates sect = GetSection(effDesignSectionType, EModularRatioOption.N_Equals_N);
+            ISectionIWeldedWithCoverPlates sect = GetSection(effDesignSectionType, modularRatioOpt);
 
             return sect.BottomFlangeWidth * sect.BottomFlangeThickness + GetCoversBottomArea(effDesignSectionType, modularRatioOpt);
         }
@@ -246,7 +240,7 @@ namespace LFD2002
         {
             // This is lateral inertia about the vertical axis, summing t·b³/12 for each plate.
             // Parallel-axis terms are not needed because every plate is centred on that axis.
-            ISectionIWeldedWithCoverPlates sect = GetSection(effDesignSectionType, EModularRatioOption.N_Equals_N);
+            ISectionIWeldedWithCoverPlates sect = GetSection(effDesignSectionType, modularRatioOpt);
 
             double res = sect.TopFlangeThickness * Math.Pow(sect.TopFlangeWidth, 3) / 12;
 
@@ -259,7 +253,7 @@ namespace LFD2002
         // only the flange (including cover plates)
         public override double GetBottomFlangeIy(EffectiveDesignSectionType effDesignSectionType, EModularRatioOption modularRatioOpt)
         {
-            ISectionIWeldedWithCoverPlates sect = GetSection(effDesignSectionType, EModularRatioOption.N_Equals_N);
+            ISectionIWeldedWithCoverPlates sect = GetSection(effDesignSectionType, modularRatioOpt);
 
             double res = sect.BottomFlangeThickness * Math.Pow(sect.BottomFlangeWidth, 3) / 12;
 
@@ -271,14 +265,14 @@ namespace LFD2002
 
         public override double GetMomentOfInertiaIz(EffectiveDesignSectionType effDesignSectionType, EModularRatioOption modularRatioOpt)
         {
-            ISectionIWeldedWithCoverPlates sect = GetSection(effDesignSectionType, EModularRatioOption.N_Equals_N);
+            ISectionIWeldedWithCoverPlates sect = GetSection(effDesignSectionType, modularRatioOpt);
 
             return sect.Irr;
         }
 
         public override double GetMomentOfInertiaIy(EffectiveDesignSectionType effDesignSectionType, EModularRatioOption modularRatioOpt)
         {
-            ISectionIWeldedWithCoverPlates sect = GetSection(effDesignSectionType, EModularRatioOption.N_Equals_N);
+            ISectionIWeldedWithCoverPlates sect = GetSection(effDesignSectionType, modularRatioOpt);
 
             // Itt from the library is used directly unless it is effectively zero, 0.001 or less.
             // In that case it is rebuilt from the plates' own b³t/12 terms.
@@ -302,7 +296,7 @@ namespace LFD2002
 
         public override double GetCoversBottomArea(EffectiveDesignSectionType effDesignSectionType, EModularRatioOption modularRatioOpt)
         {
-            ISectionIWeldedWithCoverPlates sect = GetSection(effDesignSectionType, EModularRatioOption.N_Equals_N);
+            ISectionIWeldedWithCoverPlates sect = GetSection(effDesignSectionType, modularRatioOpt);
 
             double res = 0;
 
@@ -316,7 +310,7 @@ namespace LFD2002
 
         public override double GetCoversTopArea(EffectiveDesignSectionType effDesignSectionType, EModularRatioOption modularRatioOpt)
         {
-            ISectionIWeldedWithCoverPlates sect = GetSection(effDesignSectionType, EModularRatioOption.N_Equals_N);
+            ISectionIWeldedWithCoverPlates sect = GetSection(effDesignSectionType, modularRatioOpt);
 
             double res = 0;
 
@@ -330,7 +324,7 @@ namespace LFD2002
 
         public override double GetCoversBottomTotalThickness(EffectiveDesignSectionType effDesignSectionType, EModularRatioOption modularRatioOpt)
         {
-            ISectionIWeldedWithCoverPlates sect = GetSection(effDesignSectionType, EModularRatioOption.N_Equals_N);
+            ISectionIWeldedWithCoverPlates sect = GetSection(effDesignSectionType, modularRatioOpt);
 
             double res = 0;
 
@@ -342,7 +336,7 @@ namespace LFD2002
 
         public override double GetCoversTopTotalThickness(EffectiveDesignSectionType effDesignSectionType, EModularRatioOption modularRatioOpt)
         {
-            ISectionIWeldedWithCoverPlates sect = GetSection(effDesignSectionType, EModularRatioOption.N_Equals_N);
+            ISectionIWeldedWithCoverPlates sect = GetSection(effDesignSectionType, modularRatioOpt);
 
             double res = 0;
 
@@ -356,22 +350,22 @@ namespace LFD2002
 
         public override double GetRadiusOfGyrationRy(EffectiveDesignSectionType effDesignSectionType, EModularRatioOption modularRatioOpt)
         {
-            return GetSection(effDesignSectionType, EModularRatioOption.N_Equals_N).Rtt;
+            return GetSection(effDesignSectionType, modularRatioOpt).Rtt;
         }
 
         public override double GetPlasticSectionModulusZ(EffectiveDesignSectionType effDesignSectionType, EModularRatioOption modularRatioOpt)
         {
-            return GetSection(effDesignSectionType, EModularRatioOption.N_Equals_N).Zrr;
+            return GetSection(effDesignSectionType, modularRatioOpt).Zrr;
         }
 
         public override double GetElasticSectionModulusSTop(EffectiveDesignSectionType effDesignSectionType, EModularRatioOption modularRatioOpt)
         {
-            return GetSection(effDesignSectionType, EModularRatioOption.N_Equals_N).SrrPos;
+            return GetSection(effDesignSectionType, modularRatioOpt).SrrPos;
         }
 
         public override double GetElasticSectionModulusSBottom(EffectiveDesignSectionType effDesignSectionType, EModularRatioOption modularRatioOpt)
         {
-            return GetSection(effDesignSectionType, EModularRatioOption.N_Equals_N).SttPos;
+            return GetSection(effDesignSectionType, modularRatioOpt).SrrNeg;
         }
 
         public override double GetCriticalTopFlangeSlenderness()
@@ -447,7 +441,7 @@ namespace LFD2002
 
         public override double GetTorsionalConstantJ(EffectiveDesignSectionType effDesignSectionType, EModularRatioOption modularRatioOpt)
         {
-            ISectionIWeldedWithCoverPlates sect = GetSection(effDesignSectionType, EModularRatioOption.N_Equals_N);
+            ISectionIWeldedWithCoverPlates sect = GetSection(effDesignSectionType, modularRatioOpt);
 
             double res = sect.TopFlangeWidth * Math.Pow(sect.TopFlangeThickness, 3);
             res += sect.BottomFlangeWidth * Math.Pow(sect.BottomFlangeThickness, 3);
