@@ -26,7 +26,7 @@ namespace Bentley.SXPlatform.DesktopControls.ControlArray
             double size = 0;
             foreach (var column in this.m_worksheetStructure.Columns)
             {
-                if (column.DataType != ColumnDataType.Text)
+                if (column.DataType != ColumnDataType.String)
                 {
                     size = size + column.Width;
                 }
@@ -78,6 +78,8 @@ namespace Bentley.SXPlatform.DesktopControls.ControlArray
                 this.m_worksheetStructure.HeadingGroups, 
                 collection);            
             WorksheetFactory factory = new WorksheetFactory();
+            this.worksheet.AllowAddingRows = this.AllowAddingRows;
+            this.worksheet.AllowDeletingRows = this.AllowDeletingRows;
             factory.Build(this.worksheet, structure);
             this.worksheet.AddingNewItem += this.WorksheetData_AddingNewItem;
         }        

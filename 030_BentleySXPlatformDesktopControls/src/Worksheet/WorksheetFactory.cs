@@ -123,7 +123,7 @@ namespace Bentley.SXPlatform.DesktopControls.Worksheet
 
                 // Auto resolves in two steps, data type to justification and then justification to
                 // alignment; any other value is mapped directly.
-                if (columnData.CellJustification == Constructs.ColumnCellJustification.Auto)
+                if (columnData.CellJustification == Constructs.ColumnCellJustification.Default)
                 {
                     textAligment = GetTextAligmentFrom(GetCellJustificationFrom(columnData.DataType));
                 }

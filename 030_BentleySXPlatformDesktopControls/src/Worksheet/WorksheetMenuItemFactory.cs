@@ -45,6 +45,7 @@ namespace Bentley.SXPlatform.DesktopControls.Worksheet
             // button without content.
             button.Content = m_icons[content] as Canvas;
             button.Command = command;
+            button.CommandTarget = commandTarget;
             var binding = new Binding("Text");
             binding.Source = commandParameter;
             button.SetBinding(Button.CommandParameterProperty, binding);

@@ -541,7 +541,7 @@ namespace Bentley.SXPlatform.DesktopControls.Worksheet.Columns
             get
             {
                 var dataType = DataType;
-                return dataType == DataColumnValueType.Integer || dataType == DataColumnValueType.Double || dataType == DataColumnValueType.Quantity;
+                return dataType == DataColumnValueType.Int || dataType == DataColumnValueType.Double || dataType == DataColumnValueType.Quantity;
             }
         }
         /// <summary>
