@@ -1,16 +1,6 @@
 using System.Reflection;
 namespace Bentley.SXPlatform.DesktopControls.PropertyEditor
 {
-    enum DataTamplateType
-    {
-        TextBox,
-        CheckBox,
-        Combo,
-        Quantity,
-        Worksheet,
-        Article
-    }//DataTamplateType
-
     /// <summary>
     /// Holds a sample Quantity whose units the converter and text box use to format and parse
     /// input.

@@ -26,4 +26,11 @@ namespace Bentley.SXPlatform.DesktopControls.PropertyEditor
         private readonly int mID;
 
     }//class 
+
+    /// <summary>
+    /// Raised when the keys move on past the last field (or back past the first).
+    /// </summary>
+    public class MoveAfterLastFieldEventArgs : System.EventArgs
+    {
+    }
 }
