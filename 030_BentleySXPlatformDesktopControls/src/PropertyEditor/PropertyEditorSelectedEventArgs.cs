@@ -30,7 +30,7 @@ namespace Bentley.SXPlatform.DesktopControls.PropertyEditor
     /// <summary>
     /// Raised when the keys move on past the last field (or back past the first).
     /// </summary>
-    public class MoveAfterLastFieldEventArgs : System.EventArgs
+    public class MoveAfterLastFieldEventArgs : RoutedEventArgs
     {
     }
 }

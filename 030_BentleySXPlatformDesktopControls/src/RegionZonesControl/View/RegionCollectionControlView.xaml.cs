@@ -164,6 +164,8 @@ namespace Bentley.SXPlatform.DesktopControls.RegionZonesControl.View
             foreach (RegionControlView regionView in RegionCollectionView.ChildrenOfType<RegionControlView>())
             {
                 regionView.SelectedChanged += regionView_SelectedChanged;
+                regionView.MoveDownZone += RegionControlView_MoveDownZone;
+                regionView.MoveUpZone += RegionControlView_MoveUpZone;
                 mRegionViewList.Add(regionView);
             }
         }

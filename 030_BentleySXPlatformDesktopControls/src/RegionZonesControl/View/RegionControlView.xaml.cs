@@ -157,6 +157,8 @@ namespace Bentley.SXPlatform.DesktopControls.RegionZonesControl.View
             foreach (var zoneView in ZoneCollection.ChildrenOfType<ZoneControlView>())
             {
                 zoneView.SelectedChanged += new EventHandler<PropertyEditorSelectedEventArgs>(zoneView_SelectedChanged);
+                zoneView.MoveDownAfterLastField += ZoneControlView_MoveDownAfterLastField;
+                zoneView.MoveUpAfterFirstField += ZoneControlView_MoveUpAfterFirstField;
                 mZoneViewList.Add(zoneView);
             }
         }
