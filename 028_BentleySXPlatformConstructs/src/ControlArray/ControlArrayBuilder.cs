@@ -90,7 +90,11 @@ namespace Bentley.SXPlatform.Constructs.ControlArray
             }
           case EditorType.RadioButtonList:
             {
-            strucuture.AddRadioButton(item as RadioGroupItem);
+            // A toggle list in radio mode reports this editor type too.
+            if (item is ToggleItemList)
+              strucuture.AddToggleItemList(item as ToggleItemList);
+            else
+              strucuture.AddRadioButton(item as RadioGroupItem);
             break;
             }
           case EditorType.CheckBoxList:

@@ -87,7 +87,11 @@ namespace Bentley.SXPlatform.DesktopControls.ControlArray
                         enumerableControls.Add(BuildToggleItemList(baseItem as ToggleItemList));
                         break;
                     case EditorType.RadioButtonList:
-                        enumerableControls.Add(BuildRadioButton(baseItem as RadioGroupItem));
+                        // A toggle list in radio mode reports this editor type too.
+                        if (baseItem is ToggleItemList)
+                            enumerableControls.Add(BuildToggleItemList(baseItem as ToggleItemList));
+                        else
+                            enumerableControls.Add(BuildRadioButton(baseItem as RadioGroupItem));
                         break;
                     case EditorType.SplitButton:
                         // Only split buttons receive the orientation of the whole structure,

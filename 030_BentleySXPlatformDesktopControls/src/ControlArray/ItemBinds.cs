@@ -82,21 +82,21 @@ namespace Bentley.SXPlatform.DesktopControls.ControlArray
     /// <summary>A list whose entries are selected one by one (each ItemList entry holds its own selection).</summary>
     internal class MultipleSelectionListItemBind : BaseItemBind
     {
-        private readonly IPropertyLinker<ItemList[]> m_items;
+        private readonly IPropertyLinker<Constructs.ControlArray.ItemList[]> m_items;
 
-        public MultipleSelectionListItemBind(IPropertyLinker<ItemList[]> items, IPropertyLinker<bool> isEnabled,
+        public MultipleSelectionListItemBind(IPropertyLinker<Constructs.ControlArray.ItemList[]> items, IPropertyLinker<bool> isEnabled,
             IPropertyLinker<bool> isVisible, IPropertyLinker<bool> isUndefined) : base(isEnabled, isVisible, isUndefined)
         {
             m_items = items;
         }
 
-        public ItemList[] Items
+        public Constructs.ControlArray.ItemList[] Items
         {
             get { return m_items.Value; }
         }
 
         /// <summary>Selects or clears an entry and writes the entries back through the linker.</summary>
-        public void Select(ItemList item, bool isSelected)
+        public void Select(Constructs.ControlArray.ItemList item, bool isSelected)
         {
             var eventArgs = new PreviewValueChangeEventArgs();
             POnPreviewValueChanged(eventArgs);
