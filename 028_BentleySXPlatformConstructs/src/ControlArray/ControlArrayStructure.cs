@@ -32,6 +32,13 @@ namespace Bentley.SXPlatform.Constructs.ControlArray
         }
 
         /// <summary>
+        /// A horizontal toolbox (the property tree's editors are built so).
+        /// </summary>
+        public ControlArrayStructure() : this(OrientationType.Horizontal)
+        {
+        }
+
+        /// <summary>
         /// Toolbox item height (is it a large button or a small one?)
         /// </summary>
         public double ItemHeight { get; set; }

@@ -4,6 +4,8 @@ using System.Windows.Media;
 
 namespace Bentley.SXPlatform.DesktopControls.PropertyTree
 {
+    using Drawing = System.Windows.Media.Drawing;
+
     /// <summary>
     /// Paints the tree onto one WPF DrawingContext: the header row through DrawTitle and the
     /// visible rows through DrawContent. Every PushTransform here is paired with a Pop in a finally

@@ -3,6 +3,8 @@ using System.Windows.Media;
 
 namespace Bentley.SXPlatform.DesktopControls.PropertyTree
 {
+    using Drawing = System.Windows.Media.Drawing;
+
     /// <summary>
     /// Holds the three drawings used for tree node glyphs, one for each NodeImageType.
     /// </summary>
