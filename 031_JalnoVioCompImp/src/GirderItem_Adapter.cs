@@ -19,8 +19,7 @@ namespace JalnoVio.Comp_Imp
         private IDAL m_pDAL;
         private Length.Type m_LengthUnits;
         /// <summary>
-        /// Setters multiply by this factor, but getters return the stored millimetre value
-        /// unconverted, so reading back a written value only matches when the unit is millimetres.
+        /// Millimetres per caller length unit: setters multiply by it and getters divide by it.
         /// </summary>
         private double m_LengthFac;
 
@@ -32,7 +31,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.Selected = false;
             m_obj.SelectedSpecified = false;
             m_obj.ObjectID = null;
-            m_obj.Health = OM_HealthType.UNCHECKED;
+            m_obj.Health = OM_HealthType.Uninitialized;
             m_obj.ChangeLog = null;
             m_obj.Any = null;
             m_obj.OBMSyncID = null;
@@ -40,11 +39,11 @@ namespace JalnoVio.Comp_Imp
             m_obj.GirderRefID = null;
             m_obj.BegSpacingToNext = 0.0;
             m_obj.BegSpacingToNextSpecified = false;
-            m_obj.BegSpacingToNextCoordSystem = OM_MeasureType.UNDEFINED;
+            m_obj.BegSpacingToNextCoordSystem = OM_MeasureType.SKEWED;
             m_obj.BegSpacingToNextCoordSystemSpecified = false;
             m_obj.EndSpacingToNext = 0.0;
             m_obj.EndSpacingToNextSpecified = false;
-            m_obj.EndSpacingToNextCoordSystem = OM_MeasureType.UNDEFINED;
+            m_obj.EndSpacingToNextCoordSystem = OM_MeasureType.SKEWED;
             m_obj.EndSpacingToNextCoordSystemSpecified = false;
             m_obj.BegOffset = 0.0;
             m_obj.BegOffsetSpecified = false;
@@ -55,7 +54,7 @@ namespace JalnoVio.Comp_Imp
 
             m_pDAL = pDAL;
             m_LengthUnits = LengthUnits;
-            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.MILLIMETER);
+            m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Millimeter);
         }
 
         public virtual String Name()
@@ -115,7 +114,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual Double BegSpacingToNext()
         {
-            return m_obj.BegSpacingToNext;
+            return m_obj.BegSpacingToNext / m_LengthFac;
         }
 
         public virtual void BegSpacingToNext(Double a)
@@ -129,18 +128,18 @@ namespace JalnoVio.Comp_Imp
 
         public virtual MeasureTypes BegSpacingToNextCoordSystem()
         {
-            return m_obj.BegSpacingToNextCoordSystem;
+            return (MeasureTypes)m_obj.BegSpacingToNextCoordSystem;
         }
 
         public virtual void BegSpacingToNextCoordSystem(MeasureTypes system)
         {
-            m_obj.BegSpacingToNextCoordSystem = system;
+            m_obj.BegSpacingToNextCoordSystem = (OM_MeasureType)system;
             m_obj.BegSpacingToNextCoordSystemSpecified = true;
         }
 
         public virtual Double EndSpacingToNext()
         {
-            return m_obj.EndSpacingToNext;
+            return m_obj.EndSpacingToNext / m_LengthFac;
         }
 
         public virtual void EndSpacingToNext(Double a)
@@ -151,18 +150,18 @@ namespace JalnoVio.Comp_Imp
 
         public virtual MeasureTypes EndSpacingToNextCoordSystem()
         {
-            return m_obj.EndSpacingToNextCoordSystem;
+            return (MeasureTypes)m_obj.EndSpacingToNextCoordSystem;
         }
 
         public virtual void EndSpacingToNextCoordSystem(MeasureTypes system)
         {
-            m_obj.EndSpacingToNextCoordSystem = system;
+            m_obj.EndSpacingToNextCoordSystem = (OM_MeasureType)system;
             m_obj.EndSpacingToNextCoordSystemSpecified = true;
         }
 
         public virtual Double BegOffset()
         {
-            return m_obj.BegOffset;
+            return m_obj.BegOffset / m_LengthFac;
         }
 
         public virtual void BegOffset(Double a)
@@ -173,7 +172,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual Double EndOffset()
         {
-            return m_obj.EndOffset;
+            return m_obj.EndOffset / m_LengthFac;
         }
 
         public virtual void EndOffset(Double a)
