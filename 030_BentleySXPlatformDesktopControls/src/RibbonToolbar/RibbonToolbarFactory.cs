@@ -644,15 +644,15 @@ namespace Bentley.SXPlatform.DesktopControls.RibbonToolbar
                     return CreateButton(item as RibbonButtonItem);
                 case RibbonItemType.ComboBox:
                     return CreateComboBox(item as RibbonComboBoxItem);
-                case RibbonItemType.Menu:
+                case RibbonItemType.DropDownButton:
                     return CreateDropDown(item as RibbonDropDownItem);
-                case RibbonItemType.TextBox:
+                case RibbonItemType.EditBox:
                     return CreateTextBoxWithPopUp(item as IEditBoxItem);
                 case RibbonItemType.SplitToggle:
                     return CreateSplit(item as RibbonSplitToggleItem);
                 case RibbonItemType.SplitButton:
                     return CreateSplit(item as RibbonSplitButtonItem);
-                case RibbonItemType.Toggle:
+                case RibbonItemType.ToggleButton:
                     var roggle = item as RibbonToggleItem;
                     // A toggle with IsCheckbox becomes a plain check box inside ribbon panels. The
                     // quick access toolbar always builds the toggle-button form.
@@ -924,10 +924,10 @@ namespace Bentley.SXPlatform.DesktopControls.RibbonToolbar
                     case RibbonItemType.ComboBox:
                         ribbonaccessQuickToolbarItemsCollection.Add(CreateComboBox(item as RibbonComboBoxItem));
                         break;
-                    case RibbonItemType.Menu:
+                    case RibbonItemType.DropDownButton:
                         ribbonaccessQuickToolbarItemsCollection.Add(CreateDropDown(item as RibbonDropDownItem));
                         break;
-                    case RibbonItemType.TextBox:
+                    case RibbonItemType.EditBox:
                         ribbonaccessQuickToolbarItemsCollection.Add(CreateEditBox(item as IEditBoxItem));
                         break;
                     case RibbonItemType.SplitToggle:
@@ -936,7 +936,7 @@ namespace Bentley.SXPlatform.DesktopControls.RibbonToolbar
                     case RibbonItemType.SplitButton:
                         ribbonaccessQuickToolbarItemsCollection.Add(CreateSplit(item as RibbonSplitButtonItem));
                         break;
-                    case RibbonItemType.Toggle:
+                    case RibbonItemType.ToggleButton:
                         ribbonaccessQuickToolbarItemsCollection.Add(CreateToggle(item as RibbonToggleItem));
                         break;
                     default:
