@@ -271,8 +271,8 @@ namespace Bentley.SXPlatform.DesktopControls.Backstage
         }
 
         /// <summary>
-        /// Only the access list is built here; the link, recent model, feed and logo builders are
-        /// not called from Run.
+        /// Builds the logo, the welcome screen's links, recent models and feeds, and the access
+        /// list.
         /// </summary>
         public void Run(
             BackstageControl control,
@@ -284,6 +284,10 @@ namespace Bentley.SXPlatform.DesktopControls.Backstage
             control.BackAction = structure.BackAction.Command;
             control.ThumbnailImage = structure.Thumbnail;
 
+            CreateLogoArea(control, structure);
+            control.LinkItemList = CreateLinkList(structure);
+            control.RecentModelItemList = CreateRecentModelsList(structure);
+            control.FeedItemList = CreateFeedList(structure);
             control.AccessItemList = CreateAccessItemList(structure);
 
             // Always switched on, whatever the structure says.
