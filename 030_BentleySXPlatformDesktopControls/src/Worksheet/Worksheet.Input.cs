@@ -273,14 +273,19 @@ namespace Bentley.SXPlatform.DesktopControls.Worksheet
 
         #region Keys
 
+        /// <summary>While a cell is edited its keys are seen before its editor takes them.</summary>
+        protected override void OnPreviewKeyDown(KeyEventArgs e)
+        {
+            base.OnPreviewKeyDown(e);
+            if (m_thumbState != ThumbState.None)
+                OnEditingKeyDown(e);
+        }
+
         protected override void OnKeyDown(KeyEventArgs e)
         {
             base.OnKeyDown(e);
-            if (m_thumbState != ThumbState.None)
-            {
-                OnEditingKeyDown(e);
+            if (m_thumbState != ThumbState.None || e.Handled)
                 return;
-            }
 
             bool shift = InputKeyHelper.IsShiftKeyDown();
             int rows = System.Math.Max(1, CreateDisplayedRows().UnbrokenRowCount);
