@@ -3,7 +3,6 @@ namespace LBSExReports {
     using System.Drawing;
     using System.Windows.Forms;
     using DevExpress.XtraReports.UI;
-    using DevExpress.XtraPrinting.BarCode;
     using DevExpress.XtraCharts;
     
     public partial class CodeCheckerTestReports : DevExpress.XtraReports.UI.XtraReport {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Resources;
 using DevExpress.XtraReports.UI;
-using LBSNameSpace;
 
 namespace LBSExReports
 {

@@ -3,8 +3,6 @@ using System.Data.SqlClient;
 using System.Drawing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraPrintingLinks;
-using DevExpress.XtraPrinting.BarCode;
 
 namespace LBSExReports
 {

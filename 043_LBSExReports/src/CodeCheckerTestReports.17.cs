@@ -2,7 +2,6 @@ namespace LBSExReports {
     #region Using
     
     using DevExpress.XtraReports.UI;
-    using LBSReportsCommon;
         using System.Drawing;
     
     #endregion

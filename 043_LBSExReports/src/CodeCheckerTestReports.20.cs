@@ -5,16 +5,10 @@ using System.Resources;
 using System.Windows.Forms;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.Control;
-using DevExpress.XtraPrinting.Drawing;
 using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.UI.PivotGrid;
-using Bentley.LBSCommon.Logging;
-using LBSExLibrary.RESTfulWebService;
-using LBSDataTools;
 
 namespace LBSExReports
 {

@@ -5,16 +5,11 @@ namespace LBSExReports
     using System.ComponentModel;
     using System.Drawing.Printing;
     using DevExpress.Data;
-    using DevExpress.Data.Filtering;
-    using DevExpress.Data.Linq;
-    using DevExpress.Data.Linq.Helpers;
     using DevExpress.XtraCharts;
     using DevExpress.XtraPrinting;
     using DevExpress.XtraReports.UI;
-    using DevExpress.XtraBars;
     using DevExpress.XtraEditors;
     using System.Windows.Forms;
-    using DevExpress.XtraPrintingLinks;
 
     /// <summary>
     /// Summary description for CodeCheckerTestReports.

@@ -9,7 +9,6 @@ namespace LBSExReports {
 #region MyUsing
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using LBSExReports.Classes;
 using System.Data.SQLite;
 using DevExpress.XtraCharts;
 using System.Drawing.Text;

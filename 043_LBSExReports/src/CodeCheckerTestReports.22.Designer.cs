@@ -1,10 +1,8 @@
 using System.CodeDom.Compiler;
 using System.Drawing.Printing;
 using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.DataAccess.ObjectBinding;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.UI.PivotGrid;
 
 namespace LBSExReports
 {

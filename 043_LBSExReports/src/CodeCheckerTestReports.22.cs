@@ -4,7 +4,6 @@ using System.IO;
 using DevExpress.XtraReports.UI;
 using System.Data;
 using System.Reflection;
-using DevExpress.XtraReports.UserDesigner;
 
 namespace LBSExReports
 {
@@ -13,7 +12,6 @@ namespace LBSExReports
     /// </summary>
     public partial class CodeCheckerTestReports : DevExpress.XtraReports.UI.XtraReport
     {
-        DataSet GlobalDataSet;
         private DetailReportBand ConstructibilityReport;
         private DetailReportBand DetailReport5;
         private XRTable xrTable219;

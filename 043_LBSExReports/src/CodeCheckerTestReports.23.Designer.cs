@@ -2,8 +2,6 @@ namespace LBSExReports
 {
     public partial class CodeCheckerTestReports : DevExpress.XtraReports.UI.XtraReport
     {
-        private bool showShearResistanceReport = false;
-        private System.Data.DataSet GlobalDataSet;
         private DevExpress.XtraReports.UI.DetailReportBand ShearResistanceReport;
         private DevExpress.XtraReports.UI.XRTableCell xrCC_SR_CombType;
         private DevExpress.XtraReports.UI.XRTableCell xrCC_SR_CombStage;
@@ -54,9 +52,6 @@ namespace LBSExReports
         private DevExpress.XtraReports.UI.XRTableCell xrCC_SR_6109327_3P1;
         private DevExpress.XtraReports.UI.XRTableCell xrCC_SR_61093_3PR;
         private DevExpress.XtraReports.UI.XRTableCell xrCC_SR_61093_3PF;
-        private DevExpress.XtraReports.UI.XRLabel xrCCPOI_Stiff;
-        private DevExpress.XtraReports.UI.XRLabel xrCCPOI_IntPanel;
-        private DevExpress.XtraReports.UI.XRLabel xrCCPOI_LongStiff;
         private DevExpress.XtraReports.UI.XRTableCell xrCC_SR_Eq_C;
         private DevExpress.XtraReports.UI.DetailReportBand DetailReport35;
         private DevExpress.XtraReports.UI.XRTableCell xrCC_SR_610911PR;

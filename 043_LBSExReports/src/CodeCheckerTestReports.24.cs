@@ -7,17 +7,12 @@ using System.Windows.Forms;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.Parameters;
 using ParameterCollection = DevExpress.XtraReports.Parameters.ParameterCollection;
-using DevExpress.XtraPrinting.HtmlExport.Native;
 using System.Drawing.Printing;
 
 namespace LBSExReports
 {
   public partial class CodeCheckerTestReports : DevExpress.XtraReports.UI.XtraReport
   {
-    private bool showSummaryShearReport;
-    private bool showSummaryOverallReport;
-    private bool showDetailedIntermResultsReport;
-    DataSet GlobalDataSet;
     
     private DetailReportBand DetailedIntermediateValuesReport2;
     private XRTableCell xrCC_DIV_CombName1;

@@ -4,8 +4,6 @@ namespace LBSExReports
 
     public partial class CodeCheckerTestReports : DevExpress.XtraReports.UI.XtraReport
     {
-        private DevExpress.XtraReports.UI.XRLabel xrCCPOI_IntPanel;
-        private DevExpress.XtraReports.UI.XRLabel xrCCPOI_LongStiff;
         private DevExpress.XtraReports.UI.XRLabel xrCCPOI_PanelState;
         private static double NA = -1010.101;
         private static double NA2 = -1010.1;

@@ -10,8 +10,6 @@ namespace LBSExReports
         /// These flags are read at print time in each band's BeforePrint, so they have to be set
         /// before the report is generated.
         /// </summary>
-        bool showFactoredForcesReport;
-        bool showFactoredStressesReport;
 
         /// <summary>
         /// This DataSet must hold GirderTable and POITable with the GirderPOI and

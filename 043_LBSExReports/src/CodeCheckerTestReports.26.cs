@@ -6,7 +6,6 @@ namespace LBSExReports {
     using System.Reflection;
     using System.IO;
     using System.Windows.Forms;
-    using DevExpress.XtraBars;
     using DevExpress.XtraCharts;
     using DevExpress.XtraEditors;
     using DevExpress.XtraPrinting;
@@ -16,8 +15,6 @@ namespace LBSExReports {
 
     public partial class CodeCheckerTestReports : DevExpress.XtraReports.UI.XtraReport {
 
-        bool showReport2 = false;
-        System.Data.DataSet GlobalDataSet;
 
         DetailReportBand SectionPropertiesReport;
         DetailReportBand ServiceLimitStateReport;

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
 using System.Reflection;
-using DevExpress.XtraBars;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;

@@ -1,7 +1,6 @@
 using DevExpress.XtraReports.UI;
 using System.Drawing;
 using System.Security.Cryptography;
-using BentleyLog.Logging;
 using System.Collections.Generic;
 
 

@@ -4,7 +4,6 @@ using System.Data.SQLite;
 using System.Drawing;
 
 using DevExpress.XtraReports.UI;
-using Entity = LBSExEntityModel.DataEntities.Entity;
 
 namespace LBSExReports {
     /// <summary> DevExpress Class. </summary>

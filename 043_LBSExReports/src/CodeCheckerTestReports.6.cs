@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraCharts;
-using LBSReportMethods;
 using Bentley.Logging;
 
 namespace LBSExReports

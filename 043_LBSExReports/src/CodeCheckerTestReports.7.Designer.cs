@@ -3,7 +3,6 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraCharts;
 using System.Collections.Generic;
-using LBSEx.Reports;
 namespace LBSExReports
 {
 	public partial class CodeCheckerTestReports : DevExpress.XtraReports.UI.XtraReport

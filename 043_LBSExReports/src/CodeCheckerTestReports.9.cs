@@ -6,7 +6,6 @@ using System.Data.SQLite;
 using System.Drawing.Printing;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrintingLinks;
 
 namespace LBSExReports
 {

@@ -57,11 +57,6 @@ namespace LBSExReports
         private DevExpress.XtraReports.UI.XRLabel xrCCPOI_Composite;
         private DevExpress.XtraReports.UI.XRTableCell xrTableCellArea;
         private DevExpress.XtraReports.UI.XRLabel xrCCPOI_TopNegStress;
-        private DevExpress.XtraReports.UI.XRTableCell xrHeaderDate;
-        private DevExpress.XtraReports.UI.XRTableCell xrHeaderFileName;
-        private DevExpress.XtraReports.UI.XRTableCell xrHeaderTime;
-        private DevExpress.XtraReports.UI.XRTableCell xrHeaderApplication;
-        private DevExpress.XtraReports.UI.XRTableCell xrHeaderVersion;
         private DevExpress.XtraReports.UI.XRLabel xrCCPOI_MaxNegMom;
         private DevExpress.XtraReports.UI.XRLabel xrCCPOI_MaxPosMom;
         private DevExpress.XtraReports.UI.XRLabel xrCCPOI_MidBP;
@@ -73,7 +68,6 @@ namespace LBSExReports
         private DevExpress.XtraReports.UI.XRTableCell xrTableCell97;
         private DevExpress.XtraReports.UI.XRTableCell xrTableCell103;
         private DevExpress.XtraReports.UI.XRTableCell xrTableCell104;
-        private DevExpress.XtraReports.UI.XRLabel xrCCPOI_PanelState;
         
         public string DataBasePath
         {
@@ -106,7 +100,6 @@ namespace LBSExReports
             set;
         }
 
-        DataSet GlobalDataSet;
 
         private XRPictureBox CreatePictureBoxFromResource(Metafile wmf, SizeF size)
         {

@@ -1,7 +1,6 @@
 using System.Drawing;
 using DevExpress.XtraCharts;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.BarCode;
 using DevExpress.XtraReports.UI;
 using Bentley.Logging;
 using System.Windows.Forms;

@@ -1,12 +1,9 @@
 namespace LBSExReports {
     using System.Drawing;
     using System.Drawing.Printing;
-    using Bentley.LogDefinition;
     using DevExpress.XtraCharts;
     using DevExpress.XtraReports.UI;
     using Bentley.Logging;
-    using LBSExReports.Data;
-    using LBSExReports.Properties;
     
     public partial class CodeCheckerTubReports : DevExpress.XtraReports.UI.XtraReport {
 		/// <summary>

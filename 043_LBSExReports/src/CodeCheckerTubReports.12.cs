@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.Drawing.Printing;
-using DevExpress.XtraPrinting.Drawing;
 
 using DevExpress.XtraReports.UI;
 

@@ -2,10 +2,7 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.BarCode;
-using DevExpress.XtraPrinting.Export.Pdf;
 using DevExpress.XtraReports.UI;
-using LBSDB;
 
 namespace LBSExReports
 {

@@ -1,6 +1,5 @@
 using System.Drawing;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraPrinting.BarCode;
 using DevExpress.XtraPrinting;
 using System.Drawing.Printing;
 

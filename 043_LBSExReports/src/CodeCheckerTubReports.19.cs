@@ -2,11 +2,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using LbsAssystDatabaseTools;
 using System.Drawing.Printing;
 using DevExpress.XtraCharts;
-using MvsSQLite.Datasets;
-using LBSExReports.DataSubsetDataSetTableAdapters;
 using Bentley.Logging;
 
 namespace LBSExReports

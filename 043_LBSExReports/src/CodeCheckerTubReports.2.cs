@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using DevExpress.XtraReports.UI;
 using System.Data.SQLite;
-using DevExpress.XtraPrinting.Drawing;
 using Bentley.Logging;
 
 
@@ -15,8 +14,6 @@ using System.Drawing.Imaging;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using System.Web;
-using LBSExReports.Controllers;
-using LBSExReports.Models;
 
 namespace LBSExReports
 {

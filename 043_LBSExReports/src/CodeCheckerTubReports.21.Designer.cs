@@ -3,7 +3,6 @@ namespace LBSExReports
     #region Using Directives
 
     using DevExpress.XtraPrinting;
-    using DevExpress.XtraPrinting.BarCode;
 
     #endregion Using Directives
 

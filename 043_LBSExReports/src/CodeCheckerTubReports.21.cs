@@ -4,7 +4,6 @@ using System.Drawing.Printing;
 
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.UserDesigner;
 
 namespace LBSExReports
 {

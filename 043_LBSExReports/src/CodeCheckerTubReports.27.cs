@@ -3,16 +3,12 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using DevExpress.XtraCharts;
 using DevExpress.XtraReports.UI;
-using BridgeAnalysisDatabase.LBSE;
 using DevExpress.XtraPrinting;
 using System.Data.SqlTypes;
-using DevExpress.DocumentServices.IServices;
 using Elements = System.Collections.Generic.List<string>;
 using DataValues = System.Collections.Generic.List<System.Collections.Generic.List<string>>;
-using DevExpress.DocumentServices.ServiceModel.DataContracts;
 using DevExpress.XtraReports;
 using System.Resources;
-using BridgeAnalysisDatabase;
 
 namespace LBSExReports
 {

@@ -3,9 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraPrinting;
 
-using LBSExportData.UnitConversions;
-using LBSExportData.CodeChecks;
-using LBSExportData.NotificationMessage;
 
 namespace LBSExReports
 {

@@ -4,7 +4,6 @@ using System.Drawing.Imaging;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using System.Data.SQLite;
-using DevExpress.XtraReports.UserDesigner;
 using System.Windows.Forms;
 using System.Resources;
 using DevExpress.XtraCharts;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.UI.PivotGrid;
 
 namespace LBSExReports
 {

@@ -5,12 +5,11 @@ using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.Parameters;
 using System.Data.SQLite;
-using FilterReportExtension;
+using LBSExReports.FilterReportExtension;
 
 using System.IO;
 using DevExpress.XtraReports.Extensions;
 using DevExpress.XtraPrinting;
-using BentleyLogging;
 
 namespace LBSExReports
 {
@@ -37,7 +36,6 @@ namespace LBSExReports
         /// <summary>
         /// Rebuilt on every report print and shared by the girder band and the POI band.
         /// </summary>
-        private DataSet GlobalDataSet;
 
         private System.ComponentModel.IContainer components = null;
         private DevExpress.XtraReports.UI.XRLabel xrCCGroup;
@@ -64,11 +62,6 @@ namespace LBSExReports
         private XRTableCell xrTableCell181;
         private XRLabel xrCCPOI_UseA6;
         private XRTableCell xrTableCell144;
-        private XRTableCell xrTableCell128;
-        private XRTableCell xrTableCell142;
-        private XRTableCell xrTableCell152;
-        private XRTableCell xrTableCell154;
-        private XRTableCell xrTableCell155;
         private XRTableCell xrTableCell6;
         private XRLabel xrCCPOI_DiaPSupp;
         private XRLabel xrCCPOI_Skew;
@@ -78,11 +71,6 @@ namespace LBSExReports
         private XRLabel xrCCPOI_PanelState;
         private XRTableCell xrTableCellArea;
         private XRLabel xrCCPOI_TopNegStress;
-        private XRTableCell xrHeaderDate;
-        private XRTableCell xrHeaderFileName;
-        private XRTableCell xrHeaderTime;
-        private XRTableCell xrHeaderApplication;
-        private XRTableCell xrHeaderVersion;
         private XRLabel xrCCPOI_MaxNegMom;
         private XRLabel xrCCPOI_MaxPosMom;
         private XRLabel xrCCPOI_MidBP;
@@ -94,8 +82,6 @@ namespace LBSExReports
         private XRTableCell xrTableCell97;
         private XRTableCell xrTableCell103;
         private XRTableCell xrTableCell104;
-        private static double NA;
-        private static double NA2;
 
         public string DataBasePath { get; set; }
         public string ProjectPath { get; set; }
@@ -401,7 +387,7 @@ namespace LBSExReports
             ReportDesignExtension.AssociateReportWithExtension(this, "AggregateSelectionExtension");
             Parameter paramCCReport = new Parameter();
             paramCCReport.Name = "paramCCReportSelection";
-            paramCCReport.Type = typeof(FilterReportExtension.CCReportObject);
+            paramCCReport.Type = typeof(CCReportObject);
             paramCCReport.Description = "Reports:";
             paramCCReport.Value = null;
             Parameters.Add(paramCCReport);

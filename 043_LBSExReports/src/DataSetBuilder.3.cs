@@ -10,12 +10,6 @@ namespace LBSExReports
 {
    public partial class DataSetBuilder
    {
-      // filter variables
-      private string m_groupFilterText;
-      private string m_memberFilterText;
-      private string m_combinationsFilterText = null;
-
-      private string m_dataBasePath;
 
       private void PopulateOverallSummaryTable(DataTable table, long[] poiTypeFilters, long[] poiFilters)
       {

@@ -1,4 +1,3 @@
-using DevExpress.XtraReports.Design;
 using DevExpress.XtraReports.UI;
 using System;
 using System.Data;

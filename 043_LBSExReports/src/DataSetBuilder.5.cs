@@ -10,14 +10,6 @@ namespace LBSExReports
     /// </summary>
     public partial class DataSetBuilder
     {
-        #region private members
-
-        private string m_dataBasePath;
-
-        private string m_combinationsFilterText;
-
-        #endregion
-
         #region Private members
 
         /// <summary>

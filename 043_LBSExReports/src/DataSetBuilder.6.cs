@@ -10,12 +10,8 @@ namespace LBSExReports
     /// Fills the constructibility report tables from the project database. Each row read from the
     /// database adds exactly one row to every table passed in, so all sections stay aligned by ID.
     /// </summary>
-    public class DataSetBuilder
+    public partial class DataSetBuilder
     {
-        // Private data
-
-        private string m_dataBasePath;
-        private string m_combinationsFilterText;
 
         /// <summary>
         /// Rows from the Constructibility table are added first and rows from

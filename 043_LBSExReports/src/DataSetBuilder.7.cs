@@ -3,15 +3,11 @@ using System.Linq;
 using System.Data.SQLite;
 using System.Data;
 using Bentley.Logging;
-using Bentley.Logging.CrashReporting;
 
 namespace LBSExReports
 {
     public partial class DataSetBuilder
     {
-        private string m_dataBasePath;
-        private string m_combinationsFilterText;
-        private bool m_ambiguousCases;
 
         private void PopulateCSProprtionLimitsTables(DataTable tableB, DataTable tableParent)
         {

@@ -7,7 +7,6 @@ using System.Data.SQLite;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraPrinting;

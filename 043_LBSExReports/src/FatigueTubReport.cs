@@ -1,8 +1,7 @@
-using AASHTOCodeReportExtension;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.Extensions;
 using DevExpress.XtraReports.UI;
-using FilterReportExtension;
+using LBSExReports.FilterReportExtension;
 using Microsoft.Win32;
 using System;
 using System.Data;

@@ -1,19 +1,8 @@
 using System.Data.SqlTypes;
-using ACHYSIDCOMLib;
-using DataAccess;
-using DevExpress.Printing.Core.Native;
 using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.ChartDataSource;
-using DevExpress.XtraCharts.ChartDataSource.Implementation;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.BarCode;
-using DevExpress.XtraPrinting.BarCode.Native;
 using DevExpress.XtraReports.UI;
-using GDP_Manager.Classes;
-using LBSExceptions;
-using LBSEx_Manager.Classes;
 
-using static LBSExReports.NumberFormatting;
 using System.Windows.Forms;
 using DevExpress.Utils;
 

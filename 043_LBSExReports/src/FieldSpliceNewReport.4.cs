@@ -7,7 +7,6 @@ using DevExpress.XtraReports.UI;
 using System.Data.SQLite;
 using System.Drawing.Printing;
 
-using BentleyLSExAuxToolWithUC;
 
 namespace LBSExReports
 {

@@ -4,7 +4,6 @@ namespace LBSExReports {
     using System.Drawing.Printing;
     using DevExpress.XtraPrinting;
     using DevExpress.XtraReports.UI;
-    using DevExpress.XtraReports.UserDesigner;
     
     public partial class FieldSpliceNewReport : DevExpress.XtraReports.UI.XtraReport {
         private void InitializeComponentPart10() {

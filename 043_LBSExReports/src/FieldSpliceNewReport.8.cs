@@ -6,12 +6,10 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.Drawing;
 
 using DevExpress.XtraCharts;
 using System.Windows.Forms;
 using DevExpress.XtraReports;
-using DevExpress.Images;
 using Bentley.Logging;
 
 namespace LBSExReports

@@ -14,7 +14,7 @@ using System.Windows.Forms;
 
 namespace LBSExReports
 {
-    class FilterReportExtension
+    namespace FilterReportExtension
     {
         /// <summary>
         /// Report design extension that provides the editors for the filter parameter types.

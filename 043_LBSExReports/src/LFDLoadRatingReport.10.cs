@@ -3,13 +3,10 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using BentleyDotNetUtility;
-using DataToDocumentOpenXml;
 using DevExpress.Utils;
 using DevExpress.XtraCharts;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using LBSExReports.LoadRating;
 
 namespace LBSExReports
 {

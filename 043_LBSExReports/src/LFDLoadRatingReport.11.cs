@@ -1,5 +1,3 @@
-using PMSys.Entity.Transaction;
-using LoggingUtils;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 

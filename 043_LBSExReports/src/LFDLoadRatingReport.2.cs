@@ -9,10 +9,8 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using System.Data.SqlClient;
 using Bentley.Logging;
-using DevExpress.XtraBars;
 
 
 namespace LBSExReports

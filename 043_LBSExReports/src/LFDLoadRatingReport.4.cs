@@ -34,7 +34,7 @@ namespace LBSExReports
             // Rows come back in node order, and the detail band prints them in that order.
             sqlCmd += " ORDER BY gf.NodeID ASC";
 
-            DataTable dtNodeRating = CreateTableFromDAORecordset(sqlCmd);
+            DataTable dtNodeRating = CreateTableFromDAORecordset(sqlCmd, false, 0, false);
             // With no rows, both the section and its header label are hidden, so nothing (not even
             // a bookmark) appears for this combination. m_noAvailReportShow is left unchanged.
             if (dtNodeRating.Rows.Count == 0)
@@ -146,7 +146,7 @@ namespace LBSExReports
             sqlCmd += " AND gm.GirderName = '" + xrLRMember.Text.Replace("'", "''") + "' AND gm.GirderGroup = '" + xrLRGroup.Text.Replace("'", "''") + "'";
             sqlCmd += " ORDER BY gf.NodeID ASC";
             
-            DataTable dtNodeRating = CreateTableFromDAORecordset(sqlCmd);
+            DataTable dtNodeRating = CreateTableFromDAORecordset(sqlCmd, false, 0, false);
             // An empty result hides this section and its header. The other sections are
             // unaffected.
             if (dtNodeRating.Rows.Count == 0)
@@ -198,11 +198,6 @@ namespace LBSExReports
             }
         }
 
-        /// <summary>
-        /// Cell values are compared exactly against NA in xrLF_FlexRF_BeforePrint, and a match
-        /// prints as "---".
-        /// </summary>
-        private static double NA;
 
         // Shear Rating
         private void DetailReport3_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
@@ -227,7 +222,7 @@ namespace LBSExReports
             sqlCmd += " AND gm.GirderName = '" + xrLRMember.Text.Replace("'", "''") + "' AND gm.GirderGroup = '" + xrLRGroup.Text.Replace("'", "''") + "'";
             sqlCmd += " ORDER BY gf.NodeID ASC";
 
-            DataTable dtNodeRating = CreateTableFromDAORecordset(sqlCmd);
+            DataTable dtNodeRating = CreateTableFromDAORecordset(sqlCmd, false, 0, false);
             // An empty result hides the shear section and its header label.
             if (dtNodeRating.Rows.Count == 0)
             {

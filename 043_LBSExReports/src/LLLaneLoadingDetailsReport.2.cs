@@ -2,7 +2,6 @@ using System;
 using System.Data.SQLite;
 using DevExpress.XtraReports.UI;
 using System.Data;
-using LBSModelDLL.DBase;
 using System.Windows.Forms;
 
 namespace LBSExReports
@@ -14,7 +13,7 @@ namespace LBSExReports
         private void DetailReport6_BeforePrint(System.Object sender, System.Drawing.Printing.PrintEventArgs e)
         {
 
-            String strFilter = LBSModelDLL.DBase.FilterReportExtension.LoadParameterTypeHandler.NamesOfKeys((long[])base.Parameters["paramLoadSelection"].Value);
+            String strFilter = FilterReportExtension.LoadParameterTypeHandler.NamesOfKeys((long[])base.Parameters["paramLoadSelection"].Value);
 
             String cmdStr = "SELECT LoadName, LoadID FROM LoadMaster";
             // The filter is a list of load names placed straight into the IN clause. Without a

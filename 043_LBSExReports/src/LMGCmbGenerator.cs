@@ -9,7 +9,7 @@ namespace LBSExReports
     /// Enum members have no explicit values, so each value is set by its position; reordering
     /// members changes stored or compared values.
     /// </summary>
-    enum ELoadFilter
+    public enum ELoadFilter
     {
         skipLiveLoad,
         justLiveLoad,              
@@ -20,7 +20,7 @@ namespace LBSExReports
         cuMembers,
         cuLoads
     }
-    enum ECombinationFilter
+    public enum ECombinationFilter
     {
         allCombinations,
         justFatigue

@@ -9,7 +9,6 @@ using Bentley.Logging;
 using System.Drawing.Printing;
 using System.IO;
 using System.Windows.Forms;
-using DevExpress.XtraReports.UserDesigner;
 using System.Data.SQLite;
 
 namespace LBSExReports

@@ -1,6 +1,4 @@
 using System;
-using Bentley.MES.EX.Reports;
-using Bentley.MES.Logging;
 
 namespace LBSExReports
 {

@@ -1,4 +1,4 @@
-namespace MiteTra {
+namespace LBSExReports {
     
     
     public partial class CodeCheckerTestReports : DevExpress.XtraReports.UI.XtraReport {

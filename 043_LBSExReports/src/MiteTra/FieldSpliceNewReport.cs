@@ -3,12 +3,10 @@ using System.Drawing;
 using System.Drawing.Printing;
 using DevExpress.XtraCharts;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.BarCode;
 using DevExpress.XtraReports.UI;
 using System.Data.SQLite;
-using DevExpress.XtraReports.Native.Data;
 
-namespace MiteTra
+namespace LBSExReports
 {
     public partial class FieldSpliceNewReport : XtraReport
     {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Diagnostics;
 
-namespace MiteTra
+namespace LBSExReports
 {
     /// <summary>
     /// A class to manage a tree structure of timers. May be used to analyze an overall time consumption.

@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 
 
-namespace MiteTra
+namespace LBSExReports
 {
     public class ManagedMessageBox
     {
