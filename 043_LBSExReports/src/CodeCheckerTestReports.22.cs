@@ -98,9 +98,8 @@ namespace LBSExReports
         {
             // Formula pictures are read from a Reports folder next to the executing assembly, not
             // the working directory, so the section depends on that folder being deployed beside
-            // the program. The separator is hard coded as a backslash, matching the Windows-only
-            // target.
-            string currentFolder = (Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location)) + "\\Reports\\";
+            // the program.
+            string currentFolder = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "Reports") + Path.DirectorySeparatorChar;
             // Each table is wrapped in BeginInit and EndInit so its cells can be replaced with
             // picture content while layout updates are held back; every BeginInit needs its
             // matching EndInit in the same order, or the table stays in its initialising state.

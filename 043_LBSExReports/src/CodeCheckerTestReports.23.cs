@@ -354,7 +354,7 @@ namespace LBSExReports
             // The equation pictures are loaded from a Reports folder next to the executing
             // assembly, not from the working directory. The .wmf files have to be deployed there.
             String strCurrentExecDir = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-            strCurrentExecDir += "\\Reports\\";
+            strCurrentExecDir = System.IO.Path.Combine(strCurrentExecDir, "Reports") + System.IO.Path.DirectorySeparatorChar;
 
             // BeginInit/EndInit wraps the cell-to-picture swaps, so the table is rebuilt once
             // rather than after each change.

@@ -203,8 +203,7 @@ namespace LBSExReports {
 
             string FolderPath = Path.GetDirectoryName(
                 System.Reflection.Assembly.GetExecutingAssembly().Location);
-            // The backslash separator ties these paths to Windows.
-            FolderPath += "\\Reports\\";
+            FolderPath = Path.Combine(FolderPath, "Reports") + Path.DirectorySeparatorChar;
 
             // Each table is wrapped in BeginInit/EndInit so the layout is recalculated once, after
             // its cells are changed, rather than once per cell.

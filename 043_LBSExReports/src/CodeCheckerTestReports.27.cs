@@ -285,7 +285,7 @@ namespace LBSExReports {
             string cmDir = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
 
             // assume reports are store in subfolder
-            cmDir += "\\Reports\\";
+            cmDir = Path.Combine(cmDir, "Reports") + Path.DirectorySeparatorChar;
             // 6.10.9.1 
             xrTable14.BeginInit();
             ConvertCellToPictureBox(xrCC_SR_610911Image, cmDir + @"6.10.9.1-1.wmf");

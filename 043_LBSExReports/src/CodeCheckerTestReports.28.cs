@@ -19,10 +19,9 @@ namespace LBSExReports
         private void LoadPicturesForStrengthLimitState()
         {
             // Images are found next to the executing assembly, in a Reports folder, not next to
-            // the working directory. The .wmf files must be deployed there with the assembly. The
-            // backslash separator ties this path to Windows.
+            // the working directory. The .wmf files must be deployed there with the assembly.
             String imagePath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-            imagePath += @"\Reports\";
+            imagePath = System.IO.Path.Combine(imagePath, "Reports") + System.IO.Path.DirectorySeparatorChar;
 
             // Each group of cells is converted between BeginInit and EndInit on the table that
             // holds them. That way the table handles its layout changes once per group, not after

@@ -92,7 +92,7 @@ namespace LBSExReports
         private void LoadPicturesForServiceLimitState() 
         {
             string ExePath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-            ExePath = ExePath + "\\Reports\\";
+            ExePath = System.IO.Path.Combine(ExePath, "Reports") + System.IO.Path.DirectorySeparatorChar;
 
             xrTable203.BeginInit();
             ConvertCellToPictureBox(xrCC_SeLS_610421_1Image, ExePath + @"SlabEffectiveNegative.wmf");

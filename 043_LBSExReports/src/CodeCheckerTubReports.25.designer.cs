@@ -9,7 +9,7 @@ namespace LBSExReports
         private void LoadPicturesForShearResistance()
         {
             var exeDirectory = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-            exeDirectory += "\\Reports\\";
+            exeDirectory = System.IO.Path.Combine(exeDirectory, "Reports") + System.IO.Path.DirectorySeparatorChar;
 
             xrTable14.BeginInit();
             ConvertCellToPictureBox(this.xrCC_SR_610911Image, exeDirectory + "6.10.9.1-1.wmf");

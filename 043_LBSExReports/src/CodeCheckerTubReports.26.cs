@@ -141,7 +141,7 @@ namespace LBSExReports
             // images are found however the program is started. The Reports folder has to be
             // deployed next to that assembly.
             string reportPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
-            reportPath += "\\Reports\\";
+            reportPath = Path.Combine(reportPath, "Reports") + Path.DirectorySeparatorChar;
             xrTable219.BeginInit();
             ConvertCellToPictureBox(xrCC_SeLS_610181Image, reportPath + "6.10.1.8-1.wmf");
             xrTable219.EndInit();

@@ -473,7 +473,7 @@ namespace LBSExReports
             // Images are loaded from a Reports folder beside this assembly, so the .wmf files must
             // ship in that folder under these exact names.
             string startUpPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
-            startUpPath += @"\Reports\";//This .dll is in the Reports folder.
+            startUpPath = System.IO.Path.Combine(startUpPath, "Reports") + System.IO.Path.DirectorySeparatorChar;//This .dll is in the Reports folder.
 
 
             // Cell changes are wrapped in BeginInit/EndInit so the table lays itself out once

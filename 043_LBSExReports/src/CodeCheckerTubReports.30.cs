@@ -18,7 +18,7 @@ namespace LBSExReports {
             // A trailing separator is kept so file names can be appended directly. For example,
             // "<install>\bin\Reports\" + "IsCompact.wmf" gives
             // "<install>\bin\Reports\IsCompact.wmf".
-            codePath += "\\Reports\\";
+            codePath = Path.Combine(codePath, "Reports") + Path.DirectorySeparatorChar;
 
             // Every table edit is wrapped in BeginInit/EndInit so the table's layout is
             // recalculated once, after its cells are replaced, rather than after each change. New

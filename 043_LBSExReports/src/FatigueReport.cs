@@ -256,7 +256,7 @@ namespace LBSExReports
 
             // Attach the *.wmf images to the table cells
             string sPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
-            sPath += "\\Reports\\";
+            sPath = Path.Combine(sPath, "Reports") + Path.DirectorySeparatorChar;
 
             // BeginInit and EndInit bracket the change to the table that holds the image cell.
             xrTable2.BeginInit();

@@ -235,7 +235,7 @@ namespace LBSExReports
             // Report images are loaded from a Reports folder next to the executing assembly, not
             // from the working directory.
             string assemblyDir = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-            assemblyDir += "\\Reports\\";
+            assemblyDir = Path.Combine(assemblyDir, "Reports") + Path.DirectorySeparatorChar;
 
             // The cell's contents are changed between BeginInit and EndInit on the containing
             // table, so the table can defer layout until the picture box is in place.

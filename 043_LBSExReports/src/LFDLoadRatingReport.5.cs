@@ -143,7 +143,7 @@ namespace LBSExReports
                     row[0] = tableFLexStrength.Rows[i]["CombinationName"];
                     // Strict less-than means a tie goes to shear. For example, flexure 1.20
                     // against shear 1.20 reports Shear.
-                    if ((double)tableFLexStrength.Rows[i]["momentFactor"] < (double)tableShr.Rows[i]["shearFactor"])
+                    if (Convert.ToDouble(tableFLexStrength.Rows[i]["momentFactor"]) < Convert.ToDouble(tableShr.Rows[i]["shearFactor"]))
                     {
                         // NodeAlong is multiplied by 0.3048 to convert feet to meters for metric
                         // output, so 100.0 becomes 30.48.

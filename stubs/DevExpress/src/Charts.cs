@@ -182,9 +182,17 @@ namespace DevExpress.XtraCharts
     }
 
     /// <summary>A plotted series: one point per row of DataSource, at ArgumentDataMember, with ValueDataMembers.</summary>
-    public class Series : SeriesBase
+    public class Series : SeriesBase, ISupportInitialize
     {
         public string Name { get; set; }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
     }
 
     public class SeriesCollection : List<Series>

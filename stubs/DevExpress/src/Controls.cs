@@ -65,7 +65,7 @@ namespace DevExpress.XtraReports.UI
 
         public string Name { get; set; }
         public virtual string Text { get; set; } = "";
-        public object Tag { get; set; }
+        public object Tag { get; set; } = "";
         public bool Visible { get; set; } = true;
         public Color ForeColor { get; set; }
         public Color BackColor { get; set; }

@@ -211,7 +211,18 @@ namespace DevExpress.XtraReports.Parameters
         public object Value { get; set; }
         public bool Visible { get; set; } = true;
         public bool MultiValue { get; set; }
-        public string ValueInfo { get; set; }
+        /// <summary>The value as text: setting it sets the value, read as the parameter's type.</summary>
+        public string ValueInfo
+        {
+            get { return m_valueInfo; }
+            set
+            {
+                m_valueInfo = value;
+                Value = Convert.ChangeType(value, Type, System.Globalization.CultureInfo.InvariantCulture);
+            }
+        }
+
+        private string m_valueInfo;
 
         /// <summary>The editor settings the parameter panel makes this parameter's editor from.</summary>
         public RepositoryItem LookUpSettings { get; set; }

@@ -228,10 +228,13 @@ namespace DevExpress.XtraReports.UI
             control.RaiseAfterPrint();
         }
 
-        /// <summary>Applies the bindings and raises the print events; false when the control does not print.</summary>
+        /// <summary>
+        /// Applies the bindings of the control and of the controls within it (a table's handler reads its cells'
+        /// bound values), then raises the print events; false when the control does not print.
+        /// </summary>
         private bool Prepare(XRControl control)
         {
-            ApplyBindings(control);
+            ApplyBindingsWithin(control);
             if (!control.RaiseBeforePrint() || !control.Visible)
             {
                 return false;
@@ -388,6 +391,18 @@ namespace DevExpress.XtraReports.UI
                 current = current.SelectMany(row => row.Table.ChildRelations.Contains(name) ? row.GetChildRows(name) : new DataRow[0]).ToList();
             }
             return current.Cast<object>().ToList();
+        }
+
+        private void ApplyBindingsWithin(XRControl control)
+        {
+            ApplyBindings(control);
+            if (control.HasChildren)
+            {
+                foreach (XRControl child in control.Controls)
+                {
+                    ApplyBindingsWithin(child);
+                }
+            }
         }
 
         private void ApplyBindings(XRControl control)

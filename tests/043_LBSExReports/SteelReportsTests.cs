@@ -1,0 +1,185 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using LBSExReports;
+using Xunit;
+
+namespace Tests.LBSExReportsTests
+{
+    /// <summary>Runs the start's 043 command on its example input (setting lines swapped as given) with the facade methods given; returns the exported files' texts by name.</summary>
+    internal static class SteelRun
+    {
+        public static string ConsoleText;
+        public static string DataBase;
+
+        public static Dictionary<string, string> Run(string ext, string[] swaps, params string[] methods)
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(dir, "000_Start", "examples")))
+                dir = Path.GetDirectoryName(dir);
+            string input = Path.GetTempFileName(), output = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName(), "B");
+            Directory.CreateDirectory(Path.GetDirectoryName(output));
+            DataBase = Path.GetTempFileName();
+            File.WriteAllLines(input, File.ReadAllLines(Path.Combine(dir, "000_Start", "examples", "steel_bridge.txt"))
+                .Select(line => swaps.FirstOrDefault(s => s.Split(' ')[0] == line.Split(' ')[0]) ?? line));
+            TextWriter old = Console.Out, console = new StringWriter();
+            Console.SetOut(console);
+            try
+            {
+                Assert.Equal(0, Start.Commands.Part043.Run(new[] { input, DataBase, output, ext }.Concat(methods).ToArray()));
+            }
+            finally
+            {
+                Console.SetOut(old);
+            }
+            ConsoleText = console.ToString().Replace("\r", "");
+            return Directory.GetFiles(Path.GetDirectoryName(output)).ToDictionary(f => Path.GetFileName(f), f => File.ReadAllText(f).Replace("\r", ""));
+        }
+    }
+
+    [Collection("Start console")]
+    public class SteelReportsTests
+    {
+        [Fact]
+        public void CommandFillsTheDatabaseAndExportsTheCrossFrameForcesOfTheDeadLoads()
+        {
+            string text = SteelRun.Run("txt", new string[0], "ShowCrossFrameForcesReport")["B_CrossFrameForces.txt"];
+            Assert.Contains("Steel Bridge Design [AASHTO LRFD 2017]\t1.0", text);
+            Assert.Contains("DC1\nSteel self weight\n", text);
+            Assert.Contains("1\tG G1\t1.50\t0.50\t-1.40\t-0.50\tG G2\n2\tG G1\t3.00", text);
+            // live loads (types 5 and 6) are the live-load reports' own
+            Assert.DoesNotContain("HL-93", text);
+            Assert.Contains("report: ", SteelRun.ConsoleText);
+        }
+
+        [Fact]
+        public void MetricUnitsConvertTheForcesAndTheirHeadings()
+        {
+            string text = SteelRun.Run("csv", new[] { "units metric" }, "ShowCrossFrameForcesReport")["B_CrossFrameForces.csv"];
+            Assert.Contains("Mz (kN-m)", text);
+            // 1.5 kip-ft and 0.5 kip
+            Assert.Contains("1,G G1,2.03,2.22,-1.90,-2.22,G G2", text);
+        }
+
+        [Fact]
+        public void FatigueReportOfTubGirdersAddsTheWebTransverseBending()
+        {
+            var files = SteelRun.Run("txt", new string[0], "ShowFatigueReport:false", "ShowFatigueReport:true");
+            string girder = files["B_FatigueReport.txt"], tub = files["B_FatigueTubReport.txt"];
+            Assert.Contains("Fatigue I\nFeature\tDetail\tFatigue LL", girder);
+            Assert.Contains("T/Flange to Web\tB\tFatigue I\t1.200\t3.100\t10.000\t0.310", girder);
+            Assert.Contains("Vu\t25.000\nVcr\t60.500\n0.4130\tPassed", girder);
+            Assert.DoesNotContain("Web Trans. Bending", girder);
+            Assert.Contains("Web Trans. Bending\tB\tFatigue I\t2.400\t5.500\t22.000\t0.250", tub);
+        }
+
+        [Fact]
+        public void DesignChecksExportOneFilePerCheckType()
+        {
+            var files = SteelRun.Run("txt", new string[0], "ExportDesignCheckReport:-1");
+            Assert.Equal(9, files.Keys.Count(f => f.StartsWith("B_DesignCheckReport_")));
+            Assert.Contains("POI Location: 50.000 ft (0.50) Span 1 at 50 ft\nStrength Limit State (Article 6.10.6)", files["B_DesignCheckReport_Strength Limit State.txt"]);
+            string summary = files["B_DesignCheckReport_Summary Reports.txt"];
+            Assert.Contains("Composite\t-\tStrength I\n50.000\t0.500\t6.10.7.2.1-1\n\t\t0.950", summary);
+            // each combination's table lists its own points of interest only
+            Assert.Contains("Load combination:\tService II\t", summary);
+        }
+
+        [Fact]
+        public void FieldSpliceDesignReportListsTheSpliceDataAndChecks()
+        {
+            string text = SteelRun.Run("txt", new string[0], "ShowFieldSpliceDesignReport:1,1")["B.txt"];
+            Assert.Contains("Girder Data:\nTop flange 16 x 1.00 in\tTop flange 16 x 1.25 in", text);
+            Assert.Contains("Bolt spacing\tin\t6.00\t2.63\t3.00\tPass", text);
+            Assert.Contains("Bolt Shear Resistance\t\t\nDescription\tUnits\tDemand\tCapacity\tRatio\tLoad Description\tReference\nStrength I\tkip\t310.50\t412.80\t0.75\tStrength I\t6.13.2.7\nDescription", text);
+            Assert.Contains("Bolt shear, Strength I\tkip\t280.40\t395.20\tStrength I\t0.71\t6.13.6.1.4b", text);
+        }
+
+        [Fact]
+        public void AnalysisTypeTwoPicksTheFiniteElementReports()
+        {
+            var files = SteelRun.Run("txt", new string[0], "ShowGirderForcesReport:false");
+            Assert.Contains("Girder Forces\n", files["B_GirderForces.txt"]);
+            Assert.Contains("G\tG1\t50.000\t0.500\tLeft\tDeck\t0.000\t0.000\t1125.000\t56.250\t-56.250", files["B_GirderForces.txt"]);
+            files = SteelRun.Run("txt", new string[0], "SetAnalysisType:2", "ShowGirderForcesReport:false", "ShowLLCentrifugalForcesReport:false");
+            Assert.Contains("Member Forces\nG\nG1\nDC1\nSteel self weight\n", files["B_GirderForces.txt"]);
+            Assert.Contains("50.0000\t0.5000\t0\t0.00\t0.00\t22.50\t0.00\t1125.00\t56.25\t-56.25", files["B_GirderForces.txt"]);
+        }
+
+        [Fact]
+        public void ListReportsShowTheirTablesRowsAndFlagsPickTheirColumns()
+        {
+            var files = SteelRun.Run("txt", new string[0], "ShowSupportReactionsReport:true", "ShowCrossFrameLLForcesReport", "ShowSummaryUnderDesignReport", "ShowRSAModalAnalysisResults");
+            Assert.Contains("GirderGroup\tGirderName\tNodeAlong\tFx\tFy\tFz\tMx\tMy\tMz\nG\tG1\t0.000\t4.500\t1.200\t6.800", files["B_SupportReactionsDL.txt"]);
+            string liveLoads = files["B_CrossFrameLLForces.txt"];
+            Assert.Contains("HL-93\tG1\tG2\t1\t2.500\t7.500\t-2.500\t-7.000", liveLoads);
+            Assert.DoesNotContain("Deck", liveLoads);
+            Assert.Contains("G\tG1\t50.000\t0.500\tFlexure, top flange\t1.042\t6.10.7.2.1-1", files["B_SumUnderDesign.txt"]);
+            // the RSA exports write under the cross-frame code check's name
+            Assert.Contains("ModeNo\tFrequency\tPeriod\n1\t2.450\t0.408", files["B_CrossFrameCodeCheck.txt"]);
+        }
+
+        [Fact]
+        public void ShearConnectorExportWalksTheStrengthAndFatigueListsTogether()
+        {
+            var files = SteelRun.Run("txt", new string[0], "ExportShearConnectorDesignReport");
+            Assert.Equal(new[] { "B_ShearConnectorDesign_0_0.txt", "B_ShearConnectorDesign_1_1.txt" }, files.Keys.OrderBy(k => k));
+            Assert.Contains("G\tG1\t50.000\tStrength IV\tFatigue II\t15.500\t5.800\t28.100\t0.700", files["B_ShearConnectorDesign_1_1.txt"]);
+            Assert.DoesNotContain("Strength I\t", files["B_ShearConnectorDesign_1_1.txt"]);
+        }
+
+        [Fact]
+        public void PreviewsAnswerTheirParameterRequestAndPrintToTheConsole()
+        {
+            SteelRun.Run("txt", new string[0], "ShowLoadRatingLFDReport", "ShowLLLaneLoadingDetailsReport");
+            string console = SteelRun.ConsoleText;
+            // the summary of each rating combination names the lower of the flexure and shear factors
+            Assert.Matches("SUMMARY REPORT - G:G1\n(.*\n){4}HS20 Inventory\t0.000\t(Flexure Strength|Shear)\t", console);
+            Assert.Contains("ISG No:\t103\tType:\tMz positive\n", console);
+            Assert.Contains("1600.000\t1.000\t1.000\t1312.400\t1.000\t488.100", console);
+            Assert.Contains("Lane Load (UDL) Patches\nUDL No\t", console);
+        }
+
+        [Fact]
+        public void ExportWritesCsvTxtOrPdfAndNothingForOtherExtensions()
+        {
+            Assert.Empty(SteelRun.Run("xls", new string[0], "ShowNodeDisplacementReport"));
+            Assert.Contains("G,G1,50.000,0.500,Deck,0.000,-5.625", SteelRun.Run("csv", new string[0], "ShowNodeDisplacementReport")["B_NodeDisplacement.csv"]);
+        }
+
+        [Fact]
+        public void TubCodeCheckReportPrintsTheCheckTypesChosen()
+        {
+            SteelRun.Run("txt", new string[0]);
+            var report = new CodeCheckerTubReports(SteelRun.DataBase, 1, false);
+            report.SetDefaultParameters(new long[] { 8 });
+            string path = Path.GetTempFileName();
+            report.ExportToText(path);
+            string text = File.ReadAllText(path);
+            Assert.Contains("Strength Limit State", text);
+            Assert.Contains("POI Location: 50.000 ft (0.50) Span 1 at 50 ft", text);
+        }
+
+        [Fact]
+        public void ResultsDialogPreviewsTheNodeDisplacements()
+        {
+            SteelRun.Run("txt", new string[0]);
+            var dialog = new SteelReportViewDlg();
+            dialog.SetDataBasePath(SteelRun.DataBase);
+            dialog.SetAnalysisType(1);
+            TextWriter old = Console.Out, console = new StringWriter();
+            Console.SetOut(console);
+            try
+            {
+                dialog.ShowNodeDisplacementReport();
+            }
+            finally
+            {
+                Console.SetOut(old);
+            }
+            Assert.Contains("Node Displacements\n", console.ToString().Replace("\r", ""));
+            Assert.Contains("G\tG1\t50.000\t0.500\tDeck\t0.000\t-5.625", console.ToString());
+        }
+    }
+}
