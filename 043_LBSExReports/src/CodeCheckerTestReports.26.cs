@@ -6,7 +6,6 @@ namespace LBSExReports {
     using System.Reflection;
     using System.IO;
     using System.Windows.Forms;
-    using DevExpress.XtraBars;
     using DevExpress.XtraCharts;
     using DevExpress.XtraEditors;
     using DevExpress.XtraPrinting;
@@ -16,8 +15,6 @@ namespace LBSExReports {
 
     public partial class CodeCheckerTestReports : DevExpress.XtraReports.UI.XtraReport {
 
-        bool showReport2 = false;
-        System.Data.DataSet GlobalDataSet;
 
         DetailReportBand SectionPropertiesReport;
         DetailReportBand ServiceLimitStateReport;
@@ -206,8 +203,7 @@ namespace LBSExReports {
 
             string FolderPath = Path.GetDirectoryName(
                 System.Reflection.Assembly.GetExecutingAssembly().Location);
-            // The backslash separator ties these paths to Windows.
-            FolderPath += "\\Reports\\";
+            FolderPath = Path.Combine(FolderPath, "Reports") + Path.DirectorySeparatorChar;
 
             // Each table is wrapped in BeginInit/EndInit so the layout is recalculated once, after
             // its cells are changed, rather than once per cell.
