@@ -12,12 +12,9 @@ using SteelFrameConnectionElements.Definitions.Elements;
 using SteelFrameConnectionElements.Definitions.Graphics;
 using SteelFrameConnectionElements.Definitions.Data;
 using SteelFrameConnectionElements.Definitions.DataReport;
-using SteelFrameConnectionElements.Drawing.DrawingDialog;
 using SteelFrameConnectionElements.Design;
 using SteelFrameConnectionElements.LanguageStrings;
 using SteelFrameConnectionElements.Plates;
-using SteelFrameConnectionElements.Uls;
-using SteelFrameConnectionElements.Wld;
 using MathExtensions;
 using MathExtensions.XYZ;
 using System.Collections;
@@ -1581,7 +1578,7 @@ namespace ConnectionDesignFramework.Joint
         {
             // Bolts and plate are reported on the support side and welds on the beam side, all at
             // the centre location.
-            TElementsCollector lElementsCollector = new TElementsCollector(GetBoltGroupElementReportInfo(LocationDescriptors.Description(LocationDescriptorsKey.Center), ElementLocations.SupportSide), GetWeldGroupElementReportInfo(LocationDescriptors.Description(LocationDescriptorsKey.Center), ElementLocations.BeamSide), GetPlateGroupElementReportInfo(LocationDescriptors.Description(LocationDescriptorsKey.Center), ElementLocations.SupportSide));
+            TElementsCollector lElementsCollector = new TElementsCollector(GetBoltGroupElementReportInfo(LocationDescriptors.Description(LocationDescriptors.Default), ElementLocations.SupportSide), GetWeldGroupElementReportInfo(LocationDescriptors.Description(LocationDescriptors.Default), ElementLocations.BeamSide), GetPlateGroupElementReportInfo(LocationDescriptors.Description(LocationDescriptors.Default), ElementLocations.SupportSide));
             lElementsCollector.Collect(ConnectionElementList);
         }
 

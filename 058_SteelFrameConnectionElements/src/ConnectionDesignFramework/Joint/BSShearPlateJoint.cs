@@ -6,26 +6,15 @@ using SteelFrameConnectionElements.Definitions.Elements;
 using SteelFrameConnectionElements.Plates;
 using ConnectionDesignFramework.Database;
 using SteelFrameConnectionElements.LanguageStrings;
-using SteelFrameConnectionElements.Annotation;
 using SteelFrameConnectionElements;
 using SteelFrameConnectionElements.Drawing.Dxf;
 using SteelFrameConnectionElements.Connector;
 using SteelFrameConnectionElements.Drawing._3D;
 using SteelFrameConnectionElements.Drawing;
 
-using StructuralSetup.V1.Objects;
 using MathExtensions;
 using SteelFrameConnectionElements.Elements;
 using SteelFrameConnectionElements.Definitions.Graphics;
-using SteelFrameConnectionElements.Geometry;
-using ScalarGeometry;
-using Bentley.GeometryNET;
-using BentleyStructures.Units;
-using SectionTools;
-using GradeTools;
-using StructuralSetup.V1.Hardware;
-using StructuralSetupTools.V1.Hardware;
-using StructuralSetup.V1.Locations;
 using SteelFrameConnectionElements.Design;
 
 namespace ConnectionDesignFramework.Joint
@@ -588,7 +577,7 @@ namespace ConnectionDesignFramework.Joint
         {
             if (LeftBeamSection.Shape == SectionShapes.I)
             {
-                return SteelFrameConnectionElements.WarningsChecks.ConnectorFitInBeam(CreateLeftGeometricLimits(), this.LeftBeamSection.T, this.LeftBeamSection.Depth);
+                return SteelFrameConnectionElements.WarningsChecks.ConnectorFitInBeam(CreateLeftGeometricLimits(), this.LeftBeamSection.T, this.LeftBeamSection.Depth, 0.0, 0.0);
             }
             throw new InvalidOperationException("Joint supports only I shaped beams");
         }
@@ -597,7 +586,7 @@ namespace ConnectionDesignFramework.Joint
         {
             if (RightBeamSection.Shape == SectionShapes.I)
             {
-                return SteelFrameConnectionElements.WarningsChecks.ConnectorFitInBeam(this.CreateGeometricLimits(), this.RightBeamSection.T, this.RightBeamSection.Depth);
+                return SteelFrameConnectionElements.WarningsChecks.ConnectorFitInBeam(this.CreateGeometricLimits(), this.RightBeamSection.T, this.RightBeamSection.Depth, 0.0, 0.0);
             }
             throw new InvalidOperationException("Joint supports only I shaped beams");
         }

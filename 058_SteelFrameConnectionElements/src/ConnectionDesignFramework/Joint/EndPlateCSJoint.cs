@@ -27,7 +27,7 @@ namespace ConnectionDesignFramework.Joint
         {
             // Only rectangular sections are drawn with no X offset; any other shape is shifted by
             // half its width.
-            if (m_column.Section.Shape == SectionShapes.Rectangular)
+            if (m_column.Section.Shape == SectionShapes.HSS_RECT)
                 return 0.0;
             else
                 return m_column.Section.Width / 2.0;
@@ -55,7 +55,7 @@ namespace ConnectionDesignFramework.Joint
 
         private void Draw3DConnector(Id3d d3d)
         {
-            var endPlateCSConnectorDraw3D = new Connector.EndPlateCSConnectorDraw3D(m_column.Section,
+            var endPlateCSConnectorDraw3D = new global::SteelFrameConnectionElements.Connector.EndPlateCSConnectorDraw3D(m_column.Section,
                                                                                     CreatePlateInfo(),
                                                                                     CreateBoltInfo(),
                                                                                     new WeldInfo(m_columnWeldData.Weld, m_columnWeldData.WeldSize));
@@ -83,7 +83,7 @@ namespace ConnectionDesignFramework.Joint
             var dxf = new ColumnSpliceJointDXF(Dxf, m_column.Section, m_column.Section, 0, 0,
                                                GetTotalConnectorThickness(),
                                                OnDxfVariable, BuiltUpIFlangePosition.None, BuiltUpIFlangePosition.None);
-            dxf.DrawDxf();
+            dxf.DrawDxf(0);
             // The connection drawing needs these view positions, so members must be drawn before
             // the connection.
             viewPositionsDXF = dxf.ViewPositionDXF;
@@ -161,7 +161,7 @@ namespace ConnectionDesignFramework.Joint
 
         private bool IsColumnRectangular()
         {
-            return m_column.Section.Shape == SectionShapes.Rectangular;
+            return m_column.Section.Shape == SectionShapes.HSS_RECT;
         }
 
         private double GetRectangularPlateWidth()
@@ -264,11 +264,11 @@ namespace ConnectionDesignFramework.Joint
                 // Only rectangular and circular sections are described; any other shape throws.
                 switch (m_column.Section.Shape)
                 {
-                    case SectionShapes.Rectangular:
+                    case SectionShapes.HSS_RECT:
                         return TGenericPlate.BuildPlateDescription(GetPlateLength(),
                                                                    GetPlateWidth(),
                                                                    m_endPlate.Thickness);
-                    case SectionShapes.Circular:
+                    case SectionShapes.HSS_CIRC:
                         // A circular plate is described by a single size plus thickness, so the
                         // width is not used.
                         return TGenericPlate.BuildCircularPlateDescription(GetPlateLength(),

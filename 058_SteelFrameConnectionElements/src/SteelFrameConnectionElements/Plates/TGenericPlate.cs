@@ -99,7 +99,6 @@ namespace SteelFrameConnectionElements.Plates
                     return GlobalUnitSystem.Length.mm;
 
                 case LengthUnit.Centimeter:
-                case LengthUnit.Decimeter:
                     
                     return GlobalUnitSystem.Length.cm;
                 case LengthUnit.Inch:
@@ -618,8 +617,8 @@ namespace SteelFrameConnectionElements.Plates
             double k;
             switch (this.FSection.Shape)
             {
-                case SectionShapes.Tee:
-                case SectionShapes.Channel:
+                case SectionShapes.T:
+                case SectionShapes.C:
                     k = this.FSection.k;
                     break;
                 default:
@@ -641,7 +640,7 @@ namespace SteelFrameConnectionElements.Plates
             switch (this.FSection.Shape)
             {
                 case SectionShapes.I:
-                case SectionShapes.Channel:
+                case SectionShapes.C:
                     PlateWidth = this.FSection.d - 2 * this.FSection.k;
                     break;
                 default:
@@ -1137,7 +1136,6 @@ namespace SteelFrameConnectionElements.Plates
             {
                 case LengthUnit.Millimeter:
                 case LengthUnit.Centimeter:
-                case LengthUnit.Decimeter:
 
                     return String.Format(LanguageStrings.LanguageReport.PlateDescription, Thickness.ToSmartString(), Width.ToSmartString(), Length.ToSmartString());
 
@@ -1158,7 +1156,6 @@ namespace SteelFrameConnectionElements.Plates
             {
                 case LengthUnit.Millimeter:
                 case LengthUnit.Centimeter:
-                case LengthUnit.Decimeter:
 
                     return String.Format(LanguageStrings.LanguageReport.CircularPlateDescription, diameter.ToSmartString(), thickness.ToSmartString());
 
@@ -1182,7 +1179,6 @@ namespace SteelFrameConnectionElements.Plates
             {
                 case LengthUnit.Millimeter:
                 case LengthUnit.Centimeter:
-                case LengthUnit.Decimeter:
                     return 50.0 * GlobalUnitSystem.Length.mm;
                 case LengthUnit.Inch:
                 case LengthUnit.Foot:
@@ -1199,7 +1195,6 @@ namespace SteelFrameConnectionElements.Plates
             {
                 case LengthUnit.Millimeter:
                 case LengthUnit.Centimeter:
-                case LengthUnit.Decimeter:
 
                     return MathEx.Round(ERoundingType.MathematicalRounding, Distance, 5.0 * GlobalUnitSystem.Length.mm);
                 case LengthUnit.Inch:

@@ -18,4 +18,22 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
         public const int WEB_PANEL_THREE_SIDED = 3;
         public const int WEB_PANEL_FOUR_SIDED = 4;
     }
+
+    public enum CornerClipType
+    {
+        None,
+        Left,
+        Right,
+        Both
+    }
+
+    /// <summary>
+    /// Where a weld symbol is placed, as the weld symbol code it draws: on the other side of the
+    /// reference line (behind the arrow) or on the arrow side.
+    /// </summary>
+    public enum DimTypes
+    {
+        WeldBehindNearShop = dxfConnectionConstants.DXF_WELD_SYMBOL_FILLED_TOP,
+        WeldNearField = dxfConnectionConstants.DXF_WELD_SYMBOL_FILLED_BOTTOM
+    }
 }

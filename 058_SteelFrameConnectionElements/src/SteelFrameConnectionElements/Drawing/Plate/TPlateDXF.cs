@@ -1,6 +1,6 @@
+using XYZ = MathExtensions.XYZ;
 #region Usings
 
-using ConnectionDesignFramework.Drawing.Dxf;
 
 using SteelFrameConnectionElements.Drawing.Dxf;
 using MathExtensions;

@@ -14,6 +14,14 @@ namespace SteelFrameConnectionElements.Drawing.WeldedPlate
     /// </summary>
     public class TDxfWelded
     {
+        /// <summary>
+        /// Symbol codes by name; a fillet is drawn filled on both sides of the reference line.
+        /// </summary>
+        public enum Symbol
+        {
+            FILLET = dxfConnectionConstants.DXF_WELD_SYMBOL_FILLED_BOTH
+        }
+
         private readonly IDxf mDxf;
 
         protected int FSymbol;
@@ -98,7 +106,7 @@ namespace SteelFrameConnectionElements.Drawing.WeldedPlate
         /// </summary>
         private void DrawBaseLine(bool RightSide)
         {
-            mDxf.Begin(Element.Line);
+            mDxf.Begin(Element.Lines);
             xyz a = mDxf.ToGlobal(new xyz(0.0, 0.0));
             xyz b = mDxf.ToGlobal(new xyz(GetBaseLineLength(), 0.0));
             mDxf.Vertex(0.0, 0.0);
@@ -215,7 +223,7 @@ namespace SteelFrameConnectionElements.Drawing.WeldedPlate
                 mDxf.Vertex(0.0, 0.0);
                 mDxf.Vertex(mDxf.GetWeldSymbolSize(), mDxf.GetWeldSymbolSize() / 2.0);
                 mDxf.End();
-                mDxf.Begin(Element.Line);
+                mDxf.Begin(Element.Lines);
                 mDxf.Vertex(-mDxf.GetWeldSymbolSize() * 0.9, mDxf.GetWeldSymbolSize() * 0.7);
                 mDxf.Vertex(mDxf.GetWeldSymbolSize() * 0.9, mDxf.GetWeldSymbolSize() * 0.7);
                 mDxf.End();
@@ -227,7 +235,7 @@ namespace SteelFrameConnectionElements.Drawing.WeldedPlate
                 mDxf.Vertex(0.0, 0.0);
                 mDxf.Vertex(mDxf.GetWeldSymbolSize() / 2.0, -mDxf.GetWeldSymbolSize());
                 mDxf.End();
-                mDxf.Begin(Element.Line);
+                mDxf.Begin(Element.Lines);
                 mDxf.Vertex(mDxf.GetWeldSymbolSize() * 0.7, mDxf.GetWeldSymbolSize() * 0.9);
                 mDxf.Vertex(mDxf.GetWeldSymbolSize() * 0.7, -mDxf.GetWeldSymbolSize() * 0.9);
                 mDxf.End();
@@ -248,7 +256,7 @@ namespace SteelFrameConnectionElements.Drawing.WeldedPlate
         /// </summary>
         public void dxfWeldFillet(xyz StartPoint, int Location, int VarName, bool RightSide)
         {
-            if (!mDxf.CommandEnabled(Element.Symbol))
+            if (!mDxf.CommandEnabled(Element.Leader))
             {
                 return;
             }

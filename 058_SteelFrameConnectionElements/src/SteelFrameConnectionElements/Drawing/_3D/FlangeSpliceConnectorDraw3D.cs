@@ -1,10 +1,6 @@
 using SteelFrameConnectionElements.Plates;
-using SteelFrameConnectionElements.Database;
 using SteelFrameConnectionElements.Drawing.Geometry;
-using SteelFrameConnectionElements.Connectors;
 using SteelFrameConnectionElements.Drawing;
-using SteelFrameConnectionElements.ConnectionDesignFramework.FileSystemUtilities;
-using SteelFrameConnectionElements.ConnectionDesignFramework.Error;
 using System;
 using SteelFrameConnectionElements.Definitions.Elements;
 using SteelFrameConnectionElements.Definitions.Connectors;
@@ -132,7 +128,7 @@ namespace SteelFrameConnectionElements.Drawing._3D
             {
                 // The contour is built once and reused for all four inside plates. NotApplicable
                 // means the plate has no corner clips.
-                m_insidePlateContour = (m_insidePlate.Value.CornerClipLocation == PlateClipLocation.NotApplicable) ?
+                m_insidePlateContour = (m_insidePlate.Value.CornerClipLocation == CornerClip.None) ?
                     PlateConstructors.CreateRectangle(m_insidePlate.Value.Length, m_insidePlate.Value.Width) :
                     PlateConstructors.CreateRectangleWithCornerClips
                     (

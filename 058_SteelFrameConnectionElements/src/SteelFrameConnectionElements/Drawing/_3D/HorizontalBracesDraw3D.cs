@@ -1,10 +1,8 @@
 using System.Collections.Generic;
 using SteelFrameConnectionElements.Drawing;
-using SteelFrameConnectionElements.Database;
 using SteelFrameConnectionElements.Drawing.Geometry;
-using SteelFrameConnectionElements.ConnectionDesignFramework.FileSystemUtilities;
-using SteelFrameConnectionElements.ConnectionDesignFramework.Error;
 using System;
+using ConnectionDesignFramework.Database;
 
 namespace SteelFrameConnectionElements.Drawing._3D
 {
