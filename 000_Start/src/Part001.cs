@@ -14,6 +14,7 @@ using ConnectionDesignFramework.Framework;
 using ConnectionDesignFramework.Reports;
 using Elements = SteelFrameConnectionElements.SteelFrameConnectionElements;
 using Component = AASHTOConnectionDesign.AASHTOConnectionDesign;
+using ViewModels = AASHTOConnectionDesignVM.AASHTOConnectionDesignVM;
 
 namespace Start.Commands
 {
@@ -42,7 +43,8 @@ namespace Start.Commands
             new Part032.Catalog(lines.Where(l => CatalogWords.Contains(Words(l)[0])).ToArray()).Fill(cdf.Database);
             cdf.LoadStructuralType(typeof(Elements).Assembly.Location, typeof(Elements).FullName);
             var component = (IConnectionDesignComponent)cdf.LoadComponent(typeof(Component).Assembly.Location, typeof(Component).FullName);
-            Console.WriteLine("loaded {0}: {1} connection classes", component.Name, cdf.Classes.Count);
+            var viewModels = (IConnectionDesignComponent)cdf.LoadComponent(typeof(ViewModels).Assembly.Location, typeof(ViewModels).FullName);
+            Console.WriteLine("loaded {0} and {1}: {2} connection classes", component.Name, viewModels.Name, cdf.Classes.Count);
 
             IConnections connections = cdf.Factory.CreateConnectionsList();
             var splices = new List<Guid>();
@@ -77,6 +79,11 @@ namespace Start.Commands
                 IVariableErrors errors = connections.Errors(id);
                 for (int i = 0; errors != null && i < errors.Count; i++)
                     Console.WriteLine("  {0}: {1}", errors[i].VariableName, errors[i].ErrorMessage);
+                // The connection pad's view model (002) as the framework makes it; its regions hold WPF article lists.
+                object viewModel = connections.ViewModel(id);
+                Console.WriteLine("view model {0} \"{1}\"", viewModel.GetType().Name, viewModel.GetType().GetProperty("Name").GetValue(viewModel, null));
+                Console.WriteLine("input data:");
+                connections.DataReport(id, new ConsoleDataReporter());
                 Design(connections, id, true);
                 connections.Optimize(id);
                 Console.WriteLine("optimized:");
@@ -135,6 +142,50 @@ namespace Start.Commands
             else if (type.IsEnum) value = Enum.Parse(type, text);
             else value = Convert.ChangeType(text, type, CultureInfo.InvariantCulture);
             property.SetValue(target, value, null);
+        }
+
+        /// <summary>The host's input data report on the console: titles, values and tables (bitmaps by name).</summary>
+        class ConsoleDataReporter : IDataReporterCallback
+        {
+            int mDepth;
+
+            void Line(string text)
+            {
+                Console.WriteLine(new string(' ', 2 * mDepth + 2) + text);
+            }
+
+            public void Bitmap(string Description, string FileName)
+            {
+                Line(string.Format("{0} [{1}]", Description, FileName));
+            }
+
+            public void Data(string Data)
+            {
+                Line(Data);
+            }
+
+            public void DataTable(string Name, IDataTable Data)
+            {
+                Line(Name + ": " + string.Join(" | ", Enumerable.Range(0, Data.ColumnCount).Select(c => Data[c].Title)));
+                for (int row = 0; row < Data.RowCount; row++)
+                    Line("  " + string.Join(" | ", Enumerable.Range(0, Data.ColumnCount).Select(c => ConsoleReporter.Cell(Data[c].Data, row))));
+            }
+
+            public void TitleBegin(string Title)
+            {
+                Line(Title);
+                mDepth++;
+            }
+
+            public void TitleEnd()
+            {
+                mDepth--;
+            }
+
+            public void Value(string Name, string Value)
+            {
+                Line(Name + ": " + Value);
+            }
         }
 
         /// <summary>The host's design report on the console: paragraphs, checks, capacities with their equations; it keeps the capacity of the largest ratio.</summary>
@@ -214,7 +265,7 @@ namespace Start.Commands
                     Line("  " + string.Join(" | ", Enumerable.Range(0, Data.ColumnCount).Select(c => Cell(Data[c].Data, row))));
             }
 
-            static string Cell(object column, int row)
+            internal static string Cell(object column, int row)
             {
                 // An array, or one of the framework's typed columns read through its indexer.
                 var array = column as Array;

@@ -476,9 +476,9 @@ namespace AASHTOConnectionDesignVM.Connections
                 mConnection = Connection;
                 mDatabase = Database;
 
-                // Only sections whose Shape is BISYM are offered for the girder. The filter looks
+                // Only sections whose Shape is I are offered for the girder. The filter looks
                 // each candidate name up in mDatabase.Sections again.
-                mArticleFactoryRightBeamSection = new ArticleCollectionFactory<Section, SectionFilter>(mDatabase.Sections, delegate (string Item) { return (mDatabase.Sections[Item].Shape == SectionShapes.BISYM); });
+                mArticleFactoryRightBeamSection = new ArticleCollectionFactory<Section, SectionFilter>(mDatabase.Sections, delegate (string Item) { return (mDatabase.Sections[Item].Shape == SectionShapes.I); });
                 // The girder and flange materials are limited to STEEL. Each property gets its own
                 // factory, even though the filters are identical.
                 mArticleFactoryRightBeamMaterial = new ArticleCollectionFactory<Material, MaterialFilter>(mDatabase.Materials, delegate (string Item) { return (mDatabase.Materials[Item].MaterialType == MaterialTypes.Steel); });
@@ -742,8 +742,8 @@ namespace AASHTOConnectionDesignVM.Connections
                 mConnection = Connection;
                 mDatabase = Database;
 
-                // Only BISYM sections are offered, as for the right girder.
-                mArticleFactoryLeftBeamSection = new ArticleCollectionFactory<Section, SectionFilter>(mDatabase.Sections, delegate (string Item) { return (mDatabase.Sections[Item].Shape == SectionShapes.BISYM); });
+                // Only I sections are offered, as for the right girder.
+                mArticleFactoryLeftBeamSection = new ArticleCollectionFactory<Section, SectionFilter>(mDatabase.Sections, delegate (string Item) { return (mDatabase.Sections[Item].Shape == SectionShapes.I); });
                 mArticleFactoryLeftBeamMaterial = new ArticleCollectionFactory<Material, MaterialFilter>(mDatabase.Materials, delegate (string Item) { return (mDatabase.Materials[Item].MaterialType == MaterialTypes.Steel); });
                 mArticleFactoryLeftBeamTopFlangeMaterial = new ArticleCollectionFactory<Material, MaterialFilter>(mDatabase.Materials, delegate (string Item) { return (mDatabase.Materials[Item].MaterialType == MaterialTypes.Steel); });
                 mArticleFactoryLeftBeamBottomFlangeMaterial = new ArticleCollectionFactory<Material, MaterialFilter>(mDatabase.Materials, delegate (string Item) { return (mDatabase.Materials[Item].MaterialType == MaterialTypes.Steel); });
