@@ -26,11 +26,11 @@ namespace Start.Commands
     /// </summary>
     public static class Part001
     {
-        public const string Usage = "FILE   (FILE: the catalog lines of 032, then `web|flange` lines that start a splice, each followed by"
+        public const string Usage = "FILE [DIR]   (FILE: the catalog lines of 032, then `web|flange` lines that start a splice, each followed by"
             + " `set PROPERTY=VALUE...` lines (the connection's properties: names of sections, materials and bolts, numbers,"
             + " flags, members of its enums, quantities as `0.5 in`) and `load COLUMN=VALUE...` lines, a load combination each"
             + " (the load table's columns: Description, LoadType, Composite, Eta, the factors, V2/M22/M33 of DC1 DC2 DW FSW"
-            + " LLPositive LLNegative as `50 kip`, `600 kip*ft`))   e.g. 001 000_Start/examples/aashto_splices.txt";
+            + " LLPositive LLNegative as `50 kip`, `600 kip*ft`); DIR: where the optimized splices are saved as connection files and read back)   e.g. 001 000_Start/examples/aashto_splices.txt /tmp";
 
         static readonly string[] CatalogWords = { "database", "table", "section", "material", "bolt", "weld", "anchor" };
 
@@ -88,6 +88,14 @@ namespace Start.Commands
                 connections.Optimize(id);
                 Console.WriteLine("optimized:");
                 Design(connections, id, false);
+                if (args.Length > 1)
+                {
+                    // The optimized splice saved as a connection file and read back.
+                    string file = Path.Combine(args[1], connections[id].Name + ".ctx");
+                    connections.SaveCtx(id, file);
+                    Guid again = connections.LoadCtx(file);
+                    Console.WriteLine("saved {0}, reloaded: {1}", file, connections.EqualData(id, again) ? "the same data" : "different data");
+                }
             }
             return 0;
         }

@@ -5,9 +5,14 @@ using AASHTOConnectionDesign;
 using AASHTOConnectionDesign.AASHTO_10.DesignCode;
 using Bentley.Structural.Units;
 using Bentley.Structural.UnitsApi1;
+using AASHTOConnectionDesign.Connections;
+using ConnectionDesignFramework;
 using ConnectionDesignFramework.Database;
+using ConnectionDesignFramework.Framework;
 using ConnectionDesignFramework.Joint;
+using ConnectionDesignFramework.Model;
 using SteelFrameConnectionElements;
+using SteelFrameConnectionElements.Loads;
 using Start.Commands;
 using Xunit;
 
@@ -28,12 +33,12 @@ namespace Tests.AASHTOSpliceTests
             return Path.Combine(dir, "000_Start", "examples", "aashto_splices.txt");
         }
 
-        private static string Run(string input)
+        private static string Run(params string[] args)
         {
             var output = new StringWriter();
             TextWriter old = Console.Out;
             Console.SetOut(output);
-            try { Assert.Equal(0, Part001.Run(new[] { input })); }
+            try { Assert.Equal(0, Part001.Run(args)); }
             finally { Console.SetOut(old); }
             return output.ToString().Replace("\r", "");
         }
@@ -47,7 +52,9 @@ namespace Tests.AASHTOSpliceTests
         [Fact]
         public void StartDesignsAndOptimizesTheExampleSplices()
         {
-            string output = Run(Example());
+            string dir = Path.Combine(Path.GetTempPath(), "aashto_splices");
+            Directory.CreateDirectory(dir);
+            string output = Run(Example(), dir);
             // Web splice, two 3/8 in plates, 8 rows by 2 columns each side, Strength I.
             Assert.Contains("Bentley.AASHTO.WebSplicePlate \"Web-G1\": valid", output);
             // Composite girder, n = 29000 / 3605: CG below the top of the steel 1.591 in (n) and 7.938 in (3n).
@@ -71,6 +78,10 @@ namespace Tests.AASHTOSpliceTests
             Assert.Contains("Bentley.AASHTO.FlangeSplicePlate \"Flange-G1\": valid", output);
             Assert.Contains("PL 3/4x12x20: status OK, critical ratio 0.868", status[2]);
             Assert.Contains("status OK, critical ratio 0.809", status[3]);
+            // Each optimized splice saved as a connection file and read back the same.
+            Assert.Contains("Web-G1.ctx, reloaded: the same data", output);
+            Assert.Contains("Flange-G1.ctx, reloaded: the same data", output);
+            Assert.Contains("LMemberPlateBoltsNcol=4", File.ReadAllText(Path.Combine(dir, "Web-G1.ctx")));
         }
 
         [Fact]
@@ -90,6 +101,76 @@ namespace Tests.AASHTOSpliceTests
                 Assert.Contains("not designed", output);
             }
             finally { File.Delete(input); }
+        }
+
+        /// <summary>A host's values of one load combination, as the design program hands them in (kip, inch).</summary>
+        private class HostArray : IDoubleArray, IIntArray
+        {
+            private readonly double mValue;
+            public HostArray(double Value) { mValue = Value; }
+            double IDoubleArray.this[int Index] { get { return mValue; } set { } }
+            int IIntArray.this[int Index] { get { return (int)mValue; } set { } }
+            public int Length { get { return 1; } }
+        }
+
+        /// <summary>The host's girder forces by load case and their factors: DC1 and live load moments, Strength I factors.</summary>
+        private class HostBeam : IBeamAASHTO, IForcesAASHTO
+        {
+            public IForcesAASHTO Forces { get { return this; } }
+            private static HostArray A(double Value) { return new HostArray(Value); }
+            public IDoubleArray Eta => A(1); public IIntArray LoadType => A(0); public IIntArray Composite => A(0);
+            public IDoubleArray V2DC1 => A(40); public IDoubleArray M22TopDC1 => A(0); public IDoubleArray M22BottomDC1 => A(0); public IDoubleArray M33DC1 => A(2400);
+            public IDoubleArray V2DC2 => A(0); public IDoubleArray M22TopDC2 => A(0); public IDoubleArray M22BottomDC2 => A(0); public IDoubleArray M33DC2 => A(0);
+            public IDoubleArray V2DW => A(0); public IDoubleArray M22TopDW => A(0); public IDoubleArray M22BottomDW => A(0); public IDoubleArray M33DW => A(0);
+            public IDoubleArray V2FSW => A(0); public IDoubleArray M22TopFSW => A(0); public IDoubleArray M22BottomFSW => A(0); public IDoubleArray M33FSW => A(0);
+            public IDoubleArray V2LLPos => A(60); public IDoubleArray M22TopLLPos => A(0); public IDoubleArray M22BottomLLPos => A(0); public IDoubleArray M33LLPos => A(6000);
+            public IDoubleArray V2LLNeg => A(-15); public IDoubleArray M22TopLLNeg => A(0); public IDoubleArray M22BottomLLNeg => A(0); public IDoubleArray M33LLNeg => A(-4800);
+            public IDoubleArray MinFactorDC1 => A(0.9); public IDoubleArray MaxFactorDC1 => A(1.25); public IDoubleArray MinFactorDC2 => A(0.9); public IDoubleArray MaxFactorDC2 => A(1.25);
+            public IDoubleArray MinFactorDW => A(0.65); public IDoubleArray MaxFactorDW => A(1.5); public IDoubleArray MinFactorFSW => A(0); public IDoubleArray MaxFactorFSW => A(0);
+            public IDoubleArray MinFactorLL => A(1.75); public IDoubleArray MaxFactorLL => A(1.75);
+            public IDoubleArray AlphaTopPos => A(1); public IDoubleArray AlphaBottomPos => A(1); public IDoubleArray AlphaTopNeg => A(1); public IDoubleArray AlphaBottomNeg => A(1);
+        }
+
+        [Fact]
+        public void ASpliceTakesItsGirdersAndLoadsFromTheHostsModelJoint()
+        {
+            GlobalUnitSystem.Set(new UnitSystemSpec { Force = ForceUnit.Kip, Length = LengthUnit.Inch, Angle = AngleUnit.Degree, Time = TimeUnit.Second });
+            var words = new[] { "database", "table", "section", "material", "bolt" };
+            var cdf = new CDF();
+            new Part032.Catalog(File.ReadAllLines(Example()).Where(l => l.Length > 0 && words.Contains(l.Split(' ')[0])).ToArray()).Fill(cdf.Database);
+            var elements = (ISteelFrameConnectionElements)cdf.LoadStructuralType(typeof(SteelFrameConnectionElements.SteelFrameConnectionElements).Assembly.Location,
+                typeof(SteelFrameConnectionElements.SteelFrameConnectionElements).FullName);
+            var aashto = (IAASHTOConnectionDesign)cdf.LoadComponent(typeof(AASHTOConnectionDesign.AASHTOConnectionDesign).Assembly.Location,
+                typeof(AASHTOConnectionDesign.AASHTOConnectionDesign).FullName);
+            var factory = elements.ModelJointFactory;
+            IModelJointBeamSplice joint = factory.CreateModelJointBeamSplice(1, factory.CreateDesignLoadsInformation(1));
+            joint.LoadsData.Assign(0, "Strength-I", DesignLoadType.dltStrength);
+            foreach (IBeam beam in new[] { joint.LeftBeam, joint.RightBeam })
+            {
+                beam.Section = "W36X150";
+                beam.Material = "A709-50";
+            }
+            IModelJointDesignSupportBeam design = aashto.ModelJointFactory.CreateModelJointDesignSupportBeamMomentAASHTO();
+            design.Beam = new HostBeam();
+            joint.DesignParameters = design;
+
+            IConnections connections = cdf.Factory.CreateConnectionsList();
+            Guid id = connections.New("Bentley.AASHTO.WebSplicePlate");
+            Assert.Null(connections.AssignModelJoint(id, joint));
+            var splice = (WebSplicePlate)connections[id];
+            Assert.Equal("W36X150", splice.RMemberSection);
+            Assert.Equal("A709-50", splice.LeftBeamMaterial);
+            // The host's forces and factors become the splice's load combination.
+            Assert.Equal(1, splice.Loads.Count);
+            Assert.Equal("Strength-I", splice.Loads[0].Description);
+            Assert.Equal(6000, splice.Loads[0].M33LLPositive.ToDouble(), 6);
+            Assert.Equal(1.75, splice.Loads[0].LLMax);
+            Assert.NotNull(connections.Design(id));
+
+            // A tapered girder is refused, with the reason.
+            joint.LeftBeam.MemberType = MemberSectionType.Tapered;
+            IErrors errors = connections.AssignModelJoint(id, joint);
+            Assert.Equal("Connection supports only prismatic members", Assert.Single(Enumerable.Range(0, errors.Count).Select(i => errors[i])));
         }
 
         [Fact]
