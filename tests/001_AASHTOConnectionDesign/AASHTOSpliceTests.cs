@@ -76,8 +76,10 @@ namespace Tests.AASHTOSpliceTests
             Assert.Contains("status NoGood, critical ratio 1.201", status[1]);
             // Flange splice, outside and inside plates, 4 rows by 3 columns each side.
             Assert.Contains("Bentley.AASHTO.FlangeSplicePlate \"Flange-G1\": valid", output);
-            Assert.Contains("PL 3/4x12x20: status OK, critical ratio 0.868", status[2]);
-            Assert.Contains("status OK, critical ratio 0.809", status[3]);
+            // Its second combination is Fatigue I (load type 3): the inner plates' stress range, 131.214 kip over
+            // 2 x 5 x 0.75 in2 = 17.495 ksi, against the 16 ksi threshold of the plates' detail.
+            Assert.Contains("PL 3/4x12x20: status NoGood, critical ratio 1.093, load 1, governing check BottomFlangeInnerPlateFatigueResistance", status[2]);
+            Assert.Contains("status OK, critical ratio 0.911, load 1", status[3]);
             // Each optimized splice saved as a connection file and read back the same.
             Assert.Contains("Web-G1.ctx, reloaded: the same data", output);
             Assert.Contains("Flange-G1.ctx, reloaded: the same data", output);

@@ -9,10 +9,11 @@ namespace SteelFrameConnectionElements.Loads
   /// </summary>
   public enum DesignLoadType
   {
-    dltStrength,
-    dltService,
-    dltFatigue,
-    dltConstructionOrShipping
+    dltStrength = 0,
+    // 1 is not used here; the host's load-type lists keep it for seismic loads.
+    dltService = 2,
+    dltFatigue = 3,
+    dltConstructionOrShipping = 4
   }
 
   /// <summary>
