@@ -249,10 +249,10 @@ namespace ConnectionVisualization
         {
             // Each call builds a fresh drawer, so no layer or zoom state carries over between
             // renders.
-            DXFDrawer tDxfRender = new DXFDrawer(GraphQuadrant.Quadrant1);
+            DXFDrawer tDxfRender = new DXFDrawer(GraphQuadrant.QuadrantI);
             tDxfRender.TextZoomFactor = rendering3DConfiguration.ZoomText;
             mConnections.RenderDxf(mConnectionID, tDxfRender, Index);
-            var tRender = new DXFRendering(tDxfRender, inActiveLayers, withArrowHeadsAfterDeletes: false, renderForPrint: false);
+            var tRender = new DXFRendering(tDxfRender, inActiveLayers, showTextBoundaries: false, printingMode: false);
             DrawingResults tResults = tRender.Render(Width, Height,
                                                      rendering3DConfiguration.ZoomFactor,
                                                      rendering3DConfiguration.ZoomText,
@@ -278,20 +278,20 @@ namespace ConnectionVisualization
             string[] tHeadings = GetReportHeadings();
             foreach (var tHeading in tHeadings)
             {
-                imagePrinter.AddTitle(tHeading, TitleType.Title);
+                imagePrinter.AddTitle(tHeading, TitleType.TopLeft);
             }
             // Headings are added before the dialog here, but after it in PrintGraphic3D; nothing
             // renders if the dialog is cancelled.
             if (imagePrinter.ShowDialog())
             {
-                var tDxfRender = new DXFDrawer(GraphQuadrant.Quadrant1);
+                var tDxfRender = new DXFDrawer(GraphQuadrant.QuadrantI);
                 tDxfRender.TextZoomFactor = rendering3DConfiguration.ZoomText;
                 mConnections.RenderDxf(mConnectionID, tDxfRender, index);
                 // Pan is scaled by the printer aspect ratio on both axes so the printed view keeps
                 // the on-screen framing.
                 MathExtensions.XYZ.xyz tOffSetPan = new MathExtensions.XYZ.xyz(rendering3DConfiguration.PanDelta.X * imagePrinter.ImageAspectRatio,
                                                                                rendering3DConfiguration.PanDelta.Y * imagePrinter.ImageAspectRatio);
-                DXFRendering tRender = new DXFRendering(tDxfRender, layers, withArrowHeadsAfterDeletes: false, renderForPrint: true);
+                DXFRendering tRender = new DXFRendering(tDxfRender, layers, showTextBoundaries: false, printingMode: true);
 
                 var tSource = tRender.RenderToImageSource(imagePrinter.ImageWidth, imagePrinter.ImageHeight, rendering3DConfiguration.ZoomFactor, rendering3DConfiguration.ZoomText, tOffSetPan,
                     RGBAColor.FromRGBa(backGroundColor.R, backGroundColor.G, backGroundColor.B, backGroundColor.A));
@@ -316,7 +316,7 @@ namespace ConnectionVisualization
                 string[] tHeadings = GetReportHeadings();
                 foreach (string tHeading in tHeadings)
                 {
-                    tPrinter.AddTitle(tHeading, TitleType.Title);
+                    tPrinter.AddTitle(tHeading, TitleType.TopLeft);
                 }
                 // Both pan factors use the same printer ratio, unlike the file exports, which take
                 // separate horizontal and vertical factors.
@@ -487,10 +487,10 @@ namespace ConnectionVisualization
             // The scaled pan is used as the offset, but zoom and text zoom come from the unscaled
             // configuration, which is the same for both.
             var tOffSetPan = new MathExtensions.XYZ.xyz(tConfiguration.PanDelta.X, tConfiguration.PanDelta.Y);
-            DXFDrawer tDxfRender = new DXFDrawer(GraphQuadrant.Quadrant1);
+            DXFDrawer tDxfRender = new DXFDrawer(GraphQuadrant.QuadrantI);
             tDxfRender.TextZoomFactor = configuration.ZoomText;
             mConnections.RenderDxf(mConnectionID, tDxfRender, index);
-            DXFRendering tRender = new DXFRendering(tDxfRender, inActiveLayers, withArrowHeadsAfterDeletes: false, renderForPrint: true);
+            DXFRendering tRender = new DXFRendering(tDxfRender, inActiveLayers, showTextBoundaries: false, printingMode: true);
             var tSource = tRender.RenderToBitmapSource(width, height, configuration.ZoomFactor, configuration.ZoomText,
                                                 tOffSetPan, RGBAColor.FromRGBa(backGroundColor.R, backGroundColor.G,
                                                                                backGroundColor.B, backGroundColor.A));

@@ -271,7 +271,7 @@ namespace ConnectionVisualization
         /// <param name="Implementor">properties of the events</param>
         /// <param name="Interval">time between the elapsed</param>
         /// <param name="KeepLastEvent">Keep the last event with the same type, if is false a new event is created</param>
-        public static void PublishElapsedEvent<TEvent>(TEvent Implementor, int Interval, bool KeepLastEvent)
+        public static void PublishElapsedEvent<TEvent>(TEvent Implementor, int Interval, bool KeepLastEvent = false)
         {
             Type tTypeEvent = typeof(TEvent);
             // The delegate publishes then removes its own entry, so a later call with the same

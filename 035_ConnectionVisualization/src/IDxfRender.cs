@@ -14,6 +14,6 @@ namespace ConnectionVisualization {
         /// <summary>
         /// Maps a screen point, given the current pan and zoom, to a variable id.
         /// </summary>
-        int VariableID(Point point, Point panning, double zoom);
+        int VariableID(System.Windows.Point point, System.Windows.Point panning, double zoom);
     }
 }

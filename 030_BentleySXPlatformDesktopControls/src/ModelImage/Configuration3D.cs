@@ -45,5 +45,13 @@ namespace Bentley.SXPlatform.DesktopControls.ModelImage
         public SelectEventArgs(RoutedEvent routedEvent) : base(routedEvent)
         {
         }
+
+        public SelectEventArgs(Rect rectangle, RoutedEvent routedEvent) : base(routedEvent)
+        {
+            Rectangle = rectangle;
+        }
+
+        /// <summary>The rectangle selected, in canvas units.</summary>
+        public Rect Rectangle { get; }
     }
 }

@@ -84,13 +84,13 @@ namespace ConnectionVisualization.Converters
             var tStatus = (StatusType)Value;
             switch (tStatus)
             {
-                case StatusType.Warning:
+                case StatusType.HasWarnings:
                     return new SolidColorBrush(Color.FromRgb(228, 172, 8));
-                case StatusType.Fail:
+                case StatusType.NoGood:
                     return new SolidColorBrush(Color.FromRgb(199, 29, 0));
-                case StatusType.None:
+                case StatusType.NotDesigned:
                     return new SolidColorBrush(Colors.Transparent);
-                case StatusType.Pass:
+                case StatusType.OK:
                     return new SolidColorBrush(Color.FromRgb(85, 201, 0));
                 default:
                     return new SolidColorBrush(Colors.Transparent);
@@ -108,7 +108,7 @@ namespace ConnectionVisualization.Converters
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
             StatusType tValue = (StatusType)value;
-            if (tValue == StatusType.None)
+            if (tValue == StatusType.NotDesigned)
             {
                 return Visibility.Collapsed;
             }

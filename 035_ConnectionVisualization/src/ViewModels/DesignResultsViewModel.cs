@@ -23,7 +23,7 @@ namespace ConnectionVisualization.ViewModels
         private void UpdateRatioAndStatus(ConnectionDesignFramework.Design.IDesignResults Results)
         {
             double ratio = 0.0;
-            StatusType status = StatusType.Unchecked;
+            StatusType status = StatusType.NotDesigned;
             if (Results != null)
             {
                 ratio = Results.CriticalRatio;

@@ -1,7 +1,6 @@
 using System;
 using System.Windows;
 using ConnectionDesignFramework.Framework;
-using ConnectionDesignController.Framework;
 using ConnectionDesignFramework.LanguageStrings;
 using Bentley.SXPlatform.Core;
 using Bentley.SXPlatform.DesktopControls.MessageTextBox;

@@ -12,7 +12,7 @@ namespace ConnectionVisualization.ViewModels {
         /// <summary>
         /// Reports whether the pointer is over a model element, for example to switch the cursor.
         /// </summary>
-        void MouseMove(Point Point, out bool IsMouseOverAnyElement);
+        void MouseMove(System.Windows.Point Point, out bool IsMouseOverAnyElement);
         void MouseClick();
     }
 }

@@ -20,7 +20,7 @@ namespace ConnectionVisualization.ViewModels
     /// Layer groups keyed by name, compared ignoring case and kept sorted, so "Bolts" and "bolts"
     /// are the same group.
     /// </summary>
-    internal class LayerCollection : IEnumerable
+    internal class LayerCollection : IEnumerable<KeyValuePair<string, List<LayerItem>>>
     {
         private readonly SortedList<string, List<LayerItem>> mGroups = new SortedList<string, List<LayerItem>>(StringComparer.OrdinalIgnoreCase);
             
@@ -71,9 +71,14 @@ namespace ConnectionVisualization.ViewModels
         /// Yields KeyValuePair&lt;string, List&lt;LayerItem&gt;&gt; entries in sorted key order,
         /// not LayerItem values.
         /// </summary>
-        public IEnumerator GetEnumerator()
+        public IEnumerator<KeyValuePair<string, List<LayerItem>>> GetEnumerator()
         {
             return mGroups.GetEnumerator();
+        }
+
+        IEnumerator IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
         }
     }
 }

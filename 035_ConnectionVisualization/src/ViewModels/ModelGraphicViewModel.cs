@@ -6,7 +6,6 @@ using Bentley.SXPlatform.DesktopControls.Drawing;
 using Bentley.SXPlatform.DesktopControls.ModelImage;
 using ConnectionDesignFramework;
 using ConnectionDesignFramework.LanguageStrings;
-using ConnectionGraphics.Rendering;
 using MathExtensions.XYZ;
 using System;
 using System.Collections.Generic;
@@ -392,7 +391,7 @@ namespace ConnectionVisualization.ViewModels
             InvalidateImage();
         }
 
-        public void MouseMove(Point point, out bool isMouseOverAnyElement)
+        public void MouseMove(System.Windows.Point point, out bool isMouseOverAnyElement)
         {
             isMouseOverAnyElement = false;
 
@@ -400,7 +399,7 @@ namespace ConnectionVisualization.ViewModels
             if (mSelectedStage != StageSelected.DXF)
                 return;
 
-            Point panDelta = new Point(Configuration3D.PanDelta.X, Configuration3D.PanDelta.Y);
+            System.Windows.Point panDelta = new System.Windows.Point(Configuration3D.PanDelta.X, Configuration3D.PanDelta.Y);
             double zoomFactor = Configuration3D.ZoomFactor;
             // An ID of -1 means the mouse is over no element. MouseClick relies on that value.
             mCurrentDxfVariableId = mDxfRender.VariableID(point, panDelta, zoomFactor);
@@ -528,7 +527,7 @@ namespace ConnectionVisualization.ViewModels
             // The folder must already exist. It is not created here.
             if (System.IO.Directory.Exists(System.IO.Path.GetDirectoryName(DataInput.FileName)) == false)
             {
-                throw new System.IO.DirectoryNotFoundException(string.Format(LanguageStrings.Exceptions.DirectoryNotFound));
+                throw new System.IO.DirectoryNotFoundException(string.Format(Exceptions.DirectoryNotFound));
             }
             int width = Convert.ToInt32(DataInput.HorizontalValue);
             int height = Convert.ToInt32(DataInput.VerticalValue);

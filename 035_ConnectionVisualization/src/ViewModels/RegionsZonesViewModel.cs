@@ -2,7 +2,6 @@ using System;
 using ConnectionDesignFrameworkVM;
 using Bentley.SXPlatform.DesktopControls.RegionZonesControl;
 using Bentley.SXPlatform.Core;
-using Bentley.SXPlatform.Core.Messaging;
 
 namespace ConnectionVisualization.ViewModels
 {
@@ -10,7 +9,7 @@ namespace ConnectionVisualization.ViewModels
     /// Backs the regions and zones panel. It forwards value edits, help-page selection and name or
     /// optimize changes as events, and exposes the edit mode.
     /// </summary>
-    public class RegionsZonesViewModel: NotifyObject
+    public class RegionsZonesViewModel: BaseViewModel
     {
         private readonly IConnectionViewModel mConnectionData;
         private readonly IRegion[] mRegions;
@@ -88,7 +87,7 @@ namespace ConnectionVisualization.ViewModels
             set
             {
                 mSelectedPropertyId = value;
-                NotifyPropertyChanged("SelectedPropertyId");
+                OnPropertyChanged("SelectedPropertyId");
             }
         }
 

@@ -47,10 +47,10 @@ namespace ConnectionVisualization.ViewModels
             mPathInfo = PathInfo;
             mVisible = Visible;
 
-            EventSystemManager.Subscribe<WebBrowserVisibilityChangedEvent>(PonVisibilityChange, Bentley.SXPlatform.Core.Messaging.SubscriptionThreadOption.Publisher, true);
+            EventSystemManager.Subscribe<WebBrowserVisibilityChangedEvent>(PonVisibilityChange, SubscriptionThreadOption.Publisher, true);
             // Handled on a background thread, so SourcePath and SourcePage notifications are
             // raised off the UI thread.
-            EventSystemManager.Subscribe((RegionsZonePropertySelectedEvent E) => PonRegionsZonePropertySelectedChange(E), Bentley.SXPlatform.Core.Messaging.SubscriptionThreadOption.Background, true);
+            EventSystemManager.Subscribe((RegionsZonePropertySelectedEvent E) => PonRegionsZonePropertySelectedChange(E), SubscriptionThreadOption.Background, true);
         }
 
         public string SourcePath
