@@ -88,7 +88,8 @@ namespace Bentley.SXPlatform.DesktopControls.ModelImage
 
         private void ChangeConfiguration(Configuration3D configuration)
         {
-            Configuration3D = configuration;
+            // The current value is set, so a binding of the property stays.
+            SetCurrentValue(Configuration3DProperty, configuration);
             RaiseEvent(new Configuration3DEventArgs(configuration, Configuration3DChangeEvent));
         }
 

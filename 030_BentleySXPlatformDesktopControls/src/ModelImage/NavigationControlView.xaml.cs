@@ -94,8 +94,9 @@ namespace Bentley.SXPlatform.DesktopControls.ModelImage
             Point point = e.GetPosition(Viewport);
             Vector delta = point - mLast.Value;
             mLast = point;
-            ViewMatrix = DMatrix3d.Rotation(1, Angle.FromDegrees(delta.X * DEGREES_PER_PIXEL))
-                * DMatrix3d.Rotation(0, Angle.FromDegrees(delta.Y * DEGREES_PER_PIXEL)) * ViewMatrix;
+            // The current value is set, so a binding of the property stays.
+            SetCurrentValue(ViewMatrixProperty, DMatrix3d.Rotation(1, Angle.FromDegrees(delta.X * DEGREES_PER_PIXEL))
+                * DMatrix3d.Rotation(0, Angle.FromDegrees(delta.Y * DEGREES_PER_PIXEL)) * ViewMatrix);
             RaiseEvent(new ViewMatrixEventArgs(ViewMatrix, RotationChangeEvent));
         }
 
