@@ -327,7 +327,7 @@ public class WebSplicePlate : SteelConnection, IWebSplicePlate
         LPlateMaterial = mDatabase.Materials.DefaultSteel.Name;
         SymmetricalConnection = true;
         PlateNp = true;
-        PosC = ConnectionPosition.Center;
+        PosC = ConnectionPosition.CenterLocated;
         DistTopEdge = Quantity.ParsePersistenceString( "4 in" );
         MinTopClearance = Quantity.ParsePersistenceString( "4 in" );
         MinBottomClearance = Quantity.ParsePersistenceString( "4 in" );
@@ -341,7 +341,7 @@ public class WebSplicePlate : SteelConnection, IWebSplicePlate
         HaunchThickness = Quantity.ParsePersistenceString( "0 in" );
         DeckConcreteMaterial = mDatabase.Materials.DefaultConcrete.Name;
         DeckRebarPosition = Quantity.ParsePersistenceString( "3 in" );
-        DeckRebarArea = Quantity.ParsePersistenceString( "24 in-2" );
+        DeckRebarArea = Quantity.ParsePersistenceString( "24 in2" );
         DeckRebarMaterial = mDatabase.Materials.DefaultSteel.Name;
 
 
@@ -363,9 +363,9 @@ public class WebSplicePlate : SteelConnection, IWebSplicePlate
         LPlateLev = Quantity.ParsePersistenceString( "1.5 in" );
         LPlateLeh = Quantity.ParsePersistenceString( "1.5 in" );
         LMemberPlateBoltsBoltHT = HoleTypes.Standard;
-        LMemberPlateBoltsBoltVertSlot = SlotDirection.Perpendicular;
+        LMemberPlateBoltsBoltVertSlot = SlotDirection.TransverseToForce;
         LPlateBoltsBoltHT = HoleTypes.Standard;
-        LPlateBoltsBoltVertSlot = SlotDirection.Perpendicular;
+        LPlateBoltsBoltVertSlot = SlotDirection.TransverseToForce;
         // Left and right defaults mirror each other, so a fresh connection is symmetrical both in
         // its flag and in its data.
         efL = Quantity.ParsePersistenceString( "1.75 in" );
@@ -382,9 +382,9 @@ public class WebSplicePlate : SteelConnection, IWebSplicePlate
         RPlateLev = Quantity.ParsePersistenceString( "1.5 in" );
         RPlateLeh = Quantity.ParsePersistenceString( "1.5 in" );
         RMemberPlateBoltsBoltHT = HoleTypes.Standard;
-        RMemberPlateBoltsBoltVertSlot = SlotDirection.Perpendicular;
+        RMemberPlateBoltsBoltVertSlot = SlotDirection.TransverseToForce;
         RPlateBoltsBoltHT = HoleTypes.Standard;
-        RPlateBoltsBoltVertSlot = SlotDirection.Perpendicular;
+        RPlateBoltsBoltVertSlot = SlotDirection.TransverseToForce;
         efR = Quantity.ParsePersistenceString( "1.75 in" );
         RPlateB = Quantity.ParsePersistenceString( "4 in" );
         RHybridFactorTopFlange = 1.0;
@@ -521,7 +521,7 @@ public class WebSplicePlate : SteelConnection, IWebSplicePlate
                 {
                     if (mDatabase.Sections[LMemberSection] == null)
                     { return 1; }
-                    else if (!MatchesShape(LMemberSection, SectionShapes.eTypeI))
+                    else if (!MatchesShape(LMemberSection, SectionShapes.I))
                     { return 11; }
                 }
                 break;
@@ -576,7 +576,7 @@ public class WebSplicePlate : SteelConnection, IWebSplicePlate
                 {
                     if (mDatabase.Sections[RMemberSection] == null)
                     { return 1;}
-                    else if (!MatchesShape(RMemberSection, SectionShapes.eTypeI))
+                    else if (!MatchesShape(RMemberSection, SectionShapes.I))
                     { return 11; }
                 }
                 break;
@@ -991,7 +991,7 @@ public class WebSplicePlate : SteelConnection, IWebSplicePlate
             case 25: return false;
             // The distance from the top edge matters only when the connection is placed at the
             // top.
-            case 26: return PosC == ConnectionPosition.Top;
+            case 26: return PosC == ConnectionPosition.TopLocated;
             // All deck concrete and rebar inputs depend on the composite-section switch.
             case 33: return IsCompositeSection;
             case 34: return IsCompositeSection;
@@ -1150,8 +1150,8 @@ public class WebSplicePlate : SteelConnection, IWebSplicePlate
         joint.RightBeamSection = mDatabase.Sections[RMemberSection];
         // Both sides of a splice are always web-plate connections, and the design always has an
         // opposite connection.
-        joint.LeftBeamConnectionType = ConnectionTypes.WebPlate;
-        joint.RightBeamConnectionType = ConnectionTypes.WebPlate;
+        joint.LeftBeamConnectionType = ConnectionTypes.Bolted;
+        joint.RightBeamConnectionType = ConnectionTypes.Bolted;
 
         if (designParameters != null) designParameters.HasOppositeConnection = true;
 

@@ -1,14 +1,14 @@
 namespace SteelFrameConnectionElements {
    using System;
    using System.Collections;
-   using SteelFrameConnectionElements.Connector;
+   using global::SteelFrameConnectionElements.Connector;
    using Bentley.SXPlatform.Data;
    /// <summary>
    /// Base for the report set of the gusset interface connectors: beam, column and the centre
    /// beam/column positions.
    /// </summary>
    public abstract class GussetConnectorObjects : GussetObjects<ConnectorPosition> {
-      private readonly EnumDictionary<ConnectorPosition,object> FConnectorReports = new EnumDictionary<ConnectorPosition, object>( MissingValueOption.ReturnNothing );
+      private readonly EnumDictionary<ConnectorPosition,object> FConnectorReports = new EnumDictionary<ConnectorPosition, object>( MissingValueOption.ReturnDefault );
       private readonly EnumDictionary<ConnectorPosition, TConnectorDXF> FConnectors;
       private TOnExecuteConnectorObject FOnExecuteConnector;
       private TOnExecuteConnectorObject FOnExecuteLoadEquations;

@@ -5,8 +5,6 @@ using ConnectionDesignFramework.Framework;
 using ConnectionDesignFramework.Model;
 
 using Bentley.Structural.Units;
-using Bentley.SXP.Core;
-using Bentley.SXP.Data;
 
 namespace SteelFrameConnectionElements
 {
@@ -27,9 +25,9 @@ namespace SteelFrameConnectionElements
         {
             switch (GlobalUnitSystem.UnitSystem.Length.Unit)
             {
-                case Bentley.Structural.UnitsApi1.LengthUnit.Millimetre:
+                case Bentley.Structural.UnitsApi1.LengthUnit.Millimeter:
                 case Bentley.Structural.UnitsApi1.LengthUnit.Meter:
-                case Bentley.Structural.UnitsApi1.LengthUnit.Centimetre:
+                case Bentley.Structural.UnitsApi1.LengthUnit.Centimeter:
                     return Millimetre * GlobalUnitSystem.Length.Millimeter;
                 case Bentley.Structural.UnitsApi1.LengthUnit.Inch:
                 case Bentley.Structural.UnitsApi1.LengthUnit.Foot:

@@ -12,7 +12,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design
     /// </summary>
     internal class SupportBeamWarnings
     {
-        SteelFrameConnectionElements.Design.SlotsAdequacyCalculator m_slotsHoleAdequacy;
+        global::SteelFrameConnectionElements.Design.SlotsAdequacyCalculator m_slotsHoleAdequacy;
         ConnectionDesignFramework.Design.ConnectionDesigner m_designer;
         /// <summary>
         /// Indicate the Connector (like a Coped Flange)
@@ -57,7 +57,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design
             this.m_loads = loads;
             this.m_designer = designer;
             // With no connector, slot adequacy is judged as for a flange joint.
-            this.m_slotsHoleAdequacy = new SteelFrameConnectionElements.Design.SlotsAdequacyCalculator(this.m_connector == null ? JointType.Flange : this.m_connector.SupportPositionType, slotsHoleAdecuacy);
+            this.m_slotsHoleAdequacy = new global::SteelFrameConnectionElements.Design.SlotsAdequacyCalculator(this.m_connector == null ? JointType.BeamToColumnFlange : this.m_connector.SupportPositionType, slotsHoleAdecuacy);
         }
 
         /// <summary>
@@ -65,9 +65,9 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design
         /// </summary>
         public void AddCompatibilityWarnings()
         {
-            this.m_designer.AddWarning(this.m_owner, this.CheckConnectorFitInBeam(), WarningTypes.ComputationError);
-            this.m_designer.AddWarning(this.m_owner, this.CheckConnectorFitInSupport(), WarningTypes.ComputationError);
-            this.m_designer.AddWarning(this.m_owner, this.CheckMembersCompatibility(), WarningTypes.ComputationError);
+            this.m_designer.AddWarning(this.m_owner, this.CheckConnectorFitInBeam(), WarningTypes.Design);
+            this.m_designer.AddWarning(this.m_owner, this.CheckConnectorFitInSupport(), WarningTypes.Design);
+            this.m_designer.AddWarning(this.m_owner, this.CheckMembersCompatibility(), WarningTypes.Design);
         }
 
     }

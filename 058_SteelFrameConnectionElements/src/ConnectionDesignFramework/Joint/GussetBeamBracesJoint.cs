@@ -1,4 +1,4 @@
-using ConnectionDesignFramework.JType.Prequalification;
+using XYZ = MathExtensions.XYZ;
 using MathExtensions;
 using SteelFrameConnectionElements;
 using SteelFrameConnectionElements.Connector;
@@ -11,7 +11,6 @@ using System.Collections;
 using System.Collections.Generic;
 using ConnectionDesignFramework;
 using ConnectionDesignFramework.Database;
-using ConnectionDesignFramework.DXF;
 using Bentley.SXPlatform.Data;
 
 namespace ConnectionDesignFramework.Joint

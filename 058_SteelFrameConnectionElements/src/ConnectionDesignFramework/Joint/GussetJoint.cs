@@ -192,20 +192,20 @@
 
                     //C, SC
                     case SectionShapes.C:
-                    case SectionShapes.SC: 
+                    case SectionShapes.I2C: 
                         return new TBraceCDxf(Section);
 
                     //L
                     case SectionShapes.L:
-                    case SectionShapes.LD: 
+                    case SectionShapes.T2L: 
                         return new TBraceLDxf(Section, LongSideOverGusset, BraceOSLonBeamSide);
 
                     //HSSRect
-                    case SectionShapes.HSSRect:
+                    case SectionShapes.HSS_RECT:
                         return new TBraceHSSRectDxf(Section, LongSideOverGusset);
 
                     //HSSCirc
-                    case SectionShapes.HSSCirc: 
+                    case SectionShapes.HSS_CIRC: 
                         return new TBraceHSSCircDxf(Section);
 
                     default: 
@@ -249,9 +249,9 @@
             /// </summary>
             private double AdjustGeometry_GetInitialL()
             {
-                if (Bentley.Structural.Units.GlobalUnitSystem.UnitSystem.Length.Unit != Bentley.Structural.UnitsApi1.LengthUnit.In &&
-                    Bentley.Structural.Units.GlobalUnitSystem.UnitSystem.Length.Unit != Bentley.Structural.UnitsApi1.LengthUnit.m &&
-                    Bentley.Structural.Units.GlobalUnitSystem.UnitSystem.Length.Unit != Bentley.Structural.UnitsApi1.LengthUnit.ft)
+                if (Bentley.Structural.Units.GlobalUnitSystem.UnitSystem.Length.Unit != Bentley.Structural.UnitsApi1.LengthUnit.Inch &&
+                    Bentley.Structural.Units.GlobalUnitSystem.UnitSystem.Length.Unit != Bentley.Structural.UnitsApi1.LengthUnit.Meter &&
+                    Bentley.Structural.Units.GlobalUnitSystem.UnitSystem.Length.Unit != Bentley.Structural.UnitsApi1.LengthUnit.Foot)
                     return 50.0 * Bentley.Structural.Units.GlobalUnitSystem.Length.mm;
                 else return 2.0 * Bentley.Structural.Units.GlobalUnitSystem.Length.In;
             }

@@ -1,19 +1,14 @@
 using System;
-using Bentley.Structural.Section;
 using SteelFrameConnectionElements.Definitions.Connectors;
 using SteelFrameConnectionElements.Definitions.Elements;
 using SteelFrameConnectionElements.Drawing._3D;
 using SteelFrameConnectionElements.Drawing.Dxf;
 using SteelFrameConnectionElements.Plates;
 using MathExtensions.XYZ;
-using Bentley.Structural.Analysis;
 using ConnectionDesignFramework.Framework;
 using ConnectionDesignFramework.Database;
 using SteelFrameConnectionElements.LanguageStrings;
 using Bentley.Structural.Units;
-using Bentley.GeometryNET;
-using Bentley.Structural.Modeling;
-using Bentley.Structural;
 using MathExtensions;
 using SteelFrameConnectionElements.Elements;
 using SteelFrameConnectionElements.Drawing.Geometry;
@@ -805,7 +800,7 @@ namespace SteelFrameConnectionElements.BasePlate
 					m_shearStiffenerGeometry.Height),
 				m_shearStiffenerGeometry.Orientation != BasePlateShearLugOrientation.BothDirections
 					? m_shearStiffenerGeometry.Orientation
-					: BasePlateShearLugOrientation.Transvers, View, OnDXFVariable);
+					: BasePlateShearLugOrientation.Transversal, View, OnDXFVariable);
 			drawer.Draw();
 		}
 

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using SteelFrameConnectionElements.Designs;
 using SteelFrameConnectionElements.Elements;
 using SteelFrameConnectionElements.Drawing;
 using SteelFrameConnectionElements.Drawing._3D;
@@ -208,7 +207,7 @@ namespace SteelFrameConnectionElements.Connector
             {
                 // For these four positions the top flange is always reported, whatever value was
                 // stored. The setter still stores its value.
-                if (m_connectorPosition == ConnectorPosition.UpperRight || m_connectorPosition == ConnectorPosition.LowerRightBeam || m_connectorPosition == ConnectorPosition.UpperLeftBeam || m_connectorPosition == ConnectorPosition.LowerLeftBeam)
+                if (m_connectorPosition == ConnectorPosition.UpperRightBeam || m_connectorPosition == ConnectorPosition.LowerRightBeam || m_connectorPosition == ConnectorPosition.UpperLeftBeam || m_connectorPosition == ConnectorPosition.LowerLeftBeam)
                 {
                     return BuiltUpIFlangePosition.TopFlange;
                 }

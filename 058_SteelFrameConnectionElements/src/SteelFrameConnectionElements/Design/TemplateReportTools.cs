@@ -57,10 +57,10 @@ namespace SteelFrameConnectionElements.Design
             // Paragraph types other than geometry and capacity report nothing.
             switch (ParagraphType)
             {
-                case EParagraphType.Geometry:
+                case EParagraphType.GeometryCheck:
                     DesignReport.ReportGeometry();
                     break;
-                case  EParagraphType.Capacity:
+                case  EParagraphType.DesignCapacity:
                     DesignReport.ReportCapacities();
                     break;
 
@@ -71,13 +71,13 @@ namespace SteelFrameConnectionElements.Design
         {
             switch (ParagraphType)
             {
-                case EParagraphType.Geometry:
+                case EParagraphType.GeometryCheck:
                     return WarningTypes.Geometry;
-                case EParagraphType.Capacity:
-                    return WarningTypes.Capacity;
+                case EParagraphType.DesignCapacity:
+                    return WarningTypes.Design;
                 default:
                     // Any paragraph type other than geometry is treated as a capacity warning.
-                    return WarningTypes.Capacity;
+                    return WarningTypes.Design;
 
             }
         }

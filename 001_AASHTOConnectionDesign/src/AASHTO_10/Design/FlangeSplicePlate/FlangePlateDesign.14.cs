@@ -1,9 +1,8 @@
-using AASHTOConnectionDesign.Core.Design;
-using AASHTOConnectionDesign.Core.Extensions;
 using DesignCodeAASHTO = AASHTOConnectionDesign.AASHTO_10.DesignCode.DesignCodeAASHTO;
 using EqReductionFactorForShearResistance = AASHTOConnectionDesign.AASHTO_10.Equations.EqReductionFactorForShearResistance;
 using IDesignReport = SteelFrameConnectionElements.Design.IDesignReport;
 using Math = System.Math;
+using Bentley.SXPlatform.Core;
 
 namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
   internal partial class FlangePlateDesign : IDesignReport
@@ -36,7 +35,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
       bool axialForce = true;
       // From AASHTO 2017 onward the positive-bending capacity is always reported. Only older
       // editions skip it when the axial force check says the plate is not in the relevant state.
-      if (m_designCode.DesignCode() < DesignCodeAASHTO.AASHTO10.AASHTO_2017)
+      if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD_2017_8)
       {
         axialForce = GetNatureOfAxialForce(FlangeLocation.LeftTopFlange, true);
       }
@@ -100,7 +99,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
     private double? GetBottomFlangePlateBlockShearRuptureCapacityFailureMode1Pos()
     {
       bool axialForce = true;
-      if (m_designCode.DesignCode() < DesignCodeAASHTO.AASHTO10.AASHTO_2017)
+      if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD_2017_8)
       {
         axialForce = GetNatureOfAxialForce(FlangeLocation.LeftBottomFlange, true);
       }
@@ -161,7 +160,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
     private double? GetTopFlangePlateBlockShearRuptureCapacityFailureMode2Pos()
     {
       bool axialForce = true;
-      if (m_designCode.DesignCode() < DesignCodeAASHTO.AASHTO10.AASHTO_2017)
+      if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD_2017_8)
       {
         axialForce = GetNatureOfAxialForce(FlangeLocation.LeftTopFlange, true);
       }
@@ -222,7 +221,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
     private double? GetBottomFlangePlateBlockShearRuptureCapacityFailureMode2Pos()
     {
       bool axialForce = true;
-      if (m_designCode.DesignCode() < DesignCodeAASHTO.AASHTO10.AASHTO_2017)
+      if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD_2017_8)
       {
         axialForce = GetNatureOfAxialForce(FlangeLocation.LeftBottomFlange, true);
       }
@@ -270,7 +269,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
       // From 2017 the design code call returns a per-bolt resistance. It is multiplied by the bolt
       // count here, and the product is written to the report. Earlier editions already return the
       // group value.
-      if (m_designCode.DesignCode() >= DesignCodeAASHTO.AASHTO10.AASHTO_2017)
+      if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD_2017_8)
       {
         double? bolts = GetTopFactoredBoltShearResistancePos();
         // A null per-bolt resistance is treated as 0, so the total becomes 0 and is still
@@ -279,7 +278,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
         if (ConnectionDesignFramework.Design.ReferencesStorage.Enabled)
         {
           ConnectionDesignFramework.Design.ReferencesStorage.AddEquation(
-            $"Total resistance = {this.TopBolts.Rows} * {TopBolts.Columns} * {(bolts ?? 0).FromDataType().ToSmartString()} = ~*B~{r.FromDataType().ToSmartString()}~*B~",
+            $"Total resistance = {this.TopBolts.Rows} * {TopBolts.Columns} * {(bolts ?? 0).FromDataType(DataType.None).ToSmartString()} = ~*B~{r.FromDataType(DataType.None).ToSmartString()}~*B~",
             "6.13.6.1.3b");
         }
         return r;
@@ -356,8 +355,8 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
 
       double[] fu = new double[2];
       fc[0] = TopFlangeBendingStressesPosFlexure(LeftBeam, FlangeLocation.LeftTopFlange, FlangePlateDesign.SideOfBeam.LeftSide);
-      // fc >= 0 is treated as compression and keeps the full yield stress. Only tension applies
-      // the reduction factor.
+      // fc >= 0 is tension and keeps the full yield stress. Only compression applies the
+      // reduction factor.
       fu[0] = m_designCode.BendingStressAtFlangeRatio(fc[0], (fc[0] >= 0.0) ? 1.0 : YieldStressReductionFactorTopPos, LeftBeam.IsPlateGirderSection ? LeftBeam.fynPGTop : LeftBeam.fyn, FlangeLocation.LeftTopFlange);
       fc[1] = TopFlangeBendingStressesPosFlexure(RightBeam, FlangeLocation.RightTopFlange, FlangePlateDesign.SideOfBeam.RightSide);
       fu[1] = m_designCode.BendingStressAtFlangeRatio(fc[1], (fc[1] >= 0.0) ? 1.0 : YieldStressReductionFactorTopPos, RightBeam.IsPlateGirderSection ? RightBeam.fynPGTop : RightBeam.fyn, FlangeLocation.RightTopFlange);
@@ -370,8 +369,8 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
       }
 
       double fb = fc[side];
-      // The governing side's stress sign decides whether the bolt resistance uses the compression
-      // case.
+      // The governing side's stress sign decides whether the bolt resistance is reduced for the
+      // joint length: only a flange in tension (fb >= 0) is.
       bool hasCompression = fb >= 0;
 
       // Length used for the joint-length reduction: plate length less the edge distance, the
@@ -384,7 +383,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
 
     private double? GetTotalTopFactoredBoltShearResistanceNeg()
     {
-      if (m_designCode.DesignCode() >= DesignCodeAASHTO.AASHTO10.AASHTO_2017)
+      if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD_2017_8)
       {
         // Nullable arithmetic: a null per-bolt resistance gives a null total here rather than 0.
         return TopBolts.Rows * TopBolts.Columns * GetTopFactoredBoltShearResistanceNeg();
@@ -467,14 +466,14 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
 
     private double? GetTotalBottomFactoredBoltShearResistancePos()
     {
-      if (m_designCode.DesignCode() >= DesignCodeAASHTO.AASHTO10.AASHTO_2017)
+      if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD_2017_8)
       {
         var bolts = GetBottomFactoredBoltShearResistancePos();
         double r = BottomBolts.Rows * BottomBolts.Columns * (bolts ?? 0);
         if (ConnectionDesignFramework.Design.ReferencesStorage.Enabled)
         {
           ConnectionDesignFramework.Design.ReferencesStorage.AddEquation(
-            $"Total resistance = {this.BottomBolts.Rows} * {this.BottomBolts.Columns} * {(bolts ?? 0).FromDataType().ToSmartString()} = ~*B~{r.FromDataType().ToSmartString()}~*B~",
+            $"Total resistance = {this.BottomBolts.Rows} * {this.BottomBolts.Columns} * {(bolts ?? 0).FromDataType(DataType.None).ToSmartString()} = ~*B~{r.FromDataType(DataType.None).ToSmartString()}~*B~",
             "6.13.6.1.3b");
         }
         return r;
@@ -559,7 +558,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
 
     private double? GetTotalBottomFactoredBoltShearResistanceNeg()
     {
-      if (m_designCode.DesignCode() >= DesignCodeAASHTO.AASHTO10.AASHTO_2017)
+      if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD_2017_8)
       {
         var bolts = GetBottomFactoredBoltShearResistanceNeg();
         // A null per-bolt value becomes 0 here, so the recorded total is 0 instead of null.
@@ -567,7 +566,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
         if (ConnectionDesignFramework.Design.ReferencesStorage.Enabled)
         {
           ConnectionDesignFramework.Design.ReferencesStorage.AddEquation(
-            $"Total resistance = {this.BottomBolts.Rows} * {this.BottomBolts.Columns} * {(bolts ?? 0).FromDataType().ToSmartString()} = ~*B~{r.FromDataType().ToSmartString()}~*B~",
+            $"Total resistance = {this.BottomBolts.Rows} * {this.BottomBolts.Columns} * {(bolts ?? 0).FromDataType(DataType.None).ToSmartString()} = ~*B~{r.FromDataType(DataType.None).ToSmartString()}~*B~",
             "6.13.6.1.3b");
         }
         return r;

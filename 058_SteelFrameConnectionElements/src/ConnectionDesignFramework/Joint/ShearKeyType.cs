@@ -1,0 +1,11 @@
+namespace ConnectionDesignFramework.Joint
+{
+    /// <summary>
+    /// The shear key under a base plate: none, or a shear lug plate.
+    /// </summary>
+    public enum ShearKeyType
+    {
+        None,
+        Lug
+    }
+}
