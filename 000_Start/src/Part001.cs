@@ -32,7 +32,7 @@ namespace Start.Commands
             + " (the load table's columns: Description, LoadType, Composite, Eta, the factors, V2/M22/M33 of DC1 DC2 DW FSW"
             + " LLPositive LLNegative as `50 kip`, `600 kip*ft`); DIR: where the optimized splices are saved as connection files and read back)   e.g. 001 000_Start/examples/aashto_splices.txt /tmp";
 
-        static readonly string[] CatalogWords = { "database", "table", "section", "material", "bolt", "weld", "anchor" };
+        internal static readonly string[] CatalogWords = { "database", "table", "section", "material", "bolt", "weld", "anchor" };
 
         public static int Run(string[] args)
         {
@@ -121,7 +121,7 @@ namespace Start.Commands
             return v.ToString("0.###", CultureInfo.InvariantCulture);
         }
 
-        static string[] Words(string line)
+        internal static string[] Words(string line)
         {
             return line.Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
         }
@@ -153,7 +153,7 @@ namespace Start.Commands
         }
 
         /// <summary>The host's input data report on the console: titles, values and tables (bitmaps by name).</summary>
-        class ConsoleDataReporter : IDataReporterCallback
+        internal class ConsoleDataReporter : IDataReporterCallback
         {
             int mDepth;
 
@@ -197,7 +197,7 @@ namespace Start.Commands
         }
 
         /// <summary>The host's design report on the console: paragraphs, checks, capacities with their equations; it keeps the capacity of the largest ratio.</summary>
-        class ConsoleReporter : IDesignReporterCallback
+        internal class ConsoleReporter : IDesignReporterCallback
         {
             readonly bool mPrint;
             int mDepth;
