@@ -16,7 +16,7 @@ namespace Tests.ConnectionVisualizationTests
             public string Caption => "Name";
             public string HtmlSourcePath { get; set; }
             public IConnectionClassSelectorValidationCallback Validation => this;
-            public bool Exists(string Name) => Name == "G1";
+            public bool Exists(string Name) => false;
         }
 
         [Fact]
