@@ -1,7 +1,6 @@
 using System;
 using ConnectionDesignFramework.Design;
 using ConnectionDesignFramework.Reports;
-using SteelConnectionElements.Design;
 using SteelConnectionElements.Reports;
 using SteelFrameConnectionElements.Design;
 using SteelFrameConnectionElements.Reports;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Bentley.Str.Units;
 using ConnectionDesignFramework.Database;
 
 namespace EvdaDex
@@ -180,9 +179,9 @@ namespace EvdaDex
         public void GetBolt(int ID, string Name, out BoltGrade Designation, out BoltThreads Threads, out bool SlipCritical, out BoltSlipClass SlipClass, out double Diameter, out double Area, out double MimumPretension, out double ThreadRunOut, out double PitchOfThread, out double ThreadsPerLong, out double UnthreadedShankDiameter, out double WidthAcrossFlats, out double WidthAcrossCorners, out double HeadHeight, out double RadiusUnderHead, out double WasherDiameter, out double WasherThickness, out double NutHeight)
         {
             Designation = BoltGrade.A325;
-            Threads = BoltThreads.Included;
+            Threads = BoltThreads.NotExcluded;
             SlipCritical = false;
-            SlipClass = BoltSlipClass.A;
+            SlipClass = BoltSlipClass.ClassA;
             Diameter = Area = MimumPretension = ThreadRunOut = PitchOfThread = ThreadsPerLong = UnthreadedShankDiameter = WidthAcrossFlats = WidthAcrossCorners = HeadHeight = RadiusUnderHead = WasherDiameter = WasherThickness = NutHeight = 0.0;
 
             if (mBoltList == null)
@@ -214,6 +213,46 @@ namespace EvdaDex
                 WasherThickness = mBoltList[Name].WasherThickness;
                 NutHeight = mBoltList[Name].NutHeight;
             }
+        }
+    
+
+        /// <summary>
+        /// The designer's catalog holds only I sections, steel and concrete, and bolts; the other
+        /// shapes, welds and anchors it is asked for have no data, so every output is 0.
+        /// </summary>
+        public void GetSectionT(int ID, string Name, out double D, out double Tw, out double Bf, out double Tf, out double k, out double k1)
+        {
+            D = Tw = Bf = Tf = k = k1 = 0.0;
+        }
+
+        public void GetSectionHSSRect(int ID, string Name, out double a, out double b, out double t)
+        {
+            a = b = t = 0.0;
+        }
+
+        public void GetSectionHSSCirc(int ID, string Name, out double d, out double t)
+        {
+            d = t = 0.0;
+        }
+
+        public void GetSectionL(int ID, string Name, out double a, out double b, out double t, out double k)
+        {
+            a = b = t = k = 0.0;
+        }
+
+        public void GetSectionC(int ID, string Name, out double d, out double tw, out double bf, out double tf, out double k)
+        {
+            d = tw = bf = tf = k = 0.0;
+        }
+
+        public void GetWeld(int ID, string Name, out double Fexx)
+        {
+            Fexx = 0.0;
+        }
+
+        public void GetAnchor(int ID, string Name, out double Diameter, out double Area, out double EffectiveArea, out double SquareBearingArea, out double HexBearingArea, out double HeavySquareBearingArea, out double HeavyHexBearingArea)
+        {
+            Diameter = Area = EffectiveArea = SquareBearingArea = HexBearingArea = HeavySquareBearingArea = HeavyHexBearingArea = 0.0;
         }
     }
 }

@@ -1,5 +1,5 @@
 using AASHTOConnectionDesign;
-using CLRFDSpliceDesignCode;
+using static EvdaDex.CLRFDSpliceDesignCode;
 using SteelFrameConnectionElements;
 using System;
 using System.Collections.Generic;

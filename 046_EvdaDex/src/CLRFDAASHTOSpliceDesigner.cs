@@ -1,5 +1,5 @@
 using AASHTOConnectionDesign;
-using CLRFDSpliceDesignCode;
+using static EvdaDex.CLRFDSpliceDesignCode;
 using SteelFrameConnectionElements;
 using System.Collections.Generic;
 
@@ -432,7 +432,7 @@ namespace EvdaDex
 			if (spliceData != null)
 				return spliceData.DesignCode;
 
-			return AASHTODesignCode.LRFD_2012;
+			return AASHTODesignCode.AASHTO_10_LRFD;
 		}
 
 

@@ -6,7 +6,7 @@ using Bentley.Structural.Units;
 using Bentley.Structural.UnitsApi1;
 using MathExtensions.XYZ;
 using Bentley.SXPlatform.Core.DataRepository;
-using CLRFDSpliceDesignCode;
+using static EvdaDex.CLRFDSpliceDesignCode;
 using ConnectionDesignFramework;
 using ConnectionDesignFramework.Database;
 using ConnectionDesignFramework.Design;
@@ -17,7 +17,6 @@ using ConnectionDesignFramework.Reports;
 using ConnectionVisualization;
 using Form = System.Windows.Forms.Form;
 using Application = System.Windows.Forms.Application;
-using ConnectionDesignFramework.Rendering;
 using SteelFrameConnectionElements.Reports;
 using AASHTOConnectionDesign;
 using AASHTOConnectionDesign.Connections;
@@ -788,24 +787,24 @@ namespace EvdaDex
         {
             if (mSteelFrame == null || mCDF.Database == null || mLRFDSpliceDesigner == null)
                 return;
-            int dataBaseID = mCDF.Database.AddDataBase("Default", null, DataBaseElementType.dbeSection);
-            int tableID = mCDF.Database.AddTable(dataBaseID, "I Sections", null, DataBaseElementType.dbeSection);
+            int dataBaseID = mCDF.Database.AddDataBase("Default", null, DataBaseElementType.Section);
+            int tableID = mCDF.Database.AddTable(dataBaseID, "I Sections", null, DataBaseElementType.Section);
             int id = -1;
             foreach (var it in mLRFDSpliceDesigner.CriteriaSpliceOnly.DatabaseSectionList)
             {
                 if (it.Value != null)
                 {
                     id++;
-                    mCDF.Database.AddSection(dataBaseID, tableID, id, it.Value.Name, SectionShapes.ssIShape);
+                    mCDF.Database.AddSection(dataBaseID, tableID, id, it.Value.Name, SectionShapes.I);
                 }
             }
-            tableID = mCDF.Database.AddTable(dataBaseID, "Builtup I Sections", null, DataBaseElementType.dbeSection);
+            tableID = mCDF.Database.AddTable(dataBaseID, "Builtup I Sections", null, DataBaseElementType.Section);
             foreach (var it in mLRFDSpliceDesigner.CriteriaSpliceOnly.DatabaseBuiltupSectionList)
             {
                 if (it.Value != null)
                 {
                     id++;
-                    mCDF.Database.AddSection(dataBaseID, tableID, id, it.Value.Name, SectionShapes.ssIShape);
+                    mCDF.Database.AddSection(dataBaseID, tableID, id, it.Value.Name, SectionShapes.I);
                 }
             }
         }
@@ -814,8 +813,8 @@ namespace EvdaDex
         {
             if (mSteelFrame == null || mCDF.Database == null || mLRFDSpliceDesigner == null)
                 return;
-            int dataBaseID = mCDF.Database.AddDataBase("Default", null, DataBaseElementType.dbeMaterial);
-            int tableID = mCDF.Database.AddTable(dataBaseID, "Steel", null, DataBaseElementType.dbeMaterial);
+            int dataBaseID = mCDF.Database.AddDataBase("Default", null, DataBaseElementType.Material);
+            int tableID = mCDF.Database.AddTable(dataBaseID, "Steel", null, DataBaseElementType.Material);
 
             // Unlike sections, material ids restart at 0 in each table. Steel and concrete ids can
             // therefore overlap and are told apart by table.
@@ -825,17 +824,17 @@ namespace EvdaDex
                 if (it.Value != null)
                 {
                     id++;
-                    mCDF.Database.AddMaterial(dataBaseID, tableID, id, it.Value.Name, MaterialTypes.mtSteel);
+                    mCDF.Database.AddMaterial(dataBaseID, tableID, id, it.Value.Name, MaterialTypes.Steel);
                 }
             }
-            tableID = mCDF.Database.AddTable(dataBaseID, "Concrete", null, DataBaseElementType.dbeMaterial);
+            tableID = mCDF.Database.AddTable(dataBaseID, "Concrete", null, DataBaseElementType.Material);
             id = -1;
             foreach (var it in mLRFDSpliceDesigner.CriteriaSpliceOnly.DatabaseConcreteMaterialList)
             {
                 if (it.Value != null)
                 {
                     id++;
-                    mCDF.Database.AddMaterial(dataBaseID, tableID, id, it.Value.Name, MaterialTypes.mtConcrete);
+                    mCDF.Database.AddMaterial(dataBaseID, tableID, id, it.Value.Name, MaterialTypes.Concrete);
                 }
             }
         }
@@ -843,8 +842,8 @@ namespace EvdaDex
         {
             if (mSteelFrame == null || mCDF.Database == null || mLRFDSpliceDesigner == null)
                 return;
-            int dataBaseID = mCDF.Database.AddDataBase("Default", null, DataBaseElementType.dbeBolt);
-            int tableID = mCDF.Database.AddTable(dataBaseID, "AASHTO", null, DataBaseElementType.dbeBolt);
+            int dataBaseID = mCDF.Database.AddDataBase("Default", null, DataBaseElementType.Bolt);
+            int tableID = mCDF.Database.AddTable(dataBaseID, "AASHTO", null, DataBaseElementType.Bolt);
             int id = -1;
             foreach (var it in mLRFDSpliceDesigner.CriteriaSpliceOnly.DatabaseBoltList)
             {
@@ -860,8 +859,8 @@ namespace EvdaDex
         /// </summary>
         void AddWelds()
         {
-            int dataBaseID = mCDF.Database.AddDataBase("Default", null, DataBaseElementType.dbeWeld);
-            int tableID = mCDF.Database.AddTable(dataBaseID, "AISC", null, DataBaseElementType.dbeWeld);
+            int dataBaseID = mCDF.Database.AddDataBase("Default", null, DataBaseElementType.Weld);
+            int tableID = mCDF.Database.AddTable(dataBaseID, "AISC", null, DataBaseElementType.Weld);
             mCDF.Database.AddWeld(dataBaseID, tableID, 0, "Fake WELD");
             
         }
@@ -871,7 +870,7 @@ namespace EvdaDex
             mCDF = new ConnectionDesignFramework.CDF();
             // The framework works in metric. Inch and kip inputs are converted through Quantity
             // before they reach connections.
-            mCDF.Configuration.Units = EUnits.euMetric; // Always metric
+            mCDF.Configuration.Units = EUnits.ton_m; // Always metric
         }
 
         public void InitializeConnectionVisualization()
@@ -1124,13 +1123,13 @@ namespace EvdaDex
                         // 1 in x 1 in = 1 in². Dividing kips by this area gives a stress, so an
                         // input of 16 becomes 16 ksi.
                         Quantity ksiToUnitsFactor = Quantity.FromL(1, LengthUnit.Inch) * Quantity.FromL(1, LengthUnit.Inch);
-                        wspConnection.MaxFatigueStressRange = Quantity.FromF(mLRFDSpliceDesigner.CriteriaSpliceOnly.WebMaxFatigueStressRange, ForceUnit.Kips) / ksiToUnitsFactor;
+                        wspConnection.MaxFatigueStressRange = Quantity.FromF(mLRFDSpliceDesigner.CriteriaSpliceOnly.WebMaxFatigueStressRange, ForceUnit.Kip) / ksiToUnitsFactor;
                         wspConnection.Setback = Quantity.FromL(mLRFDSpliceDesigner.CriteriaSpliceOnly.MembersGap, LengthUnit.Inch);
 
                         wspConnection.LPlateMaterial = mLRFDSpliceDesigner.CriteriaSpliceOnly.WebPlateMaterial;
                         wspConnection.SymmetricalConnection = true;
                         wspConnection.PlateNp = true;
-                        wspConnection.PosC = SteelFrameConnectionElements.ConnectionPosition.cpTop;
+                        wspConnection.PosC = SteelFrameConnectionElements.ConnectionPosition.TopLocated;
                         wspConnection.IncludeThreads = mLRFDSpliceDesigner.CriteriaSpliceOnly.IncludeThreads;
                         wspConnection.SurfaceCondition = mLRFDSpliceDesigner.CriteriaSpliceOnly.SurfaceCondition;
                         wspConnection.HoleReductionFactor = mLRFDSpliceDesigner.CriteriaSpliceOnly.HoleReductionFactor;
@@ -1152,10 +1151,10 @@ namespace EvdaDex
                         switch (mLRFDSpliceDesigner.CriteriaBeamLeft.BeamType)
                         {
                             case CLRFDSpliceDesignCode.ETypeOfBeam.RolledBeam:
-                                wspConnection.SpliceMemberType = AASHTOConnectionDesign.SpliceMembersType.smtRolledBeamSplice;
+                                wspConnection.SpliceMemberType = AASHTOConnectionDesign.SpliceMembersType.Rolled;
                                 break;
                             case CLRFDSpliceDesignCode.ETypeOfBeam.PlateGirder:
-                                wspConnection.SpliceMemberType = AASHTOConnectionDesign.SpliceMembersType.smtPlateGirderSplice;
+                                wspConnection.SpliceMemberType = AASHTOConnectionDesign.SpliceMembersType.PlateGirders;
                                 break;
                         }
 
@@ -1203,16 +1202,16 @@ namespace EvdaDex
                         wspConnection.PlateTp = Quantity.FromL(mLRFDSpliceDesigner.CriteriaSpliceOnly.WebSpliceMinPlateThick, LengthUnit.Inch);
                         wspConnection.LMemberPlateBoltsNrow = mLRFDSpliceDesigner.CriteriaSpliceOnly.WebSpliceNrOfBoltsAlongHoriz;
                         wspConnection.LMemberPlateBoltsNcol = mLRFDSpliceDesigner.CriteriaSpliceOnly.WebSpliceNrOfBoltsAlongVert;
-                        wspConnection.LMemberPlateBoltsBoltHT = SteelFrameConnectionElements.HoleTypes.htStandardHole;
-                        wspConnection.LPlateBoltsBoltHT = SteelFrameConnectionElements.HoleTypes.htStandardHole;
+                        wspConnection.LMemberPlateBoltsBoltHT = SteelFrameConnectionElements.HoleTypes.Standard;
+                        wspConnection.LPlateBoltsBoltHT = SteelFrameConnectionElements.HoleTypes.Standard;
 
                         wspConnection.LHybridFactorTopFlange = mLRFDSpliceDesigner.CriteriaBeamLeft.HybridFactorTopFlange;
                         wspConnection.RHybridFactorTopFlange = mLRFDSpliceDesigner.CriteriaBeamRight.HybridFactorTopFlange;
                         wspConnection.LHybridFactorBottomFlange = mLRFDSpliceDesigner.CriteriaBeamLeft.HybridFactorBottomFlange;
                         wspConnection.RHybridFactorBottomFlange = mLRFDSpliceDesigner.CriteriaBeamRight.HybridFactorBottomFlange;
 
-                        wspConnection.LNominalShearResistance = Quantity.FromF(mLRFDSpliceDesigner.CriteriaBeamLeft.ShearCapacity, ForceUnit.Kips);
-                        wspConnection.RNominalShearResistance = Quantity.FromF(mLRFDSpliceDesigner.CriteriaBeamRight.ShearCapacity, ForceUnit.Kips);
+                        wspConnection.LNominalShearResistance = Quantity.FromF(mLRFDSpliceDesigner.CriteriaBeamLeft.ShearCapacity, ForceUnit.Kip);
+                        wspConnection.RNominalShearResistance = Quantity.FromF(mLRFDSpliceDesigner.CriteriaBeamRight.ShearCapacity, ForceUnit.Kip);
                     }
                     else if (connection is IFlangeSplicePlate)
                     {
@@ -1225,18 +1224,18 @@ namespace EvdaDex
                         fspConnection.HoleReductionFactor = mLRFDSpliceDesigner.CriteriaSpliceOnly.HoleReductionFactor;
 
                         Quantity ksiToUnitsFactor = Quantity.FromL(1, LengthUnit.Inch) * Quantity.FromL(1, LengthUnit.Inch);
-                        fspConnection.MaxFatigueStressRange = Quantity.FromF(mLRFDSpliceDesigner.CriteriaSpliceOnly.WebMaxFatigueStressRange, ForceUnit.Kips) / ksiToUnitsFactor;
+                        fspConnection.MaxFatigueStressRange = Quantity.FromF(mLRFDSpliceDesigner.CriteriaSpliceOnly.WebMaxFatigueStressRange, ForceUnit.Kip) / ksiToUnitsFactor;
                         fspConnection.Setback = Quantity.FromL(mLRFDSpliceDesigner.CriteriaSpliceOnly.MembersGap, LengthUnit.Inch);
 
-                        fspConnection.GirderAlignment = SteelFrameConnectionElements.SpliceGirderAlignment.saNone;
+                        fspConnection.GirderAlignment = SteelFrameConnectionElements.SpliceGirderAlignment.Centered;
 
                         switch (mLRFDSpliceDesigner.CriteriaBeamLeft.BeamType)
                         {
                             case CLRFDSpliceDesignCode.ETypeOfBeam.RolledBeam:
-                                fspConnection.SpliceMemberType = AASHTOConnectionDesign.SpliceMembersType.smtRolledBeamSplice;
+                                fspConnection.SpliceMemberType = AASHTOConnectionDesign.SpliceMembersType.Rolled;
                                 break;
                             case CLRFDSpliceDesignCode.ETypeOfBeam.PlateGirder:
-                                fspConnection.SpliceMemberType = AASHTOConnectionDesign.SpliceMembersType.smtPlateGirderSplice;
+                                fspConnection.SpliceMemberType = AASHTOConnectionDesign.SpliceMembersType.PlateGirders;
                                 break;
                         }
 
@@ -1284,10 +1283,10 @@ namespace EvdaDex
                         fspConnection.TopFlangeUniformBoltsTransversalEdgeDistance = Quantity.FromL(mLRFDSpliceDesigner.CriteriaSpliceOnly.TopFlangeUniformBoltsTransversalEdgeDistance, LengthUnit.Inch);
                         fspConnection.TopFlangeUniformBoltsTransverseCrossoverDistance = Quantity.FromL(mLRFDSpliceDesigner.CriteriaSpliceOnly.TopFlangeUniformBoltsTransverseCrossoverDistance, LengthUnit.Inch);
                         // Staggered Bolts
-                        if (mLRFDSpliceDesigner.CriteriaSpliceOnly.TopFlangeBoltsConfiguration == EFlangeBoltsConfiguration.Arrow)
-                            fspConnection.TopFlangeBoltConfiguration = SteelFrameConnectionElements.FlangeSpliceBoltConfiguration.fscArrow;
+                        if (mLRFDSpliceDesigner.CriteriaSpliceOnly.TopFlangeBoltsConfiguration == EBoltsConfigurationType.Other)
+                            fspConnection.TopFlangeBoltConfiguration = SteelFrameConnectionElements.FlangeSpliceBoltConfiguration.Staggered;
                         else
-                            fspConnection.TopFlangeBoltConfiguration = SteelFrameConnectionElements.FlangeSpliceBoltConfiguration.fscDiamond;
+                            fspConnection.TopFlangeBoltConfiguration = SteelFrameConnectionElements.FlangeSpliceBoltConfiguration.Uniform;
 
                         #endregion
 
@@ -1305,10 +1304,10 @@ namespace EvdaDex
                         fspConnection.BottomFlangeUniformBoltsTransversalEdgeDistance = Quantity.FromL(mLRFDSpliceDesigner.CriteriaSpliceOnly.BottomFlangeUniformBoltsTransversalEdgeDistance, LengthUnit.Inch);
                         fspConnection.BottomFlangeUniformBoltsTransverseCrossoverDistance = Quantity.FromL(mLRFDSpliceDesigner.CriteriaSpliceOnly.BottomFlangeUniformBoltsTransverseCrossoverDistance, LengthUnit.Inch);
                         // Staggered Bolts
-                        if (mLRFDSpliceDesigner.CriteriaSpliceOnly.BottomFlangeBoltsConfiguration == EFlangeBoltsConfiguration.Arrow)
-                            fspConnection.BottomFlangeBoltConfiguration = SteelFrameConnectionElements.FlangeSpliceBoltConfiguration.fscArrow;
+                        if (mLRFDSpliceDesigner.CriteriaSpliceOnly.BottomFlangeBoltsConfiguration == EBoltsConfigurationType.Other)
+                            fspConnection.BottomFlangeBoltConfiguration = SteelFrameConnectionElements.FlangeSpliceBoltConfiguration.Staggered;
                         else
-                            fspConnection.BottomFlangeBoltConfiguration = SteelFrameConnectionElements.FlangeSpliceBoltConfiguration.fscDiamond;
+                            fspConnection.BottomFlangeBoltConfiguration = SteelFrameConnectionElements.FlangeSpliceBoltConfiguration.Uniform;
                         #endregion
 
                         #region Top Flange Plate BottomPlates
@@ -1328,20 +1327,20 @@ namespace EvdaDex
                         #endregion
 
                         #region BoltHoleTypes
-                        fspConnection.TopFlangeOutsidePlateHoleType = SteelFrameConnectionElements.HoleTypes.htStandardHole;
-                        fspConnection.TopFlangeInsidePlateHoleType = SteelFrameConnectionElements.HoleTypes.htStandardHole;
-                        fspConnection.BeamTopFlangeBoltHoleType = SteelFrameConnectionElements.HoleTypes.htStandardHole;
-                        fspConnection.BottomFlangeOutsidePlateHoleType = SteelFrameConnectionElements.HoleTypes.htStandardHole;
-                        fspConnection.BottomFlangeInsidePlateHoleType = SteelFrameConnectionElements.HoleTypes.htStandardHole;
-                        fspConnection.BeamBottomFlangeBoltHoleType = SteelFrameConnectionElements.HoleTypes.htStandardHole;
+                        fspConnection.TopFlangeOutsidePlateHoleType = SteelFrameConnectionElements.HoleTypes.Standard;
+                        fspConnection.TopFlangeInsidePlateHoleType = SteelFrameConnectionElements.HoleTypes.Standard;
+                        fspConnection.BeamTopFlangeBoltHoleType = SteelFrameConnectionElements.HoleTypes.Standard;
+                        fspConnection.BottomFlangeOutsidePlateHoleType = SteelFrameConnectionElements.HoleTypes.Standard;
+                        fspConnection.BottomFlangeInsidePlateHoleType = SteelFrameConnectionElements.HoleTypes.Standard;
+                        fspConnection.BeamBottomFlangeBoltHoleType = SteelFrameConnectionElements.HoleTypes.Standard;
                         #endregion
 
                         fspConnection.LHybridFactorTopFlange = mLRFDSpliceDesigner.CriteriaBeamLeft.HybridFactorTopFlange;
                         fspConnection.RHybridFactorTopFlange = mLRFDSpliceDesigner.CriteriaBeamRight.HybridFactorTopFlange;
                         fspConnection.LHybridFactorBottomFlange = mLRFDSpliceDesigner.CriteriaBeamLeft.HybridFactorBottomFlange;
                         fspConnection.RHybridFactorBottomFlange = mLRFDSpliceDesigner.CriteriaBeamRight.HybridFactorBottomFlange;
-                        fspConnection.LNominalShearResistance = Quantity.FromF(mLRFDSpliceDesigner.CriteriaBeamLeft.ShearCapacity, ForceUnit.Kips);
-                        fspConnection.RNominalShearResistance = Quantity.FromF(mLRFDSpliceDesigner.CriteriaBeamRight.ShearCapacity, ForceUnit.Kips);
+                        fspConnection.LNominalShearResistance = Quantity.FromF(mLRFDSpliceDesigner.CriteriaBeamLeft.ShearCapacity, ForceUnit.Kip);
+                        fspConnection.RNominalShearResistance = Quantity.FromF(mLRFDSpliceDesigner.CriteriaBeamRight.ShearCapacity, ForceUnit.Kip);
                     }
                 }
             }
@@ -1397,7 +1396,7 @@ namespace EvdaDex
             CreateModelJoints(modelJointCollection);
             for (i = 0; i < modelJointCollection.Count; i++)
             {
-                if (!modelJointCollection[0].Equals(modelJointCollection[i], JointComparisonMethod.jcmJointForceDetailing))
+                if (!modelJointCollection[0].Equals(modelJointCollection[i], JointComparisonMethod.Strict))
                     return false;
             }
             return true;
@@ -1511,24 +1510,24 @@ namespace EvdaDex
             CBeamAASHTOForces AASHTOBeamForces = new CBeamAASHTOForces(CDF_AASHTOForces);
             switch (GetDesignCode(ModelJoint))
             {
-                case AASHTODesignCode.adcAASHTO1:
-                    DesignJoint.DesignCode = AASHTODesignCode.adcAASHTO1;
+                case AASHTODesignCode.AASHTO_10_ASD:
+                    DesignJoint.DesignCode = AASHTODesignCode.AASHTO_10_ASD;
                     DesignJoint.Beam = AASHTOBeamForces;
                     break;
-                case AASHTODesignCode.adcAASHTO2:
-                    DesignJoint.DesignCode = AASHTODesignCode.adcAASHTO2;
+                case AASHTODesignCode.AASHTO_10_LRFD:
+                    DesignJoint.DesignCode = AASHTODesignCode.AASHTO_10_LRFD;
                     DesignJoint.Beam = AASHTOBeamForces;
                     break;
-                case AASHTODesignCode.adcAASHTO3:
-                    DesignJoint.DesignCode = AASHTODesignCode.adcAASHTO3;
+                case AASHTODesignCode.AASHTO_10_LRFD_2015_Interims:
+                    DesignJoint.DesignCode = AASHTODesignCode.AASHTO_10_LRFD_2015_Interims;
                     DesignJoint.Beam = AASHTOBeamForces;
                     break;
-                case AASHTODesignCode.adcAASHTO4:
-                    DesignJoint.DesignCode = AASHTODesignCode.adcAASHTO4;
+                case AASHTODesignCode.AASHTO_10_LRFD_2016_Interims:
+                    DesignJoint.DesignCode = AASHTODesignCode.AASHTO_10_LRFD_2016_Interims;
                     DesignJoint.Beam = AASHTOBeamForces;
                     break;
-                case AASHTODesignCode.adcAASHTO5:
-                    DesignJoint.DesignCode = AASHTODesignCode.adcAASHTO5;
+                case AASHTODesignCode.AASHTO_10_LRFD_2017_8:
+                    DesignJoint.DesignCode = AASHTODesignCode.AASHTO_10_LRFD_2017_8;
                     DesignJoint.Beam = AASHTOBeamForces;
                     break;
             }
@@ -1682,7 +1681,7 @@ namespace EvdaDex
             Beam.MemberType = GetMemberSectionType(Joint, Member);
             // Only the parameter group that matches the section type is filled. Prismatic members
             // get neither.
-            if (Beam.MemberType == SteelFrameConnectionElements.MemberSectionType.mstTaperedSection)
+            if (Beam.MemberType == SteelFrameConnectionElements.MemberSectionType.Tapered)
             {
                 Beam.TaperedMemberParameters.SectionTapered = GetMemberTaperedSection(Joint, Member);
                 Beam.TaperedMemberParameters.InitialDepth = GetMemberTaperedInitialDepth(Joint, Member);
@@ -1690,7 +1689,7 @@ namespace EvdaDex
             }
             else
             {
-                if (Beam.MemberType == SteelFrameConnectionElements.MemberSectionType.mstHaunchedSection)
+                if (Beam.MemberType == SteelFrameConnectionElements.MemberSectionType.Haunched)
                 {
                     Beam.HaunchMemberParameters.HaunchSection = GetMemberHaunchSection(Joint, Member);
                     Beam.HaunchMemberParameters.InitialDepth = GetMemberHaunchInitialDepth(Joint, Member);
@@ -1787,7 +1786,7 @@ namespace EvdaDex
             {
                 return mLRFDSpliceDesigner.GetMemberSectionType(JointNr, beamPart);
             }
-            return SteelFrameConnectionElements.MemberSectionType.mstPrismaticSection;
+            return SteelFrameConnectionElements.MemberSectionType.Prismatic;
         }
 
         public string GetMemberTaperedSection(int JointNr, EJointMemberType beamPart)
@@ -1871,7 +1870,7 @@ namespace EvdaDex
             }
 
             // Without a designer, AASHTO 2 is the default code.
-            return AASHTODesignCode.adcAASHTO2;
+            return AASHTODesignCode.AASHTO_10_LRFD;
         }
 
         public ILRFDForce GetAASHTOForces()
@@ -1910,7 +1909,7 @@ namespace EvdaDex
 
             IConnectionVisualizationCallbackWin32 visualisationCallback = new ConnectionVisualisationCallbackWin32(this);
             IConnectionNameValidationCallback nameValidationCallback = new ConnectionNameValidationCallback();
-            ConnectionVisualization.IConnectionVisualizationConfiguration ConnectionInterfaceConfiguration = CreateConnectionInterfaceConfiguration(connectionGuid, ConnectionVisualization.ConnectionPadEditMode.cpemDesignEditing); ;
+            ConnectionVisualization.IConnectionVisualizationConfiguration ConnectionInterfaceConfiguration = CreateConnectionInterfaceConfiguration(connectionGuid, ConnectionVisualization.ConnectionPadEditMode.AssignedConnectionEdition); ;
             return mConnectionVisualization.ShowConnectionPad(connectionGuid, mConnections, ConnectionInterfaceConfiguration, nameValidationCallback, visualisationCallback);
         }
 

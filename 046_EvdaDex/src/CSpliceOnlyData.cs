@@ -189,7 +189,7 @@ namespace EvdaDex
         /// zero.
         /// </summary>
         private bool mIsFixed = true;
-        private AASHTODesignCode mDesignCode = AASHTODesignCode._2012Interim2015;
+        private AASHTODesignCode mDesignCode = AASHTODesignCode.AASHTO_10_LRFD_2015_Interims;
         public CSpliceOnlyData()
         {
         }

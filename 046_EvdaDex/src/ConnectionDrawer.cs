@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Bentley.Str.Units;
 using ConnectionVisualization;
 using ConnectionDesignFramework.Database;
 using ConnectionDesignFramework.Framework;

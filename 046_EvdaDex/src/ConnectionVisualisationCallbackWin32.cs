@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Runtime.InteropServices;
 using ConnectionVisualization;
-using GenericCallback;
 
 namespace EvdaDex
 {

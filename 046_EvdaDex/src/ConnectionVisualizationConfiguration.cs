@@ -12,7 +12,7 @@ namespace EvdaDex
         /// <summary>
         /// The HTML editor mode is only a field default; the constructor always overwrites it.
         /// </summary>
-        private ConnectionPadEditMode mConnectionPadMode = ConnectionPadEditMode.cpeHTMLEditor;
+        private ConnectionPadEditMode mConnectionPadMode = ConnectionPadEditMode.ReadOnly;
         private string mHtmlFolderPath = "";
 
         /// <summary>

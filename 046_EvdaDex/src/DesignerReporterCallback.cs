@@ -11,10 +11,7 @@ using System.Text;
 using System.Windows.Forms;
 using Bentley.SXPlatform.Core.Drawing;
 
-using SConnections.Capacities;
-using ConnectionDesignFramework.CheckPoints;
-using Bentley.SXP.Core;
-using CLbsCDFLinker;
+using static EvdaDex.CLbsCDFLinker;
 
 namespace EvdaDex
 {
@@ -127,9 +124,9 @@ namespace EvdaDex
          Quantity solicitation = Capacity.Solicitation.FromDataType(Capacity.DataType);
          if (Capacity.DataType == DataType.Force)
              solicitation = Quantity.FromF(Capacity.Solicitation, ForceUnit.Kip);
-         else if (Capacity.DataType == DataType.ForceOfAreaT2)
+         else if (Capacity.DataType == DataType.Stress)
              solicitation = Quantity.FromF_PER_L2(Capacity.Solicitation, ForceUnit.Kip, LengthUnit.Inch);
-         else if (Capacity.DataType == DataType.AreaT2)
+         else if (Capacity.DataType == DataType.Area)
              solicitation = Quantity.FromL2(Capacity.Solicitation, LengthUnit.Inch);
          sb.Append(solicitation.ToSmartString());
          sb.Append(SEPARATOR);
@@ -137,9 +134,9 @@ namespace EvdaDex
          Quantity value = Capacity.Value.FromDataType(Capacity.DataType);
          if (Capacity.DataType == DataType.Force)
              value = Quantity.FromF(Capacity.Value, ForceUnit.Kip);
-         else if (Capacity.DataType == DataType.ForceOfAreaT2)
+         else if (Capacity.DataType == DataType.Stress)
              value = Quantity.FromF_PER_L2(Capacity.Value, ForceUnit.Kip, LengthUnit.Inch);
-         else if (Capacity.DataType == DataType.AreaT2)
+         else if (Capacity.DataType == DataType.Area)
              value = Quantity.FromL2(Capacity.Value, LengthUnit.Inch);
          sb.Append(value.ToSmartString());
          sb.Append(SEPARATOR);
@@ -206,7 +203,7 @@ namespace EvdaDex
          // A null Name throws here, so callers must pass an empty string when no title is wanted.
          if (!Name.Equals(string.Empty))
          {
-            m_textStyleStack.WriteTitle(ETitleType.SectionHeader, Name);
+            m_textStyleStack.WriteTitle(ETitleType.SubTitle, Name);
          }
 
          DataTableReportRenderer renderer = new DataTableReportRenderer(m_textStyleStack, Data);

@@ -1,4 +1,4 @@
-using CLRFDSpliceDesignCode;
+using static EvdaDex.CLRFDSpliceDesignCode;
 
 namespace EvdaDex
 {

@@ -123,7 +123,7 @@ namespace EvdaDex
             this.AddIndent(indent);
             switch (style.Type)
             {
-              case EParagraphType.GeometryChecks:
+              case EParagraphType.GeometryCheck:
                 this.m_richTextBox.SelectionTabs = this.m_tabulatorsGeom;
                 this.m_richTextBox.SelectionFont = this.m_tableHeadings;
                 this.m_richTextBox.AppendText("Description\tMax\tMin\tValue\tResult");
@@ -134,7 +134,7 @@ namespace EvdaDex
                 this.m_richTextBox.AppendText("\t\t\t\t\t");
                 this.m_richTextBox.AppendText(Environment.NewLine);
                 break;
-              case EParagraphType.CapacityChecks:
+              case EParagraphType.DesignCapacity:
                 this.m_richTextBox.SelectionTabs = this.m_tabulatorsCap;
                 this.m_richTextBox.SelectionFont = this.m_tableHeadings;
                 this.m_richTextBox.AppendText("Description\tLocation\tDemand\tCapacity\tRatio\tLoad Desc. (id)\tReference");

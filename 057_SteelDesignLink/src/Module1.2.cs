@@ -18,9 +18,9 @@ internal partial class Module1
 		// The result is converted but never written to any table. A bolt tightening torque is
 		// rebuilt as force per area in lbf and inches instead of the FromDataType conversion.
 		Quantity q = QuantityExtensions.FromDataType(IntermediateResult.Value, IntermediateResult.DataType);
-		if (IntermediateResult.DataType == DataType.BoltTightningTorque)
+		if (IntermediateResult.DataType == DataType.Moment)
 		{
-			q = Quantity.FromF_PER_L2(IntermediateResult.Value, ForceUnit.LBF, LengthUnit.IN);
+			q = Quantity.FromF_PER_L2(IntermediateResult.Value, ForceUnit.Pound, LengthUnit.Inch);
 		}
 	}
 	internal static void ReportDesignLog(int girderIdx, int spliceLocation, int connectionID, string Title, ConnectionDesignFramework.Design.RDesignLog DesignLog)
@@ -216,7 +216,7 @@ internal partial class Module1
 			// converted through FromDataType, even for lengths.
 			if (DoubleCheck.DataType == DataType.Length)
 			{
-				quantity3 = Quantity.FromL(DoubleCheck.Value, LengthUnit.IN);
+				quantity3 = Quantity.FromL(DoubleCheck.Value, LengthUnit.Inch);
 				text = "in";
 			}
 			string paragraph1;
@@ -299,7 +299,7 @@ internal partial class Module1
 			// same unit.
 			if (DoubleCheck.DataType == DataType.Length)
 			{
-				quantity6 = Quantity.FromL(DoubleCheck.Value, LengthUnit.IN);
+				quantity6 = Quantity.FromL(DoubleCheck.Value, LengthUnit.Inch);
 				units = "in";
 			}
 			string paragraph1;

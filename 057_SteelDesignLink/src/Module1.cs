@@ -33,7 +33,7 @@ internal partial class Module1
 		GlobalObjectsCDF.spliceDesigner.CriteriaSpliceOnly.BottomFlangeInsidePlateWidth = insPlateWidth;
 		// Marks the bottom flange bolts as uniform, so the designer uses the uniform values set
 		// above.
-		GlobalObjectsCDF.spliceDesigner.CriteriaSpliceOnly.BottomFlangeBoltsConfiguration = EBoltsConfigurationType.BoltsConfigurationUniform;
+		GlobalObjectsCDF.spliceDesigner.CriteriaSpliceOnly.BottomFlangeBoltsConfiguration = EBoltsConfigurationType.Uniform;
 	}
 
 	internal static unsafe short DesignConnections(CCDFLink* c, [MarshalAs(UnmanagedType.U1)] bool optimise)
@@ -101,7 +101,7 @@ internal partial class Module1
 							connectionResults.connectionName = template;
 							_ = connectionResults.designResults.Status;
 						}
-						GlobalObjectsCDF.cdfLinker.GetSteelFrameConnectionParts(connectionId, ref connectionResults.bolts, ref connectionResults.sections, ref connectionResults.anchors, ref connectionResults.plates, ref connectionResults.welds);
+						GlobalObjectsCDF.cdfLinker.GetSteelFrameConnectionParts(connectionId, out connectionResults.bolts, out connectionResults.sections, out connectionResults.anchors, out connectionResults.plates, out connectionResults.welds);
 						// Add throws on a repeated connection ID. The catch below then returns
 						// only the partial count, and nothing is stored for this pass.
 						designResultsById.Add(connectionKey, connectionResults);
@@ -235,8 +235,41 @@ internal partial class Module1
 		if (GlobalObjectsCDF.cdfLinker != null && GlobalObjectsCDF.cdfLinker.AssigmentResults != null && GlobalObjectsCDF.cdfLinker.AssigmentResults.Count > 0 && GlobalObjectsCDF.cdfLinker.GetDataValid(GlobalObjectsCDF.cdfLinker.AssigmentResults[0].Connections[result].ID))
 		{
 			Guid connectionId = GlobalObjectsCDF.cdfLinker.AssigmentResults[0].Connections[result].ID;
-			GlobalObjectsCDF.cdfLinker.ShowConnectionPad(connectionId, EConnectionPadMode.cpmDimension);
+			GlobalObjectsCDF.cdfLinker.ShowConnectionPad(connectionId, EConnectionPadMode.Assignment);
 		}
+	}
+
+	/// <summary>
+	/// Files the design report of every designed connection (web as connection 1, flange as 2) into
+	/// the report database through the Add/Report functions below, which the linker's report
+	/// delegates call piece by piece; returns the reports' text.
+	/// </summary>
+	internal static unsafe string ExportDesignReport(CCDFLink* c, System.Data.IDbConnection db, int girderIdx, int spliceLocation)
+	{
+		GlobalObjectsCDF.dbReport = db;
+		CLbsCDFLinker linker = GlobalObjectsCDF.cdfLinker;
+		linker.FunctionBegin = AddReportParagraph;
+		linker.FunctionCapacity = AddReportCapacity;
+		linker.FunctionWriteHeading = AddReportHeading;
+		linker.FunctionTitle = AddReportTitle;
+		linker.FunctionText = AddReportText;
+		linker.FunctionRatio = AddReportRatio;
+		linker.FunctionIntermediateResult = ReportIntermediateResult;
+		linker.FunctionEquations = ReportDesignLog;
+		linker.FunctionIntegerCheck = ReportIntegerCheck;
+		linker.FunctionDoubleCheck = ReportDoubleCheck;
+		linker.FunctionDataValue = ReportData;
+		linker.FunctionEnd = EndParagraph;
+		string text = "";
+		foreach (KeyValuePair<Guid, ConnectionDesignResults> item in linker.DictDesignResults[1])
+		{
+			if (item.Value.designResults != null)
+			{
+				GlobalObjectsCDF.gParagraphs.Clear();
+				text += linker.GetDesignReport(item.Key, girderIdx, spliceLocation, item.Value.connectionName == "CWebConnection" ? 1 : 2);
+			}
+		}
+		return text;
 	}
 
 	internal static void AddReportParagraph(int girderIdx, int spliceLocation, int connectionID, EParagraphType Paragraph, string Name)
@@ -245,15 +278,15 @@ internal partial class Module1
 		// DesignConnections. Other IDs are ignored.
 		if (connectionID == 2)
 		{
-			if (Paragraph == EParagraphType.BoxReport)
+			if (Paragraph == EParagraphType.DesignCapacity)
 			{
 				GlobalObjectsCDF.gCDFFlangeSpliceCapacityCheckID++;
 			}
-			else if (Paragraph == EParagraphType.GeomConsiderationTable)
+			else if (Paragraph == EParagraphType.GeometryCheck)
 			{
 				GlobalObjectsCDF.gCDFFlangeGeomConsiderationTable++;
 			}
-			else if (Paragraph != EParagraphType.TableReportTitle && Paragraph != EParagraphType.SubReportTitle && Paragraph != EParagraphType.MainReportTitle && Paragraph != EParagraphType.SummaryTableReportTitle && GlobalObjectsCDF.gParagraphs.Count > 0)
+			else if (Paragraph != EParagraphType.Main && GlobalObjectsCDF.gParagraphs.Count > 0)
 			{
 				GlobalObjectsCDF.gParagraphs[0].ToString();
 			}
@@ -263,15 +296,15 @@ internal partial class Module1
 		}
 		else if (connectionID == 1)
 		{
-			if (Paragraph == EParagraphType.BoxReport)
+			if (Paragraph == EParagraphType.DesignCapacity)
 			{
 				GlobalObjectsCDF.gCDFWebSpliceCapacityCheckID++;
 			}
-			else if (Paragraph == EParagraphType.GeomConsiderationTable)
+			else if (Paragraph == EParagraphType.GeometryCheck)
 			{
 				GlobalObjectsCDF.gCDFWebGeomConsiderationTable++;
 			}
-			else if (Paragraph != EParagraphType.TableReportTitle && Paragraph != EParagraphType.SubReportTitle && Paragraph != EParagraphType.MainReportTitle && Paragraph != EParagraphType.SummaryTableReportTitle && GlobalObjectsCDF.gParagraphs.Count > 0)
+			else if (Paragraph != EParagraphType.Main && GlobalObjectsCDF.gParagraphs.Count > 0)
 			{
 				GlobalObjectsCDF.gParagraphs[0].ToString();
 			}
@@ -296,12 +329,12 @@ internal partial class Module1
 			}
 			else if (capacity.DataType == DataType.Stress)
 			{
-				capacityValue = Quantity.FromF_PER_L2(capacity.Value, ForceUnit.Kip, LengthUnit.In);
+				capacityValue = Quantity.FromF_PER_L2(capacity.Value, ForceUnit.Kip, LengthUnit.Inch);
 				unit = "ksi";
 			}
 			else if (capacity.DataType == DataType.Area)
 			{
-				capacityValue = Quantity.FromL2(capacity.Value, LengthUnit.In);
+				capacityValue = Quantity.FromL2(capacity.Value, LengthUnit.Inch);
 				unit = "in2";
 			}
 			Quantity demandValue = QuantityExtensions.FromDataType(capacity.Solicitation, capacity.DataType);
@@ -311,11 +344,11 @@ internal partial class Module1
 			}
 			else if (capacity.DataType == DataType.Stress)
 			{
-				demandValue = Quantity.FromF_PER_L2(capacity.Solicitation, ForceUnit.Kip, LengthUnit.In);
+				demandValue = Quantity.FromF_PER_L2(capacity.Solicitation, ForceUnit.Kip, LengthUnit.Inch);
 			}
 			else if (capacity.DataType == DataType.Area)
 			{
-				demandValue = Quantity.FromL2(capacity.Solicitation, LengthUnit.In);
+				demandValue = Quantity.FromL2(capacity.Solicitation, LengthUnit.Inch);
 			}
 			// Report context comes from the shared paragraph stack by position: 0 section, 1
 			// element, 2 check, 3 sub element. Missing levels become empty strings.
@@ -351,12 +384,12 @@ internal partial class Module1
 			}
 			else if (capacity.DataType == DataType.Stress)
 			{
-				capacityValue = Quantity.FromF_PER_L2(capacity.Value, ForceUnit.Kip, LengthUnit.In);
+				capacityValue = Quantity.FromF_PER_L2(capacity.Value, ForceUnit.Kip, LengthUnit.Inch);
 				unit = "ksi";
 			}
 			else if (capacity.DataType == DataType.Area)
 			{
-				capacityValue = Quantity.FromL2(capacity.Value, LengthUnit.In);
+				capacityValue = Quantity.FromL2(capacity.Value, LengthUnit.Inch);
 				unit = "in2";
 			}
 			Quantity demandValue = QuantityExtensions.FromDataType(capacity.Solicitation, capacity.DataType);
@@ -366,11 +399,11 @@ internal partial class Module1
 			}
 			else if (capacity.DataType == DataType.Stress)
 			{
-				demandValue = Quantity.FromF_PER_L2(capacity.Solicitation, ForceUnit.Kip, LengthUnit.In);
+				demandValue = Quantity.FromF_PER_L2(capacity.Solicitation, ForceUnit.Kip, LengthUnit.Inch);
 			}
 			else if (capacity.DataType == DataType.Area)
 			{
-				demandValue = Quantity.FromL2(capacity.Solicitation, LengthUnit.In);
+				demandValue = Quantity.FromL2(capacity.Solicitation, LengthUnit.Inch);
 			}
 			string section = GlobalObjectsCDF.gParagraphs.Count > 0 ? GlobalObjectsCDF.gParagraphs[0] : "";
 			string element = GlobalObjectsCDF.gParagraphs.Count > 1 ? GlobalObjectsCDF.gParagraphs[1] : "";

@@ -20,6 +20,10 @@ unsafe public partial struct ActiveFileNameLink
 {
 }
 
+unsafe public partial struct CSteelDesignLink
+{
+}
+
 unsafe internal partial class Module1
 {
     /// <summary>
@@ -150,13 +154,13 @@ unsafe internal partial class Module1
             switch (grade)
             {
                 case 0:
-                    boltGrade = ConnectionDesignFramework.Database.BoltGrade.A307_Grade_A;
+                    boltGrade = ConnectionDesignFramework.Database.BoltGrade.A307;
                     break;
                 case 1:
-                    boltGrade = ConnectionDesignFramework.Database.BoltGrade.A325_Type_1;
+                    boltGrade = ConnectionDesignFramework.Database.BoltGrade.A325;
                     break;
                 default:
-                    boltGrade = ConnectionDesignFramework.Database.BoltGrade.A307_Grade_A;
+                    boltGrade = ConnectionDesignFramework.Database.BoltGrade.A307;
                     break;
             }
             ConnectionDesignFramework.Database.BoltSlipClass slipClass;
@@ -181,7 +185,7 @@ unsafe internal partial class Module1
             }
             // nCode advances only when a new bolt is created, so duplicate names do not consume an
             // id. All dimensions other than diameter are fixed values passed to every bolt.
-            EvdaDex.IBolt bolt = GlobalObjectsCDF.codeFactory.CreateBolt(c->nCode++, new string(name), boltGrade, ConnectionDesignFramework.Database.BoltThreads.Not_Specified,false,slipClass, diameter, 0.994, 56.0, 0.1429, 7.0, 0.1429, 7.0, 1.8125, 2.002, 0.6875, 2.25, 0.136, 1.109, 30.5);
+            EvdaDex.IBolt bolt = GlobalObjectsCDF.codeFactory.CreateBolt(c->nCode++, new string(name), boltGrade, ConnectionDesignFramework.Database.BoltThreads.None,false,slipClass, diameter, 0.994, 56.0, 0.1429, 7.0, 0.1429, 7.0, 1.8125, 2.002, 0.6875, 2.25, 0.136, 1.109, 30.5);
             GlobalObjectsCDF.boltList.Add(bolt.Name, bolt);
         }
     }
@@ -316,6 +320,67 @@ unsafe internal partial class Module1
         GlobalObjectsCDF.forceList.AlphaTopNeg = new double[numComb];
         GlobalObjectsCDF.forceList.AlphaBottomPos = new double[numComb];
         GlobalObjectsCDF.forceList.AlphaBottomNeg = new double[numComb];
+    }
+
+    /// <summary>
+    /// Fills combination index (below the count given to _SetNumCombinations): its name, limit state
+    /// (an ELimitState code), eta, whether the section is composite and the min and max load factors.
+    /// </summary>
+    static internal void _SetCombination(CCDFLink* c, int index, char* name, int limitState, double eta, bool composite, double minDC1, double maxDC1, double minDC2, double maxDC2, double minDW, double maxDW, double minFSW, double maxFSW, double minLL, double maxLL)
+    {
+        EvdaDex.ILRFDForce f = GlobalObjectsCDF.forceList;
+        f.Name[index] = new string(name);
+        f.LoadType[index] = (EvdaDex.CLRFDSpliceDesignCode.ELimitState)limitState;
+        f.Eta[index] = eta;
+        f.Composite[index] = composite;
+        f.MinFactorDC1[index] = minDC1;
+        f.MaxFactorDC1[index] = maxDC1;
+        f.MinFactorDC2[index] = minDC2;
+        f.MaxFactorDC2[index] = maxDC2;
+        f.MinFactorDW[index] = minDW;
+        f.MaxFactorDW[index] = maxDW;
+        f.MinFactorFSW[index] = minFSW;
+        f.MaxFactorFSW[index] = maxFSW;
+        f.MinFactorLL[index] = minLL;
+        f.MaxFactorLL[index] = maxLL;
+    }
+
+    /// <summary>
+    /// The unfactored section forces of combination index at the splice: each pointer holds six
+    /// values, by load case DC1, DC2, DW, FSW, LL+IM positive, LL+IM negative.
+    /// </summary>
+    static internal void _SetCombinationForces(CCDFLink* c, int index, double* V2, double* M22Top, double* M22Bottom, double* M33, double alphaTopPos, double alphaTopNeg, double alphaBottomPos, double alphaBottomNeg)
+    {
+        EvdaDex.ILRFDForce f = GlobalObjectsCDF.forceList;
+        double[][] v2 = { f.V2DC1, f.V2DC2, f.V2DW, f.V2FSW, f.V2LLPos, f.V2LLNeg };
+        double[][] m22Top = { f.M22TopDC1, f.M22TopDC2, f.M22TopDW, f.M22TopFSW, f.M22TopLLPos, f.M22TopLLNeg };
+        double[][] m22Bottom = { f.M22BottomDC1, f.M22BottomDC2, f.M22BottomDW, f.M22BottomFSW, f.M22BottomLLPos, f.M22BottomLLNeg };
+        double[][] m33 = { f.M33DC1, f.M33DC2, f.M33DW, f.M33FSW, f.M33LLPos, f.M33LLNeg };
+        for (int i = 0; i < 6; i++)
+        {
+            v2[i][index] = V2[i];
+            m22Top[i][index] = M22Top[i];
+            m22Bottom[i][index] = M22Bottom[i];
+            m33[i][index] = M33[i];
+        }
+        f.AlphaTopPos[index] = alphaTopPos;
+        f.AlphaTopNeg[index] = alphaTopNeg;
+        f.AlphaBottomPos[index] = alphaBottomPos;
+        f.AlphaBottomNeg[index] = alphaBottomNeg;
+    }
+
+    /// <summary>
+    /// Creates the splice designer from the registered catalog and the combinations: the left and
+    /// right members by section name, each of one steel (flanges and web alike), over the slab's
+    /// concrete. The _SetWeb and _SetFlange criteria are written into it, so it must come first.
+    /// </summary>
+    static internal void _CreateSpliceDesigner(CCDFLink* c, char* sectionLeft, char* sectionRight, char* materialLeft, char* materialRight, char* materialSlab, double lengthLeft, double lengthRight)
+    {
+        string left = new string(materialLeft);
+        string right = new string(materialRight);
+        GlobalObjectsCDF.spliceDesigner = (EvdaDex.CLRFDAASHTOSpliceDesigner)GlobalObjectsCDF.codeFactory.CreateSpliceMembers(new string(sectionLeft), new string(sectionRight),
+            left, left, left, left, right, right, right, right, new string(materialSlab), lengthLeft, lengthRight, GlobalObjectsCDF.forceList,
+            GlobalObjectsCDF.materialSteelList, GlobalObjectsCDF.materialConcList, GlobalObjectsCDF.sectionList, GlobalObjectsCDF.sectionBuiltList, GlobalObjectsCDF.boltList);
     }
 
     /// <summary>

@@ -1,16 +1,7 @@
 using System;
-using DataContainers;
-using CDFLinkHelper;
-using Code.SteelDesignLibrary;
-using Code.SteelDesignLibrary.LRFD;
-using Code.SteelDesignLibrary.LRFD.LRFD06;
-using Code.SteelDesignLibrary.LRFD.LRFD07;
+using LRFD06;
 using LRFDSteelDesignLibrary;
-using LRFDSteelDesignLibrary.LRFDBridge;
 using SteelDesignLibrary;
-using Code.SteelDesignLibrary.Properties;
-using Code.SteelDesignLibrary.AASHTO;
-using Code.SteelDesignLibrary.FHWA.AASHTO07;
 
 
 namespace SteelDesignLink
@@ -262,7 +253,7 @@ namespace SteelDesignLink
 
         /// <summary>
         /// Maps a coded double to a check result: 1 gives Pass, 2 gives Fail, and every other
-        /// value, such as 0 or 3.5, gives NotApplicable. The result is never null even though the
+        /// value, such as 0 or 3.5, gives Unknown. The result is never null even though the
         /// return type allows it.
         /// </summary>
         internal unsafe static System.Nullable<ECheckResultType> ToCheckResultType(System.Double* from)
@@ -276,7 +267,7 @@ namespace SteelDesignLink
             {
                 return ECheckResultType.Fail;
             }
-            return ECheckResultType.NotApplicable;
+            return ECheckResultType.Unknown;
         }
     }
 }

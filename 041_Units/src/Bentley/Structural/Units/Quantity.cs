@@ -157,6 +157,17 @@ namespace Bentley.Structural.Units
             return new Quantity(left.m_value / right.m_value, Multiply(left.m_units, right.m_units == null ? null : right.m_units.Pow(-1)));
         }
 
+        /// <summary>The quantity scaled by a plain number, in its own units.</summary>
+        public static Quantity operator *(Quantity left, double right)
+        {
+            return new Quantity(left.m_value * right, left.m_units);
+        }
+
+        public static Quantity operator /(Quantity left, double right)
+        {
+            return new Quantity(left.m_value / right, left.m_units);
+        }
+
         private static QuantityUnits Multiply(QuantityUnits left, QuantityUnits right)
         {
             var pairs = new List<UnitExponentPair>();

@@ -1,0 +1,9 @@
+namespace EvdaDex
+{
+    /// <summary>
+    /// A list of LRFD forces (CLRFDForceList).
+    /// </summary>
+    public interface ILRFDForceList : IForces<ILRFDForce, ILRFDForceList>
+    {
+    }
+}
