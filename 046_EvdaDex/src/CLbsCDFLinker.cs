@@ -868,9 +868,9 @@ namespace EvdaDex
         public void InitializeCDF()
         {
             mCDF = new ConnectionDesignFramework.CDF();
-            // The framework works in metric. Inch and kip inputs are converted through Quantity
-            // before they reach connections.
-            mCDF.Configuration.Units = EUnits.ton_m; // Always metric
+            // The framework reads the catalog's values (sections, materials, bolts) in its units,
+            // and the designer's catalog is in kip and inch.
+            mCDF.Configuration.Units = EUnits.kip_in;
         }
 
         public void InitializeConnectionVisualization()
