@@ -17,6 +17,7 @@ using SteelFrameConnectionElements.Elements;
 using SteelFrameConnectionElements.Plates;
 using ConnectionDesignFramework.Database;
 using ConnectionDesignFramework.Registry;
+using SteelFrameConnectionElements.LanguageStrings;
 
 namespace ConnectionDesignFramework.Joint
 {
@@ -247,7 +248,7 @@ namespace ConnectionDesignFramework.Joint
                 }
                 switch (Section.Shape)
                 {
-                    case SectionShapes.IShape:
+                    case SectionShapes.I:
                         SectionIInfo info = CreateBeamSectionInfo(Section, flangePosition);
                         return new RSectionIDimensions(
                             info.d, info.tw, info.k1,
@@ -736,9 +737,9 @@ namespace ConnectionDesignFramework.Joint
         {
             switch (GetHaunchSection().Shape)
             {
-                case SectionShapes.IShape:
+                case SectionShapes.I:
                     return GetHaunchSection().tfBot;
-                case SectionShapes.TShape:
+                case SectionShapes.T:
                     return GetHaunchSection().tf;
                 default:
                     break;
@@ -1015,7 +1016,7 @@ namespace ConnectionDesignFramework.Joint
                 offset = offset + (RightArm - LeftArm) / 2 - (GetOppositeBeamDepth() / MathEx.CosDeg(GetOppositeBeamSlopeAngle()) - PanelZoneStiffenerLength) / 2;
                 if (m_doublersFlush)
                 {
-                    if (m_transStiffenersLocation != TransverseStiffenerLocation.AtPlate)
+                    if (m_transStiffenersLocation != TransverseStiffenerLocation.None)
                     {
                         // The flush doubler stays clear of the transverse stiffener by half its
                         // thickness. With fillet welds it also allows for the difference between
@@ -1211,14 +1212,14 @@ namespace ConnectionDesignFramework.Joint
             return (GetBeamFlangeStiffenersLocation() != BeamFlangeStiffenerLocation.None);
         }
 
-        private RectangularPlateInfo CreateRectangularPlateInfo()
+        private RRectangularPlateInfo CreateRectangularPlateInfo()
         {
-            return new RectangularPlateInfo(GetPlateHeight(), PlateWidth, m_plateThickness, m_material);
+            return new RRectangularPlateInfo(GetPlateHeight(), PlateWidth, m_plateThickness, m_material);
         }
 
-        private BoltHolesOptimizableInfo CreateBoltHoleInfo()
+        private RBoltHolesOptimizableInfo CreateBoltHoleInfo()
         {
-            return new BoltHolesOptimizableInfo(m_plateLeH, m_plateLeV, m_plateHoleType, m_plateVertSlot);
+            return new RBoltHolesOptimizableInfo(m_plateLeH, m_plateLeV, m_plateHoleType, m_plateVertSlot);
         }
 
         private RSupportInfo CreateSupportInfo()
@@ -1519,13 +1520,13 @@ namespace ConnectionDesignFramework.Joint
                            PlateDirection.NotConsidered, BeamFlangePosition);
         }
 
-        private EndPlateInfo CreatePlateGeometryInfo()
+        private REndPlateInfo CreatePlateGeometryInfo()
         {
             if (BEPlateType == ExtendedPlateConfiguration.ExtendedBoth)
             {
-                return new EndPlateInfo(CreateRectangularPlateInfo(), CreateBoltHoleInfo());
+                return new REndPlateInfo(CreateRectangularPlateInfo(), CreateBoltHoleInfo());
             }
-            return new EndPlateInfo(CreateRectangularPlateInfo(), CreateBoltHoleInfo(), BEPlateType, m_FlushExtensionDistance, m_BottomFlushExtensionDistance);
+            return new REndPlateInfo(CreateRectangularPlateInfo(), CreateBoltHoleInfo(), BEPlateType, m_FlushExtensionDistance, m_BottomFlushExtensionDistance);
         }
 
         private RDrawingSupportData CreateSupportDrawingData()
@@ -1714,11 +1715,11 @@ namespace ConnectionDesignFramework.Joint
         private void AssignConnectionElements(TConnectionElementList ConnectionElementList)
         {
             TElementsCollector ConnectionElementsCollector = new TElementsCollector(
-                GetBoltGroupElementReportInfo(LanguageStrings.LocationDescriptors.Description(LocationDescriptors.Support), LanguageStrings.ElementLocations.SupportSide),
-                GetWeldGroupElementReportInfo(LanguageStrings.LocationDescriptors.Description(LocationDescriptors.Support),
-                                              LanguageStrings.ElementLocations.BeamSide, CreateWeldsSectionILengthsInfo()),
-                GetPlateGroupElementReportInfo(LanguageStrings.LocationDescriptors.Description(LocationDescriptors.Support),
-                                               LanguageStrings.ElementLocations.SupportSide));
+                GetBoltGroupElementReportInfo(global::SteelFrameConnectionElements.LanguageStrings.LocationDescriptors.Description(LocationDescriptors.Right), global::SteelFrameConnectionElements.LanguageStrings.ElementLocations.SupportSide),
+                GetWeldGroupElementReportInfo(global::SteelFrameConnectionElements.LanguageStrings.LocationDescriptors.Description(LocationDescriptors.Right),
+                                              global::SteelFrameConnectionElements.LanguageStrings.ElementLocations.BeamSide, CreateWeldsSectionILengthsInfo()),
+                GetPlateGroupElementReportInfo(global::SteelFrameConnectionElements.LanguageStrings.LocationDescriptors.Description(LocationDescriptors.Right),
+                                               global::SteelFrameConnectionElements.LanguageStrings.ElementLocations.SupportSide));
             ConnectionElementsCollector.Collect(ConnectionElementList);
         }
 
@@ -2337,7 +2338,7 @@ namespace ConnectionDesignFramework.Joint
         {
             switch (SupportSection.Shape)
             {
-                case SectionShapes.IShape:
+                case SectionShapes.I:
                     switch (SupportPositionType)
                     {
                         case JointType.BeamToGirder:
@@ -2352,7 +2353,7 @@ namespace ConnectionDesignFramework.Joint
                         default:
                             throw new ArgumentException("Invalid joint type");
                     }
-                case SectionShapes.ChannelShape:
+                case SectionShapes.C:
                     switch (SupportPositionType)
                     {
                         case JointType.BeamToGirder:
@@ -2365,7 +2366,7 @@ namespace ConnectionDesignFramework.Joint
                         default:
                             throw new ArgumentException("Invalid joint type");
                     }
-                case SectionShapes.HSSShape:
+                case SectionShapes.HSS_RECT:
                     if (SupportPositionType == JointType.ColumnToBase)
                     {
                         return 0;
@@ -4234,7 +4235,7 @@ namespace ConnectionDesignFramework.Joint
                 double projectedDepth = Math.Max(RightArm, LeftArm);
                 if (DoublersFlush)
                 {
-                    if (m_transStiffenersLocation != TransverseStiffenerLocation.AtPlate)
+                    if (m_transStiffenersLocation != TransverseStiffenerLocation.None)
                     {
                         // Flush doublers stop at the transverse stiffeners, losing one stiffener
                         // thickness. With fillets, twice the weld size difference is also removed.

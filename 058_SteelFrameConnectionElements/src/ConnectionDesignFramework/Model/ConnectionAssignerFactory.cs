@@ -9,6 +9,11 @@ namespace ConnectionDesignFramework.Model
     using SteelFrameConnectionElements.Design;
 
     /// <summary>
+    /// Gives the connector type of a steel frame connection class.
+    /// </summary>
+    public delegate ConnectorType ConnectorTypeDelegate(IConnectionClassData ClassData);
+
+    /// <summary>
     /// Picks an assigner by the set of connector kinds that the available templates actually
     /// provide, not by the kinds the joint asks for.
     /// </summary>
@@ -59,7 +64,7 @@ namespace ConnectionDesignFramework.Model
         /// Only kinds that some template provides count, so asking for shear, moment and combined
         /// with no combined template yields the shear and moment set.
         /// </summary>
-        private IAssigner CreateAssignerByConnectorTypes(SteelFrameConnectionElements.ConnectorType [] ValidConnectorTypes)
+        private IAssigner CreateAssignerByConnectorTypes(global::SteelFrameConnectionElements.ConnectorType [] ValidConnectorTypes)
         {
             HashSet<ConnectorType> connectorTypes;
             ConnectionClassTemplate[] acceptedTemplates;

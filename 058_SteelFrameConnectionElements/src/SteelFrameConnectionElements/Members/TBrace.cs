@@ -8,6 +8,7 @@ using SteelFrameConnectionElements.Calculators;
 using SteelFrameConnectionElements.Connector;
 using SteelFrameConnectionElements.Drawing._3D;
 using SteelFrameConnectionElements.Plates;
+using ConnectionDesignFramework.Database;
 
 namespace SteelFrameConnectionElements.Members
 {
@@ -1266,22 +1267,21 @@ namespace SteelFrameConnectionElements.Members
 				ConnectionDesignFramework.Database.Section section = base.GetSection();
 				switch (section.Shape)
 				{
-					case ConnectionDesignFramework.Database.SectionShapes.W:
-						return SteelFrameConnectionElements.Definitions.Elements.RSectionDimentionsInfo.CreateForI(section.Shape, section.d, section.bfTop, section.bfBot, section.tw, section.tfTop, section.tfBot, section.kTop, section.kBot);
-					case ConnectionDesignFramework.Database.SectionShapes.WT:
-						return SteelFrameConnectionElements.Definitions.Elements.RSectionDimentionsInfo.CreateForT(section.Shape, section.d, section.bf, section.tw, section.tf, section.k);
+					case ConnectionDesignFramework.Database.SectionShapes.I:
+						return global::SteelFrameConnectionElements.Definitions.Elements.RSectionDimentionsInfo.CreateForI(section.Shape, section.d, section.bfTop, section.bfBot, section.tw, section.tfTop, section.tfBot, section.kTop, section.kBot);
+					case ConnectionDesignFramework.Database.SectionShapes.T:
+						return global::SteelFrameConnectionElements.Definitions.Elements.RSectionDimentionsInfo.CreateForT(section.Shape, section.d, section.bf, section.tw, section.tf, section.k);
 					case ConnectionDesignFramework.Database.SectionShapes.C:
-					case ConnectionDesignFramework.Database.SectionShapes.MC:
-						return SteelFrameConnectionElements.Definitions.Elements.RSectionDimentionsInfo.CreateForC(section.Shape, section.d, section.bf, section.tw, section.tf);
+						return global::SteelFrameConnectionElements.Definitions.Elements.RSectionDimentionsInfo.CreateForC(section.Shape, section.d, section.bf, section.tw, section.tf);
 					case ConnectionDesignFramework.Database.SectionShapes.L:
-					case ConnectionDesignFramework.Database.SectionShapes.DoubleL:
-						return SteelFrameConnectionElements.Definitions.Elements.RSectionDimentionsInfo.CreateForL(section.Shape, section.a, section.b, section.T, section.k);
-					case ConnectionDesignFramework.Database.SectionShapes.HSSRec:
-						return SteelFrameConnectionElements.Definitions.Elements.RSectionDimentionsInfo.CreateForHSSRec(section.Shape, section.a, section.b, section.T);
-					case ConnectionDesignFramework.Database.SectionShapes.HSSCir:
-						return SteelFrameConnectionElements.Definitions.Elements.RSectionDimentionsInfo.CreateForHSSCir(section.Shape, section.d, section.T);
+					case ConnectionDesignFramework.Database.SectionShapes.T2L:
+						return global::SteelFrameConnectionElements.Definitions.Elements.RSectionDimentionsInfo.CreateForL(section.Shape, section.a, section.b, section.T, section.k);
+					case ConnectionDesignFramework.Database.SectionShapes.HSS_RECT:
+						return global::SteelFrameConnectionElements.Definitions.Elements.RSectionDimentionsInfo.CreateForHSSRec(section.Shape, section.a, section.b, section.T);
+					case ConnectionDesignFramework.Database.SectionShapes.HSS_CIRC:
+						return global::SteelFrameConnectionElements.Definitions.Elements.RSectionDimentionsInfo.CreateForHSSCir(section.Shape, section.d, section.T);
 					default:
-						return new SteelFrameConnectionElements.Definitions.Elements.RSectionDimentionsInfo(section.Shape, section.d, section.bf, section.bfTop, section.bfBot, section.tw, section.tf, section.tfTop, section.tfBot, section.k, section.kTop, section.kBot, section.a, section.b, section.T);
+						return new global::SteelFrameConnectionElements.Definitions.Elements.RSectionDimentionsInfo(section.Shape, section.d, section.bf, section.bfTop, section.bfBot, section.tw, section.tf, section.tfTop, section.tfBot, section.k, section.kTop, section.kBot, section.a, section.b, section.T);
 				}
 			}
 		}

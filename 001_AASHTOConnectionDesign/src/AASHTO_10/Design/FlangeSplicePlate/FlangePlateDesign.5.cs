@@ -1,21 +1,12 @@
 using System;
 using System.Linq;
-using ConnectionDesignFramework.BasicElements;
 using SteelFrameConnectionElements.Design;
 using MathExtensions;
 using Bentley.Structural.Units;
 using Bentley.Structural.UnitsApi1;
 using SteelConnectionElements;
-using SteelConnectionElements.SCE.Joints;
-using SteelConnectionElements.SCE.Joints.Misc;
-using SteelConnectionElements.SCE.Types;
-using SteelConnectionElements.SCE.DataElements;
 using ConnectionDesignFramework.Design;
-using SteelConnectionElements.SCE.BaseClasses;
-using SteelConnectionElements.SCE.Design;
-using SteelConnectionElements.SCE.Enums;
 using AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate;
-using SteelConnectionElements.SCE.UserInformation;
 using Bentley.SXPlatform.Core;
 using AASHTOConnectionDesign.AASHTO_10.DesignCode;
 using AASHTOConnectionDesign.AASHTO_10.Equations;
@@ -31,7 +22,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             // For AASHTO_07 and later codes, reporting is disabled for the whole method and
             // restored to initialValue at the end. Code versions before that keep whatever
             // reporting state the caller set.
-            if (m_designCode.DesignCode() >= DesignCodeAASHTO.DesignCodesAASHTO.AASHTO_07)
+            if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD_2017_8)
             {
                 ReferencesStorage.Enabled = false;
             }
@@ -447,9 +438,9 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                     {
                         ReferencesStorage.AddEquation(@"Horizontal Force on Controlling Flange (Top Flange):", "");
                     }
-                    // The first argument to AreaOfFlange, OuterPlateForce and InnerPlateForce is 3
-                    // for the top flange and 4 for the bottom flange throughout this method.
-                    double Af = AreaOfFlange(3, Convert.ToBoolean(PoP), false, Location == ConnectionLocation.Interior);
+                    // The first argument to AreaOfFlange, OuterPlateForce and InnerPlateForce is the
+                    // left top or left bottom flange throughout this method.
+                    double Af = AreaOfFlange((int)FlangeLocation.LeftTopFlange, Convert.ToBoolean(PoP), false, Location == 1);
                     TopDesignForces.HorizontalForce = m_designCode.FlangeDesignForce(Fcfn, Af);
                     // FlangeDesignForce is followed by a sign flip for compression, so a
                     // compressive flange carries a negative horizontal force. The outer and inner
@@ -459,8 +450,8 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                     {
                         ReferencesStorage.AddEquation(@"[" + (Convert.ToBoolean(PoP) ? "Tensile" : "Compressive") + "]");
                     }
-                    TopDesignForces.HorizontalForceOuterPlate = OuterPlateForce(3, TopDesignForces.HorizontalForce);
-                    TopDesignForces.HorizontalForceInnerPlate = InnerPlateForce(3, TopDesignForces.HorizontalForce);
+                    TopDesignForces.HorizontalForceOuterPlate = OuterPlateForce((int)FlangeLocation.LeftTopFlange, TopDesignForces.HorizontalForce);
+                    TopDesignForces.HorizontalForceInnerPlate = InnerPlateForce((int)FlangeLocation.LeftTopFlange, TopDesignForces.HorizontalForce);
 
                     if (ReferencesStorage.Enabled)
                     {
@@ -509,15 +500,15 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                     {
                         ReferencesStorage.AddEquation(@"Horizontal Force on Non-Controlling Flange (Bottom Flange):");
                     }
-                    Af = AreaOfFlange(4, Convert.ToBoolean(PoN), false, Location == ConnectionLocation.Interior);
+                    Af = AreaOfFlange((int)FlangeLocation.LeftBottomFlange, Convert.ToBoolean(PoN), false, Location == 1);
                     BotDesignForces.HorizontalForce = m_designCode.FlangeDesignForce(Fncfn, Af);
                     BotDesignForces.HorizontalForce *= Convert.ToBoolean(PoN) ? 1 : -1;
                     if (ReferencesStorage.Enabled)
                     {
                         ReferencesStorage.AddEquation(@"[" + (Convert.ToBoolean(PoN) ? "Tensile" : "Compressive") + "]");
                     }
-                    BotDesignForces.HorizontalForceOuterPlate = OuterPlateForce(4, BotDesignForces.HorizontalForce);
-                    BotDesignForces.HorizontalForceInnerPlate = InnerPlateForce(4, BotDesignForces.HorizontalForce);
+                    BotDesignForces.HorizontalForceOuterPlate = OuterPlateForce((int)FlangeLocation.LeftBottomFlange, BotDesignForces.HorizontalForce);
+                    BotDesignForces.HorizontalForceInnerPlate = InnerPlateForce((int)FlangeLocation.LeftBottomFlange, BotDesignForces.HorizontalForce);
                     if (ReferencesStorage.Enabled)
                     {
                         Quantity HFOP = BotDesignForces.HorizontalForceOuterPlate.FromDataType(DataType.Force);
@@ -556,15 +547,15 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                     {
                         ReferencesStorage.AddEquation(@"Horizontal Force on Controlling Flange (Top Flange):");
                     }
-                    double Af = AreaOfFlange(3, Convert.ToBoolean(PoP), false, Location == ConnectionLocation.Interior);
+                    double Af = AreaOfFlange((int)FlangeLocation.LeftTopFlange, Convert.ToBoolean(PoP), false, Location == 1);
                     TopDesignForces.HorizontalForce = m_designCode.FlangeDesignForce(Fcfn, Af);
                     TopDesignForces.HorizontalForce *= Convert.ToBoolean(PoP) ? 1 : -1;
                     if (ReferencesStorage.Enabled)
                     {
                         ReferencesStorage.AddEquation(@"[" + (Convert.ToBoolean(PoP) ? "Tensile" : "Compressive") + "]");
                     }
-                    TopDesignForces.HorizontalForceOuterPlate = OuterPlateForce(3, TopDesignForces.HorizontalForce);
-                    TopDesignForces.HorizontalForceInnerPlate = InnerPlateForce(3, TopDesignForces.HorizontalForce);
+                    TopDesignForces.HorizontalForceOuterPlate = OuterPlateForce((int)FlangeLocation.LeftTopFlange, TopDesignForces.HorizontalForce);
+                    TopDesignForces.HorizontalForceInnerPlate = InnerPlateForce((int)FlangeLocation.LeftTopFlange, TopDesignForces.HorizontalForce);
                     if (ReferencesStorage.Enabled)
                     {
                         Quantity HFOP = TopDesignForces.HorizontalForceOuterPlate.FromDataType(DataType.Force);
@@ -605,15 +596,15 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                     {
                         ReferencesStorage.AddEquation(@"Horizontal Force on Non-Controlling Flange (Bottom Flange):");
                     }
-                    Af = AreaOfFlange(4, Convert.ToBoolean(PoN), false, Location == ConnectionLocation.Interior);
+                    Af = AreaOfFlange((int)FlangeLocation.LeftBottomFlange, Convert.ToBoolean(PoN), false, Location == 1);
                     BotDesignForces.HorizontalForce = m_designCode.FlangeDesignForce(Fncfn, Af);
                     BotDesignForces.HorizontalForce *= Convert.ToBoolean(PoN) ? 1 : -1;
                     if (ReferencesStorage.Enabled)
                     {
                         ReferencesStorage.AddEquation(@"[" + (Convert.ToBoolean(PoN) ? "Tensile" : "Compressive") + "]");
                     }
-                    BotDesignForces.HorizontalForceOuterPlate = OuterPlateForce(4, BotDesignForces.HorizontalForce);
-                    BotDesignForces.HorizontalForceInnerPlate = InnerPlateForce(4, BotDesignForces.HorizontalForce);
+                    BotDesignForces.HorizontalForceOuterPlate = OuterPlateForce((int)FlangeLocation.LeftBottomFlange, BotDesignForces.HorizontalForce);
+                    BotDesignForces.HorizontalForceInnerPlate = InnerPlateForce((int)FlangeLocation.LeftBottomFlange, BotDesignForces.HorizontalForce);
                     if (ReferencesStorage.Enabled)
                     {
                         Quantity HFOP = BotDesignForces.HorizontalForceOuterPlate.FromDataType(DataType.Force);
@@ -654,15 +645,15 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                     {
                         ReferencesStorage.AddEquation(@"Horizontal Force on Controlling Flange (Bottom Flange):");
                     }
-                    double Af = AreaOfFlange(4, Convert.ToBoolean(PoP), false, Location == ConnectionLocation.Interior);
+                    double Af = AreaOfFlange((int)FlangeLocation.LeftBottomFlange, Convert.ToBoolean(PoP), false, Location == 1);
                     BotDesignForces.HorizontalForce = m_designCode.FlangeDesignForce(Fcfn, Af);
                     BotDesignForces.HorizontalForce *= Convert.ToBoolean(PoP) ? 1 : -1;
                     if (ReferencesStorage.Enabled)
                     {
                         ReferencesStorage.AddEquation(@"[" + (Convert.ToBoolean(PoP) ? "Tensile" : "Compressive") + "]");
                     }
-                    BotDesignForces.HorizontalForceOuterPlate = OuterPlateForce(4, BotDesignForces.HorizontalForce);
-                    BotDesignForces.HorizontalForceInnerPlate = InnerPlateForce(4, BotDesignForces.HorizontalForce);
+                    BotDesignForces.HorizontalForceOuterPlate = OuterPlateForce((int)FlangeLocation.LeftBottomFlange, BotDesignForces.HorizontalForce);
+                    BotDesignForces.HorizontalForceInnerPlate = InnerPlateForce((int)FlangeLocation.LeftBottomFlange, BotDesignForces.HorizontalForce);
                     if (ReferencesStorage.Enabled)
                     {
                         Quantity HFOP = BotDesignForces.HorizontalForceOuterPlate.FromDataType(DataType.Force);
@@ -698,15 +689,15 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                     {
                         ReferencesStorage.AddEquation(@"Horizontal Force on Non-Controlling Flange (Top Flange):");
                     }
-                    Af = AreaOfFlange(3, Convert.ToBoolean(PoN), false, Location == ConnectionLocation.Interior);
+                    Af = AreaOfFlange((int)FlangeLocation.LeftTopFlange, Convert.ToBoolean(PoN), false, Location == 1);
                     TopDesignForces.HorizontalForce = m_designCode.FlangeDesignForce(Fncfn, Af);
                     TopDesignForces.HorizontalForce *= Convert.ToBoolean(PoN) ? 1 : -1;
                     if (ReferencesStorage.Enabled)
                     {
                         ReferencesStorage.AddEquation(@"[" + (Convert.ToBoolean(PoN) ? "Tensile" : "Compressive") + "]");
                     }
-                    TopDesignForces.HorizontalForceOuterPlate = OuterPlateForce(3, TopDesignForces.HorizontalForce);
-                    TopDesignForces.HorizontalForceInnerPlate = InnerPlateForce(3, TopDesignForces.HorizontalForce);
+                    TopDesignForces.HorizontalForceOuterPlate = OuterPlateForce((int)FlangeLocation.LeftTopFlange, TopDesignForces.HorizontalForce);
+                    TopDesignForces.HorizontalForceInnerPlate = InnerPlateForce((int)FlangeLocation.LeftTopFlange, TopDesignForces.HorizontalForce);
                     if (ReferencesStorage.Enabled)
                     {
                         Quantity HFOP = TopDesignForces.HorizontalForceOuterPlate.FromDataType(DataType.Force);
@@ -749,15 +740,15 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                     {
                         ReferencesStorage.AddEquation(@"Horizontal Force on Controlling Flange (Bottom Flange):");
                     }
-                    double Af = AreaOfFlange(4, Convert.ToBoolean(PoP), false, Location == ConnectionLocation.Interior);
+                    double Af = AreaOfFlange((int)FlangeLocation.LeftBottomFlange, Convert.ToBoolean(PoP), false, Location == 1);
                     BotDesignForces.HorizontalForce = m_designCode.FlangeDesignForce(Fcfn, Af);
                     BotDesignForces.HorizontalForce *= Convert.ToBoolean(PoP) ? 1 : -1;
                     if (ReferencesStorage.Enabled)
                     {
                         ReferencesStorage.AddEquation(@"[" + (Convert.ToBoolean(PoP) ? "Tensile" : "Compressive") + "]");
                     }
-                    BotDesignForces.HorizontalForceOuterPlate = OuterPlateForce(4, BotDesignForces.HorizontalForce);
-                    BotDesignForces.HorizontalForceInnerPlate = InnerPlateForce(4, BotDesignForces.HorizontalForce);
+                    BotDesignForces.HorizontalForceOuterPlate = OuterPlateForce((int)FlangeLocation.LeftBottomFlange, BotDesignForces.HorizontalForce);
+                    BotDesignForces.HorizontalForceInnerPlate = InnerPlateForce((int)FlangeLocation.LeftBottomFlange, BotDesignForces.HorizontalForce);
                     if (ReferencesStorage.Enabled)
                     {
                         Quantity HFOP = BotDesignForces.HorizontalForceOuterPlate.FromDataType(DataType.Force);
@@ -792,15 +783,15 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                     {
                         ReferencesStorage.AddEquation(@"Horizontal Force on Non-Controlling Flange (Top Flange):");
                     }
-                    Af = AreaOfFlange(3, Convert.ToBoolean(PoN), false, Location == ConnectionLocation.Interior);
+                    Af = AreaOfFlange((int)FlangeLocation.LeftTopFlange, Convert.ToBoolean(PoN), false, Location == 1);
                     TopDesignForces.HorizontalForce = m_designCode.FlangeDesignForce(Fncfn, Af);
                     TopDesignForces.HorizontalForce *= Convert.ToBoolean(PoN) ? 1 : -1;
                     if (ReferencesStorage.Enabled)
                     {
                         ReferencesStorage.AddEquation(@"[" + (Convert.ToBoolean(PoN) ? "Tensile" : "Compressive") + "]");
                     }
-                    TopDesignForces.HorizontalForceOuterPlate = OuterPlateForce(3, TopDesignForces.HorizontalForce);
-                    TopDesignForces.HorizontalForceInnerPlate = InnerPlateForce(3, TopDesignForces.HorizontalForce);
+                    TopDesignForces.HorizontalForceOuterPlate = OuterPlateForce((int)FlangeLocation.LeftTopFlange, TopDesignForces.HorizontalForce);
+                    TopDesignForces.HorizontalForceInnerPlate = InnerPlateForce((int)FlangeLocation.LeftTopFlange, TopDesignForces.HorizontalForce);
                     if (ReferencesStorage.Enabled)
                     {
                         Quantity HFOP = TopDesignForces.HorizontalForceOuterPlate.FromDataType(DataType.Force);
@@ -848,7 +839,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 
             // For AASHTO_07 and later codes this overrides IsEnabled and restores the state the
             // caller had on entry.
-            if (m_designCode.DesignCode() >= DesignCodeAASHTO.DesignCodesAASHTO.AASHTO_07)
+            if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD_2017_8)
             {
                 ReferencesStorage.Enabled = initialValue;
             }

@@ -5,14 +5,12 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
   using Bentley.SXPlatform.Core;
   using ConnectionDesignFramework;
   using ConnectionDesignFramework.Design;
-  using ConnectionDesignFramework.Loads;
-  using SteelConnectionElements.Core;
   using SteelFrameConnectionElements;
   using SteelFrameConnectionElements.Design;
   using SteelFrameConnectionElements.Loads;
   using SteelConnectionElements.Elements;
-  using AASHTOConnectionDesign.AASHTO_10.Equations;
-  using AASHTOConnectionDesign.Loads;
+  using global::AASHTOConnectionDesign.AASHTO_10.Equations;
+  using global::AASHTOConnectionDesign.Loads;
 
 
   internal partial class FlangePlateDesign : IDesignReport
@@ -733,8 +731,8 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
       // is a fatigue case, and the slip limit state is serviceability.
       if (srv.Parameters.ConsiderSlipResistance)
       {
-        if (m_loads.CombinationType == DesignLoadType.FatigueI
-            || m_loads.CombinationType == DesignLoadType.FatigueII)
+        if (m_loads.CombinationType == DesignLoadType.dltFatigue
+            || m_loads.CombinationType == DesignLoadType.dltFatigue)
         {
           if (!LeftBeam.Parameters.SlipLimitState.Equals(SlipResistanceLimitState.Serviceability)) return;
 

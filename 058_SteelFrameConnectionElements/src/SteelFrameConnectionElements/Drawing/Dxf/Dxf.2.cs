@@ -1,12 +1,6 @@
 using Bentley.SXPlatform.Core.Drawing;
-using Bentley.SXPlatform.Core.Structural;
-using Bentley.SXPlatform.Data.Spreadsheets;
 using ConnectionDesignFramework.Framework;
-using CoordinateSystem.Point.Origin;
-using Geometries.Geometry;
 using MathExtensions.XYZ;
-using SteelFrameConnectionElements.Utility;
-using SteelFrameConnectionElements.Utility.SectionProperties;
 using System;
 using System.Drawing;
 
@@ -75,7 +69,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
         /// one or two interior lines, measured along X, and can make them dashed.
         /// </summary>
         void cdxfGeneralPlate(double XSide, double YSide);
-        void cdxfGeneralPlate(double XSide, double YSide, double Line1DistanceInX, double Line2DistanceInX, bool IsLineDashed);
+        void cdxfGeneralPlate(double XSide, double YSide, double Line1DistanceInX, double Line2DistanceInX, bool IsLineDashed = false);
         /// <summary>
         /// FromTheCorner changes where the line distances are measured from. The other overloads
         /// keep their own reference.
@@ -110,7 +104,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
         /// other, so the two must have the same length.
         /// </summary>
         void cdxfLaunchVariables(TOnDxfVariable OnDxfVariable, int[] Location, int[] VarsName);
-        void cdxfLeader(xyz[] Points);
+        void cdxfLeader(params xyz[] Points);
         /// <summary>
         /// The StartPoint overloads give the leader as a start point plus DistanceX and DistanceY.
         /// The Points overload gives the full polyline instead.

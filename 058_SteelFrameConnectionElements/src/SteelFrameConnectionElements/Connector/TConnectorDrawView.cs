@@ -1,0 +1,7 @@
+using SteelFrameConnectionElements.Drawing.Dxf;
+
+namespace SteelFrameConnectionElements.Connector
+{
+    // A step of the older connector drawing template (TConnectorTemplateDXFOld) handed to a handler.
+    public delegate void TConnectorDrawView(IDxf Dxf);
+}
