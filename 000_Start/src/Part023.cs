@@ -69,7 +69,7 @@ namespace Start.Commands
         }
 
         /// <summary>The member at the point, or at one of its bracing points (named BBP_, MBP_, EBP_ and the point's number after its last '-').</summary>
-        static ILRFD06MemberDesign Member(ILRFD06Code code, List<string[]> lines, EAAHSTOCodeType? edition, string brace)
+        internal static ILRFD06MemberDesign Member(ILRFD06Code code, List<string[]> lines, EAAHSTOCodeType? edition, string brace)
         {
             ILRFD06MemberDesign member = code.CreateMember(Section(lines), Material(lines, code.CreateMaterial), Length(lines));
             Set(member.Criteria, lines, "member");
@@ -108,7 +108,7 @@ namespace Start.Commands
             .Select(l => new CDeckReinforcementLayer { AreaOfSteel = Number(l[1]), BottomY = Number(l[2]) }).ToList();
 
         /// <summary>The point's forces; at a bracing point, each with the words of its "brace KIND NAME" line added. Scale turns the load effects from kip into the code's units.</summary>
-        static ILRFDForceList Forces(List<string[]> lines, ILRFDForceList forces, string brace, double Scale = 1, string Kind = "force")
+        internal static ILRFDForceList Forces(List<string[]> lines, ILRFDForceList forces, string brace, double Scale = 1, string Kind = "force")
         {
             foreach (var w in lines.Where(l => l[0] == Kind))
             {
@@ -138,7 +138,7 @@ namespace Start.Commands
         }
 
         /// <summary>PROPERTY=VALUE words of the lines of this kind set the object's properties of that name, where the object has one.</summary>
-        static void Set(object target, List<string[]> lines, string kind)
+        internal static void Set(object target, List<string[]> lines, string kind)
         {
             foreach (var s in lines.Where(l => l[0] == kind).SelectMany(l => l).Where(x => x.Contains("=")).Select(x => x.Split('=')))
             {
@@ -148,7 +148,7 @@ namespace Start.Commands
             }
         }
 
-        static object Value(Type type, string text)
+        internal static object Value(Type type, string text)
         {
             type = Nullable.GetUnderlyingType(type) ?? type;
             if (type.IsEnum) return Enum.Parse(type, text);
@@ -156,7 +156,7 @@ namespace Start.Commands
         }
 
         /// <summary>Every check of the results' capacity groups that was made, at its critical force; then the governing check and the warnings.</summary>
-        static void Print(object results, ILRFDForceList forces)
+        internal static void Print(object results, ILRFDForceList forces)
         {
             var checks = results.GetType().GetInterfaces().SelectMany(i => i.GetProperties()).Where(p => p.PropertyType.Name.EndsWith("Capacities"))
                 .SelectMany(g => g.PropertyType.GetProperties().Where(p => p.PropertyType == typeof(ICapacityList))
@@ -175,7 +175,7 @@ namespace Start.Commands
             Console.WriteLine("  warnings: " + string.Join(", ", warnings));
         }
 
-        static double Number(string s) => double.Parse(s, CultureInfo.InvariantCulture);
-        static string G(double v) => v.ToString("G4", CultureInfo.InvariantCulture);
+        internal static double Number(string s) => double.Parse(s, CultureInfo.InvariantCulture);
+        internal static string G(double v) => v.ToString("G4", CultureInfo.InvariantCulture);
     }
 }

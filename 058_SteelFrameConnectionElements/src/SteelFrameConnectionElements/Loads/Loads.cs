@@ -5,14 +5,15 @@ using MathExtensions;
 namespace SteelFrameConnectionElements.Loads
 {
   /// <summary>
-  /// Kind of a design load combination, which decides the checks that it takes part in.
+  /// Kind of a design load combination, which decides the checks that it takes part in. The values are the
+  /// program's load type codes, as 001's load grid and 046's linker store them (1, seismic, has no member here).
   /// </summary>
   public enum DesignLoadType
   {
-    dltStrength,
-    dltService,
-    dltFatigue,
-    dltConstructionOrShipping
+    dltStrength = 0,
+    dltService = 2,
+    dltFatigue = 3,
+    dltConstructionOrShipping = 4
   }
 
   /// <summary>
