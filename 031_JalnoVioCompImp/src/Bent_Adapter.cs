@@ -204,28 +204,25 @@ namespace JalnoVio.Comp_Imp
             if (bent != null)
             {
                 // The two shape enums are mapped case by case, so their numeric values need not
-                // match. Any unlisted value, including OM_EDBST_UNSET, is read back as
-                // EDBGT_UNSET.
+                // match. Any unlisted value is read back as bstUndefined.
                 switch (bent.BentShapeType)
                 {
                     case OM_EDBentShapeType.bstUndefined:
                         val = JalnoVio.DAL.EDBentShapeType.bstUndefined; break;
-                    case OM_EDBentShapeType.bstTaperedCapBent:
-                        val = JalnoVio.DAL.EDBentShapeType.bstTaperedCapBent; break;
-                    case OM_EDBentShapeType.bstHammerHeadBent:
-                        val = JalnoVio.DAL.EDBentShapeType.bstHammerHeadBent; break;
-                    case OM_EDBentShapeType.bstWallBent:
-                        val = JalnoVio.DAL.EDBentShapeType.bstWallBent; break;
-                    case OM_EDBentShapeType.bstPileBent:
-                        val = JalnoVio.DAL.EDBentShapeType.bstPileBent; break;
+                    case OM_EDBentShapeType.bstAttachedBent:
+                        val = JalnoVio.DAL.EDBentShapeType.bstAttachedBent; break;
+                    case OM_EDBentShapeType.bstAZBent:
+                        val = JalnoVio.DAL.EDBentShapeType.bstAZBent; break;
+                    case OM_EDBentShapeType.bstDetachedBent:
+                        val = JalnoVio.DAL.EDBentShapeType.bstDetachedBent; break;
+                    case OM_EDBentShapeType.bstFanOrKnifeBent:
+                        val = JalnoVio.DAL.EDBentShapeType.bstFanOrKnifeBent; break;
                     case OM_EDBentShapeType.bstStraightCapBent:
                         val = JalnoVio.DAL.EDBentShapeType.bstStraightCapBent; break;
-                    case OM_EDBentShapeType.bstIntegralCapBent:
-                        val = JalnoVio.DAL.EDBentShapeType.bstIntegralCapBent; break;
-                    case OM_EDBentShapeType.bstInvertedTCapBent:
-                        val = JalnoVio.DAL.EDBentShapeType.bstInvertedTCapBent; break;
-                    case OM_EDBentShapeType.bstSteppedCapBent:
-                        val = JalnoVio.DAL.EDBentShapeType.bstSteppedCapBent; break;
+                    case OM_EDBentShapeType.bstXBent:
+                        val = JalnoVio.DAL.EDBentShapeType.bstXBent; break;
+                    case OM_EDBentShapeType.bstRoundCapBent:
+                        val = JalnoVio.DAL.EDBentShapeType.bstRoundCapBent; break;
                     default:
                         val = JalnoVio.DAL.EDBentShapeType.bstUndefined; break;
                 }
@@ -235,28 +232,26 @@ namespace JalnoVio.Comp_Imp
         }
         public virtual void BentShapeType(JalnoVio.DAL.EDBentShapeType val)
         {
-            // Any unlisted value is stored as OM_EDBST_UNSET, yet BentShapeTypeSpecified is still
+            // Any unlisted value is stored as bstUndefined, yet BentShapeTypeSpecified is still
             // set to true.
             switch (val)
             {
                 case JalnoVio.DAL.EDBentShapeType.bstUndefined:
                     m_obj.BentShapeType = OM_EDBentShapeType.bstUndefined; break;
-                case JalnoVio.DAL.EDBentShapeType.bstTaperedCapBent:
-                    m_obj.BentShapeType = OM_EDBentShapeType.bstTaperedCapBent; break;
-                case JalnoVio.DAL.EDBentShapeType.bstHammerHeadBent:
-                    m_obj.BentShapeType = OM_EDBentShapeType.bstHammerHeadBent; break;
-                case JalnoVio.DAL.EDBentShapeType.bstWallBent:
-                    m_obj.BentShapeType = OM_EDBentShapeType.bstWallBent; break;
-                case JalnoVio.DAL.EDBentShapeType.bstPileBent:
-                    m_obj.BentShapeType = OM_EDBentShapeType.bstPileBent; break;
+                case JalnoVio.DAL.EDBentShapeType.bstAttachedBent:
+                    m_obj.BentShapeType = OM_EDBentShapeType.bstAttachedBent; break;
+                case JalnoVio.DAL.EDBentShapeType.bstAZBent:
+                    m_obj.BentShapeType = OM_EDBentShapeType.bstAZBent; break;
+                case JalnoVio.DAL.EDBentShapeType.bstDetachedBent:
+                    m_obj.BentShapeType = OM_EDBentShapeType.bstDetachedBent; break;
+                case JalnoVio.DAL.EDBentShapeType.bstFanOrKnifeBent:
+                    m_obj.BentShapeType = OM_EDBentShapeType.bstFanOrKnifeBent; break;
                 case JalnoVio.DAL.EDBentShapeType.bstStraightCapBent:
                     m_obj.BentShapeType = OM_EDBentShapeType.bstStraightCapBent; break;
-                case JalnoVio.DAL.EDBentShapeType.bstIntegralCapBent:
-                    m_obj.BentShapeType = OM_EDBentShapeType.bstIntegralCapBent; break;
-                case JalnoVio.DAL.EDBentShapeType.bstInvertedTCapBent:
-                    m_obj.BentShapeType = OM_EDBentShapeType.bstInvertedTCapBent; break;
-                case JalnoVio.DAL.EDBentShapeType.bstSteppedCapBent:
-                    m_obj.BentShapeType = OM_EDBentShapeType.bstSteppedCapBent; break;
+                case JalnoVio.DAL.EDBentShapeType.bstXBent:
+                    m_obj.BentShapeType = OM_EDBentShapeType.bstXBent; break;
+                case JalnoVio.DAL.EDBentShapeType.bstRoundCapBent:
+                    m_obj.BentShapeType = OM_EDBentShapeType.bstRoundCapBent; break;
                 default:
                     m_obj.BentShapeType = OM_EDBentShapeType.bstUndefined; break;
             }

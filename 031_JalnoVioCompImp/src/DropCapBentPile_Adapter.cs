@@ -762,68 +762,68 @@ namespace JalnoVio.Comp_Imp
         }
         /// <summary>
         /// This maps each case by name rather than by casting. Any shape not listed, including
-        /// future ones, reads back as BST_Unknown. A null object model yields BST_SheetdPileOnly.
+        /// future ones, reads back as bstUndefined. A null object model yields bstPileBent.
         /// </summary>
         public virtual DAL.EDBentShapeType BentShapeType()
         {
-            DAL.EDBentShapeType pang = DAL.EDBentShapeType.bstStraightCapBent;
+            DAL.EDBentShapeType pang = DAL.EDBentShapeType.bstPileBent;
             {
                 var withBlock = m_obj;
                 if(withBlock != null)
                 {
                     switch(withBlock.BentShapeType)
                     {
-                        case OM_EDBentShapeType.bstStraightCapBent:
-                     {
-                                pang = DAL.EDBentShapeType.bstStraightCapBent;
-                                break;
-                     }
-
-                        case OM_EDBentShapeType.bstTaperedCapBent:
-                     {
-                                pang = DAL.EDBentShapeType.bstTaperedCapBent;
-                                break;
-                     }
-
-                        case OM_EDBentShapeType.bstHammerHeadBent:
-                     {
-                                pang = DAL.EDBentShapeType.bstHammerHeadBent;
-                                break;
-                     }
-
-                        case OM_EDBentShapeType.bstWallBent:
-                     {
-                                pang = DAL.EDBentShapeType.bstWallBent;
-                                break;
-                     }
-
                         case OM_EDBentShapeType.bstPileBent:
                      {
                                 pang = DAL.EDBentShapeType.bstPileBent;
                                 break;
                      }
 
-                        case OM_EDBentShapeType.bstIntegralCapBent:
+                        case OM_EDBentShapeType.bstWeb1Bent:
                      {
-                                pang = DAL.EDBentShapeType.bstIntegralCapBent;
+                                pang = DAL.EDBentShapeType.bstWeb1Bent;
                                 break;
                      }
 
-                        case OM_EDBentShapeType.bstInvertedTCapBent:
+                        case OM_EDBentShapeType.bstWeb2Bent:
                      {
-                                pang = DAL.EDBentShapeType.bstInvertedTCapBent;
+                                pang = DAL.EDBentShapeType.bstWeb2Bent;
                                 break;
                      }
 
-                        case OM_EDBentShapeType.bstSteppedCapBent:
+                        case OM_EDBentShapeType.bstTrappedBent:
                      {
-                                pang = DAL.EDBentShapeType.bstSteppedCapBent;
+                                pang = DAL.EDBentShapeType.bstTrappedBent;
                                 break;
                      }
 
-                        case OM_EDBentShapeType.bstVariableCapBent:
+                        case OM_EDBentShapeType.bstMSEBent:
                      {
-                                pang = DAL.EDBentShapeType.bstVariableCapBent;
+                                pang = DAL.EDBentShapeType.bstMSEBent;
+                                break;
+                     }
+
+                        case OM_EDBentShapeType.bstFDOTBent:
+                     {
+                                pang = DAL.EDBentShapeType.bstFDOTBent;
+                                break;
+                     }
+
+                        case OM_EDBentShapeType.bstFDOTFD1Bent:
+                     {
+                                pang = DAL.EDBentShapeType.bstFDOTFD1Bent;
+                                break;
+                     }
+
+                        case OM_EDBentShapeType.bstFDOTFD2Bent:
+                     {
+                                pang = DAL.EDBentShapeType.bstFDOTFD2Bent;
+                                break;
+                     }
+
+                        case OM_EDBentShapeType.bstFDOTFD3Bent:
+                     {
+                                pang = DAL.EDBentShapeType.bstFDOTFD3Bent;
                                 break;
                      }
 
@@ -838,7 +838,7 @@ namespace JalnoVio.Comp_Imp
             return pang;
         }
         /// <summary>
-        /// Values not listed are stored as BST_Unknown, so the set and get pair round-trips only
+        /// Values not listed are stored as bstUndefined, so the set and get pair round-trips only
         /// the listed shapes.
         /// </summary>
         public virtual void BentShapeType(DAL.EDBentShapeType a)
@@ -846,57 +846,57 @@ namespace JalnoVio.Comp_Imp
             OM_EDBentShapeType x;
             switch(a)
             {
-                case DAL.EDBentShapeType.bstStraightCapBent:
-             {
-                        x = OM_EDBentShapeType.bstStraightCapBent;
-                        break;
-             }
-
-                case DAL.EDBentShapeType.bstTaperedCapBent:
-             {
-                        x = OM_EDBentShapeType.bstTaperedCapBent;
-                        break;
-             }
-
-                case DAL.EDBentShapeType.bstHammerHeadBent:
-             {
-                        x = OM_EDBentShapeType.bstHammerHeadBent;
-                        break;
-             }
-
-                case DAL.EDBentShapeType.bstWallBent:
-             {
-                        x = OM_EDBentShapeType.bstWallBent;
-                        break;
-             }
-
                 case DAL.EDBentShapeType.bstPileBent:
              {
                         x = OM_EDBentShapeType.bstPileBent;
                         break;
              }
 
-                case DAL.EDBentShapeType.bstIntegralCapBent:
+                case DAL.EDBentShapeType.bstWeb1Bent:
              {
-                        x = OM_EDBentShapeType.bstIntegralCapBent;
+                        x = OM_EDBentShapeType.bstWeb1Bent;
                         break;
              }
 
-                case DAL.EDBentShapeType.bstInvertedTCapBent:
+                case DAL.EDBentShapeType.bstWeb2Bent:
              {
-                        x = OM_EDBentShapeType.bstInvertedTCapBent;
+                        x = OM_EDBentShapeType.bstWeb2Bent;
                         break;
              }
 
-                case DAL.EDBentShapeType.bstSteppedCapBent:
+                case DAL.EDBentShapeType.bstTrappedBent:
              {
-                        x = OM_EDBentShapeType.bstSteppedCapBent;
+                        x = OM_EDBentShapeType.bstTrappedBent;
                         break;
              }
 
-                case DAL.EDBentShapeType.bstVariableCapBent:
+                case DAL.EDBentShapeType.bstMSEBent:
              {
-                        x = OM_EDBentShapeType.bstVariableCapBent;
+                        x = OM_EDBentShapeType.bstMSEBent;
+                        break;
+             }
+
+                case DAL.EDBentShapeType.bstFDOTBent:
+             {
+                        x = OM_EDBentShapeType.bstFDOTBent;
+                        break;
+             }
+
+                case DAL.EDBentShapeType.bstFDOTFD1Bent:
+             {
+                        x = OM_EDBentShapeType.bstFDOTFD1Bent;
+                        break;
+             }
+
+                case DAL.EDBentShapeType.bstFDOTFD2Bent:
+             {
+                        x = OM_EDBentShapeType.bstFDOTFD2Bent;
+                        break;
+             }
+
+                case DAL.EDBentShapeType.bstFDOTFD3Bent:
+             {
+                        x = OM_EDBentShapeType.bstFDOTFD3Bent;
                         break;
              }
 

@@ -744,32 +744,32 @@ namespace JalnoVio.Comp_Imp
                 // Any stored value not listed here reads as undefined.
                 switch (obj.BentShapeType)
                 {
-                    case OM_EDBentShapeType.bstStraightCapBent:
-                        type = EDBentShapeType.bstStraightCapBent;
+                    case OM_EDBentShapeType.bstPierType1DeckDrainageScupperBent:
+                        type = EDBentShapeType.bstPierType1DeckDrainageScupperBent;
                         break;
-                    case OM_EDBentShapeType.bstTaperedCapBent:
-                        type = EDBentShapeType.bstTaperedCapBent;
+                    case OM_EDBentShapeType.bstPierType1SideDrainsBent:
+                        type = EDBentShapeType.bstPierType1SideDrainsBent;
                         break;
-                    case OM_EDBentShapeType.bstHammerHeadBent:
-                        type = EDBentShapeType.bstHammerHeadBent;
+                    case OM_EDBentShapeType.bstPierType1NormalDrainageBent:
+                        type = EDBentShapeType.bstPierType1NormalDrainageBent;
                         break;
-                    case OM_EDBentShapeType.bstWallBent:
-                        type = EDBentShapeType.bstWallBent;
+                    case OM_EDBentShapeType.bstPierType2DeckDrainageScupperBent:
+                        type = EDBentShapeType.bstPierType2DeckDrainageScupperBent;
                         break;
-                    case OM_EDBentShapeType.bstPileBent:
-                        type = EDBentShapeType.bstPileBent;
+                    case OM_EDBentShapeType.bstPierType2SideDrainsBent:
+                        type = EDBentShapeType.bstPierType2SideDrainsBent;
                         break;
-                    case OM_EDBentShapeType.bstIntegralCapBent:
-                        type = EDBentShapeType.bstIntegralCapBent;
+                    case OM_EDBentShapeType.bstPierType2NormalDrainageBent:
+                        type = EDBentShapeType.bstPierType2NormalDrainageBent;
                         break;
-                    case OM_EDBentShapeType.bstInvertedTCapBent:
-                        type = EDBentShapeType.bstInvertedTCapBent;
+                    case OM_EDBentShapeType.bstPierType3DeckDrainageScupperBent:
+                        type = EDBentShapeType.bstPierType3DeckDrainageScupperBent;
                         break;
-                    case OM_EDBentShapeType.bstSteppedCapBent:
-                        type = EDBentShapeType.bstSteppedCapBent;
+                    case OM_EDBentShapeType.bstPierType3SideDrainsBent:
+                        type = EDBentShapeType.bstPierType3SideDrainsBent;
                         break;
-                    case OM_EDBentShapeType.bstVariableCapBent:
-                        type = EDBentShapeType.bstVariableCapBent;
+                    case OM_EDBentShapeType.bstPierType3NormalDrainageBent:
+                        type = EDBentShapeType.bstPierType3NormalDrainageBent;
                         break;
                     default:
                         type = EDBentShapeType.bstUndefined;
@@ -791,32 +791,32 @@ namespace JalnoVio.Comp_Imp
                 default:
                     BSType = OM_EDBentShapeType.bstUndefined;
                     break;
-                case EDBentShapeType.bstStraightCapBent:
-                    BSType = OM_EDBentShapeType.bstStraightCapBent;
+                case EDBentShapeType.bstPierType1DeckDrainageScupperBent:
+                    BSType = OM_EDBentShapeType.bstPierType1DeckDrainageScupperBent;
                     break;
-                case EDBentShapeType.bstTaperedCapBent:
-                    BSType = OM_EDBentShapeType.bstTaperedCapBent;
+                case EDBentShapeType.bstPierType1SideDrainsBent:
+                    BSType = OM_EDBentShapeType.bstPierType1SideDrainsBent;
                     break;
-                case EDBentShapeType.bstHammerHeadBent:
-                    BSType = OM_EDBentShapeType.bstHammerHeadBent;
+                case EDBentShapeType.bstPierType1NormalDrainageBent:
+                    BSType = OM_EDBentShapeType.bstPierType1NormalDrainageBent;
                     break;
-                case EDBentShapeType.bstWallBent:
-                    BSType = OM_EDBentShapeType.bstWallBent;
+                case EDBentShapeType.bstPierType2DeckDrainageScupperBent:
+                    BSType = OM_EDBentShapeType.bstPierType2DeckDrainageScupperBent;
                     break;
-                case EDBentShapeType.bstPileBent:
-                    BSType = OM_EDBentShapeType.bstPileBent;
+                case EDBentShapeType.bstPierType2SideDrainsBent:
+                    BSType = OM_EDBentShapeType.bstPierType2SideDrainsBent;
                     break;
-                case EDBentShapeType.bstIntegralCapBent:
-                    BSType = OM_EDBentShapeType.bstIntegralCapBent;
+                case EDBentShapeType.bstPierType2NormalDrainageBent:
+                    BSType = OM_EDBentShapeType.bstPierType2NormalDrainageBent;
                     break;
-                case EDBentShapeType.bstInvertedTCapBent:
-                    BSType = OM_EDBentShapeType.bstInvertedTCapBent;
+                case EDBentShapeType.bstPierType3DeckDrainageScupperBent:
+                    BSType = OM_EDBentShapeType.bstPierType3DeckDrainageScupperBent;
                     break;
-                case EDBentShapeType.bstSteppedCapBent:
-                    BSType = OM_EDBentShapeType.bstSteppedCapBent;
+                case EDBentShapeType.bstPierType3SideDrainsBent:
+                    BSType = OM_EDBentShapeType.bstPierType3SideDrainsBent;
                     break;
-                case EDBentShapeType.bstVariableCapBent:
-                    BSType = OM_EDBentShapeType.bstVariableCapBent;
+                case EDBentShapeType.bstPierType3NormalDrainageBent:
+                    BSType = OM_EDBentShapeType.bstPierType3NormalDrainageBent;
                     break;
             }
             m_obj.BentShapeType = BSType;

@@ -737,7 +737,7 @@ public virtual void KapWidthBLedge(double a)
 	//---------------------------------------------------------------------
 	public virtual EDBentShapeType BentShapeType()
 	{
-	  // Every known shape maps by name. Any other stored value reads back as BST_UNKNOWN.
+	  // Every known shape maps by name. Any other stored value reads back as bstUndefined.
 	  EDBentShapeType shapetype = EDBentShapeType.bstStraightCapBent;
 	  DropCapBentType obj = (DropCapBentType)m_obj;
 	  if (obj != null) 
@@ -747,29 +747,29 @@ public virtual void KapWidthBLedge(double a)
 		case (OM_EDBentShapeType.bstStraightCapBent):
 		  shapetype = EDBentShapeType.bstStraightCapBent;
 		  break;
+		case (OM_EDBentShapeType.bstFullWidthBent):
+		  shapetype = EDBentShapeType.bstFullWidthBent;
+		  break;
 		case (OM_EDBentShapeType.bstTaperedCapBent):
 		  shapetype = EDBentShapeType.bstTaperedCapBent;
 		  break;
-		case (OM_EDBentShapeType.bstHammerHeadBent):
-		  shapetype = EDBentShapeType.bstHammerHeadBent;
+		case (OM_EDBentShapeType.bstTaperedCapFirstRowBent):
+		  shapetype = EDBentShapeType.bstTaperedCapFirstRowBent;
 		  break;
-		case (OM_EDBentShapeType.bstWallBent):
-		  shapetype = EDBentShapeType.bstWallBent;
+		case (OM_EDBentShapeType.bstTaperedCapSecondRowBent):
+		  shapetype = EDBentShapeType.bstTaperedCapSecondRowBent;
 		  break;
-		case (OM_EDBentShapeType.bstPileBent):
-		  shapetype = EDBentShapeType.bstPileBent;
+		case (OM_EDBentShapeType.bstPhantomColumnsBent):
+		  shapetype = EDBentShapeType.bstPhantomColumnsBent;
 		  break;
-		case (OM_EDBentShapeType.bstIntegralCapBent):
-		  shapetype = EDBentShapeType.bstIntegralCapBent;
+		case (OM_EDBentShapeType.bstTaperedColumnsBent):
+		  shapetype = EDBentShapeType.bstTaperedColumnsBent;
 		  break;
-		case (OM_EDBentShapeType.bstInvertedTCapBent):
-		  shapetype = EDBentShapeType.bstInvertedTCapBent;
+		case (OM_EDBentShapeType.bstColumnSpacingHaunchBent):
+		  shapetype = EDBentShapeType.bstColumnSpacingHaunchBent;
 		  break;
-		case (OM_EDBentShapeType.bstSteppedCapBent):
-		  shapetype = EDBentShapeType.bstSteppedCapBent;
-		  break;
-		case (OM_EDBentShapeType.bstVariableCapBent):
-		  shapetype = EDBentShapeType.bstVariableCapBent;
+		case (OM_EDBentShapeType.bstColumnSpacingTaperBent):
+		  shapetype = EDBentShapeType.bstColumnSpacingTaperBent;
 		  break;
 		default:
 			shapetype = EDBentShapeType.bstUndefined;
@@ -780,7 +780,7 @@ public virtual void KapWidthBLedge(double a)
 	}
 	public virtual void BentShapeType(EDBentShapeType shapetype)
 	{
-	  // Shapes outside the listed cases are stored as BST_UNKNOWN, and the flag is still set to
+	  // Shapes outside the listed cases are stored as bstUndefined, and the flag is still set to
 	  // true.
 	  OM_EDBentShapeType bentshapetype;
 	  switch (shapetype) 
@@ -788,29 +788,29 @@ public virtual void KapWidthBLedge(double a)
 		case (EDBentShapeType.bstStraightCapBent):
 		  bentshapetype = OM_EDBentShapeType.bstStraightCapBent;
 		  break;
+	  case (EDBentShapeType.bstFullWidthBent):
+		  bentshapetype = OM_EDBentShapeType.bstFullWidthBent;
+		  break;
 	  case (EDBentShapeType.bstTaperedCapBent):
 		  bentshapetype = OM_EDBentShapeType.bstTaperedCapBent;
 		  break;
-	  case (EDBentShapeType.bstHammerHeadBent):
-		  bentshapetype = OM_EDBentShapeType.bstHammerHeadBent;
+	  case (EDBentShapeType.bstTaperedCapFirstRowBent):
+		  bentshapetype = OM_EDBentShapeType.bstTaperedCapFirstRowBent;
 		  break;
-	  case (EDBentShapeType.bstWallBent):
-		  bentshapetype = OM_EDBentShapeType.bstWallBent;
+	  case (EDBentShapeType.bstTaperedCapSecondRowBent):
+		  bentshapetype = OM_EDBentShapeType.bstTaperedCapSecondRowBent;
 		  break;
-	  case (EDBentShapeType.bstPileBent):
-		  bentshapetype = OM_EDBentShapeType.bstPileBent;
+	  case (EDBentShapeType.bstPhantomColumnsBent):
+		  bentshapetype = OM_EDBentShapeType.bstPhantomColumnsBent;
 		  break;
-	  case (EDBentShapeType.bstIntegralCapBent):
-		  bentshapetype = OM_EDBentShapeType.bstIntegralCapBent;
+	  case (EDBentShapeType.bstTaperedColumnsBent):
+		  bentshapetype = OM_EDBentShapeType.bstTaperedColumnsBent;
 		  break;
-	  case (EDBentShapeType.bstInvertedTCapBent):
-		  bentshapetype = OM_EDBentShapeType.bstInvertedTCapBent;
+	  case (EDBentShapeType.bstColumnSpacingHaunchBent):
+		  bentshapetype = OM_EDBentShapeType.bstColumnSpacingHaunchBent;
 		  break;
-	  case (EDBentShapeType.bstSteppedCapBent):
-		  bentshapetype = OM_EDBentShapeType.bstSteppedCapBent;
-		  break;
-	  case (EDBentShapeType.bstVariableCapBent):
-		  bentshapetype = OM_EDBentShapeType.bstVariableCapBent;
+	  case (EDBentShapeType.bstColumnSpacingTaperBent):
+		  bentshapetype = OM_EDBentShapeType.bstColumnSpacingTaperBent;
 		  break;
 	  default:
 		  bentshapetype = OM_EDBentShapeType.bstUndefined;

@@ -607,12 +607,12 @@ namespace JalnoVio.Comp_Imp
         }
 
         /// <summary>
-        /// Reads back as vertical when no object is wrapped, and as -1 when the stored value has no
-        /// match.
+        /// Reads back as bstIntegralCapBent when no object is wrapped, and as -1 when the stored
+        /// value has no match.
         /// </summary>
         public virtual EDBentShapeType BentShapeType()
         {
-            EDBentShapeType type = EDBentShapeType.bstStraightCapBent;
+            EDBentShapeType type = EDBentShapeType.bstIntegralCapBent;
 
             IntegralBentType obj = this.m_obj;
 
@@ -623,32 +623,32 @@ namespace JalnoVio.Comp_Imp
                     default:
                         type = (EDBentShapeType)(-1);
                         break;
-                    case OM_EDBentShapeType.bstStraightCapBent:
-                        type = EDBentShapeType.bstStraightCapBent;
-                        break;
-                    case OM_EDBentShapeType.bstTaperedCapBent:
-                        type = EDBentShapeType.bstTaperedCapBent;
-                        break;
-                    case OM_EDBentShapeType.bstHammerHeadBent:
-                        type = EDBentShapeType.bstHammerHeadBent;
-                        break;
-                    case OM_EDBentShapeType.bstWallBent:
-                        type = EDBentShapeType.bstWallBent;
-                        break;
-                    case OM_EDBentShapeType.bstPileBent:
-                        type = EDBentShapeType.bstPileBent;
-                        break;
                     case OM_EDBentShapeType.bstIntegralCapBent:
                         type = EDBentShapeType.bstIntegralCapBent;
                         break;
-                    case OM_EDBentShapeType.bstInvertedTCapBent:
-                        type = EDBentShapeType.bstInvertedTCapBent;
+                    case OM_EDBentShapeType.bstVert1BatterSideBent:
+                        type = EDBentShapeType.bstVert1BatterSideBent;
                         break;
-                    case OM_EDBentShapeType.bstSteppedCapBent:
-                        type = EDBentShapeType.bstSteppedCapBent;
+                    case OM_EDBentShapeType.bstVert2BatterSidesBent:
+                        type = EDBentShapeType.bstVert2BatterSidesBent;
                         break;
-                    case OM_EDBentShapeType.bstVariableCapBent:
-                        type = EDBentShapeType.bstVariableCapBent;
+                    case OM_EDBentShapeType.bstNearIdealBent:
+                        type = EDBentShapeType.bstNearIdealBent;
+                        break;
+                    case OM_EDBentShapeType.bstIdealBent:
+                        type = EDBentShapeType.bstIdealBent;
+                        break;
+                    case OM_EDBentShapeType.bstMultiLevelVertBent:
+                        type = EDBentShapeType.bstMultiLevelVertBent;
+                        break;
+                    case OM_EDBentShapeType.bstMultiLevel1BatterSideBent:
+                        type = EDBentShapeType.bstMultiLevel1BatterSideBent;
+                        break;
+                    case OM_EDBentShapeType.bstMultiLevel2BatterSidesBent:
+                        type = EDBentShapeType.bstMultiLevel2BatterSidesBent;
+                        break;
+                    case OM_EDBentShapeType.bstMultiLevelNearIdealBent:
+                        type = EDBentShapeType.bstMultiLevelNearIdealBent;
                         break;
                 }
             }
@@ -664,32 +664,32 @@ namespace JalnoVio.Comp_Imp
 
             switch( a )
             {
-                case EDBentShapeType.bstStraightCapBent:
-                    btype = OM_EDBentShapeType.bstStraightCapBent;
-                    break;
-                case EDBentShapeType.bstTaperedCapBent:
-                    btype = OM_EDBentShapeType.bstTaperedCapBent;
-                    break;
-                case EDBentShapeType.bstHammerHeadBent:
-                    btype = OM_EDBentShapeType.bstHammerHeadBent;
-                    break;
-                case EDBentShapeType.bstWallBent:
-                    btype = OM_EDBentShapeType.bstWallBent;
-                    break;
-                case EDBentShapeType.bstPileBent:
-                    btype = OM_EDBentShapeType.bstPileBent;
-                    break;
                 case EDBentShapeType.bstIntegralCapBent:
                     btype = OM_EDBentShapeType.bstIntegralCapBent;
                     break;
-                case EDBentShapeType.bstInvertedTCapBent:
-                    btype = OM_EDBentShapeType.bstInvertedTCapBent;
+                case EDBentShapeType.bstVert1BatterSideBent:
+                    btype = OM_EDBentShapeType.bstVert1BatterSideBent;
                     break;
-                case EDBentShapeType.bstSteppedCapBent:
-                    btype = OM_EDBentShapeType.bstSteppedCapBent;
+                case EDBentShapeType.bstVert2BatterSidesBent:
+                    btype = OM_EDBentShapeType.bstVert2BatterSidesBent;
                     break;
-                case EDBentShapeType.bstVariableCapBent:
-                    btype = OM_EDBentShapeType.bstVariableCapBent;
+                case EDBentShapeType.bstNearIdealBent:
+                    btype = OM_EDBentShapeType.bstNearIdealBent;
+                    break;
+                case EDBentShapeType.bstIdealBent:
+                    btype = OM_EDBentShapeType.bstIdealBent;
+                    break;
+                case EDBentShapeType.bstMultiLevelVertBent:
+                    btype = OM_EDBentShapeType.bstMultiLevelVertBent;
+                    break;
+                case EDBentShapeType.bstMultiLevel1BatterSideBent:
+                    btype = OM_EDBentShapeType.bstMultiLevel1BatterSideBent;
+                    break;
+                case EDBentShapeType.bstMultiLevel2BatterSidesBent:
+                    btype = OM_EDBentShapeType.bstMultiLevel2BatterSidesBent;
+                    break;
+                case EDBentShapeType.bstMultiLevelNearIdealBent:
+                    btype = OM_EDBentShapeType.bstMultiLevelNearIdealBent;
                     break;
                 default:
                     btype = 0;

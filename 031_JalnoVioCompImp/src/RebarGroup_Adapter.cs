@@ -63,7 +63,7 @@ namespace JalnoVio.Comp_Imp
 	  m_obj.StartLocSpecified = false;
 	  m_obj.EndLoc = 0.0;
 	  m_obj.EndLocSpecified = false;
-      m_obj.LocatedFrom = OM_RebarRefType.Top;
+      m_obj.LocatedFrom = OM_RebarRefType.NotLocatedBySpreadOrINC;
       m_obj.LocatedFromOffset = 0.0;
       m_obj.LocatedFromOffsetSpecified = false;
       m_obj.LateralOffset = 0.0;
@@ -377,8 +377,8 @@ namespace JalnoVio.Comp_Imp
 	  switch (m_obj.LocatedFrom)
 	  {
 	  default:
-	  case OM_RebarRefType.Top:
-		return RebarRefTypes.Top;
+	  case OM_RebarRefType.NotLocatedBySpreadOrINC:
+		return RebarRefTypes.NotLocatedBySpreadOrINC;
 	  case OM_RebarRefType.Left:
 		return RebarRefTypes.Left;
 	  case OM_RebarRefType.Rite:
@@ -391,12 +391,12 @@ namespace JalnoVio.Comp_Imp
     
     public virtual void LocatedFrom(RebarRefTypes refType)
 	{
-	  // Any value outside the three known ones is stored as NotLocBySpreadOrINC.
+	  // Any value outside the three known ones is stored as NotLocatedBySpreadOrINC.
 	  switch (refType)
 	  {
 	  default:
-	  case RebarRefTypes.Top:
-		m_obj.LocatedFrom = OM_RebarRefType.Top;
+	  case RebarRefTypes.NotLocatedBySpreadOrINC:
+		m_obj.LocatedFrom = OM_RebarRefType.NotLocatedBySpreadOrINC;
         break;
 	  case RebarRefTypes.Left:
 		m_obj.LocatedFrom = OM_RebarRefType.Left;
@@ -467,23 +467,23 @@ namespace JalnoVio.Comp_Imp
       case OM_HookSideType.None:
         Out = HookSideTypes.None;
 	    break;
-      case OM_HookSideType.Left:
-        Out = HookSideTypes.Left;
+      case OM_HookSideType.Top:
+        Out = HookSideTypes.Top;
 	    break;
-      case OM_HookSideType.Left90:
-        Out = HookSideTypes.Left90;
+      case OM_HookSideType.Front:
+        Out = HookSideTypes.Front;
 	    break;
       case OM_HookSideType.Both:
         Out = HookSideTypes.Both;
 	    break;
-      case OM_HookSideType.Rite:
-        Out = HookSideTypes.Rite;
+      case OM_HookSideType.Bottom:
+        Out = HookSideTypes.Bottom;
 	    break;
-      case OM_HookSideType.Rite90:
-        Out = HookSideTypes.Rite90;
+      case OM_HookSideType.Rear:
+        Out = HookSideTypes.Rear;
 	    break;
-      case OM_HookSideType.Both90:
-        Out = HookSideTypes.Both90;
+      case OM_HookSideType.Custom:
+        Out = HookSideTypes.Custom;
 	    break;
       } // switch
       return Out;
@@ -500,23 +500,23 @@ namespace JalnoVio.Comp_Imp
       case HookSideTypes.None:
         m_obj.Hook = OM_HookSideType.None;
         break;
-      case HookSideTypes.Left:
-        m_obj.Hook = OM_HookSideType.Left;
+      case HookSideTypes.Top:
+        m_obj.Hook = OM_HookSideType.Top;
         break;
-      case HookSideTypes.Rite:
-        m_obj.Hook = OM_HookSideType.Rite;
+      case HookSideTypes.Bottom:
+        m_obj.Hook = OM_HookSideType.Bottom;
         break;
-      case HookSideTypes.Left90:
-        m_obj.Hook = OM_HookSideType.Left90;
+      case HookSideTypes.Front:
+        m_obj.Hook = OM_HookSideType.Front;
         break;
-      case HookSideTypes.Rite90:
-        m_obj.Hook = OM_HookSideType.Rite90;
+      case HookSideTypes.Rear:
+        m_obj.Hook = OM_HookSideType.Rear;
         break;
       case HookSideTypes.Both:
         m_obj.Hook = OM_HookSideType.Both;
         break;
-      case HookSideTypes.Both90:
-        m_obj.Hook = OM_HookSideType.Both90;
+      case HookSideTypes.Custom:
+        m_obj.Hook = OM_HookSideType.Custom;
         break;
       } // switch
     } // Hook

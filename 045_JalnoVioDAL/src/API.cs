@@ -52,6 +52,7 @@ namespace JalnoVio.DAL
         Bottom,
         Left,
         Rite,
+        NotLocatedBySpreadOrINC,
     };
     public enum RefType
     { Span, Support, Bridge, Continuous }

@@ -126,6 +126,7 @@ public enum OM_RebarRefType {
     Bottom,
     Left,
     Rite,
+    NotLocatedBySpreadOrINC,
 }
 
 [Serializable]

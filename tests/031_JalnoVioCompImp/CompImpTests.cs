@@ -63,15 +63,54 @@ namespace Tests.CompImpTests
         }
 
         [Fact]
-        public void BentShapeRoundTripsAndUnknownShapesReadAsUndefined()
+        public void EachBentKindKeepsItsOwnShapesUnderTheModelNameAndStoresOthersAsUndefined()
         {
-            IDropCapBent bent = factory.CreateDropCapBent(null, Length.Type.Foot, Force.Type.Kip);
-            bent.BentShapeType(EDBentShapeType.bstHammerHeadBent);
-            Assert.Equal(EDBentShapeType.bstHammerHeadBent, bent.BentShapeType());
+            var kinds = new (IBent bent, EDBentShapeType own, int kept)[]
+            {
+                (factory.CreateBent(null, Length.Type.Foot, Force.Type.Kip), EDBentShapeType.bstStraightCapBent, 8),
+                (factory.CreateDropCapBent(null, Length.Type.Foot, Force.Type.Kip), EDBentShapeType.bstTaperedCapBent, 10),
+                (factory.CreateDropCapBentPile(null, Length.Type.Foot, Force.Type.Kip), EDBentShapeType.bstPileBent, 10),
+                (factory.CreateDropCapBentWall(null, Length.Type.Foot, Force.Type.Kip), EDBentShapeType.bstPierType2SideDrainsBent, 10),
+                (factory.CreateIntegralBent(null, Length.Type.Foot, Force.Type.Kip), EDBentShapeType.bstIntegralCapBent, 9),
+            };
+            foreach (var (bent, own, kept) in kinds)
+            {
+                int count = 0;
+                foreach (EDBentShapeType shape in Enum.GetValues(typeof(EDBentShapeType)))
+                {
+                    bent.BentShapeType(shape);
+                    OM_EDBentShapeType stored = ((BentType)bent.ObjModelData()).BentShapeType;
+                    if (bent.BentShapeType() == shape)
+                    {
+                        Assert.Equal(shape.ToString(), stored.ToString());
+                        count++;
+                    }
+                    else
+                        Assert.Equal(OM_EDBentShapeType.bstUndefined, stored);
+                }
+                Assert.Equal(kept, count);
+                bent.BentShapeType(own);
+                Assert.Equal(own, bent.BentShapeType());
+            }
+        }
 
-            IBent plain = factory.CreateBent(null, Length.Type.Foot, Force.Type.Kip);
-            plain.BentShapeType(EDBentShapeType.bstVariableCapBent);
-            Assert.Equal(EDBentShapeType.bstUndefined, plain.BentShapeType());
+        [Fact]
+        public void RebarGroupReferenceAndHookKeepTheirMeaningInTheModel()
+        {
+            IRebarGroup group = factory.CreateRebarGroup(null, Length.Type.Millimeter, Force.Type.Kilonewton);
+            var stored = (RebarGroupType)group.ObjModelData();
+            Assert.Equal(RebarRefTypes.NotLocatedBySpreadOrINC, group.LocatedFrom());
+            group.LocatedFrom(RebarRefTypes.Rite);
+            Assert.Equal(OM_RebarRefType.Rite, stored.LocatedFrom);
+            Assert.Equal(RebarRefTypes.Rite, group.LocatedFrom());
+            group.LocatedFrom(RebarRefTypes.Top);
+            Assert.Equal(RebarRefTypes.NotLocatedBySpreadOrINC, group.LocatedFrom());
+
+            group.Hook(HookSideTypes.Rear);
+            Assert.Equal(OM_HookSideType.Rear, stored.Hook);
+            Assert.Equal(HookSideTypes.Rear, group.Hook());
+            group.Hook(HookSideTypes.Left90);
+            Assert.Equal(HookSideTypes.Rear, group.Hook());
         }
 
         [Fact]
