@@ -34,7 +34,7 @@ namespace JalnoVio.Comp_Imp
 	  m_obj.XYZLocation = null;
 	  m_obj.ColumnItemList = null;
 	  m_obj.Bearing = null;
-	  // FDOT is only a placeholder while SpecsSpecified is false.
+	  // The spec is only a placeholder while SpecsSpecified is false.
 	  m_obj.Specs = OM_SpecType.AASHTO_LRFD;
 	  m_obj.SpecsSpecified = false;
 	  m_obj.StateSpecs = OM_StateSpecType.NONE;
