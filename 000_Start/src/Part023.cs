@@ -15,7 +15,7 @@ namespace Start.Commands
     public static class Part023
     {
         public const string Usage = "INPUT.txt [EDITION ...]   (lines: section NAME BF_BOT TF_BOT D TW BF_TOP TF_TOP | material | member LENGTH | rebar AREA BOTTOM_Y | force NAME LIMIT_STATE [Mz=DC1,DC2,DW,LL+,LL-] [Fy=...] | brace BBP|MBP|EBP NAME [Mz=...] | rating NAME LIMIT_STATE [RatingType=..] [LR_Factor_A1=..] [Mz=...] (LFD 2002; else the forces);"
-            + " PROPERTY=VALUE words set the material's, criteria's or force's property; EDITION: AASHTO_2006, Interim_2008, AASHTO_2015_6, AASHTO_2016_7, AASHTO_2017_8; kip, in)"
+            + " PROPERTY=VALUE words set the material's, criteria's or force's property; only a force NAME that contains FINAL gets the Service II checks and the LRFD load rating, any other is a construction stage and gets the constructibility checks instead; EDITION: AASHTO_2006, Interim_2008, AASHTO_2015_6, AASHTO_2016_7, AASHTO_2017_8; kip, in)"
             + "   e.g. 023 000_Start/examples/plate_girder.txt AASHTO_2006 AASHTO_2017_8";
 
         public static int Run(string[] args)
