@@ -58,7 +58,8 @@ namespace Start.Commands
             stationing.Add(0.0, startStation);
             foreach (double[] e in equations)
                 stationing.Add(e[0], e[1]);
-            var compound = new CompoundElement(alignment, Profile(pvis));
+            // Without points of vertical intersection the plan alone is walked, without elevations.
+            LinearElement compound = pvis.Count == 0 ? (LinearElement)alignment : new CompoundElement(alignment, Profile(pvis));
 
             DRange3d range = alignment.Range;
             Console.WriteLine(F("alignment: {0} elements, length {1:F3}, range ({2:F3}, {3:F3}) to ({4:F3}, {5:F3}), {6} station regions",
@@ -126,11 +127,13 @@ namespace Start.Commands
             return new ProfileComplex(elements.ToArray());
         }
 
-        static string Describe(StationingByIndex stationing, CompoundElement compound, LinearPoint p)
+        static string Describe(StationingByIndex stationing, LinearElement compound, LinearPoint p)
         {
             DPoint3d c = p.Coordinates;
-            return F("{0}  offset {1,6:F3}  x {2,10:F3}  y {3,10:F3}  z {4,8:F3}  grade {5,7:F3}%  {6}", Station(stationing, p.DistanceAlong), p.Offset,
-                c.X, c.Y, c.Z, 100.0 * compound.GetSlopeAtDistance(p.DistanceAlong), Bearing(p.TangentDirection));
+            var profiled = compound as ProfiledElement;
+            string elevation = profiled == null ? "" : F("  z {0,8:F3}  grade {1,7:F3}%", c.Z, 100.0 * profiled.GetSlopeAtDistance(p.DistanceAlong));
+            return F("{0}  offset {1,6:F3}  x {2,10:F3}  y {3,10:F3}{4}  {5}", Station(stationing, p.DistanceAlong), p.Offset,
+                c.X, c.Y, elevation, Bearing(p.TangentDirection));
         }
 
         static string Station(StationingByIndex stationing, double distance)

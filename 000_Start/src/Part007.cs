@@ -78,12 +78,12 @@ namespace Start.Commands
                 distance += e.Length;
             }
             var compound = alignment as CompoundAlignment;
-            if (compound != null && compound.DefaultVertical != null)
-            {
-                ProfileElement profile = compound.DefaultVertical.Geometry;
-                Console.WriteLine(F("profile {0}: elevation {1:F3} at the start, {2:F3} at the end", compound.DefaultVertical.Name,
-                    profile.StartPoint.Coordinates.Y, profile.EndPoint.Coordinates.Y));
-            }
+            VerticalAlignment vertical = compound == null ? null : compound.DefaultVertical;
+            if (compound != null && (vertical == null || vertical.Geometry == null))
+                Console.WriteLine("no profile");
+            else if (vertical != null)
+                Console.WriteLine(F("profile {0}: elevation {1:F3} at the start, {2:F3} at the end", vertical.Name,
+                    vertical.Geometry.StartPoint.Coordinates.Y, vertical.Geometry.EndPoint.Coordinates.Y));
         }
 
         static string Radius(LinearElement e)

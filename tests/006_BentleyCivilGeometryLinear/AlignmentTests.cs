@@ -14,15 +14,10 @@ namespace Tests.BentleyCivilGeometryLinearTests
         /// <summary>A quarter circle of radius 10 about the origin, counterclockwise from (10, 0) to (0, 10).</summary>
         static CircularArc Quarter() { return CircularArc.Create1(P(0, 0), 10, 0, Math.PI / 2); }
 
-        [Fact]
-        public void CommandBuildsAlignmentAndPrintsStationsAndPoints()
+        static string Run(params string[] lines)
         {
             string input = Path.GetTempFileName();
-            File.WriteAllLines(input, new[]
-            {
-                "start 0 0 0", "line 100", "arc 50 100 left", "station 1000", "equation 120 2000",
-                "pvi 0 10", "pvi 80 14 40", "pvi 150 10", "at 1050 2010", "offset 1050 5", "project 50 -3",
-            });
+            File.WriteAllLines(input, lines);
             var output = new StringWriter();
             TextWriter old = Console.Out;
             Console.SetOut(output);
@@ -34,11 +29,25 @@ namespace Tests.BentleyCivilGeometryLinearTests
             {
                 Console.SetOut(old);
             }
-            string text = output.ToString();
+            return output.ToString();
+        }
+
+        [Fact]
+        public void CommandBuildsAlignmentAndPrintsStationsAndPoints()
+        {
+            string text = Run("start 0 0 0", "line 100", "arc 50 100 left", "station 1000", "equation 120 2000",
+                "pvi 0 10", "pvi 80 14 40", "pvi 150 10", "at 1050 2010", "offset 1050 5", "project 50 -3");
             Assert.Contains("CircularArc  1+100.00 (1) to 2+030.00 (2)", text);
             Assert.Contains("2+010.00 (2)  offset  0.000  x    129.552  y      4.466", text);
             Assert.Contains("offset point: 1+050.00 (1)  offset  5.000  x     50.000  y      5.000  z   12.500  grade   5.000%  N 90^00'00\" E", text);
             Assert.Contains("projection of (50, -3): 1+050.00 (1)  offset -3.000", text);
+        }
+
+        [Fact]
+        public void CommandPrintsAPlanWithoutProfileWithoutElevations()
+        {
+            string text = Run("start 0 0 0", "line 100", "arc 50 100 left", "station 1000", "offset 1050 5");
+            Assert.Contains("offset point: 1+050.00 (1)  offset  5.000  x     50.000  y      5.000  N 90^00'00\" E", text);
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using Bentley.Civil.Geometry.Services;
 using Bentley.Civil.Geometry.Services.GEOPAK;
 using Bentley.Collections;
@@ -47,6 +48,16 @@ namespace Tests.BentleyCivilGeometryServicesTests
             Assert.Contains("model Bypass: 4 entities", text);
             Assert.Contains("  Clothoid    station  10270.000  length   60.000  (1215.444, 5157.701) to (1243.515, 5210.686)  radius -250.000 to 0.000", text);
             Assert.Contains("profile CL1-P: elevation 120.000 at the start, 121.000 at the end", text);
+        }
+
+        [Fact]
+        public void CommandPrintsAnInRoadsAlignmentWithoutProfile()
+        {
+            string path = Tests.BentleyCivilGeometryServicesInRoTests.InRoadsProject.Write();
+            File.WriteAllLines(path, File.ReadAllLines(path).Where(line => !line.StartsWith("vertical") && !line.StartsWith("pvi")));
+            string text = Run("InRoads", path);
+            Assert.Contains("alignment CL1: 5 elements, length 480.000", text);
+            Assert.EndsWith("no profile" + Environment.NewLine, text);
         }
 
         [Fact]

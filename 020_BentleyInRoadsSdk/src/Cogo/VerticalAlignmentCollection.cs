@@ -25,8 +25,8 @@ namespace Bentley.InRoads.Sdk.Cogo
 		public unsafe VerticalAlignment Active
 		{
 			get {
-				ALGalign* vertical = scadSDK_cogoGetActiveVerticalAlignment (ParentHorizontalAlignment);
-				return vertical == null ? null : new VerticalAlignment (Project, ParentHorizontalAlignment, vertical);
+				// Without a vertical the wrapper holds no alignment: it is not valid and has no elements.
+				return new VerticalAlignment (Project, ParentHorizontalAlignment, scadSDK_cogoGetActiveVerticalAlignment (ParentHorizontalAlignment));
 			}
 			set {
 				Error.CheckStandard (scadSDK_cogoSetActiveVerticalAlignment (value.UnmanagedPointer));
