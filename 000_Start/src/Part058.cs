@@ -316,6 +316,8 @@ namespace Start.Commands
                 BEPlateType = ExtendedPlateConfiguration.ExtendedBoth,
                 OuterTopBoltNrow = int.Parse(w[3]),
                 OuterBottomBoltNrow = int.Parse(w[3]),
+                OuterTopBoltSpaV = 3,
+                OuterBottomBoltSpaV = 3,
                 InnerTopBoltNrow = int.Parse(w[4]),
                 InnerBottomBoltNrow = int.Parse(w[4]),
                 OuterTopBoltsDistToFlange = D(w[5]),

@@ -184,8 +184,11 @@ namespace Tests.SteelFrameTests
         [Fact]
         public void EndPlateAndFlangeSpliceSizes()
         {
-            // Extended both ways: d 17.7 plus twice the 1.5 to the bolt row and the 1.5 edge; two 1.5 edges and the 5.5 gage.
-            Assert.Contains("plate height 23.7, width 8.5", Run("endplate W18X35 3/4-A325-N 1 1 1.5"));
+            // Extended both ways: d 17.7 plus twice the 1.5 to the bolt row and the 1.5 edge; two 1.5 edges and the 5.5 gage;
+            // three outer rows add twice two 3 in spaces.
+            string plates = Run("endplate W18X35 3/4-A325-N 1 1 1.5", "endplate W18X35 3/4-A325-N 3 1 1.5");
+            Assert.Contains("plate height 23.7, width 8.5", plates);
+            Assert.Contains("plate height 35.7, width 8.5", plates);
             IConnectionDatabase database = Catalog();
             var splice = new BeamFlangeSpliceJoint
             {
