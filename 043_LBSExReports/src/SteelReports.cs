@@ -1078,8 +1078,9 @@ namespace LBSExReports
 					j++;
 
 				// The test runs after the increments. With 3 strength and 2 fatigue entries, the
-				// loop exports (0,0) and (1,1) and then stops. With 1 and 1 it exports only (0,0).
-				flag = (i==last1-1 && j==last2-1);
+				// loop exports (0,0) and (1,1) and then stops. With 1 and 1 it exports only (0,0), as with an
+				// empty list, whose index stays at 0.
+				flag = (i>=last1-1 && j>=last2-1);
 			}
 			while( flag==false );
 		}

@@ -15,13 +15,18 @@ namespace Tests.LBSExReportsTests
 
         public static Dictionary<string, string> Run(string ext, string[] swaps, params string[] methods)
         {
+            return RunOn("steel_bridge.txt", ext, swaps, methods);
+        }
+
+        public static Dictionary<string, string> RunOn(string example, string ext, string[] swaps, params string[] methods)
+        {
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             while (!Directory.Exists(Path.Combine(dir, "000_Start", "examples")))
                 dir = Path.GetDirectoryName(dir);
             string input = Path.GetTempFileName(), output = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName(), "B");
             Directory.CreateDirectory(Path.GetDirectoryName(output));
             DataBase = Path.GetTempFileName();
-            File.WriteAllLines(input, File.ReadAllLines(Path.Combine(dir, "000_Start", "examples", "steel_bridge.txt"))
+            File.WriteAllLines(input, File.ReadAllLines(Path.Combine(dir, "000_Start", "examples", example))
                 .Select(line => swaps.FirstOrDefault(s => s.Split(' ')[0] == line.Split(' ')[0]) ?? line));
             TextWriter old = Console.Out, console = new StringWriter();
             Console.SetOut(console);
@@ -127,6 +132,15 @@ namespace Tests.LBSExReportsTests
             Assert.Equal(new[] { "B_ShearConnectorDesign_0_0.txt", "B_ShearConnectorDesign_1_1.txt" }, files.Keys.OrderBy(k => k));
             Assert.Contains("G\tG1\t50.000\tStrength IV\tFatigue II\t15.500\t5.800\t28.100\t0.700", files["B_ShearConnectorDesign_1_1.txt"]);
             Assert.DoesNotContain("Strength I\t", files["B_ShearConnectorDesign_1_1.txt"]);
+        }
+
+        [Fact]
+        public void ShearConnectorExportOfAGirderWithoutConnectorsEndsAfterOneFile()
+        {
+            var export = System.Threading.Tasks.Task.Run(() => SteelRun.RunOn("steel_girder_no_studs.txt", "txt", new string[0], "ExportShearConnectorDesignReport"));
+            Assert.True(export.Wait(60000), "the export never ends");
+            Assert.Equal(new[] { "B_ShearConnectorDesign_0_0.txt" }, export.Result.Keys);
+            Assert.Contains("StrengthCombination\tFatigueCombination", export.Result["B_ShearConnectorDesign_0_0.txt"]);
         }
 
         [Fact]
