@@ -88,4 +88,24 @@ namespace Tests.ReportModuleTests
             finally { TranslateUtility.CurrentLanguage = "EN"; }
         }
     }
+
+    [Collection("Start console")]
+    public class ReportCommandTests
+    {
+        [Fact]
+        public void CommandTakesALayoutNamedBesideTheLibrary()
+        {
+            string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            string input = Path.Combine(dir, "report.txt"), html = Path.Combine(dir, "r.html"), cwd = Environment.CurrentDirectory;
+            File.WriteAllLines(input, new[] { "project Pier P1", "section Loads", "line All members pass.", "section Notes" });
+            TextWriter old = Console.Out;
+            Console.SetOut(new StringWriter());
+            Environment.CurrentDirectory = dir;
+            var run = System.Threading.Tasks.Task.Run(() => Start.Commands.Part053.Run(new[] { input, Path.Combine(dir, "r.xml"), html, "rm1.xslt" }));
+            try { Assert.True(run.Wait(60000), "the layout is not found"); }
+            finally { Environment.CurrentDirectory = cwd; Console.SetOut(old); }
+            // rm1's contents list of the sections
+            Assert.Contains("<li><a href=\"#Section2\">Notes</a></li>", File.ReadAllText(html));
+        }
+    }
 }
