@@ -80,6 +80,13 @@ namespace Start.Commands
                 foreach (string table in new[] { "FlangeSpliceReport", "FSCapacityCheck", "FSGeometricConsiderations", "WebSpliceReport", "WSCapacityCheck", "WSGeometricConsiderations" })
                     Console.WriteLine(table + ": " + new SQLiteCommand("SELECT COUNT(*) FROM " + table, db).ExecuteScalar() + " rows");
             }
+            // The program's field splice design report (043) of girder 1, splice 1 on the database just filled.
+            var reports = new SteelReports();
+            reports.SetDataBasePath(database);
+            reports.SetDesignCode(GlobalObjectsCDF.spliceDesigner.CriteriaSpliceOnly.DesignCode.ToString());
+            reports.SetExportName(Path.ChangeExtension(database, null), "txt");
+            reports.ShowFieldSpliceDesignReport(1, 1, true);
+            Console.WriteLine(File.ReadAllText(Path.ChangeExtension(database, "txt")));
             Module1._UnInitializeCDFLink(c);
             return 0;
         }

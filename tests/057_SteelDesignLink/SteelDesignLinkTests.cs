@@ -5,10 +5,6 @@ using System.Collections.Generic;
 using System.Data.SQLite;
 using System.IO;
 using System.Linq;
-using ConnectionDesignFramework.Design;
-using ConnectionDesignFramework.Reports;
-using Bentley.SXPlatform.Core;
-using CDFLinkerCapacity = EvdaDex.CDFLinkerCapacity;
 using LBSExReports;
 using LRFD06;
 using LRFDSteelDesignLibrary;
@@ -61,7 +57,16 @@ namespace Tests.SteelDesignLinkTests
             Assert.Contains("    Flexural yielding of flange plate net section positive flexure\tLeft\t44.965\t512.088\t0.088\tStrength-I [Strength] (1)\t6.10.1.8-1", output);
             Assert.Contains("FSCapacityCheck: 68 rows", output);
             Assert.Contains("WSGeometricConsiderations: 9 rows", output);
+            // The web's two plates, each flange's outside plate and its pair of inside plates counted as one.
+            Assert.Contains("splice plates: both sides 2, top 2, bottom 2", output);
+            // 043's field splice report reads the rows filed through 001's report template: each splice's
+            // geometric considerations and design checks.
+            Assert.Contains("Number of bolt columns\t\t---\t2.00\t3.00\tPass", output);
+            Assert.Contains("Flexural yielding of outer splice plate net section positive flexure\t\t300.00\t321.75\t0.93\tStrength-I [Strength]\t6.8.2.1-2", output);
+            Assert.Contains("Plate height\tin\t51.00\t---\t54.00\tPass", output);
+            Assert.Contains("Shear resistance positive flexure\t\t43.19\t43.87\tStrength-I [Strength]\t0.98\tC6.13.6.1.4b", output);
             File.Delete(database);
+            File.Delete(Path.ChangeExtension(database, "txt"));
         }
 
         [Fact]
@@ -164,7 +169,7 @@ namespace Tests.SteelDesignLinkTests
         }
 
         [Fact]
-        public void FlangeTextIsFiledUnderItsSectionAndSideAndCapacitiesUnderTheirCheck()
+        public void FlangeTextIsFiledUnderItsSectionAndSide()
         {
             using (SQLiteConnection db = Database())
             {
@@ -172,16 +177,6 @@ namespace Tests.SteelDesignLinkTests
                     Module1.AddReportText(1, 2, 2, line);
                 Assert.Equal(new[] { "|||Design Parameters", "Design Parameters|Left|1|a", "Design Parameters|Left|2|b", "|||", "Design Parameters|Right|1|c", "Design Parameters|Right|2|d", "|||", "|||after" },
                     Rows(db, "SELECT Section, Element, SubElement, Line FROM FlangeSpliceReport WHERE GirderID = 1 AND SpliceLocID = 2 ORDER BY ID"));
-
-                int check = GlobalObjectsCDF.gCDFFlangeSpliceCapacityCheckID + 1;
-                Module1.AddReportParagraph(1, 2, 2, EParagraphType.DesignCapacity, "DESIGN CHECK");
-                Module1.AddReportParagraph(1, 2, 2, EParagraphType.DesignCapacity, "Top Flange Splice");
-                Module1.AddReportParagraph(1, 2, 2, EParagraphType.DesignCapacity, "Bolt Shear Resistance");
-                Module1.AddReportCapacity(1, 2, 2, new CDFLinkerCapacity("Rr", "Left", "Shear resistance", DataType.Force, 500, 250, 0, "STRENGTH I", 0.5, new RDesignLog(new IEquation[0], "6.13.2.7")));
-                Module1.EndParagraph(1, 2, 2);
-                Assert.Equal(new[] { "DESIGN CHECK|Top Flange Splice|Bolt Shear Resistance|" + (check + 2) + "|Shear resistance|kip|250|500|0.5|STRENGTH I|6.13.2.7" },
-                    Rows(db, "SELECT fsr.Section, fsr.Element, fsr.CrrCheck, fsr.Capacity, c.Description, c.Units, c.Demand, c.Capacity, c.Ratio, c.LoadDescription, c.Reference FROM FlangeSpliceReport fsr, FSCapacityCheck c WHERE fsr.ID = c.ID"));
-                Assert.Equal(new[] { "DESIGN CHECK", "Top Flange Splice" }, GlobalObjectsCDF.gParagraphs);
             }
         }
     }

@@ -5,12 +5,16 @@ using SteelFrameConnectionElements.LanguageStrings;
 namespace SteelFrameConnectionElements.Design
 {
     /// <summary>
-    /// Builds the report of a design in a fixed order: loads, dimensions, capacities with the
-    /// overall ratio, notes, nomenclature and references; the design's sections under the title
-    /// of its location (left or right beam).
+    /// Builds the report of a design in a fixed order: loads, geometric considerations, design
+    /// checks with the overall ratio, notes, nomenclature and references; the design's sections
+    /// under the title of its location (left or right beam).
     /// </summary>
     public class DesignTemplate
     {
+        /// <summary>The section titles, as the program's field splice report (043) reads the filed rows by them.</summary>
+        public const string GeometricConsiderations = "GEOMETRIC CONSIDERATIONS";
+        public const string DesignCheck = "DESIGN CHECK";
+
         private readonly ConnectionDesigner mDesigner;
         private readonly IDesignReport mDesign;
         private readonly INomenclature mNomenclature;
@@ -29,8 +33,8 @@ namespace SteelFrameConnectionElements.Design
             mDesign.CollectWarnings();
             mDesign.CollectNotes();
             mDesigner.ReportDataTable(LanguageReport.Loads, mLoads);
-            ReportParagraph(EParagraphType.GeometryCheck, LanguageReport.Dimensions, WarningTypes.Geometry);
-            ReportParagraph(EParagraphType.DesignCapacity, LanguageReport.Capacities, WarningTypes.Design);
+            ReportParagraph(EParagraphType.GeometryCheck, GeometricConsiderations, WarningTypes.Geometry);
+            ReportParagraph(EParagraphType.DesignCapacity, DesignCheck, WarningTypes.Design);
             mDesigner.ReportNotes(LanguageReport.Notes);
             mDesigner.ReportEquationNomenclature(mNomenclature);
             mDesigner.ReportOtherReferences(LanguageReport.OtherReferences, mNomenclature);
