@@ -8,6 +8,8 @@ using Bentley.Structural.Units;
 using Bentley.Structural.UnitsApi1;
 using Bentley.SXPlatform.Core;
 using Bentley.SXPlatform.Core.Drawing;
+using Bentley.SXPlatform.DesktopControls.Drawing;
+using Bentley.SXPlatform.DesktopControls.Dxf;
 using ConnectionDesignFramework;
 using ConnectionDesignFramework.Design;
 using ConnectionDesignFramework.Framework;
@@ -30,7 +32,7 @@ namespace Start.Commands
             + " `set PROPERTY=VALUE...` lines (the connection's properties: names of sections, materials and bolts, numbers,"
             + " flags, members of its enums, quantities as `0.5 in`) and `load COLUMN=VALUE...` lines, a load combination each"
             + " (the load table's columns: Description, LoadType, Composite, Eta, the factors, V2/M22/M33 of DC1 DC2 DW FSW"
-            + " LLPositive LLNegative as `50 kip`, `600 kip*ft`); DIR: where the optimized splices are saved as connection files and read back)   e.g. 001 000_Start/examples/aashto_splices.txt /tmp";
+            + " LLPositive LLNegative as `50 kip`, `600 kip*ft`); DIR: where the optimized splices are saved as connection files, read back, and drawn as DXF details)   e.g. 001 000_Start/examples/aashto_splices.txt /tmp";
 
         internal static readonly string[] CatalogWords = { "database", "table", "section", "material", "bolt", "weld", "anchor" };
 
@@ -75,10 +77,17 @@ namespace Start.Commands
             foreach (Guid id in splices)
             {
                 Console.WriteLine();
-                Console.WriteLine("{0} \"{1}\": {2}", connections.ClassData(id).ClassName, connections[id].Name, connections.IsValid(id) ? "valid" : "not valid");
+                bool valid = connections.IsValid(id);
+                Console.WriteLine("{0} \"{1}\": {2}", connections.ClassData(id).ClassName, connections[id].Name, valid ? "valid" : "not valid");
                 IVariableErrors errors = connections.Errors(id);
                 for (int i = 0; errors != null && i < errors.Count; i++)
                     Console.WriteLine("  {0}: {1}", errors[i].VariableName, errors[i].ErrorMessage);
+                if (!valid)
+                {
+                    // As the connection pad, only a splice whose input is valid is designed.
+                    Console.WriteLine("  not designed");
+                    continue;
+                }
                 // The connection pad's view model (002) as the framework makes it; its regions hold WPF article lists.
                 object viewModel = connections.ViewModel(id);
                 Console.WriteLine("view model {0} \"{1}\"", viewModel.GetType().Name, viewModel.GetType().GetProperty("Name").GetValue(viewModel, null));
@@ -95,6 +104,15 @@ namespace Start.Commands
                     connections.SaveCtx(id, file);
                     Guid again = connections.LoadCtx(file);
                     Console.WriteLine("saved {0}, reloaded: {1}", file, connections.EqualData(id, again) ? "the same data" : "different data");
+                    // Its detail drawing beside it, drawn as the framework's ExportToDXF draws it; 030 measures the
+                    // dimensions' texts with WPF, which Mono lacks, so the drawer leaves the dimensions out.
+                    var drawer = new DXFDrawer(GraphQuadrant.QuadrantI);
+                    drawer.Disable(Element.Dimension);
+                    connections.RenderDxf(id, drawer, 0);
+                    string dxf = Path.ChangeExtension(file, ".dxf");
+                    new DXFRendering(drawer, new ILayer[0], false, false).ExportToDXF(dxf);
+                    string[] entities = File.ReadAllLines(dxf);
+                    Console.WriteLine("drawn {0}: {1} lines, {2} circles", dxf, Count(entities, "LINE"), Count(entities, "CIRCLE"));
                 }
             }
             return 0;
@@ -114,6 +132,12 @@ namespace Start.Commands
                 F(results.CriticalRatio), results.CriticalLoad, reporter.Governing == null ? "none" :
                 string.Format("{0} {1} ({2} / {3}, {4})", reporter.Governing.Name, reporter.Governing.Location, F(reporter.Governing.Solicitation),
                     F(reporter.Governing.Value), reporter.Governing.CriticLoadDescription));
+        }
+
+        /// <summary>The entities of a kind in a DXF file: the value after a 0 group code.</summary>
+        static int Count(string[] dxf, string entity)
+        {
+            return dxf.Where((l, i) => l.Trim() == entity && i > 0 && dxf[i - 1].Trim() == "0").Count();
         }
 
         static string F(double v)

@@ -1,6 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Runtime.Remoting;
+using System.Runtime.Remoting.Messaging;
+using System.Runtime.Remoting.Proxies;
 using AASHTOConnectionDesign;
 using AASHTOConnectionDesign.AASHTO_10.DesignCode;
 using Bentley.Structural.Units;
@@ -8,6 +12,7 @@ using Bentley.Structural.UnitsApi1;
 using AASHTOConnectionDesign.Connections;
 using ConnectionDesignFramework;
 using ConnectionDesignFramework.Database;
+using ConnectionDesignFramework.Drawing;
 using ConnectionDesignFramework.Framework;
 using ConnectionDesignFramework.Joint;
 using ConnectionDesignFramework.Model;
@@ -84,25 +89,68 @@ namespace Tests.AASHTOSpliceTests
             Assert.Contains("Web-G1.ctx, reloaded: the same data", output);
             Assert.Contains("Flange-G1.ctx, reloaded: the same data", output);
             Assert.Contains("LMemberPlateBoltsNcol=4", File.ReadAllText(Path.Combine(dir, "Web-G1.ctx")));
+            // And drawn: the web plate's 8 rows by 8 columns of bolts in elevation; each flange's 4 rows by 3 columns
+            // on both sides of the splice in plan and in the plate's detail.
+            Assert.Contains("Web-G1.dxf: 372 lines, 64 circles", output);
+            Assert.Contains("Flange-G1.dxf: 446 lines, 96 circles", output);
         }
 
         [Fact]
-        public void StartListsTheInputErrorsOfAnInvalidSplice()
+        public void StartListsTheInputErrorsOfAnInvalidSpliceAndDesignsTheNext()
         {
             string input = Path.GetTempFileName();
-            File.WriteAllLines(input, File.ReadAllLines(Example()).TakeWhile(l => l != "web").Concat(new[]
-            {
-                "flange",
-                "set Name=F LeftBeamSection=W36X150 RightBeamSection=W36X150 TopFlangeBoltConfiguration=Staggered TopFlangeStaggeredBoltNrows=3",
-            }));
+            string[] example = File.ReadAllLines(Example());
+            var invalid = example.SkipWhile(l => l != "flange").Select(l => l.Replace("Name=Flange-G1", "Name=F").Replace("TopFlangeUniformBoltNcols=3", "TopFlangeUniformBoltNcols=0"));
+            File.WriteAllLines(input, example.TakeWhile(l => l != "web").Concat(invalid).Concat(example.SkipWhile(l => l != "web").TakeWhile(l => l != "flange")));
             try
             {
                 string output = Run(input);
-                Assert.Contains("\"F\": not valid", output);
-                Assert.Contains("Staggered bolt rows: Must be an even number of rows, greater than two", output);
-                Assert.Contains("not designed", output);
+                Assert.Contains("\"F\": not valid\n  Bolt columns: Must be an integer of 2 or more\n  not designed", output);
+                Assert.Contains("status NoGood, critical ratio 1.655, load 0", output);
             }
             finally { File.Delete(input); }
+        }
+
+        /// <summary>The host's 3D drawing callback (the framework's and 058's, as 046's drawer), counting the primitives drawn.</summary>
+        private class DrawingRecorder : RealProxy, IRemotingTypeInfo
+        {
+            public readonly Dictionary<string, int> Calls = new Dictionary<string, int>();
+            public DrawingRecorder() : base(typeof(IDrawing3DCallback)) { }
+            public string TypeName { get; set; }
+            public bool CanCastTo(Type type, object o) => true;
+            public override IMessage Invoke(IMessage msg)
+            {
+                var call = (IMethodCallMessage)msg;
+                Calls[call.MethodName] = (Calls.TryGetValue(call.MethodName, out int n) ? n : 0) + 1;
+                return new ReturnMessage(null, null, 0, call.LogicalCallContext, call);
+            }
+        }
+
+        [Fact]
+        public void AFlangeSpliceIsDrawnIn3DWithItsPlatesAndBolts()
+        {
+            GlobalUnitSystem.Set(new UnitSystemSpec { Force = ForceUnit.Kip, Length = LengthUnit.Inch, Angle = AngleUnit.Degree, Time = TimeUnit.Second });
+            var cdf = new CDF();
+            new Part032.Catalog(File.ReadAllLines(Example()).Where(l => l.Length > 0 && new[] { "database", "table", "section", "material", "bolt" }.Contains(l.Split(' ')[0])).ToArray()).Fill(cdf.Database);
+            cdf.LoadStructuralType(typeof(SteelFrameConnectionElements.SteelFrameConnectionElements).Assembly.Location, typeof(SteelFrameConnectionElements.SteelFrameConnectionElements).FullName);
+            cdf.LoadComponent(typeof(AASHTOConnectionDesign.AASHTOConnectionDesign).Assembly.Location, typeof(AASHTOConnectionDesign.AASHTOConnectionDesign).FullName);
+            IConnections connections = cdf.Factory.CreateConnectionsList();
+            Guid id = connections.New("Bentley.AASHTO.FlangeSplicePlate");
+            var splice = (FlangeSplicePlate)connections[id];
+            splice.LeftBeamSection = splice.RightBeamSection = "W36X150";
+            splice.TopFlangeUniformBolts = splice.BottomFlangeUniformBolts = "7/8-A325";
+            splice.TopFlangeUniformBoltNrows = splice.BottomFlangeUniformBoltNrows = 4;
+            splice.TopFlangeUniformBoltNcols = splice.BottomFlangeUniformBoltNcols = 3;
+
+            var recorder = new DrawingRecorder();
+            connections.Render3D(id, (IDrawing3DCallback)recorder.GetTransparentProxy(), true);
+            // Each flange: its outside plate in quarters and its two inside plates in halves, either side of the
+            // splice; 2 x 3 bolts in each quarter.
+            Assert.Equal(16, recorder.Calls["DrawPlate"]);
+            Assert.Equal(48, recorder.Calls["DrawBolt"]);
+            // Up to the outside plate on the top flange: half of the 35.9 in depth and 0.75 in.
+            connections.Render3DLimits(id, out _, out _, out _, out _, out double top, out _);
+            Assert.Equal(18.7, top, 6);
         }
 
         /// <summary>A host's values of one load combination, as the design program hands them in (kip, inch).</summary>

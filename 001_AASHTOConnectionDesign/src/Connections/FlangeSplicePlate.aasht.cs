@@ -2326,13 +2326,18 @@ namespace AASHTOConnectionDesign.Connections
                                 return new EditionVariableData(92, BottomFlangeBoltLongitudinalDistanceToMemberEnd.ToUnitSystem().ToSmartString());
                             break;
                         // Codes 7 and 8 put the top beam flange first; since 93 and 95 are always
-                        // inactive, code 7 always returns the invalid entry.
+                        // inactive, code 7 always returns the invalid entry. The splice's drawing
+                        // asks for the beam's holes and slots under 509 and 510 (538 and 539).
+                        case 509:
+                        case 538:
                         case 7:
                             if (IsActive(93))
                                 return new EditionVariableData(93, LanguageStrings.LanguageReport.Description(BeamTopFlangeBoltHoleType));
                             if (IsActive(95))
                                 return new EditionVariableData(95, LanguageStrings.LanguageReport.Description(BeamBottomFlangeBoltHoleType));
                             break;
+                        case 510:
+                        case 539:
                         case 8:
                             if (IsActive(94))
                                 return new EditionVariableData(94, LanguageStrings.LanguageReport.Description(BeamTopFlangeBoltSlotDirection));

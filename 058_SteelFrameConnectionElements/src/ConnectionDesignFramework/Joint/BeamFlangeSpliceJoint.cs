@@ -2,9 +2,18 @@ namespace ConnectionDesignFramework.Joint
 {
     using System;
     using ConnectionDesignFramework.Database;
+    using ConnectionDesignFramework.Registry;
+    using MathExtensions.XYZ;
     using SteelFrameConnectionElements;
     using SteelFrameConnectionElements.Calculators;
+    using SteelFrameConnectionElements.Connector;
+    using SteelFrameConnectionElements.Definitions.Connectors;
+    using SteelFrameConnectionElements.Definitions.Elements;
+    using SteelFrameConnectionElements.Definitions.Graphics;
     using SteelFrameConnectionElements.Design;
+    using SteelFrameConnectionElements.Drawing;
+    using SteelFrameConnectionElements.Drawing._3D;
+    using SteelFrameConnectionElements.Drawing.Dxf;
     using SteelFrameConnectionElements.Elements;
     using SteelFrameConnectionElements.LanguageStrings;
     using SteelFrameConnectionElements.Plates;
@@ -134,16 +143,15 @@ namespace ConnectionDesignFramework.Joint
 
         private void AddFlange(TConnectionElementList List, FlangePlates Plates, bool Top, double LeftBoltLength, double RightBoltLength)
         {
-            string Connector = LocationDescriptors.Description(0);
-            string Location = Top ? ElementLocations.BothMembersTop : ElementLocations.BothMembersBottom;
+            string Connector = LocationDescriptors.Description(Top ? LocationDescriptors.Top : LocationDescriptors.Bottom);
             double Length = Top ? TopPlateLength : BottomPlateLength;
             double Width = Top ? TopPlateWidth : BottomPlateWidth;
-            List.AddPlate(GetMaterialName(Plates.OutsideMaterial), PlateTools.BuildPlateDescription(Length, Width, Plates.OutsideThickness), Length, Width, Plates.OutsideThickness, Connector, Location);
+            List.AddPlate(GetMaterialName(Plates.OutsideMaterial), PlateTools.BuildPlateDescription(Length, Width, Plates.OutsideThickness), Length, Width, Plates.OutsideThickness, Connector, ElementLocations.Outside);
             if (m_hasInteriorPlates)
             {
                 for (int i = 0; i < 2; i++)
                 {
-                    List.AddPlate(GetMaterialName(Plates.InsideMaterial), PlateTools.BuildPlateDescription(Length, Plates.InsideWidth, Plates.InsideThickness), Length, Plates.InsideWidth, Plates.InsideThickness, Connector, Location);
+                    List.AddPlate(GetMaterialName(Plates.InsideMaterial), PlateTools.BuildPlateDescription(Length, Plates.InsideWidth, Plates.InsideThickness), Length, Plates.InsideWidth, Plates.InsideThickness, Connector, ElementLocations.Inside);
                 }
             }
             foreach (BoltLayout Layout in GetLayouts(Plates))
@@ -182,6 +190,167 @@ namespace ConnectionDesignFramework.Joint
             AddFiller(ConnectionElementList, Splice.RightOuterTopFillerThickness, TopPlateLength, TopPlateWidth, m_top.OutsideMaterial, ElementLocations.SupportSideTop);
             AddFiller(ConnectionElementList, Splice.LeftOuterBottomFillerThickness, BottomPlateLength, BottomPlateWidth, m_bottom.OutsideMaterial, ElementLocations.BeamSideBottom);
             AddFiller(ConnectionElementList, Splice.RightOuterBottomFillerThickness, BottomPlateLength, BottomPlateWidth, m_bottom.OutsideMaterial, ElementLocations.SupportSideBottom);
+        }
+
+        /// <summary>
+        /// The drawers take a quarter of a flange's outside plate: across the girder half the
+        /// plate's width (their length) and along it half its length (their width).
+        /// </summary>
+        private PlateDrawingInfo CreateOutsidePlateDrawingInfo(FlangePlates Plates, bool Top)
+        {
+            return new PlateDrawingInfo(GetPlateWidth(Plates, Top) / 2.0, GetPlateLength(Plates) / 2.0, Plates.OutsideThickness, 0, 0, CornerClip.None, Plates.OutsideHoleType, Plates.OutsideSlotDirection);
+        }
+
+        private PlateDrawingInfo? CreateInsidePlateDrawingInfo(FlangePlates Plates)
+        {
+            if (!m_hasInteriorPlates)
+            {
+                return null;
+            }
+            return new PlateDrawingInfo(Plates.InsideWidth, GetPlateLength(Plates) / 2.0, Plates.InsideThickness, 0, 0, CornerClip.None, Plates.InsideHoleType, Plates.InsideSlotDirection);
+        }
+
+        /// <summary>
+        /// The bolts of one quarter of the plate: half the rows across the flange, from the
+        /// crossover outwards (the first quadrant) or mirrored from the plate's far edge (the fourth),
+        /// and the columns along the girder from the member end.
+        /// </summary>
+        private BoltGroupInfo? CreateBoltGroupInfo(FlangePlates Plates, BoltLayout Layout, bool Top, bool FirstQuadrant, double BoltLength)
+        {
+            if (Layout.Bolt == null || !Array.Exists(GetLayouts(Plates), Used => Used == Layout))
+            {
+                return null;
+            }
+            int Rows = Layout.Nrows / 2;
+            double Across = FirstQuadrant ? Layout.TransverseCrossoverDistance / 2.0
+                : GetPlateWidth(Plates, Top) / 2.0 - Layout.TransverseCrossoverDistance / 2.0 - (Rows - 1) * Layout.TransversalSpacing;
+            return new BoltGroupInfo(Layout.Bolt, new xyz(m_setback / 2.0 + Plates.BoltLongitudinalDistanceToMemberEnd, Across), Rows, Layout.Ncols,
+                Layout.TransversalSpacing, Layout.LongitudinalSpacing, BoltLength, Layout.Bolt.Diameter, Plates.OutsideHoleType, Plates.OutsideSlotDirection);
+        }
+
+        private SectionIInfo CreateLeftSection()
+        {
+            return new SectionIInfo(m_leftBeamSection, BuiltUpIFlangePosition.None);
+        }
+
+        private SectionIInfo CreateRightSection()
+        {
+            return new SectionIInfo(m_rightBeamSection, BuiltUpIFlangePosition.None);
+        }
+
+        /// <summary>
+        /// Each girder is drawn two depths long, shifted by half the setback, as the web splice
+        /// draws them.
+        /// </summary>
+        private RDrawingBeamData CreateLeftDrawingBeamData()
+        {
+            return new RDrawingBeamData(CreateLeftSection(), new REccentricity(0, 0, 0), 2 * m_leftBeamSection.Depth, m_setback / 2, 0, 0, false, 1, PlateDirection.NotConsidered, BuiltUpIFlangePosition.None);
+        }
+
+        private RDrawingBeamData CreateRightDrawingBeamData()
+        {
+            return new RDrawingBeamData(CreateRightSection(), new REccentricity(0, 0, 0), 2 * m_rightBeamSection.Depth, m_setback / 2, 0, 0, false, 2, PlateDirection.NotConsidered, BuiltUpIFlangePosition.None);
+        }
+
+        private void Draw3DMembers(Id3d d3d)
+        {
+            d3d.PushMatrix();
+            d3d.Translate(m_setback / 2.0, 0, 0);
+            new TBeam3DDrawingShapeI(d3d, CreateRightDrawingBeamData()).Draw(0.0, false);
+            d3d.PopMatrix();
+
+            d3d.PushMatrix();
+            d3d.Translate(-m_setback / 2.0, 0, 0);
+            new TBeam3DDrawingShapeI(d3d, CreateLeftDrawingBeamData()).Draw(180.0, false);
+            d3d.PopMatrix();
+        }
+
+        /// <summary>
+        /// One flange's plates and bolts: the drawer lays the outside plate on its plane with the
+        /// flange below it, so the plane is turned onto the flange's outer face (up for the top
+        /// flange, down for the bottom one) and the inside plates sit under the flange.
+        /// </summary>
+        private void Draw3DFlange(Id3d d3d, FlangePlates Plates, bool Top, FlangeSpliceProperties Splice)
+        {
+            double Outer = Top ? Splice.OuterTopPlateY : Splice.OuterBottomPlateY;
+            double Inner = Top ? Splice.InnerTopPlateY : Splice.InnerBottomPlateY;
+            double LeftBoltLength = Top ? Splice.LeftTopBoltLength : Splice.LeftBottomBoltLength;
+            double RightBoltLength = Top ? Splice.RightTopBoltLength : Splice.RightBottomBoltLength;
+            d3d.PushMatrix();
+            d3d.Translate(0, Outer, 0);
+            d3d.RotateAboutX(Top ? -90 : 90);
+            new FlangeSpliceConnectorDraw3D(d3d, CreateOutsidePlateDrawingInfo(Plates, Top), CreateInsidePlateDrawingInfo(Plates),
+                CreateBoltGroupInfo(Plates, Plates.Uniform, Top, true, RightBoltLength), CreateBoltGroupInfo(Plates, Plates.Staggered, Top, true, RightBoltLength),
+                CreateBoltGroupInfo(Plates, Plates.Uniform, Top, false, LeftBoltLength), CreateBoltGroupInfo(Plates, Plates.Staggered, Top, false, LeftBoltLength),
+                CreateBoltGroupInfo(Plates, Plates.Uniform, Top, true, LeftBoltLength), CreateBoltGroupInfo(Plates, Plates.Staggered, Top, true, LeftBoltLength),
+                CreateBoltGroupInfo(Plates, Plates.Uniform, Top, false, RightBoltLength), CreateBoltGroupInfo(Plates, Plates.Staggered, Top, false, RightBoltLength),
+                Math.Abs(Outer - Inner), Plates.BoltConfiguration).Draw();
+            d3d.PopMatrix();
+        }
+
+        private void Draw3DConnectors(Id3d d3d)
+        {
+            FlangeSpliceProperties Splice = CreateSpliceProperties();
+            Draw3DFlange(d3d, m_top, true, Splice);
+            Draw3DFlange(d3d, m_bottom, false, Splice);
+        }
+
+        [Rendering3DMethod]
+        public void Render3D(Id3d d3d, bool DrawMembers)
+        {
+            if (DrawMembers)
+            {
+                Draw3DMembers(d3d);
+            }
+            Draw3DConnectors(d3d);
+        }
+
+        /// <summary>
+        /// The girders' views first, whose positions the splice plates' views are placed by; then
+        /// the top and bottom plates in plan, elevation and section, with their bolts and fillers.
+        /// </summary>
+        [RenderingDxfMethod]
+        public void RenderDxf(IDxf Dxf, int Index)
+        {
+            var Members = new BeamSpliceJointDXF(Dxf, new TBeamSpliceMembersDataToDraw(CreateRightDrawingBeamData(), CreateLeftDrawingBeamData()), 0.0, OnDxfVariable)
+            {
+                ShowDetailView = false
+            };
+            Members.DrawDxf(0);
+
+            FlangeSpliceProperties Splice = CreateSpliceProperties();
+            TConnectorTemplateDXF Connector = new FlangePlateBSConnectorDXF(Dxf, Members.ViewPositionsDXF, CreateRightSection(), CreateLeftSection(),
+                CreateOutsidePlateDrawingInfo(m_top, true), CreateInsidePlateDrawingInfo(m_top), CreateOutsidePlateDrawingInfo(m_bottom, false), CreateInsidePlateDrawingInfo(m_bottom),
+                CreateBoltGroupInfo(m_top, m_top.Uniform, true, true, Splice.RightTopBoltLength), CreateBoltGroupInfo(m_top, m_top.Staggered, true, true, Splice.RightTopBoltLength),
+                CreateBoltGroupInfo(m_top, m_top.Uniform, true, false, Splice.LeftTopBoltLength), CreateBoltGroupInfo(m_top, m_top.Staggered, true, false, Splice.LeftTopBoltLength),
+                CreateBoltGroupInfo(m_top, m_top.Uniform, true, true, Splice.LeftTopBoltLength), CreateBoltGroupInfo(m_top, m_top.Staggered, true, true, Splice.LeftTopBoltLength),
+                CreateBoltGroupInfo(m_top, m_top.Uniform, true, false, Splice.RightTopBoltLength), CreateBoltGroupInfo(m_top, m_top.Staggered, true, false, Splice.RightTopBoltLength),
+                null, m_top.BoltConfiguration,
+                CreateBoltGroupInfo(m_bottom, m_bottom.Uniform, false, true, Splice.RightBottomBoltLength), CreateBoltGroupInfo(m_bottom, m_bottom.Staggered, false, true, Splice.RightBottomBoltLength),
+                CreateBoltGroupInfo(m_bottom, m_bottom.Uniform, false, false, Splice.LeftBottomBoltLength), CreateBoltGroupInfo(m_bottom, m_bottom.Staggered, false, false, Splice.LeftBottomBoltLength),
+                CreateBoltGroupInfo(m_bottom, m_bottom.Uniform, false, true, Splice.LeftBottomBoltLength), CreateBoltGroupInfo(m_bottom, m_bottom.Staggered, false, true, Splice.LeftBottomBoltLength),
+                CreateBoltGroupInfo(m_bottom, m_bottom.Uniform, false, false, Splice.RightBottomBoltLength), CreateBoltGroupInfo(m_bottom, m_bottom.Staggered, false, false, Splice.RightBottomBoltLength),
+                null, m_bottom.BoltConfiguration, Splice,
+                (TopPlateLength - m_setback) / 2.0, TopPlateWidth, (BottomPlateLength - m_setback) / 2.0, BottomPlateWidth, m_setback,
+                TopPlateDescription, BottomPlateDescription, 0, false, new FlangePlateWeldDrawingInfo(), ConnectionTypes.Bolted, ConnectionTypes.Bolted);
+            Connector.OnDxfVariable = OnDxfVariable;
+            Connector.DrawDxf();
+        }
+
+        /// <summary>
+        /// Both girders as drawn, with the setback between them, and the plates outside the
+        /// flanges.
+        /// </summary>
+        public override bool Drawing3DLimits(out double Aminx, out double Aminy, out double Aminz, out double Amaxx, out double Amaxy, out double Amaxz)
+        {
+            FlangeSpliceProperties Splice = CreateSpliceProperties();
+            Aminx = -2 * m_leftBeamSection.Depth - m_setback;
+            Amaxx = 2 * m_rightBeamSection.Depth + m_setback;
+            Aminy = Splice.OuterBottomPlateY - m_bottom.OutsideThickness;
+            Amaxy = Splice.OuterTopPlateY + m_top.OutsideThickness;
+            Amaxz = Math.Max(Math.Max(m_leftBeamSection.Width, m_rightBeamSection.Width), Math.Max(TopPlateWidth, BottomPlateWidth)) / 2;
+            Aminz = -Amaxz;
+            return true;
         }
 
         public override string DesignTag

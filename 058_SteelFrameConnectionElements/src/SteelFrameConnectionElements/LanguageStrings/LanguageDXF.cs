@@ -133,28 +133,32 @@ namespace SteelFrameConnectionElements.LanguageStrings
 
         /// <summary>
         /// Ids of the DXF texts and dimensions that are handed to the variable callbacks: Attribute
-        /// names the value that a text or dimension shows; Level2 and Level3 are command ids, to
-        /// which a connector adds its location, so they are a hundred apart.
+        /// names the value that a text or dimension shows, by the variable code under which the
+        /// web splice connection (that of BSShearPlateJoint) gives it (the member's bolt spacings, edge
+        /// distances, bolt, hole types and slots, plate thickness, material and width, the distance
+        /// from the member end to the bolts; the setback at location 0); the welds' texts have
+        /// codes of their own. Level2 and Level3 are command ids, to which a connector adds its
+        /// location, so they are a hundred apart.
         /// </summary>
         public static class Style
         {
             public enum Attribute
             {
-                IND_TEXT_FOR_DATA_BOLTS = 1001,
-                ATT_ANCHORAGE_HOLEDIAMETER,
-                ATT_ANCHORAGE_HOLEDIAMETERDIRECTION,
-                ATT_ANCHORAGE_HOLEDIAMETERCONCBEAMS,
-                ATT_ANCHORAGE_HOLEDIAMETERDIRECTIONCONCBEAMS,
-                ATT_COMPDESCMATERIAL,
-                ATT_DESCWELD,
-                ATT_DIM2VALUE,
-                ATT_DIMDISTPLATEBEAMCENTERTOBOLTS,
-                ATT_DIMENDTOCENTERFIRSTBOLT,
-                ATT_DIMSIDETOCENTERFIRSTBOLT,
-                ATT_DIMTHICKNESS,
-                ATT_DIMVALUEGAGEBOLTS,
-                ATT_DIMVALUEINTERBOLTS,
-                ATT_DIMVALUEPLATESBOLTED,
+                ATT_DIMVALUEINTERBOLTS = 1,
+                ATT_DIMVALUEGAGEBOLTS = 2,
+                ATT_DIMENDTOCENTERFIRSTBOLT = 4,
+                ATT_DIMSIDETOCENTERFIRSTBOLT = 5,
+                IND_TEXT_FOR_DATA_BOLTS = 6,
+                ATT_ANCHORAGE_HOLEDIAMETERCONCBEAMS = 7,
+                ATT_ANCHORAGE_HOLEDIAMETERDIRECTIONCONCBEAMS = 8,
+                ATT_ANCHORAGE_HOLEDIAMETER = 9,
+                ATT_ANCHORAGE_HOLEDIAMETERDIRECTION = 10,
+                ATT_DIM2VALUE = 14,
+                ATT_DIMTHICKNESS = 50,
+                ATT_COMPDESCMATERIAL = 54,
+                ATT_DIMVALUEPLATESBOLTED = 79,
+                ATT_DIMDISTPLATEBEAMCENTERTOBOLTS = 84,
+                ATT_DESCWELD = 1001,
                 ATT_STARTTOWEL
             }
 
