@@ -12,7 +12,7 @@ namespace Tests.LBSBinaryImportTests
     [Collection("Start console")]
     public class BearingAngleTests
     {
-        private static string Run(params string[] args)
+        internal static string Run(params string[] args)
         {
             var output = new StringWriter();
             TextWriter old = Console.Out;

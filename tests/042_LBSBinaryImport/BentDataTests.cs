@@ -4,7 +4,6 @@ using System;
 using System.IO;
 using JalnoVio.DAL;
 using JalnoVio.DAL_Imp;
-using Start.Commands;
 using Xunit;
 using Module1 = LBSBinaryImport::Module1;
 
@@ -22,16 +21,6 @@ namespace Tests.LBSBinaryImportTests
             return Path.Combine(dir, "000_Start", "examples", "bent_project.xml");
         }
 
-        private static string Run(params string[] args)
-        {
-            var output = new StringWriter();
-            TextWriter old = Console.Out;
-            Console.SetOut(output);
-            try { Assert.Equal(0, Part042.Run(args)); }
-            finally { Console.SetOut(old); }
-            return output.ToString().Replace("\r", "");
-        }
-
         private static IDAL Open()
         {
             IDAL dal = new DAL_Factory_Imp().CreateDAL(1, Example(), "t", "t");
@@ -42,14 +31,14 @@ namespace Tests.LBSBinaryImportTests
         [Fact]
         public void StrutLengthsOfTheBentsWithStruts()
         {
-            Assert.Equal("bent P1: strut length 7750\nbent P2: strut length 5200\n", Run("strut", Example()));
+            Assert.Equal("bent P1: strut length 7750\nbent P2: strut length 5200\n", BearingAngleTests.Run("strut", Example()));
         }
 
         [Fact]
         public void RebarPairsOfABent()
         {
             Assert.Equal("bent P1: R1 and R2 same rebar True\nbent P1: R1 and R3 same rebar False\nbent P1: R2 and R3 same rebar False\n",
-                Run("rebar", Example()));
+                BearingAngleTests.Run("rebar", Example()));
         }
 
         [Fact]
