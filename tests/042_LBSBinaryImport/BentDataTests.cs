@@ -13,7 +13,7 @@ namespace Tests.LBSBinaryImportTests
     [Collection("Start console")]
     public class BentDataTests
     {
-        private static string Example()
+        internal static string Example()
         {
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             while (!Directory.Exists(Path.Combine(dir, "000_Start", "examples")))

@@ -20,14 +20,6 @@ namespace Tests.CourbonLiveLoadModuleTests
     {
         private const string Guid = "5d3c3b1e-8a7f-4c1a-9e0b-2f6d4a1c7e55";
 
-        private static string Example()
-        {
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(dir, "000_Start", "examples")))
-                dir = Path.GetDirectoryName(dir);
-            return Path.Combine(dir, "000_Start", "examples", "bent_project.xml");
-        }
-
         [Fact]
         public void ProjectIsOpenedSavedAndReloadedThroughTheNativeObject()
         {
@@ -35,10 +27,10 @@ namespace Tests.CourbonLiveLoadModuleTests
             var output = new StringWriter();
             TextWriter old = Console.Out;
             Console.SetOut(output);
-            try { Assert.Equal(0, Part061.Run(new[] { Example(), saved, "RCPierGUID" })); }
+            try { Assert.Equal(0, Part061.Run(new[] { LBSBinaryImportTests.BentDataTests.Example(), saved, "RCPierGUID" })); }
             finally { Console.SetOut(old); }
             string bridges = "open 0\n  bridge B1 RCPierGUID: " + Guid + "\n  bridge B2 RCPierGUID: (none)\nsaved True\n";
-            Assert.Equal("connection " + Path.GetFullPath(Example()) + "\n" + bridges + "saved to " + saved + "\n"
+            Assert.Equal("connection " + Path.GetFullPath(LBSBinaryImportTests.BentDataTests.Example()) + "\n" + bridges + "saved to " + saved + "\n"
                 + "connection " + saved + "\n" + bridges, output.ToString().Replace("\r", ""));
         }
 
@@ -49,7 +41,7 @@ namespace Tests.CourbonLiveLoadModuleTests
             try
             {
                 Module1.AllocDalHandle((pe*)self);
-                Module1.ConnectDal(self, Example(), "t");
+                Module1.ConnectDal(self, LBSBinaryImportTests.BentDataTests.Example(), "t");
                 Module1.InitializeDal(self);
                 Assert.Equal(0, Module1.OpenDal(self));
                 Assert.Equal("", Module1.GetConnectionString(self));
@@ -63,7 +55,7 @@ namespace Tests.CourbonLiveLoadModuleTests
         [Fact]
         public void ElementTextMatchesTheExactNameAndSkipsEmptySlots()
         {
-            IDAL dal = new DAL_Factory_Imp().CreateDAL(1, Example(), "t", "t");
+            IDAL dal = new DAL_Factory_Imp().CreateDAL(1, LBSBinaryImportTests.BentDataTests.Example(), "t", "t");
             dal.Open();
             IBridge bridge = dal.GetBridgeByPos(1);
             Assert.Null(Module1.GetElementText(bridge, "rcpierguid"));
