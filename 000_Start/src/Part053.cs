@@ -37,7 +37,7 @@ namespace Start.Commands
                 }
             }
             report.GenerateXMLFile(args[1]);
-            report.GenerateHTMLDoc(Path.GetFullPath(args[1]), args.Length > 3 ? args[3] : "rm.xslt", Path.GetFullPath(args[2]));
+            report.GenerateHTMLDoc(Path.GetFullPath(args[1]), args.Length < 4 ? "rm.xslt" : File.Exists(args[3]) ? Path.GetFullPath(args[3]) : args[3], Path.GetFullPath(args[2]));
 
             var back = Report.CreateFromXMLFile(args[1]);
             Console.WriteLine("project " + back.ProjectInfo.ProjectName + ", " + back.ReportBody.Count + " sections");

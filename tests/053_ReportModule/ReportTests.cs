@@ -92,16 +92,19 @@ namespace Tests.ReportModuleTests
     [Collection("Start console")]
     public class ReportCommandTests
     {
-        [Fact]
-        public void CommandTakesALayoutNamedBesideTheLibrary()
+        [Theory]
+        [InlineData("rm1.xslt")] // a bare name of a layout beside the library
+        [InlineData("my.xslt")] // a path from the working directory
+        public void CommandTakesALayoutFromTheWorkingDirectoryOrBesideTheLibrary(string layout)
         {
             string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
             string input = Path.Combine(dir, "report.txt"), html = Path.Combine(dir, "r.html"), cwd = Environment.CurrentDirectory;
             File.WriteAllLines(input, new[] { "project Pier P1", "section Loads", "line All members pass.", "section Notes" });
+            File.Copy(Path.Combine(Path.GetDirectoryName(typeof(Report).Assembly.Location), "rm1.xslt"), Path.Combine(dir, "my.xslt"));
             TextWriter old = Console.Out;
             Console.SetOut(new StringWriter());
             Environment.CurrentDirectory = dir;
-            var run = System.Threading.Tasks.Task.Run(() => Start.Commands.Part053.Run(new[] { input, Path.Combine(dir, "r.xml"), html, "rm1.xslt" }));
+            var run = System.Threading.Tasks.Task.Run(() => Start.Commands.Part053.Run(new[] { input, Path.Combine(dir, "r.xml"), html, layout }));
             try { Assert.True(run.Wait(60000), "the layout is not found"); }
             finally { Environment.CurrentDirectory = cwd; Console.SetOut(old); }
             // rm1's contents list of the sections
