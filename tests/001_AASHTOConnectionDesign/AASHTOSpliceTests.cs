@@ -111,6 +111,24 @@ namespace Tests.AASHTOSpliceTests
             finally { File.Delete(input); }
         }
 
+        [Fact]
+        public void EveryBoltBearsOnTheOutsidePlateThicknessInItsTotalBearing()
+        {
+            string input = Path.GetTempFileName();
+            string[] example = File.ReadAllLines(Example());
+            File.WriteAllLines(input, example.TakeWhile(l => l != "web").Concat(example.SkipWhile(l => l != "flange").Select(l => !l.StartsWith("set Name=") ? l
+                : l.Replace("2016_Interims", "2017_8") + " TopFlangeInsidePlateThickness=0.5 in BottomFlangeInsidePlateThickness=0.5 in")));
+            try
+            {
+                // 3/4 in outside plate, 4 rows: an end bolt, Lc = 1.75 - 15/32 in, 0.8 x 1.2 Lc t Fu = 59.963 kip, and two
+                // inner bolts, Lc = 3 - 15/16 in > 2d, 0.8 x 2.4 d t Fu = 81.9 kip: (59.963 + 2 x 81.9) x 4 = 895.05 kip.
+                string output = Run(input);
+                Assert.Contains("TotalBearResistanceOnTopOuterPlatesLRFD8: 272.883 / 895.05", output);
+                Assert.Contains("TotalBearResistanceOnBottomOuterPlatesLRFD8: 272.883 / 895.05", output);
+            }
+            finally { File.Delete(input); }
+        }
+
         /// <summary>The host's 3D drawing callback (the framework's and 058's, as 046's drawer), counting the primitives drawn.</summary>
         private class DrawingRecorder : RealProxy, IRemotingTypeInfo
         {

@@ -189,7 +189,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 // Interior bolts bear toward the next hole, so their clear distance is the spacing
                 // minus a full hole. Example: 3 − 0.9375 = 2.0625.
                 lc = TopBolts.LongitudinalSpacing - GetHoleDiaOnPlate(FlangeLocation.LeftTopFlange, PlateLocation.Outer);
-                var Rni = m_designCode.NominalBoltBearingResistanceAtBoltHoles(TopBolts.Diameter, lc, TopInnerPlateThickness, TopPlate.funInnerPlate);
+                var Rni = m_designCode.NominalBoltBearingResistanceAtBoltHoles(TopBolts.Diameter, lc, TopOuterPlateThickness, TopPlate.funOuterPlate);
                 var Pno1 = m_designCode.FactoredBoltBearingResistanceAtBoltHoles(Rni);
                 // Each row has one end bolt plus Columns − 1 interior bolts. Example: Pno0 = 40,
                 // Pno1 = 60, 3 columns and 4 rows give (40 + 2·60)·4 = 640. With a single column,
@@ -206,7 +206,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             double Pno0 = m_designCode.FactoredBoltBearingResistanceAtBoltHoles(Rno);
             {
                 lc = BottomBolts.LongitudinalSpacing - GetHoleDiaOnPlate(FlangeLocation.LeftBottomFlange, PlateLocation.Outer);
-                var Rni = m_designCode.NominalBoltBearingResistanceAtBoltHoles(BottomBolts.Diameter, lc, BottomInnerPlateThickness, BottomPlate.funInnerPlate);
+                var Rni = m_designCode.NominalBoltBearingResistanceAtBoltHoles(BottomBolts.Diameter, lc, BottomOuterPlateThickness, BottomPlate.funOuterPlate);
                 var Pno1 = m_designCode.FactoredBoltBearingResistanceAtBoltHoles(Rni);
                 // The total for the bottom outer plate uses the same end-plus-interior pattern.
                 return (Pno0 + (Pno1 * (BottomBolts.Columns - 1))) * BottomBolts.Rows;
