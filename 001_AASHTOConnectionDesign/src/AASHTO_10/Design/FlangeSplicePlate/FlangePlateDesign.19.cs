@@ -690,7 +690,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             /// a line here as well.
             /// </summary>
             public FatigueLoadDetails(int ID, string descr, bool top, double fcfPos, double fcfNeg, double DeltaPcf,
-                                        double DeltaPcfOuter, double DeltaPcfInner, double MLATPos, double MLATNeg, int DeltaMLAT)
+                                        double DeltaPcfOuter, double DeltaPcfInner, double MLATPos, double MLATNeg, double DeltaMLAT)
             {
                 mLoadID = ID;
                 mDescription = descr;
