@@ -81,6 +81,8 @@ namespace Tests.AASHTOSpliceTests
             Assert.Contains("status NoGood, critical ratio 1.201", status[1]);
             // Flange splice, outside and inside plates, 4 rows by 3 columns each side.
             Assert.Contains("Bentley.AASHTO.FlangeSplicePlate \"Flange-G1\": valid", output);
+            // Its composite section's factored lateral moment, reported as a moment.
+            Assert.Contains("Factored Lateral Moment with positive LL = 0 kip*in\n            \n            f_c = P_u/A_g", output);
             // Its second combination is Fatigue I (load type 3): the inner plates' stress range, 131.214 kip over
             // 2 x 5 x 0.75 in2 = 17.495 ksi, against the 16 ksi threshold of the plates' detail.
             Assert.Contains("PL 3/4x12x20: status NoGood, critical ratio 1.093, load 1, governing check BottomFlangeInnerPlateFatigueResistance", status[2]);

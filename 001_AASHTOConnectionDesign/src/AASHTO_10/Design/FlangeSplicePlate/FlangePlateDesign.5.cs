@@ -468,9 +468,9 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                     TopDesignForces.Moment = FactoredLateralBendingTopUnderPosFlexure(ISCCLC, false);
                     if (ISCCLC && ReferencesStorage.Enabled)
                     {
-                        // The moment is converted with DataType.Time before it is shown in the
+                        // The moment is converted with DataType.Moment before it is shown in the
                         // report.
-                        Quantity FLM = TopDesignForces.Moment.FromDataType(DataType.Time);
+                        Quantity FLM = TopDesignForces.Moment.FromDataType(DataType.Moment);
                         ReferencesStorage.AddEquation(@"Factored Lateral Moment with positive LL = ~*B~" + FLM.ToSmartString() + "~*B~");
                         ReferencesStorage.AddEquation(@"");
                     }
@@ -568,7 +568,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                     TopDesignForces.Moment = FactoredLateralBendingTopUnderNegFlexure(ISCX, false);
                     if (ISCX && ReferencesStorage.Enabled)
                     {
-                        Quantity FLM = TopDesignForces.Moment.FromDataType(DataType.Time);
+                        Quantity FLM = TopDesignForces.Moment.FromDataType(DataType.Moment);
                         ReferencesStorage.AddEquation(@"Factored Lateral Moment with negative LL = ~*B~" + FLM.ToSmartString() + "~*B~\n");
                         ReferencesStorage.AddEquation(@"");
                     }
@@ -709,7 +709,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                     TopDesignForces.IsSectionCompositeInLLCombination = ISCX;
                     if (ISCX && ReferencesStorage.Enabled)
                     {
-                        Quantity FLM = TopDesignForces.Moment.FromDataType(DataType.Time);
+                        Quantity FLM = TopDesignForces.Moment.FromDataType(DataType.Moment);
                         ReferencesStorage.AddEquation(@"Factored Lateral Moment with positive LL = ~*B~" + FLM.ToSmartString() + "~*B~\n");
                         ReferencesStorage.AddEquation(@"");
                     }
@@ -803,7 +803,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                     TopDesignForces.IsSectionCompositeInLLCombination = ISCX;
                     if (ISCX && ReferencesStorage.Enabled)
                     {
-                        Quantity FLM = TopDesignForces.Moment.FromDataType(DataType.Time);
+                        Quantity FLM = TopDesignForces.Moment.FromDataType(DataType.Moment);
                         ReferencesStorage.AddEquation(@"Factored Lateral Moment with negative LL = ~*B~" + FLM.ToSmartString() + "~*B~\n");
                         ReferencesStorage.AddEquation(@"");
                     }
