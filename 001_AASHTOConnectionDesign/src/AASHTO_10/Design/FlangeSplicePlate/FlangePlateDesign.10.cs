@@ -302,8 +302,8 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             {
                 // The cache is invalid when nothing has been stored yet or when the current load
                 // ID differs from the one last calculated. m_LastServiceID is shared by all four
-                // force properties, so reading a negative flexure value for a new load also marks
-                // the positive results as current for that ID.
+                // force properties, so the calculation for a new load drops the results of the
+                // other flexure sign.
                 if (!m_TopServiceForcesPosFlexure.HasValue || m_loads.ID != m_LastServiceID)
                 {
                     CalculateServiceLoad(true);
@@ -352,6 +352,14 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
         /// </summary>
         public void CalculateServiceLoad(bool PositiveFlexure)
         {
+            if (m_loads.ID != m_LastServiceID)
+            {
+                if (PositiveFlexure)
+                    m_TopServiceForcesNegFlexure = m_BottomServiceForcesNegFlexure = null;
+                else
+                    m_TopServiceForcesPosFlexure = m_BottomServiceForcesPosFlexure = null;
+            }
+
             // Can't have same equation number twice in this report so the only way to prevent it is to do the computations with calcs off
 
             bool oldEnabled = ReferencesStorage.Enabled;

@@ -18,6 +18,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
         #region View 'Calculate Design Load'
         public void CalculateDesignLoad(bool PositiveFlexure)
         {
+            ClearDesignForcesOfOtherLoad();
             bool initialValue = ReferencesStorage.Enabled;
             // For AASHTO_07 and later codes, reporting is disabled for the whole method and
             // restored to initialValue at the end. Code versions before that keep whatever

@@ -41,6 +41,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
         #region Strength Load Calculation
         public void CalculateStrengthLoad_LRFD_8()
         {
+            ClearDesignForcesOfOtherLoad();
             // Reference recording is switched off for the whole calculation. The saved state is
             // put back at the end of the method.
             bool enabledEstimerRef = CDF.Design.ReferencesStorage.Enabled;
@@ -357,6 +358,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
         /// </summary>
         public void CalculateServiceLoad_LRFD_8()
         {
+            ClearDesignForcesOfOtherLoad();
             // Reference recording is switched off for the calculation and restored at the end.
             bool enabledEstimerRef = CDF.Design.ReferencesStorage.Enabled;
             CDF.Design.ReferencesStorage.Enabled = false;

@@ -244,8 +244,8 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 
         /// <summary>
         /// Lazy cache keyed on the load ID. The top and bottom fatigue caches share
-        /// m_LastFatigueID, so reading one side after a load change resets the ID. The other side
-        /// then returns its stale cached value until its field is null.
+        /// m_LastFatigueID, so reading one side after a load change resets the ID. That read also
+        /// clears the other side's cache, so the other side is recalculated on its next read.
         /// </summary>
         public DesignForces TopFatigueForces
         {
@@ -254,6 +254,8 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 if (m_TopFatigueForces is null || m_loads.ID != m_LastFatigueID)
                 {
                     CalculateFatigueLoad(true);
+                    if (m_loads.ID != m_LastFatigueID)
+                        m_BottomFatigueForces = null;
                     m_LastFatigueID = m_loads.ID;
                     // The ID is marked as logged only if logging was on. This stops later
                     // calculations of the same ID from writing the report steps again.
@@ -277,6 +279,8 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 if (m_BottomFatigueForces is null || m_loads.ID != m_LastFatigueID)
                 {
                     CalculateFatigueLoad(false);
+                    if (m_loads.ID != m_LastFatigueID)
+                        m_TopFatigueForces = null;
                     m_LastFatigueID = m_loads.ID;
                     if (ReferencesStorage.Enabled && !LoadIdsAlreadyLoggedNeg.Contains(m_loads.ID))
                     {
@@ -292,9 +296,18 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
         }
 
         /// <summary>
-        /// The design forces share m_LastDesignID with the LRFD8 strength and service caches, so
-        /// whichever of these is read first updates that ID for all of them.
+        /// The design forces share m_LastDesignID with the LRFD8 strength and service caches, so a
+        /// calculation for a new load drops all of them and each getter calculates its own again.
         /// </summary>
+        private void ClearDesignForcesOfOtherLoad()
+        {
+            if (m_loads.ID == m_LastDesignID)
+                return;
+            m_TopDesignForcesPosFlexure = m_BottomDesignForcesPosFlexure = null;
+            m_TopDesignForcesNegFlexure = m_BottomDesignForcesNegFlexure = null;
+            m_StrengthDesignForcesLRFD8 = m_ServiceDesignForcesLRFD8 = null;
+        }
+
         public DesignForces TopDesignForcesPosFlexure
         {
             get
