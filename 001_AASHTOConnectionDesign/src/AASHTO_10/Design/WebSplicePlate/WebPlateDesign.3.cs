@@ -156,6 +156,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
         /// </summary>
         public void CalculateStrengthLoad_LRFD_8()
         {
+            ClearDesignForcesOfOtherLoad();
             bool bReport = ReferencesStorage.Enabled;
             // Suppresses equation logging from the nested moment calls below. The saved flag is
             // restored at the end.
@@ -380,6 +381,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
         /// </summary>
         public void CalculateServiceLoad_LRFD_8()
         {
+            ClearDesignForcesOfOtherLoad();
             bool bReport = ReferencesStorage.Enabled;
             ReferencesStorage.Enabled = false;
 

@@ -14,6 +14,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
     {
          public void CalculateDesignLoad(bool PositiveFlexure)
         {
+            ClearDesignForcesOfOtherLoad();
             DesignLoadDetails d = new DesignLoadDetails();
 
             d.LoadID = m_loads.ID;

@@ -228,6 +228,24 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
 
         public void CalculateServiceLoad(bool PositiveFlexure)
         {
+            // The last-load marker is shared by both signs, so a new load drops the other sign's
+            // cached values and its getters calculate them again.
+            if (m_loads.ID != m_LastServiceID)
+            {
+                if (PositiveFlexure)
+                {
+                    m_ServiceMomentNegFlexure = null;
+                    m_ServiceHorizontalForceNegFlexure = null;
+                    m_ServiceShearForceNegFlexure = null;
+                }
+                else
+                {
+                    m_ServiceMomentPosFlexure = null;
+                    m_ServiceHorizontalForcePosFlexure = null;
+                    m_ServiceShearForcePosFlexure = null;
+                }
+            }
+
             DesignLoadDetails savedDesignLoadDetails = new DesignLoadDetails();
             savedDesignLoadDetails.LoadID = m_loads.ID;
             savedDesignLoadDetails.Description = m_loads.Description;

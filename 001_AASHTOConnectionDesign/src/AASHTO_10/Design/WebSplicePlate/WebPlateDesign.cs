@@ -525,6 +525,21 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
             return total;
         }
 
+        /// <summary>
+        /// The design forces of both signs and the LRFD8 strength and service forces share
+        /// m_LastDesignID, so a calculation for a new load drops all of them and each getter
+        /// calculates its own again.
+        /// </summary>
+        private void ClearDesignForcesOfOtherLoad()
+        {
+            if (m_loads.ID == m_LastDesignID)
+                return;
+            m_DesignMomentPosFlexure = m_DesignHorizontalForcePosFlexure = m_DesignShearForcePosFlexure = null;
+            m_DesignMomentNegFlexure = m_DesignHorizontalForceNegFlexure = m_DesignShearForceNegFlexure = null;
+            m_R_STR_I_LRFD_8 = null;
+            m_R_SER_II_LRFD_8 = null;
+        }
+
         public Double DesignMomentPosFlexure
         {
             get
