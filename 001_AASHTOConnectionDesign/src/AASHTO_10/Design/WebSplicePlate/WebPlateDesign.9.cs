@@ -269,7 +269,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
                 // A filler is needed only when the opposite web is more than 1/16 in thicker. A
                 // difference of zero, a negative difference or a difference of exactly 1/16 in all
                 // report no filler.
-                if (thkDifference.Value > 0.0625 * GlobalUnitSystem.Length.In)
+                if ((m_memberOpposite.tw - m_member.tw) > 0.0625 * GlobalUnitSystem.Length.In)
                 {
                     string message = string.Format("Filler Plate is Required. Required filler plate thickness = {0}{1}{0}.", EquationStyles.BOLD, thkDifference.ToString("N5", true));
                     if (ReferencesStorage.Enabled)
