@@ -320,9 +320,8 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             // The search starts at no less than 0.3125 in and never below the current outer
             // thickness.
             double initial = Math.Max(m_LeftDesign.TopOuterPlateThickness, 0.3125 * GlobalUnitSystem.Length.In);
-            // The starting value is rounded up to the next 1/16 step. The rounding step is a plain
-            // 0.0625 and is not scaled by the unit system, unlike the other bounds.
-            initial = MathEx.Round(ERoundingType.RoundUp, initial, 0.0625);
+            // The starting value is rounded up to the next 1/16 in step.
+            initial = MathEx.Round(ERoundingType.RoundUp, initial, 0.0625 * GlobalUnitSystem.Length.In);
             // Search range: an upper limit of 1.8125 in, the start value above, and a step of 1/16
             // in.
             var dimension = new DimensionInfo("tpTopOuter", 1.8125 * GlobalUnitSystem.Length.In, initial,
@@ -340,16 +339,15 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                                               // 0.625. A zero inner width divides by zero.
                                               double th = value*m_LeftDesign.TopOuterSplicePlateWidth/
                                                           (2d*m_LeftDesign.TopInnerSplicePlateWidth);
-                                              // Rounded up to the next multiple of 0.0625 in raw
-                                              // stored units, not scaled by the unit system.
-                                              th = Math.Ceiling(th/0.0625)*0.0625;
+                                              // Rounded up to the next multiple of 1/16 in.
+                                              th = Math.Ceiling(th/(0.0625*GlobalUnitSystem.Length.In))*0.0625*GlobalUnitSystem.Length.In;
                                               m_LeftDesign.TopInnerPlateThickness = th;
                                               // The right side uses the left side's widths. Since
                                               // the widths are shared, both sides get the same
                                               // inner thickness.
                                               th = value*m_LeftDesign.TopOuterSplicePlateWidth/
                                                    (2d*m_LeftDesign.TopInnerSplicePlateWidth);
-                                              th = Math.Ceiling(th/0.0625)*0.0625;
+                                              th = Math.Ceiling(th/(0.0625*GlobalUnitSystem.Length.In))*0.0625*GlobalUnitSystem.Length.In;
                                               m_rightDesign.TopInnerPlateThickness = th;
                                           },
                                           maxCapacityPenalizer,
@@ -372,7 +370,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             m_rightDesign.AddCapacitiesForBottomPlateThicknesOptimization(maxCapacityPenalizer);
             // Same starting rule as the top plate: at least 0.3125 in, rounded up to 1/16.
             double initial = Math.Max(m_LeftDesign.BottomOuterPlateThickness, 0.3125 * GlobalUnitSystem.Length.In);
-            initial = MathEx.Round(ERoundingType.RoundUp, initial, 0.0625);
+            initial = MathEx.Round(ERoundingType.RoundUp, initial, 0.0625 * GlobalUnitSystem.Length.In);
             var dimension = new DimensionInfo("tpBottomOuter", 1.8125 * GlobalUnitSystem.Length.In, initial,
                                               0.0625 * GlobalUnitSystem.Length.In);
             m_optimizer.OptimizeDimension(null,
@@ -385,7 +383,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                                               // t_out * W_out / (2 * W_in), rounded up to 1/16.
                                               double th = value*m_LeftDesign.BottomOuterSplicePlateWidth/
                                                           (2d*m_LeftDesign.BottomInnerSplicePlateWidth);
-                                              th = MathEx.Round(ERoundingType.RoundUp, th, 0.0625);
+                                              th = MathEx.Round(ERoundingType.RoundUp, th, 0.0625 * GlobalUnitSystem.Length.In);
                                               m_LeftDesign.BottomInnerPlateThickness = th;
                                               // The fillers depend on the inner plate thickness,
                                               // so they are updated right after it is set on each
@@ -393,7 +391,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                                               m_LeftDesign.UpDateFillerPlates();
                                               th = value*m_LeftDesign.BottomOuterSplicePlateWidth/
                                                    (2d*m_LeftDesign.BottomInnerSplicePlateWidth);
-                                              th = MathEx.Round(ERoundingType.RoundUp, th, 0.0625);
+                                              th = MathEx.Round(ERoundingType.RoundUp, th, 0.0625 * GlobalUnitSystem.Length.In);
                                               m_rightDesign.BottomInnerPlateThickness = th;
                                               m_rightDesign.UpDateFillerPlates();
                                           },

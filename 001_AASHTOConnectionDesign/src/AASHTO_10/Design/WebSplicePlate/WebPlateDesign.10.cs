@@ -341,12 +341,12 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
                     m_webPlate.PlateThickness);
 
             var V = m_bolts.LongitudinalSpacing;
-            // The spacing is rounded up to the next 0.0625 step before it is compared with the
+            // The spacing is rounded up to the next 1/16 in step before it is compared with the
             // code minimum. For example, 2.97 becomes 3.0.
-            V = MathEx.Round(ERoundingType.RoundUp, V, 0.0625);
+            V = MathEx.Round(ERoundingType.RoundUp, V, 0.0625 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
 
             var V1 = m_member.Parameters.LeftPlateBeamSpaVMax;
-            V1 = MathEx.Round(ERoundingType.RoundUp, V1, 0.0625);
+            V1 = MathEx.Round(ERoundingType.RoundUp, V1, 0.0625 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
 
             if (V < S1) V = S1;
             if (V1 > S2) V1 = S2;
@@ -381,10 +381,10 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
                     m_webPlate.PlateThickness);
 
             var V = m_bolts.LongitudinalSpacing;
-            V = MathEx.Round(ERoundingType.RoundUp, V, 0.0625);
+            V = MathEx.Round(ERoundingType.RoundUp, V, 0.0625 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
 
             double V1 = m_member.Parameters.LeftPlateBeamSpaVMax;
-            V1 = MathEx.Round(ERoundingType.RoundUp, V1, 0.0625);
+            V1 = MathEx.Round(ERoundingType.RoundUp, V1, 0.0625 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
 
             if (V < S1) V = S1;
             if (V1 > S2) V1 = S2;

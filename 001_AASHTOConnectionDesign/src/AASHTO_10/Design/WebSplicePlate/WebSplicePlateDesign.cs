@@ -264,28 +264,30 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
             m_rightDesign.m_bolts.LongitudinalSpacing = m_leftDesign.Bolts.LongitudinalSpacing;
             m_leftSpaV = m_leftDesign.Bolts.LongitudinalSpacing;
             m_rightSpaV = m_leftDesign.Bolts.LongitudinalSpacing;
+            m_rightDesign.PlateThickness = m_leftDesign.PlateThickness;
+            m_rightDesign.BoltsColumns = LeftBoltsColumns;
+            m_rightDesign.BoltsRows = LeftBoltsRows;
             m_leftDesign.PlateLength = GetPlateLength();
             m_rightDesign.PlateLength = GetPlateLength();
             m_leftDesign.PlateWidth = GetPlateWidth();
             m_rightDesign.PlateWidth = GetPlateWidth();
-            m_rightDesign.PlateThickness = m_leftDesign.PlateThickness;
-            m_rightDesign.BoltsColumns = LeftBoltsColumns;
-            m_rightDesign.BoltsRows = LeftBoltsRows;
         }
 
         /// <summary>
-        /// Mirror of UpdateDataLeft for the right side; plate width is not recomputed here.
+        /// Mirror of UpdateDataLeft for the right side.
         /// </summary>
         void UpdateDataRight()
         {
             m_leftDesign.m_bolts.LongitudinalSpacing = m_rightDesign.Bolts.LongitudinalSpacing;
             m_leftSpaV = m_leftDesign.Bolts.LongitudinalSpacing;
             m_rightSpaV = m_leftDesign.Bolts.LongitudinalSpacing;
-            m_leftDesign.PlateLength = GetPlateLength();
-            m_rightDesign.PlateLength = GetPlateLength();
             m_leftDesign.PlateThickness = m_rightDesign.PlateThickness;
             m_leftDesign.BoltsColumns = RightBoltsColumns;
             m_leftDesign.BoltsRows = RightBoltsRows;
+            m_leftDesign.PlateLength = GetPlateLength();
+            m_rightDesign.PlateLength = GetPlateLength();
+            m_leftDesign.PlateWidth = GetPlateWidth();
+            m_rightDesign.PlateWidth = GetPlateWidth();
         }
 
         public WebSplicePlateDesign(MemberDesignLoadsShearConnectionsAASHTO loads,
@@ -357,7 +359,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
             // The upper bound is at least 0.3125 in and at least the current thickness, rounded to
             // 1/16 in steps to match the step size.
             double maxThickness = Math.Max(m_leftDesign.PlateThickness, 0.3125 * GlobalUnitSystem.Length.In);
-            maxThickness = MathExtensions.MathEx.Round(MathExtensions.ERoundingType.Unbiased, maxThickness, 0.0625);
+            maxThickness = MathExtensions.MathEx.Round(MathExtensions.ERoundingType.Unbiased, maxThickness, 0.0625 * GlobalUnitSystem.Length.In);
             // The search runs from 1.8125 in down to that bound in 1/16 in steps.
             SteelConnectionElements.Optimization.DimensionInfo thick = new SteelConnectionElements.Optimization.DimensionInfo("WebSplicePlateThickness", 1.8125 * GlobalUnitSystem.Length.In, maxThickness, 0.0625 * GlobalUnitSystem.Length.In);
             m_optimizer.OptimizeDimension(null, () => { return PlateThickness; }, (double value) => { m_leftDesign.PlateThickness = value; m_rightDesign.PlateThickness = value; }, checks, thick);
