@@ -1517,7 +1517,7 @@ namespace AASHTOConnectionDesignVM.Connections
             }
 
             [Property(31, "LABEL_SCR_000002F3", typeof(AASHTOStrings), OrderIndex = 10, IsLeading = false)]
-            [QuantitySpecifications("24 in-2")]
+            [QuantitySpecifications("24 in2")]
             public Bentley.Structural.Units.Quantity DeckRebarArea
             {
                 get

@@ -951,7 +951,7 @@ public bool IsVisibleDeckRebarPosition
 get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs.DeckRebarPosition);}
 }
 [Property((int)AASHTOConnectionDesign.WebSplicePlateInputs.DeckRebarArea, "LABEL_SCR_000002F3", typeof(AASHTOStrings), OrderIndex=17, IsLeading=false)]
-[QuantitySpecifications("24 in-2")]
+[QuantitySpecifications("24 in2")]
 public Quantity DeckRebarArea
 {
 get{return mConnection.DeckRebarArea;}
