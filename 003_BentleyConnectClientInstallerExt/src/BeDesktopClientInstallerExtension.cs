@@ -153,7 +153,7 @@ namespace Bentley.Connect.Client.Installer.Extensions
 
                 // Release values grow with each framework release, so the >= comparison against
                 // 394254 also accepts every later version.
-                int releaseKey = (int) ndpKey.GetValue("Release");
+                int releaseKey = (int) (ndpKey.GetValue("Release") ?? 0);
                 if (releaseKey < 394254)
                 {
                     // release value corresponds to a version older than 4.6.1

@@ -60,6 +60,14 @@ namespace Tests.InstallerExtensionsTests
 
                 engine = RunBundle(new BurnEngine { Variables = { ["PostInstallLaunchApplication"] = "/bin/echo" } }, Extension, LaunchAction.Uninstall, Display.Full);
                 Assert.DoesNotContain(engine.LogLines, l => l.Contains("LaunchPostInstallApplication") || l.Contains(".Net 4.6.1"));
+
+                // .NET 4.0 alone registers v4\Full without a Release value: the launch is skipped.
+                if (registered)
+                {
+                    Registry.LocalMachine.OpenSubKey(setup + "\\NDP\\v4\\Full", true).DeleteValue("Release");
+                    engine = RunBundle(new BurnEngine { Variables = { ["PostInstallLaunchApplication"] = "/bin/echo" } }, Extension, LaunchAction.Install, Display.Full);
+                    Assert.Contains("Error: BeDesktopClientInstallerExtension - .Net 4.6.1 or later not found", engine.LogLines);
+                }
             }
             finally
             {
