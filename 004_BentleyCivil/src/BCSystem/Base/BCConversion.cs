@@ -52,7 +52,7 @@ namespace Bentley.Civil.BCSystem.Base
         [DllImport ("bcivilcorewrapper.2.0.dll", CallingConvention=CallingConvention.Cdecl)]
         private static extern void __bcConversion_DMSTodegree ( ref double angleInRadian, int degree, int minute, ref double second, out double resultP );
 
-        [DllImport("bcivilcorewrapper.2.0.dll")]
+        [DllImport("bcivilcorewrapper.2.0.dll", CallingConvention=CallingConvention.Cdecl)]
         private static extern void __bcConversion_roundDouble(ref double roundedValue,ref double value, ref double increment, int method, out double resultP );
 
         [DllImport("bcivilcorewrapper.2.0.dll", CallingConvention=CallingConvention.Cdecl)]
