@@ -251,7 +251,7 @@ namespace Bentley.Civil.BCSystem.Base
 		public const int POLYGON_INSIDE   = 1;
 		public const int POLYGON_ERROR    = -1;
 		
-		[DllImport("kernel32.dll", EntryPoint="LoadLibrary", CallingConvention=CallingConvention.Cdecl)]
+		[DllImport("kernel32.dll", EntryPoint="LoadLibrary", CallingConvention=CallingConvention.StdCall)]
 		static extern IntPtr do_LoadLibrary(string dllName);
 		
 		/// <summary>
