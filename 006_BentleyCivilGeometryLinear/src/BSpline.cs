@@ -156,12 +156,21 @@ namespace Bentley.Civil.Geometry.Linear
                 // two are used, and z is dropped.
                 _dPoint3d* poles = Helper.ConvertPoints(points);
                 int numPoles = points.Length;
-                _dPoint3d* tan = Helper.ConvertPoints(new DPoint3d[] { new DPoint3d(tangents[0].x, tangents[0].y), new DPoint3d(tangents[1].x, tangents[1].y) });
-                // The final argument is the tolerance passed to the native interpolation.
-                m_unmanaged = Bstatic.bcalIntp_interpolateBcurve(poles, numPoles, tan, closedCurve ? 1 : 0, chordLenTangents ? 1 : 0, colinearTangents ? 1 : 0, chordLenTangents ? 1 : 0, naturalTangents ? 1 : 0, 0.001);
-                // The converted pole buffer is freed here after the native curve is built; the
-                // tangent buffer is not freed here.
-                Bstatic.bcMem_free(poles);
+                _dPoint3d* tan = null;
+                try
+                {
+                    tan = Helper.ConvertPoints(new DPoint3d[] { new DPoint3d(tangents[0].x, tangents[0].y), new DPoint3d(tangents[1].x, tangents[1].y) });
+                    // The final argument is the tolerance passed to the native interpolation.
+                    m_unmanaged = Bstatic.bcalIntp_interpolateBcurve(poles, numPoles, tan, closedCurve ? 1 : 0, chordLenKnots ? 1 : 0, colinearTangents ? 1 : 0, chordLenTangents ? 1 : 0, naturalTangents ? 1 : 0, 0.001);
+                }
+                finally
+                {
+                    // The converted pole and tangent buffers are freed here after the native
+                    // curve is built.
+                    Bstatic.bcMem_free(poles);
+                    if (tan != null)
+                        Bstatic.bcMem_free(tan);
+                }
             }
             catch
             {
@@ -202,8 +211,8 @@ namespace Bentley.Civil.Geometry.Linear
             [MarshalAs(UnmanagedType.U1)] bool chordLenKnots, [MarshalAs(UnmanagedType.U1)] bool colinearTangents,
             [MarshalAs(UnmanagedType.U1)] bool chordLenTangents, [MarshalAs(UnmanagedType.U1)] bool naturalTangents)
         {
-            // The chordLenTangents value is passed in the chordLenKnots position.
-            return new BSpline(points, tangents, closedCurve, chordLenTangents, colinearTangents, chordLenTangents, naturalTangents);
+            // Each flag is passed in its own position.
+            return new BSpline(points, tangents, closedCurve, chordLenKnots, colinearTangents, chordLenTangents, naturalTangents);
         }
 
         /// <summary>

@@ -191,6 +191,11 @@ namespace Tests.BentleyCivilGeometryLinearTests
             Assert.Equal(Math.PI / 2, spline.StartPoint.TangentDirection, 6);
             Assert.Equal(0.0, spline.EndPoint.TangentDirection, 6);
             Assert.Equal(30, spline.EndPoint.Coordinates.X, 9);
+            // Even knots, chord-length tangents: the knot spacing is the caller's, not the tangents' flag.
+            DPoint3d[] uneven = { P(0, 0), P(1, 1), P(20, 0), P(30, 5) };
+            DVector3d[] ends = { new DVector3d(0, 1, 0), new DVector3d(1, 0, 0) };
+            Assert.NotEqual(Math.Round(BSpline.CreateByCubicInterpolation(uneven, ends, false, false, false, true, false).Length, 6),
+                Math.Round(BSpline.CreateByCubicInterpolation(uneven, ends, false, true, false, true, false).Length, 6));
         }
 
         [Fact]
