@@ -570,10 +570,10 @@ namespace Bentley.Civil.Geometry.Linear
 
          if (sweepAngle < 1.0E-08)
             sweepAngle = Base.dc_2pi;
-         // This is always counterclockwise back from the end, whatever the hand. Example: end pi/2
+         // This goes back from the end against the sense of hand. Example: end pi/2
          // and sweep pi give a start of -pi/2. The result can be below -pi, since only values
          // above pi are shifted.
-         stDir = endDirection - sweepAngle;
+         stDir = (hand == Hand.Clockwise) ? endDirection + sweepAngle : endDirection - sweepAngle;
          swAngle = sweepAngle;
 
          if (stDir > Base.dc_pi)
@@ -610,7 +610,7 @@ namespace Bentley.Civil.Geometry.Linear
 
          if (sweepAngle < 1.0E-08)
             sweepAngle = Base.dc_2pi;
-         stDir = endDirection - sweepAngle;
+         stDir = (hand == Hand.Clockwise) ? endDirection + sweepAngle : endDirection - sweepAngle;
          swAngle = sweepAngle;
 
          if (stDir > Base.dc_pi)
@@ -677,9 +677,10 @@ namespace Bentley.Civil.Geometry.Linear
          DVector3d vector3 = new DVector3d(ref piPoint, ref endPoint);
          startDirection = GetAngle(vector1);
          // A left turn at the PI means the centre is on the left, so the radial direction is the
-         // tangent minus pi/2. A right turn gives plus pi/2. The plain difference of angles is
-         // used here, with no wrapping.
-         if ((GetAngle(vector3) - startDirection) > 0)
+         // tangent minus pi/2. A right turn gives plus pi/2. The difference of angles is
+         // wrapped into [0, 2pi) before it is judged.
+         double turnAngle = BCMath.NormalizeAngle(GetAngle(vector3) - startDirection);
+         if ((turnAngle > 0) && (turnAngle < Base.dc_pi))
             startDirection -= System.Math.PI * 0.5;
          else
             startDirection += System.Math.PI * 0.5;

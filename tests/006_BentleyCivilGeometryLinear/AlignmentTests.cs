@@ -59,6 +59,9 @@ namespace Tests.BentleyCivilGeometryLinearTests
             Assert.Equal(5, top.Radius, 9);
             Assert.Equal(-Math.PI, top.SweepAngle, 9);
             Assert.Equal(5, top.GetPointAtDistanceOffset(top.Length / 2, 0).Coordinates.Y, 9);
+            // A clockwise arc worked back from its end ends at that end; so does an arc through a PI heading west.
+            Assert.Equal(10, CircularArc.Create10(P(0, 0), 10, 0, Math.PI / 2, Hand.Clockwise).EndPoint.Coordinates.X, 9);
+            Assert.Equal(-20, CircularArc.Create13(P(0, 0), P(-10, 1), P(-20, 0)).EndPoint.Coordinates.X, 6);
         }
 
         [Fact]
