@@ -166,11 +166,11 @@ namespace Bentley.Civil.Geometry.Linear
         /// <returns>Returns the local coordinates of this clothoid at the given parameter t.</returns>
         public DPoint3d GetLocalCoodinatesAtParameter(double t)
         {
-            // The result is IntrinsicPoint minus the point at t, with the offset set to 0.
+            // The result is the point at t minus IntrinsicPoint, with the offset set to 0.
             DPoint3d gp1, gp2 = new DPoint3d();
 
             gp1 = GetPointAtParameterOffset(t, 0.0).Coordinates;
-            return Helper.Minus(this.IntrinsicPoint, gp1);
+            return Helper.Minus(gp1, this.IntrinsicPoint);
         }
 
         /// <summary>

@@ -75,6 +75,7 @@ namespace Tests.BentleyCivilGeometryLinearTests
             Assert.Equal(0.0, spiral.StartRadius);
             Assert.Equal(-250, spiral.EndRadius, 9);
             Assert.Equal(Math.Sqrt(15000), spiral.Parameter, 9);
+            Assert.Equal(end.Y, spiral.GetLocalCoodinatesAtParameter(1.0).Y, 9);
 
             var geopak = new GeopakClothoid(P(0, 0), 0, 250, 60, 0, Hand.CounterClockwise);
             Assert.Equal(end.X, geopak.EndPoint.Coordinates.X, 6);
