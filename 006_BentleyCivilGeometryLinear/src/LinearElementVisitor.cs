@@ -87,7 +87,7 @@ namespace Bentley.Civil.Geometry.Linear
             else if (element is Sinusoid)
                  Visit(element as Sinusoid);
             else if (element is Spiral)
-                 Visit(element as Spiral);
+                 return; // a spiral kind without its own overload is treated as unlisted
             else if (element is BSpline)
                  Visit(element as BSpline);
         }
