@@ -250,7 +250,7 @@ namespace Bentley.Civil.Geometry.Linear
 
 		public override int GetHashCode()
 		{
-			double hash = m_distanceAlong;
+			double hash = DistanceAlong;
 			return hash.GetHashCode();
 		}
 
