@@ -109,7 +109,7 @@ namespace Bentley.Civil.Geometry.Linear
                 return null;
             double a = (s0.X * s0.X * (s0.X - s1.X) - s0.X * (s0.X * s0.X - s1.X * s1.X))
     / D * 2.0;
-            if (BCMath.DoublesNearEqual(D, 0.0, 1e-09) != 0)
+            if (BCMath.DoublesNearEqual(a, 0.0, 1e-09) != 0)
                 return null;
             DPoint3d vpi = new DPoint3d();
 

@@ -175,6 +175,7 @@ namespace Tests.BentleyCivilGeometryLinearTests
             Assert.Equal(1, high.Count);
             Assert.Equal(9.7, high.Item(0).Coordinates.Y, 9);
             Assert.Equal(curve.GetYAtX(80), ((ProfileParabola)curve.Clone()).GetYAtX(80), 9);
+            Assert.Null(ProfileParabola.Create1(P(0, 0), P(10, 1), P(0, 5)));
 
             ProfileElement fitted = ProfileElement.Create1(0, 300, new[] { P(0, 100), P(100, 105), P(200, 98), P(300, 101) });
             Assert.Equal(100, fitted.GetYAtX(0), 9);
