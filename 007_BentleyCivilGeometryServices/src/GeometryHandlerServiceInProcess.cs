@@ -78,7 +78,7 @@ namespace Bentley.Civil.Geometry.Services
             ICollection<string> providers = FilterProviderCollection(extendedParameters);
    
             // Every exception in the loop, including a missing provider or a provider's own
-            // failure, is caught and turned into a null return.
+            // failure, is passed on to the caller.
             try
             {
                 // The first provider to return a handler wins, so visit order decides which
@@ -87,8 +87,8 @@ namespace Bentley.Civil.Geometry.Services
                 {
                     // A filtered id that is not registered gives null here.
                     GeometryHandlerProvider provider = GetProviderInstance(providerKey);
-                    // This exception is caught by the handler below, so callers see null, not a
-                    // ProviderNotFoundException.
+                    // This exception is rethrown by the handler below, so callers see a
+                    // ProviderNotFoundException, not null.
                     if (provider == null)
                         throw new ProviderNotFoundException(providerKey, "while executing operations");
 
@@ -101,10 +101,10 @@ namespace Bentley.Civil.Geometry.Services
             }
             catch (Exception)
             {
+                throw;
             }
 
-            // A null result covers all of these cases: no providers, all providers declining, or
-            // any failure.
+            // A null result covers these cases: no providers, or all providers declining.
             return null;
         }
 #endregion
