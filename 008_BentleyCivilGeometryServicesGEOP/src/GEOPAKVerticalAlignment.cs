@@ -55,9 +55,8 @@ namespace Bentley.Civil.Geometry.Services.GEOPAK
         /// <see cref="M:Bentley.Civil.Geometry.Services.GEOPAK.VerticalAlignment.NativeObject">Documentation</see>
         public override object NativeObject
         {
-            // This returns the associated alignment rather than the wrapped profile, so it is null
-            // for a profile made by the factory.
-            get { return m_alignment; }
+            // This returns the wrapped source profile, whether or not an alignment is associated.
+            get { return m_gpkElement; }
         }
 
         /// <see cref="M:Bentley.Civil.Geometry.Linear.ProfiledVertical.AssociatedEntity">Documentation</see>

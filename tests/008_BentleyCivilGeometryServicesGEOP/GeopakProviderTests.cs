@@ -45,6 +45,7 @@ namespace Tests.BentleyCivilGeometryServicesGEOPTests
         public void ProfileKeepsItsVerticalCurvesAndStations()
         {
             var vertical = (VerticalAlignment)Model(GeopakJob.Write()).GetEntityIterator(GeometricEntityType.VerticalAlignment).Single();
+            Assert.IsType<GEOPAKProfile>(vertical.NativeObject);
             ProfileElement profile = vertical.Geometry;
             Assert.Equal(5, ((ProfileComplex)profile).Cast<ProfileElement>().Count());
             Assert.Equal(120.0, profile.StartPoint.Coordinates.Y, 6);
