@@ -387,8 +387,8 @@ namespace Bentley.Civil.Geometry.Services.InRoads
             // we will only use the arc if it has a significantly different start and end point
             if (Math.Abs(startPoint.x - endPoint.x) > .001 || Math.Abs(startPoint.y - endPoint.y) > .001)
             {
-                // A positive sweep is given a negative InRoads radius, which is the opposite of
-                // the sign rule GetGeometry uses when reading circles back.
+                // A positive sweep is given a negative InRoads radius: InRoads adds a counterclockwise
+                // curve with a negative radius, as ConvertSpiral's radii do, and reports it positive.
                 if (oArc.SweepAngle > 0)
                 {
                     radius = radius * -1;
@@ -412,6 +412,10 @@ namespace Bentley.Civil.Geometry.Services.InRoads
                 // when we have a full circle then we use the following kludge to create a circle from the start and end points
                 DPoint3d centerPoint = oArc.CenterPoint;
                 ConvertDPoint3dToMaster(ref centerPoint);
+                if (oArc.SweepAngle > 0)
+                {
+                    radius = radius * -1;
+                }
                 // A full circle has matching end points, so it is written as two half circles
                 // through the point diametrically opposite the start.
                 endPoint.x = centerPoint.x - (startPoint.x - centerPoint.x);
