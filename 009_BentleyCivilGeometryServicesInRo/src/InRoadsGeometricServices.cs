@@ -70,7 +70,7 @@ namespace Bentley.Civil.Geometry.Services.InRoads
             // convert point data
             Bentley.Geometry.DPoint3d[] dPoints = new Bentley.Geometry.DPoint3d[1];
 
-	        // With no native point attached, one zeroed coordinate is returned. Coordinates is
+	        // With neither a native point nor stored coordinates, one zeroed coordinate is returned. Coordinates is
 	        // therefore never null, and the factory's null test never rejects a point.
 	        if (null != m_inroadsCogoPoint)
                 {
@@ -81,9 +81,13 @@ namespace Bentley.Civil.Geometry.Services.InRoads
                 // units.
                 GeometryConverter.ConvertMasterToDPoint3d(ref dPoints[0]);
                 }
-            // The result is cached in m_coordinates as well as returned, so a later read replaces
-            // values given to SetCoordinates.
-            return m_coordinates = dPoints;
+            else if (null != m_coordinates)
+                {
+                // Values given to SetCoordinates are kept in master units and converted back here.
+                dPoints[0] = m_coordinates[0];
+                GeometryConverter.ConvertMasterToDPoint3d(ref dPoints[0]);
+                }
+            return dPoints;
             }
         }
 
@@ -125,8 +129,13 @@ namespace Bentley.Civil.Geometry.Services.InRoads
 
     public override object NativeObject
         {
-        // This throws when no native point is attached, as with points made by CreateEntityByName.
-        get { return m_inroadsCogoPoint.GetUnmanagedPointer(); }
+        // This is null when no native point is attached, as with points made by CreateEntityByName.
+        get
+            {
+            if (null == m_inroadsCogoPoint)
+                return null;
+            return m_inroadsCogoPoint.GetUnmanagedPointer();
+            }
         }
 
     public Bentley.InRoads.Sdk.Cogo.CogoPoint SdkCogoPoint
@@ -627,7 +636,7 @@ namespace Bentley.Civil.Geometry.Services.InRoads
         // The current project is reused when the name matches it, and an empty name also picks the
         // current project when that project has a name. Any other name replaces the wrapper held
         // by this handler.
-        if (m_GeometryWrapper.Project.Name == name || (name == "" && m_GeometryWrapper.Project.Name != ""))
+        if (null != m_GeometryWrapper.Project && (m_GeometryWrapper.Project.Name == name || (name == "" && m_GeometryWrapper.Project.Name != "")))
             return new InRoadsGeometryModel(m_GeometryWrapper.Project);
 
         // otherwise, open the inroads file
@@ -834,9 +843,8 @@ namespace Bentley.Civil.Geometry.Services.InRoads
                 if (name.Length > 63)
                     name = name.Substring(0, 63);
 
-                // The alignment is added to the active project, which may not be the project this
-                // model wraps.
-                Bentley.InRoads.Sdk.Cogo.HorizontalAlignment inroadsHorzAlg = Bentley.InRoads.Sdk.SdkManager.Projects.Active.HorizontalAlignments.Add(name, "", "");
+                // The alignment is added to the project this model wraps.
+                Bentley.InRoads.Sdk.Cogo.HorizontalAlignment inroadsHorzAlg = project.HorizontalAlignments.Add(name, "", "");
                 InRoadsCompoundAlignment inroadsCompAlg = new InRoadsCompoundAlignment(inroadsHorzAlg);
                 return inroadsCompAlg;
             }

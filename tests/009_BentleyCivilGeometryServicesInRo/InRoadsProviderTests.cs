@@ -64,5 +64,18 @@ namespace Tests.BentleyCivilGeometryServicesInRoTests
             Assert.Equal(spiral.EndPoint.Coordinates.Y, elements[1].EndPoint.Coordinates.Y, 4);
             Assert.Equal(Hand.Clockwise, ((Spiral)elements[1]).Hand);
         }
+
+        [Fact]
+        public void AFullCircleKeepsItsDirectionAndGoesToItsModelsProject()
+        {
+            GeometryModel model = Model(InRoadsProject.Write());
+            GeometryModel active = Model(InRoadsProject.Write());
+            var created = (CompoundAlignment)model.CreateEntityByName("CL2", GeometricEntityType.HorizontalAlignment);
+            created.SetGeometry(new LinearComplex(new LinearElement[] { CircularArc.Create1(P(0, 0), 50, 0, 2 * Math.PI) }));
+
+            Assert.Single(active.GetEntityIterator(GeometricEntityType.HorizontalAlignment));
+            var read = (CompoundAlignment)model.GetEntityIterator(GeometricEntityType.HorizontalAlignment).Last();
+            Assert.All(((LinearComplex)read.Geometry).GetSubLinearElements(), e => Assert.True(((CircularArc)e).SweepAngle > 0));
+        }
     }
 }
