@@ -27,7 +27,7 @@ namespace Bentley.Civil.Geometry.Services.MX
 			set { m_negCoords_yShift = value; }
 		}
 
-		static private System.IFormatProvider  formatProvider = System.Globalization.NumberFormatInfo.CurrentInfo;
+		static private System.IFormatProvider  formatProvider = System.Globalization.NumberFormatInfo.InvariantInfo;
 
 		static private Double m_negCoords_xShift = 0;
 		static private Double m_negCoords_yShift = 0;
@@ -521,8 +521,8 @@ namespace Bentley.Civil.Geometry.Services.MX
 			}
 			internalStringArray.Add("HALGN," + modelName + "," + modelName);
 
-			String Option1 = "CE=" + StrokeInterval.ToString("0.000");
-			String Option2 = "TL=" + ChordToArcTolerance.ToString("0.000");
+			String Option1 = "CE=" + StrokeInterval.ToString("0.000", formatProvider);
+			String Option2 = "TL=" + ChordToArcTolerance.ToString("0.000", formatProvider);
 			String Option3 = "300,LB=" + stringName + ",SC=0.000,CF=0.000," +
 				Option1 + "," + Option2;
 			
@@ -1214,11 +1214,11 @@ namespace Bentley.Civil.Geometry.Services.MX
 						isSpiral = true;
 						break;
 					case "Bentley.Civil.Geometry.Linear.CzechCubicParabola":
-						transitionType = "32";
+						transitionType = "12";
 						isSpiral = true;
 						break;
-					case "Bentley.Civil.Geometry.Linear.NSWCubicParabola":
-						transitionType = "12";
+					case "Bentley.Civil.Geometry.Linear.NswCubicParabola":
+						transitionType = "32";
 						isSpiral = true;
 						break;
 						
@@ -2021,7 +2021,7 @@ namespace Bentley.Civil.Geometry.Services.MX
 					case "Bentley.Civil.Geometry.Linear.Cosine":
 					case "Bentley.Civil.Geometry.Linear.CubicParabola":
 					case "Bentley.Civil.Geometry.Linear.CzechCubicParabola":
-					case "Bentley.Civil.Geometry.Linear.NSWCubicParabola":
+					case "Bentley.Civil.Geometry.Linear.NswCubicParabola":
 						Spiral spiral = element as Spiral;
 						point1 = spiral.StartPoint;
 						point2 = spiral.EndPoint;
@@ -3433,6 +3433,7 @@ namespace Bentley.Civil.Geometry.Services.MX
 			else
 				elementList.Add(element);
 			CircularArc uniformCircularArc = null;
+			bool mergedLast = false;
 			List<CircularArc> circularElements = new List<CircularArc>();
 			for (int i = 0; i < elementList.Count; i++)
 			{
@@ -3474,6 +3475,7 @@ namespace Bentley.Civil.Geometry.Services.MX
 								uniformCircularArc = thisCircularArc;
 								if (i < elementList.Count - 1)
 									continue;
+								mergedLast = true;
 							}
 						}
 					}
@@ -3505,7 +3507,7 @@ namespace Bentley.Civil.Geometry.Services.MX
 						uniformCircularArc = linearElement as CircularArc;
 						circularElements.Add(uniformCircularArc);
 					}
-					else
+					else if (!mergedLast)
 						subElements.Add(linearElement);
 				}
 				else

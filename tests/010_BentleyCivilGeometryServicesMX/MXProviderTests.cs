@@ -55,5 +55,22 @@ namespace Tests.BentleyCivilGeometryServicesMXTests
             Assert.Equal(180.0, alignment.Geometry.Length, 3);
             Assert.Equal(arc.EndPoint.Coordinates.Y, elements.Last().EndPoint.Coordinates.Y, 3);
         }
+
+        [Fact]
+        public void ArcsOfOneCircleAtTheEndAreWrittenOnce()
+        {
+            GeometryModel model = Model(Open(MXModelText.Write(), true));
+            var created = (MXCompoundAlignment)model.CreateEntityByName("G", GeometricEntityType.CompoundAlignment);
+            created.StrokeIntervalLine = created.StrokeIntervalArc = created.StrokeIntervalTransition = 10;
+            created.ChordToArc = 0.005;
+            LinearElement line = new Line(new DPoint3d(0, 0, 0), new DPoint3d(0, 100, 0));
+            LinearElement first = CircularArc.Create1(new DPoint3d(200, 100, 0), 200, Math.PI, -0.2);
+            LinearElement second = CircularArc.Create1(new DPoint3d(200, 100, 0), 200, Math.PI - 0.2, -0.2);
+            created.SetGeometry(new LinearComplex(new[] { line, first, second }));
+            model.AddToModel(created);
+
+            var alignment = (CompoundAlignment)model.GetEntityByName(created.Name, GeometricEntityType.CompoundAlignment);
+            Assert.Equal(180.0, alignment.Geometry.Length, 3);
+        }
     }
 }
