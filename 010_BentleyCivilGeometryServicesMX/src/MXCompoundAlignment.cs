@@ -112,6 +112,7 @@ namespace Bentley.Civil.Geometry.Services.MX
         /// </summary>
         public override void SetGeometry(LinearElement value)
         {
+            LinearElement previous = this.Geometry;
             m_geometry = value;
             UpdateGeometry();
         }
@@ -122,6 +123,7 @@ namespace Bentley.Civil.Geometry.Services.MX
             get { return m_station; }
             set
             {
+                LinearElement geometry = this.Geometry;
                 m_station = value;
                 UpdateGeometry();
             }
@@ -192,6 +194,7 @@ namespace Bentley.Civil.Geometry.Services.MX
             }
             set
             {
+                LinearElement geometry = this.Geometry;
                 StationingByIndex sti = value as StationingByIndex;
 
                 // Only the station at absolute distance 0 is kept; any further regions in the
