@@ -75,7 +75,7 @@ namespace Bentley.Civil.Geometry.Services.MX
                 {
                     MXCompoundAlignment ca = entity as MXCompoundAlignment;
 
-                    return ca.DefaultVertical;
+                    return ca == null ? null : ca.DefaultVertical;
                 }
             }
 
