@@ -48,7 +48,8 @@ namespace Bentley.Civil.MX.ModelFile
 		/// <summary>
 		/// Initializes a new instance of the FileException class.
 		/// </summary>
-		public FileException()
+		public unsafe FileException()
+			: base(new string(GetErrorMessage(default(ErrorStatus))))
 		{
 		}
 		#endregion
@@ -90,11 +91,11 @@ namespace Bentley.Civil.MX.ModelFile
 		/// </summary>
 		public override unsafe string Message
 		{
-			// The text is always rebuilt from _errorStatus, so a message passed to the string
-			// constructors is not what this property returns.
+			// The text is the message given to the base class, either passed in or built
+			// from the error status by the constructors.
 			get {
 				// Return the appropriate message.
-				return new string(GetErrorMessage(_errorStatus));
+				return base.Message;
 			}
 		}
 		#endregion
