@@ -223,8 +223,12 @@ namespace Bentley.Civil.MX.ModelFile
 			// on the first copy with the delta and the same checksum.
 			OpenModel(ModelObject.OpenStatus.OpenForWrite);
 			// Write access is held for the whole merge and released afterwards.
-			doMergeModelFile(_ModelTableRecord(), delta, checksum);
-			CloseModel();
+			try {
+				doMergeModelFile(_ModelTableRecord(), delta, checksum);
+			}
+			finally {
+				CloseModel();
+			}
 		}
 
 		/// <summary>
@@ -252,8 +256,12 @@ namespace Bentley.Civil.MX.ModelFile
 			OpenModel(ModelObject.OpenStatus.OpenForRead);
 			// The delta holds the changes that would turn a model matching the checksum into this
 			// model.
-			doGetModelFileDelta(_ModelTableRecord(), output, checksum);
-			CloseModel();
+			try {
+				doGetModelFileDelta(_ModelTableRecord(), output, checksum);
+			}
+			finally {
+				CloseModel();
+			}
 		}
 		#endregion
 
