@@ -110,9 +110,10 @@ namespace Bentley.Connect.Advisor.Service
                 }
             catch (Exception ex)
                 {
-                // Any startup failure is logged and Main returns, so the parent waits on the ready
+                // Any startup failure is logged and the process exits, so the parent waits on the ready
                 // event without it being set.
                 CALogger.Instance.Error ("Error starting service", ex);
+                Environment.Exit (0);
                 }
             }
 
