@@ -25,7 +25,15 @@ namespace Bentley.InRoads.Sdk.Cogo
             void* pWcName = wcName.ToPointer();
             IntPtr wcProjectName = Marshal.StringToHGlobalUni(projectName);
              char* pWcProjectName = (char*)wcProjectName.ToPointer();
-            Error.CheckStandard(NativeMethods.scadSDK_cogoDeleteCogoPointByName((char*)pWcName, pWcProjectName));
+            try
+            {
+                Error.CheckStandard(NativeMethods.scadSDK_cogoDeleteCogoPointByName((char*)pWcName, pWcProjectName));
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(wcName);
+                Marshal.FreeHGlobal(wcProjectName);
+            }
          }
 
 
