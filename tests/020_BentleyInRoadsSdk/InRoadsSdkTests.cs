@@ -33,5 +33,16 @@ namespace Tests.BentleyInRoadsSdkTests
             Assert.False(project.IsValid);
             Assert.Throws<Exception>(() => project.HorizontalAlignments);
         }
+
+        [Fact]
+        public void ADeletedProfileIsNoLongerEnumerated()
+        {
+            SdkManager.Initialize();
+            Project project = SdkManager.Projects.LoadGeometryFile(InRoadsProject.Write());
+            VerticalAlignmentCollection verticals = project.HorizontalAlignments.Cast<HorizontalAlignment>().Single().VerticalAlignments;
+            verticals.Delete(verticals.Cast<VerticalAlignment>().Single());
+            Assert.Empty(verticals);
+            project.Delete();
+        }
     }
 }

@@ -24,11 +24,11 @@ namespace Bentley.InRoads.Sdk.Cogo
 		public unsafe void Remove (CantAlignment cantAlignment)
 		{
 			Error.CheckStandard (scadSDK_cogoRemoveCantAlignment (this.Project, cantAlignment.UnmanagedPointer));
+			Alignments.RemoveAll (a => a.UnmanagedPointer == cantAlignment.UnmanagedPointer);
 		}		// Remove ()
 
 		/// <summary>
-		/// Returns the cached list filled when the collection was built, so it may not match Count
-		/// after a removal.
+		/// Returns the cached list filled when the collection was built, less the removed alignments.
 		/// </summary>
 		public virtual IEnumerator GetEnumerator ()
 		{

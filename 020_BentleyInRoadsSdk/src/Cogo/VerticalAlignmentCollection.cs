@@ -14,11 +14,12 @@ namespace Bentley.InRoads.Sdk.Cogo
 		unsafe ALGalign* ParentHorizontalAlignment;
 
 		/// <summary>
-		/// Removes the alignment through the project; the cached list is left as it is.
+		/// Removes the alignment through the project and from the cached list.
 		/// </summary>
 		public unsafe void Delete (VerticalAlignment alignment)
 		{
 			Error.CheckStandard (scadSDK_cogoRemoveVerticalAlignment (this.Project, alignment.UnmanagedPointer));
+			Alignments.RemoveAll (a => a == alignment || a.UnmanagedPointer == alignment.UnmanagedPointer);
 
 		}		// Delete
 
@@ -34,7 +35,7 @@ namespace Bentley.InRoads.Sdk.Cogo
 		}
 
 		/// <summary>
-		/// Enumerates the list built in the constructor, which removals and additions do not
+		/// Enumerates the list built in the constructor, which additions do not
 		/// refresh.
 		/// </summary>
 		public virtual IEnumerator GetEnumerator ()
