@@ -17,6 +17,7 @@ namespace Bentley.InRoads.Sdk.Dtm
 
         public virtual IEnumerator GetEnumerator()
         {
+            Index = -1;
             return this;
         }
 
