@@ -52,6 +52,8 @@ namespace Bentley.InRoads.Sdk.Dtm
             int status = NativeMethods.scadSDK_ftrAddStyle(UnmanagedPointer, wsName);
             
             Marshal.FreeHGlobal(new IntPtr(wsName));
+
+            Count = NativeMethods.scadSDK_ftrGetStyleCount(UnmanagedPointer);
             
             Error.CheckStandard(status);
         }
