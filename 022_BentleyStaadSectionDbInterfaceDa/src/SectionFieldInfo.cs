@@ -22,9 +22,10 @@ namespace Bentley.Staad.SectionDbInterface.Data
 
 		internal Int16 StringToFieldType(string strFieldType)
 		{
-			string strType = strFieldType.Split(' ')[0];
-			FieldType fType = FieldType.SQLITE_DEFAULT;
-			Enum.TryParse<FieldType>("SQLITE_" + strType, out fType);
+			string strType = strFieldType.Split(' ', '(')[0];
+			FieldType fType;
+			if (!Enum.TryParse<FieldType>("SQLITE_" + strType, true, out fType))
+				fType = FieldType.SQLITE_DEFAULT;
 			return (Int16)fType;
 		}
 
@@ -146,8 +147,8 @@ namespace Bentley.Staad.SectionDbInterface.Data
 			_strSourceField = _strName;
 			_strSourceTable = tableName;
 			_nOrdinalPosition = Convert.ToInt16(dataColumn.Ordinal);
-			_bRequired = Convert.ToBoolean(dataColumn.AllowDBNull);
-			_strDefaultValue = (dataColumn.DefaultValue != System.DBNull.Value) ? (string)dataColumn.DefaultValue : null;
+			_bRequired = !dataColumn.AllowDBNull;
+			_strDefaultValue = (dataColumn.DefaultValue != System.DBNull.Value) ? Convert.ToString(dataColumn.DefaultValue) : null;
 		}
 
 		~SectionFieldInfo()
