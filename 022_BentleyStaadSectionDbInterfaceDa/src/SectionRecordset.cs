@@ -184,6 +184,12 @@ namespace Bentley.Staad.SectionDbInterface.Data
 
 			if (_ds.Tables[0].Rows.Count != 0)
 				MoveFirst();
+			else
+			{
+				_currentRecord = -1;
+				_bof = true;
+				_eof = true;
+			}
 
 			if (_dsSection.HasMultipleTables(strSQL)) //columns in the joined table resultset MAY be from different tables making it inappropriate to use PRAGMA here (bug 96507)
 			{
@@ -319,13 +325,16 @@ namespace Bentley.Staad.SectionDbInterface.Data
 						UpdateTable += _DT.Columns[i].ColumnName + " = '" + Row[i, DataRowVersion.Current].ToString().Replace("'", "''") + "', ";
 				}
 
+				bool bChanged = UpdateTable.EndsWith(", ", StringComparison.Ordinal);
+
 				//Trim last space and comma
 				UpdateTable = UpdateTable.TrimEnd(new Char[] { ' ', ',' });
 
 				//WHERE clause
 				UpdateTable += " WHERE rowid = " + Row[_DT.Columns.Count - 1];
 
-				_dsSection.Execute(UpdateTable, 0);
+				if (bChanged)
+					_dsSection.Execute(UpdateTable, 0);
 
 				Row.AcceptChanges();
 			}
@@ -410,7 +419,7 @@ namespace Bentley.Staad.SectionDbInterface.Data
 
 		public bool FindNext(String szFilter)
 		{
-			string strSQL = "SELECT rowid FROM [" + _strBaseTableName + "] WHERE rowid > " + (_currentRecord + 1) + " AND " + szFilter + " LIMIT 1";
+			string strSQL = "SELECT rowid FROM [" + _strBaseTableName + "] WHERE rowid > " + CurrentRowid() + " AND " + szFilter + " ORDER BY rowid ASC";
 			DataSet ds = ExecuteSQL(strSQL);
 
 			if (ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0)
@@ -424,8 +433,8 @@ namespace Bentley.Staad.SectionDbInterface.Data
 
 			try
 			{
-				_currentRecord = Convert.ToInt32(ds.Tables[0].Rows[0][0]) - 1;
-				return true;
+				_currentRecord = FindRowIndex(ds.Tables[0]);
+				return _currentRecord >= 0;
 			}
 			catch (IndexOutOfRangeException)
 			{
@@ -452,9 +461,45 @@ namespace Bentley.Staad.SectionDbInterface.Data
 			return tmpDS;
 		}
 
+		private long CurrentRowid()
+		{
+			if (_currentRecord < 0 || _currentRecord >= _DT.Rows.Count)
+				return 0;
+
+			DataRow row = _DT.Rows[_currentRecord];
+			int rowidColumn = _DT.Columns.Count - 1;
+			object rowid = row.RowState == DataRowState.Deleted ? row[rowidColumn, DataRowVersion.Original] : row[rowidColumn];
+			return rowid == DBNull.Value ? 0 : Convert.ToInt64(rowid);
+		}
+
+		private int FindRowIndex(DataTable rowids)
+		{
+			int rowidColumn = _DT.Columns.Count - 1;
+			Dictionary<long, int> positions = new Dictionary<long, int>();
+			for (int i = 0; i < _DT.Rows.Count; i++)
+			{
+				DataRow row = _DT.Rows[i];
+				if (row.RowState != DataRowState.Deleted && row[rowidColumn] != DBNull.Value)
+				{
+					long id = Convert.ToInt64(row[rowidColumn]);
+					if (!positions.ContainsKey(id))
+						positions.Add(id, i);
+				}
+			}
+
+			foreach (DataRow row in rowids.Rows)
+			{
+				int index;
+				if (positions.TryGetValue(Convert.ToInt64(row[0]), out index))
+					return index;
+			}
+
+			return -1;
+		}
+
 		public bool FindLast(String szFilter)
 		{
-			string strSQL = "SELECT rowid FROM [" + _strBaseTableName + "] WHERE " + szFilter + " ORDER BY rowid DESC LIMIT 1";
+			string strSQL = "SELECT rowid FROM [" + _strBaseTableName + "] WHERE " + szFilter + " ORDER BY rowid DESC";
 			DataSet ds = ExecuteSQL(strSQL);
 
 			if (ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0)
@@ -467,8 +512,8 @@ namespace Bentley.Staad.SectionDbInterface.Data
 
 			try
 			{
-				_currentRecord = Convert.ToInt32(ds.Tables[0].Rows[0][0]) - 1;
-				return true;
+				_currentRecord = FindRowIndex(ds.Tables[0]);
+				return _currentRecord >= 0;
 			}
 			catch (IndexOutOfRangeException)
 			{
@@ -482,7 +527,7 @@ namespace Bentley.Staad.SectionDbInterface.Data
 
 		public bool FindPrev(String szFilter)
 		{
-			string strSQL = "SELECT rowid FROM [" + _strBaseTableName + "] WHERE " + "rowid < " + (_currentRecord + 1) + " AND " + szFilter + " ORDER BY rowid DESC LIMIT 1";
+			string strSQL = "SELECT rowid FROM [" + _strBaseTableName + "] WHERE " + "rowid < " + CurrentRowid() + " AND " + szFilter + " ORDER BY rowid DESC";
 			DataSet ds = ExecuteSQL(strSQL);
 
 			if (ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0)
@@ -495,8 +540,8 @@ namespace Bentley.Staad.SectionDbInterface.Data
 
 			try
 			{
-				_currentRecord = Convert.ToInt32(ds.Tables[0].Rows[0][0]) - 1;
-				return true;
+				_currentRecord = FindRowIndex(ds.Tables[0]);
+				return _currentRecord >= 0;
 			}
 			catch (IndexOutOfRangeException)
 			{
@@ -510,7 +555,7 @@ namespace Bentley.Staad.SectionDbInterface.Data
 
 		public bool FindFirst(String szFilter)
 		{
-			string strSQL = "SELECT rowid FROM [" + _strBaseTableName + "] WHERE " + szFilter + " ORDER BY rowid ASC LIMIT 1";
+			string strSQL = "SELECT rowid FROM [" + _strBaseTableName + "] WHERE " + szFilter + " ORDER BY rowid ASC";
 			DataSet ds = ExecuteSQL(strSQL);
 
 			if (ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0)
@@ -524,8 +569,8 @@ namespace Bentley.Staad.SectionDbInterface.Data
 
 			try
 			{
-				_currentRecord = Convert.ToInt32(ds.Tables[0].Rows[0][0]) - 1;
-				return true;
+				_currentRecord = FindRowIndex(ds.Tables[0]);
+				return _currentRecord >= 0;
 			}
 			catch (IndexOutOfRangeException)
 			{
@@ -916,7 +961,7 @@ namespace Bentley.Staad.SectionDbInterface.Data
 
 		public Int16 GetEditMode()
 		{
-			if ((_currentRecord > _DT.Rows.Count) || (_currentRecord < 0))
+			if ((_currentRecord >= _DT.Rows.Count) || (_currentRecord < 0))
 				return (Int16)SectionDBEditMode.secdbEditNone;
 
 			DataRow Row = _DT.Rows[_currentRecord];

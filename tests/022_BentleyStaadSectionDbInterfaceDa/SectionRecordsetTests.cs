@@ -48,6 +48,24 @@ namespace Tests.SectionDbInterfaceTests
         }
 
         [Fact]
+        public void FindInASortedRecordSetMakesTheMatchCurrent()
+        {
+            using (var records = Build(new object[] { "W10X12", 9.87 }, new object[] { "W12X26", 12.2 }, new object[] { "W14X30", 13.8 }))
+            {
+                records.Requery("", "D DESC");
+                Assert.True(records.FindFirst("Name = 'W10X12'"));
+                Assert.Equal("W10X12", records.GetFieldValue(0));
+                // An edit that changes nothing writes nothing.
+                records.Edit();
+                records.Update();
+                Assert.Equal("W10X12", records.GetFieldValue(0));
+                // A requery that finds nothing leaves no current record.
+                records.Requery("D > 100", "");
+                Assert.True(records.IsEOF() && records.IsBOF());
+            }
+        }
+
+        [Fact]
         public void DeletedRecordLeavesTheDatabase()
         {
             using (var records = Build(new object[] { "W10X12", 9.87 }, new object[] { "W12X26", 12.2 }))
