@@ -2185,7 +2185,7 @@ namespace LFD2002
         public double GetTotalAreaOfLongitudinalBars()
         {
             double ret = 0;
-            if (mDeckReinforcementLayersList.Count > 0)
+            if (mDeckReinforcementLayersList != null && mDeckReinforcementLayersList.Count > 0)
             {
                 foreach (CDeckReinforcementLayer aDeck in mDeckReinforcementLayersList)
                 {
