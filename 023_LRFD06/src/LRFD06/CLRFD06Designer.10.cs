@@ -100,8 +100,11 @@ namespace LRFD06
                 }
                 else if (isStrength)
                 {
-                    // This branch reads the LR moduli without a null check, unlike the service II
-                    // branch above.
+                    // As in the service II branch above, the method returns null if the LR moduli
+                    // are missing.
+                    if (mSSteelBottomLRN == null || mSSteelBottomLR3N == null)
+                        return null;
+
                     Sdc1 = mSSteelBottom.Value;
                     Sdc1dc2ds = mSSteelBottomLRN.Value;
                     Sdc1dc2dsdw = mSSteelBottomLR3N.Value;
@@ -630,10 +633,10 @@ namespace LRFD06
                 else if (2 == mPmControllingCase.Value)
                 {
                     // Only MP-Neg Control
-                    var E = mMember.GetLeftTopFlangeThick() / 2;
+                    var E = (mMember.GetLeftTopFlangeWidth() != 0 ? mMember.GetLeftTopFlangeThick() : mMember.GetRightTopFlangeThick()) / 2;
                     var N = mPw + mPt - mPs - mPrb - mPrt;
-                    // The neutral axis lies within the top flange, using the left flange thickness
-                    // even when only the right flange exists.
+                    // The neutral axis lies within the top flange, using the right flange thickness
+                    // when only the right flange exists.
                     ret = E * (N / mPc + 1);
                 }
                 else if (3 == mPmControllingCase.Value)

@@ -152,26 +152,28 @@ namespace LRFD06
         }
         else if (2  == (      mPmControllingCase.Value))
         {
+          // A single top flange has a zero left width, and then the right flange is the top flange.
+          double  topFlangeThick = (mMember.GetLeftTopFlangeWidth() != 0 ? mMember.GetLeftTopFlangeThick() : mMember.GetRightTopFlangeThick());
           // In positive bending, case 2 places the axis in the top flange, so the split-rectangle
           // form uses mPc and the top flange thickness.
-          double  flangeFactor = (mPc / (2 * mMember.GetLeftTopFlangeThick()));
+          double  flangeFactor = (mPc / (2 * topFlangeThick));
 
-          double  flangeLever = (yBar * yBar + (mMember.GetLeftTopFlangeThick() - yBar) * (mMember.GetLeftTopFlangeThick() - yBar));
+          double  flangeLever = (yBar * yBar + (topFlangeThick - yBar) * (topFlangeThick - yBar));
           double  flangeMoment = (flangeFactor * flangeLever);
 
-          double  slabArm = (Math.Abs(yBar - (haunch + mMember.GetLeftTopFlangeThick())));
+          double  slabArm = (Math.Abs(yBar - (haunch + topFlangeThick)));
           double  slabMoment = (mPs * slabArm);
 
-          double  topRebarArm = (yBar - mMember.GetLeftTopFlangeThick() + haunch + slabThickness / 2 - (slabThickness - topLayerY));
+          double  topRebarArm = (yBar - topFlangeThick + haunch + slabThickness / 2 - (slabThickness - topLayerY));
           double  topRebarMoment = (mPrt * topRebarArm);
 
-          double  bottomRebarArm = (yBar - mMember.GetLeftTopFlangeThick() + haunch + slabThickness / 2 - (slabThickness - bottomLayerY));
+          double  bottomRebarArm = (yBar - topFlangeThick + haunch + slabThickness / 2 - (slabThickness - bottomLayerY));
           double  bottomRebarMoment = (mPrb * bottomRebarArm);
 
-          double  webArm = (Math.Abs(yBar - (mMember.GetLeftWebHeight() / 2 + mMember.GetLeftTopFlangeThick())));
+          double  webArm = (Math.Abs(yBar - (mMember.GetLeftWebHeight() / 2 + topFlangeThick)));
           double  webMoment = (mPw * webArm);
 
-          double  bottomFlangeArm = (Math.Abs(yBar - (mMember.GetLeftTopFlangeThick() + mMember.GetLeftWebHeight() + mMember.GetFlangeBottomThickness() / 2)));
+          double  bottomFlangeArm = (Math.Abs(yBar - (topFlangeThick + mMember.GetLeftWebHeight() + mMember.GetFlangeBottomThickness() / 2)));
           double  bottomFlangeMoment = (mPt * bottomFlangeArm);
 
           mp = (flangeMoment + slabMoment + topRebarMoment + bottomRebarMoment + webMoment + bottomFlangeMoment);
