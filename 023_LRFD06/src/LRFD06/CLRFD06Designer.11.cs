@@ -80,7 +80,7 @@ namespace LRFD06
           double  bottomRebarArm = (yBar + haunch + slabThickness / 2 - (slabThickness - bottomLayerY));
           double  bottomRebarMoment = (mPrb * bottomRebarArm);
 
-          double  topFlangeArm = (Math.Abs(yBar - mMember.GetLeftTopFlangeThick() / 2));
+          double  topFlangeArm = (Math.Abs(yBar + mMember.GetLeftTopFlangeThick() / 2));
           double  topFlangeMoment = (mPc * topFlangeArm);
 
           double  bottomFlangeArm = (Math.Abs(yBar - (mMember.GetLengthWebLeft() + mMember.GetFlangeBottomThickness() / 2)));
@@ -136,10 +136,10 @@ namespace LRFD06
           double  slabArm = (Math.Abs(yBar + haunch));
           double  slabMoment = (mPs * slabArm);
 
-          double  topRebarArm = (yBar - haunch + slabThickness / 2 - (slabThickness - topLayerY));
+          double  topRebarArm = (yBar + haunch + slabThickness / 2 - (slabThickness - topLayerY));
           double  topRebarMoment = (mPrt * topRebarArm);
 
-          double  bottomRebarArm = (yBar - haunch + slabThickness / 2 - (slabThickness - bottomLayerY));
+          double  bottomRebarArm = (yBar + haunch + slabThickness / 2 - (slabThickness - bottomLayerY));
           double  bottomRebarMoment = (mPrb * bottomRebarArm);
 
           double  topFlangeArm = (Math.Abs(yBar + mMember.GetLeftTopFlangeThick() / 2));
