@@ -315,9 +315,9 @@ namespace LRFD06
       var Fybot = mMember.GetFyFlangeBottom();
 
       // Uses the von Mises form sqrt(1 - 3(fv/Fy)^2) on the bottom flange, e.g. fv = 0.2 Fy gives
-      // sqrt(1 - 0.12) = 0.938. If fv exceeds Fy/sqrt(3) the root argument is negative and the
-      // result is NaN, which then flows into the 6.11.3.2.3 capacity.
-      var d = Math.Sqrt(1.0 - 3.0 * Math.Pow(mStVenantTorsionShearStressTubCompressionConstructibility.Value / Fybot, 2.0));
+      // sqrt(1 - 0.12) = 0.938. If fv exceeds Fy/sqrt(3) the root argument is taken as zero, so the
+      // result is 0 and the 6.11.3.2.3 capacity is zero.
+      var d = Math.Sqrt(Math.Max(0.0, 1.0 - 3.0 * Math.Pow(mStVenantTorsionShearStressTubCompressionConstructibility.Value / Fybot, 2.0)));
       StampReference(EReference.EQ_6_11_3_2_4);
       return d;
     }

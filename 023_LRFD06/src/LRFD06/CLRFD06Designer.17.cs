@@ -121,7 +121,7 @@ namespace LRFD06
             double fy = IsFlexureNegativeAccStresses ? mMember.GetFyFlangeBottom() : mMember.GetFyLeftTopFlange();
             // Delta reduces yield for torsional shear. For example, fv / fy = 0.2 gives sqrt(1 -
             // 0.12) ≈ 0.938.
-            double result = System.Math.Sqrt(1 - 3 * System.Math.Pow(mStVenantTorsionShearStressTubCompressionNegFlex.Value / fy, 2)); // 6.11.8.2-11
+            double result = System.Math.Sqrt(System.Math.Max(0.0, 1 - 3 * System.Math.Pow(mStVenantTorsionShearStressTubCompressionNegFlex.Value / fy, 2))); // 6.11.8.2-11
             StampReference(ELRFD06Reference.EQ_6_11_8_2_2_11);
             return result;
         }

@@ -423,8 +423,8 @@ namespace LRFD06
 			double Fy = IsFlexureNegativeAccStresses ? mMember.GetFyFlangeBottom() : mMember.GetFyLeftTopFlange();
 			// Delta = sqrt(1 - 3*(fv/Fy)^2) reduces flange resistance for St. Venant torsional
 			// shear. Example: fv = 10, Fy = 50 gives sqrt(1 - 0.12) = 0.938. When fv exceeds
-			// Fy/sqrt(3), the argument is negative and Math.Sqrt returns NaN.
-			double Delta = Math.Sqrt(1 - 3 * Math.Pow(mStVenantTorsionShearStressTubCompressionPosFlex.Value / Fy, 2));
+			// Fy/sqrt(3), the argument is taken as zero and Delta is 0.
+			double Delta = Math.Sqrt(Math.Max(0.0, 1 - 3 * Math.Pow(mStVenantTorsionShearStressTubCompressionPosFlex.Value / Fy, 2)));
 			StampReference(ELRFD06Reference.EQ_6_11_7_2_2_3);
 			return Delta;
 		}
@@ -435,9 +435,9 @@ namespace LRFD06
 				return null;
 
 			double Fy = IsFlexureNegativeAccStresses ? mMember.GetFyLeftTopFlange() : mMember.GetFyFlangeBottom();
-			// This is the same reduction applied to the tension flange; it also turns NaN once fv
+			// This is the same reduction applied to the tension flange; it is also 0 once fv
 			// exceeds Fy/sqrt(3).
-			double Delta = Math.Sqrt(1 - 3 * Math.Pow(mStVenantTorsionShearStressTubTensionPosFlex.Value / Fy, 2));
+			double Delta = Math.Sqrt(Math.Max(0.0, 1 - 3 * Math.Pow(mStVenantTorsionShearStressTubTensionPosFlex.Value / Fy, 2)));
 			StampReference(ELRFD06Reference.EQ_6_11_7_2_2_6);
 			return Delta;
 		}
