@@ -284,7 +284,7 @@ namespace LRFD06
             switch (mMember.EndConnectionTypeCF)
             {
                 case EEndConnectionTypeCF.BoltedAndWeldedAtBothEnds: kFactorCF_6_9_4_1_1 = 0.75; break;
-                case EEndConnectionTypeCF.PinnedAtBothEnds: kFactorCF_6_9_4_1_1 = 0.975; break;
+                case EEndConnectionTypeCF.PinnedAtBothEnds: kFactorCF_6_9_4_1_1 = 0.875; break;
                 case EEndConnectionTypeCF.SingleAngleMember: kFactorCF_6_9_4_1_1 = 1.0; break;
                 case EEndConnectionTypeCF.Uknown: kFactorCF_6_9_4_1_1 = 1.0; break;
             }
