@@ -670,7 +670,7 @@ namespace LRFD06
          }
 
          double h_c = mDc.Value;
-         double t_w = mMember.GetLeftWebHeight();
+         double t_w = mMember.GetRightWebThick();
          double b_fc = IsFlexureNegativeAccStresses ? mMember.GetFlangeBottomWidth() : mMember.GetRightTopFlangeWidth();
          double t_fc = IsFlexureNegativeAccStresses ? mMember.GetFlangeBottomThickness() : mMember.GetRightTopFlangeThick();
          double val = b_fc / (Math.Sqrt(12 * (1 + h_c * t_w / (3 * b_fc * t_fc))));
