@@ -379,7 +379,7 @@ namespace LRFD06
                 return null;
             }
             double mMUbr = mMu.Value;
-            double lFyf = mMember.GetFyLeftTopFlange();
+            double lFyf = mMember.GetFyRightTopFlange();
             double lMuy = mMyTop.Value;
             double lMuyvsFyf = lMuy / lFyf;
             double lFcr = mFcr.Value;
