@@ -765,8 +765,8 @@ namespace LRFD06
             }
 
             double k;
-            // The right web also uses the left web height here, as the code is written.
-            double D = mMember.GetLeftWebHeight();
+            // The right web uses its own web height here.
+            double D = mMember.GetRightWebHeight();
 
             double Dc = mDc.Value;
             double Rh = mRhRightTub.Value;
@@ -925,7 +925,7 @@ namespace LRFD06
         }
 
         /// <summary>
-        /// This version does not limit k by slenderness or stiffener spacing, unlike the right web;
+        /// This version limits k by slenderness and stiffener spacing, as for the right web;
         /// D here is the left web length, not its height.
         /// </summary>
         System.Nullable<double> GetFcrwLeftTub()
@@ -946,14 +946,46 @@ namespace LRFD06
             if (Math.Abs(tw) > 1e-5)
                 D_tw = D / tw;
 
-            double k;
+            double k = 0.0;
             if (isStiffened == false)
             {
-                k = (mK == null ? 0 : mK.Value);
+                if (D_tw <= 150)
+                {
+                    k = (mK == null ? 0 : mK.Value);
+                }
+                else
+                {
+                    k = 0.0;
+                }
             }
             else
             {
-                k = (mK_6_10_1_9_2_LeftTub == null ? 0 : mK_6_10_1_9_2_LeftTub.Value);
+                if (D_tw <= 150)
+                {
+                    if (a <= 1.5 * D)
+                    {
+                        k = (mK_6_10_1_9_2_LeftTub == null ? 0 : mK_6_10_1_9_2_LeftTub.Value);
+                    }
+                    else
+                    {
+                        k = (mK == null ? 0 : mK.Value);
+                    }
+                }
+                else if (150 < D_tw && D_tw <= 300)
+                {
+                    if (a <= 1.5 * D)
+                    {
+                        k = (mK_6_10_1_9_2_LeftTub == null ? 0 : mK_6_10_1_9_2_LeftTub.Value);
+                    }
+                    else
+                    {
+                        k = 0;
+                    }
+                }
+                else
+                {
+                    k = 0;
+                }
             }
 
             double Fcrw = 0.9 * E * k / ((D / tw) * (D / tw));
