@@ -197,7 +197,7 @@ namespace LRFD06
                 return null;
 
             double dBeta = 0;
-            double dAw = mMember.GetLeftWebHeight();
+            double dAw = mMember.GetLeftWebThick();
             // This is double division. An Afn of zero gives an infinite or NaN beta, not an
             // exception.
             dBeta = (2 * mDnLeftTub.Value * dAw) / mAfnLeftTub.Value;
@@ -213,7 +213,7 @@ namespace LRFD06
                 return null;
 
             double dBeta = 0;
-            double dAw = mMember.GetLeftWebHeight();
+            double dAw = mMember.GetRightWebThick();
             dBeta = (2 * mDnRightTub.Value * dAw) / mAfnRightTub.Value;
             StampReference(ELRFD06Reference.EQ_6_10_1_10_1_2);
             return dBeta;
