@@ -96,6 +96,15 @@ namespace Tests.LRFD06Tests
         }
 
         [Fact]
+        public void ShearStudsEdgeDistanceIsWhatTheRowOfStudsLeavesOfTheTopFlange()
+        {
+            // Three 0.875 in studs at 4 in on the 16 in top flange: (16 - 2 * 4 - 0.875) / 2 = 3.5625 in to the edge, against 1.
+            string text = Run(Girder, Material, Member + " NShearConnCrossFrame=3 TransversalSpacingStudSC=4",
+                "force STRENGTH1_FINAL Strength_1 IsCompositeSection=true Mz=12000,3000,2500,24000,-8000 Fy=150,40,30,220,-60");
+            Assert.Contains("  General.EdgeCheckSC                                       STRENGTH1_FINAL  ratio 0.2807   value 3.563 ", text);
+        }
+
+        [Fact]
         public void CompositeSectionPropertiesLongTermAndWithDeckBars()
         {
             ILRFD06BasicIntermediateResults basic = Basic(true).BasicIntermediateResults;

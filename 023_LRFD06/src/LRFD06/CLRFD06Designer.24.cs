@@ -48,10 +48,11 @@ namespace LRFD06
             double fltW = mMember.GetFlangeTopWidth();
             int nSC = mMember.NShearConnCrossFrame;
             double dSC = mMember.DiaShearConnStud;
-            // Edge distance is half of what remains of the top flange width after (n - 1) stud
-            // diameters: width 16, 3 studs of 0.875 gives (16 - 1.75) / 2 = 7.125. A single stud
-            // gives half the flange width. This value is checked against 1.
-            double edgeDist = (fltW - (nSC - 1) * dSC) / 2.0;
+            double sSC = mMember.TransversalSpacingStudSC;
+            // Edge distance is half of what remains of the top flange width after (n - 1) transverse
+            // spacings and one stud diameter: width 16, 3 studs of 0.875 at 4 gives (16 - 8 - 0.875) / 2
+            // = 3.5625. A single stud gives half of the flange width less its diameter. This value is checked against 1.
+            double edgeDist = (fltW - (nSC - 1) * sSC - dSC) / 2.0;
             StampReference(ELRFD06Reference.EQ_6_10_10_1_3);
 
             return edgeDist;
