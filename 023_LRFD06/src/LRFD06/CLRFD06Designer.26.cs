@@ -460,7 +460,9 @@ namespace LRFD06
                     {
                         double rh = mRh.Value;
                         double fyFlange = mMember.GetFyFlangeBottom();
+                        double factor = 0.8;
 
+                        controllingFactor = factor * rh * fyFlange;
                         reference = ELRFD06Reference.EQ_6_10_4_2_2_3_BOTTOM_FLANGE;
                     }
                 }
@@ -698,6 +700,9 @@ namespace LRFD06
                 return 0.0;
             }
 
+            if (mIyFlangeTop == null)
+                return null;
+
             double flangeWidth = mMember.GetFlangeTopWidth();
             double iy = mIyFlangeTop.Value;
 
@@ -755,6 +760,9 @@ namespace LRFD06
                 StampReference(ELRFD06Reference.ART_6_10_1_6);
                 return 0.0;
             }
+
+            if (mIyFlangeBottom == null)
+                return null;
 
             double flangeWidth = mMember.GetFlangeBottomWidth();
             double iy = mIyFlangeBottom.Value;
@@ -816,6 +824,9 @@ namespace LRFD06
                 return 0.0;
             }
 
+            if (mIyFlangeTop == null)
+                return null;
+
             double flangeWidth = mMember.GetFlangeTopWidth();
             double iy = mIyFlangeTop.Value;
 
@@ -873,6 +884,9 @@ namespace LRFD06
                 StampReference(ELRFD06Reference.ART_6_10_1_6);
                 return 0.0;
             }
+
+            if (mIyFlangeBottom == null)
+                return null;
 
             double flangeWidth = mMember.GetFlangeBottomWidth();
             double iy = mIyFlangeBottom.Value;
@@ -935,6 +949,9 @@ namespace LRFD06
                 return 0.0;
             }
 
+            if (mIyFlangeTop == null)
+                return null;
+
             double flangeWidth = mMember.GetFlangeTopWidth();
             double iy = mIyFlangeTop.Value;
 
@@ -992,6 +1009,9 @@ namespace LRFD06
                 StampReference(ELRFD06Reference.ART_6_10_1_6);
                 return 0.0;
             }
+
+            if (mIyFlangeBottom == null)
+                return null;
 
             double flangeWidth = mMember.GetFlangeBottomWidth();
             double iy = mIyFlangeBottom.Value;
@@ -1054,6 +1074,9 @@ namespace LRFD06
                 return 0.0;
             }
 
+            if (mIyFlangeTop == null)
+                return null;
+
             double flangeWidth = mMember.GetFlangeTopWidth();
             double iy = mIyFlangeTop.Value;
 
@@ -1111,6 +1134,9 @@ namespace LRFD06
                 StampReference(ELRFD06Reference.ART_6_10_1_6);
                 return 0.0;
             }
+
+            if (mIyFlangeBottom == null)
+                return null;
 
             double flangeWidth = mMember.GetFlangeBottomWidth();
             double iy = mIyFlangeBottom.Value;
