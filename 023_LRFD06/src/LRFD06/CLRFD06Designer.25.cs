@@ -1300,7 +1300,7 @@ namespace LRFD06 {
                         // The capacity follows the sign of the live load value, as in the strength
                         // branches, so a negative IP value still gives a positive ratio when the
                         // margin is positive.
-                        double Mu = mForce.LR_Phi_C * mForce.LR_Phi_S * mControllingLRMomentResistance.Value;
+                        double Mu = mControllingLRMomentResistance.Value; //no multiplication for service state
                         if (tmp_HL_LL < 0.0)
                             Mu *= -1.0;
 
@@ -1320,7 +1320,7 @@ namespace LRFD06 {
                         // Mu is rebuilt from the unsigned resistance because the first pass may
                         // have flipped it. Flipping again without this would undo the sign for a
                         // negative IM value.
-                        Mu = mForce.LR_Phi_C * mForce.LR_Phi_S * mControllingLRMomentResistance.Value;
+                        Mu = mControllingLRMomentResistance.Value; //no multiplication for service state
                         if (tmp_HL_LL < 0.0)
                             Mu *= -1.0;
                         double tmp_maxRating_2 = 999.99;
@@ -1371,7 +1371,7 @@ namespace LRFD06 {
                             tmp_DW = mLR_DW_Bot.Value;
                         if (mLR_LLIp_Bot != null)
                             tmp_HL_LL = mLR_LLIp_Bot.Value;
-                        double Mu = mForce.LR_Phi_C * mForce.LR_Phi_S * mControllingLRMomentResistance.Value;
+                        double Mu = mControllingLRMomentResistance.Value; //no multiplication for service state
                         if (tmp_HL_LL < 0.0)
                             Mu *= -1.0;
 
@@ -1387,7 +1387,7 @@ namespace LRFD06 {
                         // A null mLR_LLIm_Bot keeps the IP value for the second pass.
                         if (mLR_LLIm_Bot != null)
                             tmp_HL_LL = mLR_LLIm_Bot.Value;
-                        Mu = mForce.LR_Phi_C * mForce.LR_Phi_S * mControllingLRMomentResistance.Value;
+                        Mu = mControllingLRMomentResistance.Value; //no multiplication for service state
                         if (tmp_HL_LL < 0.0)
                             Mu *= -1.0;
 
@@ -1437,7 +1437,7 @@ namespace LRFD06 {
                             tmp_DW = mLR_DW_Top.Value;
                         if (mLR_LLIp_Top != null)
                             tmp_HL_LL = mLR_LLIp_Top.Value;
-                        double Mu = mForce.LR_Phi_C * mForce.LR_Phi_S * mControllingLRMomentResistance.Value;
+                        double Mu = mControllingLRMomentResistance.Value; //no multiplication for service state
                         if (tmp_HL_LL < 0.0)
                             Mu *= -1.0;
 
@@ -1452,7 +1452,7 @@ namespace LRFD06 {
                         tmp_HL_LL_1 = tmp_HL_LL;
                         if (mLR_LLIm_Top != null)
                             tmp_HL_LL = mLR_LLIm_Top.Value;
-                        Mu = mForce.LR_Phi_C * mForce.LR_Phi_S * mControllingLRMomentResistance.Value;
+                        Mu = mControllingLRMomentResistance.Value; //no multiplication for service state
                         if (tmp_HL_LL < 0.0)
                             Mu *= -1.0;
 
@@ -1501,7 +1501,7 @@ namespace LRFD06 {
                             tmp_DW = mLR_DW_Bot.Value;
                         if (mLR_LLIp_Bot != null)
                             tmp_HL_LL = mLR_LLIp_Bot.Value;
-                        double Mu = mForce.LR_Phi_C * mForce.LR_Phi_S * mControllingLRMomentResistance.Value;
+                        double Mu = mControllingLRMomentResistance.Value; //no multiplication for service state
                         if (tmp_HL_LL < 0.0)
                             Mu *= -1.0;
 
@@ -1516,7 +1516,7 @@ namespace LRFD06 {
                         tmp_HL_LL_1 = tmp_HL_LL;
                         if (mLR_LLIm_Bot != null)
                             tmp_HL_LL = mLR_LLIm_Bot.Value;
-                        Mu = mForce.LR_Phi_C * mForce.LR_Phi_S * mControllingLRMomentResistance.Value;
+                        Mu = mControllingLRMomentResistance.Value; //no multiplication for service state
                         if (tmp_HL_LL < 0.0)
                             Mu *= -1.0;
 
@@ -1578,8 +1578,8 @@ namespace LRFD06 {
                         }
 
                         StampReference(ELRFD06Reference.MBE_4_2_1_1);
-                        // This clause uses the resistance without the LR_Phi_C and LR_Phi_S
-                        // factors applied in every other branch.
+                        // As in the other service branches, the resistance is used without the
+                        // LR_Phi_C and LR_Phi_S factors.
                         double Mu = mControllingLRMomentResistance.Value;
                         if (tmp_HL_LL < 0.0)
                             Mu *= -1.0;

@@ -498,7 +498,7 @@ namespace LRFD06
 						if (null != mLR_DC_Top) mDCp = mLR_DC_Top.Value;
 						if (null != mLR_DW_Top) mDWp = mLR_DW_Top.Value;
 						if (null != mLR_LLIp_Top) mLLp = mLR_LLIp_Top.Value;
-						double mn = (mForce.LR_Phi_C * mForce.LR_Phi_S * mControllingLRMomentResistanceTub.Value);
+						double mn = mControllingLRMomentResistanceTub.Value; //no multiplication for service state
 						if (mLLp < 0) mn *= -1;
 						double temp1 = 999.99;//just a large number
 						if (mLLp != 0) // to provide relief from  0 rating only when there is no live load
@@ -514,7 +514,7 @@ namespace LRFD06
 						// The dead loads mDCp and mDWp are reused from the positive case. Only the
 						// live-load value changes for the second factor.
 						if (null != mLR_LLIm_Top) mLLp = mLR_LLIm_Top.Value;
-						mn = (mForce.LR_Phi_C * mForce.LR_Phi_S * mControllingLRMomentResistanceTub.Value);
+						mn = mControllingLRMomentResistanceTub.Value; //no multiplication for service state
 						if (mLLp < 0) mn *= -1;
 						double temp2 = 999.99;//just a large number
 						if (mLLp != 0) // to provide relief from  0 rating only when there is no live load
@@ -570,7 +570,7 @@ namespace LRFD06
 						if (null != mLR_DC_Bot) mDCp = mLR_DC_Bot.Value;
 						if (null != mLR_DW_Bot) mDWp = mLR_DW_Bot.Value;
 						if (null != mLR_LLIp_Bot) mLLp = mLR_LLIp_Bot.Value;
-						double mn = (mForce.LR_Phi_C * mForce.LR_Phi_S * mControllingLRMomentResistanceTub.Value);
+						double mn = mControllingLRMomentResistanceTub.Value; //no multiplication for service state
 						if (mLLp < 0) mn *= -1;
 						double temp1 = 999.99;//just a large number
 						if (mLLp != 0) // to provide relief from  0 rating only when there is no live load
@@ -582,7 +582,7 @@ namespace LRFD06
 						mDWp1 = mDWp;
 						mLLp1 = mLLp;
 						if (null != mLR_LLIm_Bot) mLLp = mLR_LLIm_Bot.Value;
-						mn = (mForce.LR_Phi_C * mForce.LR_Phi_S * mControllingLRMomentResistanceTub.Value);
+						mn = mControllingLRMomentResistanceTub.Value; //no multiplication for service state
 						if (mLLp < 0) mn *= -1;
 						double temp2 = 999.99;//just a large number
 						if (mLLp != 0) // to provide relief from  0 rating only when there is no live load
