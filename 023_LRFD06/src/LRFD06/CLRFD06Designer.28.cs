@@ -23,9 +23,9 @@ namespace LRFD06
             // and 1.5D for end panels.
             if (mWebSlenderness.Value <= 150)
             {
-                if (mMember.IsInteriorPanel && mMember.SpacingBetweenTraverseStiffeners.Value > 3.0 * mMember.GetWebDepth())
+                if (mMember.IsInteriorPanel && (mMember.SpacingBetweenTraverseStiffeners ?? double.PositiveInfinity) > 3.0 * mMember.GetWebDepth())
                 { mMember.HasStiffenedWebs = false; }
-                else if (!mMember.IsInteriorPanel && mMember.SpacingBetweenTraverseStiffeners.Value > 1.5 * mMember.GetWebDepth())
+                else if (!mMember.IsInteriorPanel && (mMember.SpacingBetweenTraverseStiffeners ?? double.PositiveInfinity) > 1.5 * mMember.GetWebDepth())
                 { mMember.HasStiffenedWebs = false; }
                 else { mMember.HasStiffenedWebs = true; }
 
@@ -164,9 +164,9 @@ namespace LRFD06
 
             var d0 = mMember.GetWebDepth();
 
-            // A missing spacing becomes 0. The a <= limit tests then pass, and a/D = 0 makes k
-            // infinite.
-            var a = mMember.SpacingBetweenTraverseStiffeners ?? 0;
+            // A missing spacing is taken as unbounded. The a <= limit tests then fail, and the
+            // panel is treated as unstiffened.
+            var a = mMember.SpacingBetweenTraverseStiffeners ?? double.PositiveInfinity;
 
             var longitudinalStiff = mMember.HasLongitudinalStiffeners;
 
@@ -264,7 +264,7 @@ namespace LRFD06
 
             var d0 = mMember.GetWebDepth();
 
-            var a = mMember.SpacingBetweenTraverseStiffeners ?? 0;
+            var a = mMember.SpacingBetweenTraverseStiffeners ?? double.PositiveInfinity;
 
             var longitudinalStiff = mMember.HasLongitudinalStiffeners;
 
@@ -575,7 +575,7 @@ namespace LRFD06
             if (mMember == null) { return null; }
             var fy = mMember.GetFyWeb();
             var d0 = mMember.GetWebDepth();
-            var a = mMember.SpacingBetweenTraverseStiffeners ?? 0;
+            var a = mMember.SpacingBetweenTraverseStiffeners ?? double.PositiveInfinity;
             var longitudinalStiff = mMember.HasLongitudinalStiffeners;
             var isInteriorPanel = mMember.IsInteriorPanel;
             var whereWebSlenderness = mWebSlenderness?.Value ?? 0;
@@ -639,7 +639,7 @@ namespace LRFD06
             if (mMember == null) { return null; }
             var fy = mMember.GetFyWeb();
             var d0 = mMember.GetWebDepth();
-            var a = mMember.SpacingBetweenTraverseStiffeners ?? 0;
+            var a = mMember.SpacingBetweenTraverseStiffeners ?? double.PositiveInfinity;
             var longitudinalStiff = mMember.HasLongitudinalStiffeners;
             var isInteriorPanel = mMember.IsInteriorPanel;
             var whereWebSlenderness = mWebSlenderness?.Value ?? 0;
@@ -722,7 +722,7 @@ namespace LRFD06
             if (mC == null || mVp == null || mMember == null)
             { return null; }
             var d0 = mMember.GetWebDepth();
-            var a = mMember.SpacingBetweenTraverseStiffeners ?? 0;
+            var a = mMember.SpacingBetweenTraverseStiffeners ?? double.PositiveInfinity;
             var longitudinalStiff = mMember.HasLongitudinalStiffeners;
             var isInteriorPanel = mMember.IsInteriorPanel;
             var tw = mMember.GetWebThickness();
@@ -782,7 +782,7 @@ namespace LRFD06
             if (mC == null || mVp == null || mMember == null)
             { return null; }
             var d0 = mMember.GetWebDepth();
-            var a = mMember.SpacingBetweenTraverseStiffeners ?? 0;
+            var a = mMember.SpacingBetweenTraverseStiffeners ?? double.PositiveInfinity;
             var longitudinalStiff = mMember.HasLongitudinalStiffeners;
             var isInteriorPanel = mMember.IsInteriorPanel;
             var tw = mMember.GetWebThickness();
@@ -848,7 +848,7 @@ namespace LRFD06
         {
             if (mMember == null) { return null; }
             var d0 = mMember.GetWebDepth();
-            var a = mMember.SpacingBetweenTraverseStiffeners ?? 0;
+            var a = mMember.SpacingBetweenTraverseStiffeners ?? double.PositiveInfinity;
             var longitudinalStiff = mMember.HasLongitudinalStiffeners;
             var isInteriorPanel = mMember.IsInteriorPanel;
             var tw = mMember.GetWebThickness();
@@ -922,7 +922,7 @@ namespace LRFD06
         {
             if (mMember == null) { return null; }
             var d0 = mMember.GetWebDepth();
-            var a = mMember.SpacingBetweenTraverseStiffeners ?? 0;
+            var a = mMember.SpacingBetweenTraverseStiffeners ?? double.PositiveInfinity;
             var longitudinalStiff = mMember.HasLongitudinalStiffeners;
             var isInteriorPanel = mMember.IsInteriorPanel;
             var tw = mMember.GetWebThickness();
@@ -1001,7 +1001,7 @@ namespace LRFD06
         {
             if (mMember == null || mWebSlenderness == null) { return null; }
             var d0 = mMember.GetWebDepth();
-            var a = mMember.SpacingBetweenTraverseStiffeners ?? 0;
+            var a = mMember.SpacingBetweenTraverseStiffeners ?? double.PositiveInfinity;
             var longitudinalStiff = mMember.HasLongitudinalStiffeners;
             var isInteriorPanel = mMember.IsInteriorPanel;
             var tw = mMember.GetWebThickness();
