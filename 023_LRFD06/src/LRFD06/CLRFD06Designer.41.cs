@@ -121,7 +121,7 @@ namespace LRFD06
             }
             else if ((steelType == ESteelType.Reinforced
                       || (steelType == ESteelType.Prestressed))
-                      && forceType == EForceType.Compression
+                      && forceType == EForceType.Compression && modelType != EModelType.StrutAndTie
                      )
                 dResult = 0.75;
             else if ((steelType == ESteelType.Reinforced
