@@ -756,11 +756,11 @@ namespace LRFD06
             double bt = IsFlexureNegativeAccStresses ? mMember.GetFlangeTopWidth() : mMember.GetFlangeBottomWidth();
             double tt = IsFlexureNegativeAccStresses ? mMember.GetFlangeTopThickness() : mMember.GetFlangeBottomThickness();
             double fc = mMember.GetFcSlab();
-            // The variable names are swapped against their getters: fytop holds the bottom flange
-            // yield and fyfbot the top one.
-            double fytop = mMember.GetFyFlangeBottom();
+            // The variable names do not follow the flange position: fytop holds the compression
+            // flange yield and fyfbot the tension flange yield.
+            double fytop = IsFlexureNegativeAccStresses ? mMember.GetFyFlangeBottom() : mMember.GetFyFlangeTop();
             double fyW = mMember.GetFyWeb();
-            double fyfbot = mMember.GetFyFlangeTop();
+            double fyfbot = IsFlexureNegativeAccStresses ? mMember.GetFyFlangeTop() : mMember.GetFyFlangeBottom();
             StampReference(ELRFD06Reference.EQ_6_10_10_4_2_3);
             // Sum of yield force over web, tension flange and compression flange.
             return fyW * d * tw + fyfbot * bt * tt + fytop * bc * ftc;
@@ -784,9 +784,9 @@ namespace LRFD06
             double bt = IsFlexureNegativeAccStresses ? mMember.GetLeftTopFlangeWidth() : mMember.GetFlangeBottomWidth() / 2.0;
             double tt = IsFlexureNegativeAccStresses ? mMember.GetLeftTopFlangeThick() : mMember.GetFlangeBottomThickness();
             double fc = mMember.GetFcSlab();
-            double fytop = mMember.GetFyFlangeBottom();
+            double fytop = IsFlexureNegativeAccStresses ? mMember.GetFyFlangeBottom() : mMember.GetFyLeftTopFlange();
             double fyW = mMember.GetFyWebLeft();
-            double fyfbot = mMember.GetFyLeftTopFlange();
+            double fyfbot = IsFlexureNegativeAccStresses ? mMember.GetFyLeftTopFlange() : mMember.GetFyFlangeBottom();
             StampReference(ELRFD06Reference.EQ_6_10_10_4_2_3);
             return fyW * d * tw + fyfbot * bt * tt + fytop * bc * ftc;
         }
@@ -839,9 +839,9 @@ namespace LRFD06
             double bt = IsFlexureNegativeAccStresses ? mMember.GetFlangeTopWidth() : mMember.GetFlangeBottomWidth();
             double tt = IsFlexureNegativeAccStresses ? mMember.GetFlangeTopThickness() : mMember.GetFlangeBottomThickness();
             double fc = mMember.GetFcSlab();
-            double fytop = mMember.GetFyFlangeBottom();
+            double fytop = IsFlexureNegativeAccStresses ? mMember.GetFyFlangeBottom() : mMember.GetFyFlangeTop();
             double fyW = mMember.GetFyWeb();
-            double fyfbot = mMember.GetFyFlangeTop();
+            double fyfbot = IsFlexureNegativeAccStresses ? mMember.GetFyFlangeTop() : mMember.GetFyFlangeBottom();
             StampReference(ELRFD06Reference.EQ_6_10_10_4_2_7);
             return fyW * d * tw + fyfbot * bt * tt + fytop * bc * ftc;
         }
