@@ -35,14 +35,14 @@ namespace LRFD06
 
             double slabConcreateStrength = mMember.GetFcSlab();
 
-            double flangeBottomStrength = mMember.GetFyFlangeBottom();
+            double flangeBottomStrength = IsFlexureNegativeAccStresses ? mMember.GetFyLeftTopFlange() : mMember.GetFyFlangeBottom();
             double webLeftStrength = mMember.GetFyWebLeft();
-            double leftTopFlangeStrength = mMember.GetFyLeftTopFlange();
+            double leftTopFlangeStrength = IsFlexureNegativeAccStresses ? mMember.GetFyFlangeBottom() : mMember.GetFyLeftTopFlange();
 
             // "6.10.10.4.2-7"
             StampReference(ELRFD06Reference.EQ_6_10_10_4_2_7);
 
-            return webLeftStrength * webHeight * webThick + leftTopFlangeStrength * flangeBotWidth * flangeBotThickness + flangeBottomStrength * leftTopFlangeWidth * leftTopFlangeThick;
+            return webLeftStrength * webHeight * webThick + leftTopFlangeStrength * leftTopFlangeWidth * leftTopFlangeThick + flangeBottomStrength * flangeBotWidth * flangeBotThickness;
         }
 
 
