@@ -77,6 +77,9 @@ namespace Tests.LRFD06Tests
             // = 2.751 ksi, times 1.5 (2006) or 1.75.
             Assert.Contains("  SummaryDataOD_6_10_5: Fatigue check: Bottom flange to web FATIGUE1_FINAL   ratio 0.2579 Article 6.6.1.2.2\n", text);
             Assert.Contains("  SummaryDataOD_6_10_5: Fatigue check: Bottom flange to web FATIGUE1_FINAL   ratio 0.3009 Article 6.6.1.2.2\n", text);
+            // The top transverse stiffener's weld end 4 in (TransStiffnerDistToTop) up the web from the bottom flange: C' (12 ksi)
+            // for 7000 kip-in * (42.897 - 4) in / 109139 in4 = 2.495 ksi, times 1.75.
+            Assert.Contains("  SummaryDataOD_6_10_5: Fatigue check: Top transversal stiffenerFATIGUE1_FINAL   ratio 0.3638 Article 6.6.1.2.2\n", text);
             // Vp = 0.58 Fyw D tw = 880.9, k = 5 + 5 / (162 / 54)^2, C = 0.549, tension field: phi Vn = 592.8.
             Assert.Contains("STRENGTH1_FINAL  Vu 440 phi Vn 592.8 Pass Equation 6.10.9.1-1\n", text);
             // LFD 2002, inventory: RF = (C - 1.3 D) / (2.17 L) for D = 9600 + 2400 + 1670 kip-in, L = 13700 or -4570 kip-in

@@ -781,16 +781,13 @@ namespace LRFD06
             double dAk = (double)mCurrentDsUsedInCalc; // the type theoritical critical crack <dy> in figure 6.6.1.2.2-7, thats why we substract this value attheend
             // It needs careful attension from user to enter right dimension
             double localDist = 0.0, localDistN = 0.0, Dzost = 0.0; // taking into consideration cracking distance dy from stiffners
-            // distB has already had the bottom flange and covers taken off. Subtracting them again
-            // here makes distTop differ from distB by a second flange-plus-cover thickness.
-            double distTop = distB - mMember.GetFlangeBottomThickness()
-                - mMember.GetCoversBottomTotalThickness(); // compute it from member  - bottom flange thickness and cover thickness because we need top of web
-            double distTopN = distBN - mMember.GetFlangeBottomThickness()
-                - mMember.GetCoversBottomTotalThickness(); // compute it from member
+            // distB has already had the bottom flange and covers taken off, so distTop reuses it.
+            double distTop = distB; // compute it from member  - bottom flange thickness and cover thickness because we need top of web
+            double distTopN = distBN; // compute it from member
 
-            double distBottom = dist - mMember.GetFlangeTopThickness()
-                - mMember.GetCoversTopTotalThickness(); // compute it from member  - top flange thickness and cover thickness
-            double distBottomN = distN - mMember.GetFlangeTopThickness()
+            double distBottom = dist
+                - mMember.GetCoversTopTotalThickness(); // compute it from member  - top cover thickness
+            double distBottomN = distN
                 - mMember.GetCoversTopTotalThickness(); // compute it from member
 
             double distWeb = mMember.GetWebDepth() - dAk; // <neutral axis of the web part present in Table 6.6.-2 on page 6-63>
@@ -808,10 +805,9 @@ namespace LRFD06
                 localDistN = distTopN - dAk;
             else
                 localDistN = distBottomN - distWeb;
-            double distB3N_Top = distB3N - mMember.GetFlangeBottomThickness()
-                - mMember.GetCoversBottomTotalThickness(); // compute it from member  - bottom flange thickness and cover thickness because we need top of web
+            double distB3N_Top = distB3N; // compute it from member  - bottom flange thickness and cover thickness because we need top of web
 
-            double distB3N_Bottom = dist3N - mMember.GetFlangeTopThickness()
+            double distB3N_Bottom = dist3N
                 - mMember.GetCoversTopTotalThickness(); // compute it from member
 
             if (distB3N_Top > dAk)
@@ -915,21 +911,17 @@ namespace LRFD06
 
             double localDB = 0.0, localDBN = 0.0, localDBN3 = 0.0, tempTopDist = 0.0, tempTopDistN = 0.0, tempTopDistN3 = 0.0, tempBotDist = 0.0, tempBotDistN = 0.0, tempBotDistN3 = 0.0; // taking into consideration cracking distance dy from stiffners
 
-            // This is already web-based and subtracts the bottom flange and covers a second time,
-            // as in the longitudinal stiffener case.
-            tempTopDist= distB - mMember.GetFlangeBottomThickness()
-                - mMember.GetCoversBottomTotalThickness(); // compute it from member with all dependences
-            tempTopDistN = distBN - mMember.GetFlangeBottomThickness()
-                - mMember.GetCoversBottomTotalThickness(); // compute it from member with all dependences
-            tempTopDistN3 = distBN3 - mMember.GetFlangeBottomThickness()
-                - mMember.GetCoversBottomTotalThickness(); // compute it from member with all dependences
+            // This is already web-based, as in the longitudinal stiffener case.
+            tempTopDist= distB; // compute it from member with all dependences
+            tempTopDistN = distBN; // compute it from member with all dependences
+            tempTopDistN3 = distBN3; // compute it from member with all dependences
 
 
-            tempBotDist = distT - mMember.GetFlangeTopThickness()
+            tempBotDist = distT
                 - mMember.GetCoversTopTotalThickness(); // compute it from member with all dependences
-            tempBotDistN = distTN - mMember.GetFlangeTopThickness()
+            tempBotDistN = distTN
                 - mMember.GetCoversTopTotalThickness(); // compute it from member with all dependences
-            tempBotDistN3 = distTN3 - mMember.GetFlangeTopThickness()
+            tempBotDistN3 = distTN3
                 - mMember.GetCoversTopTotalThickness(); // compute it from member with all dependences
 
 
