@@ -377,9 +377,9 @@ namespace LRFD06
 			double NA = this.mNAFatigueTub.Value;
 
 			double IsA = ts * bs * bs * bs / 12;
-			// This term is area times a distance, not a distance squared, unlike the web term on
-			// the following lines.
-			double IsB = ts * bs * (bs / 2 + ts1 - NA);
+			// This term is area times a distance squared, like the web term on the following
+			// lines.
+			double IsB = ts * bs * (bs / 2 + ts1 - NA) * (bs / 2 + ts1 - NA);
 			double IsC = d0 * ts1 * ts1 * ts1 / 12;
 			double IsD = d0 * ts1 * (ts1 / 2 - NA) * (ts1 / 2 - NA);
 
