@@ -513,6 +513,11 @@ namespace LRFD06
 					// Final negative-flexure strength, permanent and construction states always
 					// use the LRN and LR3N moduli for DC2, DW and live load, with DC1 still on
 					// mSSteelTop.
+					if (this.mSSteelTopLRN == null || this.mSSteelTopLR3N == null)
+					{
+						return null;
+					}
+
 					dSSteelTopApplied = this.mSSteelTop.Value;
 					dSSteelTopNApplied = this.mSSteelTopLRN.Value;
 					dSSteelTop3NApplied = this.mSSteelTopLR3N.Value;
