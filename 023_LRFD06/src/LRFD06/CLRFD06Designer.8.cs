@@ -17,7 +17,7 @@ namespace LRFD06
             if (mMember == null || mForce == null || mSSteelTop == null || mSSteelTopN == null || mSSteelTop3N == null)
             {
                 // Missing member, force or top section moduli yield 0, a zero stress, rather than
-                // null. Null is kept for the Service II cases below where the slab stress or the
+                // null. Null is kept for the negative FINAL cases below where the slab stress or the
                 // alternate moduli are missing.
                 return 0;
             }
@@ -134,6 +134,11 @@ namespace LRFD06
                 {
                     // Strength states in negative FINAL flexure always use the LRN and LR3N moduli
                     // for the N and 3N terms.
+                    if (mSSteelTopLRN == null || mSSteelTopLR3N == null)
+                    {
+                        return null;
+                    }
+
                     lSsteelTop = mSSteelTop.Value;
                     lSsteelTopChord = mSSteelTopLRN.Value;
                     lSsteelTopChord3 = mSSteelTopLR3N.Value;
@@ -719,8 +724,8 @@ namespace LRFD06
 
             #endregion Exceptional case 
 
-            // Returns the combined top stress. Null is returned only from the Service II branches
-            // above.
+            // Returns the combined top stress. Null is returned only from the negative FINAL
+            // branches above.
             return lFt;
         }
 
