@@ -95,6 +95,7 @@ namespace LRFD06
                 }
                 else if (bStr)
                 {
+                    if (mSSteelBottomLRN == null || mSSteelBottomLR3N == null) return null;
                     //then should be no changes for b, k                                            
                     dSSteelBottom = mSSteelBottom.Value;//for DC1, DC2, PDL!!!!!                    
                     dSSteelBottomN = mSSteelBottomLRN.Value;//for DW                    
