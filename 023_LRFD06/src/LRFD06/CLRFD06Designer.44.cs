@@ -83,8 +83,11 @@ namespace LRFD06
             if (!currentDict.ContainsKey(mForce.Name))
             {
                 // A name with no direct entry is retried with its first 32 characters dropped;
-                // Remove throws ArgumentOutOfRangeException if the name is shorter than 32
-                // characters, so only names built with that prefix can reach this fallback.
+                // a name shorter than 32 characters has no fallback key and is skipped.
+                if (mForce.Name.Length < 32)
+                {
+                    return;
+                }
                 string newName = mForce.Name.Remove(0, 32);
                 if (!currentDict.ContainsKey(newName))
                 {

@@ -40,8 +40,10 @@ namespace LRFD06
       if (!dictBP.ContainsKey(this.mForce.Name))
       {
         // The fallback key drops the first 32 characters of the force name. A name shorter than 32
-        // characters makes Remove throw. If neither key is found, nothing is recomputed and no
+        // characters has no fallback key. If neither key is found, nothing is recomputed and no
         // brace value is written.
+        if (this.mForce.Name.Length < 32)
+          return;
         string strName = this.mForce.Name.Remove(0, 32);
         if (dictBP.ContainsKey(strName))
         {
