@@ -41,19 +41,19 @@ namespace LRFD06
             // property being tested, not the label, decides which ratio is recorded.
             if (Results.SectionLimitsCapacities.FlangeProportions1C[Index] != null)
                 if (Results.SectionLimitsCapacities.FlangeProportions1C[Index].Ratio < this.mMember.OverDesign)
-                    (Results.BasicIntermediateResults.SummaryDataOD_6_10_2[Index] as CSummaryDataResultList<CSummaryDataResult>).Add(new CSummaryDataResult("Limit state : FlangeProportions 1T ", this.mMember.POIIdDatabase, Results.SectionLimitsCapacities.FlangeProportions1C[Index].Ratio, Results.SectionLimitsCapacities.FlangeProportions1C[Index].References.ToTextSeparatedByComma()));
+                    (Results.BasicIntermediateResults.SummaryDataOD_6_10_2[Index] as CSummaryDataResultList<CSummaryDataResult>).Add(new CSummaryDataResult("Limit state : FlangeProportions 1C ", this.mMember.POIIdDatabase, Results.SectionLimitsCapacities.FlangeProportions1C[Index].Ratio, Results.SectionLimitsCapacities.FlangeProportions1C[Index].References.ToTextSeparatedByComma()));
 
             if (Results.SectionLimitsCapacities.FlangeProportions1T[Index] != null)
                 if (Results.SectionLimitsCapacities.FlangeProportions1T[Index].Ratio < this.mMember.OverDesign)
-                    (Results.BasicIntermediateResults.SummaryDataOD_6_10_2[Index] as CSummaryDataResultList<CSummaryDataResult>).Add(new CSummaryDataResult("Limit state : FlangeProportions 1C ", this.mMember.POIIdDatabase, Results.SectionLimitsCapacities.FlangeProportions1T[Index].Ratio, Results.SectionLimitsCapacities.FlangeProportions1T[Index].References.ToTextSeparatedByComma()));
+                    (Results.BasicIntermediateResults.SummaryDataOD_6_10_2[Index] as CSummaryDataResultList<CSummaryDataResult>).Add(new CSummaryDataResult("Limit state : FlangeProportions 1T ", this.mMember.POIIdDatabase, Results.SectionLimitsCapacities.FlangeProportions1T[Index].Ratio, Results.SectionLimitsCapacities.FlangeProportions1T[Index].References.ToTextSeparatedByComma()));
 
             if (Results.SectionLimitsCapacities.FlangeProportions2C[Index] != null)
                 if (Results.SectionLimitsCapacities.FlangeProportions2C[Index].Ratio < this.mMember.OverDesign)
-                    (Results.BasicIntermediateResults.SummaryDataOD_6_10_2[Index] as CSummaryDataResultList<CSummaryDataResult>).Add(new CSummaryDataResult("Limit state : FlangeProportions 2T ", this.mMember.POIIdDatabase, Results.SectionLimitsCapacities.FlangeProportions2C[Index].Ratio, Results.SectionLimitsCapacities.FlangeProportions2C[Index].References.ToTextSeparatedByComma()));
+                    (Results.BasicIntermediateResults.SummaryDataOD_6_10_2[Index] as CSummaryDataResultList<CSummaryDataResult>).Add(new CSummaryDataResult("Limit state : FlangeProportions 2C ", this.mMember.POIIdDatabase, Results.SectionLimitsCapacities.FlangeProportions2C[Index].Ratio, Results.SectionLimitsCapacities.FlangeProportions2C[Index].References.ToTextSeparatedByComma()));
 
             if (Results.SectionLimitsCapacities.FlangeProportions2T[Index] != null)
                 if (Results.SectionLimitsCapacities.FlangeProportions2T[Index].Ratio < this.mMember.OverDesign)
-                    (Results.BasicIntermediateResults.SummaryDataOD_6_10_2[Index] as CSummaryDataResultList<CSummaryDataResult>).Add(new CSummaryDataResult("Limit state : FlangeProportions 2C ", this.mMember.POIIdDatabase, Results.SectionLimitsCapacities.FlangeProportions2T[Index].Ratio, Results.SectionLimitsCapacities.FlangeProportions2T[Index].References.ToTextSeparatedByComma()));
+                    (Results.BasicIntermediateResults.SummaryDataOD_6_10_2[Index] as CSummaryDataResultList<CSummaryDataResult>).Add(new CSummaryDataResult("Limit state : FlangeProportions 2T ", this.mMember.POIIdDatabase, Results.SectionLimitsCapacities.FlangeProportions2T[Index].Ratio, Results.SectionLimitsCapacities.FlangeProportions2T[Index].References.ToTextSeparatedByComma()));
 
             if (Results.SectionLimitsCapacities.FlangeProportions3C[Index] != null)
                 if (Results.SectionLimitsCapacities.FlangeProportions3C[Index].Ratio < this.mMember.OverDesign)
