@@ -997,7 +997,7 @@ namespace LRFD06
             {
                 if (mMember.HasLongitudinalStiffeners)
                 {
-                    if (!IsLongStiffEffective)
+                    if (!IsLongStiffEffective && mCurrentDsUsedInCalc < 0.4 * webDepth)
                     {
                         // With stiffeners present but not effective, the stiffener depth is moved
                         // to 0.4 times Dc and the web thickness is left alone. So one pass changes
@@ -1005,6 +1005,7 @@ namespace LRFD06
                         mCurrentDsUsedInCalc = 0.4 * webDepth;
                         return;
                     }
+                    mIncreaseWebThicknessSize = true;
                 }
                 else if (webSlenderness > 150)
                 {
