@@ -23,8 +23,8 @@ namespace LRFD06
             // tell "not computable" apart from a capacity of zero.
             if (mMember == null || mWebSlenderness == null) return null;
             double D = mMember.GetWebDepth();
-            // A missing transverse spacing becomes 0. Every spacing limit below is then met.
-            double d_0 = mMember.SpacingBetweenTraverseStiffeners ?? 0;
+            // A missing transverse spacing is taken as unbounded, so no spacing limit below is met.
+            double d_0 = mMember.SpacingBetweenTraverseStiffeners ?? double.PositiveInfinity;
             bool IsLongitudinallyStiffened = mMember.HasLongitudinalStiffeners;
             bool isInteriorPanel = mMember.IsInteriorPanel;
             double tw = mMember.GetWebThickness();
@@ -460,30 +460,29 @@ namespace LRFD06
                 newNormalizedErr = phi * Vn / Vu;
 
                 double range = k - ax;
-                // A failing spacing moves a down by half the bracket. Whether the new a becomes
-                // the upper bound k or the lower bound ax depends on whether the previous pass
-                // also failed.
+                // A failing spacing becomes the upper bound k, and a moves to the middle of the
+                // bracket.
                 if (newNormalizedErr < 1)
                 {
                     if (currentNormalizedErr < 1)
                     {
-                        a = a - range / 2;
                         k = a;
+                        a = (ax + k) / 2;
                     }
                     else
                     {
-                        a = a - range / 2;
-                        ax = a;
+                        k = a;
+                        a = (ax + k) / 2;
                     }
                 }
                 else
                 {
+                    ax = a;
                     //stop when the maximum spacing already works or the range is below 1in.
                     if (Math.Abs(a - maxStiffenerSpacing) < 0.00001 || range <= 1) { break; }
-                    // A passing spacing that is not yet the maximum is pushed up by half the
-                    // bracket to look for a wider spacing that still works.
-                    a = a + range / 2;
-                    k = a;
+                    // A passing spacing that is not yet the maximum becomes the lower bound ax, and
+                    // a moves up to the middle of the bracket to look for a wider spacing that still works.
+                    a = (ax + k) / 2;
                 }
 
 
@@ -495,7 +494,7 @@ namespace LRFD06
 
             }
 
-            return a;
+            return ax;
         }
 
 
@@ -598,8 +597,8 @@ namespace LRFD06
             // k = 5 + 5/(d0/D)^2. With d0 = 3D this gives 5 + 5/9 ≈ 5.56, and with d0 = 1.5D it
             // gives 5 + 5/2.25 ≈ 7.22.
             double k = 5 + 5 / (maxStiffenedSpacing / D) / (maxStiffenedSpacing / D);
-            // lamdaRLimit uses the k from before the loop. The k recomputed inside the loop does
-            // not feed back into it.
+            // lamdaRLimit starts from the k before the loop and is recomputed with the k found
+            // inside it.
             double lamdaRLimit = Math.Sqrt(mMember.GetMaterialE() * k / fy);
 
             double twIncreament = 0.0625;//1/16in
@@ -625,6 +624,7 @@ namespace LRFD06
 
 
                 k = 5 + 5 / (maxStiffenedSpacing / D) / (maxStiffenedSpacing / D);
+                lamdaRLimit = Math.Sqrt(mMember.GetMaterialE() * k / fy);
 
 
                 double tmp = D / tw;
@@ -864,14 +864,14 @@ namespace LRFD06
 
             if (mWebSlenderness.Value <= 150)
             {
-                if (mMember.IsInteriorPanel == true && mMember.SpacingBetweenTraverseStiffeners.Value > 3 * mMember.GetLengthWebLeft())
+                if (mMember.IsInteriorPanel == true && (mMember.SpacingBetweenTraverseStiffeners ?? double.PositiveInfinity) > 3 * mMember.GetLengthWebLeft())
                 {
                     // Side effect: HasStiffenedWebs is set from whether the transverse spacing is
-                    // within 3D (interior) or 1.5D (end). SpacingBetweenTraverseStiffeners must
-                    // have a value.
+                    // within 3D (interior) or 1.5D (end). A missing spacing counts as beyond the
+                    // limit.
                     mMember.HasStiffenedWebs = false;
                 }
-                else if (mMember.IsInteriorPanel == false && mMember.SpacingBetweenTraverseStiffeners.Value > 1.5 * mMember.GetLengthWebLeft())
+                else if (mMember.IsInteriorPanel == false && (mMember.SpacingBetweenTraverseStiffeners ?? double.PositiveInfinity) > 1.5 * mMember.GetLengthWebLeft())
                 {
                     mMember.HasStiffenedWebs = false;
                 }
@@ -897,7 +897,7 @@ namespace LRFD06
                 // longitudinal stiffeners.
                 if (mMember.LeftWebHasLongitudinalStiffners && mMember.RightWebHasLongitudinalStiffners)
                 {
-                    if (mMember.SpacingBetweenTraverseStiffeners.Value > 1.5 * mMember.GetLengthWebLeft())
+                    if ((mMember.SpacingBetweenTraverseStiffeners ?? double.PositiveInfinity) > 1.5 * mMember.GetLengthWebLeft())
                     {
                         mMember.HasStiffenedWebs = false;
                     }
@@ -989,9 +989,9 @@ namespace LRFD06
         {
             if (mMember == null) return null;
             double D = mMember.GetLengthWebLeft();
-            // A missing spacing becomes 0. The ratio d_0/D is then 0, and the k formula divides by
-            // zero and gives infinity.
-            double d_0 = mMember.SpacingBetweenTraverseStiffeners.HasValue ? mMember.SpacingBetweenTraverseStiffeners.Value : 0;
+            // A missing spacing is taken as unbounded, so no spacing limit is met and the
+            // unstiffened k applies.
+            double d_0 = mMember.SpacingBetweenTraverseStiffeners.HasValue ? mMember.SpacingBetweenTraverseStiffeners.Value : double.PositiveInfinity;
             // The web counts as longitudinally stiffened only when both webs carry stiffeners.
             bool IsLongitudinallyStiffened = mMember.LeftWebHasLongitudinalStiffners && mMember.RightWebHasLongitudinalStiffners;
             bool isInteriorPanel = mMember.IsInteriorPanel;
