@@ -646,7 +646,7 @@ namespace LRFD06
         public override double GetXbar_XTopFlangLeft()
         {
             double x = 0;
-            x = -(GetFlangeBottomWidth() / 2 + GetRightWebTopOffset()) + GetLeftTopFlangeWebOffset();
+            x = -(GetFlangeBottomWidth() / 2 + GetLeftWebTopOffset()) + GetLeftTopFlangeWebOffset();
             return x;
         }
         /// <summary>
