@@ -264,23 +264,22 @@ namespace LRFD06
 				return listOfItems[0].Ct_w;
 			}
 
-			// Interpolation only happens between consecutive list entries whose BetaL and Q both
-			// bracket the inputs strictly, and only BetaL drives the interpolated value. Q only
-			// selects the pair of rows. Because the tables list every BetaL for one Q before
-			// moving to the next Q, the Q values of neighbouring entries only rise across a group
-			// boundary, such as the (5.0, 1) then (0.1, 10) pair. So an input with Q between
-			// tabulated rows rarely finds a bracketing pair, and an input sitting exactly on a
-			// tabulated Q never does unless BetaL also matches. Both cases fall through to 0.
+			// Interpolation only happens between consecutive list entries of the same Q group
+			// whose Q matches the input and whose BetaL values bracket the input strictly, and
+			// only BetaL drives the interpolated value. Q only selects the pair of rows. Because
+			// the tables list every BetaL for one Q before moving to the next Q, neighbouring
+			// entries in one group share a Q. An input with Q between tabulated rows finds no
+			// bracketing pair and falls through to 0.
 			for (int ii = 0; ii < listOfItems.Count - 1; ii++)
 			{
 				if (listOfItems[ii].BetaL < BetaL &&
 					Math.Abs(BetaL - listOfItems[ii].BetaL) > 1e-6 &&
-					listOfItems[ii].Q < Q &&
-					Math.Abs(Q - listOfItems[ii].Q) > 1e-6 &&
+					listOfItems[ii].Q == listOfItems[ii + 1].Q &&
+					Math.Abs(Q - listOfItems[ii].Q) < 1e-6 &&
 					listOfItems[ii + 1].BetaL > BetaL &&
 					Math.Abs(BetaL - listOfItems[ii + 1].BetaL) > 1e-6 &&
-					listOfItems[ii + 1].Q > Q &&
-					Math.Abs(Q - listOfItems[ii + 1].Q) > 1e-6)
+					listOfItems[ii + 1].Q <= Q + 1e-6 &&
+					Math.Abs(Q - listOfItems[ii + 1].Q) < 1e-6)
 				{
 					double valXMin = listOfItems[ii].BetaL;
 					double valYMin = listOfItems[ii].Ct_w;
