@@ -299,8 +299,8 @@ namespace LRFD06
 		}
 
 		/// <summary>
-		/// Returns 2.0 only when every applicable test passed, and 1.0 otherwise. Any test that is
-		/// not run keeps its initial false value, so this method returns 1.0 in that case.
+		/// Returns 2.0 only when every applicable test passed, and 1.0 otherwise. A spacing test
+		/// that does not apply at this point is not run and does not count against the result.
 		/// </summary>
 		private double? GetCheckUseLLDFOnCrossSectionsTub()
 		{
@@ -418,9 +418,9 @@ namespace LRFD06
 			{
 				rightWebSlopeTestPassed = false;
 			}
-			if (adjacentGirderTestPassed)
+			if (adjacentGirderTestPassed || !this.mMember.IsPOIAtMidSpan)
 			{
-				if (parallelSupportTestPassed)
+				if (parallelSupportTestPassed || !(this.mMember.IsPOIAtSupport && !this.mMember.AreGirdersParallel))
 				{
 					if (deckCantileverOverhanhTestPassed)
 					{
