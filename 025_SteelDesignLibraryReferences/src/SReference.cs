@@ -46,7 +46,12 @@ namespace SteelDesignLibrary.References
             else
             {
                 // Only the referenced values are compared, never the priorities.
-                return this.Reference.Value == ((SReference)obj).Reference.Value;
+                SReference other = (SReference)obj;
+                if (this.Reference == null || other.Reference == null)
+                {
+                    return this.Reference == other.Reference;
+                }
+                return this.Reference.Value == other.Reference.Value;
             }
         }
     }
