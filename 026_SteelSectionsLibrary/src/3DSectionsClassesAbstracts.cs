@@ -193,9 +193,9 @@ namespace SteelSectionsLibrary
                 this.GeneratePositiveSegmentLine(Axis, out aLocalCoord);
                 if (aLocalCoord.Length == 2)
                 {
-                    // This is the trapezoid between the clipped edge and the local x-axis. For
-                    // example, (0,0)→(4,2) gives 4·2/2 = 4.
-                    Area = (aLocalCoord[1].x - aLocalCoord[0].x)
+                    // This is the negative of the trapezoid between the clipped edge and the local
+                    // x-axis. For example, (0,0)→(4,2) gives -(4·2/2) = -4.
+                    Area = (aLocalCoord[0].x - aLocalCoord[1].x)
                          * (aLocalCoord[0].y + aLocalCoord[1].y) / 2.0;
                 }
             }
@@ -218,8 +218,8 @@ namespace SteelSectionsLibrary
                 this.GeneratePositiveSegmentLine(Axis, out aLocalCoord);
                 if (aLocalCoord.Length == 2)
                 {
-                    // The x difference is taken in the opposite order to CalculatePositiveArea, so
-                    // A has the opposite sign for the same edge.
+                    // The x difference is taken in the same order as CalculatePositiveArea, so
+                    // A has the same sign for the same edge.
                     double A = (aLocalCoord[0].x - aLocalCoord[1].x)
                              * (aLocalCoord[0].y + aLocalCoord[1].y) / 2.0;
                     // A zero A covers both a vertical edge and y0 + y1 = 0. Returning here also
@@ -624,7 +624,7 @@ namespace SteelSectionsLibrary
 
         public IPoint MiddlePoint
         {
-            get { return new CPoint(this.mGravityCenter); }
+            get { return new CPoint(0.5 * (this.mStartPoint.XYZ + this.mEndPoint.XYZ)); }
         }
 
         public ESegmentOrientation Orientation
