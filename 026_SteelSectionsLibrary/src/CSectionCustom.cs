@@ -623,17 +623,19 @@ namespace SteelSectionsLibrary
         }
 
         /// <summary>
-        /// For a compound section, warping is the sum of the sub-section constants. mCw is not
-        /// reset here, so the result assumes it starts at 0.
+        /// For a compound section, warping is the sum of the sub-section constants. mCw is
+        /// reset to 0 before summing.
         /// </summary>
         private void CalculateWarpingConstant()
         {
+            m_subSections = null;
             if (SubSections.Count == 0)
             {
                 CalculateWarpingConstantNonCompound();
                 return;
             }
 
+            mCw = 0.0;
             foreach (CSectionCustom subsection in SubSections)
             {
                 mCw += subsection.mCw;
@@ -818,7 +820,7 @@ namespace SteelSectionsLibrary
                     double temp = (mSegment.StartPoint.XYZ.x*Yv.y -
                                    mSegment.StartPoint.XYZ.y*Yv.x)/Yv.Length();
 
-                    A += Math.Abs(temp*Yv.Length()/2);
+                    A += temp*Yv.Length()/2;
 
                     N += mSegment.Length/mSegment.Thickness;
 
@@ -830,6 +832,8 @@ namespace SteelSectionsLibrary
                     mJ += 1.0/3.0*mSegment.Length*Math.Pow(mSegment.Thickness, 3);
                 }
             }
+
+            A = Math.Abs(A);
 
             mTormod = 0;
             if (N > MathEx.ZERO)

@@ -42,6 +42,17 @@ namespace Tests.SteelSectionsLibraryTests
         }
 
         [Fact]
+        public void ClosedCellAwayFromTheOriginKeepsItsTorsionConstant()
+        {
+            double b = 190, h = 290, t = 10;
+            var s = CustomSections.CreateCustom("RHS", false, ESectionType.eClosedThinWalled);
+            var p = new[] { s.AddPoint(100, 100), s.AddPoint(100 + b, 100), s.AddPoint(100 + b, 100 + h), s.AddPoint(100, 100 + h) };
+            for (int i = 0; i < p.Length; i++) s.AddSegment(p[i], p[(i + 1) % p.Length], t).Closed = true;
+            s.CalculateProperties();
+            Near(2 * t * b * b * h * h / (b + h), s.J, 1e-6);
+        }
+
+        [Fact]
         public void ChannelShearCenterLiesBehindTheWeb()
         {
             // Centre line: flanges b = 100, web h = 200, all 10 thick.
@@ -64,6 +75,16 @@ namespace Tests.SteelSectionsLibraryTests
             single.CalculateProperties();
             Near(2 * single.Area, pair.Area);
             Near(2 * single.Cw, pair.Cw, 1e-6);
+        }
+
+        [Fact]
+        public void SeparatePartsAreWarpedTheSameWhenComputedAgain()
+        {
+            var pair = CustomSections.Create2CFaceToFace("2C", 200, 80, 6, 10, 100);
+            pair.CalculateProperties();
+            double cw = pair.Cw;
+            pair.CalculateProperties();
+            Near(cw, pair.Cw);
         }
 
         [Fact]
