@@ -709,7 +709,8 @@ namespace Bentley.SXPlatform.Constructs.ControlArray
             }
           // The attribute is read again here; it is the same value as customComboAttribute above.
           CustomContentComboItem customContent = controlArrayItem as CustomContentComboItem;
-          ReadCustomContentComboAttribute(method, method.Reader.Attribute<Annotations.ControlArrayCustomContentComboItemAttribute>(), customContent, isEnableLinker, isVisibleLinker);
+          if (customContent != null)
+            ReadCustomContentComboAttribute(method, method.Reader.Attribute<Annotations.ControlArrayCustomContentComboItemAttribute>(), customContent, isEnableLinker, isVisibleLinker);
           }
         if (method.Reader.HasAttribute<Annotations.ControlArraySliderItemAttribute>())
           {
