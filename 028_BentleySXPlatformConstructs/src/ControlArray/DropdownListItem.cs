@@ -46,7 +46,7 @@ namespace Bentley.SXPlatform.Constructs.ControlArray
         /// <summary>
         /// Gets or sets the flag to indicate if Dropdown list item is to be selectable. <para>Default property: True</para>
         /// </summary>
-        public bool IsSelectable { get; set; }
+        public bool IsSelectable { get; set; } = true;
 
         /// <summary>
         /// Gets or sets method linker
