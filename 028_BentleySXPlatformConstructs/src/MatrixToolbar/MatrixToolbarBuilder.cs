@@ -34,7 +34,7 @@ namespace Bentley.SXPlatform.Constructs.MatrixToolbar
             if(reader.HasAttribute<MatrixToolbarHeadingAttribute>())
             {
                 var attribute = reader.Attribute<MatrixToolbarHeadingAttribute>();
-                m_backicon = new IconDescriptor(attribute.ID, attribute.BackIconName);
+                m_backicon = new IconDescriptor(attribute.ID, attribute.BackIconName, attribute.IconSize);
             }
 
             if (reader.HasAttribute<ResourceUriAttribute>())
