@@ -44,6 +44,7 @@ namespace Bentley.SXPlatform.Constructs.PreviewReport
             style.PrintPaper = PrintPaper;
             style.HeaderTextAlign = HeaderTextAlign;
             style.LogoPath = LogoPath;
+            style.HeaderText = HeaderText;
             style.FooterText = FooterText;
 
             return style;
@@ -62,6 +63,7 @@ namespace Bentley.SXPlatform.Constructs.PreviewReport
             PrintPaper = style.PrintPaper;
             HeaderTextAlign = style.HeaderTextAlign;
             LogoPath = style.LogoPath;
+            HeaderText = style.HeaderText;
             FooterText = style.FooterText;
         }
 
