@@ -28,8 +28,9 @@ namespace Bentley.SXPlatform.Constructs.PreviewReport
         {
             ImageStyle imageStyle = new ImageStyle();
             
-            // Alignment is not passed by Clone or Copy, so the copy keeps the left default.
+            // Alignment is not passed by Copy, so the target keeps its own alignment.
             imageStyle.SizeType = SizeType;
+            imageStyle.Alignment = Alignment;
             imageStyle.Width = Width;
             imageStyle.Height = Height;
             imageStyle.HasBorder = HasBorder;
