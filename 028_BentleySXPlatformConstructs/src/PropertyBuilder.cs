@@ -53,6 +53,12 @@ namespace Bentley.SXPlatform.Constructs
                 List<IPropertySet> list = new List<IPropertySet>();
                 foreach(IRowData rowData in data)
                 {
+                    PropertyRowData propertyRow = rowData as PropertyRowData;
+                    if (propertyRow != null)
+                    {
+                        list.Add(PropertySet.New(propertyRow.ToPropertyList()));
+                        continue;
+                    }
                     PropertyList propertyList = new PropertyList();
                     // Cell i is matched to columns[i].Title, so row cells must follow the column
                     // order built in CreateTableProperty.
@@ -70,13 +76,14 @@ namespace Bentley.SXPlatform.Constructs
         }
 
         /// <summary>
-        /// Row adapter exposing a property set's values by position so the worksheet can index
-        /// cells.
+        /// Row adapter exposing a property set's Quantity and string values by position so the
+        /// worksheet can index cells.
         /// </summary>
         [Serializable]
         private class PropertyRowData : IRowData
         {
             private KeyValuePair<string, object>[] m_propertySet;
+            private int[] m_cellIndices;
 
             public PropertyRowData(IPropertySet properties)
             {
@@ -85,18 +92,34 @@ namespace Bentley.SXPlatform.Constructs
                 m_propertySet = new KeyValuePair<string, object>[properties.Count];
 
                 int index = 0;
+                List<int> cells = new List<int>();
                 foreach (KeyValuePair<string, object> pair in properties)
                 {
                     m_propertySet[index] = pair;
+                    if (pair.Value != null && (pair.Value.GetType() == typeof(Quantity) || pair.Value.GetType() == typeof(string)))
+                    {
+                        cells.Add(index);
+                    }
                     index++;
                 }                   
+                m_cellIndices = cells.ToArray();
+            }
+
+            public PropertyList ToPropertyList()
+            {
+                PropertyList list = new PropertyList(m_propertySet.Length);
+                foreach (KeyValuePair<string, object> pair in m_propertySet)
+                {
+                    list.Add(pair.Key, pair.Value);
+                }
+                return list;
             }
 
             public  object this[int index]
             {
-                get { return m_propertySet[index].Value; }
+                get { return m_propertySet[m_cellIndices[index]].Value; }
                 // KeyValuePair is immutable, so a new pair keeps the key and replaces the value.
-                set { m_propertySet[index] = new KeyValuePair<string, object>(m_propertySet[index].Key, value); }
+                set { m_propertySet[m_cellIndices[index]] = new KeyValuePair<string, object>(m_propertySet[m_cellIndices[index]].Key, value); }
             }
         }
         #region SECTION

@@ -182,6 +182,15 @@ namespace Tests.PlatformConstructsTests
             readOnly.LinkedText.Value = "changed";
             Assert.Equal("L", readOnly.LinkedText.Value);
             Assert.Throws<InvalidOperationException>(() => PropertyBuilder.CreatePropertyItem(() => row, "Count"));
+
+            // A value that is no column, stored before the cells, is kept and moves no cell.
+            IPropertySet counted = PropertySet.New(new PropertyList { { "Count", 2 }, { "Description", "D1" } });
+            IPropertySet set = PropertySet.New(new PropertyList { { "Rows", new[] { counted } } });
+            WorksheetStructure countedSheet = ((PropertyWorksheetDataItem)PropertyBuilder.CreatePropertyItem(() => set, "Rows", result => set = result)).Structure;
+            var countedRows = countedSheet.Linker.Value.Cast<IRowData>().ToList();
+            Assert.Equal("D1", countedRows[0][0]);
+            countedSheet.Linker.Value = countedRows;
+            Assert.Equal(new object[] { 2, "D1" }, set.Get<IPropertySet[]>("Rows")[0].Select(p => p.Value));
         }
     }
 }
