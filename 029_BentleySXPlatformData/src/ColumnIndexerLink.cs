@@ -158,9 +158,9 @@ public class ColumnIndexerLink<T> : IIndexer<T>
 	/// </summary>
 	public void Add(T value, Guid guid)
 	{
-		// The uniqueness check looks only at the parent and runs before any state change, so a
-		// rejected Add leaves both lists untouched.
-		if (value != null && m_parent.Contains(value) && m_parent.Type == IndexerType.UniqueReference)
+		// The uniqueness check looks at the parent's values that some row here still holds and runs
+		// before any state change, so a rejected Add leaves both lists untouched.
+		if (value != null && m_parent.Contains(value) && Contains(value) && m_parent.Type == IndexerType.UniqueReference)
 		{
 			throw new ArgumentException(string.Format("This indexer allows only one reference for each value and '{0}' has been referenced by another row", value));
 		}
@@ -178,11 +178,15 @@ public class ColumnIndexerLink<T> : IIndexer<T>
 	public bool Contains(T value)
 	{
 		// The outcome depends on the parent and the pending lists. If the parent has the value and
-		// it is pending deletion, the result is false. If the parent has it and it is not deleted,
+		// it is pending deletion, the result is true only while some row still holds it. If the parent has it and it is not deleted,
 		// the result is true. If the parent lacks it, the result is true only when it is pending
 		// addition.
 		if (m_parent.Contains(value) && m_toDelete.ContainsKey(value))
 		{
+			foreach (Guid guid in this[value])
+			{
+				return true;
+			}
 			return false;
 		}
 		else if (m_parent.Contains(value) && !m_toDelete.ContainsKey(value))
@@ -286,7 +290,15 @@ public class ColumnLink<T>:Column,IColumnData<T>
 		// The old value is deleted before the new one is added, so the row moves from one value to
 		// the other in the indexer.
 		m_indexer.Delete(oldValue, guid);
-		m_indexer.Add(newValue, guid);
+		try
+		{
+			m_indexer.Add(newValue, guid);
+		}
+		catch
+		{
+			m_indexer.Add(oldValue, guid);
+			throw;
+		}
 	}
 
 	private void ClearFromIndexer(Guid guid)
@@ -350,6 +362,7 @@ public class ColumnLink<T>:Column,IColumnData<T>
 		// The old value is read before the override changes, so the indexer can move the row off
 		// it.
 		T oldValue = GetValueFrom(guid);
+		PutInIndexer(oldValue, value, guid);
 		// When the new value equals the parent's value for this row, the override is dropped so
 		// the row reads through to the parent again. This keeps m_different holding only rows that
 		// really differ, which IsEmpty and the writers rely on. For example, if the parent has 5
@@ -362,7 +375,6 @@ public class ColumnLink<T>:Column,IColumnData<T>
 		{
 			m_different[guid] = value;
 		}
-		PutInIndexer(oldValue, value, guid);
 	}
 
 	/// <summary>
@@ -537,7 +549,7 @@ public class ColumnLink<T>:Column,IColumnData<T>
 		// With a null default, the check is by null-ness only.
 		if(defaultValue != null)
 		{
-			return value.Equals(defaultValue);
+			return value != null && value.Equals(defaultValue);
 		}
 		return value == null;
 	}

@@ -75,7 +75,15 @@ namespace Bentley.SXPlatform.Data
             // The old value is removed before the new one is added, so on a unique indexer a row
             // that sets its own value again does not clash with itself.
             m_indexer.Delete(oldValue, guid);
-            m_indexer.Add(newValue, guid);
+            try
+            {
+                m_indexer.Add(newValue, guid);
+            }
+            catch
+            {
+                m_indexer.Add(oldValue, guid);
+                throw;
+            }
         }
         // Utility to remove a value from the indexer giving the row
         private void ClearFromIndexer(Guid guid)

@@ -64,6 +64,28 @@ namespace Tests.PlatformDataTests
             Assert.Equal(new[] { second }, length.Find(2.0));
             name[second] = "A";
             Assert.Equal(new[] { second }, name.Find("A"));
+            name[third] = "C";
+            Assert.Throws<ArgumentException>(() => name[third] = "A");
+            Assert.Equal(new[] { third }, name.Find("C"));
+        }
+
+        [Fact]
+        public void ALinkedUniqueIndexLetsARowTakeItsValueBackAndKeepsARefusedOne()
+        {
+            var table = new Table("T");
+            var index = new ColumnIndexer<string>("Name", table.RowSet, null, null, IndexerType.UniqueReference);
+            var name = table.AddColumn<string>("Name", index);
+            Guid first = table.Append(), second = table.Append();
+            name[first] = "A"; name[second] = "B";
+
+            var link = new TableLink(table);
+            var linked = link.AddColumn<string>(name, new ColumnIndexerLink<string>("Name", index, link.RowSet));
+            linked[first] = "C";
+            linked[first] = "A";
+            Assert.Throws<ArgumentException>(() => linked[second] = "A");
+            Assert.Equal("B", linked[second]);
+            Assert.Equal(new[] { second }, linked.Find("B"));
+            Assert.Equal(new[] { first }, linked.Find("A"));
         }
 
         [Fact]
