@@ -42,7 +42,7 @@ namespace Bentley.SXPlatform.Data
                 {
                     // value is 'null' so we still don't know
                     if (value.Equals("null", StringComparison.InvariantCultureIgnoreCase))
-                        break;
+                        continue;
                     // Invalid JSON string, switch to regular string
                     else if (!value.StartsWith("\"") || !value.EndsWith("\""))
                         conversor = BasicConversorFor.String;
