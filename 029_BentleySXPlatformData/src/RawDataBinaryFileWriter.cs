@@ -58,7 +58,7 @@ namespace Bentley.SXPlatform.Data
             {
                 foreach (object value in rawdata.Column(i))
                 {
-                    if (value == null)
+                    if (value == null || (value as RawData)?.Empty == true)
                     {
                         m_writer.Write(IsNull);
                         continue;
@@ -100,10 +100,10 @@ namespace Bentley.SXPlatform.Data
         /// </summary>
         private void WriteThePositionForThisTableInThePreviousOne(long position)
         {
-            // A position of zero means a new file with no earlier table, so there is no link to
-            // patch. The first table in an appended file is also not linked to tables already
-            // present.
-            if (position != DefaultPosition)
+            // A slot position of zero means no table has been written through this writer yet, so
+            // there is no link to patch. The first table in an appended file is also not linked to
+            // tables already present.
+            if (m_currentPosition != DefaultPosition)
             {
                 long savePosition = m_writer.BaseStream.Position;
                 try
