@@ -142,6 +142,11 @@ namespace Bentley.SXPlatform.Data
         public void DeleteFromChildren(Guid guid)
         {
             // Todos los rowsets pendientes tienen que quitar de su conjunto esta fila
+            if (m_rows.Contains(guid))
+            {
+                m_rows.Remove(guid);
+            }
+
             foreach (IRowSet rowSet in m_children)
             {
                 rowSet.DeleteFromChildren(guid);
