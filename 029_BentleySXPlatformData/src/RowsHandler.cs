@@ -114,7 +114,7 @@ namespace Bentley.SXPlatform.Data
 			m_dicByGuid[guid] = newID;
 			m_dicByInt.Remove(oldID);
 			m_dicByInt.Add(newID, guid);
-			GetHighestID(newID);
+			UpdateHighestID();
 			PushTransaction(guid, oldID, Change);
 		}
 

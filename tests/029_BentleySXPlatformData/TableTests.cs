@@ -130,6 +130,7 @@ namespace Tests.PlatformDataTests
             table.Delete(b);
             ids.Enumerate();
             Assert.Equal(new[] { 2, 1 }, new[] { table[a], table[c] });
+            Assert.Equal(2, ids.HighestID);
             Assert.Equal(c, table[1]);
             transactions.Undo();
             Assert.Equal(new[] { 3, 1 }, new[] { table[a], table[c] });
