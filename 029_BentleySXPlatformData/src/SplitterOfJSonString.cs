@@ -361,6 +361,9 @@ namespace Bentley.SXPlatform.Data {
                 case TOKEN_SQUARED_OPEN:
                     return SplitTheArray(isPropertySet);
                 case TOKEN_CURLY_CLOSE:
+                case TOKEN_COLON:
+                    m_success = false;
+                    return null;
                 case TOKEN_NONE:
                 default:
                     return FindOther();
