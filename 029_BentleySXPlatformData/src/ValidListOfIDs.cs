@@ -130,6 +130,14 @@ namespace Bentley.SXPlatform.Data
                     {
                         pending--;
                         changes[guid] = id;
+
+                        Guid holder;
+                        // The row currently holding this new ID must also be moved.
+                        if (m_rows.TryContainsGuid(id, out holder) && !changes.ContainsKey(holder))
+                        {
+                            changes.Add(holder, 0);
+                            pending++;
+                        }
                     }
                 }
             }

@@ -124,6 +124,7 @@ namespace Tests.PlatformDataTests
 
             Assert.Throws<ArgumentException>(() => ids.ChangeID(new Dictionary<Guid, int> { { a, 2 } }));
             Assert.Throws<ArgumentException>(() => ids.ChangeID(new Dictionary<Guid, int> { { a, 7 }, { b, 7 } }));
+            Assert.Throws<ArgumentException>(() => ids.ChangeID(new Dictionary<Guid, int> { { a, 2 }, { b, 3 } }));
             ids.ChangeID(new Dictionary<Guid, int> { { a, 3 }, { c, 1 } });
             Assert.Equal(new[] { 3, 2, 1 }, new[] { table[a], table[b], table[c] });
 
