@@ -126,6 +126,7 @@ namespace Bentley.SXPlatform.DesktopControls.ControlArray
             if (this.HasError())
             {
                 e.Cancel = true;
+                return;
             }
 
             Boolean isvalid;
