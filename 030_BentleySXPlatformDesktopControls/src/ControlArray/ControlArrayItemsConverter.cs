@@ -142,7 +142,8 @@ namespace Bentley.SXPlatform.DesktopControls.ControlArray
             // Icon.Save writes the icon in .ico format, which BitmapDecoder can then read frame by
             // frame.
             icon.Save(iconStream);
-            // The stream is kept open and not rewound. With delayed creation the decoder may still
+            iconStream.Position = 0;
+            // The stream is rewound and kept open. With delayed creation the decoder may still
             // read from it after this method returns.
             BitmapDecoder bitmapDecoder = BitmapDecoder.Create(iconStream, BitmapCreateOptions.DelayCreation, BitmapCacheOption.Default);
 

@@ -502,9 +502,10 @@ namespace Bentley.SXPlatform.DesktopControls.ProgressControl
          {
          var Stream = new MemoryStream ();
          icon.Save (Stream);
+         Stream.Position = 0;
 
          // With DelayCreation and the Default cache option, the frame may read the stream after
-         // return. The stream is left open for that reason.
+         // return. The stream is rewound and left open for that reason.
          var Decoder = BitmapDecoder.Create (Stream, BitmapCreateOptions.DelayCreation, BitmapCacheOption.Default);
 
          var Frame = Decoder.Frames.FirstOrDefault (f => f.Width == size) ?? Decoder.Frames.OrderBy (f => f.Width).First ();
