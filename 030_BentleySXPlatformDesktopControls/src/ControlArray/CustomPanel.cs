@@ -72,9 +72,9 @@ namespace Bentley.SXPlatform.DesktopControls.ControlArray
             double sumWidths = 0;
             // Leftover width is shared equally by the visible children with no fixed Width.
             // Example: 400 wide, fixed widths 100 and 60, two auto children: (400 - 160) / 2 = 120
-            // each. With no auto children the divisor is zero and the result is infinity or NaN,
-            // but it is then never used.
-            double itemWidthRemainingSpace = panelWidthRemainingSpace / ( GetChildrenCount() - count );
+            // each. A negative leftover is clamped to zero. With no auto children the divisor is zero
+            // and the result is infinity, NaN or zero, but it is then never used.
+            double itemWidthRemainingSpace = Math.Max( panelWidthRemainingSpace / ( GetChildrenCount() - count ), 0 );
             // Every visible child is arranged at the tallest desired height, so a row lines up at
             // one height.
             double maxItemHeight = GetMaxItemHeight();
@@ -160,8 +160,8 @@ namespace Bentley.SXPlatform.DesktopControls.ControlArray
                     count++;
                     }
                 }
-            // Can go negative when the fixed widths exceed the panel, which hands auto children
-            // negative widths.
+            // Can go negative when the fixed widths exceed the panel; the caller clamps the
+            // share handed to auto children.
             return finalSize.Width - consumedWidth;
         }
 
