@@ -149,6 +149,7 @@ namespace Bentley.SXPlatform.DesktopControls.ControlArray
         private DispatcherTimer m_timer;
         private bool m_isPlayingReverse;
         private bool m_dragStarted;
+        private bool m_isStepping;
         private TaskScheduler m_taskScheduler;
 
         public Slider()
@@ -287,12 +288,16 @@ namespace Bentley.SXPlatform.DesktopControls.ControlArray
 
         private void IncreaseValue()
         {
+            m_isStepping = true;
             TelerikSlider.Value += 1;
+            m_isStepping = false;
         }
 
         private void DecreaseVale()
         {
+            m_isStepping = true;
             TelerikSlider.Value -= 1;
+            m_isStepping = false;
         }
 
         private void SetToBeginning()
@@ -348,12 +353,12 @@ namespace Bentley.SXPlatform.DesktopControls.ControlArray
         }
 
         /// <summary>
-        /// Programmatic steps raise this event as well as calling ExecuteAction themselves, so each
-        /// step queues the command twice.
+        /// Programmatic steps call ExecuteAction themselves, so their value changes are skipped
+        /// here and each step queues the command once.
         /// </summary>
         private void Slider_ValueChanged(object sender, RoutedPropertyChangedEventArgs<double> e)
         {
-            if (!m_dragStarted)
+            if (!m_dragStarted && !m_isStepping)
             {
                 ExecuteAction();
             }
