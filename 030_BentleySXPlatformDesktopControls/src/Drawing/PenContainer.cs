@@ -144,9 +144,9 @@ private void SetBackgroungColor(RGBAColor backgroungColor)
 
 string BuildPenID(LineStyles lineStyle, LineWidth lineWidth, double lineScale, RGBAColor color)
     {
-    // Concatenated without separators, so different parts could join into the same text; lineScale
+    // Parts are joined with separators, so different parts cannot join into the same text; lineScale
     // is formatted with the current culture.
-    return lineStyle.ToString() + lineWidth.ToString() + lineScale.ToString()+ color.alpha.ToString() + color.red.ToString() + color.green.ToString() + color.blue.ToString();
+    return lineStyle.ToString() + "|" + lineWidth.ToString() + "|" + lineScale.ToString() + "|" + color.alpha.ToString() + "|" + color.red.ToString() + "|" + color.green.ToString() + "|" + color.blue.ToString();
 
     }
 
