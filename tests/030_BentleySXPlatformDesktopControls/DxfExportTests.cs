@@ -121,6 +121,24 @@ namespace Tests.DesktopControlsTests
             Assert.All(entities, e => Assert.Equal("G_SHOWN", Group(e.Value, 8)));
         }
 
+        /// <summary>The header's handle seed lies above every handle the file gives out, so a reader's new handles are free.</summary>
+        [Fact]
+        public void TheHandleSeedLiesAboveEveryHandle()
+        {
+            var drawer = new DXFDrawer();
+            drawer.Begin(Element.Lines);
+            for (int i = 0; i < 120; i++) { drawer.Vertex(i, 0); drawer.Vertex(i, 1); }
+            drawer.End();
+            string file = Path.GetTempFileName();
+            new DXFRendering(drawer, new ILayer[0], false, false).ExportToDXF(file);
+            string[] lines = File.ReadAllLines(file);
+            File.Delete(file);
+            int seed = Array.IndexOf(lines, "$HANDSEED") + 2;
+            var handles = Enumerable.Range(0, lines.Length / 2).Where(i => lines[2 * i].Trim() == "5" && 2 * i + 1 != seed)
+                .Select(i => Convert.ToInt64(lines[2 * i + 1], 16)).ToList();
+            Assert.True(Convert.ToInt64(lines[seed], 16) > handles.Max());
+        }
+
         [Fact]
         public void VerticesAndTextsNeedAnOpenCommand()
         {

@@ -18,6 +18,7 @@ namespace Bentley.SXPlatform.DesktopControls.Dxf
 
         int m_DxfHandle;
         int m_DxfDimID = -1;
+        int m_HandSeedPos = -1;
 
         RLimits m_DrawingLimits;
         string[] m_ActiveLayers;
@@ -615,7 +616,8 @@ namespace Bentley.SXPlatform.DesktopControls.Dxf
             DXFwrite(9, "$TEXTSTYLE");DXFwrite(7, "STANDARD");
             DXFwrite(9, "$DIMSTYLE");DXFwrite(2, "STANDARD");
             DXFwrite(9, "$CMLSTYLE");DXFwrite(2, "STANDARD");
-            DXFwrite(9, "$HANDSEED");DXFwrite(5, "B4");
+            // The seed value is inserted at this position once every handle has been taken.
+            DXFwrite(9, "$HANDSEED");WriteTag(5);m_HandSeedPos = m_ListGeneral.Length;
             DXFwrite(0, "ENDSEC");
         }
 
@@ -836,6 +838,7 @@ namespace Bentley.SXPlatform.DesktopControls.Dxf
                 this.DXFSectionEnd();
             }
 
+            m_ListGeneral.Insert(m_HandSeedPos, (m_DxfHandle + 1).ToString() + Environment.NewLine);
             StringSaveToFile(fileName, m_ListGeneral.ToString());
         }
         #endregion
