@@ -139,6 +139,25 @@ namespace Tests.DesktopControlsTests
             Assert.True(Convert.ToInt64(lines[seed], 16) > handles.Max());
         }
 
+        /// <summary>Texts stacked at one vertex step a line apart, UP the opposite way to DOWN.</summary>
+        [Fact]
+        public void StackedTextsStepALineApartUpOrDown()
+        {
+            var steps = new[] { StackedTextDirection.DOWN, StackedTextDirection.UP }.Select(direction =>
+            {
+                var drawer = new DXFDrawer();
+                drawer.TextDirection(direction);
+                drawer.Begin(Element.Text);
+                drawer.Text("A"); drawer.Text("B");
+                drawer.Vertex(0, 0);
+                drawer.End();
+                var texts = Export(drawer);
+                return Number(texts[1].Value, 20) - Number(texts[0].Value, 20);
+            }).ToArray();
+            Assert.NotEqual(0, steps[0]);
+            Assert.Equal(-steps[0], steps[1]);
+        }
+
         [Fact]
         public void VerticesAndTextsNeedAnOpenCommand()
         {

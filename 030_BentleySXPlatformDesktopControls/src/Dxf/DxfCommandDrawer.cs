@@ -351,8 +351,8 @@ namespace Bentley.SXPlatform.DesktopControls.Dxf
         /// <summary>
         /// Draws several texts on one vertex, spaced by 1.1 times the zoomed text height. For
         /// example, height 10 and zoom 1 give a 11-unit step. The multiplier sets the direction:
-        /// AUTO reverses the order and steps by -1, DOWN and unknown values step by +1, and UP uses
-        /// 0, so all UP texts are drawn at the same spot.
+        /// AUTO reverses the order and steps by -1, DOWN and unknown values step by +1, and UP
+        /// steps by -1.
         /// </summary>
         private void DrawStakedTexts(xyz location, Texts vertexTexts)
         {
@@ -373,7 +373,7 @@ namespace Bentley.SXPlatform.DesktopControls.Dxf
                 }
                 case StackedTextDirection.UP:
                 {
-                    directionMultiplier = 0;
+                    directionMultiplier = -1;
                     break;
                 }
                 case StackedTextDirection.DOWN:
