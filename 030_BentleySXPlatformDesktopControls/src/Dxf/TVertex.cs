@@ -411,9 +411,15 @@ namespace Bentley.SXPlatform.DesktopControls.Dxf
 
     public override bool IsLargeArc
     {
-      // Compares the raw difference in degrees without normalizing. For example, 350 to 10 gives
-      // 340, which counts as large.
-      get { return Math.Abs(m_EndAngle - m_StartAngle) > 180; }
+      // Measures the sweep from start to end in degrees, wrapping through zero. For example, 350 to
+      // 10 gives 20, which counts as small.
+      get
+      {
+        double Sweep = m_EndAngle - m_StartAngle;
+        if (Sweep < 0)
+          Sweep = Sweep % 360 + 360;
+        return Sweep > 180;
+      }
     }
     #endregion
   }
