@@ -117,9 +117,8 @@ namespace Bentley.SXPlatform.DesktopControls.FileIO
       try
       {
         Mouse.SetCursor(Cursors.Arrow);
-        // The dialog result is not read here.
-        dlg.ShowDialog();
-        return true;
+        // OK is the only accepted result.
+        return dlg.ShowDialog() == System.Windows.Forms.DialogResult.OK;
       }
       finally
       {
