@@ -137,10 +137,11 @@ namespace Bentley.SXPlatform.DesktopControls.GroupedToolbar
             {
                 return GetIsChecked();
             }
-            // Raises no property change, so a bound view is not told when code sets IsChecked.
+            // Raises a property change, so a bound view is told when code sets IsChecked.
             set
             {
                 SetIsChecked(value);
+                OnPropertyChanged("IsChecked");
             }
         }
 
