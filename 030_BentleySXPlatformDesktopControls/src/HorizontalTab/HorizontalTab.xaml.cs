@@ -63,7 +63,8 @@ namespace Bentley.SXPlatform.DesktopControls.HorizontalTab
           // the action executes.
           item.IsSelected = true;
           var tabItem = item.Content as HorizontalTabItem;
-          tabItem.Action();
+          if (tabItem.Action != null)
+              tabItem.Action();
       }
         
         /// <summary>
