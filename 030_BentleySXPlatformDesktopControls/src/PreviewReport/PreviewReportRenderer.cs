@@ -1741,7 +1741,7 @@ namespace Bentley.SXPlatform.DesktopControls.PreviewReport
                         {
                             Size = bottXRCell.Size, 
                             PageInfo = PageInfo.NumberOfTotal, 
-                            Format = "Short: "
+                            Format = "{0} of {1}"
                         };
                         bottXRCell.Controls.Add(ridPageNo);
                         break;
@@ -1901,7 +1901,7 @@ namespace Bentley.SXPlatform.DesktopControls.PreviewReport
                 Font = font,
                 ForeColor = StyleManager.DefaultText.ForeColor, 
                 BackColor = StyleManager.DefaultText.BackColor,
-                Format = "Page: ",
+                Format = "Page: {0} of {1}",
                 Name = "pageInfo"
             };
             xrPageNoInfo.BeforePrint += pageInfo_OnBeforePrint;
