@@ -250,11 +250,11 @@ namespace Bentley.SXPlatform.DesktopControls.PropertyEditor
                     PropertyDefinition.GroupName = GroupName;
                 if (!string.IsNullOrEmpty(Property.VisibilityName))
                 {
-                    // A visibility binding replaces the static read-only flag. The editor template
+                    // The visibility follows the bound flag. The editor template
                     // still receives ReadOnly and makes the text binding one-way.
                     System.Windows.Data.BindingOperations.SetBinding(PropertyDefinition, Telerik.Windows.Controls.Data.PropertyGrid.PropertyDefinition.VisibilityProperty, new System.Windows.Data.Binding(Property.VisibilityName) { Converter = new BoolToVisibilityConverter(), Source = Item });
                 }
-                else if(Property.ReadOnly)
+                if(Property.ReadOnly)
                 {
                     PropertyDefinition.IsReadOnly = Property.ReadOnly;
                 }
