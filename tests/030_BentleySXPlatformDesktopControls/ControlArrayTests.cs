@@ -59,5 +59,14 @@ namespace Tests.DesktopControlsTests
             list.Select(entries[0], true);
             Assert.Equal(new[] { true, true }, list.Items.Select(entry => entry.IsSelected));
         }
+
+        /// <summary>The worksheet combo hands its rows back to the linked list as an array of the item type.</summary>
+        [Fact]
+        public void TheWorksheetComboHandsItsRowsBackAsAnArrayOfTheItemType()
+        {
+            var router = new WorksheetRouter(typeof(int));
+            router.RefreshCollection(new[] { 4, 6 });
+            Assert.Equal(new[] { 4, 6 }, Assert.IsType<int[]>(router.UpdateItemValuesToSource()));
+        }
     }
 }

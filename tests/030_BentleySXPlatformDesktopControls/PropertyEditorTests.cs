@@ -73,5 +73,22 @@ namespace Tests.DesktopControlsTests
             PropertyGroupData[] groups = new GroupsBuilder().Build(typeof(Beam));
             Assert.Equal(new[] { "(0, 1)", "Geometry(2, 3)" }, groups.Select(group => group.ToString()));
         }
+
+        public class Span
+        {
+            public int[] Bolts { get; set; }
+        }
+
+        /// <summary>A list property's worksheet writes its rows back through the setter, as the array it takes.</summary>
+        [Fact]
+        public void TheWorksheetWritesItsRowsBackThroughTheListSetter()
+        {
+            var span = new Span();
+            var router = new WorksheetRouter(span, typeof(int), typeof(Span).GetProperty("Bolts").GetSetMethod());
+            router.RefreshCollection(new[] { 4, 6 });
+            router.Collection.Add(8);
+            router.UpdateItemValuesToSource();
+            Assert.Equal(new[] { 4, 6, 8 }, span.Bolts);
+        }
     }
 }

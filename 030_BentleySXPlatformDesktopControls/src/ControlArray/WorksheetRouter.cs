@@ -100,7 +100,7 @@ namespace Bentley.SXPlatform.DesktopControls.ControlArray
 
         private Array CreateArrayCollection(int ElementCount)
         {
-            Type arrayType = mItemType.MakeArrayType(1); 
+            Type arrayType = mItemType.MakeArrayType(); 
             return (Array)Activator.CreateInstance(arrayType, new object[] { ElementCount });
             
         }

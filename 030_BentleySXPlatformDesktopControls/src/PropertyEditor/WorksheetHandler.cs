@@ -57,7 +57,7 @@ namespace Bentley.SXPlatform.DesktopControls.PropertyEditor
          {
          // Makes a one-dimensional array of the item type, so the setter gets a typed array such
          // as int[] rather than object[].
-         Type theType = mItemType.MakeArrayType(1);
+         Type theType = mItemType.MakeArrayType();
          return (Array) Activator.CreateInstance (theType, ElementCount);
          }
 
