@@ -164,6 +164,7 @@ namespace Bentley.SXPlatform.DesktopControls.PropertyTree
                           DrawingTextConfiguration textConfiguration,
                           Size contentSize)
         {
+            RemoveCurrentVisualItems();
             IList<DrawingNode> items = new List<DrawingNode>();
             FormattedDrawingText formattedText = new FormattedDrawingText(textConfiguration.TypeFace);
             double top = 0;
