@@ -61,9 +61,9 @@ namespace Bentley.SXPlatform.DesktopControls.PropertyTree
             if (image==null)
                 return;
 
-            // Moves the image down by half of its own height, not by the leftover space in the
+            // Moves the image down by half of the leftover space in the
             // row.
-            double imageTop = Math.Max(0, image.Bounds.Height) / 2;
+            double imageTop = Math.Max(0, drawingNode.GeometryNode.Height - image.Bounds.Height) / 2;
            
             m_render.PushTransform(new TranslateTransform(drawingNode.ImageStartPoint.X, drawingNode.ImageStartPoint.Y + imageTop));
             try
