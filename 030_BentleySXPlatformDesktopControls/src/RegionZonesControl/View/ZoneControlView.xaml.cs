@@ -86,7 +86,7 @@ namespace Bentley.SXPlatform.DesktopControls.RegionZonesControl.View
         /// </summary>
         private void POnItemsChanged(object Sender, EventArgs e)
         {
-            if(mSelectedComboItemInfo != null)
+            if(mSelectedComboItemInfo != null && mSelectedComboItemInfo.Item != null)
             {
                 bool isActive = mSelectedComboItemInfo.Item.IsActive;
                 if(isActive != mSelectedComboItemInfo.IsActive)
@@ -111,7 +111,8 @@ namespace Bentley.SXPlatform.DesktopControls.RegionZonesControl.View
 			mPropertyGrid.DataSource = Zone.Data;
 			// Subscribed on every call, so each zone shown adds another handler to the same grid.
 			mPropertyGrid.SelectedChanged += mPropertyGrid_SelectedChanged;
-			ZoneContainer.Children.Add(mPropertyGrid);
+			if (!ZoneContainer.Children.Contains(mPropertyGrid))
+				ZoneContainer.Children.Add(mPropertyGrid);
 		}
 
 		/// <summary>
@@ -164,7 +165,7 @@ namespace Bentley.SXPlatform.DesktopControls.RegionZonesControl.View
             var indexCombo = ZoneContainer.Children.IndexOf(combobox);
             
             var _zoneItem = combobox.SelectedItem as IZone;
-            var isActive = _zoneItem.IsActive;
+            var isActive = _zoneItem != null && _zoneItem.IsActive;
             UpdateSelectedComboItem(_zoneItem, indexCombo, isActive);
             
             if(mSelectedComboItemInfo == null)
@@ -178,7 +179,8 @@ namespace Bentley.SXPlatform.DesktopControls.RegionZonesControl.View
             mSelectedComboItemInfo.ContainerComboIndex = indexCombo;
             mSelectedComboItemInfo.IsActive = isActive;
             
-            (_zoneItem as Zone).DataValueChanged += POnItemsChanged;
+            if (_zoneItem != null)
+                (_zoneItem as Zone).DataValueChanged += POnItemsChanged;
         }
 
         /// <summary>
