@@ -45,6 +45,7 @@ namespace Bentley.SXPlatform.DesktopControls.RibbonToolbar
         {
             var ms = new MemoryStream();
             icon.Save(ms);
+            ms.Position = 0;
             // DelayCreation with the default cache option decodes frames only when they are read.
             // The stream is left open because the returned frame still reads from it.
             var decoder = BitmapDecoder.Create(ms, BitmapCreateOptions.DelayCreation, BitmapCacheOption.Default);
