@@ -383,10 +383,12 @@ namespace Bentley.SXPlatform.DesktopControls.Toolbars
 			if (reader.HasAttribute<ToolbarCheckItemAttribute>())
 			{
 				ToolbarCheckItemAttribute AttItem = reader.Attribute<ToolbarCheckItemAttribute>();
-				// Only command, caption, hint and property name are copied. ID and OrderIndex stay
-				// 0, so every item compares equal when sorted.
+				// ID, order index, command, caption, hint and property name are copied, so items
+				// sort by their declared order index.
 				ItemCheckInfo item = new ItemCheckInfo();
 				mItems.Add(item);
+				item.ID = AttItem.Id;
+				item.OrderIndex = AttItem.OrderIndex;
 				item.Command = AttItem.Command;
 				item.Caption = AttItem.Caption;
 				item.Hint = AttItem.Hint;
