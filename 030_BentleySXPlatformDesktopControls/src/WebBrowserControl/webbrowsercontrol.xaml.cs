@@ -206,6 +206,7 @@ namespace Bentley.SXPlatform.DesktopControls.WebBrowserControl
         {
             m_webBrowser.LoadCompleted -= new LoadCompletedEventHandler(Browser_LoadCompleted);
             WebBrowserGrid.Children.Remove(m_webBrowser);
+            m_webBrowser.Dispose();
             WebBrowserGrid.RowDefinitions.RemoveAt(1);
         }
     }
