@@ -48,8 +48,8 @@ namespace Bentley.SXPlatform.DesktopControls.Worksheet.Columns
 
         string IDynamicPropertyLinker<string>.GetValue(object source)
         {
-            // Throws if the property value is null.
-            return GetValue(source).ToString();
+            // Returns null if the property value is null.
+            return GetValue(source)?.ToString();
         }
 
         void IDynamicPropertyLinker<string>.SetValue(object source, object value)
@@ -68,7 +68,7 @@ namespace Bentley.SXPlatform.DesktopControls.Worksheet.Columns
 
         string IDynamicPropertyLinker<string>.Value
         {
-            get { return GetValue(m_source).ToString(); }
+            get { return GetValue(m_source)?.ToString(); }
             set { SetValue(m_source, value); }
         }
         #endregion
