@@ -146,6 +146,12 @@ namespace Bentley.SXPlatform.DesktopControls.Worksheet.Drawing
             {
                 return null;
             }
+            var scale = fontSize / FONT_SIZE;
+            for (var i = 0; i < advanceWidths.Length; i++)
+            {
+                advanceWidths[i] *= scale;
+            }
+            totalWidth *= scale;
 
             double newOriginX = 0;
             switch (horizontalAligment)
@@ -175,9 +181,8 @@ namespace Bentley.SXPlatform.DesktopControls.Worksheet.Drawing
                 // character selected, so mixed-script text is drawn in one face.
                 glyphTypeface = m_glyphTypeface.CurrentTypeface;
             }
-            // The em size is scaled by the typeface's Height, so the drawn size differs from the
-            // size used to measure advance widths.
-            return new GlyphRun(glyphTypeface, 0, false, fontSize * glyphTypeface.Height, glyphIndexes, origin, advanceWidths,
+            // The em size matches the size the advance widths were scaled to.
+            return new GlyphRun(glyphTypeface, 0, false, fontSize, glyphIndexes, origin, advanceWidths,
                 null, null, null, null, null, null);
         }
     }
