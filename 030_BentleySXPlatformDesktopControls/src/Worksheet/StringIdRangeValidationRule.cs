@@ -77,8 +77,8 @@ namespace Bentley.SXPlatform.DesktopControls.Worksheet
 
             // The range is inclusive. For example, 3-5 adds 3, 4 and 5, and duplicates are
             // skipped.
-            for (int i = start; i <= end; i++)
-                AddValidIdToList(i);
+            for (long i = start; i <= end; i++)
+                AddValidIdToList((int)i);
             isValid = true;
             msgError = null;
         }
