@@ -112,7 +112,7 @@ namespace JalnoVio.Comp_Imp
             CurveNodeType[] pNodeList = m_obj.NodeList;
             // pos is 1-based. The result is null when there is no list, when pos is past the end,
             // or when the slot holds null.
-            if (pNodeList != null && pos <= pNodeList.Length)
+            if (pNodeList != null && pos <= pNodeList.Length && pNodeList[pos - 1] != null)
             {
                 pNode = new CurveNode_Adapter(m_LengthUnits);
                 // The adapter wraps the stored object itself, with no copy, so setters on the
@@ -192,7 +192,7 @@ namespace JalnoVio.Comp_Imp
             IBCtoECSegment pSegment = null;
             BCtoECSegmentType[] pSegmentList = m_obj.SegmentList;
             // pos is 1-based; a null list, a pos past the end or a deleted slot gives null.
-            if (pSegmentList != null && pos <= pSegmentList.Length)
+            if (pSegmentList != null && pos <= pSegmentList.Length && pSegmentList[pos - 1] != null)
             {
                 pSegment = new BCtoECSegment_Adapter(m_LengthUnits);
                 // The returned adapter wraps the stored segment directly, so changes made through
