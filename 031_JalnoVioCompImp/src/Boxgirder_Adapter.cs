@@ -222,9 +222,8 @@ namespace JalnoVio.Comp_Imp
 		{
 			string tsct;
 			tsct = "";
-		    // The group is returned only when Name is set; an unnamed girder always yields "". A
-		    // null SectionGroup is returned as null.
-		    if (m_obj.Name != null)
+		    // The stored group is returned when it is set; a null SectionGroup yields "".
+		    if (m_obj.SectionGroup != null)
 				tsct = m_obj.SectionGroup;
 			return tsct;
 			}
@@ -240,8 +239,8 @@ namespace JalnoVio.Comp_Imp
 		{
 			string tsm;
 			tsm = "";
-			// Same rule as SectionGroup: an unnamed girder yields "" whatever member is stored.
-			if (m_obj.Name != null)
+			// Same rule as SectionGroup: a null SectionMember yields "".
+			if (m_obj.SectionMember != null)
 				tsm = m_obj.SectionMember;
 			return tsm;
 		}
