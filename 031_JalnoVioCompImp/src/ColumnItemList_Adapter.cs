@@ -357,7 +357,7 @@ namespace JalnoVio.Comp_Imp
 							// Compares ObjectID as a string, whereas GetByID compares it as a
 							// number. For example, "07" and "7" count as different here but match
 							// in GetByID.
-							if (pType.ObjectID.Equals(ID))
+							if (pType.ObjectID != null && pType.ObjectID.Equals(ID))
 							{
 								exists = true;
 								break;
