@@ -239,9 +239,9 @@ namespace JalnoVio.Comp_Imp
             if (pImpRslts != null)
             {
                 StageResultType[] pImp = pImpRslts.Stage;
-                // intnum is 1-based; the shown check limits only the upper end, and a result of
-                // null means there is no list or the number is past the end.
-                if (pImp != null && intnum <= pImp.Length)
+                // intnum is 1-based; a result of null means there is no list or the number is
+                // out of range.
+                if (pImp != null && intnum > 0 && intnum <= pImp.Length)
                 {
                     pSltResult = new StageResult_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
                     // The caller receives a copy made through the DAL, so changes to the returned
