@@ -3,8 +3,8 @@ using JalnoVio.EngrUnits;
 
 namespace JalnoVio.Comp_Imp {
 	/// <summary>
-	/// Wraps a CrashBarrierType record; dimensions and weight are given in the caller's length
-	/// units and held in inches.
+	/// Wraps a CrashBarrierType record; dimensions are given in the caller's length units and held
+	/// in inches, and weight is given in the caller's force units and held in pound-force.
 	/// </summary>
 	public class CrashBarrier_Adapter : ICrashBarrier {
 		private CrashBarrierType    m_obj;
@@ -20,7 +20,7 @@ namespace JalnoVio.Comp_Imp {
 			m_LengthUnits = LengthUnits;
 			m_LengthFac   = Length.As(1.0, LengthUnits, Length.Type.Inch);
 			m_ForceUnits = ForceUnits;
-			// Kept alongside the length factor but not used by any conversion in this adapter.
+			// Converts weight between the caller's force units and pound-force.
 			m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.Pound);
 		}
 
@@ -201,11 +201,11 @@ namespace JalnoVio.Comp_Imp {
 		m_obj.H3Specified = true;
 	}
 	/// <summary>
-	/// Weight goes through the same length factor as the dimensions, and GetWeight divides it back
+	/// Weight goes through the force factor, and GetWeight divides it back
 	/// out.
 	/// </summary>
 	public virtual void          SetWeight(double weight)                    {
-		m_obj.Weight          = m_LengthFac * weight;
+		m_obj.Weight          = m_ForceFac * weight;
 		m_obj.WeightSpecified = true;
 	}
 	public virtual void          SetLtFlag(System.Boolean Lt)                {
@@ -264,7 +264,7 @@ namespace JalnoVio.Comp_Imp {
 	}
 
 	public virtual double        GetWeight()                                 {
-		return m_obj.Weight / m_LengthFac;
+		return m_obj.Weight / m_ForceFac;
 	}
 	public virtual System.Boolean GetLtFlag()                                {
 		return m_obj.LeftFlag;

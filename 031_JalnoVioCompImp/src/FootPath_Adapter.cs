@@ -3,8 +3,8 @@ using JalnoVio.EngrUnits;
 
 namespace JalnoVio.Comp_Imp {
 	/// <summary>
-	/// Wraps a FootPathType record; width, depth and weight are given in the caller's length units
-	/// and held in inches.
+	/// Wraps a FootPathType record; width and depth are given in the caller's length units and held
+	/// in inches, and weight is given in the caller's force units and held in pound-force.
 	/// </summary>
 	public class FootPath_Adapter : IFootPath {
 		private FootPathType        m_obj;
@@ -20,7 +20,7 @@ namespace JalnoVio.Comp_Imp {
 			m_LengthUnits = LengthUnits;
 			m_LengthFac   = Length.As(1.0, LengthUnits, Length.Type.Inch);
 			m_ForceUnits = ForceUnits;
-			// Kept alongside the length factor but not used by any conversion in this adapter.
+			// Converts weight between the caller's force units and pound-force.
 			m_ForceFac = Force.As(1.0, ForceUnits, Force.Type.Pound);
 		}
 
@@ -162,7 +162,7 @@ namespace JalnoVio.Comp_Imp {
 		m_obj.AutoCalcFlagSpecified = true;
 	}
 	public virtual void          SetWeight(double weight)                    {
-		m_obj.Weight          = m_LengthFac * weight;
+		m_obj.Weight          = m_ForceFac * weight;
 		m_obj.WeightSpecified = true;
 	}
 	public virtual void          SetLtFlag(System.Boolean Lt)                {
@@ -206,7 +206,7 @@ namespace JalnoVio.Comp_Imp {
 	/// Getters ignore the Specified flags, so an unset value reads as its stored default.
 	/// </summary>
 	public virtual double        GetWeight()                                 {
-		return m_obj.Weight / m_LengthFac;
+		return m_obj.Weight / m_ForceFac;
 	}
 	public virtual double        GetDepth()                                  {
 		return m_obj.Depth / m_LengthFac;
