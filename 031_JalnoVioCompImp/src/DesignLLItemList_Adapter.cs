@@ -519,7 +519,7 @@ namespace JalnoVio.Comp_Imp
           protected bool DesignLLItemIDExists(JalnoVio.DAL.IDesignLLItem obj)
           {
               // The duplicate check uses string equality of ObjectID; a stored item with a null
-              // ObjectID throws here.
+              // ObjectID never matches.
               string name = obj.ObjModelData().ObjectID;
 
               bool TFValue = false;
@@ -536,7 +536,7 @@ namespace JalnoVio.Comp_Imp
                           {
                               DesignLLItemType pType = m_obj.DesignLLItem[i];
                               
-                              if ((pType != null) && (pType.ObjectID.Equals(name)))
+                              if ((pType != null) && (pType.ObjectID != null && pType.ObjectID.Equals(name)))
                               {
                                   TFValue = true;
                                   return true;
