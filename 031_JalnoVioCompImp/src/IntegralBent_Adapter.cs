@@ -848,10 +848,10 @@ namespace JalnoVio.Comp_Imp
                 }
 
                 ItemStrut1Info pSInfo = this.Strut1Info();
-                if( pSInfo != null )
+                if( pSInfo != null && pSInfo.pGirder != null )
                 {
                     // The girder is looked up again by name. A strut with an empty RefID has a
-                    // null pGirder, so this call throws.
+                    // null pGirder and is skipped.
                     IGirder pGir = m_pDAL.GetRealGirderByName( pSInfo.pGirder.Name() );
                     if( pGir != null )
                     {
@@ -860,7 +860,7 @@ namespace JalnoVio.Comp_Imp
                 }
 
                 ItemStrut2Info pS2Info = this.Strut2Info();
-                if( pS2Info != null )
+                if( pS2Info != null && pS2Info.pGirder != null )
                 {
                     IGirder pGir = m_pDAL.GetRealGirderByName( pS2Info.pGirder.Name() );
                     if( pGir != null )
