@@ -550,9 +550,8 @@ namespace JalnoVio.Comp_Imp
                           {
                               LLDistribFactorType pType = m_obj.LLDistribFactor[i];
                               
-                              // A stored entry with a null ObjectID throws NullReferenceException
-                              // here.
-                              if ((pType != null) && (pType.ObjectID.Equals(name)))
+                              // A stored entry with a null ObjectID never matches.
+                              if ((pType != null) && (pType.ObjectID != null && pType.ObjectID.Equals(name)))
                               {
                                   TFValue = true;
                                   return true;
