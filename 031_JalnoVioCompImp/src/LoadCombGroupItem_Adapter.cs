@@ -114,7 +114,7 @@ namespace JalnoVio.Comp_Imp
             {
                 dataBase.Selected(this, TF);
 
-                pLoadCombination = LoadCombination();
+                pLoadCombination = RealLoadCombination();
                 if (pLoadCombination != null) pLoadCombination.SelectAll(TF);
             }
         }

@@ -531,7 +531,7 @@ public class LoadCombItemList_Adapter : ILoadCombItemList
         // select/deselect the load comb item
         m_pDAL.Selected(this, TF);
         // select/deselect the Component Load 
-        IComponentLoad pComponentLoad = ComponentLoad();
+        IComponentLoad pComponentLoad = RealComponentLoad();
         if (pComponentLoad != null)
           {
           pComponentLoad.SelectAll(TF); 
