@@ -453,8 +453,8 @@ namespace JalnoVio.Comp_Imp
 
         /// <summary>
         /// Compares ObjectID strings exactly, so "7" and "07" count as different, even though
-        /// lookups by ID would treat them as the same. A stored entry with a null ObjectID throws
-        /// on Equals.
+        /// lookups by ID would treat them as the same. A stored entry with a null ObjectID never
+        /// matches.
         /// </summary>
         protected bool AxleItemIDExists(IAxleItem obj)
         {
@@ -474,7 +474,7 @@ namespace JalnoVio.Comp_Imp
                     for(i = 0; i < icount; i++)
                     {
                         tAxleItem = (AxleItemType)(m_obj.AxleItem[i]);
-                        if((tAxleItem != null)&&(tAxleItem.ObjectID.Equals(str)))
+                        if((tAxleItem != null)&&(tAxleItem.ObjectID != null && tAxleItem.ObjectID.Equals(str)))
                         {
                             iRet = true;
                             break;

@@ -446,7 +446,7 @@ namespace JalnoVio.Comp_Imp
 
         /// <summary>
         /// Compares ObjectID strings exactly, unlike the numeric matching used by the ID lookups. A
-        /// stored axle with a null ObjectID throws on Equals.
+        /// stored axle with a null ObjectID never matches.
         /// </summary>
         protected bool AxleIDExists(IAxle obj)
         {
@@ -466,7 +466,7 @@ namespace JalnoVio.Comp_Imp
                     for(i = 0; i < icount; i++)
                     {
                         tAxle = (AxleType)(m_obj.Axle[i]);
-                        if((tAxle != null)&&(tAxle.ObjectID.Equals(str)))
+                        if((tAxle != null)&&(tAxle.ObjectID != null && tAxle.ObjectID.Equals(str)))
                         {
                             iRet = true;
                             break;

@@ -440,7 +440,7 @@ namespace JalnoVio.Comp_Imp
 
 			
 		    /// <summary>
-		    /// An entry with a null ObjectID throws NullReferenceException at the Equals call.
+		    /// An entry with a null ObjectID never matches.
 		    /// </summary>
 		    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 			protected bool BearingIDExists(JalnoVio.DAL.IBearingItem obj)
@@ -461,7 +461,7 @@ namespace JalnoVio.Comp_Imp
 					    {
                             var QBearing = m_obj.BearingItem[i];
 						    if( QBearing != null && 
-							    QBearing.ObjectID.Equals(id))
+							    QBearing.ObjectID != null && QBearing.ObjectID.Equals(id))
 						    {
 							    exists = true;
 							    break;

@@ -46,7 +46,7 @@ namespace JalnoVio.Comp_Imp
 						pBrg = m_obj.BearingLayout[i];
 						if (pBrg != null)
 						{
-							if (pBrg.ObjectID.Equals(pID))
+							if (pBrg.ObjectID != null && pBrg.ObjectID.Equals(pID))
 							{
 								fnd = true;
 								break;

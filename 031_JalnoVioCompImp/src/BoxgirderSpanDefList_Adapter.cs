@@ -394,7 +394,7 @@ namespace JalnoVio.Comp_Imp
 						{
 							// Matches ObjectID as a string, whereas the ID lookups compare
 							// numbers.
-							if (pType.ObjectID.Equals(ID))
+							if (pType.ObjectID != null && pType.ObjectID.Equals(ID))
 							{
 								exists = true;
 								break;

@@ -399,7 +399,7 @@ namespace JalnoVio.Comp_Imp
         }
 
         /// <summary>
-        /// Compares ObjectID strings exactly. A stored POI with a null ObjectID would throw here.
+        /// Compares ObjectID strings exactly. A stored POI with a null ObjectID never matches.
         /// </summary>
         protected bool POIIDExists(JalnoVio.DAL.ICompPOI obj)
         {
@@ -418,7 +418,7 @@ namespace JalnoVio.Comp_Imp
                         objinlist = m_obj.POI[i-1];
                         if (objinlist != null)
                         {
-                            if (objinlist.ObjectID.Equals(objid)) 
+                            if (objinlist.ObjectID != null && objinlist.ObjectID.Equals(objid)) 
                             {
                                 retval = true; 
                                 break;

@@ -381,7 +381,7 @@ namespace JalnoVio.Comp_Imp
 
       /// <summary>
       /// Compares the ObjectID strings exactly, unlike the ID lookups, which compare parsed ints;
-      /// "07" and "7" are different here. A stored entry with a null ObjectID throws.
+      /// "07" and "7" are different here. A stored entry with a null ObjectID never matches.
       /// </summary>
       [return:MarshalAs(UnmanagedType.U1)]
       protected bool ComponentLoadIDExists(IComponentLoad obj)
@@ -397,7 +397,7 @@ namespace JalnoVio.Comp_Imp
                for (int i=0;i+1<=len;i++)
                {
                   ComponentLoadType item=m_obj.ComponentLoad[i];
-                  if ((item != null) && (item.ObjectID.Equals(id))  )
+                  if ((item != null) && (item.ObjectID != null && item.ObjectID.Equals(id))  )
                   {
                      exists = true;
                      break;

@@ -373,7 +373,7 @@ namespace JalnoVio.Comp_Imp
 		}
 		/// <summary>
 		/// IDs are compared as strings, so "07" and "7" do not match here, although GetByID treats
-		/// them as equal. A stored record with a null ObjectID throws.
+		/// them as equal. A stored record with a null ObjectID never matches.
 		/// </summary>
 		protected bool DesignLLIDExists(JalnoVio.DAL.IDesignLL obj)
 		{
@@ -394,7 +394,7 @@ namespace JalnoVio.Comp_Imp
 			{
 			  obj2 = m_obj.DesignLL[i-1];
 			  if (!Object.ReferenceEquals(obj2,null))
-			    if (obj2.ObjectID.Equals(obj_ObjectID))
+			    if (obj2.ObjectID != null && obj2.ObjectID.Equals(obj_ObjectID))
 			    {
 			      result = true;
 			      break;

@@ -406,7 +406,7 @@ namespace JalnoVio.Comp_Imp
 
         /// <summary>
         /// Compares ObjectID strings as text, while the lookups above compare them as ints, so "07"
-        /// and "7" count as different here. A stored item with a null ObjectID throws.
+        /// and "7" count as different here. A stored item with a null ObjectID never matches.
         /// </summary>
         protected bool DesignTruckItemIDExists(IDesignTruckItem obj)
         {
@@ -425,7 +425,7 @@ namespace JalnoVio.Comp_Imp
 					    if( m_obj.DesignTruckItem[i-1] != null )
 					    {
 						    DesignTruckItemType pTest = m_obj.DesignTruckItem[i-1];
-						    if( pTest.ObjectID.Equals( ObjectID ) )
+						    if( pTest.ObjectID != null && pTest.ObjectID.Equals( ObjectID ) )
 						    {
 							    return true;
 						    }

@@ -479,7 +479,7 @@ namespace JalnoVio.Comp_Imp
             bool retVal = false;
             // Compares ObjectID strings exactly, while the ID lookups compare parsed integers.
             // "07" and "7" count as different here but equal in GetByID. A stored entry with a
-            // null ObjectID throws here.
+            // null ObjectID never matches.
             string STempID = obj.ObjModelData().ObjectID;
 
             DesignTruckListType DesignTruckList = m_obj;
@@ -492,7 +492,7 @@ namespace JalnoVio.Comp_Imp
                     for (i = 0; i < iMax; i++)
                     {
                         DTt = m_obj.DesignTruck[i];
-                        if (DTt != null && DTt.ObjectID.Equals(STempID))
+                        if (DTt != null && DTt.ObjectID != null && DTt.ObjectID.Equals(STempID))
                         {
                             retVal = true;
                             break;

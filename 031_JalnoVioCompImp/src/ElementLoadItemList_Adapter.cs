@@ -394,7 +394,7 @@ namespace JalnoVio.Comp_Imp
 				int sz = this.m_obj.ElementLoadItem.Length;
 				for(int i=0; i<sz; i++)
 				{
-					if( this.m_obj.ElementLoadItem[i] != null && this.m_obj.ElementLoadItem[i].ObjectID.Equals(trgtID) )
+					if( this.m_obj.ElementLoadItem[i] != null && this.m_obj.ElementLoadItem[i].ObjectID != null && this.m_obj.ElementLoadItem[i].ObjectID.Equals(trgtID) )
 					{
 						retVal = true;
 						break;

@@ -434,8 +434,8 @@ namespace JalnoVio.Comp_Imp
 
 
 	/// <summary>
-	/// Compares ObjectID strings exactly; a stored entry with a null ObjectID would throw on
-	/// Equals.
+	/// Compares ObjectID strings exactly; a stored entry with a null ObjectID never
+	/// matches.
 	/// </summary>
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	protected bool ElementLoadIDExists(IElementLoad obj)
@@ -456,7 +456,7 @@ namespace JalnoVio.Comp_Imp
 					{
 						if (m_obj.ElementLoad[i] != null)
 						{
-							if (m_obj.ElementLoad[i].ObjectID.Equals(id))
+							if (m_obj.ElementLoad[i].ObjectID != null && m_obj.ElementLoad[i].ObjectID.Equals(id))
 							{
 								state = true;
 								break;

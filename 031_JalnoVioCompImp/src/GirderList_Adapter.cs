@@ -468,8 +468,8 @@ namespace JalnoVio.Comp_Imp
         }
 
         /// <summary>
-        /// Matches on the exact ObjectID string; a stored item with a null ObjectID would throw
-        /// here.
+        /// Matches on the exact ObjectID string; a stored item with a null ObjectID never
+        /// matches.
         /// </summary>
         protected Boolean GirderIDExists(IGirderItem obj)
         {
@@ -490,7 +490,7 @@ namespace JalnoVio.Comp_Imp
                         t = m_obj.GirderItem[counter];
                         if (t != null)
                         {
-                            if (t.ObjectID.Equals(abc))
+                            if (t.ObjectID != null && t.ObjectID.Equals(abc))
                             {
                                 value = true;
                                 break;

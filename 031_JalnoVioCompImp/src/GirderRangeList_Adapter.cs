@@ -435,8 +435,8 @@ namespace JalnoVio.Comp_Imp
 				for (count=0; count+1<=m_obj.GirderRange.Length; count++) 
 				{
 					pGirderRange = m_obj.GirderRange[count];
-					// An entry with a null ObjectID throws here.
-					if (pGirderRange != null && pGirderRange.ObjectID.Equals(id)) 
+					// An entry with a null ObjectID never matches.
+					if (pGirderRange != null && pGirderRange.ObjectID != null && pGirderRange.ObjectID.Equals(id)) 
 					{
 						bRetVal = true;
 						break;

@@ -436,7 +436,7 @@ namespace JalnoVio.Comp_Imp
 
 
 	/// <summary>
-	/// Exact string comparison of ObjectIDs; a stored entry with a null ObjectID would throw here.
+	/// Exact string comparison of ObjectIDs; a stored entry with a null ObjectID never matches.
 	/// </summary>
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	protected bool LLDistribFactorItemIDExists(ILLDistribFactorItem obj)
@@ -457,7 +457,7 @@ namespace JalnoVio.Comp_Imp
 					{
 						if (m_obj.LLDistribFactorItem[i] != null)
 						{
-							if (m_obj.LLDistribFactorItem[i].ObjectID.Equals(id))
+							if (m_obj.LLDistribFactorItem[i].ObjectID != null && m_obj.LLDistribFactorItem[i].ObjectID.Equals(id))
 							{
 								state = true;
 								break;

@@ -406,7 +406,7 @@ namespace JalnoVio.Comp_Imp {
 					for (i= 0; i < LaneList.Length; i++){
 						Lane = this.m_obj.Lane[i];
 						if ((Lane != null) &&
-							(Lane.ObjectID.Equals(ObjectID))){
+							(Lane.ObjectID != null && Lane.ObjectID.Equals(ObjectID))){
 							IDExists = true; break;
 						}
 					}

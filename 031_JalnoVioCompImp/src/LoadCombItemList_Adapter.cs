@@ -394,8 +394,7 @@ public class LoadCombItemList_Adapter : ILoadCombItemList
       int id;
       int j, nj;
 
-      // ObjectID of a stored item is dereferenced without a null check, so a stored item with a
-      // null ID throws here.
+      // A stored item with a null ObjectID never matches.
       string ID = obj.ObjModelData().ObjectID;
       bool results = false;
       if (m_obj != null)
@@ -407,7 +406,7 @@ public class LoadCombItemList_Adapter : ILoadCombItemList
           for (j = 1, id = 0; j <= nj; j++, id++)
             {
             LoadCombItemType pLoadCombItemType = m_obj.LoadCombItem[id];
-            if (pLoadCombItemType != null && pLoadCombItemType.ObjectID.Equals(ID))
+            if (pLoadCombItemType != null && pLoadCombItemType.ObjectID != null && pLoadCombItemType.ObjectID.Equals(ID))
               {
               results = true; // we found a load comb item with the same id
               break;

@@ -496,8 +496,8 @@ namespace JalnoVio.Comp_Imp
                         LoadCombinationType m = this.m_obj.LoadCombination[i];
                         if ( m != null )
                         {
-                            // Throws if a stored member has a null ObjectID.
-                            if ( m.ObjectID.Equals(ID) )
+                            // A stored member with a null ObjectID never matches.
+                            if ( m.ObjectID != null && m.ObjectID.Equals(ID) )
                             {
                                 value = true;
                                 break;

@@ -417,7 +417,7 @@ namespace JalnoVio.Comp_Imp
         }
 
         /// <summary>
-        /// Compares the string ObjectID exactly, and throws if a stored item's ObjectID is null.
+        /// Compares the string ObjectID exactly; a stored item with a null ObjectID never matches.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)] 
             protected bool OGDiaphragmTypeIDExists(DAL.IOGDiaphragmType obj)
@@ -436,7 +436,7 @@ namespace JalnoVio.Comp_Imp
                     for (ii = 0; ii+1 <= N; ii++)
                     {
                         OGDiaphragmType pCur = m_obj.OGDiaphragm[ii];
-                        if ((pCur != null) && (pCur.ObjectID.Equals (sID)))
+                        if ((pCur != null) && (pCur.ObjectID != null && pCur.ObjectID.Equals (sID)))
                         {
                             bOut = true;
                             break;

@@ -408,8 +408,7 @@ namespace JalnoVio.Comp_Imp
 
         #region helpers
         /// <summary>
-        /// Relies on the given item and every stored item having a non-null ObjectID; a null one
-        /// causes an exception here.
+        /// A stored item with a null ObjectID never matches.
         /// </summary>
         protected bool OGGirderDefinitionItemTypeIDExists(IOGGirderDefinitionItemType obj)
         {
@@ -424,7 +423,7 @@ namespace JalnoVio.Comp_Imp
     			    for (int i=1; i<=objective.Length; i++)
     			    {
 						OGGirderDefinitionItemType pTmp2 = (OGGirderDefinitionItemType) m_obj.OGGirderDefinitionItem[i-1];
-    					if ((pTmp2 != null) && (pTmp2.ObjectID.Equals(strID)))
+    					if ((pTmp2 != null) && (pTmp2.ObjectID != null && pTmp2.ObjectID.Equals(strID)))
     						return true;
 
     			    }

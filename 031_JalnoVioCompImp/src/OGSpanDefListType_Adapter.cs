@@ -315,8 +315,8 @@ namespace JalnoVio.Comp_Imp
 			{
 				obj2 = m_obj.OGSpanDef[i];
 				if (obj2 == null) { continue; }
-				// A stored entry with a null ObjectID throws here, because Equals is called on it.
-				if (obj2.ObjectID.Equals(id) == true)  { return true; }
+				// A stored entry with a null ObjectID never matches.
+				if (obj2.ObjectID != null && obj2.ObjectID.Equals(id) == true)  { return true; }
 			}
 			return false;
 		}

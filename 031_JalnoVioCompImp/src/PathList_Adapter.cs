@@ -352,7 +352,7 @@ namespace JalnoVio.Comp_Imp
 
         /// <summary>
         /// Returns true if a non-null entry has the same ObjectID string as obj. A null ObjectID on
-        /// a stored entry throws.
+        /// a stored entry never matches.
         /// </summary>
         protected bool SectPathIDExists(ISectPath obj)
         {
@@ -377,7 +377,7 @@ namespace JalnoVio.Comp_Imp
                     CurSectPath = m_obj.SectPathList[i];
                     if (CurSectPath != null)
                     {
-                        if (CurSectPath.ObjectID.Equals(ID))
+                        if (CurSectPath.ObjectID != null && CurSectPath.ObjectID.Equals(ID))
                         {
                             retval = true;
                             break;

@@ -392,7 +392,7 @@ namespace JalnoVio.Comp_Imp
       bool retF;
 
       // IDs are compared as strings here, while lookups by ID convert them to int. A stored item
-      // with a null ObjectID makes Equals throw.
+      // with a null ObjectID never matches.
       ID = obj.ObjModelData().ObjectID;
       retF = false;
       if (m_obj != null)
@@ -405,7 +405,7 @@ namespace JalnoVio.Comp_Imp
           for (i = 1; i <= n; i++)
           {
             pObj = m_obj.PrestressItem[i - 1];
-            if (pObj != null && pObj.ObjectID.Equals(ID))
+            if (pObj != null && pObj.ObjectID != null && pObj.ObjectID.Equals(ID))
               break;
           }
           if (i <= n)

@@ -429,7 +429,7 @@ namespace JalnoVio.Comp_Imp
         }
 
         /// <summary>
-        /// Compares ObjectID strings exactly. A stored item with a null ObjectID would throw here.
+        /// Compares ObjectID strings exactly. A stored item with a null ObjectID never matches.
         /// </summary>
         protected bool ReinforcementItemIDExists(JalnoVio.DAL.IReinforcementItem obj)
         {
@@ -448,7 +448,7 @@ namespace JalnoVio.Comp_Imp
                         objinlist = m_obj.ReinforcementItem[i-1];
                         if (objinlist != null)
                         {
-                            if (objinlist.ObjectID.Equals(objid)) 
+                            if (objinlist.ObjectID != null && objinlist.ObjectID.Equals(objid)) 
                             {
                                 retval = true; 
                                 break;

@@ -560,8 +560,8 @@ namespace JalnoVio.Comp_Imp
         }
 
         /// <summary>
-        /// Compares ObjectID strings exactly. Both the argument's ID and the stored IDs must be
-        /// non-null, or the call throws.
+        /// Compares ObjectID strings exactly. A stored item with a null ObjectID never
+        /// matches.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
 		protected bool SSConnItemIDExists(ISSConnItem obj)
@@ -584,7 +584,7 @@ namespace JalnoVio.Comp_Imp
 						pNetwork = m_obj.SSConnItem[i - 1];
                         if (pNetwork != null)
                         {
-                            if (pNetwork.ObjectID.Equals(ID))
+                            if (pNetwork.ObjectID != null && pNetwork.ObjectID.Equals(ID))
                             {
                                 gotIt = true;
                                 goto ret;

@@ -355,8 +355,8 @@ namespace JalnoVio.Comp_Imp
 	}
 	
 		/// <summary>
-		/// Compares ObjectID strings exactly. Stored entries must have a non-null ObjectID, or
-		/// Equals throws.
+		/// Compares ObjectID strings exactly. A stored entry with a null ObjectID never
+		/// matches.
 		/// </summary>
 		protected bool TruckIDExists(ITruck obj)
 	{
@@ -369,7 +369,7 @@ namespace JalnoVio.Comp_Imp
 				for (k = 0; k <= m_obj.Truck.Length - 1; k++)
 			{
 					ent = m_obj.Truck[k];
-				if (ent != null && ent.ObjectID.Equals(id))
+				if (ent != null && ent.ObjectID != null && ent.ObjectID.Equals(id))
 				{
 						idExists = true;
 						break;
