@@ -115,17 +115,16 @@ namespace JalnoVio.Comp_Imp
         }
 
         /// <summary>
-        /// Angle goes through the same length factor as the other fields, so with units other than
-        /// inch the stored value is the input times that factor.
+        /// Angle is not a length, so it is stored as given, without the length factor.
         /// </summary>
         public virtual double Angle()
         {
-            return m_obj.Angle / m_LengthFac;
+            return m_obj.Angle;
         }
 
         public virtual void Angle(double valueD)
         {
-            m_obj.Angle = m_LengthFac * valueD;
+            m_obj.Angle = valueD;
             m_obj.AngleSpecified = true;
         }
 
