@@ -453,8 +453,8 @@ namespace JalnoVio.Comp_Imp
                     for (ii = 0; ii+1 <= N; ii++)
                     {
                         OGVariationDefinitionItemType pCur = m_obj.OGVariationDefinitionItem[ii];
-                        // This throws if a stored item has a null ObjectID.
-                        if ((pCur != null) && (pCur.ObjectID.Equals (sID)))
+                        // A stored item with a null ObjectID never counts as a match.
+                        if ((pCur != null) && (pCur.ObjectID != null) && (pCur.ObjectID.Equals (sID)))
                         {
                             bOut = true;
                             break;
