@@ -95,6 +95,8 @@ namespace JalnoVio.Comp_Imp
         {
             // Coordinates are copied as given, with no unit conversion. The Specified flags are
             // set so that zeros count as real values.
+            if (m_obj.Offset == null)
+                m_obj.Offset = new CoordType();
             m_obj.Offset.x = coord.X();
             m_obj.Offset.xSpecified = true;
 
