@@ -376,7 +376,7 @@ namespace JalnoVio.Comp_Imp
 					for (I = 0; I < nNodes; I++)
 					{
 						pPathPoint = m_obj.PathPoint[I];
-						if (pPathPoint != null && pPathPoint.ObjectID.Equals(ID))
+						if (pPathPoint != null && pPathPoint.ObjectID != null && pPathPoint.ObjectID.Equals(ID))
 						{
 							retVal = true;
 							break;
