@@ -419,9 +419,8 @@ namespace JalnoVio.Comp_Imp
 				{
 					for(int i = 0; i < m_obj.PileItem.Length; i++)
 					{
-						// ObjectID of a stored item is assumed non-null here; a null one would
-						// throw on Equals.
-						if(m_obj.PileItem[i] != null && m_obj.PileItem[i].ObjectID.Equals(pileItemID))
+						// A null ObjectID, stored or incoming, never matches.
+						if(m_obj.PileItem[i] != null && pileItemID != null && pileItemID.Equals(m_obj.PileItem[i].ObjectID))
 						{
 							pileItemExists = true;
 							break;
