@@ -63,8 +63,8 @@ namespace JalnoVio.Comp_Imp
 			// reads back as 6.
 			m_LengthFac   =  Length.As(1.0,(Length.Type)LengthUnits,Length.Type.Foot);
 			m_ForceUnits = ForceUnits;
-			// Force factor is computed but no shown member reads it, so weight goes through the
-			// length factor only.
+			// Force factor is combined with the length factor to convert weight, a force per
+			// unit length.
 			m_ForceFac   =  Force.As(1.0,(Force.Type)ForceUnits,Force.Type.Kip);
 		}
 		//----------Methods ---------------
@@ -276,9 +276,9 @@ namespace JalnoVio.Comp_Imp
 		}
 		public virtual void SetWeight(double weight)
 		{
-			// Weight is scaled by the length factor, not the force factor; Weight is read back
-			// with the same factor, so the value round-trips in the caller's units.
-			m_obj.Weight = m_LengthFac*weight;
+			// Weight is a force per length, so it is scaled by the force factor over the length
+			// factor; GetWeight reverses this, so the value round-trips in the caller's units.
+			m_obj.Weight = m_ForceFac/m_LengthFac*weight;
 			m_obj.WeightSpecified = true;
 		}
 		public virtual void SetLtFlag([MarshalAs(UnmanagedType.U1)] bool Lt)
@@ -362,7 +362,7 @@ namespace JalnoVio.Comp_Imp
 		}
 		public virtual double GetWeight()
 		{
-			return m_obj.Weight/m_LengthFac;
+			return m_obj.Weight*m_LengthFac/m_ForceFac;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool GetLtFlag()
