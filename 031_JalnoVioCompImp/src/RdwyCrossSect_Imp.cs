@@ -176,7 +176,7 @@ namespace JalnoVio.Comp_Imp
 				// exists. A list holding a single section therefore never yields a match.
 				for (i = 1; i < m_obj.RdwyXSection.Length; i++)
 				{
-					if (m_obj.RdwyXSection[i - 1] != null)
+					if ((m_obj.RdwyXSection[i - 1] != null) && (m_obj.RdwyXSection[i] != null))
 					{
 						pv1 = GetSectByPos(i);
 						pv2 = GetSectByPos(i + 1);
@@ -384,8 +384,8 @@ namespace JalnoVio.Comp_Imp
 					{
 						sect = GetSectByPos(i);
 						planeList = sect.RdwyPlaneList();
-						pln = planeList.GetPlaneByPos(planeNum);
-						if (!(pln.DistUserInput()) || !(pln.SlopeUserInput()))
+						pln = (planeList != null) ? planeList.GetPlaneByPos(planeNum) : null;
+						if ((pln != null) && (!(pln.DistUserInput()) || !(pln.SlopeUserInput())))
 						{
 							haveD2d = false;
 							have_d2d = false;
@@ -398,7 +398,7 @@ namespace JalnoVio.Comp_Imp
 								// GetRealSectByPos wraps the stored data without copying. It is
 								// used here for read-only lookups.
 								sect2 = GetRealSectByPos(n2);
-								dPln = sect2.RdwyPlaneList().GetRealPlaneByPos(planeNum);
+								dPln = (m_obj.RdwyXSection[n2 - 1] != null) ? sect2.RdwyPlaneList()?.GetRealPlaneByPos(planeNum) : null;
 								if (dPln != null)
 								{
 									if (!(pln.DistUserInput()) && !haveD2d &&
@@ -426,7 +426,7 @@ namespace JalnoVio.Comp_Imp
 							for (i1 = i; i1 <= rdwyXSectionList.Length; i1++)
 							{
 								sect1 = GetRealSectByPos(i1);
-								sPln = sect1.RdwyPlaneList().GetRealPlaneByPos(planeNum);
+								sPln = (m_obj.RdwyXSection[i1 - 1] != null) ? sect1.RdwyPlaneList()?.GetRealPlaneByPos(planeNum) : null;
 								if (sPln != null)
 								{
 									if (!(pln.DistUserInput()) && !haveD1d &&
@@ -544,13 +544,14 @@ namespace JalnoVio.Comp_Imp
 		/// </summary>
 		public virtual int CombineWith(IRdwyXSectionList list)
 		{
-			if (list != null)
+			RdwyXSectionType[] pSects = (list != null) ? ((RdwyXSectionListType) list.ObjModelData()).RdwyXSection : null;
+			if (pSects != null)
 			{
-				for (int i = 1; i <= list.NumberOfSects(); i++)
+				// Positions count the deleted slots, so every slot is read and the empty ones are skipped.
+				for (int i = 1; i <= pSects.Length; i++)
 				{
-					IRdwyXSection pSect = list.GetSectByPos(i);
-					if (pSect != null)
-						AddSect(pSect);
+					if (pSects[i - 1] != null)
+						AddSect(list.GetSectByPos(i));
 				}
 			}
 			return NumberOfSects();
