@@ -299,24 +299,29 @@ namespace JalnoVio.Comp_Imp
         }
 
         /// <summary>
-        /// Counts only live planes in the other list but reads them by position, so with holes some
-        /// planes are skipped and GetPlaneByPos can return copies of null slots. Returns the count
+        /// Reads every slot of the other list by position and skips null slots. Returns the count
         /// after the merge.
         /// </summary>
         public virtual int CombineWith(IRdwyPlaneList list)
         {
             int i, n;
             IRdwyPlane pPlane;
+            RdwyPlaneType[] pPlaneArr;
             if (list != null)
             {
-                n = list.NumberOfPlanes();
+                var pOther = list.ObjModelData() as RdwyPlaneListType;
+                pPlaneArr = pOther?.RdwyPlane;
+                n = pOther != null ? (pPlaneArr != null ? pPlaneArr.Length : 0) : list.NumberOfPlanes();
                 i = 1;
                 while (i <= n)
                 {
-                    // Each plane is copied twice, once here and once in AddPlane, so the source
-                    // list is never shared.
-                    pPlane = list.GetPlaneByPos(i);
-                    this.AddPlane(pPlane);
+                    if (pPlaneArr == null || pPlaneArr[i - 1] != null)
+                    {
+                        // Each plane is copied twice, once here and once in AddPlane, so the source
+                        // list is never shared.
+                        pPlane = list.GetPlaneByPos(i);
+                        this.AddPlane(pPlane);
+                    }
                     i = i + 1;
                 }
             }
