@@ -89,11 +89,11 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double SpacingToNext()
         {
-            return m_obj.SpacingToNext;
+            return m_obj.SpacingToNext / m_LengthFac;
         }
         public virtual void SpacingToNext(double spacing)
         {
-            m_obj.SpacingToNext = spacing;
+            m_obj.SpacingToNext = spacing * m_LengthFac;
             m_obj.SpacingToNextSpecified = true;
         }
 
