@@ -177,8 +177,8 @@ namespace JalnoVio.Comp_Imp
             {
                 // The stored density is held as force per cubic length (lb/ft3). It is scaled by
                 // one force factor and three length factors into the user's units. For example, in
-                // feet and kips (force factor 1000, length factor 1), 62.4 becomes 62400.
-                Ret *= m_ForceFac / m_LengthFac / m_LengthFac / m_LengthFac;
+                // feet and kips (force factor 1000, length factor 1), 62.4 becomes 0.0624.
+                Ret *= m_LengthFac * m_LengthFac * m_LengthFac / m_ForceFac;
             }
             else
             {
@@ -200,8 +200,9 @@ namespace JalnoVio.Comp_Imp
                 Ret = 999.85308 + DegC*(6.32693*0.01 + DegC*(-8.523829*0.001 + DegC*(6.943248E-5 + DegC*(-3.821216E-7))));
                 // The factor turns kg/m3 into lb/ft3: 2.20462262185 lb per kg, divided three times
                 // by 3.2808399 ft per m. 999.85308 kg/m3 becomes about 62.42 lb/ft3. This value is
-                // returned as is, without the user-unit factor used in the stored-density branch.
+                // then scaled into the user's units as in the stored-density branch.
                 Ret *= 2.20462262185 / 3.2808399 / 3.2808399 / 3.2808399; //kg/m3 to lb/ft3
+                Ret *= m_LengthFac * m_LengthFac * m_LengthFac / m_ForceFac;
             }
             return Ret;
         }
@@ -211,7 +212,7 @@ namespace JalnoVio.Comp_Imp
             // This is the inverse of the getter's scaling, so the stored value stays in lb/ft3.
             // Convert.ToDecimal throws OverflowException for NaN, infinity or magnitudes beyond
             // decimal range.
-            m_obj.WaterDensity = Convert.ToDecimal(UW * m_LengthFac * m_LengthFac * m_LengthFac / m_ForceFac);
+            m_obj.WaterDensity = Convert.ToDecimal(UW * m_ForceFac / m_LengthFac / m_LengthFac / m_LengthFac);
         }
     
         /// <summary>
@@ -403,7 +404,7 @@ namespace JalnoVio.Comp_Imp
 
             // There is no temperature fallback here. A stored zero returns 0, and this scaling
             // maps stored lb/ft3 to user force per cubic user length.
-            Ret *= m_ForceFac / m_LengthFac / m_LengthFac / m_LengthFac;
+            Ret *= m_LengthFac * m_LengthFac * m_LengthFac / m_ForceFac;
             return Ret;
         }
 
@@ -411,7 +412,7 @@ namespace JalnoVio.Comp_Imp
         {
             // Inverse of the getter's scaling. Out-of-range or non-finite input throws
             // OverflowException.
-            m_obj.UnitWeight = Convert.ToDecimal(UW * m_LengthFac * m_LengthFac * m_LengthFac / m_ForceFac);
+            m_obj.UnitWeight = Convert.ToDecimal(UW * m_ForceFac / m_LengthFac / m_LengthFac / m_LengthFac);
         }
 
         public virtual void DeleteAllPOIs()
