@@ -417,7 +417,7 @@ namespace JalnoVio.Comp_Imp
         }
 
         /// <summary>
-        /// Compares ObjectID strings exactly. A stored item with a null ObjectID would throw here.
+        /// Compares ObjectID strings exactly. A stored null ObjectID never matches.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
 		protected bool SuperstructureIDExists(ISuperstructureItem obj)
@@ -440,7 +440,7 @@ namespace JalnoVio.Comp_Imp
 						pNetwork = m_obj.SuperstructureItem[i - 1];
                         if (pNetwork != null)
                         {
-                            if (pNetwork.ObjectID.Equals(ID))
+                            if (pNetwork.ObjectID != null && pNetwork.ObjectID.Equals(ID))
                             {
                                 gotIt = true;
                                 goto ret;
