@@ -33,7 +33,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.end = null;
             m_obj.center = null;
             m_obj.pi = null;
-            // A new segment is a LINE until Shape is set; the shape has no Specified flag.
+            // A new segment is a LINE until Shape is set, which also marks the shape as specified.
             m_obj.shape = OM_BCtoECShapeTypes.Tangent;
             m_obj.length = 0; m_obj.lengthSpecified = false;
             m_obj.radStart = 0; m_obj.radStartSpecified = false;
@@ -66,6 +66,7 @@ namespace JalnoVio.Comp_Imp
         public virtual void Shape(BCtoECShapeTypes shape)
         {
             m_obj.shape = (OM_BCtoECShapeTypes)shape;
+            m_obj.shapeSpecified = true;
         }
         public virtual ICoord Start()
         {

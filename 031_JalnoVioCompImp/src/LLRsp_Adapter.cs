@@ -151,6 +151,7 @@ namespace JalnoVio.Comp_Imp
             // RspKind is set only after the size check passes, so it always matches the rows
             // written below.
             m_obj.RspKind=(OM_RspKind)rspKind;
+            m_obj.RspKindSpecified=true;
 
             string line;
 

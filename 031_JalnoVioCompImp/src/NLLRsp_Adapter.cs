@@ -121,6 +121,7 @@ public class NLLRsp_Adapter
             // RspKind changes only when a six-entry row is written, so the kind and the row always
             // change together.
             this.m_obj.RspKind = (OM_RspKind)rspKind;
+            this.m_obj.RspKindSpecified = true;
             this.m_obj.P_Row = Rsp.ToString();
         }
     }

@@ -98,9 +98,9 @@ namespace JalnoVio.Comp_Imp
         }
         public virtual void Steps(int Steps)
         {
-            // Only the value is set, not StepsSpecified. Whether the count is emitted then depends
-            // on that flag being set elsewhere.
+            // The value is set and marked as specified, so the count is emitted.
             m_obj.Steps = Steps;
+            m_obj.StepsSpecified = true;
         }
 
         /// <summary>
@@ -357,8 +357,9 @@ namespace JalnoVio.Comp_Imp
         }
         public virtual void Steps(int steps)
         {
-            // This does not set StepsSpecified, so that flag keeps whatever value it had.
+            // This also sets StepsSpecified, so the count is kept when stored.
             m_obj.Steps = steps;
+            m_obj.StepsSpecified = true;
         }
 
         public virtual string Name()
@@ -602,8 +603,9 @@ namespace JalnoVio.Comp_Imp
         }
         public virtual void Steps(int Steps)
         {
-            // StepsSpecified is not updated here.
+            // StepsSpecified is set along with the value.
             m_obj.Steps = Steps;
+            m_obj.StepsSpecified = true;
         }
 
         public virtual string Name()
