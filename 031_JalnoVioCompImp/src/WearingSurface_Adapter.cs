@@ -56,7 +56,7 @@ namespace JalnoVio.Comp_Imp
 			m_LengthFac = Length.As(1.0, LengthUnits, Length.Type.Meter);
 			
 			m_ForceUnits = ForceUnits;
-			// Newtons per user force unit. It is computed here but no shown member reads it.
+			// Newtons per user force unit, used to scale the weight.
 			m_ForceFac =  Force.As(1.0, ForceUnits, Force.Type.Newton);
 		}
 
@@ -220,9 +220,8 @@ namespace JalnoVio.Comp_Imp
         }
         public virtual  void SetWeight(double weight)
         {
-            // Weight is scaled by the length factor, not the force factor, so its stored value is
-            // in the user's weight unit times metres per length unit.
-            m_obj.Weight = m_LengthFac * weight;
+            // Weight is scaled by the force factor, so its stored value is in newtons.
+            m_obj.Weight = m_ForceFac * weight;
             m_obj.WeightSpecified = true;
         }
         public virtual  void SetWidth(double width)
@@ -270,7 +269,7 @@ namespace JalnoVio.Comp_Imp
         {
             // Divides by the same factor used in SetWeight, so a value set and then read back
             // round-trips unchanged.
-            return m_obj.Weight / m_LengthFac;
+            return m_obj.Weight / m_ForceFac;
         }
         public virtual  double GetDepth()
         {
