@@ -132,8 +132,8 @@ namespace JalnoVio.Comp_Imp
 		                    var Qbeariing = m_obj.BearingItem;
 		                    int num = Qbeariing.Length;
 		                    int slot = -1;
-		                    // Reuses the first null slot left by a deletion. In that case the
-		                    // array is not re-sorted, so the reused slot can break Position order.
+		                    // Reuses the first null slot left by a deletion; the array is then
+		                    // re-sorted, so Position order holds.
 		                    for(int i=1;i<=num;++i)
 		                    {
 		                        if(Qbeariing[i - 1] == null)
@@ -145,6 +145,7 @@ namespace JalnoVio.Comp_Imp
 		                    if(slot >= 0)
 		                    {
 							    Qbeariing[slot] = QBearing;
+						    Array.Sort(m_obj.BearingItem,mysor);
 		                    }
 		                    else
 		                    {

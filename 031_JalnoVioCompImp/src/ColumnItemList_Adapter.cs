@@ -114,11 +114,10 @@ namespace JalnoVio.Comp_Imp
 						pArray.CopyTo(pTempArray,0);
 						pTempArray[num_types] = pColItemType;
 						m_obj.ColumnItem = pTempArray;
-						System.Collections.IComparer myShapeSorter = new myColumnItemSorterClass();
-						// Sorting runs only when the array grows, so an item placed in a reused
-						// null slot stays where it landed until the next sort.
-						Array.Sort(m_obj.ColumnItem,myShapeSorter);
 					}
+					// An item placed in a reused null slot is sorted in as an appended one is.
+					System.Collections.IComparer myShapeSorter = new myColumnItemSorterClass();
+					Array.Sort(m_obj.ColumnItem,myShapeSorter);
 				} 
 				else 
 				{

@@ -129,12 +129,11 @@ namespace JalnoVio.Comp_Imp
                             }
                         }
 
-                        // The sort below runs only when the array grows. An item placed into a
-                        // freed slot is not sorted in, so order can lag until the next growth or
-                        // update.
+                        // An item placed into a freed slot is sorted in as an appended one is.
                         if (foundemptyplace)
                         {
                             oldlist[j - 1] = newelem;   // use the so-far empty place
+                            System.Array.Sort((Array)m_obj.POI, c); 
                         }
                         else
                         {

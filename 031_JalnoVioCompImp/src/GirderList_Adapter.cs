@@ -142,10 +142,10 @@ namespace JalnoVio.Comp_Imp
                         {
                             if (objs[counter - 1] == null)
                             {
-                                // Filling a hole left by a delete does not re-sort, so the new
-                                // item keeps that slot's place in position order.
+                                // Filling a hole left by a delete re-sorts, as growing does.
                                 objs[counter - 1] = newObj;
                                 m_obj.GirderItem = objs;
+                                System.Array.Sort(m_obj.GirderItem, myComparer);
                                 placed = true;
                                 break;
                             }  // endif
@@ -157,7 +157,7 @@ namespace JalnoVio.Comp_Imp
                             objs.CopyTo(objs2, 0);
                             objs2[index] = newObj;
                             m_obj.GirderItem = objs2;
-                            // Only growing the array re-sorts it; positions seen by GetByPos can
+                            // Growing the array re-sorts it too; positions seen by GetByPos can
                             // shift after an add.
                             System.Array.Sort(m_obj.GirderItem, myComparer);
                         }  // endif

@@ -117,6 +117,7 @@ namespace JalnoVio.Comp_Imp
                             if (cc[i-1] == null)
                             {
                                 cc[i - 1] = newConn;
+                                System.Array.Sort(m_obj.SSConnItem, m_myComparer);
                                 goto ret;
                             }
                         }
@@ -124,8 +125,8 @@ namespace JalnoVio.Comp_Imp
                         cc.CopyTo(cc2, 0);
                         cc2[numItems] = newConn;
                         m_obj.SSConnItem = cc2;
-                        // The sort happens after the append, so positions used by GetByPos can
-                        // shift after any Add that grows the array.
+                        // The sort happens after the append too, so positions used by GetByPos can
+                        // shift after any Add.
                         System.Array.Sort(m_obj.SSConnItem, m_myComparer);
                     }
                     else

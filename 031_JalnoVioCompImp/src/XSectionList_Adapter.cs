@@ -108,8 +108,8 @@ namespace JalnoVio.Comp_Imp
 				{
 					var temparray = m_obj.XSecVarItem;
 					nextpos = 0;
-	                // Reuses the first hole before growing the array. A hole is filled in place
-	                // without sorting, whereas an appended item triggers a re-sort.
+	                // Reuses the first hole before growing the array. A filled hole and an
+	                // appended item alike trigger a re-sort.
 	                for (int i = 1; i <= temparray.Length; i++)
 						if (temparray[i - 1] == null)
 						{
@@ -127,7 +127,10 @@ namespace JalnoVio.Comp_Imp
 						 Array.Sort(m_obj.XSecVarItem, comp);
 					 }
 					 else
+					 {
 						temparray[nextpos - 1] = xsec_var;
+						Array.Sort(m_obj.XSecVarItem, comp);
+					 }
 
 				}
 		        else
@@ -404,8 +407,8 @@ namespace JalnoVio.Comp_Imp
 						{
 							// Compares ObjectID text exactly, so "7" and "07" count as different
 							// IDs, although the integer lookups treat them as equal. An item with
-							// a null ObjectID throws.
-							if(curPOI.ObjectID.Equals(newobjid))
+							// a null ObjectID never matches.
+							if(curPOI.ObjectID != null && curPOI.ObjectID.Equals(newobjid))
 							{
                                 ret = true;
 		                        break;

@@ -123,5 +123,71 @@ namespace Tests.CompImpTests
             Assert.Equal(1.5, conn.MinStepHeight(), 9);
             Assert.Equal(0.5, conn.MinBeamSeatDepth(), 9);
         }
+
+        private IColumnItem Column(IDAL dal, string id, int position)
+        {
+            IColumnItem item = factory.CreateColumnItem(dal, Length.Type.Foot);
+            item.ObjModelData().ObjectID = id;
+            item.Position(position);
+            return item;
+        }
+
+        [Fact]
+        public void ListTakesItemsAfterOneWithoutIdAndSortsAnItemIntoAFreedSlot()
+        {
+            IDAL dal = new JalnoVio.DAL_Imp.DAL_Factory_Imp().CreateDAL(1);
+            IColumnItemList list = factory.CreateColumnItemList(dal, Length.Type.Foot);
+            list.Add(Column(dal, null, 1));
+            list.Add(Column(dal, "3", 3));
+            list.Add(Column(dal, "2", 2));
+            list.DeleteByPos(1);
+            list.Add(Column(dal, "4", 4));
+            Assert.Equal(3, list.NumberOfColumnItems());
+            for (int i = 1; i <= 3; i++)
+                Assert.Equal(i + 1, list.GetByPos(i).Position());
+        }
+
+        [Fact]
+        public void WeightSpacingAndAngleAreStoredInTheRecordsOwnUnits()
+        {
+            IReinforcementItem rebar = factory.CreateReinforcementItem(null, Length.Type.Foot, Force.Type.Kip);
+            rebar.SpacingToNext(1);
+            Assert.Equal(12, ((ReinforcementItemType)rebar.ObjModelData()).SpacingToNext, 9);
+
+            IOGDiaphragmType diaphragm = factory.CreateOGDiaphragmType(null, Length.Type.Foot);
+            diaphragm.Angle(30);
+            Assert.Equal(30, ((OGDiaphragmType)diaphragm.ObjModelData()).Angle, 9);
+
+            ICrashBarrier barrier = factory.CreateCrashBarrier(null, Length.Type.Foot, Force.Type.Kip);
+            barrier.SetWeight(2);
+            Assert.Equal(2000, ((CrashBarrierType)barrier.ObjModelData()).Weight, 6);
+
+            IRailing railing = factory.CreateRailing(null, Length.Type.Inch, Force.Type.Pound);
+            railing.SetWeight(100);
+            Assert.Equal(1.2, ((RailingType)railing.ObjModelData()).Weight, 9);
+
+            IWearingSurface surface = factory.CreateWearingSurface(null, Length.Type.Foot, Force.Type.Kilonewton);
+            surface.SetWeight(2);
+            Assert.Equal(2000, ((WearingSurfaceType)surface.ObjModelData()).Weight, 6);
+        }
+
+        private static string Stored<T>(ILeapComp comp)
+        {
+            var text = new System.IO.StringWriter();
+            new System.Xml.Serialization.XmlSerializer(typeof(T)).Serialize(text, comp.ObjModelData());
+            return text.ToString();
+        }
+
+        [Fact]
+        public void TruckStepsAndSegmentShapeAreWrittenWhenStored()
+        {
+            ITruck truck = factory.CreateTruck(null, Length.Type.Foot, Force.Type.Kip);
+            truck.Steps(4);
+            Assert.Contains(">4</Steps>", Stored<TruckType>(truck));
+
+            IBCtoECSegment segment = factory.CreateBCtoECSegment(Length.Type.Foot);
+            segment.Shape(BCtoECShapeTypes.Arc);
+            Assert.Contains(">Arc</shape>", Stored<BCtoECSegmentType>(segment));
+        }
     }
 }
