@@ -429,7 +429,7 @@ namespace JalnoVio.Comp_Imp
                         XSecPartItemType pType = m_obj.XSecPartItem[j - 1];
                         if (pType != null)
                         {
-                            if (pType.ObjectID.Equals(newiid))
+                            if (pType.ObjectID != null && pType.ObjectID.Equals(newiid))
                             {
                                 ret = true;
                                 break;
