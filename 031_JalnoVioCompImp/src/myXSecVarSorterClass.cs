@@ -4,7 +4,7 @@ namespace JalnoVio.Comp_Imp
 
     /// <summary>
     /// Orders section variations by absolute location along the girder. Items with equal locations
-    /// return -1 unless they are the same instance, so two distinct items never compare equal.
+    /// compare equal.
     /// </summary>
     public class myXSecVarSorterClass : IComparer
     {
@@ -24,7 +24,7 @@ namespace JalnoVio.Comp_Imp
                         {
                             double absAlong1 = along1.AbsAlong;
                             double absAlong2 = along2.AbsAlong;
-                            if (absAlong1 <= absAlong2)
+                            if (absAlong1 < absAlong2)
                             {
                                 if (item1 == item2)
                                 {
