@@ -392,6 +392,7 @@ namespace ConnectionDesignFramework.Assignment
 
     public IAssignmentResults Assign(IDataRepository Templates, bool AssingIndividually, IModelJointCollection ModelJoints, IAssignmentProgressCallback ProgressCallback)
     {
+      mCanceled = false;
       try
       {
         var connectionClassTemplates = CreateConnectionClassTemplates(Templates);
