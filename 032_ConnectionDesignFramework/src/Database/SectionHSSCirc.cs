@@ -81,10 +81,11 @@ namespace ConnectionDesignFramework.Database
         }
 
         /// <summary>
-        /// Reads Ft without ValidateData, so before any other property read it returns 0.0.
+        /// Returns the wall thickness t, loading the section data first.
         /// </summary>
         protected override double GetThickestElement()
         {
+            ValidateData();
             return Ft;
         }
 
