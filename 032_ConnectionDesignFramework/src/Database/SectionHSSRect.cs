@@ -122,11 +122,11 @@ namespace ConnectionDesignFramework.Database
         }
 
         /// <summary>
-        /// Reads mt without ValidateData, so it returns 0.0 until some other property has loaded
-        /// the data.
+        /// Loads the data if needed and returns the wall thickness mt.
         /// </summary>
         protected override double GetThickestElement()
         {
+            ValidateData();
             return mt;
         }
 
