@@ -260,10 +260,11 @@ namespace ConnectionDesignFramework.Database
 		
 		/// <summary>
 		/// Fillet radius is the larger of k - tf for the two flanges, clamped at zero. This getter
-		/// does not call ValidateData, so it reads whatever is loaded.
+		/// calls ValidateData first, so the section data is loaded before it is read.
 		/// </summary>
 		protected override double GetR()
 		{
+			ValidateData();
 			double kt = Max(m_kTop - m_tfTop, 0);
 			double kb = Max(m_kBot - m_tfBot, 0);
 			return Max(kt, kb);
