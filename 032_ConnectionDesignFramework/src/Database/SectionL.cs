@@ -121,10 +121,11 @@ namespace ConnectionDesignFramework.Database
     	}
     	
     	/// <summary>
-    	/// Fillet radius k - t. No ValidateData call here, so this can read unloaded zeros.
+    	/// Fillet radius k - t, read after the data is validated.
     	/// </summary>
     	protected override double GetR()
     	{
+    		ValidateData();
     		double result = Fk - Ft;
     		return result;
     	}
