@@ -108,11 +108,11 @@ namespace ConnectionDesignFramework.Database
 		}
 
 		/// <summary>
-		/// This reads fields without ValidateData, so it is zero until another getter has loaded
-		/// the data.
+		/// This loads the data through ValidateData before reading the fields.
 		/// </summary>
 		protected override double GetThickestElement()
 		{
+			ValidateData();
 			double result = Max(m_tw, m_tf);
 			return result;
 		}
