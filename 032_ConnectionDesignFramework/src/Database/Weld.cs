@@ -110,9 +110,9 @@ namespace ConnectionDesignFramework.Database
         /// </summary>
         public override int GetHashCode()
         {
-            // This uses a case-sensitive hash while Equals ignores case, so names that differ only
-            // in case may hash differently.
-            return Name.GetHashCode();
+            // This uses a case-insensitive hash, matching Equals, so names that differ only
+            // in case hash the same.
+            return StringComparer.OrdinalIgnoreCase.GetHashCode(Name);
         }
 
         #endregion
