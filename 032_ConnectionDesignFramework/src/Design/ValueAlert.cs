@@ -40,9 +40,9 @@ namespace ConnectionDesignFramework.Design
                throw new InvalidOperationException();
             }
 
-            // Equals is called on the stored value, so for a reference type a null stored value
-            // throws here.
-            if( !mValue.Equals( value ) )
+            // The static Equals compares the stored value with the new one, and accepts a null
+            // on either side.
+            if( !Equals( mValue, value ) )
             {
                mValue = value;
                DoOnDataChange();
