@@ -30,10 +30,13 @@ namespace ConnectionDesignFramework.Design
         public void Add(HashSet<Warning> List, object Owner, int ID)
         {
             Warning vWarning = new Warning(Owner, ID);
-            // Relies on Warning's equality and hashing to spot duplicates.
-            if (List.Contains(vWarning))
+            // Duplicates are spotted by owner reference and ID.
+            foreach (var vExisting in List)
             {
-                return;
+                if (vExisting.Owner == Owner && vExisting.ID == ID)
+                {
+                    return;
+                }
             }
             List.Add(vWarning);
         }
