@@ -36,6 +36,8 @@ namespace ConnectionDesignFramework.Framework
       public EditionVariableData( int id, string value, string prefix, string sufix ) : this()
       {
          this.Id = id;
+         this.Prefix = prefix;
+         this.Sufix = sufix;
          // A null prefix or suffix joins as empty text, so a null value with no affixes becomes an
          // empty string.
          this.Value = prefix + value + sufix;
