@@ -35,20 +35,20 @@ namespace ConnectionDesignFramework.Framework
         }
 
         /// <summary>
-        /// OK loses to every other status and wins only over another OK that passes the ratio test.
+        /// OK wins over every other status and over another OK only when it passes the ratio test.
         /// </summary>
         private bool CheckStatusOKWithOtherStatus(IModelJointConnection Other)
         {
             switch (Other.Status)
             {
                 case StatusType.NotDesigned:
-                    return false;
+                    return true;
                 case StatusType.OK:
                     return CheckStatus(Other.Ratio);
                 case StatusType.HasWarnings:
-                    return false;
+                    return true;
                 case StatusType.NoGood:
-                    return false;
+                    return true;
                 default:
                     return false;
             }
