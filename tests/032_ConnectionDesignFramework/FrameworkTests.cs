@@ -140,6 +140,22 @@ namespace Tests.ConnectionFrameworkTests
         }
 
         [Fact]
+        public void NotationListsEverySymbolUsedAndEachWarningOnce()
+        {
+            var recording = new RecordingReporter();
+            var reporter = new ConnectionDesignerReporter(new DesignResultsCollector(new SpliceTexts()), new CapacitySolicitationCalculator(new LoadsCursor()), recording);
+            reporter.ReportEquationNomenclature(new Symbols());
+            Assert.Equal(new[] { "DataValue Rn Nominal resistance", "DataValue n Number of bolts" }, recording.Lines.Where(l => l.StartsWith("DataValue")));
+
+            var warnings = new Warnings();
+            object owner = new object();
+            warnings.Add(owner, 7, WarningTypes.Design);
+            warnings.Add(owner, 7, WarningTypes.Design);
+            Assert.Equal(1, warnings.Total);
+            Assert.Equal(new[] { 7 }, warnings.ToArray(WarningTypes.Design, owner));
+        }
+
+        [Fact]
         public void DrawingIsExportedToADxfFile()
         {
             IConnections connections = LoadedFramework().Factory.CreateConnectionsList();
@@ -282,6 +298,17 @@ namespace Tests.ConnectionFrameworkTests
             public void DataTable(string Name, IDataTable Data) => Lines.Add("Table " + Name + ": " + string.Join("; ", Enumerable.Range(0, Data.ColumnCount).Select(c =>
                 Data[c].Title + " (" + Data[c].DataType + ") " + string.Join(" ", Enumerable.Range(0, Data.RowCount).Select(r =>
                     Data[c].Data is IStringData s ? s[r] : ((IQuantityData)Data[c].Data)[r])))));
+        }
+
+        /// <summary>Two symbols, both used in the equations.</summary>
+        internal class Symbols : INomenclature
+        {
+            public int Count() => 2;
+            public string DisplayName(int Index) => Index == 0 ? "Rn" : "n";
+            public string Description(int Index) => Index == 0 ? "Nominal resistance" : "Number of bolts";
+            public bool IsUsed(int Index) => true;
+            public void ClearUsed() { }
+            public string Reference(string Key) => Key;
         }
 
         /// <summary>The host's design report: what the framework writes, a line each.</summary>

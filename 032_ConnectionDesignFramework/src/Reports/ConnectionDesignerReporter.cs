@@ -392,8 +392,8 @@ namespace ConnectionDesignFramework.Reports
             ReportBegin(EParagraphType.Equation, LanguageStrings.LanguageReport.Notation);
             try
             {
-                // The loop stops at Count() - 2, so the last nomenclature entry is never reported.
-                for (int i = 0; i < Nomenclature.Count() - 1; i++)
+                // The loop visits every nomenclature entry, including the last one.
+                for (int i = 0; i < Nomenclature.Count(); i++)
                 {
                     if (!Nomenclature.IsUsed(i))
                         continue;
