@@ -1,5 +1,6 @@
 using Microsoft.Practices.Prism.PubSubEvents;
 using System;
+using System.Runtime.CompilerServices;
 using System.Windows.Threading;
 
 namespace ConnectionVisualization
@@ -183,6 +184,11 @@ namespace ConnectionVisualization
         /// Null until Start and after Stop; PublishElapsedEvent and Stop assume Start ran.
         /// </summary>
         private static DispatcherEvents mDispatcherEvents = null;
+
+        /// <summary>
+        /// Ties wrapper delegates to the lifetime of the target of the wrapped action.
+        /// </summary>
+        private static readonly ConditionalWeakTable<object, System.Collections.Generic.List<Delegate>> mWrapperOwners = new ConditionalWeakTable<object, System.Collections.Generic.List<Delegate>>();
         #endregion
 
         #region Private Method
@@ -296,7 +302,17 @@ namespace ConnectionVisualization
         public static SubscriptionToken Subscribe<TEvent>(Action action, SubscriptionThreadOption ThreadOption, bool keepSubscriberReferenceAlive)
         {
             // The payload is discarded so a parameterless action can listen to any TEvent.
-            return Subscribe<TEvent>((x) => { action(); }, ThreadOption, keepSubscriberReferenceAlive, null);
+            Action<TEvent> tWrapper = (x) => { action(); };
+            if (!keepSubscriberReferenceAlive && action.Target != null)
+            {
+                var tOwned = mWrapperOwners.GetOrCreateValue(action.Target);
+                lock (tOwned)
+                {
+                    tOwned.Add(tWrapper);
+                }
+            }
+            // A static action has no subscriber object to track, so its wrapper is held strongly.
+            return Subscribe<TEvent>(tWrapper, ThreadOption, keepSubscriberReferenceAlive || action.Target == null, null);
         }
 
         /// <summary>
