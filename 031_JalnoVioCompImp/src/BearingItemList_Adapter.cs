@@ -132,8 +132,8 @@ namespace JalnoVio.Comp_Imp
 		                    var Qbeariing = m_obj.BearingItem;
 		                    int num = Qbeariing.Length;
 		                    int slot = -1;
-		                    // Reuses the first null slot left by a deletion. In that case the
-		                    // array is not re-sorted, so the reused slot can break Position order.
+		                    // Reuses the first null slot left by a deletion; the array is then
+		                    // re-sorted, so Position order holds.
 		                    for(int i=1;i<=num;++i)
 		                    {
 		                        if(Qbeariing[i - 1] == null)
@@ -145,6 +145,7 @@ namespace JalnoVio.Comp_Imp
 		                    if(slot >= 0)
 		                    {
 							    Qbeariing[slot] = QBearing;
+						    Array.Sort(m_obj.BearingItem,mysor);
 		                    }
 		                    else
 		                    {
@@ -440,7 +441,7 @@ namespace JalnoVio.Comp_Imp
 
 			
 		    /// <summary>
-		    /// An entry with a null ObjectID throws NullReferenceException at the Equals call.
+		    /// An entry with a null ObjectID never matches.
 		    /// </summary>
 		    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 			protected bool BearingIDExists(JalnoVio.DAL.IBearingItem obj)
@@ -461,7 +462,7 @@ namespace JalnoVio.Comp_Imp
 					    {
                             var QBearing = m_obj.BearingItem[i];
 						    if( QBearing != null && 
-							    QBearing.ObjectID.Equals(id))
+							    QBearing.ObjectID != null && QBearing.ObjectID.Equals(id))
 						    {
 							    exists = true;
 							    break;

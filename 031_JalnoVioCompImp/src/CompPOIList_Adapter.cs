@@ -129,12 +129,11 @@ namespace JalnoVio.Comp_Imp
                             }
                         }
 
-                        // The sort below runs only when the array grows. An item placed into a
-                        // freed slot is not sorted in, so order can lag until the next growth or
-                        // update.
+                        // An item placed into a freed slot is sorted in as an appended one is.
                         if (foundemptyplace)
                         {
                             oldlist[j - 1] = newelem;   // use the so-far empty place
+                            System.Array.Sort((Array)m_obj.POI, c); 
                         }
                         else
                         {
@@ -399,7 +398,7 @@ namespace JalnoVio.Comp_Imp
         }
 
         /// <summary>
-        /// Compares ObjectID strings exactly. A stored POI with a null ObjectID would throw here.
+        /// Compares ObjectID strings exactly. A stored POI with a null ObjectID never matches.
         /// </summary>
         protected bool POIIDExists(JalnoVio.DAL.ICompPOI obj)
         {
@@ -418,7 +417,7 @@ namespace JalnoVio.Comp_Imp
                         objinlist = m_obj.POI[i-1];
                         if (objinlist != null)
                         {
-                            if (objinlist.ObjectID.Equals(objid)) 
+                            if (objinlist.ObjectID != null && objinlist.ObjectID.Equals(objid)) 
                             {
                                 retval = true; 
                                 break;

@@ -117,6 +117,7 @@ namespace JalnoVio.Comp_Imp
                             if (cc[i-1] == null)
                             {
                                 cc[i - 1] = newConn;
+                                System.Array.Sort(m_obj.SSConnItem, m_myComparer);
                                 goto ret;
                             }
                         }
@@ -124,8 +125,8 @@ namespace JalnoVio.Comp_Imp
                         cc.CopyTo(cc2, 0);
                         cc2[numItems] = newConn;
                         m_obj.SSConnItem = cc2;
-                        // The sort happens after the append, so positions used by GetByPos can
-                        // shift after any Add that grows the array.
+                        // The sort happens after the append too, so positions used by GetByPos can
+                        // shift after any Add.
                         System.Array.Sort(m_obj.SSConnItem, m_myComparer);
                     }
                     else
@@ -560,8 +561,8 @@ namespace JalnoVio.Comp_Imp
         }
 
         /// <summary>
-        /// Compares ObjectID strings exactly. Both the argument's ID and the stored IDs must be
-        /// non-null, or the call throws.
+        /// Compares ObjectID strings exactly. A stored item with a null ObjectID never
+        /// matches.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
 		protected bool SSConnItemIDExists(ISSConnItem obj)
@@ -584,7 +585,7 @@ namespace JalnoVio.Comp_Imp
 						pNetwork = m_obj.SSConnItem[i - 1];
                         if (pNetwork != null)
                         {
-                            if (pNetwork.ObjectID.Equals(ID))
+                            if (pNetwork.ObjectID != null && pNetwork.ObjectID.Equals(ID))
                             {
                                 gotIt = true;
                                 goto ret;

@@ -81,6 +81,8 @@ namespace Tests.AASHTOSpliceTests
             Assert.Contains("status NoGood, critical ratio 1.201", status[1]);
             // Flange splice, outside and inside plates, 4 rows by 3 columns each side.
             Assert.Contains("Bentley.AASHTO.FlangeSplicePlate \"Flange-G1\": valid", output);
+            // Its composite section's factored lateral moment, reported as a moment.
+            Assert.Contains("Factored Lateral Moment with positive LL = 0 kip*in\n            \n            f_c = P_u/A_g", output);
             // Its second combination is Fatigue I (load type 3): the inner plates' stress range, 131.214 kip over
             // 2 x 5 x 0.75 in2 = 17.495 ksi, against the 16 ksi threshold of the plates' detail.
             Assert.Contains("PL 3/4x12x20: status NoGood, critical ratio 1.093, load 1, governing check BottomFlangeInnerPlateFatigueResistance", status[2]);
@@ -107,6 +109,24 @@ namespace Tests.AASHTOSpliceTests
                 string output = Run(input);
                 Assert.Contains("\"F\": not valid\n  Bolt columns: Must be an integer of 2 or more\n  not designed", output);
                 Assert.Contains("status NoGood, critical ratio 1.655, load 0", output);
+            }
+            finally { File.Delete(input); }
+        }
+
+        [Fact]
+        public void EveryBoltBearsOnTheOutsidePlateThicknessInItsTotalBearing()
+        {
+            string input = Path.GetTempFileName();
+            string[] example = File.ReadAllLines(Example());
+            File.WriteAllLines(input, example.TakeWhile(l => l != "web").Concat(example.SkipWhile(l => l != "flange").Select(l => !l.StartsWith("set Name=") ? l
+                : l.Replace("2016_Interims", "2017_8") + " TopFlangeInsidePlateThickness=0.5 in BottomFlangeInsidePlateThickness=0.5 in")));
+            try
+            {
+                // 3/4 in outside plate, 4 rows: an end bolt, Lc = 1.75 - 15/32 in, 0.8 x 1.2 Lc t Fu = 59.963 kip, and two
+                // inner bolts, Lc = 3 - 15/16 in > 2d, 0.8 x 2.4 d t Fu = 81.9 kip: (59.963 + 2 x 81.9) x 4 = 895.05 kip.
+                string output = Run(input);
+                Assert.Contains("TotalBearResistanceOnTopOuterPlatesLRFD8: 272.883 / 895.05", output);
+                Assert.Contains("TotalBearResistanceOnBottomOuterPlatesLRFD8: 272.883 / 895.05", output);
             }
             finally { File.Delete(input); }
         }

@@ -59,6 +59,9 @@ namespace Tests.BentleyCivilGeometryLinearTests
             Assert.Equal(5, top.Radius, 9);
             Assert.Equal(-Math.PI, top.SweepAngle, 9);
             Assert.Equal(5, top.GetPointAtDistanceOffset(top.Length / 2, 0).Coordinates.Y, 9);
+            // A clockwise arc worked back from its end ends at that end; so does an arc through a PI heading west.
+            Assert.Equal(10, CircularArc.Create10(P(0, 0), 10, 0, Math.PI / 2, Hand.Clockwise).EndPoint.Coordinates.X, 9);
+            Assert.Equal(-20, CircularArc.Create13(P(0, 0), P(-10, 1), P(-20, 0)).EndPoint.Coordinates.X, 6);
         }
 
         [Fact]
@@ -72,6 +75,7 @@ namespace Tests.BentleyCivilGeometryLinearTests
             Assert.Equal(0.0, spiral.StartRadius);
             Assert.Equal(-250, spiral.EndRadius, 9);
             Assert.Equal(Math.Sqrt(15000), spiral.Parameter, 9);
+            Assert.Equal(end.Y, spiral.GetLocalCoodinatesAtParameter(1.0).Y, 9);
 
             var geopak = new GeopakClothoid(P(0, 0), 0, 250, 60, 0, Hand.CounterClockwise);
             Assert.Equal(end.X, geopak.EndPoint.Coordinates.X, 6);
@@ -171,6 +175,7 @@ namespace Tests.BentleyCivilGeometryLinearTests
             Assert.Equal(1, high.Count);
             Assert.Equal(9.7, high.Item(0).Coordinates.Y, 9);
             Assert.Equal(curve.GetYAtX(80), ((ProfileParabola)curve.Clone()).GetYAtX(80), 9);
+            Assert.Null(ProfileParabola.Create1(P(0, 0), P(10, 1), P(0, 5)));
 
             ProfileElement fitted = ProfileElement.Create1(0, 300, new[] { P(0, 100), P(100, 105), P(200, 98), P(300, 101) });
             Assert.Equal(100, fitted.GetYAtX(0), 9);
@@ -191,6 +196,11 @@ namespace Tests.BentleyCivilGeometryLinearTests
             Assert.Equal(Math.PI / 2, spline.StartPoint.TangentDirection, 6);
             Assert.Equal(0.0, spline.EndPoint.TangentDirection, 6);
             Assert.Equal(30, spline.EndPoint.Coordinates.X, 9);
+            // Even knots, chord-length tangents: the knot spacing is the caller's, not the tangents' flag.
+            DPoint3d[] uneven = { P(0, 0), P(1, 1), P(20, 0), P(30, 5) };
+            DVector3d[] ends = { new DVector3d(0, 1, 0), new DVector3d(1, 0, 0) };
+            Assert.NotEqual(Math.Round(BSpline.CreateByCubicInterpolation(uneven, ends, false, false, false, true, false).Length, 6),
+                Math.Round(BSpline.CreateByCubicInterpolation(uneven, ends, false, true, false, true, false).Length, 6));
         }
 
         [Fact]

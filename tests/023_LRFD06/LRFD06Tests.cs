@@ -77,6 +77,9 @@ namespace Tests.LRFD06Tests
             // = 2.751 ksi, times 1.5 (2006) or 1.75.
             Assert.Contains("  SummaryDataOD_6_10_5: Fatigue check: Bottom flange to web FATIGUE1_FINAL   ratio 0.2579 Article 6.6.1.2.2\n", text);
             Assert.Contains("  SummaryDataOD_6_10_5: Fatigue check: Bottom flange to web FATIGUE1_FINAL   ratio 0.3009 Article 6.6.1.2.2\n", text);
+            // The top transverse stiffener's weld end 4 in (TransStiffnerDistToTop) up the web from the bottom flange: C' (12 ksi)
+            // for 7000 kip-in * (42.897 - 4) in / 109139 in4 = 2.495 ksi, times 1.75.
+            Assert.Contains("  SummaryDataOD_6_10_5: Fatigue check: Top transversal stiffenerFATIGUE1_FINAL   ratio 0.3638 Article 6.6.1.2.2\n", text);
             // Vp = 0.58 Fyw D tw = 880.9, k = 5 + 5 / (162 / 54)^2, C = 0.549, tension field: phi Vn = 592.8.
             Assert.Contains("STRENGTH1_FINAL  Vu 440 phi Vn 592.8 Pass Equation 6.10.9.1-1\n", text);
             // LFD 2002, inventory: RF = (C - 1.3 D) / (2.17 L) for D = 9600 + 2400 + 1670 kip-in, L = 13700 or -4570 kip-in
@@ -93,6 +96,15 @@ namespace Tests.LRFD06Tests
             Assert.Contains("  Shear.ShearRatingFactor_LLIp                              STRENGTH1_FINAL  ratio 0.7487   value 1.336    demand 1", text);
             Assert.Contains("  Shear.ShearRatingFactor_LLIn                              STRENGTH1_FINAL  ratio 0.09082  value 11.01    demand 1", text);
             Assert.Matches("  governing: [A-Z0-9_]+, ratio [0-9.]+, Equation", text);
+        }
+
+        [Fact]
+        public void ShearStudsEdgeDistanceIsWhatTheRowOfStudsLeavesOfTheTopFlange()
+        {
+            // Three 0.875 in studs at 4 in on the 16 in top flange: (16 - 2 * 4 - 0.875) / 2 = 3.5625 in to the edge, against 1.
+            string text = Run(Girder, Material, Member + " NShearConnCrossFrame=3 TransversalSpacingStudSC=4",
+                "force STRENGTH1_FINAL Strength_1 IsCompositeSection=true Mz=12000,3000,2500,24000,-8000 Fy=150,40,30,220,-60");
+            Assert.Contains("  General.EdgeCheckSC                                       STRENGTH1_FINAL  ratio 0.2807   value 3.563 ", text);
         }
 
         [Fact]

@@ -18,6 +18,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
         #region View 'Calculate Design Load'
         public void CalculateDesignLoad(bool PositiveFlexure)
         {
+            ClearDesignForcesOfOtherLoad();
             bool initialValue = ReferencesStorage.Enabled;
             // For AASHTO_07 and later codes, reporting is disabled for the whole method and
             // restored to initialValue at the end. Code versions before that keep whatever
@@ -468,9 +469,9 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                     TopDesignForces.Moment = FactoredLateralBendingTopUnderPosFlexure(ISCCLC, false);
                     if (ISCCLC && ReferencesStorage.Enabled)
                     {
-                        // The moment is converted with DataType.Time before it is shown in the
+                        // The moment is converted with DataType.Moment before it is shown in the
                         // report.
-                        Quantity FLM = TopDesignForces.Moment.FromDataType(DataType.Time);
+                        Quantity FLM = TopDesignForces.Moment.FromDataType(DataType.Moment);
                         ReferencesStorage.AddEquation(@"Factored Lateral Moment with positive LL = ~*B~" + FLM.ToSmartString() + "~*B~");
                         ReferencesStorage.AddEquation(@"");
                     }
@@ -568,7 +569,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                     TopDesignForces.Moment = FactoredLateralBendingTopUnderNegFlexure(ISCX, false);
                     if (ISCX && ReferencesStorage.Enabled)
                     {
-                        Quantity FLM = TopDesignForces.Moment.FromDataType(DataType.Time);
+                        Quantity FLM = TopDesignForces.Moment.FromDataType(DataType.Moment);
                         ReferencesStorage.AddEquation(@"Factored Lateral Moment with negative LL = ~*B~" + FLM.ToSmartString() + "~*B~\n");
                         ReferencesStorage.AddEquation(@"");
                     }
@@ -709,7 +710,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                     TopDesignForces.IsSectionCompositeInLLCombination = ISCX;
                     if (ISCX && ReferencesStorage.Enabled)
                     {
-                        Quantity FLM = TopDesignForces.Moment.FromDataType(DataType.Time);
+                        Quantity FLM = TopDesignForces.Moment.FromDataType(DataType.Moment);
                         ReferencesStorage.AddEquation(@"Factored Lateral Moment with positive LL = ~*B~" + FLM.ToSmartString() + "~*B~\n");
                         ReferencesStorage.AddEquation(@"");
                     }
@@ -803,7 +804,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                     TopDesignForces.IsSectionCompositeInLLCombination = ISCX;
                     if (ISCX && ReferencesStorage.Enabled)
                     {
-                        Quantity FLM = TopDesignForces.Moment.FromDataType(DataType.Time);
+                        Quantity FLM = TopDesignForces.Moment.FromDataType(DataType.Moment);
                         ReferencesStorage.AddEquation(@"Factored Lateral Moment with negative LL = ~*B~" + FLM.ToSmartString() + "~*B~\n");
                         ReferencesStorage.AddEquation(@"");
                     }
