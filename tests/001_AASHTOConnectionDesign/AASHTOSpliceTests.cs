@@ -30,23 +30,9 @@ namespace Tests.AASHTOSpliceTests
     [Collection("Start console")]
     public class AASHTOSpliceTests
     {
-        private static string Example()
-        {
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(dir, "000_Start", "examples")))
-                dir = Path.GetDirectoryName(dir);
-            return Path.Combine(dir, "000_Start", "examples", "aashto_splices.txt");
-        }
+        private static string Example() => StartConsole.Example("aashto_splices.txt");
 
-        private static string Run(params string[] args)
-        {
-            var output = new StringWriter();
-            TextWriter old = Console.Out;
-            Console.SetOut(output);
-            try { Assert.Equal(0, Part001.Run(args)); }
-            finally { Console.SetOut(old); }
-            return output.ToString().Replace("\r", "");
-        }
+        private static string Run(params string[] args) => StartConsole.Run(Part001.Run, args);
 
         private static DesignCodeAASHTO Code(AASHTODesignCode Edition)
         {

@@ -13,25 +13,15 @@ namespace Tests.AASHTOSpliceViewModelTests
     [Collection("Start console")]
     public class AASHTOSpliceViewModelTests
     {
-        private static string Example()
-        {
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(dir, "000_Start", "examples")))
-                dir = Path.GetDirectoryName(dir);
-            return Path.Combine(dir, "000_Start", "examples", "aashto_splices.txt");
-        }
+        private static string Example() => StartConsole.Example("aashto_splices.txt");
 
         private static string Run(params string[] splices)
         {
             string input = Path.GetTempFileName();
             File.WriteAllLines(input, splices.Length == 0 ? File.ReadAllLines(Example())
                 : File.ReadAllLines(Example()).TakeWhile(l => l != "web").Concat(splices));
-            var output = new StringWriter();
-            TextWriter old = Console.Out;
-            Console.SetOut(output);
-            try { Assert.Equal(0, Part001.Run(new[] { input })); }
-            finally { Console.SetOut(old); File.Delete(input); }
-            return output.ToString().Replace("\r", "");
+            try { return StartConsole.Run(Part001.Run, input); }
+            finally { File.Delete(input); }
         }
 
         [Fact]

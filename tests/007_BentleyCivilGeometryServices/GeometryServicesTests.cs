@@ -15,21 +15,7 @@ namespace Tests.BentleyCivilGeometryServicesTests
     {
         const string Geopak = "Bentley.Civil.Geometry.Services.GEOPAK";
 
-        static string Run(params string[] args)
-        {
-            var output = new StringWriter();
-            TextWriter old = Console.Out;
-            Console.SetOut(output);
-            try
-            {
-                Assert.Equal(0, Start.Commands.Part007.Run(args));
-            }
-            finally
-            {
-                Console.SetOut(old);
-            }
-            return output.ToString();
-        }
+        static string Run(params string[] args) => StartConsole.Run(Start.Commands.Part007.Run, args);
 
         [Fact]
         public void CommandOpensAGeopakJobAndPrintsItsChain()

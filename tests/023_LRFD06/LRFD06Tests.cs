@@ -26,12 +26,8 @@ namespace Tests.LRFD06Tests
         {
             string input = Path.GetTempFileName();
             File.WriteAllLines(input, Lines);
-            var output = new StringWriter();
-            TextWriter old = Console.Out;
-            Console.SetOut(output);
-            try { Assert.Equal(0, Part023.Run(new[] { input, "AASHTO_2006", "AASHTO_2017_8" })); }
-            finally { Console.SetOut(old); File.Delete(input); }
-            return output.ToString().Replace("\r", "");
+            try { return StartConsole.Run(Part023.Run, input, "AASHTO_2006", "AASHTO_2017_8"); }
+            finally { File.Delete(input); }
         }
 
         /// <summary>The girder with its slab and two layers of deck bars, at the point G1-5, designed for one force with

@@ -13,13 +13,7 @@ namespace Tests.LBSBinaryImportTests
     [Collection("Start console")]
     public class BentDataTests
     {
-        internal static string Example()
-        {
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(dir, "000_Start", "examples")))
-                dir = Path.GetDirectoryName(dir);
-            return Path.Combine(dir, "000_Start", "examples", "bent_project.xml");
-        }
+        internal static string Example() => StartConsole.Example("bent_project.xml");
 
         private static IDAL Open()
         {

@@ -20,13 +20,10 @@ namespace Tests.LBSExReportsTests
 
         public static Dictionary<string, string> RunOn(string example, string ext, string[] swaps, params string[] methods)
         {
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(dir, "000_Start", "examples")))
-                dir = Path.GetDirectoryName(dir);
             string input = Path.GetTempFileName(), output = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName(), "B");
             Directory.CreateDirectory(Path.GetDirectoryName(output));
             DataBase = Path.GetTempFileName();
-            File.WriteAllLines(input, File.ReadAllLines(Path.Combine(dir, "000_Start", "examples", example))
+            File.WriteAllLines(input, File.ReadAllLines(StartConsole.Example(example))
                 .Select(line => swaps.FirstOrDefault(s => s.Split(' ')[0] == line.Split(' ')[0]) ?? line));
             TextWriter old = Console.Out, console = new StringWriter();
             Console.SetOut(console);

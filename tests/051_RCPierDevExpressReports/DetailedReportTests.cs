@@ -12,11 +12,8 @@ namespace Tests.RCPierDevExpressReportsTests
 
         public static string Run(Func<string[], int> command, string example, string[] swaps, params string[] choices)
         {
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(dir, "000_Start", "examples")))
-                dir = Path.GetDirectoryName(dir);
             string input = Path.GetTempFileName(), output = Path.GetTempFileName() + ".txt";
-            File.WriteAllLines(input, File.ReadAllLines(Path.Combine(dir, "000_Start", "examples", example))
+            File.WriteAllLines(input, File.ReadAllLines(StartConsole.Example(example))
                 .Select(line => swaps.FirstOrDefault(s => s.Split(' ')[0] == line.Split(' ')[0]) ?? line));
             TextWriter old = Console.Out, console = new StringWriter();
             Console.SetOut(console);

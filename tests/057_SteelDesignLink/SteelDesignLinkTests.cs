@@ -25,23 +25,9 @@ namespace Tests.SteelDesignLinkTests
     [Collection("Start console")]
     public unsafe class SteelDesignLinkTests
     {
-        private static string Example(string name)
-        {
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(dir, "000_Start", "examples")))
-                dir = Path.GetDirectoryName(dir);
-            return Path.Combine(dir, "000_Start", "examples", name);
-        }
+        private static string Example(string name) => StartConsole.Example(name);
 
-        private static string Run(params string[] args)
-        {
-            var output = new StringWriter();
-            TextWriter old = Console.Out;
-            Console.SetOut(output);
-            try { Assert.Equal(0, Part057.Run(args)); }
-            finally { Console.SetOut(old); }
-            return output.ToString().Replace("\r", "");
-        }
+        private static string Run(params string[] args) => StartConsole.Run(Part057.Run, args);
 
         [Fact]
         public void StartCommandDesignsTheSplicesThroughTheLinkerAndFilesTheirReports()

@@ -22,13 +22,7 @@ namespace Tests.SteelFrameTests
     [Collection("Start console")]
     public class SteelFrameTests
     {
-        private static string Example()
-        {
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(dir, "000_Start", "examples")))
-                dir = Path.GetDirectoryName(dir);
-            return Path.Combine(dir, "000_Start", "examples", "steel_frame.txt");
-        }
+        private static string Example() => StartConsole.Example("steel_frame.txt");
 
         private static string[] CatalogLines()
         {
@@ -40,12 +34,8 @@ namespace Tests.SteelFrameTests
         {
             string input = Path.GetTempFileName();
             File.WriteAllLines(input, CatalogLines().Concat(lines));
-            var output = new StringWriter();
-            TextWriter old = Console.Out;
-            Console.SetOut(output);
-            try { Assert.Equal(0, Part058.Run(new[] { input })); }
-            finally { Console.SetOut(old); File.Delete(input); }
-            return output.ToString().Replace("\r", "");
+            try { return StartConsole.Run(Part058.Run, input); }
+            finally { File.Delete(input); }
         }
 
         /// <summary>The catalog of the example, as the framework holds it for the joints.</summary>
