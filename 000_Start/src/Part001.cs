@@ -135,7 +135,7 @@ namespace Start.Commands
         }
 
         /// <summary>The entities of a kind in a DXF file: the value after a 0 group code.</summary>
-        static int Count(string[] dxf, string entity)
+        internal static int Count(string[] dxf, string entity)
         {
             return dxf.Where((l, i) => l.Trim() == entity && i > 0 && dxf[i - 1].Trim() == "0").Count();
         }

@@ -39,18 +39,16 @@ namespace Start.Commands
             + " `endplate BEAM BOLT OUTER INNER DIST_TO_FLANGE`, `optimize BOLT SHEAR`, `labels`; kip, inch)"
             + "   e.g. 058 000_Start/examples/steel_frame.txt frame.dxf";
 
-        static readonly string[] CatalogWords = { "database", "table", "section", "material", "bolt", "weld", "anchor" };
-
         public static int Run(string[] args)
         {
             GlobalUnitSystem.Set(new UnitSystemSpec { Force = ForceUnit.Kip, Length = LengthUnit.Inch, Angle = AngleUnit.Degree, Time = TimeUnit.Second });
             string[] lines = File.ReadAllLines(args[0]).Select(l => l.Trim()).Where(l => l.Length > 0 && l[0] != '#').ToArray();
             var cdf = new CDF();
-            new Part032.Catalog(lines.Where(l => CatalogWords.Contains(l.Split(' ')[0])).ToArray()).Fill(cdf.Database);
+            new Part032.Catalog(lines.Where(l => Part001.CatalogWords.Contains(Part001.Words(l)[0])).ToArray()).Fill(cdf.Database);
             var elements = (ISteelFrameConnectionElements)cdf.LoadStructuralType(typeof(Elements).Assembly.Location, typeof(Elements).FullName);
             Console.WriteLine("loaded {0}: {1} connection classes", ((IStructuralTypeComponent)elements).Name, cdf.Classes.Count);
             var database = (IConnectionDatabase)cdf.Database;
-            foreach (string[] w in lines.Select(l => l.Split((char[])null, StringSplitOptions.RemoveEmptyEntries)).Where(w => !CatalogWords.Contains(w[0])))
+            foreach (string[] w in lines.Select(l => l.Split((char[])null, StringSplitOptions.RemoveEmptyEntries)).Where(w => !Part001.CatalogWords.Contains(w[0])))
             {
                 Console.WriteLine("> " + string.Join(" ", w));
                 switch (w[0])
@@ -194,7 +192,7 @@ namespace Start.Commands
                 new DXFRendering(drawer, dimensionLayers, false, false).ExportToDXF(dxfFile);
                 string[] dxf = File.ReadAllLines(dxfFile);
                 Console.WriteLine("  {0}: {1} lines, {2} texts, {3} polylines (layers left out: {4})", dxfFile,
-                    Count(dxf, "LINE"), Count(dxf, "TEXT"), Count(dxf, "POLYLINE") + Count(dxf, "LWPOLYLINE"), string.Join(", ", dimensionLayers.Select(l => l.ID)));
+                    Part001.Count(dxf, "LINE"), Part001.Count(dxf, "TEXT"), Part001.Count(dxf, "POLYLINE") + Part001.Count(dxf, "LWPOLYLINE"), string.Join(", ", dimensionLayers.Select(l => l.ID)));
             }
         }
 
@@ -234,11 +232,6 @@ namespace Start.Commands
             var drawer = new DXFDrawer();
             joint.RenderDxf(new SteelFrameConnectionElements.Drawing.Dxf.Dxf(drawer), 0);
             Console.WriteLine("  DXF detail: {0} commands, {1} dimensions", drawer.Commands.Length, drawer.Commands.Count(c => c.Mode == Bentley.SXPlatform.Core.Drawing.Element.Dimension));
-        }
-
-        static int Count(string[] dxf, string entity)
-        {
-            return dxf.Where((l, i) => l.Trim() == entity && i > 0 && dxf[i - 1].Trim() == "0").Count();
         }
 
         /// <summary>The host's 3D drawing callback, recording which primitives the plug-in draws.</summary>
