@@ -169,11 +169,7 @@ namespace Start.Commands
         {
             var property = target.GetType().GetProperty(name);
             Type type = property.PropertyType;
-            object value;
-            if (type == typeof(Quantity)) value = Quantity.Parse(text);
-            else if (type.IsEnum) value = Enum.Parse(type, text);
-            else value = Convert.ChangeType(text, type, CultureInfo.InvariantCulture);
-            property.SetValue(target, value, null);
+            property.SetValue(target, type == typeof(Quantity) ? Quantity.Parse(text) : Part023.Value(type, text), null);
         }
 
         /// <summary>The host's input data report on the console: titles, values and tables (bitmaps by name).</summary>
