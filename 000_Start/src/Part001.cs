@@ -36,16 +36,23 @@ namespace Start.Commands
 
         internal static readonly string[] CatalogWords = { "database", "table", "section", "material", "bolt", "weld", "anchor" };
 
-        public static int Run(string[] args)
+        /// <summary>The framework as the host makes it for the splices: kip and inch, the catalog lines of the input, 058 as its structural type, 001 and 002 as its components.</summary>
+        internal static CDF Framework(string[] lines, out IConnectionDesignComponent component, out IConnectionDesignComponent viewModels)
         {
             // The catalog and the loads are in kip and inch.
             GlobalUnitSystem.Set(new UnitSystemSpec { Force = ForceUnit.Kip, Length = LengthUnit.Inch, Angle = AngleUnit.Degree, Time = TimeUnit.Second });
-            string[] lines = File.ReadAllLines(args[0]).Select(l => l.Trim()).Where(l => l.Length > 0 && l[0] != '#').ToArray();
             var cdf = new CDF();
-            new Part032.Catalog(lines.Where(l => CatalogWords.Contains(Words(l)[0])).ToArray()).Fill(cdf.Database);
+            new Part032.Catalog(lines.Where(l => l.Trim().Length > 0 && CatalogWords.Contains(Words(l)[0])).ToArray()).Fill(cdf.Database);
             cdf.LoadStructuralType(typeof(Elements).Assembly.Location, typeof(Elements).FullName);
-            var component = (IConnectionDesignComponent)cdf.LoadComponent(typeof(Component).Assembly.Location, typeof(Component).FullName);
-            var viewModels = (IConnectionDesignComponent)cdf.LoadComponent(typeof(ViewModels).Assembly.Location, typeof(ViewModels).FullName);
+            component = (IConnectionDesignComponent)cdf.LoadComponent(typeof(Component).Assembly.Location, typeof(Component).FullName);
+            viewModels = (IConnectionDesignComponent)cdf.LoadComponent(typeof(ViewModels).Assembly.Location, typeof(ViewModels).FullName);
+            return cdf;
+        }
+
+        public static int Run(string[] args)
+        {
+            string[] lines = File.ReadAllLines(args[0]).Select(l => l.Trim()).Where(l => l.Length > 0 && l[0] != '#').ToArray();
+            CDF cdf = Framework(lines, out IConnectionDesignComponent component, out IConnectionDesignComponent viewModels);
             Console.WriteLine("loaded {0} and {1}: {2} connection classes", component.Name, viewModels.Name, cdf.Classes.Count);
 
             IConnections connections = cdf.Factory.CreateConnectionsList();

@@ -1,16 +1,11 @@
 using System;
 using System.IO;
 using System.Linq;
-using Bentley.Structural.Units;
-using Bentley.Structural.UnitsApi1;
 using ConnectionDesignFramework;
 using ConnectionDesignFramework.Framework;
 using ConnectionVisualization;
 using ConnectionVisualization.View;
 using ConnectionVisualization.ViewModels;
-using Elements = SteelFrameConnectionElements.SteelFrameConnectionElements;
-using Component = AASHTOConnectionDesign.AASHTOConnectionDesign;
-using ViewModels = AASHTOConnectionDesignVM.AASHTOConnectionDesignVM;
 
 namespace Start.Commands
 {
@@ -58,14 +53,7 @@ namespace Start.Commands
 
         public static int Run(string[] args)
         {
-            // The catalog is in kip and inch.
-            GlobalUnitSystem.Set(new UnitSystemSpec { Force = ForceUnit.Kip, Length = LengthUnit.Inch, Angle = AngleUnit.Degree, Time = TimeUnit.Second });
-            var cdf = new CDF();
-            new Part032.Catalog(File.ReadAllLines(args[0]).Where(l => l.Trim().Length > 0 && Part001.CatalogWords.Contains(Part001.Words(l)[0])).ToArray()).Fill(cdf.Database);
-            cdf.LoadStructuralType(typeof(Elements).Assembly.Location, typeof(Elements).FullName);
-            cdf.LoadComponent(typeof(Component).Assembly.Location, typeof(Component).FullName);
-            cdf.LoadComponent(typeof(ViewModels).Assembly.Location, typeof(ViewModels).FullName);
-            IConnections connections = cdf.Factory.CreateConnectionsList();
+            IConnections connections = Part001.Framework(File.ReadAllLines(args[0]), out _, out _).Factory.CreateConnectionsList();
             Guid id = connections.LoadCtx(args[1]);
 
             EventSystemManager.Start();
