@@ -25,17 +25,7 @@ namespace Tests.LBSExReportsTests
             DataBase = Path.GetTempFileName();
             File.WriteAllLines(input, File.ReadAllLines(StartConsole.Example(example))
                 .Select(line => swaps.FirstOrDefault(s => s.Split(' ')[0] == line.Split(' ')[0]) ?? line));
-            TextWriter old = Console.Out, console = new StringWriter();
-            Console.SetOut(console);
-            try
-            {
-                Assert.Equal(0, Start.Commands.Part043.Run(new[] { input, DataBase, output, ext }.Concat(methods).ToArray()));
-            }
-            finally
-            {
-                Console.SetOut(old);
-            }
-            ConsoleText = console.ToString().Replace("\r", "");
+            ConsoleText = StartConsole.Run(Start.Commands.Part043.Run, new[] { input, DataBase, output, ext }.Concat(methods).ToArray());
             return Directory.GetFiles(Path.GetDirectoryName(output)).ToDictionary(f => Path.GetFileName(f), f => File.ReadAllText(f).Replace("\r", ""));
         }
     }

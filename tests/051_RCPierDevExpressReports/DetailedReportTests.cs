@@ -15,17 +15,7 @@ namespace Tests.RCPierDevExpressReportsTests
             string input = Path.GetTempFileName(), output = Path.GetTempFileName() + ".txt";
             File.WriteAllLines(input, File.ReadAllLines(StartConsole.Example(example))
                 .Select(line => swaps.FirstOrDefault(s => s.Split(' ')[0] == line.Split(' ')[0]) ?? line));
-            TextWriter old = Console.Out, console = new StringWriter();
-            Console.SetOut(console);
-            try
-            {
-                Assert.Equal(0, command(new[] { input, Path.GetTempFileName(), output }.Concat(choices).ToArray()));
-            }
-            finally
-            {
-                Console.SetOut(old);
-            }
-            ConsoleText = console.ToString();
+            ConsoleText = StartConsole.Run(command, new[] { input, Path.GetTempFileName(), output }.Concat(choices).ToArray());
             return File.ReadAllText(output).Replace("\r", "");
         }
     }
