@@ -21,7 +21,7 @@ namespace Bentley.SXPlatform.Core.DataRepository
             for (int row = 0; row < m_table.Count; row++)
                 foreach (var cell in SpreadSheetData<T>.Cells())
                 {
-                    string key = string.Format("{0}[{1}].{2}", name, row, cell.Name);
+                    string key = TextPropertyReader.CellKey(name, row, cell.Name);
                     object value = cell.GetValue(m_table[row], null);
                     if (cell.PropertyType == typeof(Quantity)) QuantityRepositoryTools.Write(data, key, (Quantity)value);
                     else if (cell.PropertyType == typeof(double)) data.Write(key, (double)value);
@@ -41,7 +41,7 @@ namespace Bentley.SXPlatform.Core.DataRepository
                 int row = m_table.Append();
                 foreach (var cell in SpreadSheetData<T>.Cells())
                 {
-                    string key = string.Format("{0}[{1}].{2}", name, row, cell.Name);
+                    string key = TextPropertyReader.CellKey(name, row, cell.Name);
                     object value = cell.GetValue(m_table[row], null);
                     if (cell.PropertyType == typeof(Quantity)) value = QuantityRepositoryTools.Read(data, key, (Quantity)value);
                     else if (cell.PropertyType == typeof(double)) value = data.Read(key, (double)value);
