@@ -1035,6 +1035,28 @@ namespace SteelFrameConnectionElements.Connector
         }
 
         /// <summary>
+        /// Clear distance from the top of the beam to the top of a connector part of the given
+        /// length, placed as the end plate connector places its plate: at the top it keeps clear
+        /// of the fillet (k) and the top cope, centred it halves the spare length, at the bottom
+        /// it keeps clear below.
+        /// </summary>
+        protected double GetDistTopEdge(double PartLength)
+        {
+            double k = BeamPlate.Section == null ? 0.0 : BeamPlate.Section.k;
+            switch (PosOfConnection)
+            {
+                case ConnectionPosition.TopLocated:
+                    return Math.Max(k, Math.Max(DistTopEdgeUser, BeamPlate.CopedDc1));
+                case ConnectionPosition.CenterLocated:
+                    return (GetBeamLengthOverSupport() - PartLength) / 2.0;
+                case ConnectionPosition.BottomLocated:
+                    return GetBeamLengthOverSupport() - Math.Max(k, BeamPlate.CopedDc2) - PartLength;
+                default:
+                    return 0.0;
+            }
+        }
+
+        /// <summary>
         /// Gets the beam length over the support.
         /// </summary>
         /// <returns></returns>

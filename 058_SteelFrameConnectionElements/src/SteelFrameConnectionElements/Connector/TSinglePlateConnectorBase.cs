@@ -96,25 +96,9 @@ namespace SteelFrameConnectionElements.Connector
             FShearPlateSupport.Material = Value;
         }
 
-        /// <summary>
-        /// Clear distance from the top of the beam to the top of the plate, as the end plate
-        /// connector places its plate: at the top it keeps clear of the fillet (k) and the top
-        /// cope, centred it halves the spare length, at the bottom it keeps clear below.
-        /// </summary>
         protected override double GetDistTopEdge()
         {
-            double k = BeamPlate.Section == null ? 0.0 : BeamPlate.Section.k;
-            switch (PosOfConnection)
-            {
-                case ConnectionPosition.TopLocated:
-                    return Math.Max(k, Math.Max(DistTopEdgeUser, BeamPlate.CopedDc1));
-                case ConnectionPosition.CenterLocated:
-                    return (GetBeamLengthOverSupport() - ShearPlateBeamLength) / 2.0;
-                case ConnectionPosition.BottomLocated:
-                    return GetBeamLengthOverSupport() - Math.Max(k, BeamPlate.CopedDc2) - ShearPlateBeamLength;
-                default:
-                    return 0.0;
-            }
+            return GetDistTopEdge(ShearPlateBeamLength);
         }
 
         protected override void AddPlatesElement(TConnectionElementList ConnectionElementList)

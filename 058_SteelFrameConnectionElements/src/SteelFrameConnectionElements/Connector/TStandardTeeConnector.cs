@@ -169,18 +169,7 @@ namespace SteelFrameConnectionElements.Connector
 
         protected override double GetDistTopEdge()
         {
-            double k = BeamPlate.Section == null ? 0.0 : BeamPlate.Section.k;
-            switch (PosOfConnection)
-            {
-                case ConnectionPosition.TopLocated:
-                    return Math.Max(k, Math.Max(DistTopEdgeUser, BeamPlate.CopedDc1));
-                case ConnectionPosition.CenterLocated:
-                    return (GetBeamLengthOverSupport() - TeeLength) / 2.0;
-                case ConnectionPosition.BottomLocated:
-                    return GetBeamLengthOverSupport() - Math.Max(k, BeamPlate.CopedDc2) - TeeLength;
-                default:
-                    return 0.0;
-            }
+            return GetDistTopEdge(TeeLength);
         }
 
         protected override double GetLengthOnBeamSide()
