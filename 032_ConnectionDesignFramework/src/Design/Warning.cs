@@ -17,9 +17,15 @@ namespace ConnectionDesignFramework.Design
 
         public override int GetHashCode()
         {
-            // Equals is not overridden, so hash-based collections still compare by reference; a
-            // null owner throws here.
+            // A null owner throws here.
             return 31 * mID.GetHashCode() + mOwner.GetHashCode();
+        }
+
+        /// <summary>The same owner (by reference, as Warnings compares owners) and the same ID.</summary>
+        public override bool Equals(object obj)
+        {
+            var vOther = obj as Warning;
+            return vOther != null && vOther.mOwner == mOwner && vOther.mID == mID;
         }
     }
 }

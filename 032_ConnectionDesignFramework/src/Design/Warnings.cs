@@ -30,13 +30,10 @@ namespace ConnectionDesignFramework.Design
         public void Add(HashSet<Warning> List, object Owner, int ID)
         {
             Warning vWarning = new Warning(Owner, ID);
-            // Duplicates are spotted by owner reference and ID.
-            foreach (var vExisting in List)
+            // Relies on Warning's equality and hashing to spot duplicates.
+            if (List.Contains(vWarning))
             {
-                if (vExisting.Owner == Owner && vExisting.ID == ID)
-                {
-                    return;
-                }
+                return;
             }
             List.Add(vWarning);
         }
