@@ -2,7 +2,7 @@ namespace Bentley.SXPlatform.DesktopControls.Backstage
 {
     using Bentley.SXPlatform.Constructs;
     using Bentley.SXPlatform.Constructs.Backstage;
-    using Microsoft.Win32;
+    using Bentley.SXPlatform.DesktopControls.FileIO;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
@@ -78,17 +78,11 @@ namespace Bentley.SXPlatform.DesktopControls.Backstage
         /// </summary>
         public bool BrowseFile()
         {
-            var dialog = new OpenFileDialog
-            {
-                Filter = OpenFileDialogFilter ?? string.Empty,
-                DefaultExt = OpenFileDialogDefaultExt ?? string.Empty,
-                Title = OpenFileDialogTitle ?? string.Empty,
-                InitialDirectory = OpenFileDialogDirectory ?? string.Empty
-            };
-            if (dialog.ShowDialog() != true)
+            string fileName;
+            if (!CommonDialogs.Open(OpenFileDialogFilter ?? string.Empty, OpenFileDialogDefaultExt ?? string.Empty, out fileName, OpenFileDialogTitle, OpenFileDialogDirectory))
                 return false;
             if (PathLinker != null)
-                PathLinker.Value = dialog.FileName;
+                PathLinker.Value = fileName;
             return true;
         }
     }
