@@ -31,11 +31,11 @@ namespace LRFD06 {
             double? tmp_minRating = null;
             // A missing moment for any load case is read as zero. An absent live load case
             // therefore looks the same as a zero one to the check below.
-            double DC1 = mForce.Mz[(int)EASHTOForceType.LFS_DC_DC1].HasValue ? (double)mForce.Mz[(int)EASHTOForceType.LFS_DC_DC1] : 0;
-            double DC2 = mForce.Mz[(int)EASHTOForceType.LFS_DC_DC2].HasValue ? (double)mForce.Mz[(int)EASHTOForceType.LFS_DC_DC2] : 0;
-            double DW = mForce.Mz[(int)EASHTOForceType.LFS_DW].HasValue ? (double)mForce.Mz[(int)EASHTOForceType.LFS_DW] : 0;
-            double HL_LL_IM = mForce.Mz[(int)EASHTOForceType.LFS_LL_IM].HasValue ? (double)mForce.Mz[(int)EASHTOForceType.LFS_LL_IM] : 0;
-            double HL_LL_IP = mForce.Mz[(int)EASHTOForceType.LFS_LL_IP].HasValue ? (double)mForce.Mz[(int)EASHTOForceType.LFS_LL_IP] : 0;
+            double DC1 = mForce.Mz[(int)ELoadType.DC1].HasValue ? (double)mForce.Mz[(int)ELoadType.DC1] : 0;
+            double DC2 = mForce.Mz[(int)ELoadType.DC2].HasValue ? (double)mForce.Mz[(int)ELoadType.DC2] : 0;
+            double DW = mForce.Mz[(int)ELoadType.DW].HasValue ? (double)mForce.Mz[(int)ELoadType.DW] : 0;
+            double HL_LL_IM = mForce.Mz[(int)ELoadType.LL_I_M].HasValue ? (double)mForce.Mz[(int)ELoadType.LL_I_M] : 0;
+            double HL_LL_IP = mForce.Mz[(int)ELoadType.LL_I_P].HasValue ? (double)mForce.Mz[(int)ELoadType.LL_I_P] : 0;
 
             // The 999.99 default marks a rating with no live load to divide by. The same figure is
             // the fallback in every branch below whenever its denominator is zero.

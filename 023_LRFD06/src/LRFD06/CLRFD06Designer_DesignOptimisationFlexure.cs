@@ -25,7 +25,7 @@ namespace LRFD06
             { return null; }
             // A missing load entry counts as zero moment. Null is returned only when no force is
             // set.
-            double value = mForce.Mz_latBracing_Top[ELoadCode.LLIp] == null ? 0.0 : mForce.Mz_latBracing_Top[ELoadCode.LLIp].Value;
+            double value = mForce.Mz_latBracing_Top[(int)ELoadType.LL_I_P] == null ? 0.0 : mForce.Mz_latBracing_Top[(int)ELoadType.LL_I_P].Value;
             return value;
         }
 
@@ -37,7 +37,7 @@ namespace LRFD06
         {
             if (mForce == null)
             { return null; }
-            double value = mForce.Mz_latBracing_Top[ELoadCode.LLIm] == null ? 0.0 : mForce.Mz_latBracing_Top[ELoadCode.LLIm].Value;
+            double value = mForce.Mz_latBracing_Top[(int)ELoadType.LL_I_M] == null ? 0.0 : mForce.Mz_latBracing_Top[(int)ELoadType.LL_I_M].Value;
             return value;
         }
 
@@ -49,7 +49,7 @@ namespace LRFD06
         {
             if (mForce == null)
             { return null; }
-            double value = mForce.Mz_latBracing_Bottom[ELoadCode.DC1] == null ? 0.0 : mForce.Mz_latBracing_Bottom[ELoadCode.DC1].Value;
+            double value = mForce.Mz_latBracing_Bottom[(int)ELoadType.DC1] == null ? 0.0 : mForce.Mz_latBracing_Bottom[(int)ELoadType.DC1].Value;
             return value;
         }
 
@@ -61,7 +61,7 @@ namespace LRFD06
         {
             if (mForce == null)
             { return null; }
-            double value = mForce.Mz_latBracing_Bottom[ELoadCode.DC2] == null ? 0.0 : mForce.Mz_latBracing_Bottom[ELoadCode.DC2].Value;
+            double value = mForce.Mz_latBracing_Bottom[(int)ELoadType.DC2] == null ? 0.0 : mForce.Mz_latBracing_Bottom[(int)ELoadType.DC2].Value;
             return value;
         }
 
@@ -73,7 +73,7 @@ namespace LRFD06
         {
             if (mForce == null)
             { return null; }
-            double value = mForce.Mz_latBracing_Bottom[ELoadCode.DW] == null ? 0.0 : mForce.Mz_latBracing_Bottom[ELoadCode.DW].Value;
+            double value = mForce.Mz_latBracing_Bottom[(int)ELoadType.DW] == null ? 0.0 : mForce.Mz_latBracing_Bottom[(int)ELoadType.DW].Value;
             return value;
         }
 
@@ -85,7 +85,7 @@ namespace LRFD06
         {
             if (mForce == null)
             { return null; }
-            double value = mForce.Mz_latBracing_Bottom[ELoadCode.LLIp] == null ? 0.0 : mForce.Mz_latBracing_Bottom[ELoadCode.LLIp].Value;
+            double value = mForce.Mz_latBracing_Bottom[(int)ELoadType.LL_I_P] == null ? 0.0 : mForce.Mz_latBracing_Bottom[(int)ELoadType.LL_I_P].Value;
             return value;
         }
 
@@ -97,7 +97,7 @@ namespace LRFD06
         {
             if (mForce == null)
             { return null; }
-            double value = mForce.Mz_latBracing_Bottom[ELoadCode.LLIm] == null ? 0.0 : mForce.Mz_latBracing_Bottom[ELoadCode.LLIm].Value;
+            double value = mForce.Mz_latBracing_Bottom[(int)ELoadType.LL_I_M] == null ? 0.0 : mForce.Mz_latBracing_Bottom[(int)ELoadType.LL_I_M].Value;
             return value;
         }
 

@@ -467,29 +467,6 @@ namespace LRFD06
 		EQ_6_10_9_3_3_7
 	}
 	/// <summary>
-	/// Slots of the size-8 force arrays of ILRFDForce, which are laid out by ELoadType: the
-	/// permanent loads DC1, DC2 and DW, then the live load with impact, positive and negative.
-	/// </summary>
-	public enum EASHTOForceType
-	{
-		LFS_DC_DC1 = ELoadType.DC1,
-		LFS_DC_DC2 = ELoadType.DC2,
-		LFS_DW = ELoadType.DW,
-		LFS_LL_IP = ELoadType.LL_I_P,
-		LFS_LL_IM = ELoadType.LL_I_M
-	}
-	/// <summary>
-	/// The same slots, used as array indices without a cast.
-	/// </summary>
-	public static class ELoadCode
-	{
-		public const int DC1 = (int)ELoadType.DC1;
-		public const int DC2 = (int)ELoadType.DC2;
-		public const int DW = (int)ELoadType.DW;
-		public const int LLIp = (int)ELoadType.LL_I_P;
-		public const int LLIm = (int)ELoadType.LL_I_M;
-	}
-	/// <summary>
 	/// The special fatigue checks (6.10.5.3) read the unfactored permanent load effects from the
 	/// first three slots and the fatigue live load, positive and negative, from the next two.
 	/// </summary>
