@@ -306,16 +306,14 @@ namespace JalnoVio.Comp_Imp
         {
             int i, n;
             IRdwyPlane pPlane;
-            RdwyPlaneType[] pPlaneArr;
             if (list != null)
             {
-                var pOther = list.ObjModelData() as RdwyPlaneListType;
-                pPlaneArr = pOther?.RdwyPlane;
-                n = pOther != null ? (pPlaneArr != null ? pPlaneArr.Length : 0) : list.NumberOfPlanes();
+                RdwyPlaneType[] pPlaneArr = ((RdwyPlaneListType) list.ObjModelData()).RdwyPlane;
+                n = pPlaneArr != null ? pPlaneArr.Length : 0;
                 i = 1;
                 while (i <= n)
                 {
-                    if (pPlaneArr == null || pPlaneArr[i - 1] != null)
+                    if (pPlaneArr[i - 1] != null)
                     {
                         // Each plane is copied twice, once here and once in AddPlane, so the source
                         // list is never shared.
