@@ -117,6 +117,23 @@ namespace Tests.AASHTOSpliceTests
             finally { File.Delete(input); }
         }
 
+        [Fact]
+        public void TheBottomFlangeForceIsSplitBetweenTheBottomPlates()
+        {
+            string input = Path.GetTempFileName();
+            string[] example = File.ReadAllLines(Example());
+            File.WriteAllLines(input, example.TakeWhile(l => l != "web").Concat(example.SkipWhile(l => l != "flange").Select(l => !l.StartsWith("set Name=") ? l
+                : l + " BottomFlangeInsidePlateThickness=0.375 in")));
+            try
+            {
+                // Inside plates 2 x 5 x 3/8 in against the 12 x 3/4 in outside plate: the bottom flange's 318.363 kip go by the
+                // plates' lever arms, 179.046 kip to the inside plates and the rest, 139.317 kip, to the outside plate.
+                Assert.Contains("= 318.363 kip\n            [Tensile]\n            Horizontal Force on outer plate = 139.317 kip\n"
+                    + "            Horizontal Force on Inner plate = 179.046 kip", Run(input));
+            }
+            finally { File.Delete(input); }
+        }
+
         /// <summary>The host's 3D drawing callback (the framework's and 058's, as 046's drawer), counting the primitives drawn.</summary>
         private class DrawingRecorder : RealProxy, IRemotingTypeInfo
         {

@@ -508,13 +508,13 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate {
         }
 
         /// <summary>
-        /// Returns the part of a flange force assigned to the outer splice plate. Only loc == 4
-        /// selects the bottom plate and bottom flange dimensions. Every other value of loc,
-        /// including unexpected ones, uses the top plate and top flange dimensions.
+        /// Returns the part of a flange force assigned to the outer splice plate. Only
+        /// LeftBottomFlange selects the bottom plate and bottom flange dimensions, as in
+        /// InnerPlateForce. Every other value of loc uses the top plate and top flange dimensions.
         /// </summary>
         private double OuterPlateForce(int loc, double FlangeForce)
         {
-            if (loc == 4)
+            if (loc == (int) FlangeLocation.LeftBottomFlange)
             {
                 double areaRatio = 2 * BottomInnerSplicePlateWidth * BottomInnerPlateThickness;
                 // The local named inner holds the outer plate's area, one plate width times
