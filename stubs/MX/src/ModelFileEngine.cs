@@ -249,23 +249,12 @@ namespace MXHost
 
         public static IntPtr GetModel(IntPtr file, int index) { return AddressOf(Get<ModelFile>(file).Models[index]); }
 
-        /// <summary>Adds a model to the file; it becomes its model's file.</summary>
-        public static void AddModel(IntPtr file, IntPtr model)
-        {
-            ModelFile f = Get<ModelFile>(file);
-            Model m = Get<Model>(model);
-            m.File = f;
-            f.Models.Add(m);
-        }
-
         // ---- models ----
 
         /// <summary>A new empty model at the address.</summary>
         public static IntPtr ConstructModel(IntPtr address) { return Register(new Model(), address); }
 
         public static IntPtr ModelName(IntPtr model) { return Text(model, Get<Model>(model).Name); }
-
-        public static void SetModelName(IntPtr model, string name) { Get<Model>(model).Name = name; }
 
         public static string ModelType(IntPtr model) { return Get<Model>(model).Type; }
 
