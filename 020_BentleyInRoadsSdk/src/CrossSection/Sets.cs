@@ -95,29 +95,10 @@ namespace Bentley.InRoads.Sdk.Profile
     /// <summary>
     /// Walks the indices of the profile sets found by the last scan.
     /// </summary>
-    public class ProfileSetCollectionEnum : IEnumerator
+    public class ProfileSetCollectionEnum : Bentley.InRoads.Sdk.CrossSection.CrossSectionSetCollectionEnum
     {
-        private readonly int Count;
-        private int Index = -1;
-
-        internal ProfileSetCollectionEnum(int count)
+        internal ProfileSetCollectionEnum(int count) : base(count)
         {
-            Count = count;
-        }
-
-        public object Current
-        {
-            get { return Index; }
-        }
-
-        public bool MoveNext()
-        {
-            return ++Index < Count;
-        }
-
-        public void Reset()
-        {
-            Index = -1;
         }
     }
 }
