@@ -25,8 +25,6 @@ namespace Bentley.Civil.MX.ModelFile
         /// </summary>
         public bool ConvertToMetric { get; set; }
 
-        public string FileName { get; private set; }
-
         public void Open(string fileName, bool allowEditing)
         {
             Open(fileName, allowEditing, null);
@@ -47,7 +45,6 @@ namespace Bentley.Civil.MX.ModelFile
             _modelFile = modelFile;
             _handle = GCHandle.Alloc(this);
             MXModelFile.SetManagedHandle(_modelFile, GCHandle.ToIntPtr(_handle));
-            FileName = fileName;
             _models.Clear();
             int count = MXModelFile.GetNumModels(_modelFile);
             for (int i = 0; i < count; i++)
@@ -66,11 +63,6 @@ namespace Bentley.Civil.MX.ModelFile
             _handle.Free();
             if (status != ErrorStatus.eOk)
                 throw new FileException(status);
-        }
-
-        public bool IsOpen
-        {
-            get { return _modelFile != null; }
         }
 
         public IEnumerator GetEnumerator()
