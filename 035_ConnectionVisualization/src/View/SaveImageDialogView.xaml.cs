@@ -113,10 +113,10 @@ namespace ConnectionVisualization.View
                     this.mHorizontalValue = value;
                 if (this.mResizeByPercentage)
                 {
+                    // The percentage applies to the width the current percentage was taken from,
+                    // so 50 then 50 again stays at 50 percent of the start.
+                    this.mHorizontalValue = PercentageToPixelValue(this.mHorizontalValue, value * PERCENTAGE_VALUE / this.mHorizontalValuePercentage);
                     this.mHorizontalValuePercentage = value;
-                    // The percentage applies to the current pixel width, not the original, so 50
-                    // then 50 again gives 25 percent of the start.
-                    this.mHorizontalValue = PercentageToPixelValue(this.mHorizontalValue, this.mHorizontalValuePercentage);
                 }
                  
                 if(mMaintainAspectRatio)
@@ -125,7 +125,7 @@ namespace ConnectionVisualization.View
                     // e.g. 800 to 400 gives 50, so a 600 px height becomes 300. Division by zero
                     // if the previous width was 0.
                     double HorizontalProportion = value * PERCENTAGE_VALUE / prevHorizValue;
-                    this.mVerticalValue = this.mResizeByPercentage ? PercentageToPixelValue(this.mVerticalValue, value)
+                    this.mVerticalValue = this.mResizeByPercentage ? PercentageToPixelValue(this.mVerticalValue, value * PERCENTAGE_VALUE / this.mVerticalValuePercentage)
                         : PercentageToPixelValue(this.mVerticalValue, HorizontalProportion);
 
                     this.mVerticalValuePercentage = value;
@@ -150,15 +150,15 @@ namespace ConnectionVisualization.View
                     this.mVerticalValue = value;
                 if (this.mResizeByPercentage)
                 {
+                    this.mVerticalValue = PercentageToPixelValue(this.mVerticalValue, value * PERCENTAGE_VALUE / this.mVerticalValuePercentage);
                     this.mVerticalValuePercentage = value;
-                    this.mVerticalValue = PercentageToPixelValue(this.mVerticalValue, this.mVerticalValuePercentage);
                 }
                 if(mMaintainAspectRatio)
                 {                    
                     // Mirrors the width setter: the height change as a percentage of the old
                     // height scales the width.
                     double VerticalProportion = value * PERCENTAGE_VALUE / prevVertValue;
-                    this.mHorizontalValue = this.mResizeByPercentage ? PercentageToPixelValue(this.mHorizontalValue, value) :
+                    this.mHorizontalValue = this.mResizeByPercentage ? PercentageToPixelValue(this.mHorizontalValue, value * PERCENTAGE_VALUE / this.mHorizontalValuePercentage) :
                         PercentageToPixelValue(this.mHorizontalValue, VerticalProportion);
 
                     this.mHorizontalValuePercentage = value;
