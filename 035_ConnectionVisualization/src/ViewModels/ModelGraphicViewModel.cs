@@ -45,7 +45,7 @@ namespace ConnectionVisualization.ViewModels
         /// Rebuilding the drawing costs more than panning it, so it is rebuilt only while this flag
         /// is set. Pan and zoom are otherwise applied to the drawing render already held.
         /// </summary>
-        bool mRedrawDXF = true;
+        volatile bool mRedrawDXF = true;
         StageSelected mSelectedStage;
         SelectedDxfVariableIdDelegate mOnSelectedDxfVariableId;
         /// <summary>
@@ -59,7 +59,7 @@ namespace ConnectionVisualization.ViewModels
         /// <summary>
         /// False means the next read of ImageSource renders the image again.
         /// </summary>
-        bool mIsValidImage;
+        volatile bool mIsValidImage;
         readonly ActiveConnection mConnection;
         ImageSource mImageSource;
         IDxfRender mDxfRender;
@@ -163,6 +163,10 @@ namespace ConnectionVisualization.ViewModels
             if (mIsValidImage == true)
                 return;
 
+            // Set before rendering, and even if rendering gives null (for example in the analysis
+            // stage), so a change arriving during rendering invalidates the image again.
+            mIsValidImage = true;
+
             switch (mSelectedStage)
             {
                 case StageSelected._3D:
@@ -174,8 +178,8 @@ namespace ConnectionVisualization.ViewModels
                     {
                         // A drawing render must exist before its panning and zoom can be applied,
                         // so the flag starts set and any fresh reset sets it again.
-                        mDxfRender = RenderImageDxf(new Rendering3DConfiguration(m_DxfConfig3D, mZoomText));
                         mRedrawDXF = false;
+                        mDxfRender = RenderImageDxf(new Rendering3DConfiguration(m_DxfConfig3D, mZoomText));
                     }
                     IUpdaterDrawing updaterDrawing = mDxfRender.UpdaterDrawing;
                     // The current pan and zoom are applied on every update, including when the
@@ -188,9 +192,7 @@ namespace ConnectionVisualization.ViewModels
                     mImageSource = RenderAnalyisisImage(mWidth, mHeight, m_BackgroundColor);
                     break;
             }
-            // Set even if rendering gave null, for example in the analysis stage, so a null image
-            // stays until the next invalidation.
-            mIsValidImage = true;
+            // A null image stays until the next invalidation.
         }
 
         /// <summary>
