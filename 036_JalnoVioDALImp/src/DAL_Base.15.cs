@@ -68,6 +68,7 @@ namespace JalnoVio.DAL_Imp
                         if (Convert.ToInt32(m_pDB.BentList[i - 1].ObjectID) == ID) { break; }
                     }
                 }
+                if (i > nBents) { n = 0; }
 
             }
             return n;
@@ -296,6 +297,7 @@ namespace JalnoVio.DAL_Imp
                         if (Convert.ToInt32(m_pDB.BentList[i - 1].ObjectID) == ID) { break; }
                     }
                 }
+                if (i > nBents) { cnt = 0; }
 
             }
             return cnt;
