@@ -30,6 +30,7 @@ namespace JalnoVio.DAL_Imp
                     if (Convert.ToInt32(((BaseType)(m_pDB.ElementLoadList[i])).ObjectID) == ID) break;
                 }
             }
+            if (i >= ub1) return 0;
             return index;
         }
 
