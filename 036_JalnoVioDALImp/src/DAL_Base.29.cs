@@ -150,13 +150,13 @@ namespace JalnoVio.DAL_Imp
 							count++;
 							if (Convert.ToInt32(this.m_pDB.ComponentLoadList[index].ObjectID) == ID)
 							{
-								break;
+								return count;
 							}
 						}
 					}
 				}
 			}
-			return count;
+			return 0;
 		}
 
 		/// <summary>
@@ -384,13 +384,13 @@ namespace JalnoVio.DAL_Imp
 							count++;
 							if (Convert.ToInt32(this.m_pDB.ComponentLoadList[index].ObjectID) == ID)
 							{
-								break;
+								return count;
 							}
 						}
 					}
 				}
 			}
-			return count;
+			return 0;
 		}
 
 		public virtual void DeleteCompWeightDLByPos(int pos)
@@ -602,13 +602,13 @@ namespace JalnoVio.DAL_Imp
 							count++;
 							if (Convert.ToInt32(this.m_pDB.ComponentLoadList[index].ObjectID) == ID)
 							{
-								break;
+								return count;
 							}
 						}
 					}
 				}
 			}
-			return count;
+			return 0;
 		}
 
 		public virtual void DeleteStaticLLRSAByPos(int pos)
