@@ -72,11 +72,11 @@ namespace JalnoVio.DAL_Imp
 					// position that DeleteWearSurfDLByPos accepts.
 					if (Convert.ToInt32(m_pDB.ComponentLoadList[index - 1].ObjectID) == ID)
 					{
-						break;
+						return pos;
 					}
 				}
 			}
-			return pos;
+			return 0;
 		}
 
 		/// <summary>
@@ -410,11 +410,11 @@ namespace JalnoVio.DAL_Imp
 					pos = pos + 1;
 					if (Convert.ToInt32(m_pDB.ComponentLoadList[index - 1].ObjectID) == ID)
 					{
-						break;
+						return pos;
 					}
 				}
 			}
-			return pos;
+			return 0;
 		}
 
 		public virtual void DeleteDiaphragmDLByPos(int pos)
@@ -719,11 +719,11 @@ namespace JalnoVio.DAL_Imp
 					pos = pos + 1;
 					if (Convert.ToInt32(m_pDB.ComponentLoadList[index - 1].ObjectID) == ID)
 					{
-						break;
+						return pos;
 					}
 				}
 			}
-			return pos;
+			return 0;
 		}
 
 		public virtual void DeletePrestressPLByPos(int pos)
@@ -1021,11 +1021,11 @@ namespace JalnoVio.DAL_Imp
 					pos = pos + 1;
 					if (Convert.ToInt32(m_pDB.ComponentLoadList[index - 1].ObjectID) == ID)
 					{
-						break;
+						return pos;
 					}
 				}
 			}
-			return pos;
+			return 0;
 		}
 
 		public virtual void DeleteTransientLoadByPos(int pos)
