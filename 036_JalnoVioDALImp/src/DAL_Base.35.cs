@@ -476,10 +476,10 @@ namespace JalnoVio.DAL_Imp
                     {
                         nP++;
                         if (Convert.ToInt32(pItem.ObjectID) == ID)
-                            break;
+                            return nP;
                     }
                 }
-            return nP;
+            return 0;
         }
         /// <summary>
         /// The slot is set to null, not removed. Every later item therefore moves down one
@@ -724,10 +724,10 @@ namespace JalnoVio.DAL_Imp
                     {
                         nP++;
                         if (Convert.ToInt32(pItem.ObjectID) == ID)
-                            break;
+                            return nP;
                     }
                 }
-            return nP;
+            return 0;
         }
         /// <summary>
         /// Clearing the slot shifts the positions of all later footpaths down by one.
