@@ -241,6 +241,7 @@ namespace JalnoVio.DAL_Imp
 			if(m_pDB != null)
 			{
 				int ii, cnt;
+				int last = -1;
 				string[] clog = objModelObj.ChangeLog;
 				if(clog != null)
 				{
@@ -251,10 +252,20 @@ namespace JalnoVio.DAL_Imp
 						do
 						{
 							if(objModelObj.ChangeLog[ii] != null)
-								objModelObj.ChangeLog[ii] = null;
+								last = ii;
 							ii++;
 						} while(--cnt > 0);
 					}
+				}
+				if(clog != null && last + 1 < clog.Length)
+					clog[last + 1] = msg;
+				else
+				{
+					string[] nlog = new string[last + 2];
+					if(clog != null)
+						Array.Copy(clog, nlog, last + 1);
+					nlog[last + 1] = msg;
+					objModelObj.ChangeLog = nlog;
 				}
 			}
 		}
