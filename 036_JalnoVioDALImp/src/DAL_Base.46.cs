@@ -418,6 +418,7 @@ namespace JalnoVio.DAL_Imp
                         } // If count not match
                         else 
                         {
+                            bool[] lUsed = new bool[lArrayLen];
                             for (i = 0; i < lArrayLen; i++)
                             {
                                 if (pLeft[i] != null)
@@ -433,25 +434,25 @@ namespace JalnoVio.DAL_Imp
                                     for (j = 0; j < lArrayLen; j++)
                                     {
                                         XmlElement lBaseT = pRite[j];
-                                        if (lBaseT != null)
+                                        if (lBaseT != null && !lUsed[j])
                                         {
-                                            // Elements are paired by local name, not by position,
-                                            // so the same elements in a different order still
-                                            // compare equal. With duplicate names, only the first
-                                            // element on the right with that name is ever paired.
-                                            if (string.Compare(pLeft[i].LocalName, lBaseT.LocalName, false) == 0)
+                                            // Elements are paired by local name and text, not by
+                                            // position, so the same elements in a different order
+                                            // still compare equal. Each element on the right is
+                                            // paired at most once.
+                                            if (string.Compare(pLeft[i].LocalName, lBaseT.LocalName, false) == 0 &&
+                                                StringCompare(pLeft[i].InnerText, lBaseT.InnerText))
                                             {
+                                                lUsed[j] = true;
                                                 break;
                                             }
                                         }
                                         lCount2++;
                                     } // For j
-                                    // A match is only tested when the inner loop broke early,
-                                    // which leaves lCount2 - 1 as the index of the matching
-                                    // element. When no element on the right has the same local
-                                    // name, lCount2 ends at length + 1, the test is skipped and
-                                    // that element does not make the result false.
-                                    if (lCount2 <= lArrayLen && StringCompare(pLeft[i].InnerText, pRite[lCount2 - 1].InnerText) == false)
+                                    // When no unpaired element on the right has the same local
+                                    // name and text, lCount2 ends at length + 1 and the arrays
+                                    // are unequal.
+                                    if (lCount2 > lArrayLen)
                                     {
                                         ret = false;
                                         break;
