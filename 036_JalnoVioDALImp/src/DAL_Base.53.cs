@@ -854,7 +854,7 @@ namespace JalnoVio.DAL_Imp
                         int id = Convert.ToInt32(pDiaphragmAbut.LeftWingWallInfo.WingWallRefID);
                         DeleteWingWallByID(id);
                     }
-                    szName = pDiaphragmAbut.LeftWingWallInfo.FndInfo.FtgRefID;
+                    szName = pLeftWingWallInfo.FndInfo != null ? pLeftWingWallInfo.FndInfo.FtgRefID : null;
                     if (szName != null && szName.Length > 0)
                     {
                         int id = Convert.ToInt32(pDiaphragmAbut.LeftWingWallInfo.FndInfo.FtgRefID);
@@ -870,7 +870,7 @@ namespace JalnoVio.DAL_Imp
                         int id = Convert.ToInt32(pDiaphragmAbut.RightWingWallInfo.WingWallRefID);
                         DeleteWingWallByID(id);
                     }
-                    szName = pDiaphragmAbut.RightWingWallInfo.FndInfo.FtgRefID;
+                    szName = pRightWingWallInfo.FndInfo != null ? pRightWingWallInfo.FndInfo.FtgRefID : null;
                     if (szName != null && szName.Length > 0)
                     {
                         int id = Convert.ToInt32(pDiaphragmAbut.RightWingWallInfo.FndInfo.FtgRefID);
