@@ -2436,7 +2436,7 @@ namespace JalnoVio.DAL_Imp
                             {
                                 if (GetRealGirderByPos(bb) != null)
                                 {
-                                    ppsil = psstr.RealPrestressItemList();
+                                    ppsil = GetRealGirderByPos(bb).RealPrestressItemList();
                                     if (ppsil != null)
                                     {
                                         if (GetID(ppsil) == kk)
@@ -2493,7 +2493,7 @@ namespace JalnoVio.DAL_Imp
                             {
                                 if (GetRealGirderByPos(bb) != null)
                                 {
-                                    ppsil = psstr.RealPrestressItemList();
+                                    ppsil = GetRealGirderByPos(bb).RealPrestressItemList();
                                     if (ppsil != null)
                                     {
                                         pp5 = ppsil.NumberOfPrestressItems();
