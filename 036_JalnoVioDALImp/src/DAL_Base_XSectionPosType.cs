@@ -246,10 +246,9 @@ namespace JalnoVio.DAL_Imp
 						}
 					}
 
-					// When no ID matches, j holds the count of all non-null slots, so a miss
-					// returns that count instead of an out-of-range value; zero only when the list
-					// is empty or absent.
-					ss =j;
+					// When no ID matches, the loop runs to the end and a miss returns zero, as it
+					// does when the list is empty or absent.
+					ss = (i <= CountXSection) ? j : 0;
 				}
 			}
 
