@@ -98,8 +98,8 @@ public class Pressure : IComparable, IFormattable
         6894.757889515779,        //Pa
         144,                      //Pound per square foot
         1.0,                      //Pounds per square inch
-        1041.5539974068488,       //Pdl per square ft
-        7.233013870880893,        //Pdl per square in
+        4633.062992125984,        //Pdl per square ft
+        32.17404855643044,        //Pdl per square in
         0.072,                    //ton per square ft
         0.0005,                   //ton per square in
         0.7030696404496724,       //Ton Meter square
@@ -440,6 +440,8 @@ public class Pressure : IComparable, IFormattable
   public static bool operator ==(Pressure val1, object val2) 
   {
     // Equality is tolerance-based through CompareTo, and val2 may be a Pressure or a boxed double.
+    if ((object)val1 == null) return val2 == null;
+    if (val2 == null) return false;
     return val1.Equals(val2);
   }
   /// <summary>
@@ -450,7 +452,7 @@ public class Pressure : IComparable, IFormattable
   /// <returns>False if values are within equality tolerance.</returns>
   public static bool operator !=(Pressure val1, object val2) 
   {
-    return ! val1.Equals(val2);
+    return !(val1 == val2);
   }
 
   /// <summary>
