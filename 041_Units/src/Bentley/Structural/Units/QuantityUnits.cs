@@ -236,7 +236,12 @@ namespace Bentley.Structural.Units
         // Each target slot takes its unit from the first source pair of the same type and sign,
         // and keeps the target's exponent. The result has source units in the target's layout.
         int soughtIndex = source.IndexOf(target.m_pairs[i].UnitType, target.m_pairs[i].IsExponentPositive);
-        units[i] = new UnitExponentPair(source.m_pairs[soughtIndex].Unit, target.m_pairs[i].Exponent);
+        if (soughtIndex == -1)
+        {
+          soughtIndex = source.IndexOf(target.m_pairs[i].UnitType, !target.m_pairs[i].IsExponentPositive);
+        }
+        UniversalUnit soughtUnit = soughtIndex == -1 ? target.m_pairs[i].Unit : source.m_pairs[soughtIndex].Unit;
+        units[i] = new UnitExponentPair(soughtUnit, target.m_pairs[i].Exponent);
       }
       // Results are obtained through QuantityUnitsCache instead of the constructor.
       return QuantityUnitsCache.Fetch(units);
