@@ -290,7 +290,7 @@ namespace Bentley.Structural.Units
 			else
 			{
 				// An empty or null exponent means the unit stands alone, so its power is 1.
-				num2 = ((string.IsNullOrEmpty(exponentText) ? 1.0 : Convert.ToDouble(exponentText.ToString(provider))));
+				num2 = ((string.IsNullOrEmpty(exponentText) ? 1.0 : Convert.ToDouble(exponentText, provider)));
 			}
 			// A "/" operator puts the unit in the denominator, so the parsed power is negated;
 			// "/mm2" gives -2.
