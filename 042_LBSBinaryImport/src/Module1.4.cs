@@ -1061,13 +1061,14 @@ unsafe partial class Module1
 			return 0;
 		}
 
-		// A result of -1 from the binary reader sends the file to the XML loader. The XML result
-		// there only reports success; nothing is stored into lib.
+		// A result of -1 from the binary reader sends the file to the XML loader. The XML loader
+		// stores the sections, count and unit into lib.
 		int result = llt(lib, hFile);
 		CloseHandle(hFile);
 		if (result == -1)
 		{
-			result = new JalnoVio.LibSections.BeamSectionLibXml().Load(new string(filename)) ? 1 : 0;
+			SetLibFileName(lib, filename);
+			result = LoadBeamSectionLibXml(lib);
 		}
 		return result;
 	}
