@@ -102,7 +102,8 @@ namespace LBSExReports
       // The Tag carries the raw performance ratio bound from the data row, so the NA test runs on
       // the value rather than the formatted text. Tag and Text bind to the same column with the
       // same format.
-      double value = Convert.ToDouble(formattedCell.Tag);
+      double value = (formattedCell.Tag == null || formattedCell.Tag.ToString().Length == 0) ?
+                     NA : Convert.ToDouble(formattedCell.Tag);
       if (NA == value)
       {
         formattedCell.Text = "---";
