@@ -101,8 +101,8 @@ namespace LBSExReports
             this.xrCC_SR_610911P1.DataBindings.Add("Text", null, this.DetailReport35.DataMember + "." + "Vu", "{0:#0.000}");
             this.xrCC_SR_610911P2.DataBindings.Add("Text", null, this.DetailReport35.DataMember + "." + "VnPhiV", "{0:#0.000}");
 
-            this.xrCC_SR_610911PR.DataBindings.Add("Tag", null, this.DetailReport35.DataMember + "." + "Check_6_10_9_1", "0:#0.0000");
-            this.xrCC_SR_610911PF.DataBindings.Add("Tag", null, this.DetailReport35.DataMember + "." + "Check_6_10_9_1", "0:#0.0000");
+            this.xrCC_SR_610911PR.DataBindings.Add("Tag", null, this.DetailReport35.DataMember + "." + "Check_6_10_9_1", "{0:#0.0000}");
+            this.xrCC_SR_610911PF.DataBindings.Add("Tag", null, this.DetailReport35.DataMember + "." + "Check_6_10_9_1", "{0:#0.0000}");
 
             if (this.DetailReport13.Visible)
             {
