@@ -133,14 +133,14 @@ namespace LBSExReports
         }
 
         /// <summary>
-        /// The UseA6 text is converted without the empty-string guard used in
-        /// StrengthLimitState_BeforePrint, so here it must hold an integer.
+        /// The UseA6 text is converted with the same empty-string guard used in
+        /// StrengthLimitState_BeforePrint, so empty text counts as 0.
         /// </summary>
         private void DetailReport20_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
             // Section 6.10.8.2.2
 
-            bool Eq_UseA6 = 1 == Convert.ToInt32(xrCCPOI_UseA6.Text);
+            bool Eq_UseA6 = 1 == Convert.ToInt32(string.IsNullOrEmpty(xrCCPOI_UseA6.Text) ? "0" : xrCCPOI_UseA6.Text);
             bool Eq_IsNotNegFlexure = 1 == Convert.ToInt32(xrCC_StLS_F_IsNegFlexure.Tag);
 
             // Shown only when the negative flexure tag is 1 and the UseA6 text is not 1.
@@ -151,7 +151,7 @@ namespace LBSExReports
         {
             // Section 6.10.8.2.2
 
-            int Eq_UseA6 = Convert.ToInt32(xrCCPOI_UseA6.Text);
+            int Eq_UseA6 = Convert.ToInt32(string.IsNullOrEmpty(xrCCPOI_UseA6.Text) ? "0" : xrCCPOI_UseA6.Text);
             int Eq_IsComposite = Convert.ToInt32(xrCC_StLS_F_IsComposite.Tag);
             int Eq_IsNotNegFlexure = Convert.ToInt32(xrCC_StLS_F_IsNegFlexure.Tag);
 
@@ -162,7 +162,7 @@ namespace LBSExReports
         {
             // Section 6.10.8.2.2
 
-            int Eq_UseA6 = Convert.ToInt32(xrCCPOI_UseA6.Text);
+            int Eq_UseA6 = Convert.ToInt32(string.IsNullOrEmpty(xrCCPOI_UseA6.Text) ? "0" : xrCCPOI_UseA6.Text);
             int Eq_IsComposite = Convert.ToInt32(xrCC_StLS_F_IsComposite.Tag);
             int Eq_IsNotNegFlexure = Convert.ToInt32(xrCC_StLS_F_IsNegFlexure.Tag);
 
@@ -347,8 +347,8 @@ namespace LBSExReports
 
         private void xrCC_StLS_610623_1R_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
-            // The UseA6 text must be a non-empty integer; only 1 gives "Yes".
-            bool UseA6 = 1 == Convert.ToInt32(xrCCPOI_UseA6.Text);
+            // Empty UseA6 text counts as 0; only 1 gives "Yes".
+            bool UseA6 = 1 == Convert.ToInt32(string.IsNullOrEmpty(xrCCPOI_UseA6.Text) ? "0" : xrCCPOI_UseA6.Text);
             xrCC_StLS_610623_1R.Text = UseA6 ? "Yes" : "No";
         }
 
