@@ -576,8 +576,8 @@ namespace LBSExReports
             // The three lateral moment columns are divided by 12.0 in SQL. The force columns pass
             // through unchanged.
             var sql = "SELECT DISTINCT ffd.Description, ffd.Side, ffd.F_cfPos, ffd.F_cfNeg, ffd.DeltaPcf, ffd.DeltaPcfInner, ffd.DeltaPcfOuter, ffd.MLatPos/12.0 as MLatPos, ffd.MLatNeg/12.0 as MLatNeg, ffd.DeltaMLat/12.0 as DeltaMLat FROM CDFFlangeFatigueForceDetails ffd WHERE ffd.GirderID = " + GirderID + " AND ffd.SpliceLocID = " + SpliceID;
-            dsFlangeCapacityCheckElementsReport.Tables.Add(SQLiteUtils.CreateTableFromSQLiteDb(DataBasePath, sql));
-            FlangeFatigueForceDetailsReport.Visible = dsFlangeCapacityCheckElementsReport.Tables[0].Rows.Count > 0;
+            dsFlangeFatigueForceDetailsReport.Tables.Add(SQLiteUtils.CreateTableFromSQLiteDb(DataBasePath, sql));
+            FlangeFatigueForceDetailsReport.Visible = dsFlangeFatigueForceDetailsReport.Tables[0].Rows.Count > 0;
         }
 
         private void PopulateWebLeftFatigueForceDetailsDataSet()
