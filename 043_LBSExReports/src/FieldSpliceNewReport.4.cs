@@ -44,6 +44,14 @@ namespace LBSExReports
                 id = id + r0[2].ToString() + ", ";
             }
 
+            // With no matching IDs there is nothing to print, so the subreport is skipped.
+            if (id.Length <= 2)
+            {
+                dbConn.Close();
+                e.Cancel = true;
+                return;
+            }
+
             // Drops the trailing ", " so "12, 15, " becomes "12, 15".
             id = id.Remove(id.Length - 2, 2);
 
