@@ -154,7 +154,7 @@ namespace LBSExReports
         /// </summary>
         private void CheckCellResultPassFail(XRTableCell cell, string sTrue, string sFalse, Color cFalse)
         {
-            if (cell.Text == "---") { return; }
+            if (cell.Text == "---") { cell.ForeColor = Color.Black; cell.Bookmark = ""; return; }
 
             // Change condition Yes/No to Pass/Fail
             if (cell.Text == sTrue)
@@ -176,7 +176,7 @@ namespace LBSExReports
 
         private void CheckCellRatio(XRTableCell cell, double limit, Color cFalse)
         {
-            if (cell.Text == "---") { return; }
+            if (cell.Text == "---") { cell.ForeColor = Color.Black; cell.Bookmark = ""; return; }
 
             // Empty text is given the value NAf4 so the next test skips it, and the cell keeps its
             // colour and bookmark.
