@@ -651,14 +651,14 @@ namespace LBSExReports
                     #endregion
 
                     #region Stage Filter
-                    // With option allLoads there is no WHERE clause yet, so appending this AND
-                    // clause only yields valid SQL when a filter option has already added WHERE.
+                    // With option allLoads there is no WHERE clause yet, so the stage clause starts
+                    // with WHERE in that case and with AND when a filter option has added WHERE.
                     if (!String.IsNullOrEmpty(stageFilter))
                     {
                         // The stage filter is pasted into the SQL text as given, so the caller
                         // must pass a ready-made list such as 'Stage 1','Stage 2', the quoted form
                         // that StageParameterTypeHandler.NamesOfKeys produces.
-                        qry += (" AND lm.StageID = sm.StageID AND sm.StageName IN (" + stageFilter + ")");
+                        qry += ((qry.Contains(" WHERE ") ? " AND" : " WHERE") + " lm.StageID = sm.StageID AND sm.StageName IN (" + stageFilter + ")");
                     }
                     #endregion
 
