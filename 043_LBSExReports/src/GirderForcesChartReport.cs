@@ -373,7 +373,7 @@ namespace LBSExReports
             {
                 if (m_LoadDataSet != null)
                 {
-                    m_LoadDataSet.Tables.Clear();
+                    m_LoadDataSet.Tables[0].Rows.Clear();
                 }
                 return;
             }
@@ -425,7 +425,7 @@ namespace LBSExReports
 
         private void DetailReport2_BeforePrint(object sender, PrintEventArgs e)
         {
-            if (m_LoadDataSet == null || m_LoadDataSet.Tables[0].Rows.Count == 0)
+            if (m_LoadDataSet == null)
             {
                 return;
             }
@@ -465,7 +465,7 @@ namespace LBSExReports
             {
                 if (m_ForceDataSet != null)
                 {
-                    m_ForceDataSet.Tables.Clear();
+                    m_ForceDataSet.Tables[0].Rows.Clear();
                 }
                 return;
             }
