@@ -96,6 +96,7 @@ namespace LBSExReports
             // This handler is only valid for XRTableCell senders. Any other control wired to it
             // throws InvalidCastException here.
             XRTableCell sndr = (XRTableCell)sender;
+            sndr.BackColor = System.Drawing.Color.Empty;
             if (sndr.Text == "---")
             {
                 return;
@@ -253,7 +254,7 @@ namespace LBSExReports
                 this.xrLR_ShrRF_POILoc.DataBindings.Add("Text", dsFlexRating, dsFlexRating.Tables[0].Columns["NodeAlong"].ToString(), "{0:#0.000}");
                 this.xrLF_ShrRF_SPanFraction.DataBindings.Add("Text", dsFlexRating, dsFlexRating.Tables[0].Columns["SpanFraction"].ToString(), "{0:#0.0000}");
                 this.xrLF_ShrRF_RFLLp.DataBindings.Add("Text", dsFlexRating, dsFlexRating.Tables[0].Columns["RatingFactorP"].ToString(), "{0:#0.000}");
-                this.xrLF_ShrRF_RFLLp.DataBindings.Add("Text", dsFlexRating, dsFlexRating.Tables[0].Columns["RatingFactorN"].ToString(), "{0:#0.000}");
+                this.xrLF_ShrRF_RFLLn.DataBindings.Add("Text", dsFlexRating, dsFlexRating.Tables[0].Columns["RatingFactorN"].ToString(), "{0:#0.000}");
                 this.xrLF_ShrRF_A1.DataBindings.Add("Text", dsFlexRating, dsFlexRating.Tables[0].Columns["A1"].ToString(), "{0:#0.000}");
                 this.xrLF_ShrRF_A2.DataBindings.Add("Text", dsFlexRating, dsFlexRating.Tables[0].Columns["A2"].ToString(), "{0:#0.000}");
                 this.xrLF_ShrRF_VuLLp.DataBindings.Add("Text", dsFlexRating, dsFlexRating.Tables[0].Columns["VuLLp"].ToString(), "{0:#0.000}");
