@@ -340,7 +340,7 @@ namespace LBSExReports
             this.xrTableCell95.Dpi = 100F;
             this.xrTableCell95.Multiline = true;
             this.xrTableCell95.Name = "xrTableCell95";
-            this.xrTableCell95.Text = "Moment of Inertia of Flange (in4)";
+            this.xrTableCell95.Text = "Area of Flange (in2)";
             this.xrTableCell95.Weight = 2.7495645198371266D;
             // 
             // xrTableRow25
