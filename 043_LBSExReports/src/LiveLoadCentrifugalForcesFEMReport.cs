@@ -625,6 +625,8 @@ namespace LBSExReports {
             this.xrTableCell10.Text = "Max. pos. deflection" + nl + "Z Disp-Z (mm)";
 
             this.xrTableCell15.Text = "Flange lateral" + nl + "moment neg." + nl + "(kN-m)";
+            this.xrTableCell18.Text = "Flange lateral" + nl + "moment pos." + nl + "(kN-m)";
+            this.xrTableCell17.Text = "Flange lateral" + nl + "moment neg." + nl + "(kN-m)";
             this.xrTableCell16.Text = "Flange lateral" + nl + "moment pos." + nl + "(kN-m)";
         }
 
