@@ -123,34 +123,33 @@ namespace LBSExReports
 
         private void DetailReport20_BeforePrint (object sender, System.Drawing.Printing.PrintEventArgs e)
             {
-            // Unlike the top-level handler, this reads the flag without the empty-text guard and
-            // without the negative-flexure condition, so an empty field throws a FormatException
-            // from Convert.ToInt32.
-            bool isMemberWithSkewLessThan20 = ( 1 == System.Convert.ToInt32 ( xrCCPOI_UseA6.Text ) );
+            // Like the top-level handler, an empty flag reads as 0 and the flag counts only with
+            // negative flexure.
+            bool isMemberWithSkewLessThan20 = ( 1 == System.Convert.ToInt32 ( string.IsNullOrEmpty ( xrCCPOI_UseA6.Text ) ? Convert.ToString ( 0 ) : xrCCPOI_UseA6.Text ) );
             bool isMemberCompactFlangeSection = 1 == System.Convert.ToInt32 ( xrCC_StLS_F_IsComposite.Tag );
             bool isMemberWithNegativeFexure = 1 == System.Convert.ToInt32 ( xrCC_StLS_F_IsNegFlexure.Tag );
 
             // Shown only when the A6 path is not taken and the member is in negative flexure or
             // not a compact flange section, the complement of the positive-flexure compact tables.
-            DetailReport20.Visible = !isMemberWithSkewLessThan20 && ( isMemberWithNegativeFexure || !isMemberCompactFlangeSection );
+            DetailReport20.Visible = !( isMemberWithSkewLessThan20 && isMemberWithNegativeFexure ) && ( isMemberWithNegativeFexure || !isMemberCompactFlangeSection );
             }
 
         private void DetailReport21_BeforePrint (object sender, System.Drawing.Printing.PrintEventArgs e)
             {
-            bool isMemberWithSkewLessThan20 = ( 1 == System.Convert.ToInt32 ( xrCCPOI_UseA6.Text ) );
+            bool isMemberWithSkewLessThan20 = ( 1 == System.Convert.ToInt32 ( string.IsNullOrEmpty ( xrCCPOI_UseA6.Text ) ? Convert.ToString ( 0 ) : xrCCPOI_UseA6.Text ) );
             bool isMemberCompactFlangeSection = 1 == System.Convert.ToInt32 ( xrCC_StLS_F_IsComposite.Tag );
             bool isMemberWithNegativeFexure = 1 == System.Convert.ToInt32 ( xrCC_StLS_F_IsNegFlexure.Tag );
 
-            DetailReport21.Visible = !isMemberWithSkewLessThan20 && ( isMemberWithNegativeFexure || !isMemberCompactFlangeSection );
+            DetailReport21.Visible = !( isMemberWithSkewLessThan20 && isMemberWithNegativeFexure ) && ( isMemberWithNegativeFexure || !isMemberCompactFlangeSection );
             }
 
         private void DetailReport22_BeforePrint (object sender, System.Drawing.Printing.PrintEventArgs e)
             {
-            bool isMemberWithSkewLessThan20 = ( 1 == System.Convert.ToInt32 ( xrCCPOI_UseA6.Text ) );
+            bool isMemberWithSkewLessThan20 = ( 1 == System.Convert.ToInt32 ( string.IsNullOrEmpty ( xrCCPOI_UseA6.Text ) ? Convert.ToString ( 0 ) : xrCCPOI_UseA6.Text ) );
             bool isMemberCompactFlangeSection = 1 == System.Convert.ToInt32 ( xrCC_StLS_F_IsComposite.Tag );
             bool isMemberWithNegativeFexure = 1 == System.Convert.ToInt32 ( xrCC_StLS_F_IsNegFlexure.Tag );
 
-            DetailReport22.Visible = !isMemberWithSkewLessThan20 && ( isMemberWithNegativeFexure || !isMemberCompactFlangeSection );
+            DetailReport22.Visible = !( isMemberWithSkewLessThan20 && isMemberWithNegativeFexure ) && ( isMemberWithNegativeFexure || !isMemberCompactFlangeSection );
             }
 
         private void DetailReport23_BeforePrint (object sender, System.Drawing.Printing.PrintEventArgs e)
@@ -254,7 +253,7 @@ namespace LBSExReports
 
         private void xrCC_StLS_610623_1R_BeforePrint (object sender, System.Drawing.Printing.PrintEventArgs e)
             {
-            bool isMemberWithSkewLessThan20 = ( 1 == System.Convert.ToInt32 ( xrCCPOI_UseA6.Text ) );
+            bool isMemberWithSkewLessThan20 = ( 1 == System.Convert.ToInt32 ( string.IsNullOrEmpty ( xrCCPOI_UseA6.Text ) ? Convert.ToString ( 0 ) : xrCCPOI_UseA6.Text ) );
 
             xrCC_StLS_610623_1R.Text = isMemberWithSkewLessThan20 ? "Yes" : "No";
             }
