@@ -86,9 +86,9 @@ namespace EvdaDex
             {
                 return;
             }
-            if ((mSectionList.Count > 0)||(mBuiltupISectionList.Count > 0))
+            if (((mSectionList != null) && (mSectionList.Count > 0))||((mBuiltupISectionList != null) && (mBuiltupISectionList.Count > 0)))
             {
-                if (mSectionList.ContainsKey(Name))
+                if (mSectionList != null && mSectionList.ContainsKey(Name))
                 {
                     double D = mSectionList[Name].WebDepth;
                     double tw = mSectionList[Name].WebThickness;
@@ -101,19 +101,19 @@ namespace EvdaDex
                     // 400×25 = 6000 + 12000 + 10000 = 28000.
                     Area = (bft * tft) + (D * tw) + (bfb * tfb);
 
-                    Ixx = bft * tft * tft * tft;
+                    Ixx = bft * tft * tft * tft / 12;
                     Ixx += bft * tft * ((tft + D) / 2) * ((tft + D) / 2);
-                    Ixx += tw * D * D * D;
-                    Ixx += bfb * tfb * tfb * tfb + bfb * tfb * ((tfb + D) / 2) * ((tfb + D) / 2);
+                    Ixx += tw * D * D * D / 12;
+                    Ixx += bfb * tfb * tfb * tfb / 12 + bfb * tfb * ((tfb + D) / 2) * ((tfb + D) / 2);
 
-                    Iyy = tft * bft * bft * bft;
-                    Iyy += D * tw * tw * tw;
-                    Iyy += tfb * bfb * bfb * bfb;
+                    Iyy = tft * bft * bft * bft / 12;
+                    Iyy += D * tw * tw * tw / 12;
+                    Iyy += tfb * bfb * bfb * bfb / 12;
 
-                    Sxx = Ixx / (tft + D + tfb) / 2;
-                    Syy = Iyy / Math.Max(bft, bfb) / 2;
+                    Sxx = Ixx / ((tft + D + tfb) / 2);
+                    Syy = Iyy / (Math.Max(bft, bfb) / 2);
                 }
-                else if(mBuiltupISectionList.ContainsKey(Name))
+                else if(mBuiltupISectionList != null && mBuiltupISectionList.ContainsKey(Name))
                 {
                     double D = mBuiltupISectionList[Name].WebDepth;
                     double tw = mBuiltupISectionList[Name].WebThickness;
@@ -124,17 +124,17 @@ namespace EvdaDex
 
                     Area = (bft * tft) + (D * tw) + (bfb * tfb);
 
-                    Ixx = bft * tft * tft * tft;
+                    Ixx = bft * tft * tft * tft / 12;
                     Ixx += bft * tft * ((tft + D) / 2) * ((tft + D) / 2);
-                    Ixx += tw * D * D * D;
-                    Ixx += bfb * tfb * tfb * tfb + bfb * tfb * ((tfb + D) / 2) * ((tfb + D) / 2);
+                    Ixx += tw * D * D * D / 12;
+                    Ixx += bfb * tfb * tfb * tfb / 12 + bfb * tfb * ((tfb + D) / 2) * ((tfb + D) / 2);
 
-                    Iyy = tft * bft * bft * bft;
-                    Iyy += D * tw * tw * tw;
-                    Iyy += tfb * bfb * bfb * bfb;
+                    Iyy = tft * bft * bft * bft / 12;
+                    Iyy += D * tw * tw * tw / 12;
+                    Iyy += tfb * bfb * bfb * bfb / 12;
 
-                    Sxx = Ixx / (tft + D + tfb) / 2;
-                    Syy = Iyy / Math.Max(bft, bfb) / 2;
+                    Sxx = Ixx / ((tft + D + tfb) / 2);
+                    Syy = Iyy / (Math.Max(bft, bfb) / 2);
                 }
             }
         }
@@ -151,7 +151,7 @@ namespace EvdaDex
             {
                 return;
             }
-            if (mSectionList.ContainsKey(Name))
+            if (mSectionList != null && mSectionList.ContainsKey(Name))
             {
                 // For example, a 20 top flange, a 1000 web and a 25 bottom flange give D = 1045.
                 D = mSectionList[Name].TopFlangeThickness + mSectionList[Name].WebDepth + mSectionList[Name].BottomFlangeThickness;
@@ -161,7 +161,7 @@ namespace EvdaDex
                 TfBot = mSectionList[Name].BottomFlangeThickness;
                 TfTop = mSectionList[Name].TopFlangeThickness;
             }
-            else if (mBuiltupISectionList.ContainsKey(Name))
+            else if (mBuiltupISectionList != null && mBuiltupISectionList.ContainsKey(Name))
             {
                 D = mBuiltupISectionList[Name].TopFlangeThickness + mBuiltupISectionList[Name].WebDepth + mBuiltupISectionList[Name].BottomFlangeThickness;
                 Tw = mBuiltupISectionList[Name].WebThickness;
