@@ -61,9 +61,11 @@ namespace EvdaDex
 		/// <returns>Shallow copy of the force list</returns>
 		public FS Clone ()
 		{
-			// MemberwiseClone copies only the field references, so the clone shares mForces with
-			// the original; Add or Clear on either one changes both.
-			return ( MemberwiseClone() as FS );
+			// MemberwiseClone copies only the field references, so the clone is given its own
+			// list holding the same force objects; Add or Clear on one does not change the other.
+			CForces< CF, F, FS > clone = ( CForces< CF, F, FS > )MemberwiseClone();
+			clone.mForces = new List< CF >( mForces );
+			return ( clone as FS );
 		}
 
 
