@@ -98,8 +98,7 @@ namespace EvdaDex
             if (!mBitmapCDFGraphicsInitialised)
             {
                 CreateDIBSection(Width, Height, 24, out m_hBmpDIB, out m_pDIBBytes, out m_hBmpDC);
-                CreateOpenGLView();
-                mBitmapCDFGraphicsInitialised = true;
+                mBitmapCDFGraphicsInitialised = m_hBmpDIB != IntPtr.Zero && CreateOpenGLView();
             }
             // The pixel format is requested again on every call. CreateOpenGLView already set it
             // on the first call.
