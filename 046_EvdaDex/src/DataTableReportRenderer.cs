@@ -235,10 +235,9 @@ namespace EvdaDex
             }
             if (Column is IQuantityData)
             {
-                // A quantity goes through its "F3" text and back, so it is rounded to three
-                // decimals, e.g. 1.23456 becomes 1.235; the parse uses the current culture, as the
-                // formatting did.
-                return Convert.ToDouble(GetFloatUnitData((IQuantityData)Column, RowIndex));
+                // A quantity returns its full numeric value; the unit is dropped.
+                FloatUnit temp = new FloatUnit(((IQuantityData)Column)[RowIndex]);
+                return Convert.ToDouble(temp.Value);
             }
             // Zero is returned both for other data kinds and for out-of-range indices, so a real
             // zero cannot be told apart from no data.
