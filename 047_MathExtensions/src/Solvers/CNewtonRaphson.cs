@@ -91,7 +91,7 @@ namespace MathExtensions.Solvers {
                     X[i] = X[i] + Alfa * T[i];
                 }
                 mInter.SetVars(X);
-                if (Module1(T, X) < Tolerance)
+                if (Module1(T, new double[mSize]) < Tolerance)
                     return true;
                 if (AreEqual(dX, X, Tolerance))
                     return true;
