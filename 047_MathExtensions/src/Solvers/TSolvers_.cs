@@ -27,7 +27,8 @@ namespace MathExtensions.Solvers
 			// With A within ZERO of zero the equation is treated as linear, and Root1 is forced to
 			// 0 as a placeholder.
 			if (Math.Abs(A)>MathEx.ZERO)
-            { Root1=(-B-Math.Sqrt(discriminant))/(2.0*A); otherRoot=(-B+Math.Sqrt(discriminant))/(2.0*A); }
+            { Root1=(-B-Math.Sqrt(discriminant))/(2.0*A); otherRoot=(-B+Math.Sqrt(discriminant))/(2.0*A);
+              if (Root1>otherRoot) { double swapRoot=Root1;Root1=otherRoot;otherRoot=swapRoot; } }
 			else
 			{
 				Root1=0.0;
