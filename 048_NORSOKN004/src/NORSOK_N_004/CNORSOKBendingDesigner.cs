@@ -51,9 +51,8 @@ namespace NORSOK_N_004
             // computes them again itself.
             mGamma_M = mResultCalculator.CalculateIntermediateResult(GetBendingMaterialFactor);
             mFm = mResultCalculator.CalculateIntermediateResult(GetCharacteristicBendingStrength);
-            // The capacity is checked against the larger absolute moment about either axis, not
-            // against their resultant.
-            mBendingCapacity = mResultCalculator.CalculateCapacity(GetBendingCapacity, Math.Max(Math.Abs(mForce.Mr), Math.Abs(mForce.Mt)));
+            // The capacity is checked against the resultant of the moments about both axes.
+            mBendingCapacity = mResultCalculator.CalculateCapacity(GetBendingCapacity, Math.Sqrt(mForce.Mr * mForce.Mr + mForce.Mt * mForce.Mt));
         }
         #endregion
         #endregion
