@@ -354,7 +354,7 @@ namespace NORSOK_N_004
 
         public double GetFchRd(double Psd, double gamma_m)
         {
-            double _lambda_c = Math.Min(lambda_y(), lambda_z());
+            double _lambda_c = Math.Max(lambda_y(), lambda_z());
             // Half the pressure stress is passed to the capacity routine.
             double _Sigma_p_Sd = 0.5 * Sigma_pSd(Psd);
             double _Fc_le = fcl();
