@@ -45,9 +45,9 @@ namespace NORSOK_N_004
         private void CalculateShearCapacity()
         {
             mGamma_M = mResultCalculator.CalculateIntermediateResult(GetShearMaterialFactor);
-            // The shear capacity is checked against whichever of Vr and Vt has the larger
-            // magnitude, so a single check covers both transverse directions.
-            mShearCapacity = mResultCalculator.CalculateCapacity(GetShearCapacity, Math.Max(Math.Abs(mForce.Vr), Math.Abs(mForce.Vt)));
+            // The shear capacity is checked against the resultant of Vr and Vt,
+            // so a single check covers both transverse directions.
+            mShearCapacity = mResultCalculator.CalculateCapacity(GetShearCapacity, Math.Sqrt(mForce.Vr * mForce.Vr + mForce.Vt * mForce.Vt));
             // Torsion is checked separately, against the absolute value of the torsional moment
             // Ms.
             mTorsionShearCapacity = mResultCalculator.CalculateCapacity(GetTorsionShearCapacity, Math.Abs(mForce.Ms));
