@@ -206,13 +206,13 @@ namespace ReportModule
 		public CellTwo(int content, int format, int content2, int format2)
 		{
 			this.Content = content;
-			this.Format = 0;
+			this.Format = format;
 			this.Status = CellStatus.OK;
 			this.CellType = GetContentType(this.Content);
 			this.TextAlign = 0;
 
 			this.ContentTwo = content2;
-			this.FormatTwo = 0;
+			this.FormatTwo = format2;
 			this.StatusTwo = CellStatus.OK;
 			this.CellTypeTwo = GetContentType(this.ContentTwo);
 			this.TextAlignTwo = 0;
@@ -221,13 +221,13 @@ namespace ReportModule
 		public CellTwo(int content, int format, int text_align, int content2, int format2, int text_align2)
 		{
 			this.Content = content;
-			this.Format = 0;
+			this.Format = format;
 			this.Status = CellStatus.OK;
 			this.CellType = GetContentType(this.Content);
 			this.TextAlign = text_align;
 
 			this.ContentTwo = content2;
-			this.FormatTwo = 0;
+			this.FormatTwo = format2;
 			this.StatusTwo = CellStatus.OK;
 			this.CellTypeTwo = GetContentType(this.ContentTwo);
 			this.TextAlignTwo = text_align2;
