@@ -87,7 +87,7 @@ namespace ReportModule
 				// DTDs are refused and no external resolver is set, so the file cannot pull in
 				// outside entities while it is read.
 				XmlReaderSettings settings = new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null };
-				using (FileStream fs = new FileStream(XMLFilePath, FileMode.Open))
+				using (FileStream fs = new FileStream(XMLFilePath, FileMode.Open, FileAccess.Read, FileShare.Read))
 				using (XmlReader reader = XmlReader.Create(fs, settings)) {
 					o = (Report) ser.Deserialize(reader);
 				}
