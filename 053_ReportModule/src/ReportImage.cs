@@ -146,16 +146,20 @@ namespace ReportModule
 				return ;
 			}
 
-			using (MemoryStream ms = new MemoryStream())
-			{
-				srcimg.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
-				this.StreamData = Convert.ToBase64String(ms.ToArray());
-				ms.Close();
-			}
+			try {
+				using (MemoryStream ms = new MemoryStream())
+				{
+					srcimg.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
+					this.StreamData = Convert.ToBase64String(ms.ToArray());
+					ms.Close();
+				}
 
-			// StreamData keeps the full-size image; only the file on disk is shrunk when forceSize
-			// is set.
-			this.SaveAsJpgFile(srcimg);
+				// StreamData keeps the full-size image; only the file on disk is shrunk when forceSize
+				// is set.
+				this.SaveAsJpgFile(srcimg);
+			} finally {
+				srcimg.Dispose();
+			}
 		}
 
 		/// <summary>
@@ -175,14 +179,18 @@ namespace ReportModule
 				return ;
 			}
 			
-			using (MemoryStream ms = new MemoryStream())
-			{
-				// BMP data is stored as BMP, yet the file on disk is still written as a JPEG.
-				imgBmp.Save(ms,System.Drawing.Imaging.ImageFormat.Bmp);
-				this.StreamData = Convert.ToBase64String(ms.ToArray());
-				ms.Close();
+			try {
+				using (MemoryStream ms = new MemoryStream())
+				{
+					// BMP data is stored as BMP, yet the file on disk is still written as a JPEG.
+					imgBmp.Save(ms,System.Drawing.Imaging.ImageFormat.Bmp);
+					this.StreamData = Convert.ToBase64String(ms.ToArray());
+					ms.Close();
+				}
+				this.SaveAsJpgFile(imgBmp);
+			} finally {
+				imgBmp.Dispose();
 			}
-			this.SaveAsJpgFile(imgBmp);
 
 		}
 
@@ -213,14 +221,21 @@ namespace ReportModule
 				return ;
 			}
 
-            using (MemoryStream ms = new MemoryStream())
+            try
             {
-                srcimg.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
-                this.StreamData = Convert.ToBase64String(ms.ToArray());
-                this.TypeImg = "JPG";
-            }
+                using (MemoryStream ms = new MemoryStream())
+                {
+                    srcimg.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
+                    this.StreamData = Convert.ToBase64String(ms.ToArray());
+                    this.TypeImg = "JPG";
+                }
 
-            this.SaveAsJpgFile(srcimg);
+                this.SaveAsJpgFile(srcimg);
+            }
+            finally
+            {
+                srcimg.Dispose();
+            }
         }
 
 		/// <summary>
@@ -241,11 +256,15 @@ namespace ReportModule
 				return ;
 			}
 
-			using (MemoryStream ms = new MemoryStream())
-			{
-				srcimg.Save(ms,System.Drawing.Imaging.ImageFormat.Bmp);
-				this.StreamData = Convert.ToBase64String(ms.ToArray());
-				this.TypeImg = "BMP";
+			try {
+				using (MemoryStream ms = new MemoryStream())
+				{
+					srcimg.Save(ms,System.Drawing.Imaging.ImageFormat.Bmp);
+					this.StreamData = Convert.ToBase64String(ms.ToArray());
+					this.TypeImg = "BMP";
+				}
+			} finally {
+				srcimg.Dispose();
 			}
 		}
 
