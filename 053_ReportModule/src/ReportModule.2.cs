@@ -39,8 +39,8 @@ namespace ReportModule
 		}
 		public virtual object Clone () {
 			Table newTable = new Table();
-			newTable.Body=(TableBody)this.Body.Clone();
-			newTable.Header=(TableHeader)this.Header.Clone();
+			newTable.Body=this.Body==null ? null : (TableBody)this.Body.Clone();
+			newTable.Header=this.Header==null ? null : (TableHeader)this.Header.Clone();
 			newTable.Title=this.Title;
 			newTable.RowType=this.RowType;
 			newTable.Table_align=this.Table_align;
