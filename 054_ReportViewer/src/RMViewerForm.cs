@@ -530,7 +530,7 @@ namespace ReportViewer
             string[] versions = ie.Split(separator, 1000);
             if (versions.Length >= 2)
             {
-                version = Convert.ToDouble(versions[0] + "." + versions[1]);
+                version = Convert.ToDouble(versions[0] + "." + versions[1], System.Globalization.CultureInfo.InvariantCulture);
             }
             else
             {
