@@ -83,14 +83,14 @@ namespace SteelConnectionElements.Optimization
             double ChangedLongDimension = GetLongDimension() + m_dimensionsInfo.Step;
             double ChangedTransDimension = GetTransDimension() + m_dimensionsInfo.Step;
 
-            // A strict less-than with tolerance means the maximum itself is never set. With min 1,
-            // step 1 and max 3, the values go 1, then 2, then stop.
-            if (ChangedLongDimension < m_dimensionsInfo.MaximumLong - MathExtensions.MathEx.ZERO)
+            // The tolerance lets the maximum itself be set. With min 1,
+            // step 1 and max 3, the values go 1, then 2, then 3, then stop.
+            if (ChangedLongDimension < m_dimensionsInfo.MaximumLong + MathExtensions.MathEx.ZERO)
             {
                 SetLongDimension(ChangedLongDimension);
                 IgnoreExit = true;
             }
-            if (ChangedTransDimension < m_dimensionsInfo.MaximumTrans - MathExtensions.MathEx.ZERO)
+            if (ChangedTransDimension < m_dimensionsInfo.MaximumTrans + MathExtensions.MathEx.ZERO)
             {
                 SetTransDimension(ChangedTransDimension);
                 IgnoreExit = true;
