@@ -59,6 +59,7 @@ namespace SteelConnectionElements.Optimization
             // throws.
             m_onSetWeldSize(m_weldSizes[0]);
             m_currentIndex = 0;
+            DoUpdateData();
         }
 
         public override bool Step()
@@ -70,6 +71,7 @@ namespace SteelConnectionElements.Optimization
                 return false;
 
             m_onSetWeldSize(m_weldSizes[m_currentIndex]);
+            DoUpdateData();
             
             // A null validity delegate means every size in the array is accepted.
             if ((m_onGetValidStep != null) && !m_onGetValidStep())
@@ -78,6 +80,7 @@ namespace SteelConnectionElements.Optimization
                 // entry before returning false.
                 m_currentIndex--;
                 m_onSetWeldSize(m_weldSizes[m_currentIndex]);
+                DoUpdateData();
                 return false;
             }
             return true;
