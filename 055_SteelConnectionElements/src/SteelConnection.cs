@@ -123,10 +123,10 @@ namespace SteelConnectionElements
 
 			bool d7 = d3 || d4 || d5 || d6;
 
-			// Diagonal cleat pairs. The first pair (upper right with lower left) does not test the
-			// beams, so it passes even with beams present; the second pair requires no beams.
+			// Diagonal cleat pairs. Both pairs (upper right with lower left, and upper left with
+			// lower right) require no beams.
 			bool d8 =
-				hasUpperRight == true && hasUpperLeft == false && hasLowerLeft == true && hasLowerRight == false ||
+				hasUpperRight == true && hasUpperLeft == false && hasLowerLeft == true && hasLowerRight == false && hasRightBeam == false && hasLeftBeam == false ||
 				hasUpperRight == false && hasUpperLeft == true && hasLowerLeft == false && hasLowerRight == true && hasRightBeam == false && hasLeftBeam == false;
 
 			return (d7 || d8 || d1 || d2) ? true : false;
