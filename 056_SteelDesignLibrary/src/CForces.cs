@@ -51,7 +51,9 @@ namespace SteelDesignLibrary
         /// </summary>
         public FS Clone()
         {
-            return MemberwiseClone() as FS;
+            CForces<CF, F, FS> clone = (CForces<CF, F, FS>)MemberwiseClone();
+            clone.mForces = new System.Collections.Generic.List<CF>(mForces);
+            return clone as FS;
         }
 
     }
