@@ -35,9 +35,9 @@ namespace SteelDesignLibrary
 
          foreach (ISectionCustomSegment v in mSection.Segments)
          {
-            // Only segments that change in R count here, which are the same segments
-            // GetNumberOfFlanges counts.
-            if (!v.IsJoin && !v.Delta.R.IsZero())
+            // Only segments that change in T count here, which are the same segments
+            // GetNumberOfWebs counts.
+            if (!v.IsJoin && !v.Delta.T.IsZero())
             {
                // With an equal x, the first segment found is kept.
                if (LeftMostWeb == null || GetMiddlePoint(v).x.IsLessThan(GetMiddlePoint(LeftMostWeb).x))
@@ -122,6 +122,11 @@ namespace SteelDesignLibrary
 
          // Length-weighted mean. For example, 100 long at 10 and 50 long at 20 give 2000/150 =
          // 13.33.
+         if (d.IsZero())
+         {
+            return 0;
+         }
+
          return dArea / d;
       }
 
