@@ -35,7 +35,7 @@ namespace SteelDesignLibrary
       public override double GetDistanceBetweenFlangeCentroids()
       {
          double Yt = GetFlangeCentriod(mSection.t1, mSection.b1);
-         double Yb = GetFlangeCentriod(mSection.t1, mSection.b1);
+         double Yb = GetFlangeCentriod(mSection.t2, mSection.b2);
 
          return mSection.d - 2 * mSection.tf + Yt + Yb;
       }
