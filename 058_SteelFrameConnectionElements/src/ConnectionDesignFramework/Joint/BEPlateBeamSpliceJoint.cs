@@ -804,7 +804,7 @@ namespace ConnectionDesignFramework.Joint
 
         private RDrawingTaperedData GetLeftHaunchTaperedDrawingData()
         {
-            return new RDrawingTaperedData(GetLeftHaunchDepthOnBeam(), GetLeftHaunchTaperedDrawingDataGetFinalDepth(), LeftHaunchLength, SlopeAngle, TaperedAlignment.OuterFlange, BuiltUpIFlangePosition.TopFlange);
+            return new RDrawingTaperedData(GetLeftHaunchDepthOnBeam(), GetLeftHaunchTaperedDrawingDataGetFinalDepth(), GetLeftHaunchLengthOnBeam(), SlopeAngle, TaperedAlignment.OuterFlange, BuiltUpIFlangePosition.TopFlange);
         }
 
         private MemberSectionType GetBeamTypeInfo()
@@ -1455,7 +1455,7 @@ namespace ConnectionDesignFramework.Joint
                     lNRow = 0;
                     break;
             }
-            lNRow = lNRow + InnerTopBoltRow + InnerBottomBoltRow;
+            lNRow = lNRow + GetNrowInnerTop().Value + GetNrowInnerBottom().Value;
             // This check is IsHaunched written out. The flushed or regular haunch count follows
             // GetNrowInnerHaunch.
             if ((BeamType == MemberSectionType.Haunched) || ((BeamType == MemberSectionType.Prismatic) && IncludeMiniHaunch)) return lNRow + GetNrowInnerHaunch().Value;
