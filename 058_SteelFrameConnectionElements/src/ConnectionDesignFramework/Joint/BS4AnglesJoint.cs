@@ -811,11 +811,11 @@ namespace ConnectionDesignFramework.Joint
                 l = System.Math.Max(l, GetLength(ConnectionTypes.Bolted, AngleSupportNrow,
                     AngleSupportSpaV, AngleSupportLeV, AngleLength));
 
-                // With bolts on the right beam, the right bolt group alone sets the length. This
-                // replaces the support-based value rather than taking the larger of the two.
+                // With bolts on the right beam, the length must also hold the right bolt group.
+                // The larger of the support-based value and this one is kept.
                 if (RightBeamConnectionType == ConnectionTypes.Bolted)
-                    l = GetLength(RightBeamConnectionType, RightAngleBeamNrow, RightAngleBeamSpaV,
-                        RightAngleBeamLeV, AngleLength);
+                    l = System.Math.Max(l, GetLength(RightBeamConnectionType, RightAngleBeamNrow, RightAngleBeamSpaV,
+                        RightAngleBeamLeV, AngleLength));
 
                 // When both the left beam and the support are welded, the stored user length is
                 // used even if a bolted right beam set a different value above.
