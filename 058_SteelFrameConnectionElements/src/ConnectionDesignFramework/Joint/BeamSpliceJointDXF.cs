@@ -196,6 +196,11 @@ namespace ConnectionDesignFramework.Joint
                 m_rightHaunchDrawing.DrawFrontView();
             }
 
+            if (IsLeftHaunched())
+            {
+                m_leftHaunchDrawing.DrawFrontView();
+            }
+
         }
 
         protected override void DrawLateralView()
@@ -207,7 +212,7 @@ namespace ConnectionDesignFramework.Joint
             if (IsHaunched())
             {
                 m_dxf.PushMatrix();
-                m_dxf.Translate(m_jointData.LeftBeamData.HorizontalEccentricity, 0);
+                m_dxf.Translate(m_jointData.RightBeamData.HorizontalEccentricity, 0);
                 // Along the sloped member, the haunch length is the horizontal length divided by
                 // cos(slope). Example: 100 at 60° gives 200.
                 m_rightHaunchDrawing.DrawLateralView(m_jointData.RightBeamData.Length / MathEx.CosDeg(m_jointData.SlopeAngle));
