@@ -130,12 +130,12 @@ namespace ConnectionDesignFramework.Joint
                 case ConnectionPosition.BottomLocated:
                     // For a bottom-located angle, the angle centre is placed half the clear web
                     // depth below the beam centre, lifted by half the angle length. It is then
-                    // shifted by the extra bottom cope depth and by the splice eccentricity. The
+                    // shifted by the extra bottom cope depth and by the girder eccentricity. The
                     // clear depth is taken between the k regions and measured along the slope,
                     // hence the division by cos(slope).
                     return (-(BeamSection.d - BeamSection.kTop - BeamSection.kBot) / MathEx.CosDeg(SlopeAngle)) / 2.0 + ConnectorAngleLength / 2.0 + GetVerticalTranslateDueBottomCopeDepth() + GetBeamVerticalEccentricityForDrawing();
                 case ConnectionPosition.CenterLocated:
-                    // A centre-located angle sits on the beam axis. Only the splice eccentricity
+                    // A centre-located angle sits on the beam axis. Only the girder eccentricity
                     // moves it.
                     return 0.0 + GetBeamVerticalEccentricityForDrawing();
                 case ConnectionPosition.TopLocated:
@@ -378,11 +378,11 @@ namespace ConnectionDesignFramework.Joint
             // keeps the zero initialised by GetMinimumCoped.
             if (dc1 > MathEx.ZERO)
             {
-                ct = Math.Max(0.0, (GetSupportFlangeFreeLength() - GetLengthToSupportFlanges()) - Setback);
+                ct = Math.Max(0.0, GetSupportFlangeFreeLength() - Setback);
             }
             if (dc2 > MathEx.ZERO)
             {
-                cb = Math.Max(0.0, (GetSupportFlangeFreeLength() - GetLengthToSupportFlanges()) - Setback);
+                cb = Math.Max(0.0, GetSupportFlangeFreeLength() - Setback);
             }
         }
 
@@ -645,9 +645,9 @@ namespace ConnectionDesignFramework.Joint
         /// <returns>Beam vertical eccentricity for drawing</returns>
         private double GetBeamVerticalEccentricityForDrawing()
         {
-            // Vertical eccentricity for drawing applies only to column splices. Every other joint
+            // Vertical eccentricity for drawing applies only to beam-to-girder joints. Every other joint
             // type is drawn with the beam on the support axis.
-            if (SupportPositionType != JointType.ColumnSplice)
+            if (!IsBeamToGirder)
             {
                 return 0.0;
             }
@@ -2172,9 +2172,9 @@ namespace ConnectionDesignFramework.Joint
         {
             get
             {
-                // The result is capped by the beam's T dimension, even when the angle length less
+                // The result is capped by the beam's T dimension, even when the beam depth less
                 // the copes is larger.
-                return Math.Min(ConnectorAngleLength - TopCopeDepth - BottomCopeDepth, m_beam.Section.T);
+                return Math.Min(m_beam.Section.d - TopCopeDepth - BottomCopeDepth, m_beam.Section.T);
             }
         }
 
