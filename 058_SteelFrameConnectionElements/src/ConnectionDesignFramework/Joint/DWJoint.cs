@@ -241,17 +241,16 @@ namespace ConnectionDesignFramework.Joint {
         /// This is the lever arm between the flange forces, measured along the slope. Welded and
         /// end-plate connectors use flange centroids; plate connectors use the full depth plus the
         /// plate thickness. Example: d 400, tfTop 20, tfBot 20 at zero slope gives 380. At 30° it
-        /// gives 380 / 0.866 ≈ 438.8. The divisor is this joint's own SlopeAngle, not the slope
-        /// argument.
+        /// gives 380 / 0.866 ≈ 438.8. The divisor is the slope argument.
         /// </summary>
         private double GetArm(MomentConnectorTypes connectorType, Section section, double thickness, double slope) {
             switch (connectorType) {
                 case MomentConnectorTypes.MomentEndPlate:
                 case MomentConnectorTypes.DirectlyWelded:
-                    return (section.d - section.tfTop / 2.0 - section.tfBot / 2.0) / this.SlopeAngle.CosDeg();
+                    return (section.d - section.tfTop / 2.0 - section.tfBot / 2.0) / slope.CosDeg();
                 case MomentConnectorTypes.FlangePlate:
                 case MomentConnectorTypes.PrConnector:
-                    return (section.d + thickness) / this.SlopeAngle.CosDeg();
+                    return (section.d + thickness) / slope.CosDeg();
                 default:
                     // Connector types that have no arm rule stop here rather than yielding a zero
                     // arm.
@@ -1487,7 +1486,7 @@ namespace ConnectionDesignFramework.Joint {
             if (BeamWebWeldType == WeldTypeDraw.Fillet)
                 ConnectionElementList.AddWeldGroup(this.BeamWebWeld.Name,
                                                     WeldTypeDrawExtension.GetConvertedWeldTypeDraw(WeldTypeDraw.Fillet), this.BeamWebWeld.Fexx, (Math.Min(2.0 * GlobalUnitSystem.Length.In, Math.Max(1.5 * this.BeamSection.tw, 1.0 * GlobalUnitSystem.Length.In)) + this.BeamSection.tfTop) * 2.0,
-                                                   this.BeamFlangeWeldSize, SteelFrameConnectionElements.LanguageStrings.LocationDescriptors.Description(2), SteelFrameConnectionElements.LanguageStrings.ElementLocations.BeamSide);
+                                                   this.BeamWebWeldSize, SteelFrameConnectionElements.LanguageStrings.LocationDescriptors.Description(2), SteelFrameConnectionElements.LanguageStrings.ElementLocations.BeamSide);
         }
         /// <summary>
         /// The connector is centred on the support, so its offset is half the in-plane length.
