@@ -299,7 +299,8 @@ namespace ConnectionDesignFramework.Joint
                 _Origin,
                 m_columnSection.Width / 2,
                 m_columnSection.Width / 4,
-                m_boltInfo.Rows * m_boltInfo.Cols);
+                IsColumnSectionCircular() ? m_boltInfo.BoltsNumberForCircularArray :
+                    (m_boltInfo.BoltOnFourSides ? 2 * m_boltInfo.Cols + 2 * m_boltInfo.Rows : m_boltInfo.Rows * m_boltInfo.Cols));
 
             m_dxf.PopMatrix();
         }
