@@ -77,6 +77,12 @@ namespace ConnectionDesignFramework.Joint
                                                                 SupportBolts, SeatAngleSection.T, ElementLocations.SupportSideTop);
             list.AddBoltGroup(boltElements);
          }
+         else
+         {
+            var weldElements = new SteelConnectionElements.Elements.CWeldGroup(SupportWeld.Name, WeldTypeDraw.Fillet.GetConvertedWeldTypeDraw(),
+               SupportWeld.Fexx, 2.0 * CreateAngleGeometryInfo().LegToSupport, SupportWeldSize, DefaultLocationDescriptor(), ElementLocations.SupportSideTop);
+            list.AddWeldGroup(weldElements);
+         }
          if (BeamConnectionType == ConnectionTypes.Bolted)
          {
             // Bolts on the top beam flange take the top flange thickness for the grip. The seat
@@ -84,6 +90,12 @@ namespace ConnectionDesignFramework.Joint
             var boltElements = CreateBoltGroupElementListFromDrawingData(CreateAngleBeamBoltsDrawingInfo(CreateBeamSectionInfo().tfTop),
                                                                 BeamBolts, SeatAngleSection.T, ElementLocations.BeamSideTop);
             list.AddBoltGroup(boltElements);
+         }
+         else
+         {
+            var weldElements = new SteelConnectionElements.Elements.CWeldGroup(BeamWeld.Name, WeldTypeDraw.Fillet.GetConvertedWeldTypeDraw(),
+               BeamWeld.Fexx, 2.0 * CreateAngleGeometryInfo().LegToBeam, BeamWeldSize, DefaultLocationDescriptor(), ElementLocations.BeamSideTop);
+            list.AddWeldGroup(weldElements);
          }
       }
 
@@ -144,8 +156,8 @@ namespace ConnectionDesignFramework.Joint
             list.AddWeldGroup(weldElements);
          }
 
-         // A symmetric setup repeats the seat angle's bolting on top. Top-side welds are added
-         // only in the separate top angle configuration.
+         // A symmetric setup repeats the seat angle's bolting and welding on top. The separate
+         // top angle configuration adds its own top-side elements.
          if (SymmetricAngleConfiguration)
          {
             AddTopAngleBasicElements(list);
