@@ -1362,7 +1362,7 @@ namespace ConnectionDesignFramework.Joint
                     return arm;
                 }
 
-                arm = GetArm(MomentConnectorTypes.FlangePlate, LeftBeamSection, 0, 0);
+                arm = GetArm(MomentConnectorTypes.FlangePlate, LeftBeamSection, Math.Max(LeftBeamSection.tfTop, LeftBeamSection.tfBot), 0);
 
                 return arm;
             }
