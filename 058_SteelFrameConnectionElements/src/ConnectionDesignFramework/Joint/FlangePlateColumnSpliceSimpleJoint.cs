@@ -96,8 +96,8 @@ namespace ConnectionDesignFramework.Joint
                           out double MaxX, out double MaxY, out double MaxZ)
     {
 
-      // Subtracting the negated thickness moves MinX outward, giving -(Depth/2 + t).
-      MinX = -BottomColumnSection.Depth / 2.0 - (-(FlangePlateThickness));
+      // Subtracting the thickness moves MinX outward, giving -(Depth/2 + t).
+      MinX = -BottomColumnSection.Depth / 2.0 - FlangePlateThickness;
       MinY = -FlangePlateCalculatedLength() / 2.0;
       MinZ = -FlangePlateCalculatedWidth() / 2.0;
       MaxX = -MinX;
