@@ -235,6 +235,7 @@
                 if (!this.GetHasBrace(Index)) return;
 
                 m_braces[Index] = CreateBrace(Section, m_bracesRotation[Index], m_bracesDoubleSection[Index], m_bracesLongSideOverGusset[Index], m_bracesOSLonBeamSide[Index]);
+                if (GetBrace(Index) == null) return;
                 // The limit and free-edge callbacks are set up here, so the brace can ask this
                 // joint about the column and beam geometry instead of holding its own copy.
                 GetBrace(Index).OnColumnLimit = new TBrace.TOnGetColumnLimitFunction(GetColumnLimit);
@@ -272,7 +273,7 @@
                         // The loop only acts when Index is one of the positions on its own column
                         // side. For any other position, or when Index gives no side array, the
                         // requested type is kept.
-                        foreach (var i in GetColumnSideConnectorIndexes(Index))
+                        foreach (var i in GetColumnSideConnectorIndexes(Index) ?? new ConnectorPosition[0])
                         {
                             if (i == Index)
                             {
