@@ -585,8 +585,8 @@ namespace ConnectionDesignFramework.Joint
 		}
 		bool CanBeDiagonalCutFrontBeamSide(xyz innerCutCoord, xyz edgeCoordinate)
 		{
-			double totalDist = edgeCoordinate.y - innerCutCoord.y;
-			double braceConnectorHypotenuse = totalDist / MathEx.SinDeg(BraceConnectorSkewAngle());
+			double totalDist = -edgeCoordinate.y + innerCutCoord.y;
+			double braceConnectorHypotenuse = totalDist / MathEx.CosDeg(BraceConnectorSkewAngle());
 
 			return (braceConnectorHypotenuse > BraceConnectorLongitudinalTotalDistance());
 		}
@@ -683,7 +683,7 @@ namespace ConnectionDesignFramework.Joint
 			}
 
 			bool rightBeamSideCutInside = (gusset[3].y < gusset[4].y);
-			bool frontBeamSideCutInside = (gusset[2].x > gusset[1].y);
+			bool frontBeamSideCutInside = (gusset[2].x > gusset[1].x);
 
 			// If either computed cut end falls outside the side it should lie on, both ends go
 			// back to the square corner. A partly valid cut never reaches the drawing.
