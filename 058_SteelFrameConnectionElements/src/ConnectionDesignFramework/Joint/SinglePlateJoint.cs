@@ -1878,7 +1878,7 @@ namespace ConnectionDesignFramework.Joint
                   case SinglePlateTypes.Extended:
                       SupportConnectionType = ConnectionTypes.Welded;
                       BeamConnectionType = ConnectionTypes.Bolted;
-                      this.DirectlyWeldedConnection = true;
+                      this.m_directlyWeldedConnection = true;
                       this.m_stiffenPlate = true;
                       break;
                   default:
@@ -2309,7 +2309,7 @@ namespace ConnectionDesignFramework.Joint
             // past the support flange. The bolt line is pushed out by the free flange length plus
             // the minimum edge distance, rounded to a plate increment.
             if (this.m_isBeamEndInsideSupport == false && this.m_stiffenPlate == false 
-                && !IsStandardSinglePlate)
+                && this.SinglePlateType != SinglePlateTypes.Standard)
                 m_distanceBoltLineWeldLine = Plates.TGenericPlate.RoundPlateDistance(GetSupportFlangeFreeLength() + Plates.TGenericPlate.MinDistanceToEdge());
             else
                 m_distanceBoltLineWeldLine = Plates.TGenericPlate.MinDistanceToEdge();
