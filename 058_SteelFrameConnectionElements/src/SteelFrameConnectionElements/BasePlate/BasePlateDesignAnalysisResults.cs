@@ -193,7 +193,7 @@ namespace SteelFrameConnectionElements.BasePlate
                 }
             }
             // A peak of zero would make every normalized z a division by zero.
-            if (BearingFactor.HasValue)
+            if (BearingFactor.HasValue && BearingFactor.Value != 0)
             {
                 FBearingFactor = BearingFactor.Value;
             }
