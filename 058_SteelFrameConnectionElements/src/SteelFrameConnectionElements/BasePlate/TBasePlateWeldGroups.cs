@@ -75,11 +75,11 @@ namespace SteelFrameConnectionElements.BasePlate
         private double MinimumDistanceToWelds(xyz Anchor, WeldGroupPosition WeldPosition)
         {
             var Welds = FWelds[WeldPosition];
-            // With no segments the distance is 0, which ties with or beats any real distance in
-            // the comparison in Calculate.
+            // With no segments the distance is the largest double, so any real distance beats it
+            // in the comparison in Calculate.
             if (Welds.GetLength(0) == 0)
             {
-                return 0.0;
+                return double.MaxValue;
             }
 
             double? Dmin = null;
