@@ -102,7 +102,9 @@ namespace SteelFrameConnectionElements.Calculators
                 MathExtensions.XYZ.xyz ij = m_bolts[i].Point - BoltsGC;
                 // Moment force is perpendicular to the radius: (-M·y/Ip, M·x/Ip), so a bolt on the
                 // +x axis is pushed in +y for positive M.
-                m_rim[i] = new BoltForce(-ResultantMoment * ij.y / InertiaPolar, ResultantMoment * ij.x / InertiaPolar);
+                m_rim[i] = InertiaPolar == 0.0
+                    ? new BoltForce(0.0, 0.0)
+                    : new BoltForce(-ResultantMoment * ij.y / InertiaPolar, ResultantMoment * ij.x / InertiaPolar);
             }
         }
 
