@@ -52,8 +52,8 @@ namespace SteelFrameConnectionElements.Calculators
                     commonElevation = Math.Max(m_leftDelta, m_rightDelta);
                     break;
                 case SpliceGirderAlignment.InsideBottomFlange:
-                    m_rightDelta = -m_rightSection.d / 2.0 + m_rightSection.tfTop;
-                    m_leftDelta = -m_leftSection.d / 2.0 + m_leftSection.tfTop;
+                    m_rightDelta = -m_rightSection.d / 2.0 + m_rightSection.tfBot;
+                    m_leftDelta = -m_leftSection.d / 2.0 + m_leftSection.tfBot;
                     commonElevation = Math.Min(m_leftDelta, m_rightDelta);
                     break;
                 case SpliceGirderAlignment.OutsideBottomFlange:
@@ -91,7 +91,7 @@ namespace SteelFrameConnectionElements.Calculators
         private double GetRightOuterTopY() { return m_leftSection.d / 2.0 + m_leftDelta; }
         private double GetLeftInnerTopY() { return m_leftSection.d / 2.0 - m_leftSection.tfTop + m_leftDelta; }
         private double GetRightOuterBottomY() { return -m_leftSection.d / 2.0 + m_leftDelta; }
-        private double GetLeftInnerBottomY() { return -m_leftSection.d / 2.0 + m_leftSection.tfTop + m_leftDelta; }
+        private double GetLeftInnerBottomY() { return -m_leftSection.d / 2.0 + m_leftSection.tfBot + m_leftDelta; }
 
         /// <summary>
         /// These face helpers read the right section, although their names say Left.
@@ -99,7 +99,7 @@ namespace SteelFrameConnectionElements.Calculators
         private double GetLeftOuterTopY() { return m_rightSection.d / 2.0 + m_rightDelta; }
         private double GetRightInnerTopY() { return m_rightSection.d / 2.0 - m_rightSection.tfTop + m_rightDelta; }
         private double GetLeftOuterBottomY() { return -m_rightSection.d / 2.0 + m_rightDelta; }
-        private double GetRightInnerBottomY() { return -m_rightSection.d / 2.0 + m_rightSection.tfTop + m_rightDelta; }
+        private double GetRightInnerBottomY() { return -m_rightSection.d / 2.0 + m_rightSection.tfBot + m_rightDelta; }
 
         public FlangeSpliceProperties(SectionIInfo leftSection, SectionIInfo rightSection,
             SpliceGirderAlignment girderAlignment, bool hasInterorPlates,
@@ -176,7 +176,7 @@ namespace SteelFrameConnectionElements.Calculators
             {
                 if (!m_hasInterorPlates) return 0;
                 UpdateDeltaAlignment();
-                return GetFillerThickess((-m_rightSection.d / 2.0 + m_rightSection.tfTop + m_rightDelta), GetLeftInnerBottomY());
+                return GetFillerThickess((-m_rightSection.d / 2.0 + m_rightSection.tfBot + m_rightDelta), GetLeftInnerBottomY());
             }
         }
 
@@ -214,7 +214,7 @@ namespace SteelFrameConnectionElements.Calculators
             {
                 if (!m_hasInterorPlates) return 0;
                 UpdateDeltaAlignment();
-                return GetFillerThickess((-m_leftSection.d / 2.0 + m_leftSection.tfTop + m_leftDelta), GetRightInnerBottomY());
+                return GetFillerThickess((-m_leftSection.d / 2.0 + m_leftSection.tfBot + m_leftDelta), GetRightInnerBottomY());
             }
         }
 
@@ -308,8 +308,7 @@ namespace SteelFrameConnectionElements.Calculators
         }
 
         /// <summary>
-        /// The bottom grip uses tfBot, whereas the filler and face calculations use tfTop for
-        /// bottom flanges as well.
+        /// The bottom grip uses tfBot, as do the filler and face calculations for bottom flanges.
         /// </summary>
         public double RightBottomBoltLength
         {
@@ -378,8 +377,8 @@ namespace SteelFrameConnectionElements.Calculators
             get
             {
                 UpdateDeltaAlignment();
-                return -Math.Min(m_rightSection.d / 2.0 - m_rightSection.tfTop - m_rightDelta,
-                    m_leftSection.d / 2.0 - m_leftSection.tfTop - m_leftDelta);
+                return -Math.Min(m_rightSection.d / 2.0 - m_rightSection.tfBot - m_rightDelta,
+                    m_leftSection.d / 2.0 - m_leftSection.tfBot - m_leftDelta);
             }
         }
     }
