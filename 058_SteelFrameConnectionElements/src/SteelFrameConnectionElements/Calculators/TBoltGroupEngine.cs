@@ -224,10 +224,9 @@ namespace SteelFrameConnectionElements.Calculators
                 {
                     Px += FForces[i].P * Math.Cos(FForces[i].Beta);
                     Py += FForces[i].P * Math.Sin(FForces[i].Beta);
-                    // Mz uses the running sums Px and Py rather than this force's own components,
-                    // so each force's moment includes every earlier force.
-                    Mz += Px * (FForces[i].y - BoltGravityCenter.y)
-                        + Py * (FForces[i].x - BoltGravityCenter.x);
+                    // Mz adds this force's own moment about the centroid, from its own components.
+                    Mz += -FForces[i].P * Math.Cos(FForces[i].Beta) * (FForces[i].y - BoltGravityCenter.y)
+                        + FForces[i].P * Math.Sin(FForces[i].Beta) * (FForces[i].x - BoltGravityCenter.x);
                 }
 
                 double P = Math.Sqrt(Math.Pow(Px, 2) + Math.Pow(Py, 2));
