@@ -76,9 +76,8 @@ namespace SteelFrameConnectionElements.Calculators
             ApplySigns(ref vertex1ConSignos);
             ApplySigns(ref vertexU2ConSignos);
 
-            // The perpendicular is taken from the unmirrored edge, while the intersection uses the
-            // mirrored edge.
-            var ElVector = Vertex2.SubtractU(Vertex1);
+            // The perpendicular and the intersection both use the mirrored edge.
+            var ElVector = vertexU2ConSignos.SubtractU(vertex1ConSignos);
             var Perp = ElVector.CrossBy(new xyz(0.0, 0, 1)).Unitary();
 
             var Otropunto = initialPoint + Perp;
