@@ -106,8 +106,8 @@ namespace SteelFrameConnectionElements.Connector
         }
 
         /// <summary>
-        /// Support-side holes in the top view. In the vertical case the holes are drawn without
-        /// checking m_isBoltedSupportSide.
+        /// Support-side holes in the top view. In the vertical case the holes are drawn only when
+        /// m_isBoltedSupportSide is set.
         /// </summary>
         private void DrawTopConnectorSupportSide()
         {
@@ -121,7 +121,7 @@ namespace SteelFrameConnectionElements.Connector
                     dxfBolts.dxfRectangularBolts(m_supportBoltInfo.Cols, m_supportBoltInfo.ColumnsSpacing, m_supportBoltInfo.Diameter, m_supportBoltInfo.SupportThickness + m_angleInfo.Thickness);
                 }
             }
-            else
+            else if (m_isBoltedSupportSide)
             {
                 // Offsetting by -LegToSupport + LeV places the holes LeV in from the end of the
                 // support leg.
@@ -176,8 +176,8 @@ namespace SteelFrameConnectionElements.Connector
 
         /// <summary>
         /// Beam-side holes in the lateral view. The horizontal and vertical cases swap the hole
-        /// style compared with the top view. The vertical case draws holes without checking
-        /// m_isBoltedBeamSide.
+        /// style compared with the top view. The vertical case draws holes only when
+        /// m_isBoltedBeamSide is set.
         /// </summary>
         private void DrawLateralConnectorBeamSide()
         {
@@ -192,7 +192,7 @@ namespace SteelFrameConnectionElements.Connector
                     dxfBolts.dxfRectangularBolts(m_beamBoltInfo.Rows, m_beamBoltInfo.RowsSpacing, m_beamBoltInfo.Diameter, m_beamBoltInfo.SupportThickness + m_angleInfo.Thickness);
                 }
             }
-            else
+            else if (m_isBoltedBeamSide)
             {
                 m_dxf.Translate(m_angleInfo.LegToBeam - m_beamBoltInfo.LeV, -((m_beamBoltInfo.Cols - 1) * m_beamBoltInfo.ColumnsSpacing) / 2);
                 m_dxf.Rotate(90);
@@ -216,7 +216,7 @@ namespace SteelFrameConnectionElements.Connector
                     dxfBolts.dxfRectangularBolts(m_supportBoltInfo.Rows, m_supportBoltInfo.RowsSpacing, m_supportBoltInfo.Diameter, m_supportBoltInfo.SupportThickness + m_angleInfo.Thickness);
                 }
             }
-            else
+            else if (m_isBoltedSupportSide)
             {
                 m_dxf.Translate(-(m_supportBoltInfo.SupportThickness - m_angleInfo.Thickness) / 2, -((m_supportBoltInfo.Cols - 1) * m_supportBoltInfo.ColumnsSpacing) / 2);
                 var dxfBolts = new Drawing.BoltedPlate.TDxfBolted(m_dxf);
@@ -277,7 +277,7 @@ namespace SteelFrameConnectionElements.Connector
                     dxfBolts.dxfRectangularBolts(m_beamBoltInfo.Cols, m_beamBoltInfo.ColumnsSpacing, m_beamBoltInfo.Diameter, m_beamBoltInfo.SupportThickness + m_angleInfo.Thickness);
                 }
             }
-            else
+            else if (m_isBoltedBeamSide)
             {
                 m_dxf.Translate((m_beamBoltInfo.SupportThickness - m_angleInfo.Thickness) / 2, (m_beamBoltInfo.Cols - 1) * m_beamBoltInfo.ColumnsSpacing / 2);
                 // The 180 degree turn draws the columns from the opposite end, starting at +half
@@ -290,8 +290,8 @@ namespace SteelFrameConnectionElements.Connector
         }
 
         /// <summary>
-        /// Support-side holes in the front view. The vertical case draws holes even when the
-        /// support side is welded.
+        /// Support-side holes in the front view. The vertical case draws holes only when the
+        /// support side is bolted.
         /// </summary>
         private void DrawFrontConnectorSupportSide()
         {
@@ -305,7 +305,7 @@ namespace SteelFrameConnectionElements.Connector
                     dxfBolts.dxfCircularBolts(m_supportBoltInfo.Rows, m_supportBoltInfo.Cols, m_supportBoltInfo.RowsSpacing, m_supportBoltInfo.ColumnsSpacing, m_supportBoltInfo.Diameter);
                 }
             }
-            else
+            else if (m_isBoltedSupportSide)
             {
                 m_dxf.Translate(-m_angleInfo.LegToSupport + m_supportBoltInfo.LeV, -((m_supportBoltInfo.Cols - 1) * m_supportBoltInfo.ColumnsSpacing) / 2);
                 m_dxf.Rotate(90);
