@@ -66,7 +66,7 @@ namespace SteelFrameConnectionElements.Connector
 			if (WeldType == WeldTypeDraw.Fillet)
 				DrawWeldGroupDimsFilletWeld(Dxf, VarName, Origin);
 			else
-				DXFButtWeldBasic(Dxf, Origin, 0, VarName, WeldType);
+				DXFButtWeldBasic(Dxf, Origin, Location, VarName, WeldType);
 		}
 
 		/// <summary>
