@@ -217,10 +217,10 @@ namespace SteelFrameConnectionElements.Connector
 
         private void DrawTopViewExtentionPlate()
         {
-            m_dxf.PushMatrix();
-
             if (IsValidExtentionPlate() == false)
                 return;
+
+            m_dxf.PushMatrix();
 
             // A plate not welded to the column web is shifted clear of the web by k1 - tw/2. A
             // plate welded to the web is instead rotated 90 degrees and drawn with clipped
@@ -270,10 +270,10 @@ namespace SteelFrameConnectionElements.Connector
 
         private void DrawLateralViewExtentionPlate()
         {
-            m_dxf.PushMatrix();
-
             if (IsValidExtentionPlate() == false)
                 return;
+
+            m_dxf.PushMatrix();
 
             m_dxf.Color(dxfConnectionConstants.DXF_COLOR_STIFFENER);
             // Moves along the sloped beam. The rise over a run of Length is Length * tan(slope),
@@ -290,6 +290,7 @@ namespace SteelFrameConnectionElements.Connector
             // position down to the bottom plate position before the second plate is drawn.
             m_dxf.Translate(0, -(m_membersInfo.SectionBeam.d - m_membersInfo.SectionBeam.tfTop - m_membersInfo.SectionBeam.tfBot + m_membersInfo.SectionBeam.tfBot) / MathEx.CosDeg(m_membersInfo.SlopeAngle));
                         DrawLateralPlate();
+            m_dxf.PopMatrix();
             m_dxf.PopMatrix();
         }
 
@@ -338,10 +339,10 @@ namespace SteelFrameConnectionElements.Connector
 
         private void DrawFrontViewExtentionPlate()
         {
-            m_dxf.PushMatrix();
-
             if (IsValidExtentionPlate() == false)
                 return;
+
+            m_dxf.PushMatrix();
 
             m_dxf.Color(dxfConnectionConstants.DXF_COLOR_STIFFENER);
             // Raises the plates by the slope rise over the plate length, then places the top plate
@@ -563,7 +564,10 @@ namespace SteelFrameConnectionElements.Connector
                 return;
 
             if (IsValidExtentionPlate() == false)
+            {
+                m_dxf.PopMatrix();
                 return;
+            }
 
             DrawFrontViewDimensionExtentionTP();
             DrawFrontViewOriginToExtentionDimension();
