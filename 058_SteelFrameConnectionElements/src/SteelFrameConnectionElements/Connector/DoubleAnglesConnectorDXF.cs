@@ -659,7 +659,7 @@ namespace SteelFrameConnectionElements.Connector
             m_dxf.PushMatrix();
 
             var vend = new xyz(this.GetAngleLengthOnBeamSide(), m_angleInfo.AnglePositionOnBeam + m_angleInfo.Length / 2.0);
-            var vref = new xyz(-m_angleInfo.AngleBeamLeH, m_angleInfo.AnglePositionOnBeam + m_angleInfo.Length / 2.0);
+            var vref = new xyz(-m_angleInfo.AngleBeamLeH, 0.0);
 
             m_dxf.dxfConnectionDim(this.OnDxfVariable, this.GetCompleteCommandID(199), m_location, 5, vend, vref, m_membersInfo.SectionBeam.d / 4.0);
             m_dxf.PopMatrix();
