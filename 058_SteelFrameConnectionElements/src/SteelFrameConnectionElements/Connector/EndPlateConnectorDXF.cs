@@ -214,9 +214,9 @@ namespace SteelFrameConnectionElements.Connector
        /// <returns>size</returns>
         private double GetHorizontalSizeForDims()
         {
-            // The beam's d is used. When it is negative, ten inches take its place; a value of
-            // exactly zero is kept.
-            double size = m_membersInfo.SectionBeam.d;
+            // The beam's d is used. When it is negative or there is no beam section, ten inches
+            // take its place; a value of exactly zero is kept.
+            double size = m_membersInfo.SectionBeam != null ? m_membersInfo.SectionBeam.d : 10 * GlobalUnitSystem.Length.In;
             if (size < MathEx.ZERO)
             {
                 size = 10 * GlobalUnitSystem.Length.In;
@@ -242,8 +242,8 @@ namespace SteelFrameConnectionElements.Connector
                 return System.Math.Max(m_membersInfo.SectionBeam.Depth, m_membersInfo.SectionBeam.bf);
             }
 
-            // This path reads SectionBeam.d inside GetHorizontalSizeForDims, which runs only after
-            // the null check above has failed.
+            // This path runs only after the null check above has failed, so
+            // GetHorizontalSizeForDims falls back to its default size.
             return GetHorizontalSizeForDims() / 2;
         }
 
