@@ -425,9 +425,9 @@ namespace SteelFrameConnectionElements.Connector
 			double y2 = boltInfo.InsertionPoint.y + boltInfo.VerticalSpacing;
 
 			// With more than two rows the dimension starts one spacing further along. This choice
-			// reads the first top-quadrant group's row count even when a bottom plate is drawn.
+			// reads the row count of the group being dimensioned.
 			RDimensionValues tpTransverseSpacingValuesF = new(m_dxf, GetCompleteDimensionID(50), -outsidePlate.Width,
-																m_firstTopQuadrantStaggeredBoltsDrawingInfo.Value.RowCount <= 2 ? y1 : y2);
+																boltInfo.RowCount <= 2 ? y1 : y2);
 
 			m_dxf.PushAttrib();
 			m_dxf.Color(DXF_COLOR_DIMS);
@@ -439,10 +439,10 @@ namespace SteelFrameConnectionElements.Connector
 			double x1 = boltInfo.InsertionPoint.x;
 			double x2 = boltInfo.InsertionPoint.x + boltInfo.HorizontalSpacing;
 
-			// The longitudinal start shifts by one spacing only when the first top staggered group
+			// The longitudinal start shifts by one spacing only when the dimensioned staggered group
 			// has a single row. This also applies to bottom plates.
 			RDimensionValues tpLongitudinalSpacingValuesF = new(m_dxf, GetCompleteDimensionID(50),
-																m_firstTopQuadrantStaggeredBoltsDrawingInfo.Value.RowCount > 1 ? x1 : x2, -outsidePlate.Length);
+																boltInfo.RowCount > 1 ? x1 : x2, -outsidePlate.Length);
 
 			m_dxf.PushAttrib();
 			m_dxf.Color(DXF_COLOR_DIMS);
@@ -917,7 +917,7 @@ namespace SteelFrameConnectionElements.Connector
 			m_dxf.Translate(boltGroupInfo.InsertionPoint.y, (m_firstQuadrantTopOutsidePlate.Thickness - boltGroupInfo.BoltLength) / 2);
 			m_dxf.FlipHorizontal();
 			m_dxf.Rotate(90);
-			m_dxfBolted.dxfRectangularBolts(boltGroupInfo.RowCount, boltGroupInfo.HorizontalSpacing, boltGroupInfo.Diameter,
+			m_dxfBolted.dxfRectangularBolts(boltGroupInfo.RowCount, boltGroupInfo.VerticalSpacing, boltGroupInfo.Diameter,
 											boltGroupInfo.BoltLength);
 			m_dxf.PopMatrix();
 		}
@@ -927,7 +927,7 @@ namespace SteelFrameConnectionElements.Connector
 			m_dxf.PushMatrix();
 			m_dxf.Translate(boltGroupInfo.InsertionPoint.y, -(m_firstQuadrantBottomOutsidePlate.Thickness - boltGroupInfo.BoltLength) / 2);
 			m_dxf.Rotate(-90);
-			m_dxfBolted.dxfRectangularBolts(boltGroupInfo.RowCount, boltGroupInfo.HorizontalSpacing, boltGroupInfo.Diameter,
+			m_dxfBolted.dxfRectangularBolts(boltGroupInfo.RowCount, boltGroupInfo.VerticalSpacing, boltGroupInfo.Diameter,
 											boltGroupInfo.BoltLength);
 			m_dxf.PopMatrix();
 		}
