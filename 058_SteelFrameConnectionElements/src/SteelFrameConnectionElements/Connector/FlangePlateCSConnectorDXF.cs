@@ -455,8 +455,8 @@ namespace SteelFrameConnectionElements.Connector
         private void DrawLateralFillPlate(ConnectionTypes connectionType, double memberDepth, double memberCosSlope, double userPlatesSeparation, double fillerThickness, double plateLength, bool developedFillers, bool topColumnMember)
         {
             m_dxf.PushMatrix();
-            // The sign flips only the edge distance; half the fill thickness is always added.
-            m_dxf.Translate(0, (topColumnMember == true ? 1 : -1) * GetLateralDistanceToBeamEdge(memberDepth, memberCosSlope) + GetUserFillPlateThickness(fillerThickness, userPlatesSeparation, memberDepth) / 2.0);
+            // The sign flips both the edge distance and the half fill thickness.
+            m_dxf.Translate(0, (topColumnMember == true ? 1 : -1) * (GetLateralDistanceToBeamEdge(memberDepth, memberCosSlope) + GetUserFillPlateThickness(fillerThickness, userPlatesSeparation, memberDepth) / 2.0));
             // The fill plate starts at the top member setback, for both columns.
             m_dxf.Translate(GetUserFillPlatelength(connectionType, plateLength, developedFillers) / 2.0 + m_topMembersInfo.Setback, 0);
             m_dxf.cdxfGeneralPlate(GetUserFillPlatelength(connectionType, plateLength, developedFillers), GetUserFillPlateThickness(fillerThickness, userPlatesSeparation, memberDepth), 0, false);
