@@ -387,9 +387,9 @@ namespace SteelFrameConnectionElements.Connector
         protected override void DrawFrontDimension()
         {
             m_dxf.PushAll();
-            // The dimensions undo the plate's vertical translate but keep the girder eccentricity,
-            // because their anchors are already expressed from the beam centre.
-            m_dxf.Translate(-m_membersInfo.HorizontalEccentricity, -GetVerticalTranslate() + m_membersInfo.VerticalEccentricityForGirderBeams);
+            // The dimensions skip the plate's vertical translate and keep only the girder
+            // eccentricity, because their anchors are already expressed from the beam centre.
+            m_dxf.Translate(-m_membersInfo.HorizontalEccentricity, m_membersInfo.VerticalEccentricityForGirderBeams);
             DrawEndPlateDimensionsFrontView();
             m_dxf.PopAll();
         }
