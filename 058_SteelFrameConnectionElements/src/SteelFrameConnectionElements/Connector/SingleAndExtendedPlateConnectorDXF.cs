@@ -362,9 +362,9 @@ namespace SteelFrameConnectionElements.Connector
         private void DrawLateralViewVerticalEdgeDimension()
         {
             m_dxf.PushMatrix();
-            // For extended plates every lateral bolt dimension is shifted by the width on the
-            // support.
-            if (m_singlePlateInfo.SinglePlateType == SinglePlateTypes.Extended)
+            // For extended plates not drawn as standard, every lateral bolt dimension is shifted
+            // by the width on the support.
+            if (!IsValidStandardPlateType())
                 m_dxf.Translate(m_singlePlateInfo.PlateWidthOnSupport, 0);
             xyz startPos = new xyz(
               m_singlePlateInfo.PlateWidthOnBeam - m_singlePlateInfo.SinglePlateLeH,
@@ -383,7 +383,7 @@ namespace SteelFrameConnectionElements.Connector
         private void DrawLateralViewHorizontalEdgeDimension()
         {
             m_dxf.PushMatrix();
-            if (m_singlePlateInfo.SinglePlateType == SinglePlateTypes.Extended)
+            if (!IsValidStandardPlateType())
                 m_dxf.Translate(m_singlePlateInfo.PlateWidthOnSupport, 0);
             xyz startPos = new xyz(
                  m_singlePlateInfo.PlateWidthOnBeam,
@@ -426,7 +426,7 @@ namespace SteelFrameConnectionElements.Connector
                 // plate.
                 m_dxf.Translate(0, -m_membersInfo.ShearPlateSupporSideVertEccentricity + (m_membersInfo.SectionBeam.d - m_membersInfo.SectionBeam.tfTop) / 2);
                 m_dxf.cdxfGeneralPlate(m_singlePlateInfo.StiffenerWidth, m_singlePlateInfo.TopStiffenerThickness);
-                m_dxf.Translate(0, -m_membersInfo.ShearPlateSupporSideVertEccentricity - (m_membersInfo.SectionBeam.d - m_membersInfo.SectionBeam.tfBot));
+                m_dxf.Translate(0, -(m_membersInfo.SectionBeam.d - m_membersInfo.SectionBeam.tfBot));
                 m_dxf.cdxfGeneralPlate(m_singlePlateInfo.StiffenerWidth, m_singlePlateInfo.BottomStiffenerThickness);
             }
             m_dxf.PopMatrix();
@@ -471,7 +471,7 @@ namespace SteelFrameConnectionElements.Connector
         private void DrawLateralViewStartBoltPlateToBeam()
         {
             m_dxf.PushMatrix();
-            if (m_singlePlateInfo.SinglePlateType == SinglePlateTypes.Extended)
+            if (!IsValidStandardPlateType())
                 m_dxf.Translate(m_singlePlateInfo.PlateWidthOnSupport, 0);
             RDimensionValues rdv = new RDimensionValues(m_dxf, GetCompleteCommandID(112),
                 m_singlePlateInfo.PlateWidthOnBeam - m_singlePlateInfo.SinglePlateLeH,
@@ -564,8 +564,9 @@ namespace SteelFrameConnectionElements.Connector
             m_dxf.PushAttrib();
             m_dxf.TextColor(dxfConnectionConstants.DXF_COLOR_FIXED_SECTION);
             m_dxf.cdxfLeaderHyphen(GetCompleteCommandID(10), startPos, p1.x, p1.y,
-                OnDxfVariable, new int[] { 0 }, new int[] { 54 },
+                OnDxfVariable, new int[] { m_location }, new int[] { 54 },
                 PlateTools.BuildPlateDescription(m_singlePlateInfo.PlateLengthOnBeam, m_singlePlateInfo.PlateWidthOnBeam, m_singlePlateInfo.Thickness));
+            m_dxf.PopAttrib();
             m_dxf.PopMatrix();
         }
 
@@ -644,21 +645,22 @@ namespace SteelFrameConnectionElements.Connector
         {
             m_dxf.PushMatrix();
             GetLateralViewLeaderPlateSectionMaterial(out xyz startPos, out xyz p1);
-            m_dxf.PushMatrix();
+            m_dxf.PushAttrib();
             m_dxf.TextColor(dxfConnectionConstants.DXF_COLOR_FIXED_SECTION);
             m_dxf.cdxfLeaderHyphen(GetCompleteCommandID(9), startPos, p1.x, p1.y, OnDxfVariable,
                 new int[] { m_location }, new int[] { 54 },
                 PlateTools.BuildPlateDescription(m_singlePlateInfo.PlateLengthOnBeam, m_singlePlateInfo.PlateWidthOnBeam, m_singlePlateInfo.Thickness));
+            m_dxf.PopAttrib();
             m_dxf.PopMatrix();
         }
 
         private void DrawLateralViewSpaVDimension()
         {
-            m_dxf.PushMatrix();
             // With fewer than two rows there is no spacing to dimension.
             if (m_boltInfo.SinglePlateNRows < 2)
                 return;
-            if (m_singlePlateInfo.SinglePlateType == SinglePlateTypes.Extended)
+            m_dxf.PushMatrix();
+            if (!IsValidStandardPlateType())
                 m_dxf.Translate(m_singlePlateInfo.PlateWidthOnSupport, 0);
             var rdv = new RDimensionValues(m_dxf, GetCompleteCommandID(42),
                 m_singlePlateInfo.PlateWidthOnBeam / 2 - m_singlePlateInfo.SinglePlateLeH,
@@ -823,9 +825,11 @@ namespace SteelFrameConnectionElements.Connector
         private void DrawFrontViewExtendedPlateDimensions()
         {
             m_dxf.PushMatrix();
-            DrawFrontViewExtendedPlateStartBoltSupportToBeamDimension();
+            if (m_membersInfo.BeamConnectorType == ConnectionTypes.Bolted)
+                DrawFrontViewExtendedPlateStartBoltSupportToBeamDimension();
             DrawFrontViewExtendedPlateThickness();
-            DrawFrontViewBeamBoltsInfo();
+            if (m_membersInfo.BeamConnectorType == ConnectionTypes.Bolted)
+                DrawFrontViewBeamBoltsInfo();
 
             m_dxf.PopMatrix();
         }
@@ -944,13 +948,13 @@ namespace SteelFrameConnectionElements.Connector
 
         protected override void DrawFrontConnectorView()
         {
-            m_dxf.PushMatrix();
             // The front view is skipped when either the skew or the slope is nonzero within
             // tolerance. Only an orthogonal beam gets a front view.
             if (MathEx.IsGreaterThan(m_membersInfo.SkewAngle, MathEx.ZERO) || MathEx.IsLessThan(m_membersInfo.SkewAngle, MathEx.ZERO))
                 return;
             if (MathEx.IsGreaterThan(m_membersInfo.SlopeAngle, MathEx.ZERO) || MathEx.IsLessThan(m_membersInfo.SlopeAngle, MathEx.ZERO))
                 return;
+            m_dxf.PushMatrix();
             if (IsValidStandardPlateType())
                 DrawFrontViewStandardPlate();
             else
@@ -968,13 +972,13 @@ namespace SteelFrameConnectionElements.Connector
 
         protected override void DrawFrontDimension()
         {
-            m_dxf.PushMatrix();
             // Front dimensions follow the same skew and slope rule as the front view, so neither
             // one is drawn without the other.
             if (MathEx.IsGreaterThan(m_membersInfo.SkewAngle, MathEx.ZERO) || MathEx.IsLessThan(m_membersInfo.SkewAngle, MathEx.ZERO))
                 return;
             if (MathEx.IsGreaterThan(m_membersInfo.SlopeAngle, MathEx.ZERO) || MathEx.IsLessThan(m_membersInfo.SlopeAngle, MathEx.ZERO))
                 return;
+            m_dxf.PushMatrix();
             if (IsValidStandardPlateType())
                 DrawFrontViewStandardPlateDimensions();
             else
