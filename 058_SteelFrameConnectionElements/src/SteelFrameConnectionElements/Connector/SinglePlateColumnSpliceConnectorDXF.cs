@@ -536,7 +536,7 @@ namespace SteelFrameConnectionElements.Connector
         {
             if(BottomColumn)
                 return new xyz(-(m_membersInfo.SectionBottomColumn.d / 2 + 2 * GlobalUnitSystem.Length.In),
-                    m_singlePlateCSInfo.BottomPlateLength / 2 + 5 * GlobalUnitSystem.Length.In);
+                    -m_singlePlateCSInfo.BottomPlateLength / 2 + 5 * GlobalUnitSystem.Length.In);
 
             return new xyz(-(m_membersInfo.SectionTopColumn.d / 2 + 2 * GlobalUnitSystem.Length.In),
                     -m_singlePlateCSInfo.TopPlateLength / 2 + 5 * GlobalUnitSystem.Length.In);
