@@ -801,9 +801,9 @@ namespace SteelFrameConnectionElements.Connector
                 return;
             }
             m_dxf.PushMatrix();
-            var rd = new RDimensionValues(m_dxf, GetLeftBeamCompleteCommandID((int) LanguageDXF.Style.Level3.IND_PLATES_WELDED_CONNSTIFBEAMS), m_membersInfo.Setback/2 + m_weldInfo.WeldSetback,
+            var rd = new RDimensionValues(m_dxf, GetRightBeamCompleteCommandID((int) LanguageDXF.Style.Level3.IND_PLATES_WELDED_CONNSTIFBEAMS), m_membersInfo.Setback/2 + m_weldInfo.WeldSetback,
                 m_singlePlateInfo.PlateLength/2);
-            rd.DrawInX(-m_weldInfo.WeldSetback, (m_membersInfo.SectionLeftBeam.d - m_singlePlateInfo.PlateLength) / 2 + (2 * GlobalUnitSystem.Length.In), OnDxfVariable, m_leftBeamLocation,
+            rd.DrawInX(-m_weldInfo.WeldSetback, (m_membersInfo.SectionRightBeam.d - m_singlePlateInfo.PlateLength) / 2 + (2 * GlobalUnitSystem.Length.In), OnDxfVariable, m_rightBeamLocation,
                 (int)LanguageDXF.Style.Attribute.ATT_STARTTOWEL);
             m_dxf.PopMatrix();
         }
