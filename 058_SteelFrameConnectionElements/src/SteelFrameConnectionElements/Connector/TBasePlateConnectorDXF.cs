@@ -206,15 +206,15 @@ namespace SteelFrameConnectionElements.Connector
 
     private string GetTitleDetailingViewScaleStr()
     {
-      // Factors above 1 read as a reduction "1:n". Smaller factors read "n:1", so 0.5 gives "2:1".
+      // Factors above 1 read as an enlargement "n:1". Smaller factors read "1:n", so 0.5 gives "1:2".
       // A factor of 0 would divide by zero.
       if (m_detailingFactor > 1.0)
       {
-        return string.Format("1:{0}", Math.Round(m_detailingFactor));
+        return string.Format("{0}:1", Math.Round(m_detailingFactor));
       }
       else
       {
-        return string.Format("{0}:1", Math.Round(1 / m_detailingFactor));
+        return string.Format("1:{0}", Math.Round(1 / m_detailingFactor));
       }
     }
 
