@@ -430,7 +430,7 @@ namespace SteelFrameConnectionElements.Connector
                     GetSkewAngle(BottomView), GetSlopeAngle(), m_data.FlangePosition);
             }
             // If flanges are extended, there won't be any cuts
-            return new TDxfBeam(m_dxf, GetSection(), GetLength() + GetSetback(), new RDrawingCoped(0,0,0,0), EndsOutSideShape + GetSetback(),
+            return new TDxfBeam(m_dxf, GetSection(), GetLength() + GetSetback(), new RDrawingCoped(0,0,0,0), EndsOutSideShape,
                 GetSkewAngle(BottomView), GetSlopeAngle(), m_data.FlangePosition);
         }
 
@@ -591,7 +591,7 @@ namespace SteelFrameConnectionElements.Connector
         private void DrawTopBeamWithDogBone(double EndsOutSideShape, bool BottomView)
         {
             // The dog bone views add the setback to the length and start at EndsOutSideShape
-            // alone, unlike GetTopBeamObjBeam, which starts at EndsOutSideShape plus setback. Keep
+            // alone, unlike GetTopBeamObjBeam without extended flanges, which starts at EndsOutSideShape plus setback. Keep
             // these two layouts in step when changing either one.
             TDxfBeam LObj = new TDxfBeam(m_dxf, GetSection(), GetLength() + GetSetback(), m_coped, EndsOutSideShape,
                     GetSkewAngle(false), GetSlopeAngle(), m_data.FlangePosition);
