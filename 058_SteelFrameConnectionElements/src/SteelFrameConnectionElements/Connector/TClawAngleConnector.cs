@@ -95,7 +95,7 @@ namespace SteelFrameConnectionElements.Connector
 				return this.GetBeamSideLeg() - (this.FGage - this.SupportPlate.tp) / (this.DoubleConnector ? 2.0 : 1.0);
 			}
 
-			return this.FAngleBeam.LeV;
+			return this.FAngleSupport.LeV;
 		}
 
 		private void SetLeH(double Value)
@@ -388,7 +388,7 @@ namespace SteelFrameConnectionElements.Connector
 			this.FAngleSupport.b = this.Length;
 			this.FAngleSupport.tp = this.GetAngleThickness();
 			// This is set last because GetAngleLeV reads the angle legs and the gage after the
-			// section is copied. In the single-angle case it returns FAngleBeam.LeV unchanged.
+			// section is copied. In the single-angle case it returns the LeV held on FAngleSupport.
 			this.FAngleBeam.LeV = this.GetAngleLeV();
 		}
 
