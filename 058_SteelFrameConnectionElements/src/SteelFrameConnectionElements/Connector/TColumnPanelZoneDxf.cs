@@ -770,9 +770,9 @@ namespace SteelFrameConnectionElements.Connector
     private void DrawDimensionLateralViewDoublersLength(IDxf Dxf)
     {
       RDimensionValues DPValues = new RDimensionValues(Dxf, GetCompleteDimensionID(146), -SupportSectionD, DoublerLength / 2.0 + GetAdditionalVerticalOffset());
-      // The measured span is DoublerLength less the offset, because the base point was already
-      // shifted by the same offset.
-      DPValues.DrawInY(-DoublerLength + GetAdditionalVerticalOffset(), -8.0 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
+      // The measured span is the full DoublerLength, because the offset is already applied to the
+      // base point.
+      DPValues.DrawInY(-DoublerLength, -8.0 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
     }
     #endregion
 
