@@ -394,20 +394,24 @@ namespace SteelFrameConnectionElements.Connector
             }
 
             Dxf.PopMatrix();
-            // The stiffener is drawn after PopMatrix, so it does not take on the set-off or the
-            // rotation of the plate.
+            // The stiffener is drawn after PopMatrix, so it does not take on the rotation of the
+            // plate. It does take on the set-off, as in the lateral view.
             if (BeamWebWeldType != WeldTypeDraw.None)
             {
+                Dxf.PushMatrix();
+                if (!IsExtentionPlateWeldedToColumnWeb())
+                    Dxf.Translate(GetExtentionInitialDistance(), 0);
                 DrawTopPlateTopViewVerticalStiffener(Dxf);
+                Dxf.PopMatrix();
             }
         }
         
         protected override void DrawDxfTopSupportSide(IDxf Dxf)
         {
             if(!IsValidExtentionPlate())return ;
-            // PushAttrib saves only the attributes, not the matrix. The translate below therefore
-            // stays in effect after PopAttrib.
-            Dxf.PushAttrib();
+            // PushAll saves the attributes and the matrix. The translate below therefore ends at
+            // PopAll.
+            Dxf.PushAll();
             SetWeldedProperties(Dxf);
             Dxf.Translate(0, HorizontalEccentricity);
             Dxf.cdxfLeader(new xyz[]{ new xyz(0.2 * SupportPlate.Section.bf,-SupportPlate.Section.d/2+SupportPlate.Section.tf),GetTopSupportSideCommonPoint()});
@@ -418,7 +422,7 @@ namespace SteelFrameConnectionElements.Connector
                 Location,
                 560,
                 3);
-            Dxf.PopAttrib();
+            Dxf.PopAll();
         }
 
         protected override double GeConnectorVerticalEccentricity()
