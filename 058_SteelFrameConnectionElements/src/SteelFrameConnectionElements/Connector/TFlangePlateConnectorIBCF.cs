@@ -136,7 +136,7 @@ namespace SteelFrameConnectionElements.Connector
                 // + thicker beam flange)). Only a filler between 1/4 in and 3/4 in (with
                 // MathEx.ZERO tolerance at both ends) whose A exceeds B is marked not developed;
                 // every other thickness, including zero, is marked developed.
-                double A = 1 - 0.4 * (FFillerThickness - 0.25 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
+                double A = 1 - 0.4 * (FFillerThickness - 0.25 * Bentley.Structural.Units.GlobalUnitSystem.Length.In) / Bentley.Structural.Units.GlobalUnitSystem.Length.In;
                 // Uses the thicker of the two beam flanges, so B stays the same whichever flange
                 // is governing.
                 double B = 1 / (1 + FFillerThickness / (FFillerThickness + Math.Max(this.BeamPlate.Section.tfTop, this.BeamPlate.Section.tfBot)));
