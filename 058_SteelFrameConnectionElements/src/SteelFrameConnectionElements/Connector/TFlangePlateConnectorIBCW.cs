@@ -461,7 +461,7 @@ namespace SteelFrameConnectionElements.Connector
                 d3d.RotateAboutX(90);
                 d3d.Translate(0,
                 0,
-                BeamPlate.Section.d / 2 / CosSlope());
+                BeamPlate.Section.d / 2 / CosSlope() - VerticalEccentricity);
                 d3d.RotateAboutY(SlopeAngle);
                 d3d.Translate(
                     this.BottomFlangePlateDistToBeamEdge +
