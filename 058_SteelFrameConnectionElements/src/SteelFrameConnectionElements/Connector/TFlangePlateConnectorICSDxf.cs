@@ -391,7 +391,7 @@ namespace SteelFrameConnectionElements.Connector
                 GetCompleteDimensionID(188),
                 Location, 513,
                 GetDetailingDimensionTopViewDimSetbackForWeldedTopStartPoint(),
-                new xyz(BottomFlangePlateWeldSetback, 0), -5.0 * GlobalUnitSystem.Length.In);
+                new xyz(TopFlangePlateWeldSetback, 0), -5.0 * GlobalUnitSystem.Length.In);
         }
 
         #region "Drawing Process"
