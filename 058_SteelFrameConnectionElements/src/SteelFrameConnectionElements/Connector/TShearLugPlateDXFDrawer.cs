@@ -81,7 +81,7 @@ namespace SteelFrameConnectionElements.Connector
             else
             {
                 lPaltDims = new TRectangularPlateDimDXF(mDxf, FOnDXFVariable, 0, FPlateDimensions.Depth, FPlateDimensions.Width,
-                  FPlateDimensions.Width, FDxfVar);
+                  FPlateDimensions.Thickness, FDxfVar);
             }
             // Dimensions are editable, and the plate description text is suppressed.
             lPaltDims.EditableDimsEnabled = true;
