@@ -359,10 +359,7 @@ namespace SteelFrameConnectionElements.Connector
                 {
                     // The single plate offset is applied only when there is no double plate; with
                     // a double plate the bolts stay centred on the web.
-                    if (!DoublePlate)
-                    {
-                        Dxf.Translate(-ShearPlateTp / 2, VerticalEccentricity);
-                    }
+                    Dxf.Translate(DoublePlate ? 0.0 : -ShearPlateTp / 2, VerticalEccentricity);
                     dxfBoltsForBeamWeb(Dxf, ShearPlateBeam, ViewType.Front);
                     dxfBoltedInfoForBeamWebFrontal(Dxf, ShearPlateBeam);
                 }
