@@ -243,13 +243,14 @@ namespace SteelFrameConnectionElements.Connector
             // CAP PLATE 
             if (m_isCapPlate)
             {
-                // This translate is not undone, so on the beam side the stiffeners are placed
-                // relative to the cap height; the cap position also includes the vertical
-                // eccentricity.
+                // This translate is undone after the cap is drawn, so the stiffeners keep their
+                // own position; the cap position also includes the vertical eccentricity.
+                m_dxf.PushMatrix();
                 m_dxf.Translate(0, m_verticalEccentricity + m_offsetToColumnTop + m_leverArmDistance / 2 + m_stiffenerTransverseConnectorData.PlateThickness / 2);
                 m_dxf.cdxfGeneralPlate(
                     GetCapPlateStiffenerWidth(),
                     m_stiffenerTransverseConnectorData.PlateThickness);
+                m_dxf.PopMatrix();
             }
 
             if (m_beamSide)
