@@ -26,7 +26,7 @@ namespace SteelFrameConnectionElements.Definitions.Graphics
             FLateralX = LateralX;
             FLateralY = LateralY;
             FFrontX = FrontX;
-            FFrontY = FFrontY;
+            FFrontY = FrontY;
         }
 
         public TDxfDrawVariables(int TopX, int TopY, int LateralX, int LateralY, int FrontX, int FrontY)
