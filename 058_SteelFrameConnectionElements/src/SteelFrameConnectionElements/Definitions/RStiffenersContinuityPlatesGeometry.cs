@@ -145,7 +145,7 @@ namespace SteelFrameConnectionElements.Definitions
         /// </summary>
         private RStiffenerGeometry GetDiagonal()
         {
-            return GetStiffenerGeometry(GetBottomRightBeamPoint(), new xyz(m_columnSection.tfTop - m_columnSection.d, GetTopLeftBeamPoint().y), m_diagonalWidth,
+            return GetStiffenerGeometry(GetBottomRightBeamPoint(), new xyz(m_columnSection.tfBot - m_columnSection.d, GetTopLeftBeamPoint().y), m_diagonalWidth,
                                         m_diagonalThickness, m_diagonalCornerClipLength, m_diagonalCornerClipWidth, CornerClip.Both);
         }
 
