@@ -52,7 +52,7 @@ namespace SteelFrameConnectionElements.Design
             double CopedInertia = 0;
             if (Dck2 < MathExtensions.MathEx.ZERO)
             {
-                CopedInertia = bfBot * tfBot * Math.Pow(TBarraZ - tfBot / 2, 2) + bfBot * tfTop * Math.Pow(tfBot, 2) / 12;
+                CopedInertia = bfBot * tfBot * Math.Pow(TBarraZ - tfBot / 2, 2) + bfBot * tfBot * Math.Pow(tfBot, 2) / 12;
             }
 
             CopedInertia = CopedInertia + Math.Pow(d - Dc - Dck1, 2) * (d - Dc - Dck1) / 12 * tw +
