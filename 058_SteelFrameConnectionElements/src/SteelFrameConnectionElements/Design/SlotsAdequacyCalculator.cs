@@ -27,9 +27,9 @@ namespace SteelFrameConnectionElements.Design
         {
             var holesAdequate = false;
 
-            // The moment rules apply only to column splices carrying positive in-plane moment; a
-            // negative moment takes the shear rules.
-            if (plateSlotsAdequacyInfo.SupportPositionType == JointType.ColumnSplice && inPlaneMoment > MathEx.ZERO)
+            // The moment rules apply only to column splices carrying in-plane moment of either
+            // sign; otherwise the shear rules apply.
+            if (plateSlotsAdequacyInfo.SupportPositionType == JointType.ColumnSplice && System.Math.Abs(inPlaneMoment) > MathEx.ZERO)
             {
                 holesAdequate = this.SlottedHolesAdequateForMomentConnectionLoads(axial, shear, inPlaneMoment,
                     plateSlotsAdequacyInfo.PlateType,
