@@ -378,7 +378,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
         public const int ConnectorConnectionTp = 56;
         public const int ConnectorSectionL = 57;
         public const int ConnectorSectionLLength = 58;
-        public const int ConnectorSectionT = 58;
+        public const int ConnectorSectionT = 59;
         public const int ConnectorSectionTLength = 60;
         public const int ADistStiffenerEdgeBolts = 61;
         public const int ADistStiffenerEdgeWeldS = 62;
