@@ -1791,6 +1791,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 		public void dxfTaperedISectionFrontal(double BfTop, double BfBot, double Tw, double Length, double BrokenX, double BrokenY, bool LittleFlangeDashed)
 		{
 			mDrawingDxf.PushAttrib();
+			mDrawingDxf.PushMatrix();
 			mDrawingDxf.Rotate(-90);
 			dxfMemberBeamBase(Length, dxfTaperedISectionFrontal_GetMaxWidth(BfTop,BfBot), BrokenX, BrokenY);
 			mDrawingDxf.PushAttrib();
@@ -1812,6 +1813,7 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
 				mDrawingDxf.End();
 				mDrawingDxf.PopAttrib();
 			}			
+			mDrawingDxf.PopMatrix();
 			mDrawingDxf.PopAttrib();			
 		}				
 		
