@@ -458,8 +458,12 @@ public class Length : IComparable, IFormattable
     double val1 = intVal;
     double val2;
     // Only an object of exactly this runtime type is read as a Length. Anything else must be a
-    // boxed double, or the unboxing cast throws InvalidCastException. A null val throws
-    // NullReferenceException here.
+    // boxed double, or the unboxing cast throws InvalidCastException. A null val sorts before any
+    // Length, so it never compares equal.
+    if (val == null)
+    {
+      return 1;
+    }
     if (val.GetType() == this.GetType())
     {
       val2 = ((Length)val).intVal;
@@ -618,9 +622,9 @@ public class Length : IComparable, IFormattable
     int n = s.Length;
     if (n <= 0) return false;
     double val;
-    // Allows surrounding white space, a leading or trailing sign, a decimal point and group
-    // separators, read with the current culture.
-    const NumberStyles numstyle = NumberStyles.Number;
+    // Allows surrounding white space, a leading or trailing sign, a decimal point, group
+    // separators and an exponent, read with the current culture.
+    const NumberStyles numstyle = NumberStyles.Number | NumberStyles.AllowExponent;
     NumberFormatInfo numfmt = NumberFormatInfo.CurrentInfo;
     // 1-step: Parse number only
     if (double.TryParse(s, numstyle, numfmt, out val))

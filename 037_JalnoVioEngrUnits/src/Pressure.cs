@@ -632,9 +632,9 @@ public class Pressure : IComparable, IFormattable
     int n = s.Length;
     if (n <= 0) return false;
     double val;
-    // Accepts white space, a sign at either end, a decimal point and group separators in the
-    // current culture.
-    const NumberStyles numstyle = NumberStyles.Number;
+    // Accepts white space, a sign at either end, a decimal point, group separators and an
+    // exponent in the current culture.
+    const NumberStyles numstyle = NumberStyles.Number | NumberStyles.AllowExponent;
     NumberFormatInfo numfmt = NumberFormatInfo.CurrentInfo;
     // 1-step: Parse number only
     if (double.TryParse(s, numstyle, numfmt, out val))
