@@ -230,12 +230,16 @@ public class Force : IComparable , IFormattable {
   /// <summary> Provide the "is equal" binary operator. Compares internal
   /// unit representations.
   /// </summary>
-  public static bool operator ==(Force val1, object val2) { return val1.Equals(val2); }
+  public static bool operator ==(Force val1, object val2) {
+    if (ReferenceEquals(val1, null) || ReferenceEquals(val2, null))
+      return ReferenceEquals(val1, null) && ReferenceEquals(val2, null);
+    return val1.Equals(val2);
+  }
 
   /// <summary> Provide the "is not equal" binary operator.  Implemented as
-  /// !(val1.Equals(val2)). Compares internal unit representations.
+  /// !(val1 == val2). Compares internal unit representations.
   /// </summary>
-  public static bool operator !=(Force val1, object val2) { return ! val1.Equals(val2); }
+  public static bool operator !=(Force val1, object val2) { return !(val1 == val2); }
 
 
   /// <summary> Provide for the equals operator. Compares internal
@@ -243,8 +247,8 @@ public class Force : IComparable , IFormattable {
   /// </summary>
   public override bool Equals(object val) {
     // Equality is the tolerant CompareTo, so it is not transitive; the argument may be a Force or
-    // a boxed double in IntType units. The == operator calls this on its left operand, which must
-    // not be null.
+    // a boxed double in IntType units. The == operator calls this only when neither operand is
+    // null.
     return CompareTo(val)==0 ;
   }
 

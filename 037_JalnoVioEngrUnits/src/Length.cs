@@ -425,6 +425,7 @@ public class Length : IComparable, IFormattable
   {
     // Equals goes through CompareTo, so equality is tolerance-based and accepts a boxed double as
     // well as a Length.
+    if ((object)val1 == null) return val2 == null;
     return val1.Equals(val2);
   }
   /// <summary>
@@ -435,7 +436,7 @@ public class Length : IComparable, IFormattable
   /// <returns>False if values are within equality tolerance.</returns>
   public static bool operator !=(Length val1, object val2) 
   {
-    return ! val1.Equals(val2);
+    return !(val1 == val2);
   }
 
   /// <summary>
