@@ -226,12 +226,12 @@ public class Area : IComparable , IFormattable {
   /// <summary> Provide the "is equal" binary operator. Compares internal
   /// unit representations.
   /// </summary>
-  public static bool operator ==(Area val1, object val2) { return val1.Equals(val2); }
+  public static bool operator ==(Area val1, object val2) { return ReferenceEquals(val1, null) ? ReferenceEquals(val2, null) : val1.Equals(val2); }
 
   /// <summary> Provide the "is not equal" binary operator.  Implemented as
-  /// !(val1.Equals(val2)). Compares internal unit representations.
+  /// the negation of ==. Compares internal unit representations.
   /// </summary>
-  public static bool operator !=(Area val1, object val2) { return ! val1.Equals(val2); }
+  public static bool operator !=(Area val1, object val2) { return ReferenceEquals(val1, null) ? !ReferenceEquals(val2, null) : ! val1.Equals(val2); }
 
 
   /// <summary> Provide for the equals operator. Compares internal
@@ -239,8 +239,8 @@ public class Area : IComparable , IFormattable {
   /// </summary>
   public override bool Equals(object val) {
     // Equality is the tolerant CompareTo, so it is not transitive; the argument may be an Area or
-    // a boxed double in IntType units. The == operator calls this on its left operand, which
-    // therefore must not be null.
+    // a boxed int or double in IntType units. A null argument is never equal.
+    if (ReferenceEquals(val, null)) return false;
     return CompareTo(val)==0 ;
   }
 
@@ -255,14 +255,14 @@ public class Area : IComparable , IFormattable {
     double  intVal1 = intVal;
     double  intVal2;
     // A null argument throws NullReferenceException here. An object that is neither exactly an
-    // Area nor a boxed double, including a boxed int or a subclass of Area, reaches the unboxing
+    // Area, a boxed int nor a boxed double, including a subclass of Area, reaches the unboxing
     // cast and throws InvalidCastException.
     if (val.GetType() == GetType()) {
       //** At the interface caller may be able to code diif Area tyoes
       intVal2 = ((Area)val).intVal;
     } else {
       //** At the interface the caller better be providing a double
-      intVal2 = (double)val;
+      intVal2 = (val is int) ? (int)val : (double)val;
     }
     double valABS1=Math.Abs(intVal1), valABS2=Math.Abs(intVal2);//absolute values
     // The tolerance is relative to both magnitudes: with EqualityTol 1e-12, 1000 and 1000 + 1e-10

@@ -247,8 +247,8 @@ public class Force : IComparable , IFormattable {
   /// </summary>
   public override bool Equals(object val) {
     // Equality is the tolerant CompareTo, so it is not transitive; the argument may be a Force or
-    // a boxed double in IntType units. The == operator calls this only when neither operand is
-    // null.
+    // a boxed int or double in IntType units. A null argument is never equal.
+    if (ReferenceEquals(val, null)) return false;
     return CompareTo(val)==0 ;
   }
 
@@ -262,14 +262,14 @@ public class Force : IComparable , IFormattable {
   public int CompareTo(object val) {
     double  intVal1 = intVal;
     double  intVal2;
-    // A null argument throws NullReferenceException here; anything not exactly a Force or a boxed
-    // double, such as a boxed int or a subclass, throws InvalidCastException at the unboxing cast.
+    // A null argument throws NullReferenceException here; anything not exactly a Force, a boxed int
+    // or a boxed double, such as a subclass, throws InvalidCastException at the unboxing cast.
     if (val.GetType() == GetType()) {
       //** At the interface caller may be able to code diif Force tyoes
       intVal2 = ((Force)val).intVal;
     } else {
       //** At the interface the caller better be providing a double
-      intVal2 = (double)val;
+      intVal2 = (val is int) ? (int)val : (double)val;
     }
     double valABS1=Math.Abs(intVal1), valABS2=Math.Abs(intVal2);//absolute values
     // Relative to both magnitudes: with EqualityTol 1e-12, 2.5 and 2.5 + 1e-13 compare equal,

@@ -459,8 +459,8 @@ public class Length : IComparable, IFormattable
     double val1 = intVal;
     double val2;
     // Only an object of exactly this runtime type is read as a Length. Anything else must be a
-    // boxed double, or the unboxing cast throws InvalidCastException. A null val sorts before any
-    // Length, so it never compares equal.
+    // boxed int or double, or the unboxing cast throws InvalidCastException. A null val sorts
+    // before any Length, so it never compares equal.
     if (val == null)
     {
       return 1;
@@ -471,8 +471,8 @@ public class Length : IComparable, IFormattable
     }
     else
     {
-      // A boxed double is taken as already in intType units.
-      val2 = (double)val;
+      // A boxed int or double is taken as already in intType units.
+      val2 = (val is int) ? (int)val : (double)val;
     }
     double abs1 = Math.Abs(val1);
     double abs2 = Math.Abs(val2);

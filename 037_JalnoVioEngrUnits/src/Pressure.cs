@@ -462,6 +462,7 @@ public class Pressure : IComparable, IFormattable
   /// <returns>new bool</returns>
   public override bool Equals(object val)
   {
+    if (ReferenceEquals(val, null)) return false;
     return (CompareTo(val) == 0);
   }
 
@@ -474,8 +475,8 @@ public class Pressure : IComparable, IFormattable
   {
     double val1 = intVal;
     double val2;
-    // Only exactly this runtime type is read as a Pressure. Any other object must be a boxed
-    // double, or the unboxing cast throws InvalidCastException. A null val throws
+    // Only exactly this runtime type is read as a Pressure. Any other object must be a boxed int
+    // or double, or the unboxing cast throws InvalidCastException. A null val throws
     // NullReferenceException.
     if (val.GetType() == this.GetType())
     {
@@ -483,8 +484,8 @@ public class Pressure : IComparable, IFormattable
     }
     else
     {
-      // A boxed double is taken as already in intType units.
-      val2 = (double)val;
+      // A boxed int or double is taken as already in intType units.
+      val2 = (val is int) ? (int)val : (double)val;
     }
     double abs1 = Math.Abs(val1);
     double abs2 = Math.Abs(val2);
