@@ -12,13 +12,15 @@ namespace LumenRTExtension
 
         public UserInfoViewModel()
         {
+            UserName = Environment.GetEnvironmentVariable("UserName") ?? string.Empty;
+            CompanyName = Environment.GetEnvironmentVariable("USERDOMAIN") ?? string.Empty;
         }
 
         public string UserName
         {
-            // Always returns the environment user name, never a typed value; the installer
+            // Returns the current value, which starts as the environment user name; the installer
             // variable is set only through this setter.
-            get { _userName = Environment.GetEnvironmentVariable("UserName"); return _userName; }
+            get { return _userName; }
             set
             {
                 WixInstallBA.WixInstallBA.SetupModel.SetStringVariable("LumenRTUserName", value);
@@ -28,8 +30,8 @@ namespace LumenRTExtension
         }
         public string CompanyName
         {
-            // The company shown is the user's domain name.
-            get { _companyName = Environment.GetEnvironmentVariable("USERDOMAIN"); return _companyName; }
+            // The company shown starts as the user's domain name.
+            get { return _companyName; }
             set
             {
                 WixInstallBA.WixInstallBA.SetupModel.SetStringVariable("LumenRTCompanyName", value);
