@@ -187,9 +187,9 @@ namespace JalnoVio.DAL_Imp
 		}
 		/// <summary>
 		/// The result is the 1-based position of the first live entry with this ID, using the same
-		/// counting as the ...ByPos methods. If no ID matches, the loop runs to the end, so the
-		/// result is the number of non-null entries, not 0. It is 0 only when there is no list or
-		/// no live entry. For example, with [A, null, B] and no match, the result is 2.
+		/// counting as the ...ByPos methods. If no ID matches, the result is 0, as it is when
+		/// there is no list or no live entry. For example, with [A, null, B] and no match, the
+		/// result is 0.
 		/// </summary>
 		public virtual int AlignmentPositionByID( int ID )	{
 			int i;
@@ -214,6 +214,8 @@ namespace JalnoVio.DAL_Imp
 				}
 			}
 
+			if( i == Size )
+				return 0;
 			return Position;
 		}
 		/// <summary>
@@ -487,7 +489,7 @@ namespace JalnoVio.DAL_Imp
 				return 0;
 
 			Size = m_pDB.ProfileList.Length; 
-			// If no ID matches, the result is the count of live profiles rather than 0, as in
+			// If no ID matches, the result is 0, as in
 			// AlignmentPositionByID.
 			for( i = 0; i < Size; i++ )
 			{
@@ -500,6 +502,8 @@ namespace JalnoVio.DAL_Imp
 				}
 			}
 
+			if( i == Size )
+				return 0;
 			return Position;
 		}
 		/// <summary>
@@ -767,7 +771,7 @@ namespace JalnoVio.DAL_Imp
 				return 0;
 
 			Size = m_pDB.RdwyCrossSectList.Length; 
-			// If no ID matches, the result is the number of live cross-sections, not 0.
+			// If no ID matches, the result is 0.
 			for( i = 0; i < Size; i++ )
 			{
 				pRdwyCrossSect = m_pDB.RdwyCrossSectList[i];
@@ -779,6 +783,8 @@ namespace JalnoVio.DAL_Imp
 				}
 			}
 
+			if( i == Size )
+				return 0;
 			return Position;
 		}
 		/// <summary>

@@ -187,7 +187,7 @@ namespace JalnoVio.DAL_Imp
 
         /// <summary>
         /// Gives the 1-based position among non-null superstructures of the first one with this ID.
-        /// It returns 0 only when the list is missing or holds no superstructures.
+        /// It returns 0 when the list is missing or no superstructure has the ID.
         /// </summary>
         public virtual int SuperstructurePositionByID(int ID)
         {
@@ -206,17 +206,16 @@ namespace JalnoVio.DAL_Imp
                             result++;
                             // This returns a 1-based position that counts only non-null slots. If
                             // no superstructure has the ID, the loop runs to the end and the
-                            // result equals the total count rather than 0, so a caller can't tell
-                            // "last" from "not found" by the value alone.
+                            // result is 0.
                             if (Convert.ToInt32(superstructureType.ObjectID) == ID)
                             {
-                                break;
+                                return result;
                             }
                         }
                     }
                 }
             }
-            return result;
+            return 0;
         }
 
 
@@ -501,18 +500,17 @@ namespace JalnoVio.DAL_Imp
                         if (m_pDB.SuperstructureList[i - 1] != null && m_pDB.SuperstructureList[i - 1].GetType() == typeof(BoxgirderSuperstructureType))
                         {
                             result++;
-                            // The same rule applies here: a missing ID yields the number of box
-                            // girder superstructures, not 0, and superstructures of other types
-                            // are not counted.
+                            // The same rule applies here: a missing ID yields 0, and superstructures
+                            // of other types are not counted.
                             if (Convert.ToInt32(((BaseType)m_pDB.SuperstructureList[i - 1]).ObjectID) == ID)
                             {
-                                break;
+                                return result;
                             }
                         }
                     }
                 }
             }
-            return result;
+            return 0;
         }
 
 
@@ -782,18 +780,17 @@ namespace JalnoVio.DAL_Imp
                         if (m_pDB.SuperstructureList[i - 1] != null && m_pDB.SuperstructureList[i - 1].GetType() == typeof(SlabSuperstructureType))
                         {
                             result++;
-                            // A missing ID yields the number of slab superstructures rather than
-                            // 0. Only exact SlabSuperstructureType instances take part in the
-                            // count.
+                            // A missing ID yields 0. Only exact SlabSuperstructureType instances
+                            // take part in the count.
                             if (Convert.ToInt32(((BaseType)m_pDB.SuperstructureList[i - 1]).ObjectID) == ID)
                             {
-                                break;
+                                return result;
                             }
                         }
                     }
                 }
             }
-            return result;
+            return 0;
         }
 
 

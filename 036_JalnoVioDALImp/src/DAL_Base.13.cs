@@ -35,7 +35,7 @@ namespace JalnoVio.DAL_Imp
                                 TypeCount++;
                                 if (Convert.ToInt32(m_pDB.SuperstructureList[i].ObjectID) == ID)
                                 {
-                                    break;
+                                    return TypeCount;
                                 }
                             }
                         }
@@ -44,9 +44,8 @@ namespace JalnoVio.DAL_Imp
             }
 
             // Returns the 1-based rank of the matching entry among the open-girder types. If no ID
-            // matches, it returns the count of all open-girder types. If the database or list is
-            // missing, it returns 0.
-            return TypeCount;
+            // matches, or the database or list is missing, it returns 0.
+            return 0;
         }// OpenGirderSuperstructureTypePositionByID()
 
         public virtual void DeleteOpenGirderSuperstructureTypeByPos(int pos)
@@ -395,13 +394,12 @@ namespace JalnoVio.DAL_Imp
 					// The rank includes girders of every derived type, so it can differ from
 					// BoxgirderPositionByID or PSGirderPositionByID for the same ID.
 					if (Convert.ToInt32(pGirder.ObjectID) == ID)
-						break;
+						return TypeCount;
 				}
 			}
 
-			// As with the open-girder version, an unmatched ID returns the count of all live
-			// girders, and a missing list returns 0.
-			return TypeCount;
+			// As with the open-girder version, an unmatched ID or a missing list returns 0.
+			return 0;
 		}
 
 		/// <summary>
@@ -681,11 +679,11 @@ namespace JalnoVio.DAL_Imp
 				{
 					++TypeCount;
                     if (Convert.ToInt32(m_pDB.GirderList[i].ObjectID) == ID)
-						break;
+						return TypeCount;
 				}
 			}
 
-			return TypeCount;
+			return 0;
 		}
 
 		public virtual void	DeleteBoxgirderByPos(int pos)
@@ -917,14 +915,13 @@ namespace JalnoVio.DAL_Imp
                 if (m_pDB.GirderList[i] != null && m_pDB.GirderList[i].GetType() == typeof(PSGirderType))
 				{
 					++TypeCount;
-                    // An unmatched ID returns the number of PS girders, and a missing list returns
-                    // 0.
+                    // An unmatched ID or a missing list returns 0.
                     if (Convert.ToInt32(m_pDB.GirderList[i].ObjectID) == ID)
-						break;
+						return TypeCount;
 				}
 			}
 
-			return TypeCount;
+			return 0;
 		}
 
 		public virtual void DeletePSGirderByPos(int pos, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool bDelXSects)

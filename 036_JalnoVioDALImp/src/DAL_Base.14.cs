@@ -159,15 +159,14 @@ namespace JalnoVio.DAL_Imp
                         {
                             pos = pos + 1;
                             // pos has already been increased before the ID test. When no entry
-                            // matches, the result is the total number of AbutmentType entries, not
-                            // 0. A 0 result only occurs when there are none.
+                            // matches, the result is 0.
                             if (Convert.ToInt32(m_pDB.AbutmentList[i].ObjectID) == ID)
-                                break;
+                                return pos;
                         }
                     }
                 }
             }
-            return pos;
+            return 0;
         }
 
         /// <summary>
@@ -405,8 +404,7 @@ namespace JalnoVio.DAL_Imp
         }
 
         /// <summary>
-        /// Same rule as AbutmentPositionByID: if no ID matches, the result is the number of
-        /// DiaphragmAbutType entries.
+        /// Same rule as AbutmentPositionByID: if no ID matches, the result is 0.
         /// </summary>
         public virtual int DiaphragmAbutPositionByID(int ID)
         {
@@ -422,12 +420,12 @@ namespace JalnoVio.DAL_Imp
                         {
                             pos = pos + 1;
                             if (Convert.ToInt32(m_pDB.AbutmentList[i].ObjectID) == ID)
-                                break;
+                                return pos;
                         }
                     }
                 }
             }
-            return pos;
+            return 0;
         }
 
         /// <summary>
@@ -659,8 +657,7 @@ namespace JalnoVio.DAL_Imp
         }
 
         /// <summary>
-        /// Counts exact BentType entries only, so integral bents are skipped. A miss returns the
-        /// BentType total.
+        /// Counts exact BentType entries only, so integral bents are skipped. A miss returns 0.
         /// </summary>
         public virtual int BentPositionByID(int ID)
         {
@@ -676,12 +673,12 @@ namespace JalnoVio.DAL_Imp
                         {
                             pos = pos + 1;
                             if (Convert.ToInt32(m_pDB.BentList[i].ObjectID) == ID)
-                                break;
+                                return pos;
                         }
                     }
                 }
             }
-            return pos;
+            return 0;
         }
 
         /// <summary>

@@ -518,7 +518,7 @@ namespace JalnoVio.DAL_Imp
                         && m_pDB.BentList[i - 1].GetType() == typeof(DropCapBentWallType))
                     {
                         cnt = cnt + 1;
-                        if ( Convert.ToInt32(m_pDB.BentList[i - 1].ObjectID) == ID) { break; }
+                        if ( Convert.ToInt32(m_pDB.BentList[i - 1].ObjectID) == ID) { return cnt; }
 
                     }
 
@@ -528,7 +528,7 @@ namespace JalnoVio.DAL_Imp
 
 
             }
-            return cnt;
+            return 0;
 
 
         }
@@ -744,7 +744,7 @@ namespace JalnoVio.DAL_Imp
                         && m_pDB.BentList[i - 1].GetType() == typeof(DropCapBentPileType))
                     {
                         cnt = cnt + 1;
-                        if (Convert.ToInt32(m_pDB.BentList[i - 1].ObjectID) == ID) { break; }
+                        if (Convert.ToInt32(m_pDB.BentList[i - 1].ObjectID) == ID) { return cnt; }
 
                     }
 
@@ -754,7 +754,7 @@ namespace JalnoVio.DAL_Imp
 
 
             }
-            return cnt;
+            return 0;
 
 
         }

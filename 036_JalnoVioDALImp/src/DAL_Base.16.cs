@@ -583,8 +583,7 @@ namespace JalnoVio.DAL_Imp
 
         /// <summary>
         /// Returns the 1-based polygon position of ID, counted the same way as the ByPos methods.
-        /// It returns 0 only when the list is null or has no polygons. If ID is absent, the loop
-        /// runs to the end and the result is the total polygon count.
+        /// It returns 0 when the list is null or ID is absent.
         /// </summary>
         public virtual int XSectionPolygonPositionByID(int ID)
         {
@@ -608,13 +607,13 @@ namespace JalnoVio.DAL_Imp
                                 if (Convert.ToInt32
                                     (m_pDB.XSectionList[j].ObjectID) == ID)
                                 {
-                                    break;
+                                    return res;
                                 }
                             }
                     }
                }
             }
-            return res;
+            return 0;
         }
 
 
@@ -879,8 +878,8 @@ namespace JalnoVio.DAL_Imp
         }
 
         /// <summary>
-        /// Returns the 1-based flange position of ID. If ID is not found, it returns the total
-        /// flange count, and 0 when there are none.
+        /// Returns the 1-based flange position of ID. If ID is not found, or there are no flanges,
+        /// it returns 0.
         /// </summary>
         public virtual int XSectionFlangePositionByID(int ID)
         {
@@ -901,13 +900,13 @@ namespace JalnoVio.DAL_Imp
                                 if (Convert.ToInt32
                                     (m_pDB.XSectionList[j].ObjectID) == ID)
                                 {
-                                    break;
+                                    return res;
                                 }
                             }
                     }
                 }
             }
-            return res;
+            return 0;
         }
 
 

@@ -134,7 +134,7 @@ namespace JalnoVio.DAL_Imp
                                 i = i + 1;
                                 if (Convert.ToInt32((m_pDB.XSectionList[iIndex].ObjectID)) == ID)
                                 {
-                                    break;
+                                    return i;
                                 }
                             }
                         }
@@ -143,11 +143,9 @@ namespace JalnoVio.DAL_Imp
             }
 
             // The result is the 1-based rank among Box records up to and including the matching
-            // one. When no Box record has this ID, the loop runs to the end and the result is the
-            // total number of Box records, not 0. Example: for [Box id5, null, MBCIP id7, Box
-            // id9], ID 9 gives 2, and ID 4 also gives 2. The result is 0 only when there are no
-            // Box records or when m_pDB or the list is null.
-            return i;
+            // one. When no Box record has this ID, the loop runs to the end and the result is 0.
+            // Example: for [Box id5, null, MBCIP id7, Box id9], ID 9 gives 2, and ID 4 gives 0.
+            return 0;
         }
 
         /// <summary>
@@ -480,11 +478,10 @@ namespace JalnoVio.DAL_Imp
                             {
                                 i = i + 1;
                                 // The rank is incremented before the ID test, so the matching
-                                // record counts itself. When the ID is not found, the result is
-                                // the total number of MBCIP records.
+                                // record counts itself. When the ID is not found, the result is 0.
                                 if (Convert.ToInt32((m_pDB.XSectionList[iIndex].ObjectID)) == ID)
                                 {
-                                    break;
+                                    return i;
                                 }
                             }
                         }
@@ -492,7 +489,7 @@ namespace JalnoVio.DAL_Imp
                 }
             }
 
-            return i;
+            return 0;
         }
 
         /// <summary>
@@ -816,11 +813,10 @@ namespace JalnoVio.DAL_Imp
                             {
                                 i = i + 1;
                                 // The counter already includes the current record when the ID
-                                // matches. When no record matches, the result is the total number
-                                // of HollowCore records.
+                                // matches. When no record matches, the result is 0.
                                 if (Convert.ToInt32((m_pDB.XSectionList[iIndex].ObjectID)) == ID)
                                 {
-                                    break;
+                                    return i;
                                 }
                             }
                         }
@@ -828,7 +824,7 @@ namespace JalnoVio.DAL_Imp
                 }
             }
 
-            return i;
+            return 0;
         }
 
         /// <summary>
@@ -1151,11 +1147,10 @@ namespace JalnoVio.DAL_Imp
                             if (m_pDB.XSectionList[iIndex].GetType() == typeof(XSectionCellularConcreteBoxType))
                             {
                                 i = i + 1;
-                                // When no record matches, the result is the total number of
-                                // CellularConcreteBox records, not 0.
+                                // When no record matches, the result is 0.
                                 if (Convert.ToInt32((m_pDB.XSectionList[iIndex].ObjectID)) == ID)
                                 {
-                                    break;
+                                    return i;
                                 }
                             }
                         }
@@ -1163,7 +1158,7 @@ namespace JalnoVio.DAL_Imp
                 }
             }
 
-            return i;
+            return 0;
         }
 
         /// <summary>

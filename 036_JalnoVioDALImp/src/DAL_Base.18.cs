@@ -283,8 +283,7 @@ namespace JalnoVio.DAL_Imp
 
         /// <summary>
         /// Returns the 1-based position among non-null slots, which GetMaterialByPos accepts. If no
-        /// entry has the ID, the loop finishes and the result is the count of all non-null
-        /// materials, not 0. It is 0 only when the list is empty or missing.
+        /// entry has the ID, the loop finishes and the result is 0, as when the list is empty or missing.
         /// </summary>
         public virtual int MaterialPositionByID(int ID)
         {
@@ -305,13 +304,13 @@ namespace JalnoVio.DAL_Imp
                             iCount++;
                             if (Convert.ToInt32(pMaterial.ObjectID) == ID)
                             {
-                                break;
+                                return iCount;
                             }
                         }
                     }
                 }
             }
-            return iCount;
+            return 0;
         }
 
         /// <summary>
@@ -659,7 +658,7 @@ namespace JalnoVio.DAL_Imp
 
         /// <summary>
         /// Returns a position within concrete records only, which fits GetConcreteMaterialByPos. If
-        /// no concrete record has the ID, the result is the number of concrete records.
+        /// no concrete record has the ID, the result is 0.
         /// </summary>
         public virtual int ConcreteMaterialPositionByID(int ID)
         {
@@ -679,14 +678,14 @@ namespace JalnoVio.DAL_Imp
                                 iCount++;
                                 if (Convert.ToInt32(Materials[ii - 1].ObjectID) == ID)
                                 {
-                                    break;
+                                    return iCount;
                                 }
                             }
                         }
                     }
                 }
             }
-            return iCount;
+            return 0;
         }
 
         /// <summary>
@@ -944,8 +943,7 @@ namespace JalnoVio.DAL_Imp
         }
 
         /// <summary>
-        /// Returns a position within time-dependent concrete records only. A missing ID gives the
-        /// total count of those records.
+        /// Returns a position within time-dependent concrete records only. A missing ID gives 0.
         /// </summary>
         public virtual int TDConcreteMaterialPositionByID(int ID)
         {
@@ -965,14 +963,14 @@ namespace JalnoVio.DAL_Imp
                                 iCount++;
                                 if (Convert.ToInt32(Materials[ii - 1].ObjectID) == ID)
                                 {
-                                    break;
+                                    return iCount;
                                 }
                             }
                         }
                     }
                 }
             }
-            return iCount;
+            return 0;
         }
 
         /// <summary>

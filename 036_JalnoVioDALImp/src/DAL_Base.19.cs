@@ -173,9 +173,7 @@ namespace JalnoVio.DAL_Imp
 
         /// <summary>
         /// Returns the 1-based position among live steel materials. If the ID is never found, the
-        /// loop runs to the end and the result is the total count of steel materials. That value
-        /// cannot be told apart from a match on the last one. With no database or list, the result
-        /// is 0.
+        /// loop runs to the end and the result is 0, as it is with no database or list.
         /// </summary>
         public virtual int SteelMaterialPositionByID(int ID)
         {
@@ -192,11 +190,11 @@ namespace JalnoVio.DAL_Imp
                             numberDoneSoFar++;
 
                             if (System.Convert.ToInt32(m_pDB.MaterialList[i - 1].ObjectID) == ID)
-                                break;
+                                return numberDoneSoFar;
                         }
                 }
 
-            return numberDoneSoFar;
+            return 0;
         }
 
         /// <summary>
@@ -425,8 +423,8 @@ namespace JalnoVio.DAL_Imp
         }
 
         /// <summary>
-        /// Returns the 1-based position among live bearings. When the ID is absent, the result
-        /// equals NumberOfBearings(), and it is 0 when there is no list.
+        /// Returns the 1-based position among live bearings. When the ID is absent, or there is no
+        /// list, the result is 0.
         /// </summary>
         public virtual int BearingPositionByID(int ID)
         {
@@ -445,12 +443,12 @@ namespace JalnoVio.DAL_Imp
                             numberDoneSoFar++;
 
                             if (System.Convert.ToInt32(tBearing.ObjectID) == ID)
-                                break;
+                                return numberDoneSoFar;
                         }
                     }
                 }
 
-            return numberDoneSoFar;
+            return 0;
         }
 
         /// <summary>
@@ -686,8 +684,7 @@ namespace JalnoVio.DAL_Imp
         }
 
         /// <summary>
-        /// Returns the 1-based position among live footings. If the ID is not present, this is the
-        /// count of all live footings.
+        /// Returns the 1-based position among live footings. If the ID is not present, this is 0.
         /// </summary>
         public virtual int FootingPositionByID(int ID)
         {
@@ -708,12 +705,12 @@ namespace JalnoVio.DAL_Imp
                             numberDoneSoFar++;
 
                             if (System.Convert.ToInt32(tFooting.ObjectID) == ID)
-                                break;
+                                return numberDoneSoFar;
                         }
                     }
                 }
 
-            return numberDoneSoFar;
+            return 0;
         }
 
         /// <summary>
@@ -969,8 +966,7 @@ namespace JalnoVio.DAL_Imp
         }
 
         /// <summary>
-        /// Returns the 1-based position among live piles. If the ID is missing, the result equals
-        /// NumberOfPiles(); for example, with 4 live piles it returns 4.
+        /// Returns the 1-based position among live piles. If the ID is missing, the result is 0.
         /// </summary>
         public virtual int PilePositionByID(int ID)
         {
@@ -990,12 +986,12 @@ namespace JalnoVio.DAL_Imp
                             numberDoneSoFar++;
 
                             if (System.Convert.ToInt32(tPile.ObjectID) == ID)
-                                break;
+                                return numberDoneSoFar;
                         }
                     }
                 }
 
-            return numberDoneSoFar;
+            return 0;
         }
 
 

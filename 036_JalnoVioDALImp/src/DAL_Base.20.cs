@@ -167,12 +167,11 @@ namespace JalnoVio.DAL_Imp
               // Counting happens before the ID test, so a match returns its one-based position
               // among circular piles.
               if (Convert.ToInt32(m_pDB.PileList[iPos].ObjectID) == ID)
-                break;
+                return iCnt;
             }
           }
-      // When no circular pile has this ID, the loop runs out and the count of all circular piles
-      // is returned.
-      return iCnt;
+      // When no circular pile has this ID, the loop runs out and 0 is returned.
+      return 0;
     }
 
     /// <summary>
@@ -349,13 +348,12 @@ namespace JalnoVio.DAL_Imp
             if (null != m_pDB.PileList[iPos] && typeof(RectangularPileType) == m_pDB.PileList[iPos].GetType())
             {
               iCnt++;
-              // Returns the position when the ID is found, or the total count of rectangular piles
-              // when it is not.
+              // Returns the position when the ID is found, or 0 when it is not.
               if (Convert.ToInt32(m_pDB.PileList[iPos].ObjectID) == ID)
-                break;
+                return iCnt;
             }
           }
-      return iCnt;
+      return 0;
     }
 
     /// <summary>
@@ -530,15 +528,14 @@ namespace JalnoVio.DAL_Imp
             if (null != m_pDB.PileList[iPos] && typeof(ChamferPileType) == m_pDB.PileList[iPos].GetType())
             {
               iCnt++;
-              // Returns the position when the ID is found, or the total count of chamfered piles
-              // when it is not.
+              // Returns the position when the ID is found, or 0 when it is not.
               if (Convert.ToInt32(m_pDB.PileList[iPos].ObjectID) == ID)
               {
-                break;
+                return iCnt;
               }
             }
           }
-      return iCnt;
+      return 0;
     }
 
     /// <summary>
@@ -713,15 +710,14 @@ namespace JalnoVio.DAL_Imp
             if (null != m_pDB.PileList[iPos] && typeof(HPileType) == m_pDB.PileList[iPos].GetType())
             {
               iCnt++;
-              // Returns the position when the ID is found, or the total count of H piles when it
-              // is not.
+              // Returns the position when the ID is found, or 0 when it is not.
               if (Convert.ToInt32(m_pDB.PileList[iPos].ObjectID) == ID)
               {
-                break;
+                return iCnt;
               }
             }
           }
-      return iCnt;
+      return 0;
     }
 
     /// <summary>

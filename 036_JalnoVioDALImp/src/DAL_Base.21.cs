@@ -54,8 +54,7 @@ namespace JalnoVio.DAL_Imp
 
 		/// <summary>
 		/// Returns the 1-based position of the shaft among live (non-null) slots of either kind. If
-		/// the ID is absent, the result is the number of live shafts, not 0; it is 0 only when the
-		/// list is null or empty.
+		/// the ID is absent, or the list is null or empty, the result is 0.
 		/// </summary>
 		public virtual int ShaftPositionByID(int ID)
 		{
@@ -78,7 +77,7 @@ namespace JalnoVio.DAL_Imp
 							{
 								count = count+1;
 								if (Convert.ToInt32(myShaft.ObjectID) == ID)
-									break;
+									return count;
 							}
 
 							i++;
@@ -93,7 +92,7 @@ namespace JalnoVio.DAL_Imp
 				}
 			}
 
-			return count;
+			return 0;
 		}//ShaftPositionByID
 
 
@@ -410,8 +409,7 @@ namespace JalnoVio.DAL_Imp
 
 
 		/// <summary>
-		/// Position among live circular shafts only. For an unknown ID it returns the number of
-		/// circular shafts.
+		/// Position among live circular shafts only. For an unknown ID it returns 0.
 		/// </summary>
 		public virtual int CircularShaftPositionByID(int ID)
 		{
@@ -434,7 +432,7 @@ namespace JalnoVio.DAL_Imp
 								{
 									count = count+1;
 									if (Convert.ToInt32(m_pDB.ShaftList[i].ObjectID) == ID)
-										break;
+										return count;
 								}
 							}
 
@@ -448,7 +446,7 @@ namespace JalnoVio.DAL_Imp
 				}
 			}
 
-			return count;
+			return 0;
 		}//CircularShaftPositionByID
 
 
@@ -723,8 +721,7 @@ namespace JalnoVio.DAL_Imp
 
 
 		/// <summary>
-		/// For an unknown ID the result equals the number of rectangular shafts, so callers cannot
-		/// tell a miss from a match on the last one.
+		/// For an unknown ID the result is 0.
 		/// </summary>
 		public virtual int RectangularShaftPositionByID(int ID)
 		{
@@ -747,7 +744,7 @@ namespace JalnoVio.DAL_Imp
 								{
 									count = count+1;
 									if (Convert.ToInt32(m_pDB.ShaftList[i].ObjectID) == ID)
-										break;
+										return count;
 								}
 							}
 
@@ -761,7 +758,7 @@ namespace JalnoVio.DAL_Imp
 				}
 			}
 
-			return count;
+			return 0;
 		}//RectangularShaftPositionByID
 
 
@@ -1087,8 +1084,7 @@ namespace JalnoVio.DAL_Imp
 
 
 		/// <summary>
-		/// Returns a 1-based position among live entries. For an unknown ID it returns the total
-		/// number of live entries.
+		/// Returns a 1-based position among live entries. For an unknown ID it returns 0.
 		/// </summary>
 		public virtual int WellFoundationPositionByID(int ID)
 		{
@@ -1111,7 +1107,7 @@ namespace JalnoVio.DAL_Imp
 							{
 								count = count+1;
 								if (Convert.ToInt32(myWF.ObjectID) == ID)
-									break;
+									return count;
 							}
 
 							i++;
@@ -1124,7 +1120,7 @@ namespace JalnoVio.DAL_Imp
 				}
 			}
 
-			return count;
+			return 0;
 		}//WellFoundationPositionByID
 
 
@@ -1387,8 +1383,7 @@ namespace JalnoVio.DAL_Imp
 
 
 		/// <summary>
-		/// As with the other position lookups, an unknown ID yields the number of live prestress
-		/// entries.
+		/// As with the other position lookups, an unknown ID yields 0.
 		/// </summary>
 		public virtual int PrestressPositionByID(int ID)
 		{
@@ -1411,7 +1406,7 @@ namespace JalnoVio.DAL_Imp
 							{
 								count = count+1;
 								if (Convert.ToInt32(myPrestress.ObjectID) == ID)
-									break;
+									return count;
 							}
 
 							i++;
@@ -1424,7 +1419,7 @@ namespace JalnoVio.DAL_Imp
 				}
 			}
 
-			return count;
+			return 0;
 		}//PrestressPositionByID
 
 

@@ -151,8 +151,8 @@ namespace JalnoVio.DAL_Imp
 		}
 		/// <summary>
 		/// Returns the 1-based position among non-null records, which matches the pos taken by
-		/// GetReinforcementByPos. If the ID is absent, the result is the number of non-null
-		/// records, and 0 for an empty or missing list.
+		/// GetReinforcementByPos. If the ID is absent, or the list is empty or missing, the result
+		/// is 0.
 		/// </summary>
 		public virtual int ReinforcementPositionByID(int ID)
 		{
@@ -167,11 +167,11 @@ namespace JalnoVio.DAL_Imp
 					{
 						nCount++;
 						if (Convert.ToInt32(pRebar.ObjectID) == ID) //  found ...
-							break;
+							return nCount;
 					}
 				}
 			}
-			return nCount;
+			return 0;
 		}
 		/// <summary>
 		/// Uses the same 1-based position rule as GetReinforcementByPos. An unmatched pos does
@@ -371,7 +371,7 @@ namespace JalnoVio.DAL_Imp
 			return pRebarGrp;
 		}
 		/// <summary>
-		/// This counts only rebar groups. An absent ID returns the total rebar group count.
+		/// This counts only rebar groups. An absent ID returns 0.
 		/// </summary>
 		public virtual int RebarGroupPositionByID(int ID)
 		{
@@ -386,11 +386,11 @@ namespace JalnoVio.DAL_Imp
 					{
 						nCount++;
 						if (Convert.ToInt32(m_pDB.ReinforcementList[i].ObjectID) == ID) //  found ...
-							break;
+							return nCount;
 					}
 				}
 			}
-			return nCount;
+			return 0;
 		}
 		public virtual void DeleteRebarGroupByPos(int pos)
 		{
@@ -568,7 +568,7 @@ namespace JalnoVio.DAL_Imp
 			return pRebarGrp;
 		}
 		/// <summary>
-		/// An absent ID returns the total web rebar group count, not zero.
+		/// An absent ID returns 0.
 		/// </summary>
 		public virtual int WebRebarGroupPositionByID(int ID)
 		{
@@ -583,11 +583,11 @@ namespace JalnoVio.DAL_Imp
 					{
 						nCount++;
 						if (Convert.ToInt32(m_pDB.ReinforcementList[i].ObjectID) == ID)
-							break;
+							return nCount;
 					}
 				}
 			}
-			return nCount;
+			return 0;
 		}
 		public virtual void DeleteWebRebarGroupByPos(int pos)
 		{

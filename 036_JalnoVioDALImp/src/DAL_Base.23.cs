@@ -80,10 +80,10 @@ namespace JalnoVio.DAL_Imp
 						if (m_pDB.ReinforcementList[pos] != null && m_pDB.ReinforcementList[pos].GetType() == typeof(StirrupGroupType))
 						{
 							iCount++;
-							if (System.Convert.ToInt32(m_pDB.ReinforcementList[pos].ObjectID) == ID) break;
+							if (System.Convert.ToInt32(m_pDB.ReinforcementList[pos].ObjectID) == ID) return iCount;
 						}
 				}
-			return iCount;
+			return 0;
 		}
 
 		/// <summary>
@@ -340,11 +340,11 @@ namespace JalnoVio.DAL_Imp
 						{
 							iCount++;
 							// A match at the first non-null ground slot gives 1.
-							if (System.Convert.ToInt32(t.ObjectID) == ID) break;
+							if (System.Convert.ToInt32(t.ObjectID) == ID) return iCount;
 						}
 					}
 				}
-			return iCount;
+			return 0;
 		}
 
 		public virtual void DeleteGroundByPos(int pos)
@@ -535,11 +535,11 @@ namespace JalnoVio.DAL_Imp
 						if (t != null)
 						{
 							iCount++;
-							if (System.Convert.ToInt32(t.ObjectID) == ID) break;
+							if (System.Convert.ToInt32(t.ObjectID) == ID) return iCount;
 						}
 					}
 				}
-			return iCount;
+			return 0;
 		}
 
 		public virtual void DeleteElementLoadByPos(int pos)
@@ -727,10 +727,10 @@ namespace JalnoVio.DAL_Imp
 							// Counting covers cubic spline entries only, so the result is
 							// comparable with the CubicSplineEL ByPos methods and not with
 							// ElementLoadPositionByID.
-							if (System.Convert.ToInt32(m_pDB.ElementLoadList[i].ObjectID) == ID) break;
+							if (System.Convert.ToInt32(m_pDB.ElementLoadList[i].ObjectID) == ID) return iCount;
 						}
 				}
-			return iCount;
+			return 0;
 		}
 
 		public virtual void DeleteCubicSplineELByPos(int pos)

@@ -254,11 +254,11 @@ namespace JalnoVio.DAL_Imp
                 if ((m_pDB.ElementLoadList[i] != null) && (m_pDB.ElementLoadList[i].GetType() == typeof(TemperatureELType)))
                 {
                     index = index + 1;
-                    if (Convert.ToInt32(((BaseType)(m_pDB.ElementLoadList[i])).ObjectID) == ID) break;
+                    if (Convert.ToInt32(((BaseType)(m_pDB.ElementLoadList[i])).ObjectID) == ID) return index;
                 }
             }
 
-            return index;
+            return 0;
         }
 
         /// <summary>
@@ -465,11 +465,11 @@ namespace JalnoVio.DAL_Imp
                 if ((m_pDB.ElementLoadList[i] != null) && (m_pDB.ElementLoadList[i].GetType() == typeof(TrapELType)))
                 {
                     index = index + 1;
-                    if (Convert.ToInt32(((BaseType)(m_pDB.ElementLoadList[i])).ObjectID) == ID) break;
+                    if (Convert.ToInt32(((BaseType)(m_pDB.ElementLoadList[i])).ObjectID) == ID) return index;
                 }
             }
 
-            return index;
+            return 0;
         }
 
         /// <summary>
@@ -669,11 +669,11 @@ namespace JalnoVio.DAL_Imp
                 if ((m_pDB.ElementLoadList[i] != null) && (m_pDB.ElementLoadList[i].GetType() == typeof(DiaphragmELType)))
                 {
                     index = index + 1;
-                    if (Convert.ToInt32(((BaseType)(m_pDB.ElementLoadList[i])).ObjectID) == ID) break;
+                    if (Convert.ToInt32(((BaseType)(m_pDB.ElementLoadList[i])).ObjectID) == ID) return index;
                 }
             }
 
-            return index;
+            return 0;
         }
 
         /// <summary>

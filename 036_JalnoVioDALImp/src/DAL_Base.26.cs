@@ -132,8 +132,7 @@ namespace JalnoVio.DAL_Imp
 
 		/// <summary>
 		/// Returns the 1-based position among non-null tendon loads, matching what the ByPos
-		/// methods expect. If the ID is absent, the loop runs to the end and the result is the
-		/// total count of tendon loads, not 0.
+		/// methods expect. If the ID is absent, the loop runs to the end and the result is 0.
 		/// </summary>
 		public virtual int PSTendonELPositionByID(int ID)
 		{
@@ -150,11 +149,11 @@ namespace JalnoVio.DAL_Imp
 				if(this.m_pDB.ElementLoadList[i]!= null && this.m_pDB.ElementLoadList[i].GetType()==typeof(PSTendonELType))
 				{
 					pos++;
-					if(ID == Convert.ToInt32(this.m_pDB.ElementLoadList[i].ObjectID ))break;
+					if(ID == Convert.ToInt32(this.m_pDB.ElementLoadList[i].ObjectID ))return pos;
 					
 				}
 			}
-			return pos;
+			return 0;
 
 
 		}
@@ -412,8 +411,7 @@ namespace JalnoVio.DAL_Imp
 		}
 
 		/// <summary>
-		/// 1-based position among non-null line loads. An absent ID gives the total line-load count
-		/// rather than 0.
+		/// 1-based position among non-null line loads. An absent ID gives 0.
 		/// </summary>
 		public virtual int LineELPositionByID(int ID)
 		{
@@ -430,11 +428,11 @@ namespace JalnoVio.DAL_Imp
 				if(this.m_pDB.ElementLoadList[i]!= null && this.m_pDB.ElementLoadList[i].GetType()==typeof(LineELType))
 				{
 					pos++;
-					if(ID == Convert.ToInt32(this.m_pDB.ElementLoadList[i].ObjectID ))break;
+					if(ID == Convert.ToInt32(this.m_pDB.ElementLoadList[i].ObjectID ))return pos;
 					
 				}
 			}
-			return pos;
+			return 0;
 
 
 		}
@@ -688,7 +686,7 @@ namespace JalnoVio.DAL_Imp
 		}
 
 		/// <summary>
-		/// An absent ID yields the total area-load count, not 0.
+		/// An absent ID yields 0.
 		/// </summary>
 		public virtual int AreaELPositionByID(int ID)
 		{
@@ -705,11 +703,11 @@ namespace JalnoVio.DAL_Imp
 				if(this.m_pDB.ElementLoadList[i]!= null && this.m_pDB.ElementLoadList[i].GetType()==typeof(AreaELType))
 				{
 					pos++;
-					if(ID == Convert.ToInt32(this.m_pDB.ElementLoadList[i].ObjectID ))break;
+					if(ID == Convert.ToInt32(this.m_pDB.ElementLoadList[i].ObjectID ))return pos;
 					
 				}
 			}
-			return pos;
+			return 0;
 
 
 		}
@@ -949,8 +947,7 @@ namespace JalnoVio.DAL_Imp
 		}
 
 		/// <summary>
-		/// 1-based position among non-null factors. If the ID is absent, the result is the count of
-		/// all non-null factors.
+		/// 1-based position among non-null factors. If the ID is absent, the result is 0.
 		/// </summary>
 		public virtual int LLDistribFactorPositionByID(int ID)
 		{
@@ -969,12 +966,12 @@ namespace JalnoVio.DAL_Imp
 				if(CurLLDistribFactorList!= null)
 				{	
 					pos++;
-					if(ID == Convert.ToInt32(CurLLDistribFactorList.ObjectID))break;
+					if(ID == Convert.ToInt32(CurLLDistribFactorList.ObjectID))return pos;
 				}
 			
 
 			}
-			return pos;
+			return 0;
 
 
 		}

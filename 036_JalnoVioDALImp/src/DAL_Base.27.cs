@@ -181,8 +181,7 @@ namespace JalnoVio.DAL_Imp
 		public virtual int LLEnhDistribFactorPositionByID(int ID)
 		{
 			// Returns a 1-based position among enhanced factors. When no entry has the ID, the
-			// loop runs out and the result equals the total count rather than 0, so a nonzero
-			// result does not prove the ID exists. With no list or no model the result is 0.
+			// loop runs out and the result is 0, as with no list or no model.
 			int LLEnhDistribFactorPositionByIDRet = 0;
 			int i;
 			int upperBound;
@@ -203,13 +202,13 @@ namespace JalnoVio.DAL_Imp
 							if (Convert.ToInt32(m_pDB.LLDistribFactorList[i].ObjectID) == ID)
 							{
 								//revord found
-								break;
+								return LLEnhDistribFactorPositionByIDRet;
 							}
 						}
 					}
 				}
 			}
-			return LLEnhDistribFactorPositionByIDRet;
+			return 0;
 		}
 
 		// Deletes LL Enhanced Distribution Factor by position
@@ -443,8 +442,7 @@ namespace JalnoVio.DAL_Imp
 		// Returns Design Live Load position by ID
 		public virtual int DesignLLPositionByID(int ID)
 		{
-			// Same rule as the other position lookups: an unknown ID yields the count of non-null
-			// entries, not 0.
+			// Same rule as the other position lookups: an unknown ID yields 0.
 			int DesignLLPositionByIDRet = 0;
 			int i;
 			int upperBound;
@@ -462,13 +460,13 @@ namespace JalnoVio.DAL_Imp
 							if (Convert.ToInt32(tempLoopVar_DesignLLList[i - 1].ObjectID) == ID)
 							{
 								//revord found
-								break;
+								return DesignLLPositionByIDRet;
 							}
 						}
 					}
 				}
 			}
-			return DesignLLPositionByIDRet;
+			return 0;
 		}
 
 		// Deletes Design Live Load by position
@@ -696,8 +694,7 @@ namespace JalnoVio.DAL_Imp
 		// Returns Design Truck position by ID
 		public virtual int DesignTruckPositionByID(int ID)
 		{
-			// Unknown IDs give the count of non-null trucks rather than 0, as in the other
-			// position lookups.
+			// Unknown IDs give 0, as in the other position lookups.
 			int DesignTruckPositionByIDRet = 0;
 			int i;
 			int upperBound;
@@ -715,13 +712,13 @@ namespace JalnoVio.DAL_Imp
 							if (Convert.ToInt32(tempLoopVar_DesignTruckList[i - 1].ObjectID) == ID)
 							{
 								//revord found
-								break;
+								return DesignTruckPositionByIDRet;
 							}
 						}
 					}
 				}
 			}
-			return DesignTruckPositionByIDRet;
+			return 0;
 		}
 
 		// Deletes Design Truck by position
@@ -955,8 +952,7 @@ namespace JalnoVio.DAL_Imp
 		// Returns Cooper Truck position by ID
 		public virtual int CooperDTPositionByID(int ID)
 		{
-			// An unknown ID returns the number of Cooper entries, and 0 only when there are none
-			// or the list is missing.
+			// An unknown ID returns 0, as when there are none or the list is missing.
 			int CooperDTPositionByIDRet = 0;
 			int i;
 			int upperBound;
@@ -974,13 +970,13 @@ namespace JalnoVio.DAL_Imp
 							if (Convert.ToInt32(m_pDB.DesignTruckList[i - 1].ObjectID) == ID)
 							{
 								//revord found
-								break;
+								return CooperDTPositionByIDRet;
 							}
 						}
 					}
 				}
 			}
-			return CooperDTPositionByIDRet;
+			return 0;
 		}
 
 		// Deletes Cooper Truck by position

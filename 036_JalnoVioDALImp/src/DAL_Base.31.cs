@@ -211,8 +211,7 @@ namespace JalnoVio.DAL_Imp
 
 		/// <summary>
 		/// Returns the 1-based position that GetLiveLoadByPos would take for the same load. When no
-		/// ID matches, the loop runs to the end and the result is the total live load count, not 0,
-		/// so a miss cannot be told from the last load by this value alone.
+		/// ID matches, the loop runs to the end and the result is 0.
 		/// </summary>
 		public virtual int LiveLoadPositionByID (int ID)
 		{
@@ -234,14 +233,14 @@ namespace JalnoVio.DAL_Imp
 							{
 								count += 1;
 								if (Convert.ToInt32 (m_pDB.ComponentLoadList[i].ObjectID) == ID)
-									break;
+									return count;
 							}
 						}
 					}
 				}
 			}
 
-			return count;
+			return 0;
 		}
 
 		public virtual void DeleteLiveLoadByPos (int pos)
@@ -488,8 +487,7 @@ namespace JalnoVio.DAL_Imp
 		}
 
 		/// <summary>
-		/// A missing ID yields the total pedestrian load count, the same as the position of the
-		/// last one.
+		/// A missing ID yields 0.
 		/// </summary>
 		public virtual int PedestrianLoadPositionByID (int ID)
 		{
@@ -511,14 +509,14 @@ namespace JalnoVio.DAL_Imp
 							{
 								count += 1;
 								if (Convert.ToInt32 (m_pDB.ComponentLoadList[i].ObjectID) == ID)
-									break;
+									return count;
 							}
 						}
 					}
 				}
 			}
 
-			return count;
+			return 0;
 		}
 
 		public virtual void DeletePedestrianLoadByPos (int pos)
@@ -757,7 +755,7 @@ namespace JalnoVio.DAL_Imp
 		}
 
 		/// <summary>
-		/// When the ID is not found, the result equals NumberOfVehicularLoads.
+		/// When the ID is not found, the result is 0.
 		/// </summary>
 		public virtual int VehicularLoadPositionByID (int ID)
 		{
@@ -779,14 +777,14 @@ namespace JalnoVio.DAL_Imp
 							{
 								count += 1;
 								if (Convert.ToInt32 (m_pDB.ComponentLoadList[i].ObjectID) == ID)
-									break;
+									return count;
 							}
 						}
 					}
 				}
 			}
 
-			return count;
+			return 0;
 		}
 
 		public virtual void DeleteVehicularLoadByPos (int pos)

@@ -42,8 +42,7 @@ namespace JalnoVio.DAL_Imp
 
 		/// <summary>
 		/// Positions are 1-based and count only non-null entries whose runtime type is exactly
-		/// ShrinkageTLType. If no entry matches ID, the loop runs to the end and the result equals
-		/// the number of shrinkage loads.
+		/// ShrinkageTLType. If no entry matches ID, the loop runs to the end and the result is 0.
 		/// </summary>
 		public virtual int ShrinkageTLPositionByID(int ID){
 			int i, pos = 0;
@@ -59,13 +58,13 @@ namespace JalnoVio.DAL_Imp
 								pos++;
                         
 								if(Convert.ToInt32(m_pDB.ComponentLoadList[i].ObjectID) == ID)
-									break;
+									return pos;
 							}
 						}
 					}
 				}
 			}
-			return pos;
+			return 0;
 		}
     
 		/// <summary>
@@ -318,8 +317,8 @@ namespace JalnoVio.DAL_Imp
 		/// <summary>
 		/// Returns the 1-based position of the load with this ID among TemperatureLoadType entries
 		/// only; nulls and other kinds are skipped. For example, with [Temp id 7, null, Uniform,
-		/// Temp id 9], ID 9 gives 2. If nothing matches, the result equals the number of
-		/// temperature loads, and an empty or null list gives 0.
+		/// Temp id 9], ID 9 gives 2. If nothing matches, or the list is empty or null, the result
+		/// is 0.
 		/// </summary>
 		public virtual int TemperatureLoadPositionByID(int ID)
 		{
@@ -340,12 +339,12 @@ namespace JalnoVio.DAL_Imp
 								pos++;
                         
 								if(Convert.ToInt32(m_pDB.ComponentLoadList[i].ObjectID) == ID)
-									break;
+									return pos;
 							}
 						}
 					}
 				}
-			return pos;
+			return 0;
 		}
     
 		/// <summary>
@@ -604,7 +603,7 @@ namespace JalnoVio.DAL_Imp
 
 		/// <summary>
 		/// Same counting rule as TemperatureLoadPositionByID, but for TempUniformLoadType. With no
-		/// match, the result equals NumberOfTempUniformLoads.
+		/// match, the result is 0.
 		/// </summary>
 		public virtual int TempUniformLoadPositionByID(int ID)
 		{
@@ -625,12 +624,12 @@ namespace JalnoVio.DAL_Imp
 								pos++;
                         
 								if(Convert.ToInt32(m_pDB.ComponentLoadList[i].ObjectID) == ID)
-									break;
+									return pos;
 							}
 						}
 					}
 				}
-			return pos;
+			return 0;
 		}
     
 		/// <summary>
@@ -884,7 +883,7 @@ namespace JalnoVio.DAL_Imp
 
 		/// <summary>
 		/// Same counting rule as TemperatureLoadPositionByID, but for TempGradientLoadType. With no
-		/// match, the result equals NumberOfTempGradientLoads.
+		/// match, the result is 0.
 		/// </summary>
 		public virtual int TempGradientLoadPositionByID(int ID)
 		{
@@ -905,12 +904,12 @@ namespace JalnoVio.DAL_Imp
 								pos++;
                         
 								if(Convert.ToInt32(m_pDB.ComponentLoadList[i].ObjectID) == ID)
-									break;
+									return pos;
 							}
 						}
 					}
 				}
-			return pos;
+			return 0;
 		}
     
 		/// <summary>

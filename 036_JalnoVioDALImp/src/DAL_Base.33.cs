@@ -167,15 +167,14 @@ namespace JalnoVio.DAL_Imp
 
 				if(l==null) continue;
 				// The counter rises before the id test, so a match at the third non-null entry
-				// returns 3. If no id matches, the count of all non-null entries is returned, not
-				// 0, so a result above 0 does not prove the id exists.
+				// returns 3. If no id matches, 0 is returned.
 				ret++;
 			
 
 			if(Convert.ToInt32(l.ObjectID)==ID)
-				break;
+				return ret;
 			}
-			return ret;
+			return 0;
 		}
 		public virtual void DeleteLoadCombinationByPos(int pos)
 		{
@@ -457,14 +456,13 @@ namespace JalnoVio.DAL_Imp
 				ret++;
 
 				// Same rule as LoadCombinationPositionByID, restricted to GroupedLFCombType
-				// entries: a missing id yields the count of grouped combinations, and only empty
-				// or absent data yields 0.
+				// entries: a missing id, or empty or absent data, yields 0.
 				if(Convert.ToInt32(m_pDB.LoadCombinationList[j].ObjectID)==ID)
-					break;
+					return ret;
 			}
 
 		FUNC_END:
-			return ret;
+			return 0;
 		}
 
 		public virtual void DeleteGroupedLFCombByPos(int pos)
@@ -748,13 +746,13 @@ namespace JalnoVio.DAL_Imp
 
 				ret++;
 
-				// A missing id returns the total LFD count, not 0.
+				// A missing id returns 0.
 				if(Convert.ToInt32(m_pDB.LoadCombinationList[j].ObjectID)==ID)
-					break;
+					return ret;
 			}
 
 		FUNC_END:
-			return ret;
+			return 0;
 		}
 
 		public virtual void DeleteLFDRatingCombByPos(int pos)

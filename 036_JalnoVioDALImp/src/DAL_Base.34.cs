@@ -36,17 +36,15 @@ namespace JalnoVio.DAL_Imp
                             // ObjectID is converted with Convert.ToInt32, so the stored ID must be
                             // convertible to an int; a value that cannot be converted throws here.
                             if (Convert.ToInt32(m_pDB.LoadCombinationList[i].ObjectID) == ID)
-                                break;
+                                return TempPos;
                         }
                     }
                 }
             }
 
-            // If no rating combination has this ID, the loop runs to the end and the result is the
-            // total count of rating combinations rather than a "not found" marker. With three
-            // rating combinations and no match the result is 3, the same as a match on the third.
-            // An empty or missing list gives 0.
-            return TempPos;
+            // If no rating combination has this ID, the loop runs to the end and the result is 0,
+            // as it is for an empty or missing list.
+            return 0;
         }
 
         /// <summary>
@@ -348,7 +346,7 @@ namespace JalnoVio.DAL_Imp
         /// <summary>
         /// Returns the 1-based position of the limit-state combination with the given ID, counted
         /// among LimitStateLFCombType entries only. As with the rating version, a missing ID yields
-        /// the total count rather than a marker. For example, two combinations and no match give 2.
+        /// 0.
         /// </summary>
         public virtual int LimitStateLFCombPositionByID(int ID)
         {
@@ -368,13 +366,13 @@ namespace JalnoVio.DAL_Imp
                         {
                             TempPos += 1;
                             if (Convert.ToInt32(m_pDB.LoadCombinationList[i].ObjectID) == ID)
-                                break;
+                                return TempPos;
                         }
                     }
                 }
             }
 
-            return TempPos;
+            return 0;
         }
 
         /// <summary>

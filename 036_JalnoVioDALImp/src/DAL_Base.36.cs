@@ -103,8 +103,8 @@ namespace JalnoVio.DAL_Imp
     public virtual int WearingSurfacePositionByID(int ID)
     {
       // The result is the 1-based position among non-null entries, matching the numbering of the
-      // ByPos methods. If no entry matches, the loop runs to the end and returns the count of all
-      // non-null entries, not zero. An empty or null list gives zero.
+      // ByPos methods. If no entry matches, the loop runs to the end and returns zero, as an
+      // empty or null list does.
       int i;
 
 
@@ -131,14 +131,14 @@ namespace JalnoVio.DAL_Imp
               {
                 intValid = intValid + 1;
                 if (Convert.ToInt32(thewearingsurface.ObjectID) == ID)
-                  break;
+                  return intValid;
               }
               i = i + 1;
             } while (i + 1 <= ubnd);
           }
         }
       }
-      return intValid;
+      return 0;
     }
 
     /// <summary>
@@ -467,7 +467,7 @@ namespace JalnoVio.DAL_Imp
     public virtual int XSectionCrashBarrierPositionByID(int ID)
     {
       // The result is the 1-based position among crash barrier entries only. If no entry matches,
-      // it returns the total number of crash barrier entries rather than zero.
+      // it returns zero.
       int i;
 
       int intValid = 0;
@@ -489,14 +489,14 @@ namespace JalnoVio.DAL_Imp
               {
                 intValid = intValid + 1;
                 if (Convert.ToInt32(m_pDB.XSectionList[i].ObjectID) == ID)
-                  break;
+                  return intValid;
               }
               i = i + 1;
             } while (i + 1 <= ubnd);
           }
         }
       }
-      return intValid;
+      return 0;
     }
 
     /// <summary>
@@ -867,7 +867,7 @@ namespace JalnoVio.DAL_Imp
     public virtual int RailingPositionByID(int ID)
     {
       // The result is the 1-based position among non-null railings. If the ID is not found, it
-      // returns the count of all non-null railings rather than zero.
+      // returns zero.
       int i;
 
       int intValid = 0;
@@ -891,14 +891,14 @@ namespace JalnoVio.DAL_Imp
               {
                 intValid = intValid + 1;
                 if (Convert.ToInt32(temprwtype.ObjectID) == ID)
-                  break;
+                  return intValid;
               }
               i = i + 1;
             } while (i + 1 <= ubnd);
           }
         }
       }
-      return intValid;
+      return 0;
     }
 
     /// <summary>
@@ -1216,7 +1216,7 @@ namespace JalnoVio.DAL_Imp
     public virtual int XSectionRailingPositionByID(int ID)
     {
       // The result is the 1-based position among railing cross sections only. If no entry matches,
-      // it returns the total count of railing cross sections rather than zero.
+      // it returns zero.
       int i;
 
       int intValid = 0;
@@ -1238,14 +1238,14 @@ namespace JalnoVio.DAL_Imp
               {
                 intValid = intValid + 1;
                 if (Convert.ToInt32(m_pDB.XSectionList[i].ObjectID) == ID)
-                  break;
+                  return intValid;
               }
               i = i + 1;
             } while (i + 1 <= ubnd);
           }
         }
       }
-      return intValid;
+      return 0;
     }
 
     /// <summary>

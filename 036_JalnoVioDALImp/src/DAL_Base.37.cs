@@ -126,8 +126,7 @@ namespace JalnoVio.DAL_Imp
 
         /// <summary>
         /// Returns the same 1-based position that GetXSectionMiscByPos accepts. If the list is
-        /// missing the result is 0. If the ID is not found, the loop runs out and the total count
-        /// of misc entries is returned.
+        /// missing or the ID is not found, the result is 0.
         /// </summary>
         public virtual int XSectionMiscPositionByID(int ID)
         {
@@ -145,13 +144,13 @@ namespace JalnoVio.DAL_Imp
                             position = position + 1;
                             if (System.Convert.ToInt32(list[i].ObjectID) == ID)
                             {
-                                break;
+                                return position;
                             }
                         }
                     }
                 }
             }
-            return position;
+            return 0;
         }
 
 
@@ -419,8 +418,8 @@ namespace JalnoVio.DAL_Imp
         }
 
         /// <summary>
-        /// Returns the 1-based position among non-null walls. When the ID is missing, the total
-        /// count of walls is returned, and when there is no list the result is 0.
+        /// Returns the 1-based position among non-null walls. When the ID is missing, or there is
+        /// no list, the result is 0.
         /// </summary>
         public virtual int WingWallPositionByID(int ID)
         {
@@ -439,13 +438,13 @@ namespace JalnoVio.DAL_Imp
                             position = position + 1;
                             if (System.Convert.ToInt32(wall.ObjectID) == ID)
                             {
-                                break;
+                                return position;
                             }
                         }
                     }
                 }
             }
-            return position;
+            return 0;
         }
 
         /// <summary>
@@ -709,8 +708,7 @@ namespace JalnoVio.DAL_Imp
         }
 
         /// <summary>
-        /// This is the inverse of GetCrashWallByPos. A missing ID returns the total crash-wall
-        /// count, and a missing list returns 0.
+        /// This is the inverse of GetCrashWallByPos. A missing ID or a missing list returns 0.
         /// </summary>
         public virtual int CrashWallPositionByID(int ID)
         {
@@ -729,13 +727,13 @@ namespace JalnoVio.DAL_Imp
                             position = position + 1;
                             if (System.Convert.ToInt32(wall.ObjectID) == ID)
                             {
-                                break;
+                                return position;
                             }
                         }
                     }
                 }
             }
-            return position;
+            return 0;
         }
 
         /// <summary>

@@ -370,12 +370,11 @@ namespace JalnoVio.DAL_Imp
                                 // first concrete column returns 1.
                                 RetValue++;
                                 if (Convert.ToInt32(m_pDB.ColumnList[i].ObjectID) == ID)
-                                    break;
+                                    return RetValue;
                             }
-            // If no ID matches, the loop runs out and the result equals the number of concrete
-            // columns. It is 0 only when none exist or there is no list. With 3 concrete columns
-            // and an unknown ID, the result is 3.
-            return RetValue;
+            // If no ID matches, the loop runs out and the result is 0, as when none exist or there
+            // is no list.
+            return 0;
         }
         #endregion
 
@@ -589,10 +588,10 @@ namespace JalnoVio.DAL_Imp
                                 // the 1-based position used by the ByPos methods.
                                 RetValue++;
                                 if (Convert.ToInt32(m_pDB.ColumnList[i].ObjectID) == ID)
-                                    break;
+                                    return RetValue;
                             }
-            // When the ID is not found, this equals the number of RectFilletConcCol items, not 0.
-            return RetValue;
+            // When the ID is not found, this is 0.
+            return 0;
         }
         #endregion
 
@@ -805,10 +804,10 @@ namespace JalnoVio.DAL_Imp
                                 // the 1-based position used by the ByPos methods.
                                 RetValue++;
                                 if (Convert.ToInt32(m_pDB.ColumnList[i].ObjectID) == ID)
-                                    break;
+                                    return RetValue;
                             }
-            // When the ID is not found, this equals the number of CircConcCol items, not 0.
-            return RetValue;
+            // When the ID is not found, this is 0.
+            return 0;
         }
         #endregion
 
@@ -1021,10 +1020,10 @@ namespace JalnoVio.DAL_Imp
                                 // the 1-based position used by the ByPos methods.
                                 RetValue++;
                                 if (Convert.ToInt32(m_pDB.ColumnList[i].ObjectID) == ID)
-                                    break;
+                                    return RetValue;
                             }
-            // When the ID is not found, this equals the number of RectConcCol items, not 0.
-            return RetValue;
+            // When the ID is not found, this is 0.
+            return 0;
         }
         #endregion
 

@@ -132,8 +132,7 @@ namespace JalnoVio.DAL_Imp
         } // endof GetRealRectChamferConcColByID
 
         /// <summary>
-        /// The position is counted among this column type only. On a miss the count of all columns
-        /// of this type comes back, not zero.
+        /// The position is counted among this column type only. On a miss 0 comes back.
         /// </summary>
         public virtual int RectChamferConcColPositionByID(int ID)
         {
@@ -154,13 +153,13 @@ namespace JalnoVio.DAL_Imp
                             ++ss;
                             if (Convert.ToInt32(m_pDB.ColumnList[i - 1].ObjectID) == ID)
                             {
-                                break;
+                                return ss;
                             }
                         }
                 }
             }
 
-            return ss;
+            return 0;
         } // endof RectChamferConcColPositionByID
 
         // RectBevelConcCol
@@ -328,8 +327,7 @@ namespace JalnoVio.DAL_Imp
         } // endof GetRealRectBevelConcColByID
 
         /// <summary>
-        /// A miss returns the number of RectBevel columns rather than zero, so an unknown ID cannot
-        /// be told from the last one.
+        /// A miss returns zero.
         /// </summary>
         public virtual int RectBevelConcColPositionByID(int ID)
         {
@@ -350,13 +348,13 @@ namespace JalnoVio.DAL_Imp
                             ++ss;
                             if (Convert.ToInt32(m_pDB.ColumnList[i - 1].ObjectID) == ID)
                             {
-                                break;
+                                return ss;
                             }
                         }
                 }
             }
 
-            return ss;
+            return 0;
         } // endof RectBevelConcColPositionByID
 
         // HammerheadConcCol
@@ -525,8 +523,7 @@ namespace JalnoVio.DAL_Imp
         } // endof GetRealHammerheadConcColByID
 
         /// <summary>
-        /// The result matches GetHammerheadConcColByPos numbering; when not found, it equals
-        /// NumberOfHammerheadConcCols.
+        /// The result matches GetHammerheadConcColByPos numbering; when not found, it is 0.
         /// </summary>
         public virtual int HammerheadConcColPositionByID(int ID)
         {
@@ -547,13 +544,13 @@ namespace JalnoVio.DAL_Imp
                             ++ss;
                             if (Convert.ToInt32(m_pDB.ColumnList[i - 1].ObjectID) == ID)
                             {
-                                break;
+                                return ss;
                             }
                         }
                 }
             }
 
-            return ss;
+            return 0;
         } // endof HammerheadConcColPositionByID
 
         #endregion

@@ -54,8 +54,7 @@ namespace JalnoVio.DAL_Imp
         /// <summary>
         /// Returns the 1-based position of the roadway with this ID, counting only non-null slots
         /// whose exact runtime type is RoadwayType. Subclasses are not counted. It returns 0 for a
-        /// missing model or list. When no ID matches, it returns the number of counted roadways, so
-        /// a result above 0 does not by itself mean the ID was found.
+        /// missing model or list, and when no ID matches.
         /// </summary>
         public virtual int RoadwayPositionByID(int ID)
         {
@@ -74,11 +73,11 @@ namespace JalnoVio.DAL_Imp
                         // 2.
                         position = position + 1;
                         if (Convert.ToInt32(((RoadwayType)m_pDB.RoadwayList.GetValue(i)).ObjectID) == ID)
-                            break;
+                            return position;
                     }
                 }
             }
-            return position;
+            return 0;
         }
 
         /// <summary>
@@ -442,7 +441,7 @@ namespace JalnoVio.DAL_Imp
         /// Counts only slots whose exact type is BridgeType. Box-girder and open-girder bridges are
         /// skipped here, although GetBridgeByPos counts them. Because of that, this result is not
         /// always a valid pos for GetBridgeByPos when the list mixes kinds. If no ID matches, it
-        /// returns the count of plain BridgeType entries.
+        /// returns 0.
         /// </summary>
         public virtual int BridgePositionByID(int ID)
         {
@@ -458,11 +457,11 @@ namespace JalnoVio.DAL_Imp
                     {
                         position = position + 1;
                         if (Convert.ToInt32(((BridgeType)m_pDB.BridgeList.GetValue((int)i)).ObjectID) == ID)
-                            break;
+                            return position;
                     }
                 }
             }
-            return position;
+            return 0;
         }
 
         /// <summary>
@@ -776,7 +775,7 @@ namespace JalnoVio.DAL_Imp
 
         /// <summary>
         /// Counts exact BoxgirderBridgeType entries only. It returns 0 for a missing model or list,
-        /// and the total box-girder count when the ID is not found.
+        /// and when the ID is not found.
         /// </summary>
         public virtual int BoxgirderBridgePositionByID(int ID)
         {
@@ -792,11 +791,11 @@ namespace JalnoVio.DAL_Imp
                     {
                         position = position + 1;
                         if (Convert.ToInt32(((BridgeType)m_pDB.BridgeList.GetValue(i)).ObjectID) == ID)
-                            break;
+                            return position;
                     }
                 }
             }
-            return position;
+            return 0;
         }
 
         /// <summary>
@@ -1062,8 +1061,7 @@ namespace JalnoVio.DAL_Imp
         }
 
         /// <summary>
-        /// Counts exact OpenGirderBridgeType entries only. A missing ID yields the total
-        /// open-girder count, not 0.
+        /// Counts exact OpenGirderBridgeType entries only. A missing ID yields 0.
         /// </summary>
         public virtual int OpenGirderBridgePositionByID(int ID)
         {
@@ -1079,11 +1077,11 @@ namespace JalnoVio.DAL_Imp
                     {
                         position = position + 1;
                         if (Convert.ToInt32(((BridgeType)m_pDB.BridgeList.GetValue(i)).ObjectID) == ID)
-                            break;
+                            return position;
                     }
                 }
             }
-            return position;
+            return 0;
         }
 
         /// <summary>

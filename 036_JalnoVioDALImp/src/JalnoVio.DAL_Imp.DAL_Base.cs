@@ -151,7 +151,7 @@ namespace JalnoVio.DAL_Imp
 		/// <summary>
 		/// Returns the 1-based position of the matching truck among TruckWithDistLoadType entries,
 		/// as used by the ByPos methods. If no ID matches, the loop runs to the end and the result
-		/// equals the count of all such trucks. A missing database or list gives 0.
+		/// is 0, as with a missing database or list.
 		/// </summary>
 		public virtual Int32 TruckWithDistLoadPositionByID(Int32 ID)
 		{ // TruckWithDistLoadPositionByID
@@ -174,12 +174,12 @@ namespace JalnoVio.DAL_Imp
 								localNumOfTruckWithDistLoad += 1;
 								// The counter is incremented before the ID test, so a match at the
 								// first qualifying slot yields 1.
-								if (Convert.ToInt32(m_pDB.TruckList[I].ObjectID) == ID) {break;}
+								if (Convert.ToInt32(m_pDB.TruckList[I].ObjectID) == ID) {return localNumOfTruckWithDistLoad;}
 							}
 						}
 					}
 			}}
-			return localNumOfTruckWithDistLoad;
+			return 0;
 		} // TruckWithDistLoadPositionByID
 		/// <summary>
 		/// Deleting leaves a null hole instead of shrinking the array, so indexes of other entries
@@ -383,8 +383,8 @@ namespace JalnoVio.DAL_Imp
             return retObj;
         } // GetRealAxleByID
 		/// <summary>
-		/// Returns the 1-based position among non-null axles. If the ID is absent, the result is
-		/// the total number of non-null axles. With no list, it is 0.
+		/// Returns the 1-based position among non-null axles. If the ID is absent, or there is no
+		/// list, the result is 0.
 		/// </summary>
 		public virtual Int32 AxlePositionByID(Int32 ID)
 		{ // AxlePositionByID
@@ -405,11 +405,11 @@ namespace JalnoVio.DAL_Imp
 						if (pDBagency != null)
 						{
 							retObj += 1;
-							if(Convert.ToInt32(pDBagency.ObjectID) == ID) {break;}
+							if(Convert.ToInt32(pDBagency.ObjectID) == ID) {return retObj;}
 						}
 					}
 			}}
-			return retObj;
+			return 0;
 		} // AxlePositionByID
 		/// <summary>
 		/// The slot is set to null rather than removed, so the array length and the indexes of
@@ -623,7 +623,7 @@ namespace JalnoVio.DAL_Imp
             return retObj;
         } // GetRealComponentLoadByID
 		/// <summary>
-		/// If the ID is absent, this returns the number of non-null component loads, not 0.
+		/// If the ID is absent, this returns 0.
 		/// </summary>
 		public virtual Int32 ComponentLoadPositionByID(Int32 ID)
 		{ // ComponentLoadPositionByID
@@ -644,11 +644,11 @@ namespace JalnoVio.DAL_Imp
 						if (pDBagency != null)
 						{
 							retObj += 1;
-							if(Convert.ToInt32(pDBagency.ObjectID) == ID) {break;}
+							if(Convert.ToInt32(pDBagency.ObjectID) == ID) {return retObj;}
 						}
 					}
 			}}
-			return retObj;
+			return 0;
 		} // ComponentLoadPositionByID
 		/// <summary>
 		/// Clears the slot, which may hold a permanent or dead load, since all share
@@ -889,7 +889,7 @@ namespace JalnoVio.DAL_Imp
         } // GetRealPermanentLoadByID
 		/// <summary>
 		/// Returns the 1-based rank among permanent loads. When the ID is not found, the result is
-		/// the total permanent-load count.
+		/// 0.
 		/// </summary>
 		public virtual Int32 PermanentLoadPositionByID(Int32 ID)
 		{ // PermanentLoadPositionByID
@@ -908,11 +908,11 @@ namespace JalnoVio.DAL_Imp
 							if (m_pDB.ComponentLoadList[I].GetType() == typeof(PermanentLoadType))
 							{
 								localNumOfPermanentLoad += 1;
-								if (Convert.ToInt32(m_pDB.ComponentLoadList[I].ObjectID) == ID) {break;}
+								if (Convert.ToInt32(m_pDB.ComponentLoadList[I].ObjectID) == ID) {return localNumOfPermanentLoad;}
 							}
 						}
 			}}}
-			return localNumOfPermanentLoad;
+			return 0;
 		} // PermanentLoadPositionByID
 		/// <summary>
 		/// Removal nulls the slot in the shared ComponentLoadList, so component-load positions
