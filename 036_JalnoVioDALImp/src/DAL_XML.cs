@@ -84,7 +84,7 @@ namespace JalnoVio.DAL_Imp
         protected virtual void Dispose(bool disposing)
         {
             // Detaches FileChanged so the watcher no longer calls into this object. The watcher is
-            // dropped only when a handler was registered.
+            // disposed and dropped only when a handler was registered.
             if (disposing == true)
             {
                 if (m_fileWatcher != null)
@@ -93,6 +93,7 @@ namespace JalnoVio.DAL_Imp
                     {
                         UnSubscribe(m_fileChgDeleg);
                         m_fileChgDeleg = null;
+                        m_fileWatcher.Dispose();
                         m_fileWatcher = null;
                     }
                 }
@@ -357,12 +358,14 @@ namespace JalnoVio.DAL_Imp
 
         /// <summary>
         /// m_fileWatcherUsed is set first because Subscribe attaches the handler only while it is
-        /// true. Each true call makes a fresh watcher with FileChanged subscribed, and false drops
-        /// both references.
+        /// true. Any earlier watcher is disposed. Each true call makes a fresh watcher with
+        /// FileChanged subscribed, and false drops both references.
         /// </summary>
         public override unsafe void SetFileWatcherUsed(bool state)
         {
             m_fileWatcherUsed = state;
+            if (m_fileWatcher != null)
+                m_fileWatcher.Dispose();
             if (state == true)
             {
                 m_fileWatcher = new FileWatcher();

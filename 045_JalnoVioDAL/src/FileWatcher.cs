@@ -29,6 +29,9 @@ public class FileWatcher : IDisposable
 
       protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
       {
+        if (A_0 && m_watcher != null) {
+          m_watcher.Dispose();
+        }
       }
 
     public void SetFile(string fullPathName) {
