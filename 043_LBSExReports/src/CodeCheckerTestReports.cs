@@ -369,7 +369,7 @@ namespace LBSExReports
 
             // All listed flags are cleared before the selection is read, so sections deselected
             // since the last pass are hidden.
-            showReport2 = showReport3 = showFactoredForcesReport = showFactoredStressesReport = showConstructibilityReport = showServiceLimitStateReport = showStrengthLimitStateReport = showDetailedIntermResultsReport = showShearResistanceReport = false;
+            showReport2 = showReport3 = showFactoredForcesReport = showFactoredStressesReport = showConstructibilityReport = showServiceLimitStateReport = showStrengthLimitStateReport = showDetailedIntermResultsReport = showShearResistanceReport = showSummaryFlexureReport = showSummaryShearReport = showSummaryOverallReport = false;
             for (int i = 0; i < numSelections; i++)
             {
                 // Selections are 1-based. A value of 1 turns on showReport2 and 9 turns on the

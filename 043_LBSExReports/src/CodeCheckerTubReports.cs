@@ -418,7 +418,7 @@ namespace LBSExReports
 
             // Every section flag is cleared here, and then only the keys chosen in
             // paramCCReportSelection turn flags back on.
-            showReport2 = showReport3 = showFactoredForcesReport = showFactoredStressesReport = showConstructibilityReport = showServiceLimitStateReport = showStrengthLimitStateReport = showDetailedIntermResultsReport = showShearResistanceReport = false;
+            showReport2 = showReport3 = showFactoredForcesReport = showFactoredStressesReport = showConstructibilityReport = showServiceLimitStateReport = showStrengthLimitStateReport = showDetailedIntermResultsReport = showShearResistanceReport = showSummaryFlexureReport = showSummaryShearReport = showSummaryOverallReport = false;
             // A null selection runs no iterations, and unknown keys match no case and are ignored.
             // Duplicate keys only set the same flag again.
             for (int i = 0; i < (ccReportKey == null ? 0 : ccReportKey.Length); i++)
