@@ -474,11 +474,11 @@ namespace LBSExReports
                     var row12 = table12.NewRow();
                     for (int i = 0; i < col19SLS.Count(); i++)
                     {
-                        if (i == 1 || i == 2 || i == 3)
+                        if (i == 1 || i == 2)
                         {
                             row12[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col19SLS[i]]), MetricConversion.m_isMetricGlobal ? 4.4482216 : 1);
                         }
-                        if (i == 4 || i == 5 || i == 6 || i == 11)
+                        else if (i == 4 || i == 5 || i == 6 || i == 11)
                         {
                             row12[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col19SLS[i]]), MetricConversion.m_isMetricGlobal ? 25.4 : 1);
                         }
@@ -708,7 +708,7 @@ namespace LBSExReports
                 var row4 = table4.NewRow();
                 for (int i = 0; i < col7SLS.Count(); i++)
                 {
-                    if (i == 1)
+                    if (i == 1 || i == 15)
                     {
                         row4[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col7SLS[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1);
                     }
@@ -848,11 +848,11 @@ namespace LBSExReports
                 var row12 = table12.NewRow();
                 for (int i = 0; i < col19SLS.Count(); i++)
                 {
-                    if (i == 1 || i == 2 || i == 3)
+                    if (i == 1 || i == 2)
                     {
                         row12[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col19SLS[i]]), MetricConversion.m_isMetricGlobal ? 4.4482216 : 1);
                     }
-                    if (i == 4 || i == 5 || i == 6 || i == 11)
+                    else if (i == 4 || i == 5 || i == 6 || i == 11)
                     {
                         row12[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col19SLS[i]]), MetricConversion.m_isMetricGlobal ? 25.4 : 1);
                     }
