@@ -492,9 +492,9 @@ namespace LBSExReports
                     var row13 = table13.NewRow();
                     for (int i = 0; i < col20SLS.Count(); i++)
                     {
-                        // Positions 1–3 (Vn, Vp, C) receive 4.4482216. For example, 100 becomes
+                        // Positions 1–2 (Vn, Vp) receive 4.4482216. For example, 100 becomes
                         // 444.82216 at that factor.
-                        if (i == 1 || i == 2 || i == 3)
+                        if (i == 1 || i == 2)
                         {
                             row13[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col20SLS[i]]), MetricConversion.m_isMetricGlobal ? 4.4482216 : 1);
                         }
@@ -866,7 +866,7 @@ namespace LBSExReports
                 var row13 = table13.NewRow();
                 for (int i = 0; i < col20SLS.Count(); i++)
                 {
-                    if (i == 1 || i == 2 || i == 3)
+                    if (i == 1 || i == 2)
                     {
                         row13[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col20SLS[i]]), MetricConversion.m_isMetricGlobal ? 4.4482216 : 1);
                     }

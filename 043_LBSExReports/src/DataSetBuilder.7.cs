@@ -149,7 +149,7 @@ namespace LBSExReports
                 DataRow row2 = table2.NewRow();
                 for (int i = 0; i < TAB2.Count(); i++)
                 {
-                    int[] kilonewtonIndexes = { 5, 6, 7, 8 };
+                    int[] kilonewtonIndexes = { 6, 7 };
 
                     if (i == 1 || i == 2)
                         row2[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[TAB2[i]]), MetricConversion.m_isMetricGlobal ? 25.4 : 1);
@@ -165,7 +165,7 @@ namespace LBSExReports
                 DataRow row3 = table3.NewRow();
                 for (int i = 0; i < TAB3.Count(); i++)
                 {
-                    int[] metricToInch = { 7, 8, 9 };
+                    int[] metricToInch = { 7, 8 };
                     if (i == 1 || i == 2)
                         row3[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[TAB3[i]]), MetricConversion.m_isMetricGlobal ? 25.4 : 1);
                     else if (Array.IndexOf(metricToInch, i) != -1)
@@ -180,7 +180,7 @@ namespace LBSExReports
                 DataRow row4 = table4.NewRow();
                 for (int i = 0; i < TAB4.Count(); i++)
                 {
-                    int[] kilonewtonIndexes = { 4, 5, 6 };
+                    int[] kilonewtonIndexes = { 4, 5 };
 
                     if (i == 1 || i == 2)
                         row4[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[TAB4[i]]), MetricConversion.m_isMetricGlobal ? 25.4 : 1);
@@ -396,7 +396,7 @@ namespace LBSExReports
                 DataRow row = table1.NewRow();
                 for (int i = 0; i < TAB1.Count(); i++)
                 {
-                    if (i > 3 && i < 44)
+                    if (i > 3 && i < 45)
                         row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[TAB1[i]]), MetricConversion.m_isMetricGlobal ? 25.4 : 1);
                     else 
                         row[i] = reader[TAB1[i]];                    
