@@ -81,8 +81,8 @@ namespace LBSExReports
                         "." + GlobalDataSet.Tables["ShearResistanceTable"].ChildRelations["ShrResB1"].RelationName;
             this.xrCC_SR_610911P1.DataBindings.Add("Text", null, this.DetailReport35.DataMember + ".Vu", "{0:#0.000}");
             this.xrCC_SR_610911P2.DataBindings.Add("Text", null, this.DetailReport35.DataMember + ".VnPhiV", "{0:#0.000}");
-            this.xrCC_SR_610911PR.DataBindings.Add("Tag", null, this.DetailReport35.DataMember + ".Check_6_10_9_1", "0:#0.0000");
-            this.xrCC_SR_610911PF.DataBindings.Add("Tag", null, this.DetailReport35.DataMember + ".Check_6_10_9_1", "0:#0.0000");
+            this.xrCC_SR_610911PR.DataBindings.Add("Tag", null, this.DetailReport35.DataMember + ".Check_6_10_9_1", "{0:#0.0000}");
+            this.xrCC_SR_610911PF.DataBindings.Add("Tag", null, this.DetailReport35.DataMember + ".Check_6_10_9_1", "{0:#0.0000}");
 
             if (this.DetailReport13.Visible)
             {
@@ -144,8 +144,8 @@ namespace LBSExReports
                 {
                     this.xrCC_SR_61093_2P1.DataBindings.Add("Text", null, this.DetailReport15.DataMember + ".d0", "{0:#0.000}");
                     this.xrCC_SR_61093_2P2.DataBindings.Add("Text", null, this.DetailReport15.DataMember + ".D", "{0:#0.000}");
-                    this.xrCC_SR_61093_2PR.DataBindings.Add("Tag", null, this.DetailReport15.DataMember + ".D0D_Ratio1", "{0:#0.000}");
-                    this.xrCC_SR_61093_2PF.DataBindings.Add("Tag", null, this.DetailReport15.DataMember + ".D0D_Ratio1", "{0:#0.000}");
+                    this.xrCC_SR_61093_2PR.DataBindings.Add("Tag", null, this.DetailReport15.DataMember + ".D0D_Ratio2", "{0:#0.000}");
+                    this.xrCC_SR_61093_2PF.DataBindings.Add("Tag", null, this.DetailReport15.DataMember + ".D0D_Ratio2", "{0:#0.000}");
 
                     this.xrCC_SR_61093_1P1.Text = "---";
                     this.xrCC_SR_61093_1P2.Text = "---";

@@ -174,8 +174,8 @@ namespace LBSExReports
                 {
                     this.xrCC_SR_61093_2P1.DataBindings.Add("Text", null, this.DetailReport15.DataMember + "." + "d0", "{0:#0.000}");
                     this.xrCC_SR_61093_2P2.DataBindings.Add("Text", null, this.DetailReport15.DataMember + "." + "D", "{0:#0.000}");
-                    this.xrCC_SR_61093_2PR.DataBindings.Add("Tag", null, this.DetailReport15.DataMember + "." + "D0D_Ratio1", "{0:#0.000}");
-                    this.xrCC_SR_61093_2PF.DataBindings.Add("Tag", null, this.DetailReport15.DataMember + "." + "D0D_Ratio1", "{0:#0.000}");
+                    this.xrCC_SR_61093_2PR.DataBindings.Add("Tag", null, this.DetailReport15.DataMember + "." + "D0D_Ratio2", "{0:#0.000}");
+                    this.xrCC_SR_61093_2PF.DataBindings.Add("Tag", null, this.DetailReport15.DataMember + "." + "D0D_Ratio2", "{0:#0.000}");
 
                     this.xrCC_SR_61093_1P1.Text = "---";
                     this.xrCC_SR_61093_1P2.Text = "---";
