@@ -263,7 +263,12 @@ namespace LBSExReports
             if (this.isMetric == true)
             {
                 // Change text
-                this.xrPOITableCell.Text = "POI" + System.Environment.NewLine + "(m)";
+                this.xrTableCell73.Text = "Left POI\r\nlocation (m)";
+                this.xrCrossFrameTableCell.Text = "Right POI\r\nlocation (m)";
+                this.xrTableCell7.Text = "Left POI\r\nlocation (m)";
+                this.xrTableCell21.Text = "Right POI\r\nlocation (m)";
+                this.xrTableCell44.Text = "Start POI\r\nlocation (m)";
+                this.xrTableCell45.Text = "End POI\r\nlocation (m)";
             }
         }
 
@@ -429,7 +434,8 @@ namespace LBSExReports
             {
                 for (int i = 0; i < reader.FieldCount; i++)
                 {
-                    objects[i] = reader[i];
+                    // The POI locations at positions 2 and 3 are stored in feet, headed in m when metric.
+                    objects[i] = (forceRow && this.isMetric && (i == 2 || i == 3)) ? (object)MetricConversion.ConvertUnits(Convert.ToDouble(reader[i]), 0.3048) : reader[i];
                 }
                 dt.Rows.Add(objects);
             }
@@ -507,7 +513,7 @@ namespace LBSExReports
             this.xrCFC_LoadCombination.DataBindings.Add("Tag", dataSource, dataSource.Tables[0].Columns["CombinationID"].ToString());
             // The nested bands compare this cell's text with "[ALL]" to decide whether to filter
             // by group.
-            this.xrCFC_MemberGroup.Text = this.groupEditor.Text;
+            this.xrCFC_MemberGroup.Text = string.IsNullOrEmpty(this.groupEditor.Text) ? "[ALL]" : this.groupEditor.Text;
         }
 
         /// <summary>
@@ -567,6 +573,7 @@ namespace LBSExReports
                 this.DetailReport1.Visible = false;
                 return;
             }
+            this.DetailReport1.Visible = true;
 
             // Group Extrenal, Populate DataSource
             DataSet dataSource = new DataSet("Forces");
@@ -665,6 +672,7 @@ namespace LBSExReports
                 this.DetailReport2.Visible = false;
                 return;
             }
+            this.DetailReport2.Visible = true;
 
             // Populate DataSource
             DataSet dataSource = new DataSet("Forces");
@@ -748,6 +756,7 @@ namespace LBSExReports
                 this.DetailReport3.Visible = false;
                 return;
             }
+            this.DetailReport3.Visible = true;
 
             // Populate DataSource
             DataSet dataSource = new DataSet("Forces");
