@@ -258,7 +258,9 @@ namespace LBSExReports
             {
                 for (int i = 0; i < r.FieldCount; i++)
                 {
-                    if (Array.IndexOf(lin_ft, i) != -1)
+                    if (i == 1) //NodeAlong is stored in feet
+                        row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(r[i]), isMetric ? 0.3048 : 1);
+                    else if (Array.IndexOf(lin_ft, i) != -1)
                         row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(r[i]), isMetric ? 25.4 : 1);
                     else if (Array.IndexOf(sqr_inch, i) != -1)
                         row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(r[i]), isMetric ? 645.16 : 1);
@@ -329,8 +331,11 @@ namespace LBSExReports
         /// </summary>
         private void DetailTopFlangeResults_BeforePrint(object sender, PrintEventArgs e)
         {
-            if (m_resultsDataSet == null || m_resultsDataSet.Tables[0].Rows.Count == 0)
+            if (m_resultsDataSet == null || m_resultsDataSet.Tables.Count == 0 || m_resultsDataSet.Tables[0].Rows.Count == 0)
+            {
+                e.Cancel = true;
                 return;
+            }
 
             this.DetailTopFlangeResults.DataSource = m_resultsDataSet;
             this.DetailTopFlangeResults.DataMember = m_resultsDataSet.Tables[0].ToString();
@@ -347,8 +352,11 @@ namespace LBSExReports
 
         private void DetailBotFlangeResults_BeforePrint(object sender, PrintEventArgs e)
         {
-            if (m_resultsDataSet == null || m_resultsDataSet.Tables[0].Rows.Count == 0)
+            if (m_resultsDataSet == null || m_resultsDataSet.Tables.Count == 0 || m_resultsDataSet.Tables[0].Rows.Count == 0)
+            {
+                e.Cancel = true;
                 return;
+            }
 
             this.DetailBotFlangeResults.DataSource = m_resultsDataSet;
             this.DetailBotFlangeResults.DataMember = m_resultsDataSet.Tables[0].ToString();
@@ -365,8 +373,11 @@ namespace LBSExReports
 
         private void DetailReportWebResults_BeforePrint(object sender, PrintEventArgs e)
         {
-            if (m_resultsDataSet == null || m_resultsDataSet.Tables[0].Rows.Count == 0)
+            if (m_resultsDataSet == null || m_resultsDataSet.Tables.Count == 0 || m_resultsDataSet.Tables[0].Rows.Count == 0)
+            {
+                e.Cancel = true;
                 return;
+            }
 
             this.DetailReportWebResults.DataSource = m_resultsDataSet;
             this.DetailReportWebResults.DataMember = m_resultsDataSet.Tables[0].ToString();
