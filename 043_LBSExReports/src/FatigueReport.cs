@@ -642,7 +642,7 @@ namespace LBSExReports
 
         private void DetailReport3_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
-            if (m_FatigueDataSet == null || m_FatigueDataSet.Tables[0].Rows.Count == 0)
+            if (m_FatigueDataSet == null || m_FatigueDataSet.Tables.Count == 0 || m_FatigueDataSet.Tables[0].Rows.Count == 0)
             {
                 return;
             }

@@ -17,7 +17,7 @@ namespace LBSExReports
         {
             // With no data set or no rows, nothing is bound, and the detail band keeps whatever
             // data source it already had.
-            if (m_FatigueDataSet == null || m_FatigueDataSet.Tables[0].Rows.Count == 0)
+            if (m_FatigueDataSet == null || m_FatigueDataSet.Tables.Count == 0 || m_FatigueDataSet.Tables[0].Rows.Count == 0)
             {
                 return;
             }
