@@ -610,6 +610,7 @@ namespace LBSExReports
             DetailReport.Visible = (bool)paramGraphicMZ.Value;
             if (!DetailReport.Visible || m_ForceDataSet == null || m_ForceDataSet.Tables[0].Rows.Count == 0)
             {
+                DetailReport.Visible = false;
                 return;
             }
             //trick the band into thinking this is a report with one element
@@ -644,6 +645,7 @@ namespace LBSExReports
             DetailReport4.Visible = (bool)paramGraphicFY.Value;
             if (!DetailReport4.Visible || m_ForceDataSet == null || m_ForceDataSet.Tables[0].Rows.Count == 0)
             {
+                DetailReport4.Visible = false;
                 return;
             }
             //trick the band into thinking this is a report with one element

@@ -433,11 +433,11 @@ namespace LBSExReports
                 {
                     // indexes to convert all force values
                     int[] idx04 = { 4,5,6 };
-                    // Index 0 is the POI location, 4 to 6 are forces and 7 to 10 are moments. The
+                    // Index 0 is the POI location, 4 to 6 are forces and 7 to 11 are moments. The
                     // factors 0.3048, 4.4482216 and 1.355818 pair with the metric headers m, kN
                     // and kN-m; for example 100 ft is 30.48 m. Imperial output passes 1.0. Index 1
                     // is a span fraction and takes no factor.
-                    int[] idx07 = { 7,8,9,10 };
+                    int[] idx07 = { 7,8,9,10,11 };
 
                     // conversion
                     if (i == 0)
@@ -579,7 +579,7 @@ namespace LBSExReports
 
         private void DetailReport2_BeforePrint(object sender, PrintEventArgs e)
         {
-            if (null == m_LoadDataSet || m_LoadDataSet.Tables[0].Rows.Count == 0)
+            if (null == m_LoadDataSet || m_LoadDataSet.Tables.Count == 0 || m_LoadDataSet.Tables[0].Rows.Count == 0)
                 return;
 
             // Bind the LookUp Report Variables
@@ -681,6 +681,8 @@ namespace LBSExReports
         private void DetailReport3_BeforePrint(object sender, PrintEventArgs e)
         {
             //Setup Report DataSource
+            if (null == m_ForceDataSet || m_ForceDataSet.Tables.Count == 0)
+                return;
             DetailReport3.DataSource = m_ForceDataSet;
             DetailReport3.DataMember = m_ForceDataSet.Tables[0].ToString();
 
@@ -836,18 +838,22 @@ namespace LBSExReports
             this.xrTableCell7.Text = "My" + Environment.NewLine + "(kN-m)";
             this.xrTableCell8.Text = "Mz" + Environment.NewLine + "(kN-m)";
             this.xrTableCell9.Text = "Mz Lat." + Environment.NewLine + "(kN-m)";
+            this.xrTableCell10.Text = "Top flange" + Environment.NewLine + "Mz Lat. (kN-m)";
         }
 
         /// <summary>
-        /// Visibility comes from the boolean parameter. When the chart is hidden or there are no
-        /// diagram rows, the band keeps whatever source it had.
+        /// Visibility comes from the boolean parameter. When there are no diagram rows the band is
+        /// hidden, so no earlier load's diagram prints again.
         /// </summary>
         private void DetailReport_BeforePrint(object sender, PrintEventArgs e)
         {
             DetailReport.Visible = (bool)paramGraphicMZ.Value;
 
-            if (!DetailReport.Visible || null == m_ForceDataSet || m_ForceDataSet.Tables[1].Rows.Count == 0)
+            if (!DetailReport.Visible || null == m_ForceDataSet || m_ForceDataSet.Tables.Count < 2 || m_ForceDataSet.Tables[1].Rows.Count == 0)
+            {
+                DetailReport.Visible = false;
                 return;
+            }
 
             // set false data source
             DataSet tempDataSet = new DataSet();
@@ -877,8 +883,11 @@ namespace LBSExReports
         {
             DetailReport4.Visible = (bool)paramGraphicFY.Value;
 
-            if (!DetailReport4.Visible || null == m_ForceDataSet || m_ForceDataSet.Tables[1].Rows.Count == 0)
+            if (!DetailReport4.Visible || null == m_ForceDataSet || m_ForceDataSet.Tables.Count < 2 || m_ForceDataSet.Tables[1].Rows.Count == 0)
+            {
+                DetailReport4.Visible = false;
                 return;
+            }
 
             // set false data source
             DataSet tempDataSet = new DataSet();

@@ -424,7 +424,7 @@ namespace LBSExReports {
         }
 
         private void DetailReport1_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e) {
-            if (this.m_LoadDataSet == null || this.m_LoadDataSet.Tables[0].Rows.Count == 0) {
+            if (this.m_LoadDataSet == null || this.m_LoadDataSet.Tables.Count == 0 || this.m_LoadDataSet.Tables[0].Rows.Count == 0) {
                 return;
             }
 
@@ -526,6 +526,9 @@ namespace LBSExReports {
         /// current load case before this band prints.
         /// </summary>
         private void DetailReport2_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e) {
+            if (this.m_Force1DataSet == null || this.m_Force1DataSet.Tables.Count == 0) {
+                return;
+            }
             this.DetailReport2.DataSource = null;
             this.DetailReport2.DataSource = this.m_Force1DataSet;
             this.DetailReport2.DataMember = this.m_Force1DataSet.Tables[0].ToString();
@@ -553,6 +556,9 @@ namespace LBSExReports {
         }
 
         private void DetailReport3_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e) {
+            if (this.m_Force2DataSet == null || this.m_Force2DataSet.Tables.Count == 0) {
+                return;
+            }
             this.DetailReport3.DataSource = null;
             this.DetailReport3.DataSource = this.m_Force2DataSet;
             this.DetailReport3.DataMember = this.m_Force2DataSet.Tables[0].ToString();
