@@ -530,10 +530,11 @@ namespace LBSExReports
             }
             _sqlLiteConnection.Close();
 
-            // When a girder has no points of interest, the method returns before any data source
-            // or binding is set for this band.
+            // When a girder has no points of interest, this band is skipped for it, so the points
+            // of an earlier girder do not print again.
             if (dataTable.Rows.Count == 0)
             {
+                e.Cancel = true;
                 return;
             }
 
