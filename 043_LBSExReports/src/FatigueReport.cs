@@ -410,12 +410,12 @@ namespace LBSExReports
         }
 
         /// <summary>
-        /// With no girders, the band is left unbound and no members, combinations or points are
-        /// printed.
+        /// With no girders, the band is bound to the empty table and no members, combinations or
+        /// points are printed, not even those of an earlier print.
         /// </summary>
         private void DetailReport1_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
-            if (m_GirdersDataSet == null || m_GirdersDataSet.Tables[0].Rows.Count == 0)
+            if (m_GirdersDataSet == null || m_GirdersDataSet.Tables.Count == 0)
             {
                 return;
             }

@@ -404,13 +404,13 @@ namespace LBSExReports
         /// </summary>
         private void DetailReport1_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
-            if (m_GirdersDataSet == null || m_GirdersDataSet.Tables[0].Rows.Count == 0)
+            if (m_GirdersDataSet == null || m_GirdersDataSet.Tables.Count == 0)
             {
                 return;
             }
 
-            // Runs only when at least one girder matched. Otherwise the band keeps whatever data
-            // source it already had.
+            // Runs even when no girder matched, so the band never keeps the data source from an
+            // earlier print.
             DetailReport1.DataSource = m_GirdersDataSet;
             DetailReport1.DataMember = m_GirdersDataSet.Tables[0].ToString();
 

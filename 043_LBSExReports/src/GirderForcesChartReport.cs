@@ -344,7 +344,7 @@ namespace LBSExReports
         /// </summary>
         private void DetailReport1_BeforePrint(object sender, PrintEventArgs e)
         {
-            if (m_GirdersDataSet == null || m_GirdersDataSet.Tables[0].Rows.Count == 0)
+            if (m_GirdersDataSet == null || m_GirdersDataSet.Tables.Count == 0)
             {
                 return;
             }

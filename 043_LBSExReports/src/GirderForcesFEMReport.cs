@@ -499,7 +499,7 @@ namespace LBSExReports
 
         private void DetailReport1_BeforePrint(object sender, PrintEventArgs e)
         {
-            if (null == m_GirdersDataSet || m_GirdersDataSet.Tables[0].Rows.Count == 0)
+            if (null == m_GirdersDataSet || m_GirdersDataSet.Tables.Count == 0)
                 return;
 
             // Bind the LookUp Report Variables

@@ -458,13 +458,8 @@ namespace LBSExReports
 
             // Get data
             DataTable dt = SQLiteUtils.CreateTableFromSQLiteDb(_dataBasePath, sqlQuery);
-            // With no matching girders, the method returns before the data source is set, and none
-            // of the girder cells are bound.
-            if (dt.Rows.Count == 0)
-            {
-                return;
-            }
-
+            // With no matching girders the band is bound to the empty table, so no earlier girder
+            // rows print.
             DataSet ds = new DataSet("Girders");
             ds.Tables.Add(dt);
 

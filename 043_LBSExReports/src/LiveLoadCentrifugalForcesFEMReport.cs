@@ -368,8 +368,8 @@ namespace LBSExReports {
         }
 
         private void DetailReport_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e) {
-            // When no girders match, DataSource is left unset and no girder rows are bound.
-            if (this.m_GirdersDataSet == null || this.m_GirdersDataSet.Tables[0].Rows.Count == 0) {
+            // When no girders match, the band is bound to the empty table, so no earlier girder rows print.
+            if (this.m_GirdersDataSet == null || this.m_GirdersDataSet.Tables.Count == 0) {
                 return;
             }
 
