@@ -22,9 +22,10 @@ namespace LBSExReports
                 string memberName = EscapeSqlLiteral(xrLRMember.Text);
                 string groupName = EscapeSqlLiteral(xrLRGroup.Text);
 
-                // The multi-argument MIN here is SQLite's scalar form. It picks the smallest of
-                // the four factors within one row.
-                string queryFLexStrength = "SELECT nm.NodeAlong, MIN(lr.RatingFactorTopP, lr.RatingFactorTopN, lr.RatingFactorBottomP, lr.RatingFactorBottomN) as momentFactor, rcm.CombinationName FROM LFDMomentRating lr, NodeMaster nm, GirderMaster gm, RatingCombMaster rcm WHERE gm.GirderID = lr.GirderID AND gm.GirderID = nm.GirderID AND lr.NodeID = nm.NodeID AND lr.CombinationID = rcm.CombinationID AND lr.RatingFactorTopP != -1010.101 AND lr.RatingFactorTopN != -1010.101 AND lr.RatingFactorBottomP != -1010.101 AND lr.RatingFactorBottomN != -1010.101 ";
+                // The inner multi-argument MIN is SQLite's scalar form. It picks the smallest of
+                // the four factors within one row; the outer MIN takes the lowest row of each
+                // combination, and NodeAlong comes from that row.
+                string queryFLexStrength = "SELECT nm.NodeAlong, MIN(MIN(lr.RatingFactorTopP, lr.RatingFactorTopN, lr.RatingFactorBottomP, lr.RatingFactorBottomN)) as momentFactor, rcm.CombinationName FROM LFDMomentRating lr, NodeMaster nm, GirderMaster gm, RatingCombMaster rcm WHERE gm.GirderID = lr.GirderID AND gm.GirderID = nm.GirderID AND lr.NodeID = nm.NodeID AND lr.CombinationID = rcm.CombinationID AND lr.RatingFactorTopP != -1010.101 AND lr.RatingFactorTopN != -1010.101 AND lr.RatingFactorBottomP != -1010.101 AND lr.RatingFactorBottomN != -1010.101 ";
                 queryFLexStrength += " AND gm.GirderName = '" + memberName + "' AND gm.GirderGroup = '" + groupName + "'";
                 // IsServiceLoad = 0 keeps only strength rows. The service query below uses 1.
                 // Nodes with DeckOnly = 1 are left out of every summary.
@@ -53,7 +54,7 @@ namespace LBSExReports
                 queryFLexService += " ORDER BY rcm.CombinationName ASC";
                 DataTable tableFLexService = CreateTableFromDAORecordset(queryFLexService, false, 0, false);
 
-                string queryShr = "SELECT nm.NodeAlong, MIN(lr.RatingFactorP, lr.RatingFactorN) as ShearFactor, rcm.CombinationName FROM LFDShearRating lr, NodeMaster nm, GirderMaster gm, RatingCombMaster rcm WHERE gm.GirderID = lr.GirderID AND gm.GirderID = nm.GirderID AND lr.NodeID = nm.NodeID AND lr.CombinationID = rcm.CombinationID AND lr.RatingFactorP != -1010.101 AND lr.RatingFactorN != -1010.101 ";
+                string queryShr = "SELECT nm.NodeAlong, MIN(MIN(lr.RatingFactorP, lr.RatingFactorN)) as ShearFactor, rcm.CombinationName FROM LFDShearRating lr, NodeMaster nm, GirderMaster gm, RatingCombMaster rcm WHERE gm.GirderID = lr.GirderID AND gm.GirderID = nm.GirderID AND lr.NodeID = nm.NodeID AND lr.CombinationID = rcm.CombinationID AND lr.RatingFactorP != -1010.101 AND lr.RatingFactorN != -1010.101 ";
                 queryShr += " AND gm.GirderName = '" + memberName + "' AND gm.GirderGroup = '" + groupName + "'";
                 queryShr += " AND nm.DeckOnly <> 1";
                 queryShr += " GROUP BY rcm.CombinationName ";
@@ -80,6 +81,7 @@ namespace LBSExReports
                 DataSet ds = new DataSet("Rating Summary");
                 ds.Tables.Add(table);
 
+                xrLabel14.Visible = true;
                 DetailReport12.Visible = true;
                 DetailReport12.DataSource = ds;
                 // DataMember must match the table's name in the DataSet for the band to bind its

@@ -136,7 +136,7 @@ namespace Tests.LBSExReportsTests
             SteelRun.Run("txt", new string[0], "ShowLoadRatingLFDReport", "ShowLLLaneLoadingDetailsReport");
             string console = SteelRun.ConsoleText;
             // the summary of each rating combination names the lower of the flexure and shear factors
-            Assert.Matches("SUMMARY REPORT - G:G1\n(.*\n){4}HS20 Inventory\t0.000\t(Flexure Strength|Shear)\t", console);
+            Assert.Matches("SUMMARY REPORT - G:G1\n(.*\n){4}HS20 Inventory\t100.000\t(Flexure Strength|Shear)\t", console);
             Assert.Contains("ISG No:\t103\tType:\tMz positive\n", console);
             Assert.Contains("1600.000\t1.000\t1.000\t1312.400\t1.000\t488.100", console);
             Assert.Contains("Lane Load (UDL) Patches\nUDL No\t", console);
