@@ -96,10 +96,15 @@ namespace LBSExReports
 
             }
             FontInfo finfo = GetFont(fi);
+            Font drawFont = finfo.m_font;
+            if (pUnit.bUnderLine)
+                drawFont = new Font(finfo.m_font, finfo.m_font.Style | FontStyle.Underline);
             // Each run is measured with the same typographic format it is drawn with, so adding
             // the widths places runs edge to edge. The layout width is capped at 4000.
-            SizeF szf = g.MeasureString(pUnit.szText, finfo.m_font, 4000, m_drawFormat);
-            g.DrawString(pUnit.szText, finfo.m_font, brBack, textPos, m_drawFormat);
+            SizeF szf = g.MeasureString(pUnit.szText, drawFont, 4000, m_drawFormat);
+            g.DrawString(pUnit.szText, drawFont, brBack, textPos, m_drawFormat);
+            if (drawFont != finfo.m_font)
+                drawFont.Dispose();
             return szf.Width;
         }
         /// <summary>

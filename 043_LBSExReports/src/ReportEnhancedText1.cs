@@ -108,11 +108,16 @@ namespace LBSExReports
                     fontToUse = FontId.Italic;
             }
             FontInfo fi = GetFont(fontToUse);
+            Font drawFont = fi.m_font;
+            if (pUnit.bUnderLine)
+                drawFont = new Font(fi.m_font, fi.m_font.Style | FontStyle.Underline);
 
             // The typographic format keeps GDI side padding out of the width, so consecutive runs
             // butt against each other.
-            SizeF nextEP = g.MeasureString(pUnit.szText, fi.m_font, 4000, m_drawFormat);
-            g.DrawString(pUnit.szText, fi.m_font, brBack, textPos, m_drawFormat);
+            SizeF nextEP = g.MeasureString(pUnit.szText, drawFont, 4000, m_drawFormat);
+            g.DrawString(pUnit.szText, drawFont, brBack, textPos, m_drawFormat);
+            if (drawFont != fi.m_font)
+                drawFont.Dispose();
             return (nextEP.Width);
         }
 
