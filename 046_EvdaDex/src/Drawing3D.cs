@@ -196,6 +196,7 @@ namespace EvdaDex
             OpenGLWin32Defs.glPopMatrix();
 
             OpenGLWin32Defs.glPopMatrix();
+            OpenGLWin32Defs.gluDeleteQuadric(quad);
         }
 
         public void DrawCircularStiffener(double Length, double Thickness, double Diameter)

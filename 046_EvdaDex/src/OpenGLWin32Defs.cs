@@ -73,6 +73,7 @@ namespace EvdaDex
         [DllImport(GL)] public static extern int wglMakeCurrent(IntPtr hdc, IntPtr hglrc);
 
         [DllImport(GLU)] public static extern IntPtr gluNewQuadric();
+        [DllImport(GLU)] public static extern void gluDeleteQuadric(IntPtr quad);
         [DllImport(GLU)] public static extern void gluQuadricDrawStyle(IntPtr quad, uint draw);
         [DllImport(GLU)] public static extern void gluQuadricNormals(IntPtr quad, uint normal);
         [DllImport(GLU)] public static extern void gluQuadricOrientation(IntPtr quad, uint orientation);
