@@ -377,15 +377,15 @@ namespace EvdaDex
             {
               nCnt += 2;
               ReportUnit.nType = 0;
-              ReportUnit.bUnderLine = true;
               UnderlineFlagged = !UnderlineFlagged;
+              ReportUnit.bUnderLine = UnderlineFlagged;
             }
             else if (pChar[nCnt + 1] == 'B' && pChar[nCnt + 2] == '~')
             {
               nCnt += 2;
               ReportUnit.nType = 0;
-              ReportUnit.bBold = true;
               BoldFlagged = !BoldFlagged;
+              ReportUnit.bBold = BoldFlagged;
             }
             else if (pChar[nCnt + 1] == 'X' && pChar[nCnt + 2] == '~')
             {
@@ -397,8 +397,8 @@ namespace EvdaDex
             {
               nCnt += 2;
               ReportUnit.nType = 0;
-              ReportUnit.bItalic = true;
               ItalicFlagged = !ItalicFlagged;
+              ReportUnit.bItalic = ItalicFlagged;
             }
             else if (pChar[nCnt + 1] == 'S' && pChar[nCnt + 2] == '~')
             {
