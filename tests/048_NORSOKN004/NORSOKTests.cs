@@ -63,8 +63,8 @@ namespace Tests.NORSOKN004Tests
             Assert.Contains("AxialTensileCapacity          force 2  ratio 0.2641  value 9.465  demand 2.5  Eq. 6.1\n", text);
             Assert.Contains("HydrostaticCapacity           force 1  ratio 0.1281  value 198.3  demand 25.4  Eq. 6.15\n", text);
             Assert.Contains("CombinedAxialAndBending       not checked\n", text);
-            Assert.Contains("governing: CombinedAxialBendingWithHydro, force 1, ratio 0.9179, Eq. 6.43\n", text);
-            Assert.Contains("  CriticalRatio 0.9179\n  CriticalReference Eq. 6.43\n", text);
+            Assert.Contains("governing: CombinedAxialBendingWithHydro, force 1, ratio 0.9003, Eq. 6.43\n", text);
+            Assert.Contains("  CriticalRatio 0.9003\n  CriticalReference Eq. 6.43\n", text);
             // Fy / fcle of the critical force, fcle = 0.6 E t / D.
             Assert.Contains("  Fy_By_Fcle " + (355 / (0.6 * 210000 * 0.02 / 0.508)).ToString("G4", System.Globalization.CultureInfo.InvariantCulture) + "\n", text);
             Assert.Contains("  AxialBendLoadUID -1\n  AxialBendReference \n", text);

@@ -28,8 +28,8 @@ namespace NORSOK_N_004
         #region Hydrostatic Pressure
         public override double Sigma_pSd(double Psd)
         {
-            // Pressure stress is Psd * D / t. For example, 0.5 * 1000 / 20 = 25.
-            return Psd * mSection.D / mSection.t;
+            // Pressure stress is Psd * D / (2 * t). For example, 0.5 * 1000 / (2 * 20) = 12.5.
+            return Psd * mSection.D / (2 * mSection.t);
         }
 
         public override double Miu()
