@@ -56,7 +56,7 @@ namespace ReportModule
 		public void AddReportBody(ReportBody repBody)
 		{
 			// Sections are added by reference, so both bodies share them afterwards.
-			for (int i=0;i<repBody.Sections.Count;i++) {
+			for (int i=0, n=repBody.Sections.Count;i<n;i++) {
 				this.sections.Add(repBody.Sections[i]);
 			}
 		}

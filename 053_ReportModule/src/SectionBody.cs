@@ -163,7 +163,7 @@ namespace ReportModule
 				return;
 			}
 
-			for (int i=0;i<sectBody.SubComponents.Count;i++) {
+			for (int i=0, n=sectBody.SubComponents.Count;i<n;i++) {
 				this.subComponents.Add(sectBody.SubComponents[i]);
 			}
 		}
