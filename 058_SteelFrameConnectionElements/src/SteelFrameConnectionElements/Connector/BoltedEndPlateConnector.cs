@@ -388,10 +388,10 @@ namespace SteelFrameConnectionElements.Connector
         private Definitions.Elements.RBoltGroupElementReportInfo[] GetBoltGroupElementReportInfo(string ConnectorLocation, string ElementLocation)
         {
             // All bolt rows are reported as one group, two bolts per row. The outer counts here
-            // are the raw stored values, not the plate-type-filtered ones used in the drawing, so
-            // a flush side with a nonzero stored count still adds to the total.
+            // are the plate-type-filtered ones used in the drawing, so a flush side adds no
+            // outer rows to the total.
             return new Definitions.Elements.RBoltGroupElementReportInfo[] { new Definitions.Elements.RBoltGroupElementReportInfo(
-                this.Bolts.Name, this.Bolts.Grade, this.BoltOuterTopRow + this.BoltInnerTopRow + this.BoltInnerBottomRow + this.BoltOuterBottomRow, 2, 
+                this.Bolts.Name, this.Bolts.Grade, this.GetBoltOuterTopRow() + this.BoltInnerTopRow + this.BoltInnerBottomRow + this.GetBoltOuterBottomRow(), 2, 
                 this.BoltLength(), this.Bolts.Diameter, ConnectorLocation, ElementLocation) };
         
         }
