@@ -38,6 +38,8 @@ namespace SteelFrameConnectionElements.Connector
         private bool FShortSideOnBeam;
         private double FHorizontalEccentricity;
         private double FVerticalEccentricity;
+        private double FAppliedHorizontalEccentricity;
+        private double FAdjustedSupportLeH = double.NaN;
         private int FLocation;
         private double FSlopeAngle;
         private double FSkewAngle;
@@ -1915,9 +1917,17 @@ namespace SteelFrameConnectionElements.Connector
             FillBeamPlate();
             FillSupportPlate();
             // The horizontal eccentricity is taken off the support plate's LeH only for bolted
-            // support sides. It is applied to the value LeH holds at the moment of the call.
+            // support sides. The amount taken off by an earlier call is restored first, so
+            // repeated calls do not accumulate; an LeH set anew since then (by FillSupportPlate
+            // or a setter) carries none of it.
             if (FSupportPlate.PlateType == ConnectionTypes.Bolted)
-                FSupportPlate.LeH = FSupportPlate.LeH - this.FHorizontalEccentricity;
+            {
+                if (FSupportPlate.LeH != FAdjustedSupportLeH)
+                    FAppliedHorizontalEccentricity = 0;
+                FSupportPlate.LeH = FSupportPlate.LeH + FAppliedHorizontalEccentricity - this.FHorizontalEccentricity;
+                FAppliedHorizontalEccentricity = this.FHorizontalEccentricity;
+                FAdjustedSupportLeH = FSupportPlate.LeH;
+            }
         }
 
         /// <summary>
