@@ -71,8 +71,8 @@ namespace SteelFrameConnectionElements.Connector
 
         protected double ExtendedPlateSupportSideEccentricity()
         {
-            // Only column web supports are shifted vertically; every other joint type returns 0.
-            if (this.SupportPositionType != JointType.BeamToColumnWeb)
+            // Only girder supports are shifted vertically; every other joint type returns 0.
+            if (this.SupportPositionType != JointType.BeamToGirder)
             {
                 return 0;
             }
