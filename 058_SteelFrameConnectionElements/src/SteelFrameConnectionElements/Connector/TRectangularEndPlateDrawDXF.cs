@@ -155,7 +155,10 @@ namespace SteelFrameConnectionElements.Connector
 			{
 				
 				DrawBoltsGroupsBoltInfo();
-				DrawBoltsGroups(1, View);
+				for (int GroupIndex = 0; GroupIndex < FBoltGroups.Length; GroupIndex++)
+				{
+					DrawBoltsGroups(GroupIndex, View);
+				}
 				
 			} else
 			{

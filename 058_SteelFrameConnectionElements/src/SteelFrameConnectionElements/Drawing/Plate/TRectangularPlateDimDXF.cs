@@ -178,7 +178,7 @@ namespace SteelFrameConnectionElements.Drawing.Plate
                 2.0 * GlobalUnitSystem.Length.In,
                 2.0 * GlobalUnitSystem.Length.In,
                 FOnDxfVariable,
-                new int[] { },
+                new int[] { FLocation },
                 new int[] {dxfConnectionConstants.DXF_VAR_PLATE_DESCRIPTION},
                 PlateTools.BuildPlateDescription(FThickness, FWidth, FLength));
 
