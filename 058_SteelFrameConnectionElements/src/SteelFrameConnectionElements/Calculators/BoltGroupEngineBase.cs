@@ -43,7 +43,8 @@ namespace SteelFrameConnectionElements.Calculators
         {
             get
             {
-                return ResultantForce.P * ResultantEccentricity;
+                // Signed: the resultant's moment about the centroid, positive counterclockwise.
+                return (ResultantForce.x - BoltsGC.x) * ResultantForce.Py - (ResultantForce.y - BoltsGC.y) * ResultantForce.Px;
             }
         }
 
@@ -103,9 +104,8 @@ namespace SteelFrameConnectionElements.Calculators
             {
                 Px += f.Px;
                 Py += f.Py;
-                // Like the T-Type engine, the moment is accumulated with the running totals Px and
-                // Py rather than each force's components.
-                Mr += Px * (BoltsGC.y - f.y) + Py * (f.x - BoltsGC.x);
+                // The moment is accumulated from each force's own components.
+                Mr += f.Px * (BoltsGC.y - f.y) + f.Py * (f.x - BoltsGC.x);
             }
 
             double _P_ = System.Math.Sqrt(System.Math.Pow(Px, 2) + System.Math.Pow(Py, 2));
@@ -116,13 +116,13 @@ namespace SteelFrameConnectionElements.Calculators
             {
                 double Theta;
                 Theta = System.Math.Atan2(Py, Px);
-                double _e_ = System.Math.Abs(Mr / _P_);
+                double _e_ = Mr / _P_;
                 double sinBeta = Py / _P_;
                 double cosBeta = Px / _P_;
 
-                // Offset (sin, cos) from the centroid, unlike the (sin, -cos) used in
-                // TBoltGroupEngine.
-                return new Force(BoltsGC.x + (_e_ * sinBeta), BoltsGC.y + (_e_ * cosBeta), _P_, Theta);
+                // Offset (sin, -cos) from the centroid, as in TBoltGroupEngine, so the resultant's
+                // moment about the centroid is Mr.
+                return new Force(BoltsGC.x + (_e_ * sinBeta), BoltsGC.y - (_e_ * cosBeta), _P_, Theta);
             }
 
             else
