@@ -178,7 +178,7 @@ namespace ConnectionDesignFramework.Joint
                 switch (PosOfConnection)
                 {
                     case ConnectionPosition.TopLocated:
-                        return Math.Max(DistTopEdgeUser, LeftBeamSection.kTop);
+                        return Math.Max(DistTopEdge, LeftBeamSection.kTop);
                     case ConnectionPosition.CenterLocated:
                         // Depth 400 and plate 230 give (400 - 230)/2 = 85. A plate longer than the
                         // depth gives a negative value.
@@ -199,7 +199,7 @@ namespace ConnectionDesignFramework.Joint
                 switch (PosOfConnection)
                 {
                     case ConnectionPosition.TopLocated:
-                        return Math.Max(DistTopEdgeUser, RightBeamSection.kTop);
+                        return Math.Max(DistTopEdge, RightBeamSection.kTop);
                     case ConnectionPosition.CenterLocated:
                         return (GetRightBeamLengthOverSupport() - RightShearPlateBeamLength)/2;
                     case ConnectionPosition.BottomLocated:
@@ -636,11 +636,15 @@ namespace ConnectionDesignFramework.Joint
             set
             {
                 m_leftBeamConnectionType = value;
-                // Choosing Welded latches the left side onto the user length; setting Bolted later
-                // does not undo it.
+                // Choosing Welded puts the left side onto the user length; setting Bolted later
+                // returns it to the bolt-derived length.
                 if (value == ConnectionTypes.Welded)
                 {
                     m_useUserLeftLength = true;
+                }
+                else if (value == ConnectionTypes.Bolted)
+                {
+                    m_useUserLeftLength = false;
                 }
             }
         }
@@ -788,6 +792,10 @@ namespace ConnectionDesignFramework.Joint
                 if (value == ConnectionTypes.Welded)
                 {
                     m_useUserRightLength = true;
+                }
+                else if (value == ConnectionTypes.Bolted)
+                {
+                    m_useUserRightLength = false;
                 }
             }
         }
@@ -1370,9 +1378,8 @@ namespace ConnectionDesignFramework.Joint
         {
             get
             {
-                // Once set, the user-length flag is never cleared by the code shown, so switching
-                // back to bolted keeps returning the user length instead of the bolt-derived
-                // length.
+                // The user-length flag is cleared when the left side is set to bolted, so the
+                // bolt-derived length is then returned.
                 if (m_useUserLeftLength)
                 {
                     return m_userLength;
@@ -1537,15 +1544,14 @@ namespace ConnectionDesignFramework.Joint
         }
 
         /// <summary>
-        /// The getter returns DistTopEdge's field, not the value stored by this setter;
-        /// GetLeftDistTopEdge and GetRightDistTopEdge read it through this getter, so user and
-        /// computed top distances share one value.
+        /// The user top distance; GetLeftDistTopEdge and GetRightDistTopEdge return it when
+        /// UseDistTopEdgeUser is set.
         /// </summary>
         public double DistTopEdgeUser
         {
             get
             {
-                return m_distTopEdge;
+                return m_distTopEdgeUser;
             }
             set
             {
