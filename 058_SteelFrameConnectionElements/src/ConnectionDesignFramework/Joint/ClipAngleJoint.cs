@@ -88,8 +88,8 @@ namespace ConnectionDesignFramework.Joint
 
             // Only the part of the cope deeper than the sloped k dimension moves the angle. For
             // example, a 3.0 cope with kBot 1.0 on a level beam shifts it by 2.0. A cope shallower
-            // than k gives a negative shift. A zero cope gives no shift at all, rather than -k.
-            return BottomCopeDepth - BeamSection.kBot / MathEx.CosDeg(SlopeAngle);
+            // than k gives no shift.
+            return Math.Max(0.0, BottomCopeDepth - BeamSection.kBot / MathEx.CosDeg(SlopeAngle));
         }
 
         /// <summary>
@@ -367,13 +367,13 @@ namespace ConnectionDesignFramework.Joint
         private void GetMinimumCopedBGCoped(ref double dc1, ref double ct, ref double dc2, ref double cb)
         {
             // For a beam on a girder, the top cope depth is how far the beam top rises above the
-            // girder flange's inner face. This assumes both members are centred vertically. For
-            // example, girder depth 24, beam depth 16 and d 16, with T 20, give 4 + 8 - 10 = 2.0.
+            // girder flange's inner face, with the beam at its drawn vertical offset. For example,
+            // top aligned, girder depth 24, beam depth 16 and d 16, with T 20, give 4 + 8 - 10 = 2.0.
             // A negative result is clamped to no cope.
-            dc1 = Math.Max(0.0, ((((SupportSection.Depth - BeamSection.Depth) / 2.0) + (BeamSection.d / 2.0)) - (SupportSection.T / 2.0)));
+            dc1 = Math.Max(0.0, ((GetBeamVerticalEccentricityForDrawing() + (BeamSection.d / 2.0)) - (SupportSection.T / 2.0)));
             // This is the mirror of the top case for the bottom flange. The sign flip measures how
             // far the beam bottom drops below the girder's lower inner face.
-            dc2 = Math.Max(0.0, (-(((SupportSection.Depth - BeamSection.Depth) / 2.0) - (BeamSection.d / 2.0))) - (SupportSection.T / 2.0));
+            dc2 = Math.Max(0.0, (-(GetBeamVerticalEccentricityForDrawing() - (BeamSection.d / 2.0))) - (SupportSection.T / 2.0));
             // A cope length is only set for a flange that actually needs depth. The other flange
             // keeps the zero initialised by GetMinimumCoped.
             if (dc1 > MathEx.ZERO)

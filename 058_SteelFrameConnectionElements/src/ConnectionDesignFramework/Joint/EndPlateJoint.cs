@@ -218,10 +218,10 @@ namespace ConnectionDesignFramework.Joint
         private void GetMinimumCopedBGCoped(ref double dc1, ref double ct, ref double dc2, ref double cb)
         {
             // Girder support: cope depths are how far each beam flange reaches above or below the
-            // girder's T dimension, allowing for the difference in depth between the members. A
+            // girder's T dimension, allowing for the beam's vertical offset from the girder centre. A
             // zero depth leaves that cope length at zero.
-            dc1 = Math.Max(0, ((SupportSection.Depth - BeamSection.Depth) / 2) + BeamSection.d / 2 - SupportSection.T / 2);
-            dc2 = Math.Max(0, -((SupportSection.Depth - BeamSection.Depth) / 2) + BeamSection.d / 2 - SupportSection.T / 2);
+            dc1 = Math.Max(0, GetBeamVerticalEccentricityForDrawing() + BeamSection.d / 2 - SupportSection.T / 2);
+            dc2 = Math.Max(0, -GetBeamVerticalEccentricityForDrawing() + BeamSection.d / 2 - SupportSection.T / 2);
 
             if (dc1 > MathEx.ZERO)
             {
@@ -284,8 +284,8 @@ namespace ConnectionDesignFramework.Joint
             }
 
             // Only the part of the cope that reaches past the sloped k distance shifts the plate.
-            // This can be negative when the cope is shallower than k.
-            return BottomCopeDepth - (BeamSection.kBot / MathEx.CosDeg(SlopeAngle));
+            // A cope shallower than k gives no shift.
+            return Math.Max(0, BottomCopeDepth - (BeamSection.kBot / MathEx.CosDeg(SlopeAngle)));
         }
 
         private double GetVerticalTranslateDueTopCopeDepth()

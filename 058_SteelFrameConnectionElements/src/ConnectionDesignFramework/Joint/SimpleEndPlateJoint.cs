@@ -504,14 +504,14 @@ namespace ConnectionDesignFramework.Joint
 
         /// <summary>
         /// Into a girder, each cope depth is how far the beam flange reaches past the girder's T
-        /// zone. The (SupportDepth - BeamDepth) / 2 term places the beam flush with the girder top.
-        /// For example, girder depth 24, beam depth 18, d 18 and T 21 give dc1 = 3 + 9 - 10.5 =
-        /// 1.5, and dc2 = -3 + 9 - 10.5, clamped to 0.
+        /// zone, with the beam at its drawn vertical offset. For example, top aligned, girder depth
+        /// 24, beam depth 18, d 18 and T 21 give dc1 = 3 + 9 - 10.5 = 1.5, and dc2 = -3 + 9 - 10.5,
+        /// clamped to 0.
         /// </summary>
         private void GetMinimumCopedBGCoped(ref double dc1, ref double ct, ref double dc2, ref double cb)
         {
-            dc1 = Math.Max(0, (SupportSection.Depth - BeamSection.Depth) / 2 + BeamSection.d / 2 - SupportSection.T / 2);
-            dc2 = Math.Max(0, - (SupportSection.Depth - BeamSection.Depth) / 2 + BeamSection.d / 2 - SupportSection.T / 2);
+            dc1 = Math.Max(0, GetBeamVerticalEccentricityForDrawing() + BeamSection.d / 2 - SupportSection.T / 2);
+            dc2 = Math.Max(0, - GetBeamVerticalEccentricityForDrawing() + BeamSection.d / 2 - SupportSection.T / 2);
             // A cope length is produced only for a flange that actually needs a depth, so an
             // uncoped flange keeps a zero length.
             if (dc1 > MathEx.ZERO)
@@ -592,7 +592,7 @@ namespace ConnectionDesignFramework.Joint
             {
                 // k is divided by cos(slope) so it is measured along the support face, in the same
                 // way as the cope depth.
-                ReturnTemp = BottomCopeDepth - BeamSection.kBot / MathEx.CosDeg(SlopeAngle);
+                ReturnTemp = Math.Max(0, BottomCopeDepth - BeamSection.kBot / MathEx.CosDeg(SlopeAngle));
             }
             return ReturnTemp;
         }

@@ -187,11 +187,11 @@ namespace ConnectionDesignFramework.Joint
         /// <param name="cb"></param>
         private void GetMinimumCopedBGCoped(ref double dc1, ref double ct, ref double dc2, ref double cb)
         {
-            // The top and bottom cope depths are measured with the beam centred on the girder. For
-            // a 24 deep girder, an 18 deep beam with d 18 and T 20.75: dc1 = 3 + 9 - 10.375 =
-            // 1.625 and dc2 = max(0, -3 + 9 - 10.375) = 0.
-            dc1 = Math.Max(0.0, ((SupportSection.Depth - BeamSection.Depth) / 2.0) + (BeamSection.d / 2.0) - (SupportSection.T / 2.0));
-            dc2 = Math.Max(0.0, (-((SupportSection.Depth - BeamSection.Depth) / 2.0)) + (BeamSection.d / 2.0) - (SupportSection.T / 2.0));
+            // The top and bottom cope depths are measured with the beam at its drawn vertical
+            // offset on the girder. Top aligned, a 24 deep girder, an 18 deep beam with d 18 and
+            // T 20.75: dc1 = 3 + 9 - 10.375 = 1.625 and dc2 = max(0, -3 + 9 - 10.375) = 0.
+            dc1 = Math.Max(0.0, GetBeamVerticalEccentricityForDrawing() + (BeamSection.d / 2.0) - (SupportSection.T / 2.0));
+            dc2 = Math.Max(0.0, (-GetBeamVerticalEccentricityForDrawing()) + (BeamSection.d / 2.0) - (SupportSection.T / 2.0));
 
             //Adjust Cope Data so the beam end does not clash with the flange of the support
             if (dc1 > MathEx.ZERO)
@@ -377,8 +377,8 @@ namespace ConnectionDesignFramework.Joint
             if (MathEx.IsZero(BottomCopeDepth))
                 return 0.0;
             // The plate is shifted only when a bottom cope exists, by the cope depth in excess of
-            // the bottom fillet along the slope.
-            return BottomCopeDepth - BeamSection.kBot / MathEx.CosDeg(SlopeAngle);
+            // the bottom fillet along the slope; a cope shallower than that gives no shift.
+            return Math.Max(0.0, BottomCopeDepth - BeamSection.kBot / MathEx.CosDeg(SlopeAngle));
         }
 
         private double GetMaxDistanceBetweenEdgeTopAndCopeDepthAndKdimension()
