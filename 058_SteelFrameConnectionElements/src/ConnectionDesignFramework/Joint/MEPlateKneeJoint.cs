@@ -1635,9 +1635,9 @@ namespace ConnectionDesignFramework.Joint
             double SkewAngle, Barel;
 
             SkewAngle = Math.Abs(SlopeAngle);
-            // This variable holds the cosine of the slope and is then added to a radian angle
-            // below.
-            SkewAngle = MathEx.CosDeg(SkewAngle);
+            // This variable holds the slope converted to radians, so it can be added to the
+            // radian angle below.
+            SkewAngle = SkewAngle * Math.PI / 180;
 
             Barel = GetBetaBeamAngle();
 
