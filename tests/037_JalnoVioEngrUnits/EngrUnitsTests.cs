@@ -53,6 +53,7 @@ namespace Tests.EngrUnitsTests
             var pressure = new Pressure();
             pressure.Parse("36 ksi");
             Assert.Equal(248.2113, pressure.As(Pressure.Type.Megapascal), 4);
+            Assert.Equal(1158265.75, pressure.As(Pressure.Type.PoundalSqInch), 2);
             pressure.Parse("-> MPa");
             Assert.Equal("248.2 MPa", pressure.ToLabelledString(1, true));
         }
