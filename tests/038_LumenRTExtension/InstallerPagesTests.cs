@@ -41,9 +41,10 @@ namespace Tests.LumenRTExtensionTests
         public void UserPageWritesTypedNamesToVariables()
         {
             var engine = Load();
-            new UserInfoViewModel { UserName = "Ann", CompanyName = "ACME" };
+            var page = new UserInfoViewModel { UserName = "Ann", CompanyName = "ACME" };
             Assert.Equal("Ann", engine.Variables["LumenRTUserName"]);
             Assert.Equal("ACME", engine.Variables["LumenRTCompanyName"]);
+            Assert.Equal("Ann, ACME", page.UserName + ", " + page.CompanyName);
         }
     }
 }
