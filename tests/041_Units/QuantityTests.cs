@@ -41,6 +41,9 @@ namespace Tests.UnitsTests
             Assert.True(Quantity.ParsePersistenceString("16 kp in-2") == stress);
             Assert.Equal("12 kip", Quantity.Parse("12.0 KIP").ToString());
             Assert.Equal("2 m(1/2)", Quantity.Parse("2 m(1/2)").ToString());
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try { Assert.Equal("2 mt1.25", Quantity.Parse("2 m1.25").ToPersistenceString()); }
+            finally { Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture; }
             Quantity empty = Quantity.ParsePersistenceString("");
             Assert.Equal("", empty.UserUnitString());
             Assert.Equal(0.0, empty.ToDouble());
