@@ -69,6 +69,16 @@ namespace Tests.JalnoVioDALImpTests
         }
 
         [Fact]
+        public void UnknownIdHasNoPositionSoNothingIsDeleted()
+        {
+            IDAL dal = new DAL_Factory_Imp().CreateDAL(1, NewFile("project.xml", Project), "t", "t");
+            dal.Open();
+            Assert.Equal(1, dal.BridgePositionByID(1));
+            dal.DeleteBridgeByPos(dal.BridgePositionByID(99));
+            Assert.Equal("B1", Bridges(dal));
+        }
+
+        [Fact]
         public void VersionOneFileIsUpgradedOnOpen()
         {
             string file = NewFile("v1.xml",
