@@ -79,6 +79,20 @@ namespace Tests.JalnoVioDALImpTests
         }
 
         [Fact]
+        public void DiaphragmAbutmentIsDeletedWithItsWingWallThatHasNoFooting()
+        {
+            IDAL dal = new DAL_Factory_Imp().CreateDAL(1, NewFile("abutment.xml",
+                "<MelleVik xmlns=\"http://tempuri.org/MelleVik.xsd\" xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\"><ObjModelVersion>3</ObjModelVersion>"
+                + "<AbutmentList><Abutment xsi:type=\"DiaphragmAbutType\"><ObjectID>2</ObjectID><Name>A1</Name><LeftWingWallInfo><WingWallRefID>3</WingWallRefID></LeftWingWallInfo></Abutment></AbutmentList>"
+                + "<WingWallList><WingWall><ObjectID>3</ObjectID><Name>W1</Name></WingWall></WingWallList><ID_Count>4</ID_Count></MelleVik>"), "t", "t");
+            dal.Open();
+            Assert.Equal(1, dal.NumberOfWingWalls());
+            dal.DeleteDiaphragmAbutByPos(1);
+            Assert.Equal(0, dal.NumberOfDiaphragmAbuts());
+            Assert.Equal(0, dal.NumberOfWingWalls());
+        }
+
+        [Fact]
         public void VersionOneFileIsUpgradedOnOpen()
         {
             string file = NewFile("v1.xml",
