@@ -93,6 +93,19 @@ namespace Tests.JalnoVioDALImpTests
         }
 
         [Fact]
+        public void AddedBridgeKeepsItsChangeLogEntry()
+        {
+            IDAL dal = new DAL_Factory_Imp().CreateDAL(1, NewFile("project.xml", Project), "t", "t");
+            dal.Open();
+            IBridge bridge = dal.CreateBridge();
+            bridge.Name("B2");
+            dal.Add(bridge);
+            IBridge added = dal.GetBridgeByPos(2);
+            Assert.Equal(1, dal.NumberOfChangeLogItems(added));
+            Assert.StartsWith("Created: ", dal.GetChangeLogItem(added, 1));
+        }
+
+        [Fact]
         public void VersionOneFileIsUpgradedOnOpen()
         {
             string file = NewFile("v1.xml",
