@@ -145,6 +145,23 @@ namespace Tests.JalnoVioDALImpTests
             }
         }
 
+        [Fact]
+        public void ChangedFileIsNotReloadedOnceWatchingIsOff()
+        {
+            string file = NewFile("watched.xml", Project);
+            var dal = (DAL_XML)new DAL_Factory_Imp().CreateDAL(1, file, "t", "t");
+            dal.Open();
+            dal.SetFileWatcherUsed(true);
+            dal.Connection(file, "t", "t");
+            dal.SetFileWatcherUsed(false);
+
+            byte[] text = Encoding.UTF8.GetBytes(Project.Replace("<Name>B1</Name>", "<Name>B9</Name>"));
+            using (var stream = new FileStream(file, FileMode.Open, FileAccess.Write))
+                stream.Write(text, 0, text.Length);
+            Thread.Sleep(1500);
+            Assert.Equal("B1", Bridges(dal));
+        }
+
         private const string Roadway =
             "<LandXML version=\"1.2\"><Units><Imperial linearUnit=\"foot\" angularUnit=\"decimal degrees\"/></Units><Alignments><Alignment name=\"CL\" staStart=\"1000\"><CoordGeom>"
             + "<Line dir=\"0\" length=\"300\"><Start>5000 2000</Start><End>5300 2000</End></Line>"
