@@ -150,6 +150,14 @@ namespace Tests.LBSExReportsTests
         }
 
         [Fact]
+        public void MetricStrengthLimitStateConvertsTheShearForcesButNotTheirRatio()
+        {
+            string text = SteelRun.Run("txt", new[] { "units metric" }, "ExportDesignCheckReport:8")["B_DesignCheckReport_Strength Limit State.txt"];
+            // Vu 0.406 and PhiVn 0.164 kip
+            Assert.Contains("Vu\t1.806\nΦVn\t0.730\n0.1800\tPassed", text);
+        }
+
+        [Fact]
         public void TubCodeCheckReportPrintsTheCheckTypesChosen()
         {
             SteelRun.Run("txt", new string[0]);
