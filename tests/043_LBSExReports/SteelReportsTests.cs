@@ -158,6 +158,21 @@ namespace Tests.LBSExReportsTests
         }
 
         [Fact]
+        public void DesignCheckReportDropsTheSummaryDeselectedSinceTheLastPass()
+        {
+            SteelRun.Run("txt", new string[0]);
+            var report = new CodeCheckerTestReports(SteelRun.DataBase, 1, false);
+            string first = Path.GetTempFileName(), second = Path.GetTempFileName();
+            report.SetDefaultParameters(new long[] { 9 });
+            report.ExportToText(first);
+            report.SetDefaultParameters(new long[] { 8 });
+            report.CreateDocument();
+            report.ExportToText(second);
+            Assert.Contains("Overall Design Summary Report", File.ReadAllText(first));
+            Assert.DoesNotContain("Overall Design Summary Report", File.ReadAllText(second));
+        }
+
+        [Fact]
         public void TubCodeCheckReportPrintsTheCheckTypesChosen()
         {
             SteelRun.Run("txt", new string[0]);
