@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data.SQLite;
 using System.IO;
 using System.Linq;
 using LBSExReports;
@@ -170,6 +171,25 @@ namespace Tests.LBSExReportsTests
             report.ExportToText(second);
             Assert.Contains("Overall Design Summary Report", File.ReadAllText(first));
             Assert.DoesNotContain("Overall Design Summary Report", File.ReadAllText(second));
+        }
+
+        [Fact]
+        public void CrossFrameCodeCheckPrintsTheRowsOfACombinationAfterOneWithout()
+        {
+            SteelRun.Run("txt", new string[0]);
+            using (var db = new SQLiteConnection("Data Source=" + SteelRun.DataBase + ";Version=3;"))
+            {
+                db.Open();
+                new SQLiteCommand("DELETE FROM CrossFrameCodeCheck WHERE LoadCombination = 1", db).ExecuteNonQuery();
+            }
+            var reports = new SteelReports();
+            reports.SetDataBasePath(SteelRun.DataBase);
+            string output = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            reports.SetExportName(output, "txt");
+            reports.ShowCrossFrameCodeCheckReport(true);
+            string text = File.ReadAllText(output + "_CrossFrameCodeCheck.txt").Replace("\r", "");
+            Assert.Contains("Load Combination:\tService II\nExternal Cross-Frame", text);
+            Assert.Contains("2\tBay 1\t50.00\t50.00\tDiagonal", text);
         }
 
         [Fact]
