@@ -87,6 +87,8 @@ namespace Tests.LBSExReportsTests
             Assert.Contains("Bolt spacing\tin\t6.00\t2.63\t3.00\tPass", text);
             Assert.Contains("Bolt Shear Resistance\t\t\nDescription\tUnits\tDemand\tCapacity\tRatio\tLoad Description\tReference\nStrength I\tkip\t310.50\t412.80\t0.75\tStrength I\t6.13.2.7\nDescription", text);
             Assert.Contains("Bolt shear, Strength I\tkip\t280.40\t395.20\tStrength I\t0.71\t6.13.6.1.4b", text);
+            // the flange fatigue forces in their own section
+            Assert.Contains("Fatigue I\tLeft\t0.26\t0.15\t0.44\t0.18\t0.29\t0.01\t0.03\t0.03\n", text);
         }
 
         [Fact]
