@@ -115,6 +115,14 @@ namespace Tests.NORSOKN004Tests
         }
 
         [Fact]
+        public void BendingAndShearAreCheckedAgainstTheResultantOfBothAxes()
+        {
+            var results = Design(12, null, new[] { 2.5, 0.6, 0.8, 0.3, 0.4 });
+            Assert.Equal(1.0, results.BendingCapacities.BendingCapacity[0].Demand, 9);
+            Assert.Equal(0.5, results.ShearCapacities.ShearCapacity[0].Demand, 9);
+        }
+
+        [Fact]
         public void ASlenderWallIsWarnedOnceAndOtherShapesAreRefused()
         {
             var wrapper = new CNORSOKSteelDesignWrapperClass();
