@@ -12,6 +12,9 @@ namespace Tests.MathExtensionsTests
         {
             SimpleSolver.SecondGradeEquation(1, -3, 2, out double r0, out double r1);
             Assert.Equal((1.0, 2.0), (r0, r1));
+            // A negative leading coefficient gives the same order.
+            SimpleSolver.SecondGradeEquation(-1, 1, 2, out r0, out r1);
+            Assert.Equal((2.0, -1.0), (r0, r1));
             // A negative discriminant collapses both roots onto -B/2A; A = 0 is solved as linear with 0 beside it.
             SimpleSolver.SecondGradeEquation(1, -2, 5, out r0, out r1);
             Assert.Equal((1.0, 1.0), (r0, r1));
@@ -84,6 +87,16 @@ namespace Tests.MathExtensionsTests
             var system = new Circle();
             Assert.True(new CNewtonRaphson(system).Root(1e-9, 50, true));
             Assert.Equal(new[] { Math.Sqrt(2), Math.Sqrt(2) }, system.Variables, new Near(1e-6));
+            // From zero the first undamped step lands on the step itself, (2, 1), which is no root yet.
+            var parabola = new Parabola();
+            Assert.True(new CNewtonRaphson(parabola).Root(1e-9, 50, false));
+            Assert.Equal(new[] { 1.0, 1.0 }, parabola.Variables, new Near(1e-6));
+        }
+
+        private sealed class Parabola : CEquationSystem
+        {
+            public Parabola() : base(new double[2]) { }
+            public override double EvaluateEquation(int i) => i == 0 ? mVars[0] * mVars[0] + mVars[0] - 2 : mVars[1] - 1;
         }
     }
 
