@@ -102,6 +102,19 @@ namespace Tests.SteelConnectionElementsTests
         }
 
         [Fact]
+        public void PairedDimensionsStepUpToTheirMaximum()
+        {
+            double length = 0, width = 0;
+            var info = new CapacityInfo();
+            info.AddCapacity(() => new RCapacity(100 * length * width, 850, 1, "LC1", 0, 0));
+            var optimizer = new SteelConnectionOptimizer(DesignCalculator.UserMaxRatio);
+            optimizer.OptimizeDimensions(null, () => length, () => width, l => length = l, w => width = w, info, new DimensionsInfo(3, 1, 3, 1, 1));
+            // 850 needs 8.5: from 1 x 1 by 1, only 3 x 3 carries it.
+            Assert.True(optimizer.Run());
+            Assert.Equal((3.0, 3.0), (length, width));
+        }
+
+        [Fact]
         public void PartsAreTheSameWhenTheirDimensionsAgreeToFourDecimals()
         {
             var bolts = new CBoltGroup("3/4-A325-N", BoltGrade.A325, 2, 3, 2.5, 0.75, "Web", "Plate");
