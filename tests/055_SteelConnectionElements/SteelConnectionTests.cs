@@ -115,6 +115,19 @@ namespace Tests.SteelConnectionElementsTests
         }
 
         [Fact]
+        public void WeldSizeIsJudgedOnTheDataOfTheSizeSet()
+        {
+            double weld = 0, strength = 1;
+            var info = new CapacityInfo();
+            info.AddCapacity(() => new RCapacity(strength, 35, 1, "LC1", 0, 0));
+            var optimizer = new SteelConnectionOptimizer(DesignCalculator.UserMaxRatio);
+            // The connection's data (the weld strength) is worked out from the weld size on each update.
+            optimizer.OptimizeWeldSize(() => strength = 100 * weld, () => weld, w => weld = w, null, info, new[] { 0.25, 0.3125, 0.375, 0.5 });
+            Assert.True(optimizer.Run());
+            Assert.Equal((0.375, 37.5), (weld, strength));
+        }
+
+        [Fact]
         public void PartsAreTheSameWhenTheirDimensionsAgreeToFourDecimals()
         {
             var bolts = new CBoltGroup("3/4-A325-N", BoltGrade.A325, 2, 3, 2.5, 0.75, "Web", "Plate");
