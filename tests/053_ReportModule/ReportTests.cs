@@ -45,7 +45,10 @@ namespace Tests.ReportModuleTests
             Assert.Contains("All members checked.", page);
             Assert.True(File.Exists(Path.Combine(dir, "main.css")) && File.Exists(Path.Combine(dir, "print.css")));
 
-            var back = Report.CreateFromXMLFile(xml);
+            Report back;
+            // Another program that holds the file open for reading does not stop the load.
+            using (new FileStream(xml, FileMode.Open, FileAccess.Read, FileShare.Read))
+                back = Report.CreateFromXMLFile(xml);
             Assert.Equal("Pier P1", back.ProjectInfo.ProjectName);
             var table = (Table)((Section)back.ReportBody.Sections[0]).Body.SubComponents[0];
             Assert.Equal(2, table.Body.Count);
