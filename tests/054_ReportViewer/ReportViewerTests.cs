@@ -133,6 +133,16 @@ namespace Tests.ReportViewerTests
                     using (var form = new RMViewerForm(MakeReport(), "PT1.htm", false))
                         Assert.Equal(enabled, form.Controls["btnPrintPreview"].Enabled);
                 }
+                // The version reads the same where the user's language writes decimals with a comma.
+                var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
+                Browser.SetValue("Version", "5.0");
+                try
+                {
+                    using (var form = new RMViewerForm(MakeReport(), "PT1.htm", false))
+                        Assert.False(form.Controls["btnPrintPreview"].Enabled);
+                }
+                finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
             }
             finally { Browser.SetValue("Version", version); }
         }
