@@ -228,6 +228,23 @@ namespace Tests.SteelFrameTests
         }
 
         [Fact]
+        public void SupportEdgeDistanceTakesTheEccentricityOnce()
+        {
+            IConnectionDatabase database = Catalog();
+            // A user's edge distance of 2 less the 0.5 eccentricity, however often the connector updates.
+            var bolted = new TDirectlyBoltedConnectorDXF(new TGenericPlate(), new TGenericPlate { PlateType = ConnectionTypes.Bolted }) { LeH = 2, HorizontalEccentricity = 0.5 };
+            bolted.UpdateData();
+            bolted.UpdateData();
+            Assert.Equal(1.5, bolted.SupportPlate.LeH, 6);
+            // The end plate's support edge is set anew on each update: (14.5 - 5.5) / 2 less the 0.5.
+            var endPlate = new TEndPlateConnectorDXF(new TGenericPlate { Section = database.Sections["W18X35"] },
+                new TGenericPlate { Section = database.Sections["W14X90"], PlateType = ConnectionTypes.Bolted }) { EndPlateSupportSpaH = 5.5, HorizontalEccentricity = 0.5 };
+            endPlate.UpdateData();
+            endPlate.UpdateData();
+            Assert.Equal(4.0, endPlate.SupportPlate.LeH, 6);
+        }
+
+        [Fact]
         public void PanelZoneArmsDoublersAndDiagonal()
         {
             IConnectionDatabase database = Catalog();
