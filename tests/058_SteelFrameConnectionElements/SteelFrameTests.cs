@@ -273,5 +273,21 @@ namespace Tests.SteelFrameTests
             new TDxfBoltedForBeamWeb(new SteelFrameConnectionElements.Drawing.Dxf.Dxf(drawer), plate, null, 0).DrawLateralView();
             Assert.Equal(4, drawer.Commands.Count(c => c.Mode == Bentley.SXPlatform.Core.Drawing.Element.Circle));
         }
+
+        [Fact]
+        public void EndPlateFrontViewDrawsEveryBoltGroup()
+        {
+            var drawer = new Bentley.SXPlatform.DesktopControls.Dxf.DXFDrawer();
+            GlobalUnitSystem.Set(new UnitSystemSpec { Force = ForceUnit.Kip, Length = LengthUnit.Inch, Angle = AngleUnit.Degree, Time = TimeUnit.Second });
+            var section = new SteelFrameConnectionElements.Design.SectionIInfo(Catalog().Sections["W18X35"], BuiltUpIFlangePosition.None);
+            var plate = new SteelFrameConnectionElements.Definitions.Connectors.RPlateDrawingInfo(section, 23.7, 8.5, 0.75, 3, 0, 0,
+                BuiltUpIFlangePosition.None, MemberSectionType.Prismatic, PlateDirection.BeamAligned);
+            // Two bolts above the top flange and two below it.
+            var groups = new[] { new SteelFrameConnectionElements.Drawing._3D.RBoltsGroup(new MathExtensions.XYZ.xyz(-2.75, 10.35), 2, 1, 0.75, 5.5, 3, 1.5),
+                new SteelFrameConnectionElements.Drawing._3D.RBoltsGroup(new MathExtensions.XYZ.xyz(-2.75, 7.35), 2, 1, 0.75, 5.5, 3, 1.5) };
+            new TRectangularEndPlateDrawDXF(new SteelFrameConnectionElements.Drawing.Dxf.Dxf(drawer), groups, new[] { 1.5, 1.5 }, new WeldTypeDraw[0], plate, null, 0, false,
+                EndPlateDXFValiables.Default).DrawDxf(SteelFrameConnectionElements.ViewType.Front, false);
+            Assert.Equal(4, drawer.Commands.Count(c => c.Mode == Bentley.SXPlatform.Core.Drawing.Element.SolidCircle));
+        }
     }
 }
