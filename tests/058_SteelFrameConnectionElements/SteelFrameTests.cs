@@ -158,6 +158,13 @@ namespace Tests.SteelFrameTests
         }
 
         [Fact]
+        public void ASingleBoltTakesTheLoadDirectly()
+        {
+            // One bolt has no polar inertia: it carries the 10 kip load alone, with no moment share.
+            Assert.Contains("elastic: polar inertia 0, largest bolt force 10", Run("boltgroup 1 1 3 3 10 3"));
+        }
+
+        [Fact]
         public void WhitmoreWidthSpreadsThirtyDegrees()
         {
             Assert.Contains("Whitmore width 8.66", Run("whitmore 9 6"));
