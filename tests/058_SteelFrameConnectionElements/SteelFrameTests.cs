@@ -165,6 +165,18 @@ namespace Tests.SteelFrameTests
         }
 
         [Fact]
+        public void TheMomentLoadsTheBoltsOnTheLoadSide()
+        {
+            // Two bolts 3 apart, 10 kip down 3 right of their centre: 5 each direct, and the clockwise
+            // moment of 30 adds 30 x 1.5 / 4.5 = 10 down on the right bolt and 10 up on the left one.
+            var bolts = new[] { new SteelFrameConnectionElements.Calculators.RBolt(0, 0), new SteelFrameConnectionElements.Calculators.RBolt(3, 0) };
+            var engine = new SteelFrameConnectionElements.Calculators.BoltGroupEngineElasticMethod(bolts,
+                new[] { new SteelFrameConnectionElements.Calculators.Force(4.5, 0, 10, -Math.PI / 2) });
+            Assert.Equal(15.0, engine[1].Magnitud, 6);
+            Assert.Equal(5.0, engine[0].Magnitud, 6);
+        }
+
+        [Fact]
         public void WhitmoreWidthSpreadsThirtyDegrees()
         {
             Assert.Contains("Whitmore width 8.66", Run("whitmore 9 6"));
