@@ -68,6 +68,7 @@ namespace JalnoVio.DAL_Imp
                         if (Convert.ToInt32(m_pDB.BentList[i - 1].ObjectID) == ID) { break; }
                     }
                 }
+                if (i > nBents) { n = 0; }
 
             }
             return n;
@@ -296,6 +297,7 @@ namespace JalnoVio.DAL_Imp
                         if (Convert.ToInt32(m_pDB.BentList[i - 1].ObjectID) == ID) { break; }
                     }
                 }
+                if (i > nBents) { cnt = 0; }
 
             }
             return cnt;
@@ -516,7 +518,7 @@ namespace JalnoVio.DAL_Imp
                         && m_pDB.BentList[i - 1].GetType() == typeof(DropCapBentWallType))
                     {
                         cnt = cnt + 1;
-                        if ( Convert.ToInt32(m_pDB.BentList[i - 1].ObjectID) == ID) { break; }
+                        if ( Convert.ToInt32(m_pDB.BentList[i - 1].ObjectID) == ID) { return cnt; }
 
                     }
 
@@ -526,7 +528,7 @@ namespace JalnoVio.DAL_Imp
 
 
             }
-            return cnt;
+            return 0;
 
 
         }
@@ -742,7 +744,7 @@ namespace JalnoVio.DAL_Imp
                         && m_pDB.BentList[i - 1].GetType() == typeof(DropCapBentPileType))
                     {
                         cnt = cnt + 1;
-                        if (Convert.ToInt32(m_pDB.BentList[i - 1].ObjectID) == ID) { break; }
+                        if (Convert.ToInt32(m_pDB.BentList[i - 1].ObjectID) == ID) { return cnt; }
 
                     }
 
@@ -752,7 +754,7 @@ namespace JalnoVio.DAL_Imp
 
 
             }
-            return cnt;
+            return 0;
 
 
         }

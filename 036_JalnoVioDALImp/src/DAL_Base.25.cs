@@ -30,6 +30,7 @@ namespace JalnoVio.DAL_Imp
                     if (Convert.ToInt32(((BaseType)(m_pDB.ElementLoadList[i])).ObjectID) == ID) break;
                 }
             }
+            if (i >= ub1) return 0;
             return index;
         }
 
@@ -253,11 +254,11 @@ namespace JalnoVio.DAL_Imp
                 if ((m_pDB.ElementLoadList[i] != null) && (m_pDB.ElementLoadList[i].GetType() == typeof(TemperatureELType)))
                 {
                     index = index + 1;
-                    if (Convert.ToInt32(((BaseType)(m_pDB.ElementLoadList[i])).ObjectID) == ID) break;
+                    if (Convert.ToInt32(((BaseType)(m_pDB.ElementLoadList[i])).ObjectID) == ID) return index;
                 }
             }
 
-            return index;
+            return 0;
         }
 
         /// <summary>
@@ -464,11 +465,11 @@ namespace JalnoVio.DAL_Imp
                 if ((m_pDB.ElementLoadList[i] != null) && (m_pDB.ElementLoadList[i].GetType() == typeof(TrapELType)))
                 {
                     index = index + 1;
-                    if (Convert.ToInt32(((BaseType)(m_pDB.ElementLoadList[i])).ObjectID) == ID) break;
+                    if (Convert.ToInt32(((BaseType)(m_pDB.ElementLoadList[i])).ObjectID) == ID) return index;
                 }
             }
 
-            return index;
+            return 0;
         }
 
         /// <summary>
@@ -668,11 +669,11 @@ namespace JalnoVio.DAL_Imp
                 if ((m_pDB.ElementLoadList[i] != null) && (m_pDB.ElementLoadList[i].GetType() == typeof(DiaphragmELType)))
                 {
                     index = index + 1;
-                    if (Convert.ToInt32(((BaseType)(m_pDB.ElementLoadList[i])).ObjectID) == ID) break;
+                    if (Convert.ToInt32(((BaseType)(m_pDB.ElementLoadList[i])).ObjectID) == ID) return index;
                 }
             }
 
-            return index;
+            return 0;
         }
 
         /// <summary>

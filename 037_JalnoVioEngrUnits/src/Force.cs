@@ -230,12 +230,16 @@ public class Force : IComparable , IFormattable {
   /// <summary> Provide the "is equal" binary operator. Compares internal
   /// unit representations.
   /// </summary>
-  public static bool operator ==(Force val1, object val2) { return val1.Equals(val2); }
+  public static bool operator ==(Force val1, object val2) {
+    if (ReferenceEquals(val1, null) || ReferenceEquals(val2, null))
+      return ReferenceEquals(val1, null) && ReferenceEquals(val2, null);
+    return val1.Equals(val2);
+  }
 
   /// <summary> Provide the "is not equal" binary operator.  Implemented as
-  /// !(val1.Equals(val2)). Compares internal unit representations.
+  /// !(val1 == val2). Compares internal unit representations.
   /// </summary>
-  public static bool operator !=(Force val1, object val2) { return ! val1.Equals(val2); }
+  public static bool operator !=(Force val1, object val2) { return !(val1 == val2); }
 
 
   /// <summary> Provide for the equals operator. Compares internal
@@ -243,8 +247,8 @@ public class Force : IComparable , IFormattable {
   /// </summary>
   public override bool Equals(object val) {
     // Equality is the tolerant CompareTo, so it is not transitive; the argument may be a Force or
-    // a boxed double in IntType units. The == operator calls this on its left operand, which must
-    // not be null.
+    // a boxed int or double in IntType units. A null argument is never equal.
+    if (ReferenceEquals(val, null)) return false;
     return CompareTo(val)==0 ;
   }
 
@@ -258,14 +262,14 @@ public class Force : IComparable , IFormattable {
   public int CompareTo(object val) {
     double  intVal1 = intVal;
     double  intVal2;
-    // A null argument throws NullReferenceException here; anything not exactly a Force or a boxed
-    // double, such as a boxed int or a subclass, throws InvalidCastException at the unboxing cast.
+    // A null argument throws NullReferenceException here; anything not exactly a Force, a boxed int
+    // or a boxed double, such as a subclass, throws InvalidCastException at the unboxing cast.
     if (val.GetType() == GetType()) {
       //** At the interface caller may be able to code diif Force tyoes
       intVal2 = ((Force)val).intVal;
     } else {
       //** At the interface the caller better be providing a double
-      intVal2 = (double)val;
+      intVal2 = (val is int) ? (int)val : (double)val;
     }
     double valABS1=Math.Abs(intVal1), valABS2=Math.Abs(intVal2);//absolute values
     // Relative to both magnitudes: with EqualityTol 1e-12, 2.5 and 2.5 + 1e-13 compare equal,

@@ -425,6 +425,7 @@ public class Length : IComparable, IFormattable
   {
     // Equals goes through CompareTo, so equality is tolerance-based and accepts a boxed double as
     // well as a Length.
+    if ((object)val1 == null) return val2 == null;
     return val1.Equals(val2);
   }
   /// <summary>
@@ -435,7 +436,7 @@ public class Length : IComparable, IFormattable
   /// <returns>False if values are within equality tolerance.</returns>
   public static bool operator !=(Length val1, object val2) 
   {
-    return ! val1.Equals(val2);
+    return !(val1 == val2);
   }
 
   /// <summary>
@@ -458,16 +459,20 @@ public class Length : IComparable, IFormattable
     double val1 = intVal;
     double val2;
     // Only an object of exactly this runtime type is read as a Length. Anything else must be a
-    // boxed double, or the unboxing cast throws InvalidCastException. A null val throws
-    // NullReferenceException here.
+    // boxed int or double, or the unboxing cast throws InvalidCastException. A null val sorts
+    // before any Length, so it never compares equal.
+    if (val == null)
+    {
+      return 1;
+    }
     if (val.GetType() == this.GetType())
     {
       val2 = ((Length)val).intVal;
     }
     else
     {
-      // A boxed double is taken as already in intType units.
-      val2 = (double)val;
+      // A boxed int or double is taken as already in intType units.
+      val2 = (val is int) ? (int)val : (double)val;
     }
     double abs1 = Math.Abs(val1);
     double abs2 = Math.Abs(val2);
@@ -618,9 +623,9 @@ public class Length : IComparable, IFormattable
     int n = s.Length;
     if (n <= 0) return false;
     double val;
-    // Allows surrounding white space, a leading or trailing sign, a decimal point and group
-    // separators, read with the current culture.
-    const NumberStyles numstyle = NumberStyles.Number;
+    // Allows surrounding white space, a leading or trailing sign, a decimal point, group
+    // separators and an exponent, read with the current culture.
+    const NumberStyles numstyle = NumberStyles.Number | NumberStyles.AllowExponent;
     NumberFormatInfo numfmt = NumberFormatInfo.CurrentInfo;
     // 1-step: Parse number only
     if (double.TryParse(s, numstyle, numfmt, out val))

@@ -98,8 +98,8 @@ public class Pressure : IComparable, IFormattable
         6894.757889515779,        //Pa
         144,                      //Pound per square foot
         1.0,                      //Pounds per square inch
-        1041.5539974068488,       //Pdl per square ft
-        7.233013870880893,        //Pdl per square in
+        4633.062992125984,        //Pdl per square ft
+        32.17404855643044,        //Pdl per square in
         0.072,                    //ton per square ft
         0.0005,                   //ton per square in
         0.7030696404496724,       //Ton Meter square
@@ -440,6 +440,8 @@ public class Pressure : IComparable, IFormattable
   public static bool operator ==(Pressure val1, object val2) 
   {
     // Equality is tolerance-based through CompareTo, and val2 may be a Pressure or a boxed double.
+    if ((object)val1 == null) return val2 == null;
+    if (val2 == null) return false;
     return val1.Equals(val2);
   }
   /// <summary>
@@ -450,7 +452,7 @@ public class Pressure : IComparable, IFormattable
   /// <returns>False if values are within equality tolerance.</returns>
   public static bool operator !=(Pressure val1, object val2) 
   {
-    return ! val1.Equals(val2);
+    return !(val1 == val2);
   }
 
   /// <summary>
@@ -460,6 +462,7 @@ public class Pressure : IComparable, IFormattable
   /// <returns>new bool</returns>
   public override bool Equals(object val)
   {
+    if (ReferenceEquals(val, null)) return false;
     return (CompareTo(val) == 0);
   }
 
@@ -472,8 +475,8 @@ public class Pressure : IComparable, IFormattable
   {
     double val1 = intVal;
     double val2;
-    // Only exactly this runtime type is read as a Pressure. Any other object must be a boxed
-    // double, or the unboxing cast throws InvalidCastException. A null val throws
+    // Only exactly this runtime type is read as a Pressure. Any other object must be a boxed int
+    // or double, or the unboxing cast throws InvalidCastException. A null val throws
     // NullReferenceException.
     if (val.GetType() == this.GetType())
     {
@@ -481,8 +484,8 @@ public class Pressure : IComparable, IFormattable
     }
     else
     {
-      // A boxed double is taken as already in intType units.
-      val2 = (double)val;
+      // A boxed int or double is taken as already in intType units.
+      val2 = (val is int) ? (int)val : (double)val;
     }
     double abs1 = Math.Abs(val1);
     double abs2 = Math.Abs(val2);
@@ -630,9 +633,9 @@ public class Pressure : IComparable, IFormattable
     int n = s.Length;
     if (n <= 0) return false;
     double val;
-    // Accepts white space, a sign at either end, a decimal point and group separators in the
-    // current culture.
-    const NumberStyles numstyle = NumberStyles.Number;
+    // Accepts white space, a sign at either end, a decimal point, group separators and an
+    // exponent in the current culture.
+    const NumberStyles numstyle = NumberStyles.Number | NumberStyles.AllowExponent;
     NumberFormatInfo numfmt = NumberFormatInfo.CurrentInfo;
     // 1-step: Parse number only
     if (double.TryParse(s, numstyle, numfmt, out val))

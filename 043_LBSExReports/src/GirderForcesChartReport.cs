@@ -344,7 +344,7 @@ namespace LBSExReports
         /// </summary>
         private void DetailReport1_BeforePrint(object sender, PrintEventArgs e)
         {
-            if (m_GirdersDataSet == null || m_GirdersDataSet.Tables[0].Rows.Count == 0)
+            if (m_GirdersDataSet == null || m_GirdersDataSet.Tables.Count == 0)
             {
                 return;
             }
@@ -373,7 +373,7 @@ namespace LBSExReports
             {
                 if (m_LoadDataSet != null)
                 {
-                    m_LoadDataSet.Tables.Clear();
+                    m_LoadDataSet.Tables[0].Rows.Clear();
                 }
                 return;
             }
@@ -425,7 +425,7 @@ namespace LBSExReports
 
         private void DetailReport2_BeforePrint(object sender, PrintEventArgs e)
         {
-            if (m_LoadDataSet == null || m_LoadDataSet.Tables[0].Rows.Count == 0)
+            if (m_LoadDataSet == null)
             {
                 return;
             }
@@ -465,7 +465,7 @@ namespace LBSExReports
             {
                 if (m_ForceDataSet != null)
                 {
-                    m_ForceDataSet.Tables.Clear();
+                    m_ForceDataSet.Tables[0].Rows.Clear();
                 }
                 return;
             }
@@ -610,6 +610,7 @@ namespace LBSExReports
             DetailReport.Visible = (bool)paramGraphicMZ.Value;
             if (!DetailReport.Visible || m_ForceDataSet == null || m_ForceDataSet.Tables[0].Rows.Count == 0)
             {
+                DetailReport.Visible = false;
                 return;
             }
             //trick the band into thinking this is a report with one element
@@ -644,6 +645,7 @@ namespace LBSExReports
             DetailReport4.Visible = (bool)paramGraphicFY.Value;
             if (!DetailReport4.Visible || m_ForceDataSet == null || m_ForceDataSet.Tables[0].Rows.Count == 0)
             {
+                DetailReport4.Visible = false;
                 return;
             }
             //trick the band into thinking this is a report with one element

@@ -458,13 +458,8 @@ namespace LBSExReports
 
             // Get data
             DataTable dt = SQLiteUtils.CreateTableFromSQLiteDb(_dataBasePath, sqlQuery);
-            // With no matching girders, the method returns before the data source is set, and none
-            // of the girder cells are bound.
-            if (dt.Rows.Count == 0)
-            {
-                return;
-            }
-
+            // With no matching girders the band is bound to the empty table, so no earlier girder
+            // rows print.
             DataSet ds = new DataSet("Girders");
             ds.Tables.Add(dt);
 
@@ -530,10 +525,11 @@ namespace LBSExReports
             }
             _sqlLiteConnection.Close();
 
-            // When a girder has no points of interest, the method returns before any data source
-            // or binding is set for this band.
+            // When a girder has no points of interest, this band is skipped for it, so the points
+            // of an earlier girder do not print again.
             if (dataTable.Rows.Count == 0)
             {
+                e.Cancel = true;
                 return;
             }
 

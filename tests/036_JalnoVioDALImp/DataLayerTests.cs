@@ -69,6 +69,43 @@ namespace Tests.JalnoVioDALImpTests
         }
 
         [Fact]
+        public void UnknownIdHasNoPositionSoNothingIsDeleted()
+        {
+            IDAL dal = new DAL_Factory_Imp().CreateDAL(1, NewFile("project.xml", Project), "t", "t");
+            dal.Open();
+            Assert.Equal(1, dal.BridgePositionByID(1));
+            dal.DeleteBridgeByPos(dal.BridgePositionByID(99));
+            Assert.Equal("B1", Bridges(dal));
+        }
+
+        [Fact]
+        public void DiaphragmAbutmentIsDeletedWithItsWingWallThatHasNoFooting()
+        {
+            IDAL dal = new DAL_Factory_Imp().CreateDAL(1, NewFile("abutment.xml",
+                "<MelleVik xmlns=\"http://tempuri.org/MelleVik.xsd\" xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\"><ObjModelVersion>3</ObjModelVersion>"
+                + "<AbutmentList><Abutment xsi:type=\"DiaphragmAbutType\"><ObjectID>2</ObjectID><Name>A1</Name><LeftWingWallInfo><WingWallRefID>3</WingWallRefID></LeftWingWallInfo></Abutment></AbutmentList>"
+                + "<WingWallList><WingWall><ObjectID>3</ObjectID><Name>W1</Name></WingWall></WingWallList><ID_Count>4</ID_Count></MelleVik>"), "t", "t");
+            dal.Open();
+            Assert.Equal(1, dal.NumberOfWingWalls());
+            dal.DeleteDiaphragmAbutByPos(1);
+            Assert.Equal(0, dal.NumberOfDiaphragmAbuts());
+            Assert.Equal(0, dal.NumberOfWingWalls());
+        }
+
+        [Fact]
+        public void AddedBridgeKeepsItsChangeLogEntry()
+        {
+            IDAL dal = new DAL_Factory_Imp().CreateDAL(1, NewFile("project.xml", Project), "t", "t");
+            dal.Open();
+            IBridge bridge = dal.CreateBridge();
+            bridge.Name("B2");
+            dal.Add(bridge);
+            IBridge added = dal.GetBridgeByPos(2);
+            Assert.Equal(1, dal.NumberOfChangeLogItems(added));
+            Assert.StartsWith("Created: ", dal.GetChangeLogItem(added, 1));
+        }
+
+        [Fact]
         public void VersionOneFileIsUpgradedOnOpen()
         {
             string file = NewFile("v1.xml",
@@ -106,6 +143,23 @@ namespace Tests.JalnoVioDALImpTests
                     Thread.Sleep(50);
                 Assert.Equal("B1 B9", Bridges(dal));
             }
+        }
+
+        [Fact]
+        public void ChangedFileIsNotReloadedOnceWatchingIsOff()
+        {
+            string file = NewFile("watched.xml", Project);
+            var dal = (DAL_XML)new DAL_Factory_Imp().CreateDAL(1, file, "t", "t");
+            dal.Open();
+            dal.SetFileWatcherUsed(true);
+            dal.Connection(file, "t", "t");
+            dal.SetFileWatcherUsed(false);
+
+            byte[] text = Encoding.UTF8.GetBytes(Project.Replace("<Name>B1</Name>", "<Name>B9</Name>"));
+            using (var stream = new FileStream(file, FileMode.Open, FileAccess.Write))
+                stream.Write(text, 0, text.Length);
+            Thread.Sleep(1500);
+            Assert.Equal("B1", Bridges(dal));
         }
 
         private const string Roadway =

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data.SQLite;
 using System.IO;
 using System.Linq;
 using LBSExReports;
@@ -86,6 +87,8 @@ namespace Tests.LBSExReportsTests
             Assert.Contains("Bolt spacing\tin\t6.00\t2.63\t3.00\tPass", text);
             Assert.Contains("Bolt Shear Resistance\t\t\nDescription\tUnits\tDemand\tCapacity\tRatio\tLoad Description\tReference\nStrength I\tkip\t310.50\t412.80\t0.75\tStrength I\t6.13.2.7\nDescription", text);
             Assert.Contains("Bolt shear, Strength I\tkip\t280.40\t395.20\tStrength I\t0.71\t6.13.6.1.4b", text);
+            // the flange fatigue forces in their own section
+            Assert.Contains("Fatigue I\tLeft\t0.26\t0.15\t0.44\t0.18\t0.29\t0.01\t0.03\t0.03\n", text);
         }
 
         [Fact]
@@ -136,7 +139,7 @@ namespace Tests.LBSExReportsTests
             SteelRun.Run("txt", new string[0], "ShowLoadRatingLFDReport", "ShowLLLaneLoadingDetailsReport");
             string console = SteelRun.ConsoleText;
             // the summary of each rating combination names the lower of the flexure and shear factors
-            Assert.Matches("SUMMARY REPORT - G:G1\n(.*\n){4}HS20 Inventory\t0.000\t(Flexure Strength|Shear)\t", console);
+            Assert.Matches("SUMMARY REPORT - G:G1\n(.*\n){4}HS20 Inventory\t100.000\t(Flexure Strength|Shear)\t", console);
             Assert.Contains("ISG No:\t103\tType:\tMz positive\n", console);
             Assert.Contains("1600.000\t1.000\t1.000\t1312.400\t1.000\t488.100", console);
             Assert.Contains("Lane Load (UDL) Patches\nUDL No\t", console);
@@ -147,6 +150,48 @@ namespace Tests.LBSExReportsTests
         {
             Assert.Empty(SteelRun.Run("xls", new string[0], "ShowNodeDisplacementReport"));
             Assert.Contains("G,G1,50.000,0.500,Deck,0.000,-5.625", SteelRun.Run("csv", new string[0], "ShowNodeDisplacementReport")["B_NodeDisplacement.csv"]);
+        }
+
+        [Fact]
+        public void MetricStrengthLimitStateConvertsTheShearForcesButNotTheirRatio()
+        {
+            string text = SteelRun.Run("txt", new[] { "units metric" }, "ExportDesignCheckReport:8")["B_DesignCheckReport_Strength Limit State.txt"];
+            // Vu 0.406 and PhiVn 0.164 kip
+            Assert.Contains("Vu\t1.806\nΦVn\t0.730\n0.1800\tPassed", text);
+        }
+
+        [Fact]
+        public void DesignCheckReportDropsTheSummaryDeselectedSinceTheLastPass()
+        {
+            SteelRun.Run("txt", new string[0]);
+            var report = new CodeCheckerTestReports(SteelRun.DataBase, 1, false);
+            string first = Path.GetTempFileName(), second = Path.GetTempFileName();
+            report.SetDefaultParameters(new long[] { 9 });
+            report.ExportToText(first);
+            report.SetDefaultParameters(new long[] { 8 });
+            report.CreateDocument();
+            report.ExportToText(second);
+            Assert.Contains("Overall Design Summary Report", File.ReadAllText(first));
+            Assert.DoesNotContain("Overall Design Summary Report", File.ReadAllText(second));
+        }
+
+        [Fact]
+        public void CrossFrameCodeCheckPrintsTheRowsOfACombinationAfterOneWithout()
+        {
+            SteelRun.Run("txt", new string[0]);
+            using (var db = new SQLiteConnection("Data Source=" + SteelRun.DataBase + ";Version=3;"))
+            {
+                db.Open();
+                new SQLiteCommand("DELETE FROM CrossFrameCodeCheck WHERE LoadCombination = 1", db).ExecuteNonQuery();
+            }
+            var reports = new SteelReports();
+            reports.SetDataBasePath(SteelRun.DataBase);
+            string output = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            reports.SetExportName(output, "txt");
+            reports.ShowCrossFrameCodeCheckReport(true);
+            string text = File.ReadAllText(output + "_CrossFrameCodeCheck.txt").Replace("\r", "");
+            Assert.Contains("Load Combination:\tService II\nExternal Cross-Frame", text);
+            Assert.Contains("2\tBay 1\t50.00\t50.00\tDiagonal", text);
         }
 
         [Fact]

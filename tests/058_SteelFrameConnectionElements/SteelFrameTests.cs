@@ -158,6 +158,25 @@ namespace Tests.SteelFrameTests
         }
 
         [Fact]
+        public void ASingleBoltTakesTheLoadDirectly()
+        {
+            // One bolt has no polar inertia: it carries the 10 kip load alone, with no moment share.
+            Assert.Contains("elastic: polar inertia 0, largest bolt force 10", Run("boltgroup 1 1 3 3 10 3"));
+        }
+
+        [Fact]
+        public void TheMomentLoadsTheBoltsOnTheLoadSide()
+        {
+            // Two bolts 3 apart, 10 kip down 3 right of their centre: 5 each direct, and the clockwise
+            // moment of 30 adds 30 x 1.5 / 4.5 = 10 down on the right bolt and 10 up on the left one.
+            var bolts = new[] { new SteelFrameConnectionElements.Calculators.RBolt(0, 0), new SteelFrameConnectionElements.Calculators.RBolt(3, 0) };
+            var engine = new SteelFrameConnectionElements.Calculators.BoltGroupEngineElasticMethod(bolts,
+                new[] { new SteelFrameConnectionElements.Calculators.Force(4.5, 0, 10, -Math.PI / 2) });
+            Assert.Equal(15.0, engine[1].Magnitud, 6);
+            Assert.Equal(5.0, engine[0].Magnitud, 6);
+        }
+
+        [Fact]
         public void WhitmoreWidthSpreadsThirtyDegrees()
         {
             Assert.Contains("Whitmore width 8.66", Run("whitmore 9 6"));
@@ -228,6 +247,23 @@ namespace Tests.SteelFrameTests
         }
 
         [Fact]
+        public void SupportEdgeDistanceTakesTheEccentricityOnce()
+        {
+            IConnectionDatabase database = Catalog();
+            // A user's edge distance of 2 less the 0.5 eccentricity, however often the connector updates.
+            var bolted = new TDirectlyBoltedConnectorDXF(new TGenericPlate(), new TGenericPlate { PlateType = ConnectionTypes.Bolted }) { LeH = 2, HorizontalEccentricity = 0.5 };
+            bolted.UpdateData();
+            bolted.UpdateData();
+            Assert.Equal(1.5, bolted.SupportPlate.LeH, 6);
+            // The end plate's support edge is set anew on each update: (14.5 - 5.5) / 2 less the 0.5.
+            var endPlate = new TEndPlateConnectorDXF(new TGenericPlate { Section = database.Sections["W18X35"] },
+                new TGenericPlate { Section = database.Sections["W14X90"], PlateType = ConnectionTypes.Bolted }) { EndPlateSupportSpaH = 5.5, HorizontalEccentricity = 0.5 };
+            endPlate.UpdateData();
+            endPlate.UpdateData();
+            Assert.Equal(4.0, endPlate.SupportPlate.LeH, 6);
+        }
+
+        [Fact]
         public void PanelZoneArmsDoublersAndDiagonal()
         {
             IConnectionDatabase database = Catalog();
@@ -255,6 +291,22 @@ namespace Tests.SteelFrameTests
             plate.Bolt = Catalog().Bolts["3/4-A325-N"];
             new TDxfBoltedForBeamWeb(new SteelFrameConnectionElements.Drawing.Dxf.Dxf(drawer), plate, null, 0).DrawLateralView();
             Assert.Equal(4, drawer.Commands.Count(c => c.Mode == Bentley.SXPlatform.Core.Drawing.Element.Circle));
+        }
+
+        [Fact]
+        public void EndPlateFrontViewDrawsEveryBoltGroup()
+        {
+            var drawer = new Bentley.SXPlatform.DesktopControls.Dxf.DXFDrawer();
+            GlobalUnitSystem.Set(new UnitSystemSpec { Force = ForceUnit.Kip, Length = LengthUnit.Inch, Angle = AngleUnit.Degree, Time = TimeUnit.Second });
+            var section = new SteelFrameConnectionElements.Design.SectionIInfo(Catalog().Sections["W18X35"], BuiltUpIFlangePosition.None);
+            var plate = new SteelFrameConnectionElements.Definitions.Connectors.RPlateDrawingInfo(section, 23.7, 8.5, 0.75, 3, 0, 0,
+                BuiltUpIFlangePosition.None, MemberSectionType.Prismatic, PlateDirection.BeamAligned);
+            // Two bolts above the top flange and two below it.
+            var groups = new[] { new SteelFrameConnectionElements.Drawing._3D.RBoltsGroup(new MathExtensions.XYZ.xyz(-2.75, 10.35), 2, 1, 0.75, 5.5, 3, 1.5),
+                new SteelFrameConnectionElements.Drawing._3D.RBoltsGroup(new MathExtensions.XYZ.xyz(-2.75, 7.35), 2, 1, 0.75, 5.5, 3, 1.5) };
+            new TRectangularEndPlateDrawDXF(new SteelFrameConnectionElements.Drawing.Dxf.Dxf(drawer), groups, new[] { 1.5, 1.5 }, new WeldTypeDraw[0], plate, null, 0, false,
+                EndPlateDXFValiables.Default).DrawDxf(SteelFrameConnectionElements.ViewType.Front, false);
+            Assert.Equal(4, drawer.Commands.Count(c => c.Mode == Bentley.SXPlatform.Core.Drawing.Element.SolidCircle));
         }
     }
 }

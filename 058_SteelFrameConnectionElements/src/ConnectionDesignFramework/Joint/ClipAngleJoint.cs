@@ -88,8 +88,8 @@ namespace ConnectionDesignFramework.Joint
 
             // Only the part of the cope deeper than the sloped k dimension moves the angle. For
             // example, a 3.0 cope with kBot 1.0 on a level beam shifts it by 2.0. A cope shallower
-            // than k gives a negative shift. A zero cope gives no shift at all, rather than -k.
-            return BottomCopeDepth - BeamSection.kBot / MathEx.CosDeg(SlopeAngle);
+            // than k gives no shift.
+            return Math.Max(0.0, BottomCopeDepth - BeamSection.kBot / MathEx.CosDeg(SlopeAngle));
         }
 
         /// <summary>
@@ -130,12 +130,12 @@ namespace ConnectionDesignFramework.Joint
                 case ConnectionPosition.BottomLocated:
                     // For a bottom-located angle, the angle centre is placed half the clear web
                     // depth below the beam centre, lifted by half the angle length. It is then
-                    // shifted by the extra bottom cope depth and by the splice eccentricity. The
+                    // shifted by the extra bottom cope depth and by the girder eccentricity. The
                     // clear depth is taken between the k regions and measured along the slope,
                     // hence the division by cos(slope).
                     return (-(BeamSection.d - BeamSection.kTop - BeamSection.kBot) / MathEx.CosDeg(SlopeAngle)) / 2.0 + ConnectorAngleLength / 2.0 + GetVerticalTranslateDueBottomCopeDepth() + GetBeamVerticalEccentricityForDrawing();
                 case ConnectionPosition.CenterLocated:
-                    // A centre-located angle sits on the beam axis. Only the splice eccentricity
+                    // A centre-located angle sits on the beam axis. Only the girder eccentricity
                     // moves it.
                     return 0.0 + GetBeamVerticalEccentricityForDrawing();
                 case ConnectionPosition.TopLocated:
@@ -367,22 +367,22 @@ namespace ConnectionDesignFramework.Joint
         private void GetMinimumCopedBGCoped(ref double dc1, ref double ct, ref double dc2, ref double cb)
         {
             // For a beam on a girder, the top cope depth is how far the beam top rises above the
-            // girder flange's inner face. This assumes both members are centred vertically. For
-            // example, girder depth 24, beam depth 16 and d 16, with T 20, give 4 + 8 - 10 = 2.0.
+            // girder flange's inner face, with the beam at its drawn vertical offset. For example,
+            // top aligned, girder depth 24, beam depth 16 and d 16, with T 20, give 4 + 8 - 10 = 2.0.
             // A negative result is clamped to no cope.
-            dc1 = Math.Max(0.0, ((((SupportSection.Depth - BeamSection.Depth) / 2.0) + (BeamSection.d / 2.0)) - (SupportSection.T / 2.0)));
+            dc1 = Math.Max(0.0, ((GetBeamVerticalEccentricityForDrawing() + (BeamSection.d / 2.0)) - (SupportSection.T / 2.0)));
             // This is the mirror of the top case for the bottom flange. The sign flip measures how
             // far the beam bottom drops below the girder's lower inner face.
-            dc2 = Math.Max(0.0, (-(((SupportSection.Depth - BeamSection.Depth) / 2.0) - (BeamSection.d / 2.0))) - (SupportSection.T / 2.0));
+            dc2 = Math.Max(0.0, (-(GetBeamVerticalEccentricityForDrawing() - (BeamSection.d / 2.0))) - (SupportSection.T / 2.0));
             // A cope length is only set for a flange that actually needs depth. The other flange
             // keeps the zero initialised by GetMinimumCoped.
             if (dc1 > MathEx.ZERO)
             {
-                ct = Math.Max(0.0, (GetSupportFlangeFreeLength() - GetLengthToSupportFlanges()) - Setback);
+                ct = Math.Max(0.0, GetSupportFlangeFreeLength() - Setback);
             }
             if (dc2 > MathEx.ZERO)
             {
-                cb = Math.Max(0.0, (GetSupportFlangeFreeLength() - GetLengthToSupportFlanges()) - Setback);
+                cb = Math.Max(0.0, GetSupportFlangeFreeLength() - Setback);
             }
         }
 
@@ -645,9 +645,9 @@ namespace ConnectionDesignFramework.Joint
         /// <returns>Beam vertical eccentricity for drawing</returns>
         private double GetBeamVerticalEccentricityForDrawing()
         {
-            // Vertical eccentricity for drawing applies only to column splices. Every other joint
+            // Vertical eccentricity for drawing applies only to beam-to-girder joints. Every other joint
             // type is drawn with the beam on the support axis.
-            if (SupportPositionType != JointType.ColumnSplice)
+            if (!IsBeamToGirder)
             {
                 return 0.0;
             }
@@ -2172,9 +2172,9 @@ namespace ConnectionDesignFramework.Joint
         {
             get
             {
-                // The result is capped by the beam's T dimension, even when the angle length less
+                // The result is capped by the beam's T dimension, even when the beam depth less
                 // the copes is larger.
-                return Math.Min(ConnectorAngleLength - TopCopeDepth - BottomCopeDepth, m_beam.Section.T);
+                return Math.Min(m_beam.Section.d - TopCopeDepth - BottomCopeDepth, m_beam.Section.T);
             }
         }
 
