@@ -78,9 +78,9 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
                 mDxf.PopAttrib();
                 return;
             }
-            // Compares with FxSide, a length along the slant, although ContinuousValue is an X
-            // distance; any value at or above FxSide draws fully solid.
-            if (ContinuousValue > FxSide - MathEx.ZERO)
+            // Compares with the leg's X extent, FxSide times the cosine, as ContinuousValue is an X
+            // distance; any value at or above that extent draws fully solid.
+            if (ContinuousValue > FxSide * Coseno() - MathEx.ZERO)
             {
                 DrawSlantedAngleLoop();
                 return;
