@@ -92,9 +92,9 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
         public virtual void DrawVerticalLine(double DistanceInX)
         {
             mDxf.PushMatrix();
-            // The first X translation has the opposite sign to the one in DrawRectangle, so it
-            // starts at +FxSide/2 when centred.
-            mDxf.Translate(-GetTranslationX(), GetTranslationY());
+            // The first X translation starts at the right edge for a positive distance and at the
+            // left edge for a negative one, matching the offsets from DrawVerticalLine_GetPointY.
+            mDxf.Translate(GetTranslationX() + (DistanceInX < MathEx.ZERO ? 0d : FxSide), GetTranslationY());
             mDxf.Translate(DrawVerticalLine_GetPointY(DistanceInX), 0d);
             mDxf.Begin(DxfDrawingValues.ElementLines);
             mDxf.Vertex(0d, 0d);
@@ -298,8 +298,10 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
             switch (CornerClipType)
             {
                 case CornerClipType.None:
-                    // DrawRectangle opens its own loop inside the one already begun here.
-                    DrawRectangle();
+                    mDxf.Vertex(-DrawWithCornerTop_MiddleX(), DrawWithCornerTop_MiddleY());
+                    mDxf.Vertex(-DrawWithCornerTop_MiddleX(), -DrawWithCornerTop_MiddleY());
+                    mDxf.Vertex(DrawWithCornerTop_MiddleX(), -DrawWithCornerTop_MiddleY());
+                    mDxf.Vertex(DrawWithCornerTop_MiddleX(), DrawWithCornerTop_MiddleY());
                     break;
                 case CornerClipType.Left:
                     DrawWithCornerTop_DrawCornerClipLeft(CornerClipLength, CornerClipWidth);
