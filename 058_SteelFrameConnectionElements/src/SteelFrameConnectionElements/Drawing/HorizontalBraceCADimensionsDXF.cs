@@ -292,10 +292,9 @@ namespace SteelFrameConnectionElements.Drawing
                         offsetY
                        );
 
-                    // The spacing dimension takes BeamSideBoltsSpaV, the beam-side value, not a
-                    // support-side spacing.
+                    // The spacing dimension takes SupportSideBoltsSpaV, the support-side spacing.
                     XYZ xyz5 = new XYZ(
-                        m_angle.BeamSideBoltsSpaV,
+                        m_angle.SupportSideBoltsSpaV,
                         0
                        );
 
