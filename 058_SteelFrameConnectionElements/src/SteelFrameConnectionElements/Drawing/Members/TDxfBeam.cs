@@ -28,6 +28,7 @@ namespace SteelFrameConnectionElements.Drawing.Members
     
         private readonly SectionIInfo m_section;
         private readonly BuiltUpIFlangePosition m_flangePosition;
+        private double m_dogBoneFlangeWidth;
     
         private double GetTfTop() { return m_section.tfTop; }
         private double GetTfBot() { return m_section.tfBot; }
@@ -347,6 +348,7 @@ namespace SteelFrameConnectionElements.Drawing.Members
             double RBSRatio = (4* DogBone.RBSc * DogBone.RBSc + DogBone.RBSb * DogBone.RBSb) / 8 / DogBone.RBSc;
             // This view is not shortened by copes; the cut outline spans the whole member length.
             TDxfDrawSlantedBeam dxfDrawBeam = new TDxfDrawSlantedBeam(m_dxf, MemberLength * CosSlope, bfTop, m_skewAngle);
+            m_dogBoneFlangeWidth = bfTop;
             m_dxf.PushMatrix();
             m_dxf.Translate(Setback, Setback * TanSkew);
             m_dxf.Begin(Element.LineStrip);
@@ -360,6 +362,7 @@ namespace SteelFrameConnectionElements.Drawing.Members
         public  void DrawDogBoneBottomView(RDrawingDogBone DogBone){
             double RBSRatio = (4* DogBone.RBSc * DogBone.RBSc + DogBone.RBSb * DogBone.RBSb) / 8 / DogBone.RBSc;
             TDxfDrawSlantedBeam dxfDrawBeam = new TDxfDrawSlantedBeam(m_dxf, MemberLength * CosSlope, bfBot, m_skewAngle);
+            m_dogBoneFlangeWidth = bfBot;
             m_dxf.PushMatrix();
             m_dxf.Translate(Setback, Setback * TanSkew);
             m_dxf.Begin(Element.LineStrip);
@@ -392,8 +395,8 @@ namespace SteelFrameConnectionElements.Drawing.Members
         }
         //calculates the scale dogBone
         private double GetDogBoneTopViewHeightOfSement(int ISegment, RDrawingDogBone DogBone, double RBSRatio) {
-            // Remaining flange width after both edges are cut; always measured against bfTop.
-            return bfTop - 2 * GetDrawDogBoneTopViewCy(ISegment, DogBone, RBSRatio);
+            // Remaining flange width after both edges are cut; measured against the drawn flange width.
+            return m_dogBoneFlangeWidth - 2 * GetDrawDogBoneTopViewCy(ISegment, DogBone, RBSRatio);
         }
         private void DrawBeveledPointsForLateralView() {
             XYZ.xyz[] points;
@@ -513,8 +516,8 @@ namespace SteelFrameConnectionElements.Drawing.Members
                 }
             }
             // The last step restores the full size so the strip closes at the far bottom corner.
-            // It uses bfTop even when the drawer was built with bfBot.
-            dxfDrawBeam.AssignNewSize(MemberLength * CosSlope, bfTop);
+            // It uses the flange width the drawer was built with.
+            dxfDrawBeam.AssignNewSize(MemberLength * CosSlope, m_dogBoneFlangeWidth);
             xyz pBR = dxfDrawBeam.GetBottomRightPoint();
             m_dxf.Vertex(pBR.x, pBR.y);
         }  
