@@ -100,8 +100,8 @@ namespace SteelFrameConnectionElements.Drawing
         }
 
         /// <summary>
-        /// Mirrors the top-flange rules; for center alignment the sign is reversed so both flanges
-        /// open by the same angle.
+        /// Mirrors the top-flange rules; for center alignment the half taper angle is added instead
+        /// of subtracted so both flanges open by the same angle.
         /// </summary>
         private double GetSlopeAngleBottomFlange()
         {
@@ -109,7 +109,7 @@ namespace SteelFrameConnectionElements.Drawing
             switch (m_alignment)
             {
                 case TaperedAlignment.Center:
-                    result = -(GetCorrectedSlopeAngle() - GetBeta());
+                    result = GetCorrectedSlopeAngle() + GetBeta();
                     break;
 
                 case TaperedAlignment.InnerFlange:
