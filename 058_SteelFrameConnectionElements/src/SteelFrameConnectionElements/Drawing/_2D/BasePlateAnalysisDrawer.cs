@@ -55,9 +55,8 @@ namespace SteelFrameConnectionElements.Drawing._2D
 
         public void Draw()
         {
-            // Sections are re-read from the callbacks on every Draw, but the drawers are built
-            // only once and keep the arrays from that first build until a stress flag is set
-            // again.
+            // Sections are re-read from the callbacks on every Draw, and the drawers are rebuilt
+            // from those arrays and the current limits each time.
             UpdateDrawers();
             mDrawer.PushAttribute();
             {
@@ -277,6 +276,7 @@ namespace SteelFrameConnectionElements.Drawing._2D
         private void UpdateDrawers()
         {
             UpdateSections();
+            InvalidateDrawers();
             UpdateSectionDrawer();
             UpdateSectionStressDrawer();
         }
