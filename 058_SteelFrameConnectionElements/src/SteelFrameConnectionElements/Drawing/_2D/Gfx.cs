@@ -254,11 +254,14 @@ namespace SteelFrameConnectionElements.Drawing._2D
 		}
 
 		/// <summary>
-		/// Dibuja una cadena de texto en la posición actual
+		/// Dibuja una cadena de texto en la posición indicada
 		/// </summary>
 		public void TextOut(xyz p, string s)
 		{
+			mDxf.PushMatrix();
+			mDxf.Translate(p.x, p.y);
 			mDxf.Text(s);
+			mDxf.PopMatrix();
 		}
 
 		/// <summary>
