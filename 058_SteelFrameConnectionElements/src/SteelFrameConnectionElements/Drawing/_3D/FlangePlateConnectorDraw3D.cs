@@ -705,10 +705,9 @@ namespace SteelFrameConnectionElements.Drawing._3D
                 d3d.RotateAboutX((isTopPlate ? -1.0 : 1.0) * 90.0);
                 d3d.RotateAboutY((isTopPlate ? -1.0 : 1.0) * m_membersInfo.SlopeAngle);
 
-                // Here the group is centred with a fixed -SpaH/2, which matches the centred layout
-                // only for two columns.
+                // The Y shift of -(Ncol - 1)·SpaH/2 centres the columns.
                 d3d.Translate(m_membersInfo.Setback + baseL / m_membersInfo.CosSkew + plateDistToBeamEdge + (isTopPlate ? 1.0 : -1.0) * (plateThickness / 2) * m_membersInfo.SinSlope / m_membersInfo.CosSlope,
-                    - m_boltInfo.FlangePlateBeamSpaH / 2.0, plateThickness);
+                    - (m_boltInfo.FlangePlateBeamNcol - 1) * m_boltInfo.FlangePlateBeamSpaH / 2.0, plateThickness);
                 d3d.RotateAboutZ(90.0);
 
                 
@@ -883,7 +882,7 @@ namespace SteelFrameConnectionElements.Drawing._3D
                 d3d.RotateAboutY(-m_membersInfo.SlopeAngle);
 
                 d3d.Translate(m_membersInfo.Setback + baseL / m_membersInfo.CosSkew + m_plateInfo.TopFlangePlateDistToBeamEdge + m_plateInfo.TopFlangePlateThickness / 2 * m_membersInfo.SinSlope / m_membersInfo.CosSlope,
-                    - m_boltInfo.FlangePlateBeamSpaH / 2.0, m_plateInfo.TopFlangePlateThickness);
+                    - (m_boltInfo.FlangePlateBeamNcol - 1) * m_boltInfo.FlangePlateBeamSpaH / 2.0, m_plateInfo.TopFlangePlateThickness);
                 d3d.RotateAboutZ(90.0);
 
                 d3d.DrawBoltsGroups(new RBoltsGroup(new xyz(0.0, 0.0, 0.0), m_boltInfo.FlangePlateBeamNcol, m_boltInfo.FlangePlateBeamNrow, m_boltInfo.Diameter, m_boltInfo.FlangePlateBeamSpaH, - m_boltInfo.FlangePlateBeamSpaV, m_boltInfo.TopFlangePlateBoltLength));
@@ -991,7 +990,7 @@ namespace SteelFrameConnectionElements.Drawing._3D
                 d3d.RotateAboutY(-this.m_membersInfo.SlopeAngle);
 
                 d3d.Translate(m_membersInfo.Setback + m_plateInfo.TopFlangePlateDistToBeamEdge + m_plateInfo.TopFlangePlateThickness / 2 * m_membersInfo.SinSlope / m_membersInfo.CosSlope,
-                    - m_boltInfo.FlangePlateBeamSpaH / 2.0, m_plateInfo.TopFlangePlateThickness);
+                    - (m_boltInfo.FlangePlateBeamNcol - 1) * m_boltInfo.FlangePlateBeamSpaH / 2.0, m_plateInfo.TopFlangePlateThickness);
                 d3d.RotateAboutZ(90.0);
 
                 d3d.DrawBoltsGroups(new RBoltsGroup(new xyz(0.0, 0.0, 0.0), m_boltInfo.FlangePlateBeamNcol, m_boltInfo.FlangePlateBeamNrow, m_boltInfo.Diameter, m_boltInfo.FlangePlateBeamSpaH, - m_boltInfo.FlangePlateBeamSpaV, m_boltInfo.TopFlangePlateBoltLength));
@@ -1006,7 +1005,7 @@ namespace SteelFrameConnectionElements.Drawing._3D
                 d3d.Translate(
                     m_plateInfo.BottomFlangePlateDistToBeamEdge + m_membersInfo.Setback
                     - (m_plateInfo.BottomFlangePlateThickness / 2) * m_membersInfo.SinSlope / m_membersInfo.CosSlope,
-                    - m_boltInfo.FlangePlateBeamSpaH / 2.0, m_plateInfo.BottomFlangePlateThickness);
+                    - (m_boltInfo.FlangePlateBeamNcol - 1) * m_boltInfo.FlangePlateBeamSpaH / 2.0, m_plateInfo.BottomFlangePlateThickness);
 
                 d3d.RotateAboutZ(90.0);
 
