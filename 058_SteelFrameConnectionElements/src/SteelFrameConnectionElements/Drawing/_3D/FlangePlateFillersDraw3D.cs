@@ -118,11 +118,10 @@ namespace SteelFrameConnectionElements.Drawing._3D
             m_d3d.PushMatrix();
             try
             {
-                // The 180 degree turn mirrors the bottom member's fillers. The offset still uses
-                // the top member's length, so both sets stay the same distance from the gap only
-                // when the two lengths match.
+                // The 180 degree turn mirrors the bottom member's fillers. The offset uses the
+                // bottom member's length, so both sets stay the same distance from the gap.
                 m_d3d.RotateAboutZ(180);
-                m_d3d.Translate(0, m_topInfo.Length / 2 + m_gap / 2);
+                m_d3d.Translate(0, m_bottomInfo.Length / 2 + m_gap / 2);
                 DrawFillers(m_bottomInfo);
             }
             finally
