@@ -238,8 +238,8 @@ namespace SteelFrameConnectionElements.Drawing._3D
             MathExtensions.XYZ.xyz p = MathExtensions.XYZ.xyz.ZERO;
 
             // BoltCols is halved because each side draws two groups, one on each half of the
-            // plate. The last argument is whatever the caller passes: a connected thickness from
-            // DrawBolts, or a bolt length from DrawBoltsCouple.
+            // plate. The last argument is whatever the caller passes: a bolt length from
+            // DrawBolts or from DrawBoltsCouple.
             RBoltsGroup group = new RBoltsGroup(p, m_boltedSide.BoltCols / 2, m_boltedSide.BoltRows, m_boltedSide.Diameter, m_boltedSide.TransversalSpa, m_boltedSide.LongitudinalSpa, connectedThickness);
 
             m_d3d.DrawBoltsGroups(group);
@@ -530,11 +530,11 @@ namespace SteelFrameConnectionElements.Drawing._3D
 
                 DrawPlate();
 
-                DrawBolts(m_connectedThickness);
+                DrawBolts(BoltLength(m_connectedThickness));
 
                 // Near bolts use m_connectedThickness. The opposite side uses the additional
                 // thickness if one has been assigned.
-                DrawOppositeSide(OppositeConnectedThickness());
+                DrawOppositeSide(BoltLength(OppositeConnectedThickness()));
 
                 // Inner plates are drawn only after AssignInnerPlate has been called.
                 if (m_includeInnerPlate)
