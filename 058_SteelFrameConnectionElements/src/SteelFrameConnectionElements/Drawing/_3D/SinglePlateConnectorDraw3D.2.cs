@@ -224,7 +224,7 @@ namespace SteelFrameConnectionElements.Drawing._3D
             d3d.PushMatrix();
             // Dividing by sin(90 - skew), which is cos(skew), puts the weld on the skewed plate's
             // centre line. For example, (0.5+0.5)/2 at 60 degrees gives 1.0.
-            double distWeldShearPlateCenterLine = m_membersInfo.HorizontalEccentricity + (m_membersInfo.SectionBeam.tw + m_singlePlateInfo.Thickness) / 2 / MathEx.SinDeg(90 - m_membersInfo.SkewAngle);
+            double distWeldShearPlateCenterLine = m_membersInfo.HorizontalEccentricity + (Math.Max(m_membersInfo.SectionBeam.tw, m_membersInfo.UserBeamThickness) + m_singlePlateInfo.Thickness) / 2 / MathEx.SinDeg(90 - m_membersInfo.SkewAngle);
             d3d.Translate(0.0, m_membersInfo.PlatePositionOnBeam, distWeldShearPlateCenterLine);
             d3d.RotateAboutY(90.0);
             d3d.DrawFilletWeld(new xyz(0.0, -m_singlePlateInfo.PlateLengthOnBeam / 2), new xyz(0.0, m_singlePlateInfo.PlateLengthOnBeam / 2), m_weldInfo.SinglePlateSupportWeldSize, m_singlePlateInfo.Thickness, new SlantAnglesTransformer(0.0, m_membersInfo.SkewAngle));
