@@ -77,8 +77,8 @@ namespace SteelFrameConnectionElements.Drawing._3D
                     break;
                 case CornerClip.None:
                 default:
-                    // With no clip there are no edges, and DrawWelds would then fail when it
-                    // indexes the null result.
+                    // With no clip there are no edges, and DrawWelds then draws no welds for
+                    // the null result.
                     Data = null;
                     break;
             }
@@ -93,6 +93,10 @@ namespace SteelFrameConnectionElements.Drawing._3D
         private void DrawWelds()
         {            
             xyz[][] TopBotPoints = GetWeldPoints();
+            if (TopBotPoints == null)
+            {
+                return;
+            }
             if (FGeometry.Width > m_columnFlangeInteriorClearWidth)
             {
                 // This shift has no push of its own and stays in effect until Draw pops its
