@@ -305,11 +305,11 @@ namespace SteelFrameConnectionElements.Loads
             switch (Axis)
                 {
                 case BasePlateAxis.Major:
-                    // The Major axis reads stress along y at x = 0 and ignores X. Minor does the
-                    // reverse.
+                    // The Major axis reads stress along y at x = 0 and ignores X. Minor reads -X
+                    // along its own y axis, where GetForcePositionAtAxis puts the loads, and ignores Y.
                     return GetAnalysisResults(Axis, LoadIndex).ConcreteStress(0, Y);
                 case BasePlateAxis.Minor:
-                    return GetAnalysisResults(Axis, LoadIndex).ConcreteStress(X, 0);
+                    return GetAnalysisResults(Axis, LoadIndex).ConcreteStress(0, -X);
                 default:
                     return 0;
                 }
