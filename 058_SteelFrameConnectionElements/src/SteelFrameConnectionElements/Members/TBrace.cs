@@ -247,9 +247,9 @@ namespace SteelFrameConnectionElements.Members
 				Vs[3] = new xyz(GetDistanceToWP() * m_cosAngle - GetLengthUp() * m_sinAngle + GetWPx(), Vs[4].y);
 				Vs[2] = new xyz(GetDistanceToWP() * m_cosAngle + GetLengthDown() * m_sinAngle + GetWPx(), GetDistanceToWP() * m_sinAngle - GetLengthDown() * m_cosAngle + GetWPy());
 				// Both limits are valid here, so the plate keeps a square corner at vertex 0; the
-				// y offset uses the column set back rather than the beam set back.
-				Vs[1] = new xyz(Vs[2].x, BeamLimit + GussetSetBackColumn);
-				Vs[0] = new xyz(ColumnLimit + GussetSetBackColumn, BeamLimit + GussetSetBackColumn);
+				// y offset uses the beam set back.
+				Vs[1] = new xyz(Vs[2].x, BeamLimit + GussetSetBackBeam);
+				Vs[0] = new xyz(ColumnLimit + GussetSetBackColumn, BeamLimit + GussetSetBackBeam);
 			}
 			// Only with special geometry and automatic mode, the column and beam edges are trimmed
 			// by a line SIDE_ANGLE degrees off the brace axis, which must run after all vertexes
