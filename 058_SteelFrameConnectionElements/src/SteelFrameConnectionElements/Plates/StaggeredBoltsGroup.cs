@@ -32,10 +32,10 @@ namespace SteelFrameConnectionElements.Plates
         }
         int GetNumberOfPositions()
         {
-            // Odd totals round up: 3 by 3 gives 5 positions, 2 by 3 gives 3. With an odd total,
-            // the count covers the unflipped pattern, which fills 5 of 9 cells; the flipped
-            // pattern fills only 4.
-            if (!IsEven((m_rowCount * m_columnCount)))
+            // Odd totals round up when unflipped: 3 by 3 gives 5 positions, 2 by 3 gives 3. With an
+            // odd total, the unflipped pattern fills 5 of 9 cells; the flipped
+            // pattern fills only 4, so its count rounds down.
+            if (!IsEven((m_rowCount * m_columnCount)) && !m_flip)
                 return ((int)MathEx.Trunc((m_rowCount * m_columnCount) / 2)) + 1;
             return (m_rowCount * m_columnCount) / 2;
         }
