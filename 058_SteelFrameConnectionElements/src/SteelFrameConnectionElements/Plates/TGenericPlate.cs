@@ -167,7 +167,7 @@ namespace SteelFrameConnectionElements.Plates
         private void UpdateBoltsGroups()
         {
             // The cache is cleared only by the setters that call InvalidateBoltsGroups. Changing
-            // Bolt or b, or calling AddRow or Transpose, leaves a stale list in place.
+            // Bolt or b, or calling AddRow, leaves a stale list in place.
             if ((this.FBoltsGroups != null) || this.IsWeldedPlate())
             {
                 return;
@@ -273,8 +273,8 @@ namespace SteelFrameConnectionElements.Plates
                 }
                 if (Side.Length > MathEx.ZERO)
                 {
-                    GroupBottom.AddPoint(Side.EndPoint);
-                    GroupBottom.AddPoint(Side.StartPoint);
+                    GroupTopBottomSide.AddPoint(Side.EndPoint);
+                    GroupTopBottomSide.AddPoint(Side.StartPoint);
                 }
                 if (Bottom.Length > MathEx.ZERO)
                 {
@@ -1088,7 +1088,7 @@ namespace SteelFrameConnectionElements.Plates
         /// <summary>
         /// Swaps the row and column counts, spacings and edge distances, turning the grid 90°. The
         /// slot direction is transposed as well unless ChangeVertSlot is false. The bolt-group
-        /// cache is not cleared here.
+        /// cache is cleared so the groups are rebuilt.
         /// </summary>
         public void Transpose(bool ChangeVertSlot)
         {
@@ -1100,6 +1100,7 @@ namespace SteelFrameConnectionElements.Plates
             {
                 FVertSlot = SlotDirectionExtension.Tranposed(this.VertSlot);
             }
+            this.InvalidateBoltsGroups();
         }
         #endregion
         #region Utility Methods
