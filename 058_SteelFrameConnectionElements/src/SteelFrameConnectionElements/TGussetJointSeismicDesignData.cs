@@ -23,9 +23,9 @@ namespace SteelFrameConnectionElements {
       private void CreateBraceData( BracePosition Index ) { if( FBracesData[Index] == null ) { FBracesData[Index] = new TMemberSeismicData(); } }
       /// <summary>
       /// Reads the stored object directly. The setter is the only code here that creates an entry,
-      /// so a brace with no entry yet reads from a null value.
+      /// so a brace with no entry yet reads as the default length of a new entry.
       /// </summary>
-      private double GetBracesUnbracedLength( BracePosition Index ) { return FBracesData[Index].UnbracedLength; }
+      private double GetBracesUnbracedLength( BracePosition Index ) { TMemberSeismicData Data = FBracesData[Index]; return Data == null ? new TMemberSeismicData().UnbracedLength : Data.UnbracedLength; }
       private void SetBracesUnbracedLength( BracePosition Index, double Value ) { CreateBraceData( Index ); FBracesData[Index].UnbracedLength = Value; }
       public double BracesUnbracedLength( BracePosition Index ) { return GetBracesUnbracedLength( Index ); }
       public double UpperRightBracesUnbracedLength { get { return GetBracesUnbracedLength( BracePosition.UpperRight ); } set { SetBracesUnbracedLength( BracePosition.UpperRight, value ); } }
