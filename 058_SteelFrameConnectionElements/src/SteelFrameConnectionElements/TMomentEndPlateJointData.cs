@@ -322,7 +322,7 @@ namespace SteelFrameConnectionElements
         }
         private int GetInnerBottomBoltNrowFlushed()
         {
-            return this.m_boltsData.InnerBottomNrow;
+            return this.m_nrowInnerBottomFlushed.Value;
         }
         private double GetInnerBottomBoltsDistToFlange()
         {
@@ -338,7 +338,7 @@ namespace SteelFrameConnectionElements
         }
         private int GetInnerTopBoltNrowFlushed()
         {
-            return this.m_boltsData.InnerTopNrow;
+            return this.m_nrowInnerTopFlushed.Value;
         }
         private double GetInnerTopBoltsDistToFlange()
         {
@@ -500,7 +500,7 @@ namespace SteelFrameConnectionElements
         }
         private void SetInnerBottomBoltNrowFlushed(int Value)
         {
-            this.m_boltsData.InnerBottomNrow = Value;
+            this.m_nrowInnerBottomFlushed.Value = Value;
         }
         private void SetInnerBottomBoltsDistToFlange(double Value)
         {
@@ -516,7 +516,7 @@ namespace SteelFrameConnectionElements
         }
         private void SetInnerTopBoltNrowFlushed(int Value)
         {
-            this.m_boltsData.InnerTopNrow = Value;
+            this.m_nrowInnerTopFlushed.Value = Value;
         }
         private void SetInnerTopBoltsDistToFlange(double Value)
         {
@@ -1373,7 +1373,7 @@ namespace SteelFrameConnectionElements
         }
         public RDataReportMEPlate PlateDataReport()
         {
-            return new RDataReportMEPlate(this.m_plateMaterial, this.m_plateData.BEPType, this.PlateAlignment, this.m_plateData.Behaviour, this.PlateWidth, this.PlateThickness, this.m_plateData.LeV, m_plateData.LeH, this.m_plateData.FlushExtension, this.m_plateData.BottomFlushExtension, this.m_plateData.ConnectionPlateThickness);
+            return new RDataReportMEPlate(this.m_plateMaterial, this.m_plateData.BEPType, this.PlateAlignment, this.m_plateData.Behaviour, this.PlateWidth, this.PlateThickness, this.m_plateData.LeV, this.PlateLeH, this.m_plateData.FlushExtension, this.m_plateData.BottomFlushExtension, this.m_plateData.ConnectionPlateThickness);
         }
         public double GetPlateHeight(double BeamSectionDepth, double SlopeAngle, double HaunchInitialDepth, MemberSectionType BeamType)
         {
