@@ -222,7 +222,7 @@ namespace SteelFrameConnectionElements
             // adjusted by the copes. The lower bound is raised by Dc2 and the upper bound is
             // shifted by Dc1. Example: H 400, depth 400, Dc1 0, Dc2 50 need MinY > -150 and MaxY <
             // 200.
-            return (ConnectorLimits.MinY > MathEx.Max(-BeamH / 2, -BeamDepth / 2 + BeamCopeDc2) - MathEx.ZERO && ConnectorLimits.MaxY < MathEx.Min(BeamH / 2, BeamDepth / 2 + BeamCopeDc1) + MathEx.ZERO);
+            return (ConnectorLimits.MinY > MathEx.Max(-BeamH / 2, -BeamDepth / 2 + BeamCopeDc2) - MathEx.ZERO && ConnectorLimits.MaxY < MathEx.Min(BeamH / 2, BeamDepth / 2 - BeamCopeDc1) + MathEx.ZERO);
         }
         /// <summary>
         /// Проверява дали Connector-а се вмества в подпората.
