@@ -308,5 +308,15 @@ namespace Tests.SteelFrameTests
                 EndPlateDXFValiables.Default).DrawDxf(SteelFrameConnectionElements.ViewType.Front, false);
             Assert.Equal(4, drawer.Commands.Count(c => c.Mode == Bentley.SXPlatform.Core.Drawing.Element.SolidCircle));
         }
+
+        [Fact]
+        public void PlateWithoutCornerClipsDrawsOneOutlineInTheTopView()
+        {
+            var drawer = new Bentley.SXPlatform.DesktopControls.Dxf.DXFDrawer();
+            new SteelFrameConnectionElements.Drawing.Plate.TRectangularPlateWithCornerClipsDXF(new SteelFrameConnectionElements.Drawing.Dxf.Dxf(drawer),
+                0.5, 4, 10, 0, 0, CornerClip.None).Draw(SteelFrameConnectionElements.ViewType.Top);
+            var outline = drawer.Commands.Single().VertexLocations;
+            Assert.Equal(10, outline.Max(v => v.x) - outline.Min(v => v.x), 6);
+        }
     }
 }
