@@ -318,5 +318,26 @@ namespace Tests.SteelFrameTests
             var outline = drawer.Commands.Single().VertexLocations;
             Assert.Equal(10, outline.Max(v => v.x) - outline.Min(v => v.x), 6);
         }
+
+        [Fact]
+        public void ACentredPlateReachingIntoTheTopCopeDoesNotFit()
+        {
+            IConnectionDatabase database = Catalog();
+            // Top-aligned on the W14X90 girder, the W12X26 is coped 0.9 + 12.2 / 2 - 11.25 / 2 = 1.375 deep at its
+            // top, which leaves its web up to 6.1 - 1.375 = 4.725 above the centre; the centred plate of 3 rows,
+            // 3.5 apart, is 10 long and reaches 5.
+            var joint = new SinglePlateJoint
+            {
+                SupportPositionType = JointType.BeamToGirder, BeamSection = database.Sections["W12X26"], SupportSection = database.Sections["W14X90"],
+                BeamMaterial = database.Materials["A992"], SupportMaterial = database.Materials["A992"], Material = database.Materials["A992"],
+                BoltsPlate = database.Bolts["3/4-A325-N"], BoltsBeam = database.Bolts["3/4-A325-N"], SinglePlateWeld = database.Welds["E70XX"], SinglePlateWeldSize = 0.25,
+                BeamConnectionType = ConnectionTypes.Bolted, SupportConnectionType = ConnectionTypes.Welded, SinglePlateNrow = 3, SinglePlateNcol = 1,
+                SinglePlateSpaV = 3.5, SinglePlateLeV = 1.5, SinglePlateLeH = 1.5, SinglePlateTp = 0.375, Setback = 0.5, PosOfConnection = ConnectionPosition.CenterLocated,
+            };
+            joint.AdjustGeometry();
+            joint.UpdateData();
+            Assert.Equal(1.375, joint.TopCopeDepth, 6);
+            Assert.False(joint.CheckConnectorFitInBeam());
+        }
     }
 }
