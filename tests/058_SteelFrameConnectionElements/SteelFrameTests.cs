@@ -339,5 +339,40 @@ namespace Tests.SteelFrameTests
             Assert.Equal(1.375, joint.TopCopeDepth, 6);
             Assert.False(joint.CheckConnectorFitInBeam());
         }
+
+        /// <summary>The host's 3D drawing callback, keeping the Z of each move the plug-in makes.</summary>
+        private class TranslationRecorder : System.Runtime.Remoting.Proxies.RealProxy
+        {
+            public readonly System.Collections.Generic.List<double> Z = new System.Collections.Generic.List<double>();
+            public TranslationRecorder() : base(typeof(SteelFrameConnectionElements.Drawing._3D.IDrawing3DCallback)) { }
+            public override System.Runtime.Remoting.Messaging.IMessage Invoke(System.Runtime.Remoting.Messaging.IMessage msg)
+            {
+                var call = (System.Runtime.Remoting.Messaging.IMethodCallMessage)msg;
+                if (call.MethodName == "Translate" && call.ArgCount == 3)
+                    Z.Add((double)call.Args[2]);
+                return new System.Runtime.Remoting.Messaging.ReturnMessage(null, null, 0, call.LogicalCallContext, call);
+            }
+        }
+
+        [Fact]
+        public void SinglePlateSupportWeldStandsOnThePlate()
+        {
+            var database = Catalog();
+            var joint = new SinglePlateJoint
+            {
+                SupportPositionType = JointType.BeamToColumnFlange, BeamSection = database.Sections["W18X35"], SupportSection = database.Sections["W14X90"],
+                BeamMaterial = database.Materials["A992"], SupportMaterial = database.Materials["A992"], Material = database.Materials["A992"],
+                BoltsPlate = database.Bolts["3/4-A325-N"], BoltsBeam = database.Bolts["3/4-A325-N"], SinglePlateWeld = database.Welds["E70XX"], SinglePlateWeldSize = 0.25,
+                BeamConnectionType = ConnectionTypes.Bolted, SupportConnectionType = ConnectionTypes.Welded, SinglePlateNrow = 4, SinglePlateNcol = 1,
+                SinglePlateSpaV = 3, SinglePlateLeV = 1.5, SinglePlateLeH = 1.5, SinglePlateTp = 0.375, Setback = 0.5, PosOfConnection = ConnectionPosition.CenterLocated,
+            };
+            joint.AdjustGeometry();
+            joint.UpdateData();
+            // A 0.5 in beam thickness given by the user, over the 0.3 in web: plate and support weld both at (0.5 + 0.375) / 2.
+            joint.UserBeamThickness = 0.5;
+            var recorder = new TranslationRecorder();
+            joint.Render3D(new SteelFrameConnectionElements.Drawing._3D.d3d((SteelFrameConnectionElements.Drawing._3D.IDrawing3DCallback)recorder.GetTransparentProxy()), false);
+            Assert.Equal(2, recorder.Z.Count(z => Math.Abs(z - 0.4375) < 1e-9));
+        }
     }
 }
