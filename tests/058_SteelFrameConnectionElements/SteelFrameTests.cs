@@ -374,5 +374,16 @@ namespace Tests.SteelFrameTests
             joint.Render3D(new SteelFrameConnectionElements.Drawing._3D.d3d((SteelFrameConnectionElements.Drawing._3D.IDrawing3DCallback)recorder.GetTransparentProxy()), false);
             Assert.Equal(2, recorder.Z.Count(z => Math.Abs(z - 0.4375) < 1e-9));
         }
+
+        [Fact]
+        public void FlushedRowsStandApartFromTheInnerRows()
+        {
+            // A flush plate counts its flushed rows (1 + 1), an extended one its inner rows (2 + 2): setting one keeps the other.
+            var plate = new TMomentEndPlateJointData { Bolts = Catalog().Bolts["3/4-A325-N"], BEPlateType = ExtendedPlateConfiguration.Flush, Ncol = 2,
+                InnerTopBoltNrow = 2, InnerBottomBoltNrow = 2, InnerTopBoltRowFlushed = 1, InnerBottomBoltRowFlushed = 1 };
+            Assert.Equal(2, plate.GetBoltGroupElementReportInfo("", "", false, 0.71, MemberSectionType.Prismatic)[0].RowCount);
+            plate.BEPlateType = ExtendedPlateConfiguration.ExtendedBoth;
+            Assert.Equal(4, plate.GetBoltGroupElementReportInfo("", "", false, 0.71, MemberSectionType.Prismatic)[0].RowCount);
+        }
     }
 }
