@@ -308,5 +308,82 @@ namespace Tests.SteelFrameTests
                 EndPlateDXFValiables.Default).DrawDxf(SteelFrameConnectionElements.ViewType.Front, false);
             Assert.Equal(4, drawer.Commands.Count(c => c.Mode == Bentley.SXPlatform.Core.Drawing.Element.SolidCircle));
         }
+
+        [Fact]
+        public void PlateWithoutCornerClipsDrawsOneOutlineInTheTopView()
+        {
+            var drawer = new Bentley.SXPlatform.DesktopControls.Dxf.DXFDrawer();
+            new SteelFrameConnectionElements.Drawing.Plate.TRectangularPlateWithCornerClipsDXF(new SteelFrameConnectionElements.Drawing.Dxf.Dxf(drawer),
+                0.5, 4, 10, 0, 0, CornerClip.None).Draw(SteelFrameConnectionElements.ViewType.Top);
+            var outline = drawer.Commands.Single().VertexLocations;
+            Assert.Equal(10, outline.Max(v => v.x) - outline.Min(v => v.x), 6);
+        }
+
+        [Fact]
+        public void ACentredPlateReachingIntoTheTopCopeDoesNotFit()
+        {
+            IConnectionDatabase database = Catalog();
+            // Top-aligned on the W14X90 girder, the W12X26 is coped 0.9 + 12.2 / 2 - 11.25 / 2 = 1.375 deep at its
+            // top, which leaves its web up to 6.1 - 1.375 = 4.725 above the centre; the centred plate of 3 rows,
+            // 3.5 apart, is 10 long and reaches 5.
+            var joint = new SinglePlateJoint
+            {
+                SupportPositionType = JointType.BeamToGirder, BeamSection = database.Sections["W12X26"], SupportSection = database.Sections["W14X90"],
+                BeamMaterial = database.Materials["A992"], SupportMaterial = database.Materials["A992"], Material = database.Materials["A992"],
+                BoltsPlate = database.Bolts["3/4-A325-N"], BoltsBeam = database.Bolts["3/4-A325-N"], SinglePlateWeld = database.Welds["E70XX"], SinglePlateWeldSize = 0.25,
+                BeamConnectionType = ConnectionTypes.Bolted, SupportConnectionType = ConnectionTypes.Welded, SinglePlateNrow = 3, SinglePlateNcol = 1,
+                SinglePlateSpaV = 3.5, SinglePlateLeV = 1.5, SinglePlateLeH = 1.5, SinglePlateTp = 0.375, Setback = 0.5, PosOfConnection = ConnectionPosition.CenterLocated,
+            };
+            joint.AdjustGeometry();
+            joint.UpdateData();
+            Assert.Equal(1.375, joint.TopCopeDepth, 6);
+            Assert.False(joint.CheckConnectorFitInBeam());
+        }
+
+        /// <summary>The host's 3D drawing callback, keeping the Z of each move the plug-in makes.</summary>
+        private class TranslationRecorder : System.Runtime.Remoting.Proxies.RealProxy
+        {
+            public readonly System.Collections.Generic.List<double> Z = new System.Collections.Generic.List<double>();
+            public TranslationRecorder() : base(typeof(SteelFrameConnectionElements.Drawing._3D.IDrawing3DCallback)) { }
+            public override System.Runtime.Remoting.Messaging.IMessage Invoke(System.Runtime.Remoting.Messaging.IMessage msg)
+            {
+                var call = (System.Runtime.Remoting.Messaging.IMethodCallMessage)msg;
+                if (call.MethodName == "Translate" && call.ArgCount == 3)
+                    Z.Add((double)call.Args[2]);
+                return new System.Runtime.Remoting.Messaging.ReturnMessage(null, null, 0, call.LogicalCallContext, call);
+            }
+        }
+
+        [Fact]
+        public void SinglePlateSupportWeldStandsOnThePlate()
+        {
+            var database = Catalog();
+            var joint = new SinglePlateJoint
+            {
+                SupportPositionType = JointType.BeamToColumnFlange, BeamSection = database.Sections["W18X35"], SupportSection = database.Sections["W14X90"],
+                BeamMaterial = database.Materials["A992"], SupportMaterial = database.Materials["A992"], Material = database.Materials["A992"],
+                BoltsPlate = database.Bolts["3/4-A325-N"], BoltsBeam = database.Bolts["3/4-A325-N"], SinglePlateWeld = database.Welds["E70XX"], SinglePlateWeldSize = 0.25,
+                BeamConnectionType = ConnectionTypes.Bolted, SupportConnectionType = ConnectionTypes.Welded, SinglePlateNrow = 4, SinglePlateNcol = 1,
+                SinglePlateSpaV = 3, SinglePlateLeV = 1.5, SinglePlateLeH = 1.5, SinglePlateTp = 0.375, Setback = 0.5, PosOfConnection = ConnectionPosition.CenterLocated,
+            };
+            joint.AdjustGeometry();
+            joint.UpdateData();
+            // A 0.5 in beam thickness given by the user, over the 0.3 in web: plate and support weld both at (0.5 + 0.375) / 2.
+            joint.UserBeamThickness = 0.5;
+            var recorder = new TranslationRecorder();
+            joint.Render3D(new SteelFrameConnectionElements.Drawing._3D.d3d((SteelFrameConnectionElements.Drawing._3D.IDrawing3DCallback)recorder.GetTransparentProxy()), false);
+            Assert.Equal(2, recorder.Z.Count(z => Math.Abs(z - 0.4375) < 1e-9));
+        }
+
+        [Fact]
+        public void FlushedRowsStandApartFromTheInnerRows()
+        {
+            // A flush plate counts its flushed rows (1 + 1), an extended one its inner rows (2 + 2): setting one keeps the other.
+            var plate = new TMomentEndPlateJointData { Bolts = Catalog().Bolts["3/4-A325-N"], BEPlateType = ExtendedPlateConfiguration.Flush, Ncol = 2,
+                InnerTopBoltNrow = 2, InnerBottomBoltNrow = 2, InnerTopBoltRowFlushed = 1, InnerBottomBoltRowFlushed = 1 };
+            Assert.Equal(2, plate.GetBoltGroupElementReportInfo("", "", false, 0.71, MemberSectionType.Prismatic)[0].RowCount);
+            plate.BEPlateType = ExtendedPlateConfiguration.ExtendedBoth;
+            Assert.Equal(4, plate.GetBoltGroupElementReportInfo("", "", false, 0.71, MemberSectionType.Prismatic)[0].RowCount);
+        }
     }
 }
