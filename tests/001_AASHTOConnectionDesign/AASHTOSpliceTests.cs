@@ -79,7 +79,7 @@ namespace Tests.AASHTOSpliceTests
             Assert.Contains("LMemberPlateBoltsNcol=4", File.ReadAllText(Path.Combine(dir, "Web-G1.ctx")));
             // And drawn: the web plate's 8 rows by 8 columns of bolts in elevation; each flange's 4 rows by 3 columns
             // on both sides of the splice in plan and in the plate's detail.
-            Assert.Contains("Web-G1.dxf: 372 lines, 64 circles", output);
+            Assert.Contains("Web-G1.dxf: 360 lines, 64 circles", output);
             Assert.Contains("Flange-G1.dxf: 446 lines, 96 circles", output);
         }
 

@@ -25,23 +25,24 @@ namespace Bentley.SXPlatform.Core.Drawing
     }
 
     /// <summary>Where a text stands against its point; Above and Below place it outside an
-    /// ellipse.</summary>
+    /// ellipse. The numbers are those 058's DxfDrawingValues gives.</summary>
     public enum VerticalTextAlignment
     {
-        Top,
-        Center,
         Bottom,
+        Center,
+        Top,
         Above,
         Below
     }
 
-    /// <summary>How the texts of one vertex are stacked.</summary>
+    /// <summary>How the texts of one vertex are stacked. The numbers are those 058's DxfDrawingValues gives (DOWN 1,
+    /// UP 2); the unset direction, 0, stacks top to bottom as DOWN does.</summary>
     public enum StackedTextDirection
     {
+        HeightDeltaTopToBottom,
         DOWN,
         UP,
         AUTO,
-        HeightDeltaTopToBottom,
         HeightDeltaBottomToTop
     }
 
