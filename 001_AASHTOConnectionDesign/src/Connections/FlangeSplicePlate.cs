@@ -2067,7 +2067,7 @@ namespace AASHTOConnectionDesign.Connections
             IsCorrosionExposed = Data.Read("IsCorrosionExposed", IsCorrosionExposed);
             ConsiderSlipResistance = Data.Read("ConsiderSlipResistance", ConsiderSlipResistance);
             SlipLimitState = (SlipResistanceLimitState)Data.Read("SlipLimitState", (Int32)SlipLimitState);
-            MinimumDesginStrength = Data.Read("MinimumDesginStrength", (Double)MinimumDesginStrength);
+            MinimumDesginStrength = Data.Read("MinimumDesginStrength", MinimumDesginStrength);
             MaxFatigueStressRange = QuantityRepositoryTools.Read(Data, "MaxFatigueStressRange", MaxFatigueStressRange);
             SpliceMemberType = (SpliceMembersType)Data.Read("SpliceMemberType", (Int32)SpliceMemberType);
             Setback = QuantityRepositoryTools.Read(Data, "Setback", Setback);
@@ -2083,7 +2083,7 @@ namespace AASHTOConnectionDesign.Connections
             LeftBeamBottomFlangeMaterial = Data.Read("LeftBeamBottomFlangeMaterial", LeftBeamBottomFlangeMaterial);
             LeftBeamWebMaterial = Data.Read("LeftBeamWebMaterial", LeftBeamWebMaterial);
             HasInteriorPlates = Data.Read("HasInteriorPlates", HasInteriorPlates);
-            HoleReductionFactor = Data.Read("HoleReductionFactor", (Double)HoleReductionFactor);
+            HoleReductionFactor = Data.Read("HoleReductionFactor", HoleReductionFactor);
             IncludeThreads = Data.Read("IncludeThreads", IncludeThreads);
             SurfaceCondition = (SurfaceConditionClass)Data.Read("SurfaceCondition", (Int32)SurfaceCondition);
             IsCompositeSection = Data.Read("IsCompositeSection", IsCompositeSection);
@@ -2096,11 +2096,11 @@ namespace AASHTOConnectionDesign.Connections
             DeckRebarMaterial = Data.Read("DeckRebarMaterial", DeckRebarMaterial);
             TopFlangeBoltConfiguration = (FlangeSpliceBoltConfiguration)Data.Read("TopFlangeBoltConfiguration", (Int32)TopFlangeBoltConfiguration);
             BottomFlangeBoltConfiguration = (FlangeSpliceBoltConfiguration)Data.Read("BottomFlangeBoltConfiguration", (Int32)BottomFlangeBoltConfiguration);
-            LHybridFactorTopFlange = Data.Read("LHybridFactorTopFlange", (Double)LHybridFactorTopFlange);
-            LHybridFactorBottomFlange = Data.Read("LHybridFactorBottomFlange", (Double)LHybridFactorBottomFlange);
+            LHybridFactorTopFlange = Data.Read("LHybridFactorTopFlange", LHybridFactorTopFlange);
+            LHybridFactorBottomFlange = Data.Read("LHybridFactorBottomFlange", LHybridFactorBottomFlange);
             LNominalShearResistance = QuantityRepositoryTools.Read(Data, "LNominalShearResistance", LNominalShearResistance);
-            RHybridFactorTopFlange = Data.Read("RHybridFactorTopFlange", (Double)RHybridFactorTopFlange);
-            RHybridFactorBottomFlange = Data.Read("RHybridFactorBottomFlange", (Double)RHybridFactorBottomFlange);
+            RHybridFactorTopFlange = Data.Read("RHybridFactorTopFlange", RHybridFactorTopFlange);
+            RHybridFactorBottomFlange = Data.Read("RHybridFactorBottomFlange", RHybridFactorBottomFlange);
             RNominalShearResistance = QuantityRepositoryTools.Read(Data, "RNominalShearResistance", RNominalShearResistance);
             TopFlangeOutsidePlateMaterial = Data.Read("TopFlangeOutsidePlateMaterial", TopFlangeOutsidePlateMaterial);
             TopFlangeOutsidePlateThickness = QuantityRepositoryTools.Read(Data, "TopFlangeOutsidePlateThickness", TopFlangeOutsidePlateThickness);

@@ -1429,7 +1429,7 @@ public class WebSplicePlate : SteelConnection, IWebSplicePlate
         IsCorrosionExposed = Data.Read("IsCorrosionExposed", IsCorrosionExposed);
         ConsiderSlipResistance = Data.Read("ConsiderSlipResistance", ConsiderSlipResistance);
         SlipLimitState = (SlipResistanceLimitState)Data.Read("SlipLimitState", (int)SlipLimitState);
-        MinimumDesginStrength = Data.Read("MinimumDesginStrength", (double)MinimumDesginStrength);
+        MinimumDesginStrength = Data.Read("MinimumDesginStrength", MinimumDesginStrength);
         MaxFatigueStressRange = QuantityRepositoryTools.Read(Data, "MaxFatigueStressRange", MaxFatigueStressRange);
         SpliceMemberType = (SpliceMembersType)Data.Read("SpliceMemberType", (int)SpliceMemberType);
         CenteredMembers = Data.Read("CenteredMembers", CenteredMembers);
@@ -1453,7 +1453,7 @@ public class WebSplicePlate : SteelConnection, IWebSplicePlate
         DistTopEdge = QuantityRepositoryTools.Read(Data, "DistTopEdge", DistTopEdge);
         MinTopClearance = QuantityRepositoryTools.Read(Data, "MinTopClearance", MinTopClearance);
         MinBottomClearance = QuantityRepositoryTools.Read(Data, "MinBottomClearance", MinBottomClearance);
-        HoleReductionFactor = Data.Read("HoleReductionFactor", (double)HoleReductionFactor);
+        HoleReductionFactor = Data.Read("HoleReductionFactor", HoleReductionFactor);
         IncludeThreads = Data.Read("IncludeThreads", IncludeThreads);
         SurfaceCondition = (SurfaceConditionClass)Data.Read("SurfaceCondition", (int)SurfaceCondition);
         IsCompositeSection = Data.Read("IsCompositeSection", IsCompositeSection);
@@ -1488,8 +1488,8 @@ public class WebSplicePlate : SteelConnection, IWebSplicePlate
         LPlateBoltsBoltVertSlot = (SlotDirection)Data.Read("LPlateBoltsBoltVertSlot", (int)LPlateBoltsBoltVertSlot);
         efL = QuantityRepositoryTools.Read(Data, "efL", efL);
         LPlateB = QuantityRepositoryTools.Read(Data, "LPlateB", LPlateB);
-        LHybridFactorTopFlange = Data.Read("LHybridFactorTopFlange", (double)LHybridFactorTopFlange);
-        LHybridFactorBottomFlange = Data.Read("LHybridFactorBottomFlange", (double)LHybridFactorBottomFlange);
+        LHybridFactorTopFlange = Data.Read("LHybridFactorTopFlange", LHybridFactorTopFlange);
+        LHybridFactorBottomFlange = Data.Read("LHybridFactorBottomFlange", LHybridFactorBottomFlange);
         LNominalShearResistance = QuantityRepositoryTools.Read(Data, "LNominalShearResistance", LNominalShearResistance);
         RMemberPlateBoltsBolt = Data.Read("RMemberPlateBoltsBolt", RMemberPlateBoltsBolt);
         RMemberPlateBoltsNcol = Data.Read("RMemberPlateBoltsNcol", RMemberPlateBoltsNcol);
@@ -1504,8 +1504,8 @@ public class WebSplicePlate : SteelConnection, IWebSplicePlate
         RPlateBoltsBoltVertSlot = (SlotDirection)Data.Read("RPlateBoltsBoltVertSlot", (int)RPlateBoltsBoltVertSlot);
         efR = QuantityRepositoryTools.Read(Data, "efR", efR);
         RPlateB = QuantityRepositoryTools.Read(Data, "RPlateB", RPlateB);
-        RHybridFactorTopFlange = Data.Read("RHybridFactorTopFlange", (double)RHybridFactorTopFlange);
-        RHybridFactorBottomFlange = Data.Read("RHybridFactorBottomFlange", (double)RHybridFactorBottomFlange);
+        RHybridFactorTopFlange = Data.Read("RHybridFactorTopFlange", RHybridFactorTopFlange);
+        RHybridFactorBottomFlange = Data.Read("RHybridFactorBottomFlange", RHybridFactorBottomFlange);
         RNominalShearResistance = QuantityRepositoryTools.Read(Data, "RNominalShearResistance", RNominalShearResistance);
     }
 

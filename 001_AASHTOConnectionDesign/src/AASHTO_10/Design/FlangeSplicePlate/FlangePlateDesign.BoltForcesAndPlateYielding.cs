@@ -80,16 +80,12 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
     /// </summary>
     private double GetMaxBoltSBearingForceOnFlangePlateTopPos()
     {
-      var maxBoltShear = GetMaxBoltShear(FlangeLocation.LeftTopFlange, true);
-
-      return maxBoltShear;
+      return GetMaxBoltShear(FlangeLocation.LeftTopFlange, true);
     }
 
     private double GetMaxBoltSBearingForceOnFlangePlateTopNeg()
     {
-      var maxBoltShear = GetMaxBoltShear(FlangeLocation.LeftTopFlange, false);
-
-      return maxBoltShear;
+      return GetMaxBoltShear(FlangeLocation.LeftTopFlange, false);
     }
 
     private double GetMaxBoltSBearingForceOnSplicePlateBottomPos()
@@ -128,16 +124,12 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 
     private double GetMaxBoltSBearingForceOnFlangePlateBottomPos()
     {
-      var maxBoltShear = GetMaxBoltShear(FlangeLocation.LeftBottomFlange, true);
-
-      return maxBoltShear;
+      return GetMaxBoltShear(FlangeLocation.LeftBottomFlange, true);
     }
 
     private double GetMaxBoltSBearingForceOnFlangePlateBottomNeg()
     {
-      var maxBoltShear = GetMaxBoltShear(FlangeLocation.LeftBottomFlange, false);
-
-      return maxBoltShear;
+      return GetMaxBoltShear(FlangeLocation.LeftBottomFlange, false);
     }
 
     /// <summary>
@@ -243,33 +235,25 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
     private double GetTopGetMaxBoltShearCausingSlipPos()
     {
       //Get design controlling forces in Positive Moment Flexure Service combination 
-      double maxBoltSlip = GetMaxBoltShearCausingSlip(FlangeLocation.LeftTopFlange, true);
-
-      return maxBoltSlip;
+      return GetMaxBoltShearCausingSlip(FlangeLocation.LeftTopFlange, true);
     }
 
     private double GetTopGetMaxBoltShearCausingSlipNeg()
     {
       //Get design controlling forces in Negative Moment Flexure Service combination 
-      double maxBoltSlip = GetMaxBoltShearCausingSlip(FlangeLocation.LeftTopFlange, false);
-
-      return maxBoltSlip;
+      return GetMaxBoltShearCausingSlip(FlangeLocation.LeftTopFlange, false);
     }
 
     private double GetBottomGetMaxBoltShearCausingSlipPos()
     {
       //Get design controlling forces in Positive Moment Flexure Service combination 
-      double maxBoltSlip = GetMaxBoltShearCausingSlip(FlangeLocation.LeftBottomFlange, true);
-
-      return maxBoltSlip;
+      return GetMaxBoltShearCausingSlip(FlangeLocation.LeftBottomFlange, true);
     }
 
     private double GetBottomGetMaxBoltShearCausingSlipNeg()
     {
       //Get design controlling forces in Negative Moment Flexure Service combination 
-      double maxBoltSlip = GetMaxBoltShearCausingSlip(FlangeLocation.LeftBottomFlange, false);
-
-      return maxBoltSlip;
+      return GetMaxBoltShearCausingSlip(FlangeLocation.LeftBottomFlange, false);
     }
 
     /// <summary>

@@ -161,7 +161,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
         {
             // Under LRFD8 and later codes the result is a force, Sxx times the stress. Earlier
             // codes return only the factored yield stress.
-            if ((int)m_designCode.DesignCode() >= (int)AASHTODesignCode.AASHTO_10_LRFD_2017_8)
+            if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD_2017_8)
             {
 
                 int nPlates = m_webPlate.DoublePlate ? 2 : 1;
@@ -407,7 +407,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
                             // LRFD8 and later codes report shear yielding, rupture and block shear
                             // once, filed as positive. Earlier codes report each check separately
                             // for positive and negative flexure.
-                            if ((int)m_designCode.DesignCode() >= (int)AASHTODesignCode.AASHTO_10_LRFD_2017_8)
+                            if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD_2017_8)
                             { 
                                 CopyAlreadyLoggedLoadIs();
                                 retCap = ReportFactoredShearYieldingOnGrossAreaOfSplicePlateLRFD8();
@@ -482,7 +482,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
 
                         // LRFD8 uses a single resultant bearing check in place of the separate
                         // resultant, horizontal, vertical and splice plate bearing reports.
-                        if ((int)m_designCode.DesignCode() >= (int)AASHTODesignCode.AASHTO_10_LRFD_2017_8)
+                        if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD_2017_8)
                         {
                             CopyAlreadyLoggedLoadIs();
                             RCapacity retCap = ReportTotalBoltBearingResistanceLRFD8();
@@ -559,7 +559,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
 
 
 
-                        if ((int)m_designCode.DesignCode() >= (int)AASHTODesignCode.AASHTO_10_LRFD_2017_8)
+                        if (m_designCode.DesignCode() >= AASHTODesignCode.AASHTO_10_LRFD_2017_8)
                         {
                             CopyAlreadyLoggedLoadIs();
                             RCapacity retCap = ReportSlipResistanceOfBoltLRFD8();
@@ -591,7 +591,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
 
                         // Permanent deflection is a service check that is reported only for codes
                         // before LRFD8, and only at location 1.
-                        if ((int)m_designCode.DesignCode() < (int)AASHTODesignCode.AASHTO_10_LRFD_2017_8)
+                        if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD_2017_8)
                         {
                             if (Location == 1)
                             {
@@ -619,7 +619,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
 
                         // Fatigue is reported only for codes before LRFD8. The top side is filed
                         // with positive bending and the bottom side with negative bending.
-                        if ((int)m_designCode.DesignCode() < (int)AASHTODesignCode.AASHTO_10_LRFD_2017_8)
+                        if (m_designCode.DesignCode() < AASHTODesignCode.AASHTO_10_LRFD_2017_8)
                         {
 
                             CopyAlreadyLoggedLoadIs();

@@ -541,9 +541,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
             double Fvb = GetBoltVerticalForce(PositiveFlexure);
             double Fhb = GetBoltHorizontalForce(PositiveFlexure);
             // Resultant of the two perpendicular components. Example: Fvb 3 and Fhb 4 give 5.
-            double FF = Math.Sqrt(Fvb * Fvb + Fhb * Fhb);
-
-            return FF;
+            return Math.Sqrt(Fvb * Fvb + Fhb * Fhb);
         }
         private double GetBoltMaximumResultantShearServicePositiveFlexure()
         {
@@ -573,9 +571,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
         {
             double Fvb = GetBoltVerticalForceService(PositiveFlexure);
             double Fhb = GetBoltHorizontalForceService(PositiveFlexure);
-            double FF = Math.Sqrt(Fvb * Fvb + Fhb * Fhb);
-
-            return FF;
+            return Math.Sqrt(Fvb * Fvb + Fhb * Fhb);
         }
         private double GetShearServicePositiveFlexure()
         {
@@ -601,8 +597,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
         {
             double Fvb = GetBoltVerticalForce(PositiveFlexure);
             double Fhb = GetBoltHorizontalForce(PositiveFlexure);
-            double FF = Math.Sqrt(Fvb * Fvb + Fhb * Fhb);
-            return FF;
+            return Math.Sqrt(Fvb * Fvb + Fhb * Fhb);
         }
 
         private double GetBoltMaximumResultantShearOnSplicePositiveFlexure()
@@ -641,8 +636,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
         {
             double Fvb = GetBoltVerticalForce(PositiveFlexure);
             double Fhb = GetBoltHorizontalForce(PositiveFlexure);
-            double FF = Math.Sqrt(Fvb * Fvb + Fhb * Fhb);
-            return FF;
+            return Math.Sqrt(Fvb * Fvb + Fhb * Fhb);
         }
 
         private double GetRSTRILRFD8()
@@ -679,9 +673,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
             // The moment applied to the group is the design moment plus the eccentricity moment.
             // The vertical component uses the horizontal lever arm to the extreme column, while
             // the horizontal force below uses the vertical lever arm to the extreme row.
-            var VV = EqBoltVerticalForce.Calc(Vu, numOfRows, BoltsColumns, (Mu + Muv), HorizontalDistToExtreemBotlColumn(), PolarMomentOfInertia());
-
-            return VV;
+            return EqBoltVerticalForce.Calc(Vu, numOfRows, BoltsColumns, (Mu + Muv), HorizontalDistToExtreemBotlColumn(), PolarMomentOfInertia());
         }
 
         private double GetBoltVerticalForceService(bool PositiveFlexure, bool TotalVerticalLineOfBolts = false)
@@ -690,9 +682,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
             double Mu = PositiveFlexure ? ServiceMomentPosFlexure : ServiceMomentNegFlexure;
             double Muv = PositiveFlexure ? AdditionalSerciceMomentDueToEccPosFlexure : AdditionalSerciceMomentDueToEccNegFlexure;
             int numOfRows = TotalVerticalLineOfBolts ? 1 : BoltsRows;
-            var VV = EqBoltVerticalForce.Calc(Vu, numOfRows, BoltsColumns, (Mu + Muv), HorizontalDistToExtreemBotlColumn(), PolarMomentOfInertia());
-
-            return VV;
+            return EqBoltVerticalForce.Calc(Vu, numOfRows, BoltsColumns, (Mu + Muv), HorizontalDistToExtreemBotlColumn(), PolarMomentOfInertia());
         }
 
         private double GetBoltHorizontalForcePositiveFlexure()
@@ -711,8 +701,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
             double Mu = PositiveFlexure ? DesignMomentPosFlexure : DesignMomentNegFlexure;
             double Muv = PositiveFlexure ? AdditionalMomentDueToEccPosFlexure : AdditionalMomentDueToEccNegFlexure;
             int numOfColumns = TotalHorizontalLineOfBolts ? 1 : BoltsColumns;
-            var HH = EqBoltHorizontalForce.Calc(Hu, BoltsRows, numOfColumns, (Mu + Muv), VerticalDistToExtreemBotlRow(), PolarMomentOfInertia());
-            return HH;
+            return EqBoltHorizontalForce.Calc(Hu, BoltsRows, numOfColumns, (Mu + Muv), VerticalDistToExtreemBotlRow(), PolarMomentOfInertia());
         }
 
         private double GetBoltHorizontalForceService(bool PositiveFlexure, bool TotalHorizontalLineOfBolts = false)
@@ -721,8 +710,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
             double Mu = PositiveFlexure ? ServiceMomentPosFlexure : ServiceMomentNegFlexure;
             double Muv = PositiveFlexure ? AdditionalSerciceMomentDueToEccPosFlexure : AdditionalSerciceMomentDueToEccNegFlexure;
             int numOfColumns = TotalHorizontalLineOfBolts ? 1 : BoltsColumns;
-            var HH = EqBoltHorizontalForce.Calc(Hu, BoltsRows, numOfColumns, (Mu + Muv), VerticalDistToExtreemBotlRow(), PolarMomentOfInertia());
-            return HH;
+            return EqBoltHorizontalForce.Calc(Hu, BoltsRows, numOfColumns, (Mu + Muv), VerticalDistToExtreemBotlRow(), PolarMomentOfInertia());
         }
 
         private double GetMaxDesignShearPositiveFlexure()
