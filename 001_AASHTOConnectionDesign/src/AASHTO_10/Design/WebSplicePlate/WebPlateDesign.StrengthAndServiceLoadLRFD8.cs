@@ -178,15 +178,15 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
             double flxFuBot = LeftBeam.IsPlateGirderSection ? LeftBeam.funPGBot : LeftBeam.fun;
             double rightFuBot = RightBeam.IsPlateGirderSection ? RightBeam.funPGBot : RightBeam.fun;
 
-            double d1 = GetHoleDiaOnPlate(FlangeLocation.LeftTopFlange, PlateLocation.Flange);
-            double d2 = GetHoleDiaOnPlate(FlangeLocation.RightTopFlange, PlateLocation.Flange);
-            double d3 = GetHoleDiaOnPlate(FlangeLocation.LeftBottomFlange, PlateLocation.Flange);
-            double d4 = GetHoleDiaOnPlate(FlangeLocation.RightBottomFlange, PlateLocation.Flange);
+            double leftTopHoleDia = GetHoleDiaOnPlate(FlangeLocation.LeftTopFlange, PlateLocation.Flange);
+            double rightTopHoleDia = GetHoleDiaOnPlate(FlangeLocation.RightTopFlange, PlateLocation.Flange);
+            double leftBottomHoleDia = GetHoleDiaOnPlate(FlangeLocation.LeftBottomFlange, PlateLocation.Flange);
+            double rightBottomHoleDia = GetHoleDiaOnPlate(FlangeLocation.RightBottomFlange, PlateLocation.Flange);
 
             // Net flange width deducts one hole per bolt row across the flange.
-            double numh = this.m_designCode.Parameters.TopFlangeUniformBoltNrows * d1;
+            double numh = this.m_designCode.Parameters.TopFlangeUniformBoltNrows * leftTopHoleDia;
             double flxarea = (LeftBeam.BfTop - numh) * LeftBeam.tf;
-            numh = this.m_designCode.Parameters.TopFlangeUniformBoltNrows * d2;
+            numh = this.m_designCode.Parameters.TopFlangeUniformBoltNrows * rightTopHoleDia;
             double rightarea = (RightBeam.BfTop - numh) * RightBeam.tf;
 
             double flarea = LeftBeam.BfTop * LeftBeam.tf;
@@ -201,10 +201,10 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
             // can carry no more than its weaker side.
             double Ae = System.Math.Min(flxAe, rightAe);
 
-            numh = this.m_designCode.Parameters.BottomFlangeUniformBoltNrows * d3;
+            numh = this.m_designCode.Parameters.BottomFlangeUniformBoltNrows * leftBottomHoleDia;
             // The bottom flange uses bt as its thickness where the top flange uses tf.
             flxarea = (LeftBeam.BfBot - numh) * LeftBeam.bt;
-            numh = this.m_designCode.Parameters.BottomFlangeUniformBoltNrows * d4;
+            numh = this.m_designCode.Parameters.BottomFlangeUniformBoltNrows * rightBottomHoleDia;
             rightarea = (RightBeam.BfBot - numh) * RightBeam.bt;
 
             flarea = LeftBeam.BfBot * LeftBeam.bt;
@@ -409,20 +409,20 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
             double flxFuBot = LeftBeam.IsPlateGirderSection ? LeftBeam.funPGBot : LeftBeam.fun;
             double rightFuBot = RightBeam.IsPlateGirderSection ? RightBeam.funPGBot : RightBeam.fun;
 
-            double d1 = GetHoleDiaOnPlate(FlangeLocation.LeftTopFlange, PlateLocation.Flange);
-            double d2 = GetHoleDiaOnPlate(FlangeLocation.RightTopFlange, PlateLocation.Flange);
-            double d3 = GetHoleDiaOnPlate(FlangeLocation.LeftBottomFlange, PlateLocation.Flange);
-            double d4 = GetHoleDiaOnPlate(FlangeLocation.RightBottomFlange, PlateLocation.Flange);
+            double leftTopHoleDia = GetHoleDiaOnPlate(FlangeLocation.LeftTopFlange, PlateLocation.Flange);
+            double rightTopHoleDia = GetHoleDiaOnPlate(FlangeLocation.RightTopFlange, PlateLocation.Flange);
+            double leftBottomHoleDia = GetHoleDiaOnPlate(FlangeLocation.LeftBottomFlange, PlateLocation.Flange);
+            double rightBottomHoleDia = GetHoleDiaOnPlate(FlangeLocation.RightBottomFlange, PlateLocation.Flange);
 
-            double flxarea = (LeftBeam.BfTop - this.m_designCode.Parameters.TopFlangeUniformBoltNrows * d1) * LeftBeam.tf;
-            double rightarea = (RightBeam.BfTop - this.m_designCode.Parameters.TopFlangeUniformBoltNrows * d2) * RightBeam.tf;
+            double flxarea = (LeftBeam.BfTop - this.m_designCode.Parameters.TopFlangeUniformBoltNrows * leftTopHoleDia) * LeftBeam.tf;
+            double rightarea = (RightBeam.BfTop - this.m_designCode.Parameters.TopFlangeUniformBoltNrows * rightTopHoleDia) * RightBeam.tf;
             double flarea = LeftBeam.BfTop * LeftBeam.tf;
             double rightarea1 = RightBeam.BfTop * RightBeam.tf;
             double flxAe = System.Math.Min(this.m_designCode.Phiu * flxFuTop / (this.m_designCode.Phiy * flxFyTop) * flxarea, flarea);
             double rightAe = System.Math.Min(this.m_designCode.Phiu * rightFuTop / (this.m_designCode.Phiy * rightFyTop) * rightarea, rightarea1);
             double Ae = System.Math.Min(flxAe, rightAe);
-            flxarea = (LeftBeam.BfBot - this.m_designCode.Parameters.BottomFlangeUniformBoltNrows * d3) * LeftBeam.bt;
-            rightarea = (RightBeam.BfBot - this.m_designCode.Parameters.BottomFlangeUniformBoltNrows * d4) * RightBeam.bt;
+            flxarea = (LeftBeam.BfBot - this.m_designCode.Parameters.BottomFlangeUniformBoltNrows * leftBottomHoleDia) * LeftBeam.bt;
+            rightarea = (RightBeam.BfBot - this.m_designCode.Parameters.BottomFlangeUniformBoltNrows * rightBottomHoleDia) * RightBeam.bt;
             flarea = LeftBeam.BfBot * LeftBeam.bt;
             rightarea1 = RightBeam.BfBot * RightBeam.bt;
             double flxAe1 = System.Math.Min(this.m_designCode.Phiu * flxFuBot / (this.m_designCode.Phiy * flxFyBot) * flxarea, flarea);

@@ -445,17 +445,17 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
             // The shear acting at the bolt group's horizontal eccentricity adds a moment to the
             // splice plate. That moment is resisted by the plate's own section modulus, not the
             // girder's.
-            Double w = EqWebSpliceDesignAdditionalMs.Calc(shearPos, BoltGroupHorzEcc());
+            Double addlVertBendPos = EqWebSpliceDesignAdditionalMs.Calc(shearPos, BoltGroupHorzEcc());
             fld.ShearPos = shearPos;
-            fld.AddlVertBendPos = w;
+            fld.AddlVertBendPos = addlVertBendPos;
 
             Double shearNeg = this.FactoredShearNegFlexure(true);
-            Double x = EqWebSpliceDesignAdditionalMs.Calc(shearNeg, BoltGroupHorzEcc());
+            Double addlVertBendNeg = EqWebSpliceDesignAdditionalMs.Calc(shearNeg, BoltGroupHorzEcc());
             fld.ShearNeg = shearNeg;
-            fld.AddlVertBendNeg = x;
+            fld.AddlVertBendNeg = addlVertBendNeg;
 
-            Double q;
-            Double twenty;
+            Double addlStressPos;
+            Double addlStressNeg;
 
             if (ReferencesStorage.Enabled)
             {
@@ -466,14 +466,14 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
             {
                  // The eccentricity moment uses the plate's top or bottom modulus, chosen to match
                  // the side being checked.
-                 q = EqCombinedStress.Calc(0, LeftBeam.Area, w, this.GetSplicePlateVerticalSectionModulusTop());
-                 fld.NormalStressFromAddlVertBendPos = q;
+                 addlStressPos = EqCombinedStress.Calc(0, LeftBeam.Area, addlVertBendPos, this.GetSplicePlateVerticalSectionModulusTop());
+                 fld.NormalStressFromAddlVertBendPos = addlStressPos;
                  
             }
             else
             {
-                q = EqCombinedStress.Calc(0, LeftBeam.Area, w, this.GetSplicePlateVerticalSectionModulusBottom());
-                fld.NormalStressFromAddlVertBendPos = q;
+                addlStressPos = EqCombinedStress.Calc(0, LeftBeam.Area, addlVertBendPos, this.GetSplicePlateVerticalSectionModulusBottom());
+                fld.NormalStressFromAddlVertBendPos = addlStressPos;
             }
 
             if (ReferencesStorage.Enabled)
@@ -483,28 +483,29 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
 
             if (isAtTopSide == true)
             {
-                twenty = EqCombinedStress.Calc(0, LeftBeam.Area, x, this.GetSplicePlateVerticalSectionModulusTop());
-                fld.NormalStressFromAddlVertBendNeg = twenty;
+                addlStressNeg = EqCombinedStress.Calc(0, LeftBeam.Area, addlVertBendNeg, this.GetSplicePlateVerticalSectionModulusTop());
+                fld.NormalStressFromAddlVertBendNeg = addlStressNeg;
             }
             else
             {
-                twenty = EqCombinedStress.Calc(0, LeftBeam.Area, x, this.GetSplicePlateVerticalSectionModulusBottom());
-                fld.NormalStressFromAddlVertBendNeg = twenty;
+                addlStressNeg = EqCombinedStress.Calc(0, LeftBeam.Area, addlVertBendNeg, this.GetSplicePlateVerticalSectionModulusBottom());
+                fld.NormalStressFromAddlVertBendNeg = addlStressNeg;
             }
 
             // The fatigue range is the absolute difference between the total stress under positive
             // live load and under negative live load. Each total adds the girder bending stress
-            // (f_Pos, f_Neg) to the stress from the eccentricity moment (q, twenty). Example:
-            // f_Pos = 3, q = 0.5, f_Neg = -2, twenty = -0.4 gives |3.5 - (-2.4)| = 5.9.
-            Double total = Math.Abs(f_Pos + q - (f_Neg + twenty));
+            // (f_Pos, f_Neg) to the stress from the eccentricity moment (addlStressPos,
+            // addlStressNeg). Example: f_Pos = 3, addlStressPos = 0.5, f_Neg = -2, addlStressNeg =
+            // -0.4 gives |3.5 - (-2.4)| = 5.9.
+            Double total = Math.Abs(f_Pos + addlStressPos - (f_Neg + addlStressNeg));
             fld.NormalStressRange = total;
 
             if (ReferencesStorage.Enabled)
             {
                 Quantity s0 = Quantity.FromF_PER_L2(f_Pos, ForceUnit.Kip, LengthUnit.Inch);
-                Quantity s1 = Quantity.FromF_PER_L2(q, ForceUnit.Kip, LengthUnit.Inch);
+                Quantity s1 = Quantity.FromF_PER_L2(addlStressPos, ForceUnit.Kip, LengthUnit.Inch);
                 Quantity b0 = Quantity.FromF_PER_L2(f_Neg, ForceUnit.Kip, LengthUnit.Inch);
-                Quantity b1 = Quantity.FromF_PER_L2(twenty, ForceUnit.Kip, LengthUnit.Inch);
+                Quantity b1 = Quantity.FromF_PER_L2(addlStressNeg, ForceUnit.Kip, LengthUnit.Inch);
                 Quantity f = Quantity.FromF_PER_L2(total, ForceUnit.Kip, LengthUnit.Inch);
                 ReferencesStorage.AddEquation("");
                 ReferencesStorage.AddEquation(
