@@ -186,17 +186,17 @@ namespace JalnoVio.DAL_Imp
 		public virtual int NumberOfDiaphragmDLs()
 		{
 			int index, count;
-			int num;
+			int total;
 
-			num = 0; // default
+			total = 0; // default
 
 			if (m_pDB == null)
 			{
-				return num;
+				return total;
 			}
 			else if (m_pDB.ComponentLoadList == null)
 			{
-				return num;
+				return total;
 			}
 
 			count = m_pDB.ComponentLoadList.Length;
@@ -208,11 +208,11 @@ namespace JalnoVio.DAL_Imp
 				if (m_pDB.ComponentLoadList[index - 1] != null
 					&& m_pDB.ComponentLoadList[index - 1].GetType() == typeof(DiaphragmDLType))
 				{
-					num = num + 1;
+					total = total + 1;
 				}
 			}
 
-			return num;
+			return total;
 		}
 
 		/// <summary>
@@ -510,17 +510,17 @@ namespace JalnoVio.DAL_Imp
 		public virtual int NumberOfPrestressPLs()
 		{
 			int index, count;
-			int num;
+			int total;
 
-			num = 0; // default
+			total = 0; // default
 
 			if (m_pDB == null)
 			{
-				return num;
+				return total;
 			}
 			else if (m_pDB.ComponentLoadList == null)
 			{
-				return num;
+				return total;
 			}
 
 			count = m_pDB.ComponentLoadList.Length;
@@ -530,11 +530,11 @@ namespace JalnoVio.DAL_Imp
 				if (m_pDB.ComponentLoadList[index - 1] != null
 					&& m_pDB.ComponentLoadList[index - 1].GetType() == typeof(PrestressPLType))
 				{
-					num = num + 1;
+					total = total + 1;
 				}
 			}
 
-			return num;
+			return total;
 		}
 
 		/// <summary>
@@ -812,17 +812,17 @@ namespace JalnoVio.DAL_Imp
 		public virtual int NumberOfTransientLoads()
 		{
 			int index, count;
-			int num;
+			int total;
 
-			num = 0; // default
+			total = 0; // default
 
 			if (m_pDB == null)
 			{
-				return num;
+				return total;
 			}
 			else if (m_pDB.ComponentLoadList == null)
 			{
-				return num;
+				return total;
 			}
 
 			count = m_pDB.ComponentLoadList.Length;
@@ -832,11 +832,11 @@ namespace JalnoVio.DAL_Imp
 				if (m_pDB.ComponentLoadList[index - 1] != null
 					&& m_pDB.ComponentLoadList[index - 1].GetType() == typeof(TransientLoadType))
 				{
-					num = num + 1;
+					total = total + 1;
 				}
 			}
 
-			return num;
+			return total;
 		}
 
 		/// <summary>

@@ -15,8 +15,8 @@ namespace JalnoVio.DAL_Imp
             int result = 0;
             if (m_pDB != null && m_pDB.SuperstructureList != null)
             {
-                int num = m_pDB.SuperstructureList.Length;
-                for (int i = 1; i <= num; i++)
+                int count = m_pDB.SuperstructureList.Length;
+                for (int i = 1; i <= count; i++)
                 {
                     if (m_pDB.SuperstructureList[i - 1] != null)
                     {
@@ -36,36 +36,35 @@ namespace JalnoVio.DAL_Imp
         /// </summary>
         public virtual ISuperstructure GetSuperstructureByPos(int pos)
         {
-            int num = 0;
+            int seen = 0;
             SuperstructureType superstructureType = null;
-            int num2;
-            int num3;
+            int length;
+            int i;
             if (m_pDB != null)
             {
                 SuperstructureType[] superstructureList = m_pDB.SuperstructureList;
                 if (superstructureList != null)
                 {
                     // GetUpperBound(0) + 1 equals Length for a zero-based array, so an empty list
-                    // gives num2 = 0 and the loop never runs.
-                    num2 = 1 + superstructureList.GetUpperBound(0);
-                    for (num3 = 1; num3 <= num2; num3++)
+                    // gives length = 0 and the loop never runs.
+                    length = 1 + superstructureList.GetUpperBound(0);
+                    for (i = 1; i <= length; i++)
                     {
-                        if (superstructureList[num3 - 1] != null)
+                        if (superstructureList[i - 1] != null)
                         {
-                            num++;
-                            if (num == pos)
+                            seen++;
+                            if (seen == pos)
                             {
                                 break;
                             }
                         }
                     }
-                    // The loop breaks with num3 still at or below num2 only when the pos-th
+                    // The loop breaks with i still at or below length only when the pos-th
                     // non-null entry was found. A pos of 0, a negative pos, or one past the count
-                    // leaves num3 at num2 + 1, and the method returns null.
-                    if (num3 <= num2)
+                    // leaves i at length + 1, and the method returns null.
+                    if (i <= length)
                     {
-                        num = num3 - 1;
-                        superstructureType = superstructureList[num];
+                        superstructureType = superstructureList[i - 1];
                     }
                 }
             }
@@ -118,32 +117,32 @@ namespace JalnoVio.DAL_Imp
         /// </summary>
         public virtual ISuperstructure GetRealSuperstructureByPos(int pos)
         {
-            int num = 0;
-            int num2 = 0;
+            int index = 0;
+            int seen = 0;
             SuperstructureType superstructureType = null;
-            int num3;
-            int num4;
+            int length;
+            int i;
             if (m_pDB != null)
             {
                 SuperstructureType[] superstructureList = m_pDB.SuperstructureList;
                 if (superstructureList != null)
                 {
-                    num3 = 1 + superstructureList.GetUpperBound(0);
-                    for (num4 = 1; num4 <= num3; num4++)
+                    length = 1 + superstructureList.GetUpperBound(0);
+                    for (i = 1; i <= length; i++)
                     {
-                        if (superstructureList[num4 - 1] != null)
+                        if (superstructureList[i - 1] != null)
                         {
-                            num2++;
-                            if (num2 == pos)
+                            seen++;
+                            if (seen == pos)
                             {
                                 break;
                             }
                         }
                     }
-                    if (num4 <= num3)
+                    if (i <= length)
                     {
-                        num = num4 - 1;
-                        superstructureType = superstructureList[num];
+                        index = i - 1;
+                        superstructureType = superstructureList[index];
                     }
                 }
             }
@@ -225,8 +224,8 @@ namespace JalnoVio.DAL_Imp
         /// </summary>
         public virtual void DeleteSuperstructureByPos(int pos)
         {
-            int num = 0;
-            int num2 = 0;
+            int index = 0;
+            int seen = 0;
             if (m_pDB != null)
             {
                 SuperstructureType[] superstructureList = m_pDB.SuperstructureList;
@@ -238,8 +237,8 @@ namespace JalnoVio.DAL_Imp
                     {
                         if (superstructureList[i - 1] != null)
                         {
-                            num2++;
-                            if (num2 == pos)
+                            seen++;
+                            if (seen == pos)
                             {
                                 break;
                             }
@@ -247,12 +246,12 @@ namespace JalnoVio.DAL_Imp
                     }
                     if (i <= count)
                     {
-                        num = i - 1;
+                        index = i - 1;
                         // The element is passed to ObjModelTypeDelete before its slot is cleared,
                         // because once the slot is set to null the element can no longer be
                         // reached through the list.
-                        ObjModelTypeDelete(superstructureList[num]);
-                        m_pDB.SuperstructureList[num] = null;
+                        ObjModelTypeDelete(superstructureList[index]);
+                        m_pDB.SuperstructureList[index] = null;
                     }
                 }
             }
@@ -265,7 +264,7 @@ namespace JalnoVio.DAL_Imp
         /// </summary>
         public virtual void DeleteSuperstructureByID(int ID)
         {
-            int num = 0;
+            int index = 0;
             if (m_pDB != null)
             {
                 SuperstructureType[] superstructureList = m_pDB.SuperstructureList;
@@ -283,9 +282,9 @@ namespace JalnoVio.DAL_Imp
                     }
                     if (i <= count)
                     {
-                        num = i - 1;
-                        ObjModelTypeDelete(m_pDB.SuperstructureList[num]);
-                        m_pDB.SuperstructureList[num] = null;
+                        index = i - 1;
+                        ObjModelTypeDelete(m_pDB.SuperstructureList[index]);
+                        m_pDB.SuperstructureList[index] = null;
                     }
                 }
             }
@@ -336,8 +335,8 @@ namespace JalnoVio.DAL_Imp
         /// </summary>
         public virtual IBoxgirderSuperstructure GetBoxgirderSuperstructureByPos(int pos)
         {
-            int num = 0;
-            int num2 = 0;
+            int index = 0;
+            int seen = 0;
             IBoxgirderSuperstructure boxgirderSuperstructure = null;
             if (m_pDB != null)
             {
@@ -348,11 +347,11 @@ namespace JalnoVio.DAL_Imp
                     int i;
                     for (i = 1; i <= count; i++)
                     {
-                        int num3 = i - 1;
-                        if (m_pDB.SuperstructureList[num3] != null && m_pDB.SuperstructureList[num3].GetType() == typeof(BoxgirderSuperstructureType))
+                        int slot = i - 1;
+                        if (m_pDB.SuperstructureList[slot] != null && m_pDB.SuperstructureList[slot].GetType() == typeof(BoxgirderSuperstructureType))
                         {
-                            num2++;
-                            if (num2 == pos)
+                            seen++;
+                            if (seen == pos)
                             {
                                 break;
                             }
@@ -360,13 +359,13 @@ namespace JalnoVio.DAL_Imp
                     }
                     if (i <= count)
                     {
-                        num = i - 1;
+                        index = i - 1;
                         // A fresh factory object is made and the stored data is copied into its
                         // ObjModelData, so the caller gets a detached copy.
                         boxgirderSuperstructure = pCompFac.CreateBoxgirderSuperstructure(this, m_LengthUnits, m_ForceUnits);
                         // The cast cannot fail here because the loop accepted this slot only after
                         // an exact type match.
-                        BoxgirderSuperstructureTypeCopy((BoxgirderSuperstructureType)boxgirderSuperstructure.ObjModelData(), (BoxgirderSuperstructureType)m_pDB.SuperstructureList[num]);
+                        BoxgirderSuperstructureTypeCopy((BoxgirderSuperstructureType)boxgirderSuperstructure.ObjModelData(), (BoxgirderSuperstructureType)m_pDB.SuperstructureList[index]);
                     }
                 }
             }
@@ -380,7 +379,7 @@ namespace JalnoVio.DAL_Imp
         /// </summary>
         public virtual IBoxgirderSuperstructure GetBoxgirderSuperstructureByID(int ID)
         {
-            int num = 0;
+            int index = 0;
             IBoxgirderSuperstructure boxgirderSuperstructure = null;
             if (m_pDB != null)
             {
@@ -391,17 +390,17 @@ namespace JalnoVio.DAL_Imp
                     int i;
                     for (i = 1; i <= count; i++)
                     {
-                        int num2 = i - 1;
-                        if (m_pDB.SuperstructureList[num2] != null && m_pDB.SuperstructureList[num2].GetType() == typeof(BoxgirderSuperstructureType) && Convert.ToInt32(((BaseType)m_pDB.SuperstructureList[num2]).ObjectID) == ID)
+                        int slot = i - 1;
+                        if (m_pDB.SuperstructureList[slot] != null && m_pDB.SuperstructureList[slot].GetType() == typeof(BoxgirderSuperstructureType) && Convert.ToInt32(((BaseType)m_pDB.SuperstructureList[slot]).ObjectID) == ID)
                         {
                             break;
                         }
                     }
                     if (i <= count)
                     {
-                        num = i - 1;
+                        index = i - 1;
                         boxgirderSuperstructure = pCompFac.CreateBoxgirderSuperstructure(this, m_LengthUnits, m_ForceUnits);
-                        BoxgirderSuperstructureTypeCopy((BoxgirderSuperstructureType)boxgirderSuperstructure.ObjModelData(), (BoxgirderSuperstructureType)m_pDB.SuperstructureList[num]);
+                        BoxgirderSuperstructureTypeCopy((BoxgirderSuperstructureType)boxgirderSuperstructure.ObjModelData(), (BoxgirderSuperstructureType)m_pDB.SuperstructureList[index]);
                     }
                 }
             }
@@ -415,8 +414,8 @@ namespace JalnoVio.DAL_Imp
         /// </summary>
         public virtual IBoxgirderSuperstructure GetRealBoxgirderSuperstructureByPos(int pos)
         {
-            int num = 0;
-            int num2 = 0;
+            int index = 0;
+            int seen = 0;
             IBoxgirderSuperstructure boxgirderSuperstructure = null;
             if (m_pDB != null)
             {
@@ -427,11 +426,11 @@ namespace JalnoVio.DAL_Imp
                     int i;
                     for (i = 1; i <= count; i++)
                     {
-                        int num3 = i - 1;
-                        if (m_pDB.SuperstructureList[num3] != null && m_pDB.SuperstructureList[num3].GetType() == typeof(BoxgirderSuperstructureType))
+                        int slot = i - 1;
+                        if (m_pDB.SuperstructureList[slot] != null && m_pDB.SuperstructureList[slot].GetType() == typeof(BoxgirderSuperstructureType))
                         {
-                            num2++;
-                            if (num2 == pos)
+                            seen++;
+                            if (seen == pos)
                             {
                                 break;
                             }
@@ -439,11 +438,11 @@ namespace JalnoVio.DAL_Imp
                     }
                     if (i <= count)
                     {
-                        num = i - 1;
+                        index = i - 1;
                         boxgirderSuperstructure = pCompFac.CreateBoxgirderSuperstructure(this, m_LengthUnits, m_ForceUnits);
                         // This line passes the stored object in rather than copying it, and that
                         // is what sets the Real variants apart from the Get variants.
-                        boxgirderSuperstructure.ObjModelData((BoxgirderSuperstructureType)m_pDB.SuperstructureList[num]);
+                        boxgirderSuperstructure.ObjModelData((BoxgirderSuperstructureType)m_pDB.SuperstructureList[index]);
                     }
                 }
             }
@@ -457,7 +456,7 @@ namespace JalnoVio.DAL_Imp
         /// </summary>
         public virtual IBoxgirderSuperstructure GetRealBoxgirderSuperstructureByID(int ID)
         {
-            int num = 0;
+            int index = 0;
             IBoxgirderSuperstructure boxgirderSuperstructure = null;
             if (m_pDB != null)
             {
@@ -468,17 +467,17 @@ namespace JalnoVio.DAL_Imp
                     int i;
                     for (i = 1; i <= count; i++)
                     {
-                        int num2 = i - 1;
-                        if (m_pDB.SuperstructureList[num2] != null && m_pDB.SuperstructureList[num2].GetType() == typeof(BoxgirderSuperstructureType) && Convert.ToInt32(((BaseType)m_pDB.SuperstructureList[num2]).ObjectID) == ID)
+                        int slot = i - 1;
+                        if (m_pDB.SuperstructureList[slot] != null && m_pDB.SuperstructureList[slot].GetType() == typeof(BoxgirderSuperstructureType) && Convert.ToInt32(((BaseType)m_pDB.SuperstructureList[slot]).ObjectID) == ID)
                         {
                             break;
                         }
                     }
                     if (i <= count)
                     {
-                        num = i - 1;
+                        index = i - 1;
                         boxgirderSuperstructure = pCompFac.CreateBoxgirderSuperstructure(this, m_LengthUnits, m_ForceUnits);
-                        boxgirderSuperstructure.ObjModelData((BoxgirderSuperstructureType)m_pDB.SuperstructureList[num]);
+                        boxgirderSuperstructure.ObjModelData((BoxgirderSuperstructureType)m_pDB.SuperstructureList[index]);
                     }
                 }
             }
@@ -520,8 +519,8 @@ namespace JalnoVio.DAL_Imp
         /// </summary>
         public virtual void DeleteBoxgirderSuperstructureByPos(int pos)
         {
-            int num = 0;
-            int num2 = 0;
+            int index = 0;
+            int seen = 0;
             if (m_pDB != null)
             {
                 SuperstructureType[] superstructureList = m_pDB.SuperstructureList;
@@ -531,11 +530,11 @@ namespace JalnoVio.DAL_Imp
                     int i;
                     for (i = 1; i <= count; i++)
                     {
-                        int num3 = i - 1;
-                        if (m_pDB.SuperstructureList[num3] != null && m_pDB.SuperstructureList[num3].GetType() == typeof(BoxgirderSuperstructureType))
+                        int slot = i - 1;
+                        if (m_pDB.SuperstructureList[slot] != null && m_pDB.SuperstructureList[slot].GetType() == typeof(BoxgirderSuperstructureType))
                         {
-                            num2++;
-                            if (num2 == pos)
+                            seen++;
+                            if (seen == pos)
                             {
                                 break;
                             }
@@ -543,9 +542,9 @@ namespace JalnoVio.DAL_Imp
                     }
                     if (i <= count)
                     {
-                        num = i - 1;
-                        ObjModelTypeDelete(superstructureList[num]);
-                        m_pDB.SuperstructureList[num] = null;
+                        index = i - 1;
+                        ObjModelTypeDelete(superstructureList[index]);
+                        m_pDB.SuperstructureList[index] = null;
                     }
                 }
             }
@@ -558,7 +557,7 @@ namespace JalnoVio.DAL_Imp
         /// </summary>
         public virtual void DeleteBoxgirderSuperstructureByID(int ID)
         {
-            int num = 0;
+            int index = 0;
             if (m_pDB != null)
             {
                 SuperstructureType[] superstructureList = m_pDB.SuperstructureList;
@@ -568,17 +567,17 @@ namespace JalnoVio.DAL_Imp
                     int i;
                     for (i = 1; i <= count; i++)
                     {
-                        int num2 = i - 1;
-                        if (m_pDB.SuperstructureList[num2] != null && m_pDB.SuperstructureList[num2].GetType() == typeof(BoxgirderSuperstructureType) && Convert.ToInt32(((BaseType)m_pDB.SuperstructureList[num2]).ObjectID) == ID)
+                        int slot = i - 1;
+                        if (m_pDB.SuperstructureList[slot] != null && m_pDB.SuperstructureList[slot].GetType() == typeof(BoxgirderSuperstructureType) && Convert.ToInt32(((BaseType)m_pDB.SuperstructureList[slot]).ObjectID) == ID)
                         {
                             break;
                         }
                     }
                     if (i <= count)
                     {
-                        num = i - 1;
-                        ObjModelTypeDelete(superstructureList[num]);
-                        m_pDB.SuperstructureList[num] = null;
+                        index = i - 1;
+                        ObjModelTypeDelete(superstructureList[index]);
+                        m_pDB.SuperstructureList[index] = null;
                     }
                 }
             }
@@ -625,8 +624,8 @@ namespace JalnoVio.DAL_Imp
         /// </summary>
         public virtual ISlabSuperstructure GetSlabSuperstructureByPos(int pos)
         {
-            int num = 0;
-            int num2 = 0;
+            int index = 0;
+            int seen = 0;
             ISlabSuperstructure slabSuperstructure = null;
             if (m_pDB != null)
             {
@@ -637,11 +636,11 @@ namespace JalnoVio.DAL_Imp
                     int i;
                     for (i = 1; i <= count; i++)
                     {
-                        int num3 = i - 1;
-                        if (m_pDB.SuperstructureList[num3] != null && m_pDB.SuperstructureList[num3].GetType() == typeof(SlabSuperstructureType))
+                        int slot = i - 1;
+                        if (m_pDB.SuperstructureList[slot] != null && m_pDB.SuperstructureList[slot].GetType() == typeof(SlabSuperstructureType))
                         {
-                            num2++;
-                            if (num2 == pos)
+                            seen++;
+                            if (seen == pos)
                             {
                                 break;
                             }
@@ -649,9 +648,9 @@ namespace JalnoVio.DAL_Imp
                     }
                     if (i <= count)
                     {
-                        num = i - 1;
+                        index = i - 1;
                         slabSuperstructure = pCompFac.CreateSlabSuperstructure(this, m_LengthUnits, m_ForceUnits);
-                        SlabSuperstructureTypeCopy((SlabSuperstructureType)slabSuperstructure.ObjModelData(), (SlabSuperstructureType)m_pDB.SuperstructureList[num]);
+                        SlabSuperstructureTypeCopy((SlabSuperstructureType)slabSuperstructure.ObjModelData(), (SlabSuperstructureType)m_pDB.SuperstructureList[index]);
                     }
                 }
             }
@@ -664,7 +663,7 @@ namespace JalnoVio.DAL_Imp
         /// </summary>
         public virtual ISlabSuperstructure GetSlabSuperstructureByID(int ID)
         {
-            int num = 0;
+            int index = 0;
             ISlabSuperstructure slabSuperstructure = null;
             if (m_pDB != null)
             {
@@ -675,17 +674,17 @@ namespace JalnoVio.DAL_Imp
                     int i;
                     for (i = 1; i <= count; i++)
                     {
-                        int num2 = i - 1;
-                        if (m_pDB.SuperstructureList[num2] != null && m_pDB.SuperstructureList[num2].GetType() == typeof(SlabSuperstructureType) && Convert.ToInt32(((BaseType)m_pDB.SuperstructureList[num2]).ObjectID) == ID)
+                        int slot = i - 1;
+                        if (m_pDB.SuperstructureList[slot] != null && m_pDB.SuperstructureList[slot].GetType() == typeof(SlabSuperstructureType) && Convert.ToInt32(((BaseType)m_pDB.SuperstructureList[slot]).ObjectID) == ID)
                         {
                             break;
                         }
                     }
                     if (i <= count)
                     {
-                        num = i - 1;
+                        index = i - 1;
                         slabSuperstructure = pCompFac.CreateSlabSuperstructure(this, m_LengthUnits, m_ForceUnits);
-                        SlabSuperstructureTypeCopy((SlabSuperstructureType)slabSuperstructure.ObjModelData(), (SlabSuperstructureType)m_pDB.SuperstructureList[num]);
+                        SlabSuperstructureTypeCopy((SlabSuperstructureType)slabSuperstructure.ObjModelData(), (SlabSuperstructureType)m_pDB.SuperstructureList[index]);
                     }
                 }
             }
@@ -698,8 +697,8 @@ namespace JalnoVio.DAL_Imp
         /// </summary>
         public virtual ISlabSuperstructure GetRealSlabSuperstructureByPos(int pos)
         {
-            int num = 0;
-            int num2 = 0;
+            int index = 0;
+            int seen = 0;
             ISlabSuperstructure slabSuperstructure = null;
             if (m_pDB != null)
             {
@@ -710,11 +709,11 @@ namespace JalnoVio.DAL_Imp
                     int i;
                     for (i = 1; i <= count; i++)
                     {
-                        int num3 = i - 1;
-                        if (m_pDB.SuperstructureList[num3] != null && m_pDB.SuperstructureList[num3].GetType() == typeof(SlabSuperstructureType))
+                        int slot = i - 1;
+                        if (m_pDB.SuperstructureList[slot] != null && m_pDB.SuperstructureList[slot].GetType() == typeof(SlabSuperstructureType))
                         {
-                            num2++;
-                            if (num2 == pos)
+                            seen++;
+                            if (seen == pos)
                             {
                                 break;
                             }
@@ -722,9 +721,9 @@ namespace JalnoVio.DAL_Imp
                     }
                     if (i <= count)
                     {
-                        num = i - 1;
+                        index = i - 1;
                         slabSuperstructure = pCompFac.CreateSlabSuperstructure(this, m_LengthUnits, m_ForceUnits);
-                        slabSuperstructure.ObjModelData((SlabSuperstructureType)m_pDB.SuperstructureList[num]);
+                        slabSuperstructure.ObjModelData((SlabSuperstructureType)m_pDB.SuperstructureList[index]);
                     }
                 }
             }
@@ -737,7 +736,7 @@ namespace JalnoVio.DAL_Imp
         /// </summary>
         public virtual ISlabSuperstructure GetRealSlabSuperstructureByID(int ID)
         {
-            int num = 0;
+            int index = 0;
             ISlabSuperstructure slabSuperstructure = null;
             if (m_pDB != null)
             {
@@ -748,17 +747,17 @@ namespace JalnoVio.DAL_Imp
                     int i;
                     for (i = 1; i <= count; i++)
                     {
-                        int num2 = i - 1;
-                        if (m_pDB.SuperstructureList[num2] != null && m_pDB.SuperstructureList[num2].GetType() == typeof(SlabSuperstructureType) && Convert.ToInt32(((BaseType)m_pDB.SuperstructureList[num2]).ObjectID) == ID)
+                        int slot = i - 1;
+                        if (m_pDB.SuperstructureList[slot] != null && m_pDB.SuperstructureList[slot].GetType() == typeof(SlabSuperstructureType) && Convert.ToInt32(((BaseType)m_pDB.SuperstructureList[slot]).ObjectID) == ID)
                         {
                             break;
                         }
                     }
                     if (i <= count)
                     {
-                        num = i - 1;
+                        index = i - 1;
                         slabSuperstructure = pCompFac.CreateSlabSuperstructure(this, m_LengthUnits, m_ForceUnits);
-                        slabSuperstructure.ObjModelData((SlabSuperstructureType)m_pDB.SuperstructureList[num]);
+                        slabSuperstructure.ObjModelData((SlabSuperstructureType)m_pDB.SuperstructureList[index]);
                     }
                 }
             }
@@ -799,8 +798,8 @@ namespace JalnoVio.DAL_Imp
         /// </summary>
         public virtual void DeleteSlabSuperstructureByPos(int pos)
         {
-            int num = 0;
-            int num2 = 0;
+            int index = 0;
+            int seen = 0;
             if (m_pDB != null)
             {
                 SuperstructureType[] superstructureList = m_pDB.SuperstructureList;
@@ -810,11 +809,11 @@ namespace JalnoVio.DAL_Imp
                     int i;
                     for (i = 1; i <= count; i++)
                     {
-                        int num3 = i - 1;
-                        if (m_pDB.SuperstructureList[num3] != null && m_pDB.SuperstructureList[num3].GetType() == typeof(SlabSuperstructureType))
+                        int slot = i - 1;
+                        if (m_pDB.SuperstructureList[slot] != null && m_pDB.SuperstructureList[slot].GetType() == typeof(SlabSuperstructureType))
                         {
-                            num2++;
-                            if (num2 == pos)
+                            seen++;
+                            if (seen == pos)
                             {
                                 break;
                             }
@@ -822,9 +821,9 @@ namespace JalnoVio.DAL_Imp
                     }
                     if (i <= count)
                     {
-                        num = i - 1;
-                        ObjModelTypeDelete(superstructureList[num]);
-                        m_pDB.SuperstructureList[num] = null;
+                        index = i - 1;
+                        ObjModelTypeDelete(superstructureList[index]);
+                        m_pDB.SuperstructureList[index] = null;
                     }
                 }
             }
@@ -836,7 +835,7 @@ namespace JalnoVio.DAL_Imp
         /// </summary>
         public virtual void DeleteSlabSuperstructureByID(int ID)
         {
-            int num = 0;
+            int index = 0;
             if (m_pDB != null)
             {
                 SuperstructureType[] superstructureList = m_pDB.SuperstructureList;
@@ -846,17 +845,17 @@ namespace JalnoVio.DAL_Imp
                     int i;
                     for (i = 1; i <= count; i++)
                     {
-                        int num2 = i - 1;
-                        if (m_pDB.SuperstructureList[num2] != null && m_pDB.SuperstructureList[num2].GetType() == typeof(SlabSuperstructureType) && Convert.ToInt32(((BaseType)m_pDB.SuperstructureList[num2]).ObjectID) == ID)
+                        int slot = i - 1;
+                        if (m_pDB.SuperstructureList[slot] != null && m_pDB.SuperstructureList[slot].GetType() == typeof(SlabSuperstructureType) && Convert.ToInt32(((BaseType)m_pDB.SuperstructureList[slot]).ObjectID) == ID)
                         {
                             break;
                         }
                     }
                     if (i <= count)
                     {
-                        num = i - 1;
-                        ObjModelTypeDelete(superstructureList[num]);
-                        m_pDB.SuperstructureList[num] = null;
+                        index = i - 1;
+                        ObjModelTypeDelete(superstructureList[index]);
+                        m_pDB.SuperstructureList[index] = null;
                     }
                 }
             }
@@ -906,8 +905,8 @@ namespace JalnoVio.DAL_Imp
         /// </summary>
         public virtual IOpenGirderSuperstructureType GetOpenGirderSuperstructureTypeByPos(int pos)
         {
-            int num = 0;
-            int num2 = 0;
+            int index = 0;
+            int seen = 0;
             IOpenGirderSuperstructureType openGirderSuperstructureType = null;
             if (m_pDB != null)
             {
@@ -918,11 +917,11 @@ namespace JalnoVio.DAL_Imp
                     int i;
                     for (i = 1; i <= count; i++)
                     {
-                        int num3 = i - 1;
-                        if (m_pDB.SuperstructureList[num3] != null && m_pDB.SuperstructureList[num3].GetType() == typeof(OpenGirderSuperstructureType))
+                        int slot = i - 1;
+                        if (m_pDB.SuperstructureList[slot] != null && m_pDB.SuperstructureList[slot].GetType() == typeof(OpenGirderSuperstructureType))
                         {
-                            num2++;
-                            if (num2 == pos)
+                            seen++;
+                            if (seen == pos)
                             {
                                 break;
                             }
@@ -930,9 +929,9 @@ namespace JalnoVio.DAL_Imp
                     }
                     if (i <= count)
                     {
-                        num = i - 1;
+                        index = i - 1;
                         openGirderSuperstructureType = pCompFac.CreateOpenGirderSuperstructureType(this, m_LengthUnits, m_ForceUnits);
-                        OpenGirderSuperstructureTypeCopy((OpenGirderSuperstructureType)openGirderSuperstructureType.ObjModelData(), (OpenGirderSuperstructureType)m_pDB.SuperstructureList[num]);
+                        OpenGirderSuperstructureTypeCopy((OpenGirderSuperstructureType)openGirderSuperstructureType.ObjModelData(), (OpenGirderSuperstructureType)m_pDB.SuperstructureList[index]);
                     }
                 }
             }
@@ -945,7 +944,7 @@ namespace JalnoVio.DAL_Imp
         /// </summary>
         public virtual IOpenGirderSuperstructureType GetOpenGirderSuperstructureTypeByID(int ID)
         {
-            int num = 0;
+            int index = 0;
             IOpenGirderSuperstructureType openGirderSuperstructureType = null;
             if (m_pDB != null)
             {
@@ -956,17 +955,17 @@ namespace JalnoVio.DAL_Imp
                     int i;
                     for (i = 1; i <= count; i++)
                     {
-                        int num2 = i - 1;
-                        if (m_pDB.SuperstructureList[num2] != null && m_pDB.SuperstructureList[num2].GetType() == typeof(OpenGirderSuperstructureType) && Convert.ToInt32(((BaseType)m_pDB.SuperstructureList[num2]).ObjectID) == ID)
+                        int slot = i - 1;
+                        if (m_pDB.SuperstructureList[slot] != null && m_pDB.SuperstructureList[slot].GetType() == typeof(OpenGirderSuperstructureType) && Convert.ToInt32(((BaseType)m_pDB.SuperstructureList[slot]).ObjectID) == ID)
                         {
                             break;
                         }
                     }
                     if (i <= count)
                     {
-                        num = i - 1;
+                        index = i - 1;
                         openGirderSuperstructureType = pCompFac.CreateOpenGirderSuperstructureType(this, m_LengthUnits, m_ForceUnits);
-                        OpenGirderSuperstructureTypeCopy((OpenGirderSuperstructureType)openGirderSuperstructureType.ObjModelData(), (OpenGirderSuperstructureType)m_pDB.SuperstructureList[num]);
+                        OpenGirderSuperstructureTypeCopy((OpenGirderSuperstructureType)openGirderSuperstructureType.ObjModelData(), (OpenGirderSuperstructureType)m_pDB.SuperstructureList[index]);
                     }
                 }
             }
@@ -979,8 +978,8 @@ namespace JalnoVio.DAL_Imp
         /// </summary>
         public virtual IOpenGirderSuperstructureType GetRealOpenGirderSuperstructureTypeByPos(int pos)
         {
-            int num = 0;
-            int num2 = 0;
+            int index = 0;
+            int seen = 0;
             IOpenGirderSuperstructureType openGirderSuperstructureType = null;
             if (m_pDB != null)
             {
@@ -991,11 +990,11 @@ namespace JalnoVio.DAL_Imp
                     int i;
                     for (i = 1; i <= count; i++)
                     {
-                        int num3 = i - 1;
-                        if (m_pDB.SuperstructureList[num3] != null && m_pDB.SuperstructureList[num3].GetType() == typeof(OpenGirderSuperstructureType))
+                        int slot = i - 1;
+                        if (m_pDB.SuperstructureList[slot] != null && m_pDB.SuperstructureList[slot].GetType() == typeof(OpenGirderSuperstructureType))
                         {
-                            num2++;
-                            if (num2 == pos)
+                            seen++;
+                            if (seen == pos)
                             {
                                 break;
                             }
@@ -1003,9 +1002,9 @@ namespace JalnoVio.DAL_Imp
                     }
                     if (i <= count)
                     {
-                        num = i - 1;
+                        index = i - 1;
                         openGirderSuperstructureType = pCompFac.CreateOpenGirderSuperstructureType(this, m_LengthUnits, m_ForceUnits);
-                        openGirderSuperstructureType.ObjModelData((OpenGirderSuperstructureType)m_pDB.SuperstructureList[num]);
+                        openGirderSuperstructureType.ObjModelData((OpenGirderSuperstructureType)m_pDB.SuperstructureList[index]);
                     }
                 }
             }
@@ -1018,7 +1017,7 @@ namespace JalnoVio.DAL_Imp
         /// </summary>
         public virtual IOpenGirderSuperstructureType GetRealOpenGirderSuperstructureTypeByID(int ID)
         {
-            int num = 0;
+            int index = 0;
             IOpenGirderSuperstructureType openGirderSuperstructureType = null;
             if (m_pDB != null)
             {
@@ -1029,17 +1028,17 @@ namespace JalnoVio.DAL_Imp
                     int i;
                     for (i = 1; i <= count; i++)
                     {
-                        int num2 = i - 1;
-                        if (m_pDB.SuperstructureList[num2] != null && m_pDB.SuperstructureList[num2].GetType() == typeof(OpenGirderSuperstructureType) && Convert.ToInt32(((BaseType)m_pDB.SuperstructureList[num2]).ObjectID) == ID)
+                        int slot = i - 1;
+                        if (m_pDB.SuperstructureList[slot] != null && m_pDB.SuperstructureList[slot].GetType() == typeof(OpenGirderSuperstructureType) && Convert.ToInt32(((BaseType)m_pDB.SuperstructureList[slot]).ObjectID) == ID)
                         {
                             break;
                         }
                     }
                     if (i <= count)
                     {
-                        num = i - 1;
+                        index = i - 1;
                         openGirderSuperstructureType = pCompFac.CreateOpenGirderSuperstructureType(this, m_LengthUnits, m_ForceUnits);
-                        openGirderSuperstructureType.ObjModelData((OpenGirderSuperstructureType)m_pDB.SuperstructureList[num]);
+                        openGirderSuperstructureType.ObjModelData((OpenGirderSuperstructureType)m_pDB.SuperstructureList[index]);
                     }
                 }
             }

@@ -151,7 +151,7 @@ namespace JalnoVio.DAL_Imp
 		public virtual int NumberOfTemperatureLoads()
 		{
 			int n, i;
-			int num = 0;
+			int total = 0;
 
 			if(m_pDB != null)
 				if(m_pDB.ComponentLoadList != null)
@@ -162,11 +162,11 @@ namespace JalnoVio.DAL_Imp
 						if(m_pDB.ComponentLoadList[i] != null)
 						{
 							if(m_pDB.ComponentLoadList[i].GetType() == typeof(TemperatureLoadType))
-								num++;
+								total++;
 						}
 					}
 				}
-			return num;
+			return total;
 		}
 
 		/// <summary>
@@ -440,7 +440,7 @@ namespace JalnoVio.DAL_Imp
 		public virtual int NumberOfTempUniformLoads()
         {
 			int n,i;
-			int num=0;
+			int total=0;
 
 			if(m_pDB != null)
 				if(m_pDB.ComponentLoadList != null)
@@ -452,11 +452,11 @@ namespace JalnoVio.DAL_Imp
 						if(m_pDB.ComponentLoadList[i] != null)
 						{
 							if(m_pDB.ComponentLoadList[i].GetType() == typeof(TempUniformLoadType))
-								num++;
+								total++;
 						}
 					}
 				}
-			return num;
+			return total;
 		}
 
 		/// <summary>
@@ -720,7 +720,7 @@ namespace JalnoVio.DAL_Imp
 		public virtual int NumberOfTempGradientLoads()
 		{
 			int n,i;
-			int num=0;
+			int total=0;
 
 			if(m_pDB != null)
 				if(m_pDB.ComponentLoadList != null)
@@ -732,11 +732,11 @@ namespace JalnoVio.DAL_Imp
 						if(m_pDB.ComponentLoadList[i] != null)
 						{
 							if(m_pDB.ComponentLoadList[i].GetType() == typeof(TempGradientLoadType))
-								num++;
+								total++;
 						}
 					}
 				}
-			return num;
+			return total;
 		}
 
 		/// <summary>

@@ -252,7 +252,7 @@ namespace JalnoVio.DAL_Imp
 		{
 			int i;
 			int Num = 0;
-			int num =0;
+			int total =0;
 
 			if( this.m_pDB!= null && this.m_pDB.ElementLoadList!= null)
 				Num = this.m_pDB.ElementLoadList.Length;
@@ -261,11 +261,11 @@ namespace JalnoVio.DAL_Imp
 			{
 				if(this.m_pDB.ElementLoadList[i]!= null && this.m_pDB.ElementLoadList[i].GetType()==typeof(LineELType))
 				{
-					num++;
+					total++;
 					
 				}
 			}
-			return num;
+			return total;
 
 
 		}
@@ -529,7 +529,7 @@ namespace JalnoVio.DAL_Imp
 		{
 			int i;
 			int Num = 0;
-			int num =0;
+			int total =0;
 
 			if( this.m_pDB!= null && this.m_pDB.ElementLoadList!= null)
 				Num = this.m_pDB.ElementLoadList.Length;
@@ -538,11 +538,11 @@ namespace JalnoVio.DAL_Imp
 			{
 				if(this.m_pDB.ElementLoadList[i]!= null && this.m_pDB.ElementLoadList[i].GetType()==typeof(AreaELType))
 				{
-					num++;
+					total++;
 					
 				}
 			}
-			return num;
+			return total;
 
 
 		}
@@ -804,7 +804,7 @@ namespace JalnoVio.DAL_Imp
 		{			
 			int i =0;
 			int Num = 0;
-			int num = 0;
+			int total = 0;
 
 			if( this.m_pDB!= null && this.m_pDB.LLDistribFactorList!= null)
 				Num = this.m_pDB.LLDistribFactorList.Length;
@@ -812,9 +812,9 @@ namespace JalnoVio.DAL_Imp
 			for(i=1;i<=Num;i++)
 			{
 				if(this.m_pDB.LLDistribFactorList[i-1]!= null)
-					num += 1;					
+					total += 1;					
 			}
-			return num;
+			return total;
 
 		}
 

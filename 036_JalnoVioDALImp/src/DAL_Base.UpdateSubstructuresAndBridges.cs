@@ -761,7 +761,7 @@ namespace JalnoVio.DAL_Imp
         /// </summary>
         public virtual int NumberOfAlignments()
         {
-            int num = 0;
+            int total = 0;
             MelleVik ldm = this.m_pDB;
             // With no model loaded, or no alignment list, the result is 0 rather than an
             // exception.
@@ -770,19 +770,19 @@ namespace JalnoVio.DAL_Imp
                 AlignmentType[] aligArr = ldm.AlignmentList;
                 if (aligArr != null)
                 {
-                    int num2 = aligArr.Length;
+                    int length = aligArr.Length;
                     // The loop runs from 1 to the length and reads index i - 1. That covers
                     // indices 0 to length - 1, so every slot is visited exactly once.
-                    for (int i = 1; i <= num2; i++)
+                    for (int i = 1; i <= length; i++)
                     {
                         if (aligArr[i - 1] != null)
                         {
-                            num++;
+                            total++;
                         }
                     }
                 }
             }
-            return num;
+            return total;
         }
     }
 }

@@ -198,7 +198,7 @@ namespace JalnoVio.DAL_Imp
       
             int j, loopTo;
             BridgeType[] arr;
-            int num = 0; int count;
+            int total = 0; int count;
             MelleVik db = m_pDB;
             if (db is object)
             {
@@ -210,11 +210,11 @@ namespace JalnoVio.DAL_Imp
                     for (j = 1; j <= loopTo; j++)
                     {
                         if (arr[j - 1] is object)
-                            num = num + 1;
+                            total = total + 1;
                     }
                 }
             }
-            return num;
+            return total;
         }
 
         /// <summary>
@@ -226,7 +226,7 @@ namespace JalnoVio.DAL_Imp
         {
             int j, loopTo;
             BridgeType p;
-            int count, num = 0;
+            int count, seen = 0;
             BridgeType[] arr;
             MelleVik db;
             IBridge tempBridge;
@@ -243,8 +243,8 @@ namespace JalnoVio.DAL_Imp
                     {
                         if (arr[(int)j - 1] is object)
                         {
-                            num = num + 1;
-                            if (num == pos)
+                            seen = seen + 1;
+                            if (seen == pos)
                             {
                                 tempBridge = CopyBridge(arr[(int)j - 1]);
                                 break;
@@ -337,7 +337,7 @@ namespace JalnoVio.DAL_Imp
             int loopVar1;
             BridgeType s;
             int count;
-            int num = 0;
+            int seen = 0;
             BridgeType[] arr;
             MelleVik db;
             IBridge tempBridge; tempBridge = null;
@@ -353,8 +353,8 @@ namespace JalnoVio.DAL_Imp
                     {
                         if (arr[j - 1] is object)
                         {
-                            num = num + 1;
-                            if (num == pos)
+                            seen = seen + 1;
+                            if (seen == pos)
                             {
                                 tempBridge = GetRealBridge(arr[j - 1]);
                                 break;
@@ -473,7 +473,7 @@ namespace JalnoVio.DAL_Imp
             int loopVar3;
             BridgeType s;
             int count;
-            int num = 0, count1;
+            int seen = 0, count1;
             BridgeType[] arr;
             MelleVik db = m_pDB;
             if (db is object)
@@ -487,8 +487,8 @@ namespace JalnoVio.DAL_Imp
                     {
                         if (arr[j - 1] is object)
                         {
-                            num++;
-                            if (num == pos)
+                            seen++;
+                            if (seen == pos)
                             {
                                 count = (int)(j - 1L);
                                 ObjModelTypeDelete(arr[count]);
@@ -539,9 +539,9 @@ namespace JalnoVio.DAL_Imp
         /// </summary>
         public virtual void DeleteAllBridges()
         {
-            int loopVar1, count;
+            int loopVar1;
             BridgeType[] arr;
-            int num;
+            int i;
             MelleVik db = m_pDB;
             if (db is object)
             {
@@ -550,11 +550,10 @@ namespace JalnoVio.DAL_Imp
                 {
                     var arrlen = arr.Length;
                     loopVar1 = arrlen - 1;
-                    for (num = 0; num <= loopVar1; num++)
+                    for (i = 0; i <= loopVar1; i++)
                     {
-                        count = (int)num;
-                        ObjModelTypeDelete(m_pDB.BridgeList[count]);
-                        m_pDB.BridgeList[count] = null;
+                        ObjModelTypeDelete(m_pDB.BridgeList[i]);
+                        m_pDB.BridgeList[i] = null;
                     }
                 }
             }
@@ -591,9 +590,9 @@ namespace JalnoVio.DAL_Imp
         /// </summary>
         public virtual int NumberOfBoxgirderBridges()
         {
-            int i, loopTo, arr_count, num;
+            int i, loopTo, arr_count;
             BridgeType[] arr;
-            int num2 = 0;
+            int total = 0;
             MelleVik db = m_pDB;
 
             if (db is object)
@@ -606,11 +605,11 @@ namespace JalnoVio.DAL_Imp
                     for (i = 0; i <= loopTo; i++)
                     {
                         if (arr[i] is object && ((BridgeType)arr[i]).GetType() == typeof(BoxgirderBridgeType))
-                            num2++;
+                            total++;
                     }
                 }
             }
-            return num2;
+            return total;
         }
 
         /// <summary>
@@ -621,11 +620,10 @@ namespace JalnoVio.DAL_Imp
         public virtual IBoxgirderBridge GetBoxgirderBridgeByPos(int pos)
         {
             int i, loopTo;
-            int num;
             BridgeType[] arr;
-            IBoxgirderBridge connol;
-            int num2 = 0;
-            connol = null;
+            IBoxgirderBridge boxgirderBridge;
+            int seen = 0;
+            boxgirderBridge = null;
             MelleVik db;
             db = m_pDB;
 
@@ -642,13 +640,13 @@ namespace JalnoVio.DAL_Imp
                         {
                             if (((BridgeType)arr[i - 1]).GetType() == typeof(BoxgirderBridgeType))
                             {
-                                num2++;
-                                if (num2 == pos)
+                                seen++;
+                                if (seen == pos)
                                 {
                                     // A new component is built and the stored record is copied
                                     // into its data, so the caller owns a separate copy.
-                                    connol = pCompFac.CreateBoxgirderBridge(this, m_LengthUnits, m_ForceUnits);
-                                    BoxgirderBridgeTypeCopy((BoxgirderBridgeType)connol.ObjModelData(), (BoxgirderBridgeType)m_pDB.BridgeList[i - 1]);
+                                    boxgirderBridge = pCompFac.CreateBoxgirderBridge(this, m_LengthUnits, m_ForceUnits);
+                                    BoxgirderBridgeTypeCopy((BoxgirderBridgeType)boxgirderBridge.ObjModelData(), (BoxgirderBridgeType)m_pDB.BridgeList[i - 1]);
                                     break;
                                 }
                             }
@@ -656,7 +654,7 @@ namespace JalnoVio.DAL_Imp
                     }
                 }
             }
-            return connol;
+            return boxgirderBridge;
         }
 
         /// <summary>
@@ -666,11 +664,10 @@ namespace JalnoVio.DAL_Imp
         public virtual IBoxgirderBridge GetBoxgirderBridgeByID(int ID)
         {
             int i, loopTo;
-            IBoxgirderBridge connol;
+            IBoxgirderBridge boxgirderBridge;
             BoxgirderBridgeType tempBoxgirderBridge;
-            int num;
             BridgeType[] arr;
-            connol = null;
+            boxgirderBridge = null;
             MelleVik db = m_pDB;
             if (db is object)
             {
@@ -685,15 +682,15 @@ namespace JalnoVio.DAL_Imp
                         {
                             if (((BridgeType)arr[i - 1]).GetType() == typeof(BoxgirderBridgeType) && Convert.ToInt32(((BridgeType)m_pDB.BridgeList.GetValue(i - 1)).ObjectID) == ID)
                             {
-                                connol = pCompFac.CreateBoxgirderBridge(this, m_LengthUnits, m_ForceUnits);
-                                BoxgirderBridgeTypeCopy((BoxgirderBridgeType)connol.ObjModelData(), (BoxgirderBridgeType)m_pDB.BridgeList[i - 1]);
+                                boxgirderBridge = pCompFac.CreateBoxgirderBridge(this, m_LengthUnits, m_ForceUnits);
+                                BoxgirderBridgeTypeCopy((BoxgirderBridgeType)boxgirderBridge.ObjModelData(), (BoxgirderBridgeType)m_pDB.BridgeList[i - 1]);
                                 break;
                             }
                         }
                     }
                 }
             }
-            return connol;
+            return boxgirderBridge;
         }
 
         /// <summary>
@@ -705,9 +702,9 @@ namespace JalnoVio.DAL_Imp
             int i, loopTo;
             BoxgirderBridgeType tempBoxgirderBridge;
             BridgeType[] arr;
-            IBoxgirderBridge connol;
-            int num = 0;
-            connol = null;
+            IBoxgirderBridge boxgirderBridge;
+            int seen = 0;
+            boxgirderBridge = null;
             MelleVik db = m_pDB;
             if (db is object)
             {
@@ -722,11 +719,11 @@ namespace JalnoVio.DAL_Imp
                         {
                             if (((BridgeType)arr[i - 1]).GetType() == typeof(BoxgirderBridgeType))
                             {
-                                num++;
-                                if (num == pos)
+                                seen++;
+                                if (seen == pos)
                                 {
-                                    connol = pCompFac.CreateBoxgirderBridge(this, m_LengthUnits, m_ForceUnits);
-                                    connol.ObjModelData((BoxgirderBridgeType)m_pDB.BridgeList[i - 1]);
+                                    boxgirderBridge = pCompFac.CreateBoxgirderBridge(this, m_LengthUnits, m_ForceUnits);
+                                    boxgirderBridge.ObjModelData((BoxgirderBridgeType)m_pDB.BridgeList[i - 1]);
                                     break;
                                 }
                             }
@@ -734,7 +731,7 @@ namespace JalnoVio.DAL_Imp
                     }
                 }
             }
-            return connol;
+            return boxgirderBridge;
         }
 
         /// <summary>
@@ -744,10 +741,10 @@ namespace JalnoVio.DAL_Imp
         public virtual IBoxgirderBridge GetRealBoxgirderBridgeByID(int ID)
         {
             int i, loopTo;
-            IBoxgirderBridge connol;
+            IBoxgirderBridge boxgirderBridge;
             BoxgirderBridgeType tempBoxgirderBridge;
             BridgeType[] arr;
-            connol = null;
+            boxgirderBridge = null;
             MelleVik db = m_pDB;
             if (db is object)
             {
@@ -762,15 +759,15 @@ namespace JalnoVio.DAL_Imp
                         {
                             if (((BridgeType)arr[i - 1]).GetType() == typeof(BoxgirderBridgeType) && Convert.ToInt32(((BridgeType)m_pDB.BridgeList.GetValue(i - 1)).ObjectID) == ID)
                             {
-                                connol = pCompFac.CreateBoxgirderBridge(this, m_LengthUnits, m_ForceUnits);
-                                connol.ObjModelData((BoxgirderBridgeType)m_pDB.BridgeList[i - 1]);
+                                boxgirderBridge = pCompFac.CreateBoxgirderBridge(this, m_LengthUnits, m_ForceUnits);
+                                boxgirderBridge.ObjModelData((BoxgirderBridgeType)m_pDB.BridgeList[i - 1]);
                                 break;
                             }
                         }
                     }
                 }
             }
-            return connol;
+            return boxgirderBridge;
         }
 
         /// <summary>
@@ -805,9 +802,9 @@ namespace JalnoVio.DAL_Imp
         public virtual void DeleteBoxgirderBridgeByPos(int pos)
         {
             int i, loopTo;
-            int num;
+            int index;
             BridgeType[] arr;
-            int num2 = 0, len;
+            int seen = 0, len;
             MelleVik db = m_pDB;
             if (db is object)
             {
@@ -822,12 +819,12 @@ namespace JalnoVio.DAL_Imp
                         {
                             if (((BridgeType)arr[i - 1]).GetType() == typeof(BoxgirderBridgeType))
                             {
-                                num2++;
-                                if (num2 == pos)
+                                seen++;
+                                if (seen == pos)
                                 {
-                                    num = i - 1;
-                                    ObjModelTypeDelete(arr[num]);
-                                    m_pDB.BridgeList[num] = null;
+                                    index = i - 1;
+                                    ObjModelTypeDelete(arr[index]);
+                                    m_pDB.BridgeList[index] = null;
                                     break;
                                 }
                             }
@@ -843,7 +840,7 @@ namespace JalnoVio.DAL_Imp
         public virtual void DeleteBoxgirderBridgeByID(int ID)
         {
             int i, loopTo;
-            int num, arrlen;
+            int index, arrlen;
             BridgeType[] arr;
             MelleVik db = m_pDB;
 
@@ -860,9 +857,9 @@ namespace JalnoVio.DAL_Imp
                         {
                             if (((BridgeType)arr[i - 1]).GetType() == typeof(BoxgirderBridgeType) && Convert.ToInt32(((BridgeType)m_pDB.BridgeList.GetValue(i - 1)).ObjectID) == ID)
                             {
-                                num = i - 1;
-                                ObjModelTypeDelete(arr[num]);
-                                m_pDB.BridgeList[num] = null;
+                                index = i - 1;
+                                ObjModelTypeDelete(arr[index]);
+                                m_pDB.BridgeList[index] = null;
                                 break;
                             }
                         }
@@ -889,7 +886,7 @@ namespace JalnoVio.DAL_Imp
         {
             int i, loopTo, arrlen;
             BridgeType[] arr;
-            int num = 0;
+            int total = 0;
             MelleVik db = m_pDB;
             if (db is object)
             {
@@ -901,11 +898,11 @@ namespace JalnoVio.DAL_Imp
                     for (i = 0; i <= loopTo; i++)
                     {
                         if (arr[i] is object && ((BridgeType)arr[i]).GetType() == typeof(OpenGirderBridgeType))
-                            num++;
+                            total++;
                     }
                 }
             }
-            return num;
+            return total;
         }
 
         /// <summary>
@@ -914,11 +911,10 @@ namespace JalnoVio.DAL_Imp
         public virtual IOpenGirderBridge GetOpenGirderBridgeByPos(int pos)
         {
             int i, loopTo;
-            int num;
             BridgeType[] arr;
-            IOpenGirderBridge connol;
-            int num2 = 0;
-            connol = null;
+            IOpenGirderBridge openGirderBridge;
+            int seen = 0;
+            openGirderBridge = null;
             MelleVik db = m_pDB;
             if (db is object)
             {
@@ -933,11 +929,11 @@ namespace JalnoVio.DAL_Imp
                         {
                             if (((BridgeType)arr[i - 1]).GetType() == typeof(OpenGirderBridgeType))
                             {
-                                num2++;
-                                if (num2 == pos)
+                                seen++;
+                                if (seen == pos)
                                 {
-                                    connol = pCompFac.CreateOpenGirderBridge(this, m_LengthUnits, m_ForceUnits);
-                                    OpenGirderBridgeTypeCopy((OpenGirderBridgeType)connol.ObjModelData(), (OpenGirderBridgeType)m_pDB.BridgeList[i - 1]);
+                                    openGirderBridge = pCompFac.CreateOpenGirderBridge(this, m_LengthUnits, m_ForceUnits);
+                                    OpenGirderBridgeTypeCopy((OpenGirderBridgeType)openGirderBridge.ObjModelData(), (OpenGirderBridgeType)m_pDB.BridgeList[i - 1]);
                                     break;
                                 }
                             }
@@ -945,7 +941,7 @@ namespace JalnoVio.DAL_Imp
                     }
                 }
             }
-            return connol;
+            return openGirderBridge;
         }
         /// <summary>
         /// Returns a copy only when the exact type is OpenGirderBridgeType and the ID matches;
@@ -954,10 +950,10 @@ namespace JalnoVio.DAL_Imp
         public virtual IOpenGirderBridge GetOpenGirderBridgeByID(int ID)
         {
             int i, loopTo;
-            IOpenGirderBridge connol;
+            IOpenGirderBridge openGirderBridge;
             OpenGirderBridgeType tempOpenGirderBridge;
             BridgeType[] arr;
-            connol = null;
+            openGirderBridge = null;
             MelleVik db = m_pDB;
             if (db is object)
             {
@@ -972,15 +968,15 @@ namespace JalnoVio.DAL_Imp
                         {
                             if (((BridgeType)arr[i - 1]).GetType() == typeof(OpenGirderBridgeType) && Convert.ToInt32(((BridgeType)m_pDB.BridgeList.GetValue(i - 1)).ObjectID) == ID)
                             {
-                                connol = pCompFac.CreateOpenGirderBridge(this, m_LengthUnits, m_ForceUnits);
-                                OpenGirderBridgeTypeCopy((OpenGirderBridgeType)connol.ObjModelData(), (OpenGirderBridgeType)m_pDB.BridgeList[i - 1]);
+                                openGirderBridge = pCompFac.CreateOpenGirderBridge(this, m_LengthUnits, m_ForceUnits);
+                                OpenGirderBridgeTypeCopy((OpenGirderBridgeType)openGirderBridge.ObjModelData(), (OpenGirderBridgeType)m_pDB.BridgeList[i - 1]);
                                 break;
                             }
                         }
                     }
                 }
             }
-            return connol;
+            return openGirderBridge;
         }
 
         /// <summary>
@@ -992,9 +988,9 @@ namespace JalnoVio.DAL_Imp
             int i, loopTo;
             OpenGirderBridgeType tempOpenGirderBridge;
             BridgeType[] arr;
-            IOpenGirderBridge connol;
-            int num = 0;
-            connol = null;
+            IOpenGirderBridge openGirderBridge;
+            int seen = 0;
+            openGirderBridge = null;
             MelleVik db = m_pDB;
             if (db is object)
             {
@@ -1009,11 +1005,11 @@ namespace JalnoVio.DAL_Imp
                         {
                             if (((BridgeType)arr[i - 1]).GetType() == typeof(OpenGirderBridgeType))
                             {
-                                num++;
-                                if (num == pos)
+                                seen++;
+                                if (seen == pos)
                                 {
-                                    connol = pCompFac.CreateOpenGirderBridge(this, m_LengthUnits, m_ForceUnits);
-                                    connol.ObjModelData((OpenGirderBridgeType)m_pDB.BridgeList[i - 1]);
+                                    openGirderBridge = pCompFac.CreateOpenGirderBridge(this, m_LengthUnits, m_ForceUnits);
+                                    openGirderBridge.ObjModelData((OpenGirderBridgeType)m_pDB.BridgeList[i - 1]);
                                     break;
                                 }
                             }
@@ -1021,7 +1017,7 @@ namespace JalnoVio.DAL_Imp
                     }
                 }
             }
-            return connol;
+            return openGirderBridge;
         }
 
         /// <summary>
@@ -1030,10 +1026,10 @@ namespace JalnoVio.DAL_Imp
         public virtual IOpenGirderBridge GetRealOpenGirderBridgeByID(int ID)
         {
             int i, loopTo;
-            IOpenGirderBridge connol;
+            IOpenGirderBridge openGirderBridge;
             OpenGirderBridgeType tempOpenGirderBridge;
             BridgeType[] arr;
-            connol = null;
+            openGirderBridge = null;
             MelleVik db = m_pDB;
 
             if (db is object)
@@ -1049,15 +1045,15 @@ namespace JalnoVio.DAL_Imp
                         {
                             if (((BridgeType)arr[i - 1]).GetType() == typeof(OpenGirderBridgeType) && Convert.ToInt32(((BridgeType)m_pDB.BridgeList.GetValue(i - 1)).ObjectID) == ID)
                             {
-                                connol = pCompFac.CreateOpenGirderBridge(this, m_LengthUnits, m_ForceUnits);
-                                connol.ObjModelData((OpenGirderBridgeType)m_pDB.BridgeList[i - 1]);
+                                openGirderBridge = pCompFac.CreateOpenGirderBridge(this, m_LengthUnits, m_ForceUnits);
+                                openGirderBridge.ObjModelData((OpenGirderBridgeType)m_pDB.BridgeList[i - 1]);
                                 break;
                             }
                         }
                     }
                 }
             }
-            return connol;
+            return openGirderBridge;
         }
 
         /// <summary>
@@ -1091,9 +1087,9 @@ namespace JalnoVio.DAL_Imp
         public virtual void DeleteOpenGirderBridgeByPos(int pos)
         {
             int i, loopTo;
-            int num;
+            int index;
             BridgeType[] arr;
-            int num2 = 0, count;
+            int seen = 0, count;
             MelleVik db = m_pDB;
             if (db is object)
             {
@@ -1108,12 +1104,12 @@ namespace JalnoVio.DAL_Imp
                         {
                             if (((BridgeType)arr[i - 1]).GetType() == typeof(OpenGirderBridgeType))
                             {
-                                num2++;
-                                if (num2 == pos)
+                                seen++;
+                                if (seen == pos)
                                 {
-                                    num = i - 1;
-                                    ObjModelTypeDelete(arr[num]);
-                                    m_pDB.BridgeList[num] = null;
+                                    index = i - 1;
+                                    ObjModelTypeDelete(arr[index]);
+                                    m_pDB.BridgeList[index] = null;
                                     break;
                                 }
                             }
@@ -1130,7 +1126,7 @@ namespace JalnoVio.DAL_Imp
         public virtual void DeleteOpenGirderBridgeByID(int ID)
         {
             int i, loopTo;
-            int num, len;
+            int index, len;
             BridgeType[] arr;
             MelleVik db = m_pDB;
             if (db is object)
@@ -1145,9 +1141,9 @@ namespace JalnoVio.DAL_Imp
                         {
                             if (((BridgeType)arr[i - 1]).GetType() == typeof(OpenGirderBridgeType) && Convert.ToInt32(((BridgeType)m_pDB.BridgeList.GetValue(i - 1)).ObjectID) == ID)
                             {
-                                num = i - 1;
-                                ObjModelTypeDelete(arr[num]);
-                                m_pDB.BridgeList[num] = null;
+                                index = i - 1;
+                                ObjModelTypeDelete(arr[index]);
+                                m_pDB.BridgeList[index] = null;
                                 break;
                             }
                         }
