@@ -29,7 +29,7 @@ namespace JalnoVio.DAL_Imp
 						{
 							// Null slots are holes left by the delete methods, which clear a slot
 							// instead of shrinking the array, so every scan must skip them.
-							if (m_pDB.LLDistribFactorList[i] != null && ((object) m_pDB.LLDistribFactorList[i]).GetType() == typeof(LLEnhDistribFactorType))
+							if (m_pDB.LLDistribFactorList[i] != null && m_pDB.LLDistribFactorList[i].GetType() == typeof(LLEnhDistribFactorType))
 							{
 								NumberOfLLEnhDistribFactorsRet++;
 							}
@@ -60,7 +60,7 @@ namespace JalnoVio.DAL_Imp
 					// beyond the count returns null.
 					for (i = 1; i <= upperBound; i++)
 					{
-						if (m_pDB.LLDistribFactorList[i - 1] != null && ((object) m_pDB.LLDistribFactorList[i - 1]).GetType() == typeof(LLEnhDistribFactorType))
+						if (m_pDB.LLDistribFactorList[i - 1] != null && m_pDB.LLDistribFactorList[i - 1].GetType() == typeof(LLEnhDistribFactorType))
 						{
 							cnt++;
 							if (cnt == pos)
@@ -97,7 +97,7 @@ namespace JalnoVio.DAL_Imp
 						// Convert.ToInt32 on ObjectID throws if the stored ID is not a valid
 						// integer string, which aborts the whole lookup rather than skipping that
 						// entry.
-						if (m_pDB.LLDistribFactorList[i - 1] != null && ((object) m_pDB.LLDistribFactorList[i - 1]).GetType() == typeof(LLEnhDistribFactorType) && Convert.ToInt32(m_pDB.LLDistribFactorList[i - 1].ObjectID) == ID)
+						if (m_pDB.LLDistribFactorList[i - 1] != null && m_pDB.LLDistribFactorList[i - 1].GetType() == typeof(LLEnhDistribFactorType) && Convert.ToInt32(m_pDB.LLDistribFactorList[i - 1].ObjectID) == ID)
 						{
 							//revord found
 							GetLLEnhDistribFactorByIDRet = pCompFac.CreateLLEnhDistribFactor((IDAL) this, m_LengthUnits, m_ForceUnits);
@@ -130,7 +130,7 @@ namespace JalnoVio.DAL_Imp
 					upperBound = tempLoopVar_LLDistribFactorList.Length;
 					for (i = 1; i <= upperBound; i++)
 					{
-						if (m_pDB.LLDistribFactorList[i - 1] != null && ((object) m_pDB.LLDistribFactorList[i - 1]).GetType() == typeof(LLEnhDistribFactorType))
+						if (m_pDB.LLDistribFactorList[i - 1] != null && m_pDB.LLDistribFactorList[i - 1].GetType() == typeof(LLEnhDistribFactorType))
 						{
 							cnt++;
 							if (cnt == pos)
@@ -164,7 +164,7 @@ namespace JalnoVio.DAL_Imp
 					upperBound = tempLoopVar_LLDistribFactorList.Length;
 					for (i = 1; i <= upperBound; i++)
 					{
-						if (m_pDB.LLDistribFactorList[i - 1] != null && ((object) m_pDB.LLDistribFactorList[i - 1]).GetType() == typeof(LLEnhDistribFactorType) && Convert.ToInt32(m_pDB.LLDistribFactorList[i - 1].ObjectID) == ID)
+						if (m_pDB.LLDistribFactorList[i - 1] != null && m_pDB.LLDistribFactorList[i - 1].GetType() == typeof(LLEnhDistribFactorType) && Convert.ToInt32(m_pDB.LLDistribFactorList[i - 1].ObjectID) == ID)
 						{
 							//revord found
 							GetRealLLEnhDistribFactorByIDRet = pCompFac.CreateLLEnhDistribFactor((IDAL) this, m_LengthUnits, m_ForceUnits);
@@ -196,7 +196,7 @@ namespace JalnoVio.DAL_Imp
 						// The counter moves before the ID test so the matching entry's own
 						// position is included: with matches at enhanced positions 1 and 2, an ID
 						// on the second returns 2.
-						if (m_pDB.LLDistribFactorList[i] != null && ((object) m_pDB.LLDistribFactorList[i]).GetType() == typeof(LLEnhDistribFactorType))
+						if (m_pDB.LLDistribFactorList[i] != null && m_pDB.LLDistribFactorList[i].GetType() == typeof(LLEnhDistribFactorType))
 						{
 							LLEnhDistribFactorPositionByIDRet++;
 							if (Convert.ToInt32(m_pDB.LLDistribFactorList[i].ObjectID) == ID)
@@ -226,7 +226,7 @@ namespace JalnoVio.DAL_Imp
 					upperBound = tempLoopVar_LLDistribFactorList.Length;
 					for (i = 1; i <= upperBound; i++)
 					{
-						if (m_pDB.LLDistribFactorList[i - 1] != null && ((object) m_pDB.LLDistribFactorList[i - 1]).GetType() == typeof(LLEnhDistribFactorType))
+						if (m_pDB.LLDistribFactorList[i - 1] != null && m_pDB.LLDistribFactorList[i - 1].GetType() == typeof(LLEnhDistribFactorType))
 						{
 							cnt++;
 							if (cnt == pos)
@@ -262,7 +262,7 @@ namespace JalnoVio.DAL_Imp
 					upperBound = tempLoopVar_LLDistribFactorList.Length;
 					for (i = 1; i <= upperBound; i++)
 					{
-						if (m_pDB.LLDistribFactorList[i - 1] != null && ((object) m_pDB.LLDistribFactorList[i - 1]).GetType() == typeof(LLEnhDistribFactorType) && Convert.ToInt32(m_pDB.LLDistribFactorList[i - 1].ObjectID) == ID)
+						if (m_pDB.LLDistribFactorList[i - 1] != null && m_pDB.LLDistribFactorList[i - 1].GetType() == typeof(LLEnhDistribFactorType) && Convert.ToInt32(m_pDB.LLDistribFactorList[i - 1].ObjectID) == ID)
 						{
 							//revord found
 							IndDel = i - 1;
@@ -811,7 +811,7 @@ namespace JalnoVio.DAL_Imp
 					upperBound = tempLoopVar_DesignTruckList.Length;
 					for (i = 1; i <= upperBound; i++)
 					{
-						if (m_pDB.DesignTruckList[i - 1] != null && ((object) m_pDB.DesignTruckList[i - 1]).GetType() == typeof(CooperDTType))
+						if (m_pDB.DesignTruckList[i - 1] != null && m_pDB.DesignTruckList[i - 1].GetType() == typeof(CooperDTType))
 						{
 							NumberOfCooperDTsRet++;
 						}
@@ -840,7 +840,7 @@ namespace JalnoVio.DAL_Imp
 					// truck slot: with [truck, cooper], Cooper pos 1 is index 1.
 					for (i = 1; i <= upperBound; i++)
 					{
-						if (m_pDB.DesignTruckList[i - 1] != null && ((object) m_pDB.DesignTruckList[i - 1]).GetType() == typeof(CooperDTType))
+						if (m_pDB.DesignTruckList[i - 1] != null && m_pDB.DesignTruckList[i - 1].GetType() == typeof(CooperDTType))
 						{
 							cnt++;
 							if (cnt == pos)
@@ -873,7 +873,7 @@ namespace JalnoVio.DAL_Imp
 					upperBound = tempLoopVar_DesignTruckList.Length;
 					for (i = 1; i <= upperBound; i++)
 					{
-						if (m_pDB.DesignTruckList[i - 1] != null && ((object) m_pDB.DesignTruckList[i - 1]).GetType() == typeof(CooperDTType) && Convert.ToInt32(m_pDB.DesignTruckList[i - 1].ObjectID) == ID)
+						if (m_pDB.DesignTruckList[i - 1] != null && m_pDB.DesignTruckList[i - 1].GetType() == typeof(CooperDTType) && Convert.ToInt32(m_pDB.DesignTruckList[i - 1].ObjectID) == ID)
 						{
 							//revord found
 							GetCooperDTByIDRet = pCompFac.CreateCooperDT((IDAL) this, m_LengthUnits, m_ForceUnits);
@@ -903,7 +903,7 @@ namespace JalnoVio.DAL_Imp
 					upperBound = tempLoopVar_DesignTruckList.Length;
 					for (i = 1; i <= upperBound; i++)
 					{
-						if (m_pDB.DesignTruckList[i - 1] != null && ((object) m_pDB.DesignTruckList[i - 1]).GetType() == typeof(CooperDTType))
+						if (m_pDB.DesignTruckList[i - 1] != null && m_pDB.DesignTruckList[i - 1].GetType() == typeof(CooperDTType))
 						{
 							cnt++;
 							if (cnt == pos)
@@ -936,7 +936,7 @@ namespace JalnoVio.DAL_Imp
 					upperBound = tempLoopVar_DesignTruckList.Length;
 					for (i = 1; i <= upperBound; i++)
 					{
-						if (m_pDB.DesignTruckList[i - 1] != null && ((object) m_pDB.DesignTruckList[i - 1]).GetType() == typeof(CooperDTType) && Convert.ToInt32(m_pDB.DesignTruckList[i - 1].ObjectID) == ID)
+						if (m_pDB.DesignTruckList[i - 1] != null && m_pDB.DesignTruckList[i - 1].GetType() == typeof(CooperDTType) && Convert.ToInt32(m_pDB.DesignTruckList[i - 1].ObjectID) == ID)
 						{
 							//revord found
 							GetRealCooperDTByIDRet = pCompFac.CreateCooperDT((IDAL) this, m_LengthUnits, m_ForceUnits);
@@ -964,7 +964,7 @@ namespace JalnoVio.DAL_Imp
 					upperBound = tempLoopVar_DesignTruckList.Length;
 					for (i = 1; i <= upperBound; i++)
 					{
-						if (m_pDB.DesignTruckList[i - 1] != null && ((object) m_pDB.DesignTruckList[i - 1]).GetType() == typeof(CooperDTType))
+						if (m_pDB.DesignTruckList[i - 1] != null && m_pDB.DesignTruckList[i - 1].GetType() == typeof(CooperDTType))
 						{
 							CooperDTPositionByIDRet++;
 							if (Convert.ToInt32(m_pDB.DesignTruckList[i - 1].ObjectID) == ID)
@@ -994,7 +994,7 @@ namespace JalnoVio.DAL_Imp
 					upperBound = tempLoopVar_DesignTruckList.Length;
 					for (i = 1; i <= upperBound; i++)
 					{
-						if (m_pDB.DesignTruckList[i - 1] != null && ((object) m_pDB.DesignTruckList[i - 1]).GetType() == typeof(CooperDTType))
+						if (m_pDB.DesignTruckList[i - 1] != null && m_pDB.DesignTruckList[i - 1].GetType() == typeof(CooperDTType))
 						{
 							cnt++;
 							if (cnt == pos)
@@ -1026,7 +1026,7 @@ namespace JalnoVio.DAL_Imp
 					upperBound = tempLoopVar_DesignTruckList.Length;
 					for (i = 1; i <= upperBound; i++)
 					{
-						if (m_pDB.DesignTruckList[i - 1] != null && ((object) m_pDB.DesignTruckList[i - 1]).GetType() == typeof(CooperDTType) && Convert.ToInt32(m_pDB.DesignTruckList[i - 1].ObjectID) == ID)
+						if (m_pDB.DesignTruckList[i - 1] != null && m_pDB.DesignTruckList[i - 1].GetType() == typeof(CooperDTType) && Convert.ToInt32(m_pDB.DesignTruckList[i - 1].ObjectID) == ID)
 						{
 							//revord found
 							IndDel = i - 1;

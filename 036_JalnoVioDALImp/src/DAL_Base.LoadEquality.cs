@@ -21,7 +21,7 @@ namespace JalnoVio.DAL_Imp
 		{
 
 			// Left and right hand sides are the same objects.
-			if ((object)pLeft == pRite)
+			if (pLeft == pRite)
 				return true;
 
 			// Equality at the ComponentType level

@@ -36,7 +36,7 @@ namespace JalnoVio.DAL_Imp
 		public virtual bool AngleType_op_Equality(AngleType pLeft, AngleType pRite)
 		{
 			// Left and right hand sides are the same objects.
-			if ((object)pLeft == pRite)
+			if (pLeft == pRite)
 				return true;
 
 			// Equality at the BaseType level; this also rejects a single null.
@@ -55,7 +55,7 @@ namespace JalnoVio.DAL_Imp
 		public virtual bool AxleItemListType_op_Equality(AxleItemListType pLeft, AxleItemListType pRite)
 		{
 			// Left and right hand sides are the same objects.
-			if ((object)pLeft == pRite)
+			if (pLeft == pRite)
 				return true;
 
 			// Equality at the BaseType level; this also rejects a single null.
@@ -74,7 +74,7 @@ namespace JalnoVio.DAL_Imp
 		public virtual bool AxleItemType_op_Equality(AxleItemType pLeft, AxleItemType pRite)
 		{
 			// Left and right hand sides are the same objects.
-			if ((object)pLeft == pRite)
+			if (pLeft == pRite)
 				return true;
 
 			// Equality at the BaseType level; this also rejects a single null.
@@ -93,7 +93,7 @@ namespace JalnoVio.DAL_Imp
 		public virtual bool AxleListType_op_Equality(AxleListType pLeft, AxleListType pRite)
 		{
 			// Left and right hand sides are the same objects.
-			if ((object)pLeft == pRite)
+			if (pLeft == pRite)
 				return true;
 
 			// Equality at the BaseType level; this also rejects a single null.
@@ -112,7 +112,7 @@ namespace JalnoVio.DAL_Imp
 		public virtual bool AxleType_op_Equality(AxleType pLeft, AxleType pRite)
 		{
 			// Left and right hand sides are the same objects.
-			if ((object)pLeft == pRite)
+			if (pLeft == pRite)
 				return true;
 
 			// Equality at the CompWithoutDimType level; this also rejects a single null.
@@ -140,7 +140,7 @@ namespace JalnoVio.DAL_Imp
 		public virtual bool BearingItemType_op_Equality(BearingItemType pLeft, BearingItemType pRite)
 		{
 			// Left and right hand sides are the same objects.
-			if ((object)pLeft == pRite)
+			if (pLeft == pRite)
 				return true;
 
 			// Equality at the BaseType level; this also rejects a single null.
@@ -168,7 +168,7 @@ namespace JalnoVio.DAL_Imp
 		public virtual bool BearingLayoutListType_op_Equality(BearingLayoutListType pLeft, BearingLayoutListType pRite)
 		{
 			// Left and right hand sides are the same objects.
-			if ((object)pLeft == pRite)
+			if (pLeft == pRite)
 				return true;
 
 			// Equality at the BaseType level; this also rejects a single null.
@@ -197,7 +197,7 @@ namespace JalnoVio.DAL_Imp
 		public virtual bool BearingType_op_Equality(BearingType pLeft, BearingType pRite)
 		{
 			// Left and right hand sides are the same objects.
-			if ((object)pLeft == pRite)
+			if (pLeft == pRite)
 				return true;
 
 			// Equality at the CompWithoutDimType level; this also rejects a single null.
@@ -255,7 +255,7 @@ namespace JalnoVio.DAL_Imp
 		public virtual bool ColumnItemListType_op_Equality(ColumnItemListType pLeft, ColumnItemListType pRite)
 		{
 			// Left and right hand sides are the same objects.
-			if ((object)pLeft == pRite)
+			if (pLeft == pRite)
 				return true;
 
 			// Equality at the BaseType level; this also rejects a single null.
@@ -274,7 +274,7 @@ namespace JalnoVio.DAL_Imp
 		public virtual bool ColumnItemType_op_Equality(ColumnItemType pLeft, ColumnItemType pRite)
 		{
 			// Left and right hand sides are the same objects.
-			if ((object)pLeft == pRite)
+			if (pLeft == pRite)
 				return true;
 
 			// Equality at the RefCompItemType level; this also rejects a single null.
@@ -332,7 +332,7 @@ namespace JalnoVio.DAL_Imp
 		public virtual bool CompPOIListType_op_Equality(CompPOIListType pLeft, CompPOIListType pRite)
 		{
 			// Left and right hand sides are the same objects.
-			if ((object)pLeft == pRite)
+			if (pLeft == pRite)
 				return true;
 
 			// Equality at the BaseType level; this also rejects a single null.
@@ -351,7 +351,7 @@ namespace JalnoVio.DAL_Imp
 		public virtual bool CompPOIType_op_Equality(CompPOIType pLeft, CompPOIType pRite)
 		{
 			// Left and right hand sides are the same objects.
-			if ((object)pLeft == pRite)
+			if (pLeft == pRite)
 				return true;
 
 			// Equality at the BaseType level; this also rejects a single null.
@@ -382,7 +382,7 @@ namespace JalnoVio.DAL_Imp
 		public virtual bool CompWithDimType_op_Equality(CompWithDimType pLeft, CompWithDimType pRite)
 		{
 			// Left and right hand sides are the same objects.
-			if ((object)pLeft == pRite)
+			if (pLeft == pRite)
 				return true;
 
 			// Equality at the ComponentType level; this also rejects a single null.
@@ -414,7 +414,7 @@ namespace JalnoVio.DAL_Imp
 		public virtual bool CompWithoutDimType_op_Equality(CompWithoutDimType pLeft, CompWithoutDimType pRite)
 		{
 			// Left and right hand sides are the same objects.
-			if ((object)pLeft == pRite)
+			if (pLeft == pRite)
 				return true;
 
 			// Equality at the ComponentType level; this also rejects a single null.
@@ -433,7 +433,7 @@ namespace JalnoVio.DAL_Imp
 		public virtual bool ComponentType_op_Equality(ComponentType pLeft, ComponentType pRite)
 		{
 			// Left and right hand sides are the same objects.
-			if ((object)pLeft == pRite)
+			if (pLeft == pRite)
 				return true;
 
 			// Equality at the BaseType level; this also rejects a single null.
@@ -458,7 +458,7 @@ namespace JalnoVio.DAL_Imp
 		public virtual bool ConnectionType_op_Equality(ConnectionType pLeft, ConnectionType pRite)
 		{
 			// Left and right hand sides are the same objects.
-			if ((object)pLeft == pRite)
+			if (pLeft == pRite)
 				return true;
 
 			// Equality at the BaseType level; this also rejects a single null.
@@ -486,7 +486,7 @@ namespace JalnoVio.DAL_Imp
 		public virtual bool CooperDTType_op_Equality(CooperDTType pLeft, CooperDTType pRite)
 		{
 			// Left and right hand sides are the same objects.
-			if ((object)pLeft == pRite)
+			if (pLeft == pRite)
 				return true;
 
 			// Equality at the DesignTruckType level; this also rejects a single null.
@@ -535,7 +535,7 @@ namespace JalnoVio.DAL_Imp
 		public virtual bool DesignTruckItemListType_op_Equality(DesignTruckItemListType pLeft, DesignTruckItemListType pRite)
 		{
 			// Left and right hand sides are the same objects.
-			if ((object)pLeft == pRite)
+			if (pLeft == pRite)
 				return true;
 
 			// Equality at the BaseType level; this also rejects a single null.
@@ -554,7 +554,7 @@ namespace JalnoVio.DAL_Imp
 		public virtual bool DesignTruckItemType_op_Equality(DesignTruckItemType pLeft, DesignTruckItemType pRite)
 		{
 			// Left and right hand sides are the same objects.
-			if ((object)pLeft == pRite)
+			if (pLeft == pRite)
 				return true;
 
 			// Equality at the BaseType level; this also rejects a single null.
@@ -573,7 +573,7 @@ namespace JalnoVio.DAL_Imp
 		public virtual bool DesignTruckListType_op_Equality(DesignTruckListType pLeft, DesignTruckListType pRite)
 		{
 			// Left and right hand sides are the same objects.
-			if ((object)pLeft == pRite)
+			if (pLeft == pRite)
 				return true;
 
 			// Equality at the BaseType level; this also rejects a single null.
@@ -592,7 +592,7 @@ namespace JalnoVio.DAL_Imp
 		public virtual bool DesignTruckType_op_Equality(DesignTruckType pLeft, DesignTruckType pRite)
 		{
 			// Left and right hand sides are the same objects.
-			if ((object)pLeft == pRite)
+			if (pLeft == pRite)
 				return true;
 
 			// Equality at the CompWithoutDimType level; this also rejects a single null.
@@ -629,7 +629,7 @@ namespace JalnoVio.DAL_Imp
 		public virtual bool ElevationSpecificationType_op_Equality(ElevationSpecificationType pLeft, ElevationSpecificationType pRite)
 		{
 			// Left and right hand sides are the same objects.
-			if ((object)pLeft == pRite)
+			if (pLeft == pRite)
 				return true;
 
 			// Equality at the BaseType level; this also rejects a single null.
@@ -651,7 +651,7 @@ namespace JalnoVio.DAL_Imp
 		public virtual bool GirderItemType_op_Equality(GirderItemType pLeft, GirderItemType pRite)
 		{
 			// Left and right hand sides are the same objects.
-			if ((object)pLeft == pRite)
+			if (pLeft == pRite)
 				return true;
 
 			// Equality at the BaseType level; this also rejects a single null.
@@ -694,7 +694,7 @@ namespace JalnoVio.DAL_Imp
 		public virtual bool GirderListType_op_Equality(GirderListType pLeft, GirderListType pRite)
 		{
 			// Left and right hand sides are the same objects.
-			if ((object)pLeft == pRite)
+			if (pLeft == pRite)
 				return true;
 
 			// Equality at the BaseType level; this also rejects a single null.
@@ -719,7 +719,7 @@ namespace JalnoVio.DAL_Imp
 		public virtual bool GirderRangeListType_op_Equality(GirderRangeListType pLeft, GirderRangeListType pRite)
 		{
 			// Left and right hand sides are the same objects.
-			if ((object)pLeft == pRite)
+			if (pLeft == pRite)
 				return true;
 
 			// Equality at the BaseType level; this also rejects a single null.
@@ -738,7 +738,7 @@ namespace JalnoVio.DAL_Imp
 		public virtual bool GirderRangeType_op_Equality(GirderRangeType pLeft, GirderRangeType pRite)
 		{
 			// Left and right hand sides are the same objects.
-			if ((object)pLeft == pRite)
+			if (pLeft == pRite)
 				return true;
 
 			// Equality at the BaseType level; this also rejects a single null.
@@ -787,7 +787,7 @@ namespace JalnoVio.DAL_Imp
 		public virtual bool LaneListType_op_Equality(LaneListType pLeft, LaneListType pRite)
 		{
 			// Left and right hand sides are the same objects.
-			if ((object)pLeft == pRite)
+			if (pLeft == pRite)
 				return true;
 
 			// Equality at the BaseType level; this also rejects a single null.
@@ -806,7 +806,7 @@ namespace JalnoVio.DAL_Imp
 		public virtual bool LaneType_op_Equality(LaneType pLeft, LaneType pRite)
 		{
 			// Left and right hand sides are the same objects.
-			if ((object)pLeft == pRite)
+			if (pLeft == pRite)
 				return true;
 
 			// Equality at the CompWithoutDimType level; this also rejects a single null.
@@ -828,7 +828,7 @@ namespace JalnoVio.DAL_Imp
 		public virtual bool LaneWithRiderType_op_Equality(LaneWithRiderType pLeft, LaneWithRiderType pRite)
 		{
 			// Left and right hand sides are the same objects.
-			if ((object)pLeft == pRite)
+			if (pLeft == pRite)
 				return true;
 
 			// Equality at the LaneType level; this also rejects a single null.
@@ -844,7 +844,7 @@ namespace JalnoVio.DAL_Imp
 		public virtual bool MeasureType_op_Equality(MeasureType pLeft, MeasureType pRite)
 		{
 			// Left and right hand sides are the same objects.
-			if ((object)pLeft == pRite)
+			if (pLeft == pRite)
 				return true;
 
 			if (pLeft == null || pRite == null)
@@ -865,7 +865,7 @@ namespace JalnoVio.DAL_Imp
 		public virtual bool NLLRspType_op_Equality(NLLRspType pLeft, NLLRspType pRite)
 		{
 			// Left and right hand sides are the same objects.
-			if ((object)pLeft == pRite)
+			if (pLeft == pRite)
 				return true;
 
 			// Equality at the BaseType level; this also rejects a single null.
@@ -887,7 +887,7 @@ namespace JalnoVio.DAL_Imp
 		public virtual bool OriginOffsetType_op_Equality(OriginOffsetType pLeft, OriginOffsetType pRite)
 		{
 			// Left and right hand sides are the same objects.
-			if ((object)pLeft == pRite)
+			if (pLeft == pRite)
 				return true;
 
 			// Equality at the BaseType level; this also rejects a single null.
@@ -909,7 +909,7 @@ namespace JalnoVio.DAL_Imp
 		public virtual bool POIRspListType_op_Equality(POIRspListType pLeft, POIRspListType pRite)
 		{
 			// Left and right hand sides are the same objects.
-			if ((object)pLeft == pRite)
+			if (pLeft == pRite)
 				return true;
 
 			// Equality at the BaseType level; this also rejects a single null.
@@ -928,7 +928,7 @@ namespace JalnoVio.DAL_Imp
 		public virtual bool POIRspType_op_Equality(POIRspType pLeft, POIRspType pRite)
 		{
 			// Left and right hand sides are the same objects.
-			if ((object)pLeft == pRite)
+			if (pLeft == pRite)
 				return true;
 
 			// Equality at the BaseType level; this also rejects a single null.
@@ -959,7 +959,7 @@ namespace JalnoVio.DAL_Imp
 		public virtual bool RefCompItemType_op_Equality(RefCompItemType pLeft, RefCompItemType pRite)
 		{
 			// Left and right hand sides are the same objects.
-			if ((object)pLeft == pRite)
+			if (pLeft == pRite)
 				return true;
 
 			// Equality at the BaseType level; this also rejects a single null.
@@ -984,7 +984,7 @@ namespace JalnoVio.DAL_Imp
 		public virtual bool StageResultListType_op_Equality(StageResultListType pLeft, StageResultListType pRite)
 		{
 			// Left and right hand sides are the same objects.
-			if ((object)pLeft == pRite)
+			if (pLeft == pRite)
 				return true;
 
 			// Equality at the BaseType level; this also rejects a single null.
@@ -1003,7 +1003,7 @@ namespace JalnoVio.DAL_Imp
 		public virtual bool StageResultType_op_Equality(StageResultType pLeft, StageResultType pRite)
 		{
 			// Left and right hand sides are the same objects.
-			if ((object)pLeft == pRite)
+			if (pLeft == pRite)
 				return true;
 
 			// Equality at the BaseType level; this also rejects a single null.
@@ -1025,7 +1025,7 @@ namespace JalnoVio.DAL_Imp
 		public virtual bool StationType_op_Equality(StationType pLeft, StationType pRite)
 		{
 			// Left and right hand sides are the same objects.
-			if ((object)pLeft == pRite)
+			if (pLeft == pRite)
 				return true;
 
 			// Equality at the BaseType level; this also rejects a single null.
@@ -1044,7 +1044,7 @@ namespace JalnoVio.DAL_Imp
 		public virtual bool TruckListType_op_Equality(TruckListType pLeft, TruckListType pRite)
 		{
 			// Left and right hand sides are the same objects.
-			if ((object)pLeft == pRite)
+			if (pLeft == pRite)
 				return true;
 
 			// Equality at the BaseType level; this also rejects a single null.
@@ -1063,7 +1063,7 @@ namespace JalnoVio.DAL_Imp
 		public virtual bool TruckType_op_Equality(TruckType pLeft, TruckType pRite)
 		{
 			// Left and right hand sides are the same objects.
-			if ((object)pLeft == pRite)
+			if (pLeft == pRite)
 				return true;
 
 			// Equality at the CompWithoutDimType level; this also rejects a single null.
@@ -1085,7 +1085,7 @@ namespace JalnoVio.DAL_Imp
 		public virtual bool TruckWithDistLoadType_op_Equality(TruckWithDistLoadType pLeft, TruckWithDistLoadType pRite)
 		{
 			// Left and right hand sides are the same objects.
-			if ((object)pLeft == pRite)
+			if (pLeft == pRite)
 				return true;
 
 			// Equality at the TruckType level; this also rejects a single null.
@@ -1101,7 +1101,7 @@ namespace JalnoVio.DAL_Imp
 		public virtual bool VarAxleTruckType_op_Equality(VarAxleTruckType pLeft, VarAxleTruckType pRite)
 		{
 			// Left and right hand sides are the same objects.
-			if ((object)pLeft == pRite)
+			if (pLeft == pRite)
 				return true;
 
 			// Equality at the TruckType level; this also rejects a single null.
@@ -1117,7 +1117,7 @@ namespace JalnoVio.DAL_Imp
 		public virtual bool XSecPartItemType_op_Equality(XSecPartItemType pLeft, XSecPartItemType pRite)
 		{
 			// Left and right hand sides are the same objects.
-			if ((object)pLeft == pRite)
+			if (pLeft == pRite)
 				return true;
 
 			// Equality at the BaseType level; this also rejects a single null.
@@ -1136,7 +1136,7 @@ namespace JalnoVio.DAL_Imp
 		public virtual bool XSecVarItemType_op_Equality(XSecVarItemType pLeft, XSecVarItemType pRite)
 		{
 			// Left and right hand sides are the same objects.
-			if ((object)pLeft == pRite)
+			if (pLeft == pRite)
 				return true;
 
 			// Equality at the BaseType level; this also rejects a single null.
@@ -1170,7 +1170,7 @@ namespace JalnoVio.DAL_Imp
 		public virtual bool XSectionType_op_Equality(XSectionType pLeft, XSectionType pRite)
 		{
 			// Left and right hand sides are the same objects.
-			if ((object)pLeft == pRite)
+			if (pLeft == pRite)
 				return true;
 
 			// Equality at the ComponentType level; this also rejects a single null.

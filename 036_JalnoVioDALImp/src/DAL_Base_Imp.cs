@@ -241,12 +241,12 @@ namespace JalnoVio.DAL_Imp
                     loopTo = arrlen;
                     for (j = 1; j <= loopTo; j++)
                     {
-                        if (arr[(int)j - 1] is object)
+                        if (arr[j - 1] is object)
                         {
                             seen = seen + 1;
                             if (seen == pos)
                             {
-                                tempBridge = CopyBridge(arr[(int)j - 1]);
+                                tempBridge = CopyBridge(arr[j - 1]);
                                 break;
                             }
                         }
@@ -453,10 +453,10 @@ namespace JalnoVio.DAL_Imp
                 loopTo = db.BridgeList.Length;
                 for (i = 0; i < loopTo; i++)
                 {
-                    if (m_pDB.BridgeList.GetValue((int)i) is object && m_pDB.BridgeList.GetValue((int)i).GetType() == typeof(BridgeType))
+                    if (m_pDB.BridgeList.GetValue(i) is object && m_pDB.BridgeList.GetValue(i).GetType() == typeof(BridgeType))
                     {
                         position = position + 1;
-                        if (Convert.ToInt32(((BridgeType)m_pDB.BridgeList.GetValue((int)i)).ObjectID) == ID)
+                        if (Convert.ToInt32(((BridgeType)m_pDB.BridgeList.GetValue(i)).ObjectID) == ID)
                             return position;
                     }
                 }
@@ -604,7 +604,7 @@ namespace JalnoVio.DAL_Imp
                          loopTo = arrlen- 1;
                     for (i = 0; i <= loopTo; i++)
                     {
-                        if (arr[i] is object && ((BridgeType)arr[i]).GetType() == typeof(BoxgirderBridgeType))
+                        if (arr[i] is object && arr[i].GetType() == typeof(BoxgirderBridgeType))
                             total++;
                     }
                 }
@@ -638,7 +638,7 @@ namespace JalnoVio.DAL_Imp
                     {
                         if (arr[i - 1] is object)
                         {
-                            if (((BridgeType)arr[i - 1]).GetType() == typeof(BoxgirderBridgeType))
+                            if (arr[i - 1].GetType() == typeof(BoxgirderBridgeType))
                             {
                                 seen++;
                                 if (seen == pos)
@@ -680,7 +680,7 @@ namespace JalnoVio.DAL_Imp
                     {
                         if (arr[i - 1] is object)
                         {
-                            if (((BridgeType)arr[i - 1]).GetType() == typeof(BoxgirderBridgeType) && Convert.ToInt32(((BridgeType)m_pDB.BridgeList.GetValue(i - 1)).ObjectID) == ID)
+                            if (arr[i - 1].GetType() == typeof(BoxgirderBridgeType) && Convert.ToInt32(((BridgeType)m_pDB.BridgeList.GetValue(i - 1)).ObjectID) == ID)
                             {
                                 boxgirderBridge = pCompFac.CreateBoxgirderBridge(this, m_LengthUnits, m_ForceUnits);
                                 BoxgirderBridgeTypeCopy((BoxgirderBridgeType)boxgirderBridge.ObjModelData(), (BoxgirderBridgeType)m_pDB.BridgeList[i - 1]);
@@ -717,7 +717,7 @@ namespace JalnoVio.DAL_Imp
                     {
                         if (arr[i - 1] is object)
                         {
-                            if (((BridgeType)arr[i - 1]).GetType() == typeof(BoxgirderBridgeType))
+                            if (arr[i - 1].GetType() == typeof(BoxgirderBridgeType))
                             {
                                 seen++;
                                 if (seen == pos)
@@ -757,7 +757,7 @@ namespace JalnoVio.DAL_Imp
                     {
                         if (arr[i - 1] is object)
                         {
-                            if (((BridgeType)arr[i - 1]).GetType() == typeof(BoxgirderBridgeType) && Convert.ToInt32(((BridgeType)m_pDB.BridgeList.GetValue(i - 1)).ObjectID) == ID)
+                            if (arr[i - 1].GetType() == typeof(BoxgirderBridgeType) && Convert.ToInt32(((BridgeType)m_pDB.BridgeList.GetValue(i - 1)).ObjectID) == ID)
                             {
                                 boxgirderBridge = pCompFac.CreateBoxgirderBridge(this, m_LengthUnits, m_ForceUnits);
                                 boxgirderBridge.ObjModelData((BoxgirderBridgeType)m_pDB.BridgeList[i - 1]);
@@ -817,7 +817,7 @@ namespace JalnoVio.DAL_Imp
                     {
                         if (arr[i - 1] is object)
                         {
-                            if (((BridgeType)arr[i - 1]).GetType() == typeof(BoxgirderBridgeType))
+                            if (arr[i - 1].GetType() == typeof(BoxgirderBridgeType))
                             {
                                 seen++;
                                 if (seen == pos)
@@ -855,7 +855,7 @@ namespace JalnoVio.DAL_Imp
                     {
                         if (arr[i - 1] is object)
                         {
-                            if (((BridgeType)arr[i - 1]).GetType() == typeof(BoxgirderBridgeType) && Convert.ToInt32(((BridgeType)m_pDB.BridgeList.GetValue(i - 1)).ObjectID) == ID)
+                            if (arr[i - 1].GetType() == typeof(BoxgirderBridgeType) && Convert.ToInt32(((BridgeType)m_pDB.BridgeList.GetValue(i - 1)).ObjectID) == ID)
                             {
                                 index = i - 1;
                                 ObjModelTypeDelete(arr[index]);
@@ -897,7 +897,7 @@ namespace JalnoVio.DAL_Imp
                          loopTo = arrlen - 1;
                     for (i = 0; i <= loopTo; i++)
                     {
-                        if (arr[i] is object && ((BridgeType)arr[i]).GetType() == typeof(OpenGirderBridgeType))
+                        if (arr[i] is object && arr[i].GetType() == typeof(OpenGirderBridgeType))
                             total++;
                     }
                 }
@@ -927,7 +927,7 @@ namespace JalnoVio.DAL_Imp
                     {
                         if (arr[i - 1] is object)
                         {
-                            if (((BridgeType)arr[i - 1]).GetType() == typeof(OpenGirderBridgeType))
+                            if (arr[i - 1].GetType() == typeof(OpenGirderBridgeType))
                             {
                                 seen++;
                                 if (seen == pos)
@@ -966,7 +966,7 @@ namespace JalnoVio.DAL_Imp
                     {
                         if (arr[i - 1] is object)
                         {
-                            if (((BridgeType)arr[i - 1]).GetType() == typeof(OpenGirderBridgeType) && Convert.ToInt32(((BridgeType)m_pDB.BridgeList.GetValue(i - 1)).ObjectID) == ID)
+                            if (arr[i - 1].GetType() == typeof(OpenGirderBridgeType) && Convert.ToInt32(((BridgeType)m_pDB.BridgeList.GetValue(i - 1)).ObjectID) == ID)
                             {
                                 openGirderBridge = pCompFac.CreateOpenGirderBridge(this, m_LengthUnits, m_ForceUnits);
                                 OpenGirderBridgeTypeCopy((OpenGirderBridgeType)openGirderBridge.ObjModelData(), (OpenGirderBridgeType)m_pDB.BridgeList[i - 1]);
@@ -1003,7 +1003,7 @@ namespace JalnoVio.DAL_Imp
                     {
                         if (arr[i - 1] is object)
                         {
-                            if (((BridgeType)arr[i - 1]).GetType() == typeof(OpenGirderBridgeType))
+                            if (arr[i - 1].GetType() == typeof(OpenGirderBridgeType))
                             {
                                 seen++;
                                 if (seen == pos)
@@ -1043,7 +1043,7 @@ namespace JalnoVio.DAL_Imp
                     {
                         if (arr[i - 1] is object)
                         {
-                            if (((BridgeType)arr[i - 1]).GetType() == typeof(OpenGirderBridgeType) && Convert.ToInt32(((BridgeType)m_pDB.BridgeList.GetValue(i - 1)).ObjectID) == ID)
+                            if (arr[i - 1].GetType() == typeof(OpenGirderBridgeType) && Convert.ToInt32(((BridgeType)m_pDB.BridgeList.GetValue(i - 1)).ObjectID) == ID)
                             {
                                 openGirderBridge = pCompFac.CreateOpenGirderBridge(this, m_LengthUnits, m_ForceUnits);
                                 openGirderBridge.ObjModelData((OpenGirderBridgeType)m_pDB.BridgeList[i - 1]);
@@ -1102,7 +1102,7 @@ namespace JalnoVio.DAL_Imp
                     {
                         if (arr[i - 1] is object)
                         {
-                            if (((BridgeType)arr[i - 1]).GetType() == typeof(OpenGirderBridgeType))
+                            if (arr[i - 1].GetType() == typeof(OpenGirderBridgeType))
                             {
                                 seen++;
                                 if (seen == pos)
@@ -1139,7 +1139,7 @@ namespace JalnoVio.DAL_Imp
                     {
                         if (arr[i - 1] is object)
                         {
-                            if (((BridgeType)arr[i - 1]).GetType() == typeof(OpenGirderBridgeType) && Convert.ToInt32(((BridgeType)m_pDB.BridgeList.GetValue(i - 1)).ObjectID) == ID)
+                            if (arr[i - 1].GetType() == typeof(OpenGirderBridgeType) && Convert.ToInt32(((BridgeType)m_pDB.BridgeList.GetValue(i - 1)).ObjectID) == ID)
                             {
                                 index = i - 1;
                                 ObjModelTypeDelete(arr[index]);
