@@ -882,21 +882,21 @@ namespace JalnoVio.DAL_Imp
             // objects that match none of these reach the generic path below. The checks run in
             // order, so an object that implements more than one of these interfaces takes the
             // first one that matches.
-            JalnoVio.DAL.IGroupedLFComb temp1 = obj as JalnoVio.DAL.IGroupedLFComb;
-            if (temp1 != null)
-                return Add(temp1);
+            JalnoVio.DAL.IGroupedLFComb groupedLFComb = obj as JalnoVio.DAL.IGroupedLFComb;
+            if (groupedLFComb != null)
+                return Add(groupedLFComb);
 
-            JalnoVio.DAL.ILFDRatingComb temp2 = obj as JalnoVio.DAL.ILFDRatingComb;
-            if (temp2 != null)
-                return Add(temp2);
+            JalnoVio.DAL.ILFDRatingComb lfdRatingComb = obj as JalnoVio.DAL.ILFDRatingComb;
+            if (lfdRatingComb != null)
+                return Add(lfdRatingComb);
 
-            JalnoVio.DAL.ILRFRatingComb temp3 = obj as JalnoVio.DAL.ILRFRatingComb;
-            if (temp3 != null)
-                return Add(temp3);
+            JalnoVio.DAL.ILRFRatingComb lrfRatingComb = obj as JalnoVio.DAL.ILRFRatingComb;
+            if (lrfRatingComb != null)
+                return Add(lrfRatingComb);
 
-            JalnoVio.DAL.ILimitStateLFComb temp4 = obj as JalnoVio.DAL.ILimitStateLFComb;
-            if (temp4 != null)
-                return Add(temp4);
+            JalnoVio.DAL.ILimitStateLFComb limitStateLFComb = obj as JalnoVio.DAL.ILimitStateLFComb;
+            if (limitStateLFComb != null)
+                return Add(limitStateLFComb);
 
 			if (m_pDB!=null)
 			{

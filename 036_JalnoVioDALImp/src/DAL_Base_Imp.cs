@@ -334,7 +334,7 @@ namespace JalnoVio.DAL_Imp
         /// </summary>
         public virtual IBridge GetRealBridgeByPos(int pos)
         {
-            int loopVar1;
+            int loopTo;
             BridgeType s;
             int count;
             int seen = 0;
@@ -348,8 +348,8 @@ namespace JalnoVio.DAL_Imp
                 if (arr is object)
                 {
                     var arrlen = arr.Length;
-                    loopVar1 = arrlen;
-                    for (int j = 1; j <= loopVar1; j++)
+                    loopTo = arrlen;
+                    for (int j = 1; j <= loopTo; j++)
                     {
                         if (arr[j - 1] is object)
                         {
@@ -470,10 +470,10 @@ namespace JalnoVio.DAL_Imp
         /// </summary>
         public virtual void DeleteBridgeByPos(int pos)
         {
-            int loopVar3;
+            int loopTo;
             BridgeType s;
             int count;
-            int seen = 0, count1;
+            int seen = 0, arrlen;
             BridgeType[] arr;
             MelleVik db = m_pDB;
             if (db is object)
@@ -481,9 +481,9 @@ namespace JalnoVio.DAL_Imp
                 arr = db.BridgeList;
                 if (arr is object)
                 {
-                    count1 = arr.Length;
-                    loopVar3 = count1;
-                    for (int j = 1; j <= loopVar3; j++)
+                    arrlen = arr.Length;
+                    loopTo = arrlen;
+                    for (int j = 1; j <= loopTo; j++)
                     {
                         if (arr[j - 1] is object)
                         {
@@ -506,9 +506,9 @@ namespace JalnoVio.DAL_Imp
         /// </summary>
         public virtual void DeleteBridgeByID(int ID)
         {
-            int loopVar1;
+            int loopTo;
             BridgeType s;
-            int count, count1;
+            int count, arrlen;
             BridgeType[] arr;
             MelleVik db = m_pDB;
             if (db is object)
@@ -516,9 +516,9 @@ namespace JalnoVio.DAL_Imp
                 arr = db.BridgeList;
                 if (arr is object)
                 {
-                    count1 = arr.Length;
-                    loopVar1 = count1;
-                    for (int j = 1; j <= loopVar1; j++)
+                    arrlen = arr.Length;
+                    loopTo = arrlen;
+                    for (int j = 1; j <= loopTo; j++)
                     {
                         s = (BridgeType)m_pDB.BridgeList.GetValue(j - 1);
                         if (s is object && Convert.ToInt32(s.ObjectID) == ID)
@@ -539,7 +539,7 @@ namespace JalnoVio.DAL_Imp
         /// </summary>
         public virtual void DeleteAllBridges()
         {
-            int loopVar1;
+            int loopTo;
             BridgeType[] arr;
             int i;
             MelleVik db = m_pDB;
@@ -549,8 +549,8 @@ namespace JalnoVio.DAL_Imp
                 if (arr is object)
                 {
                     var arrlen = arr.Length;
-                    loopVar1 = arrlen - 1;
-                    for (i = 0; i <= loopVar1; i++)
+                    loopTo = arrlen - 1;
+                    for (i = 0; i <= loopTo; i++)
                     {
                         ObjModelTypeDelete(m_pDB.BridgeList[i]);
                         m_pDB.BridgeList[i] = null;

@@ -597,36 +597,36 @@ namespace JalnoVio.DAL_Imp
 								PointType pSPoint = new PointType();
 								double x = pOMBCtoECSegment.Start().Y();
 								double y = pOMBCtoECSegment.Start().X();
-								string str = TextFrom2Fields(x, y);
+								string startText = TextFrom2Fields(x, y);
 								pSPoint.Text = new string[1];
-								pSPoint.Text.SetValue(str, 0);
+								pSPoint.Text.SetValue(startText, 0);
 								pCurve.Items.SetValue(pSPoint, 0);
 								storage.SetValue(ItemsChoiceType.Start, 0);
 
 								PointType pEndPoint = new PointType();
 								x = pOMBCtoECSegment.End().Y();
 								y = pOMBCtoECSegment.End().X();
-								string str2 = TextFrom2Fields(x, y);
+								string endText = TextFrom2Fields(x, y);
 								pEndPoint.Text = new string[1];
-								pEndPoint.Text.SetValue(str2, 0);
+								pEndPoint.Text.SetValue(endText, 0);
 								pCurve.Items.SetValue(pEndPoint, 1);
 								storage.SetValue(ItemsChoiceType.End, 1);
 
 								PointType pCentPoint = new PointType();
 								x = pOMBCtoECSegment.Center().Y();
 								y = pOMBCtoECSegment.Center().X();
-								string str3 = TextFrom2Fields(x, y);
+								string centerText = TextFrom2Fields(x, y);
 								pCentPoint.Text = new string[1];
-								pCentPoint.Text.SetValue(str3, 0);
+								pCentPoint.Text.SetValue(centerText, 0);
 								pCurve.Items.SetValue(pCentPoint, 2);
 								storage.SetValue(ItemsChoiceType.Center, 2);
 
 								PointType pPIPoint = new PointType();
 								x = pOMBCtoECSegment.PI().Y();
 								y = pOMBCtoECSegment.PI().X();
-								string str4 = TextFrom2Fields(x, y);
+								string piText = TextFrom2Fields(x, y);
 								pPIPoint.Text = new string[1];
-								pPIPoint.Text.SetValue(str4, 0);
+								pPIPoint.Text.SetValue(piText, 0);
 								pCurve.Items.SetValue(pPIPoint, 3);
 
 								storage.SetValue(ItemsChoiceType.PI, 3);

@@ -777,8 +777,7 @@ namespace JalnoVio.DAL_Imp
                                                     SSv1ToSS(pLftmp.BridgeList[bi].SuperstructureList.Superstructure[i], pSSt);
                                                     m_pDB.SuperstructureList[i] = pSSt;
                                                     //Add a refID Link to the item list
-                                                    long i3 = GetID(pSSt);
-                                                    m_pDB.BridgeList[bi].SuperstructureItemList.SuperstructureItem[i].SuperstructureRefID = i3.ToString();
+                                                    m_pDB.BridgeList[bi].SuperstructureItemList.SuperstructureItem[i].SuperstructureRefID = GetID(pSSt).ToString();
                                                 }
                                                 k = k + 1;
                                             }
