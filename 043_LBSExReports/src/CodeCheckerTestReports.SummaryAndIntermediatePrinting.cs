@@ -51,24 +51,24 @@ namespace LBSExReports
     /// </summary>
     void DetailReport41_BeforePrint(object sender, PrintEventArgs e)
 		{
-      ((XtraReportBase)this.DetailReport41).DataSource = GlobalDataSet;
-      ((XtraReportBase)this.DetailReport41).DataMember = GlobalDataSet.Tables["GirderTable"].TableName + "." + GlobalDataSet.Tables["GirderTable"].ChildRelations["GirderSummaryFlexure"].RelationName;
+      this.DetailReport41.DataSource = GlobalDataSet;
+      this.DetailReport41.DataMember = GlobalDataSet.Tables["GirderTable"].TableName + "." + GlobalDataSet.Tables["GirderTable"].ChildRelations["GirderSummaryFlexure"].RelationName;
 
-      ((XRControl)this.xrSRF_POI_Loc).DataBindings.Add("Text", null, ((XtraReportBase)this.DetailReport41).DataMember + ".NodeAlong", "{0:#0.000}");
-      ((XRControl)this.xrSRF_POI_Loc).DataBindings.Add("Tag", null, ((XtraReportBase)this.DetailReport41).DataMember + ".CombinationID");
-      ((XRControl)this.xrSRF_POI_Desc).DataBindings.Add("Text", null, ((XtraReportBase)this.DetailReport41).DataMember + ".NodeFraction", "{0:#0.000}");
+      this.xrSRF_POI_Loc.DataBindings.Add("Text", null, this.DetailReport41.DataMember + ".NodeAlong", "{0:#0.000}");
+      this.xrSRF_POI_Loc.DataBindings.Add("Tag", null, this.DetailReport41.DataMember + ".CombinationID");
+      this.xrSRF_POI_Desc.DataBindings.Add("Text", null, this.DetailReport41.DataMember + ".NodeFraction", "{0:#0.000}");
 
-      ((XRControl)this.xrSRF_POI_TF_Width).DataBindings.Add("Text", null, ((XtraReportBase)this.DetailReport41).DataMember + ".TFWidth", "{0:#0.00}");
-      ((XRControl)this.xrSRF_POI_TF_Thick).DataBindings.Add("Text", null, ((XtraReportBase)this.DetailReport41).DataMember + ".TFThick", "{0:#0.00}");
-      ((XRControl)this.xrSRF_POI_TF_PR).DataBindings.Add("Text", null, ((XtraReportBase)this.DetailReport41).DataMember + ".TFPerfRatio", "{0:#0.0000}");
-      ((XRControl)this.xrSRF_POI_TF_PR).DataBindings.Add("Tag", null, ((XtraReportBase)this.DetailReport41).DataMember + ".TFPerfRatio", "{0:#0.0000}");
-      ((XRControl)this.xrSRF_POI_TF_Eq).DataBindings.Add("Text", null, ((XtraReportBase)this.DetailReport41).DataMember + ".TFEquation");
+      this.xrSRF_POI_TF_Width.DataBindings.Add("Text", null, this.DetailReport41.DataMember + ".TFWidth", "{0:#0.00}");
+      this.xrSRF_POI_TF_Thick.DataBindings.Add("Text", null, this.DetailReport41.DataMember + ".TFThick", "{0:#0.00}");
+      this.xrSRF_POI_TF_PR.DataBindings.Add("Text", null, this.DetailReport41.DataMember + ".TFPerfRatio", "{0:#0.0000}");
+      this.xrSRF_POI_TF_PR.DataBindings.Add("Tag", null, this.DetailReport41.DataMember + ".TFPerfRatio", "{0:#0.0000}");
+      this.xrSRF_POI_TF_Eq.DataBindings.Add("Text", null, this.DetailReport41.DataMember + ".TFEquation");
 
-      ((XRControl)this.xrSRF_POI_BF_Width).DataBindings.Add("Text", null, ((XtraReportBase)this.DetailReport41).DataMember + ".BFWidth", "{0:#0.00}");
-      ((XRControl)this.xrSRF_POI_BF_Thick).DataBindings.Add("Text", null, ((XtraReportBase)this.DetailReport41).DataMember + ".BFThick", "{0:#0.00}");
-      ((XRControl)this.xrSRF_POI_BF_PR).DataBindings.Add("Text", null, ((XtraReportBase)this.DetailReport41).DataMember + ".BFPerfRatio", "{0:#0.0000}");
-      ((XRControl)this.xrSRF_POI_BF_PR).DataBindings.Add("Tag", null, ((XtraReportBase)this.DetailReport41).DataMember + ".BFPerfRatio", "{0:#0.0000}");
-      ((XRControl)this.xrSRF_POI_BF_Eq).DataBindings.Add("Text", null, ((XtraReportBase)this.DetailReport41).DataMember + ".BFEquation");
+      this.xrSRF_POI_BF_Width.DataBindings.Add("Text", null, this.DetailReport41.DataMember + ".BFWidth", "{0:#0.00}");
+      this.xrSRF_POI_BF_Thick.DataBindings.Add("Text", null, this.DetailReport41.DataMember + ".BFThick", "{0:#0.00}");
+      this.xrSRF_POI_BF_PR.DataBindings.Add("Text", null, this.DetailReport41.DataMember + ".BFPerfRatio", "{0:#0.0000}");
+      this.xrSRF_POI_BF_PR.DataBindings.Add("Tag", null, this.DetailReport41.DataMember + ".BFPerfRatio", "{0:#0.0000}");
+      this.xrSRF_POI_BF_Eq.DataBindings.Add("Text", null, this.DetailReport41.DataMember + ".BFEquation");
 
     }
 
@@ -77,14 +77,14 @@ namespace LBSExReports
       // The POI row's Tag holds its own CombinationID; the row is shown only when it matches the
       // CombinationID in the enclosing summary row's Tag, so each combination lists only its own
       // POI rows. A null Tag throws here.
-      int combIdPOITable = Convert.ToInt32(((XRControl)this.xrSRF_POI_Loc).Tag.ToString());
-      int combIdSummaryTable = Convert.ToInt32(((XRControl)this.xrSRF_LoadCombName).Tag.ToString());
-      ((XRControl)this.xrTable324).Visible = (combIdPOITable == combIdSummaryTable);
+      int combIdPOITable = Convert.ToInt32(this.xrSRF_POI_Loc.Tag.ToString());
+      int combIdSummaryTable = Convert.ToInt32(this.xrSRF_LoadCombName.Tag.ToString());
+      this.xrTable324.Visible = (combIdPOITable == combIdSummaryTable);
     }
 
     private void xrSRF_LoadCombName_BeforePrint(object sender, PrintEventArgs e)
 		{
-      ((XRControl)this.xrSRF_LoadCombName).Bookmark = ((XRControl)this.xrSRF_LoadCombName).Text;
+      this.xrSRF_LoadCombName.Bookmark = this.xrSRF_LoadCombName.Text;
     }
 
     /// <summary>
@@ -130,25 +130,25 @@ namespace LBSExReports
     /// </summary>
     private void SummaryDesignReport_BeforePrint(object sender, PrintEventArgs e)
     {
-      ((XRControl)this.SummaryDesignReport).Visible = true;
+      this.SummaryDesignReport.Visible = true;
       if (!showSummaryOverallReport)
       {
-        ((XRControl)this.SummaryDesignReport).Visible = false;
+        this.SummaryDesignReport.Visible = false;
         return;
       }
-      ((XtraReportBase)this.SummaryDesignReport).DataSource = GlobalDataSet;
-      ((XtraReportBase)this.SummaryDesignReport).DataMember = GlobalDataSet.Tables["GirderTable"].TableName + "." + GlobalDataSet.Tables["GirderTable"].ChildRelations["GirderOverallSummary"].RelationName;
+      this.SummaryDesignReport.DataSource = GlobalDataSet;
+      this.SummaryDesignReport.DataMember = GlobalDataSet.Tables["GirderTable"].TableName + "." + GlobalDataSet.Tables["GirderTable"].ChildRelations["GirderOverallSummary"].RelationName;
 
-      ((XRControl)this.xrODSR_POI_Loc).DataBindings.Add("Text", null, ((XtraReportBase)this.SummaryDesignReport).DataMember + ".NodeAlong", "{0:#0.000}");
-      ((XRControl)this.xrODSR_POI_Fraction).DataBindings.Add("Text", null, ((XtraReportBase)this.SummaryDesignReport).DataMember + ".NodeFraction", "{0:#0.000}");
+      this.xrODSR_POI_Loc.DataBindings.Add("Text", null, this.SummaryDesignReport.DataMember + ".NodeAlong", "{0:#0.000}");
+      this.xrODSR_POI_Fraction.DataBindings.Add("Text", null, this.SummaryDesignReport.DataMember + ".NodeFraction", "{0:#0.000}");
 
-      ((XRControl)this.xrODSR_Comb_Stage).DataBindings.Add("Text", null, ((XtraReportBase)this.SummaryDesignReport).DataMember + ".CombStage");
-      ((XRControl)this.xrODSR_Comb_Type).DataBindings.Add("Text", null, ((XtraReportBase)this.SummaryDesignReport).DataMember + ".CombType");
-      ((XRControl)this.xrODSR_Comb_Equation).DataBindings.Add("Tag", null, ((XtraReportBase)this.SummaryDesignReport).DataMember + ".CombPerfRatio", "{0:#0.000}");
-      ((XRControl)this.xrODSR_Comb_Equation).DataBindings.Add("Text", null, ((XtraReportBase)this.SummaryDesignReport).DataMember + ".CombEquation");
+      this.xrODSR_Comb_Stage.DataBindings.Add("Text", null, this.SummaryDesignReport.DataMember + ".CombStage");
+      this.xrODSR_Comb_Type.DataBindings.Add("Text", null, this.SummaryDesignReport.DataMember + ".CombType");
+      this.xrODSR_Comb_Equation.DataBindings.Add("Tag", null, this.SummaryDesignReport.DataMember + ".CombPerfRatio", "{0:#0.000}");
+      this.xrODSR_Comb_Equation.DataBindings.Add("Text", null, this.SummaryDesignReport.DataMember + ".CombEquation");
 
-      ((XRControl)this.xrODSR_Comb_PR).DataBindings.Add("Tag", null, ((XtraReportBase)this.SummaryDesignReport).DataMember + ".CombPerfRatio", "{0:#0.000}");
-      ((XRControl)this.xrODSR_Comb_PR).DataBindings.Add("Text", null, ((XtraReportBase)this.SummaryDesignReport).DataMember + ".CombPerfRatio", "{0:#0.000}");
+      this.xrODSR_Comb_PR.DataBindings.Add("Tag", null, this.SummaryDesignReport.DataMember + ".CombPerfRatio", "{0:#0.000}");
+      this.xrODSR_Comb_PR.DataBindings.Add("Text", null, this.SummaryDesignReport.DataMember + ".CombPerfRatio", "{0:#0.000}");
 
     }
 
@@ -168,17 +168,17 @@ namespace LBSExReports
     /// </summary>
     private void SummaryShearReport_BeforePrint(object sender, PrintEventArgs e)
     {
-      ((XRControl)this.SummaryShearReport).Visible = true;
+      this.SummaryShearReport.Visible = true;
       if (!showSummaryShearReport)
       {
-        ((XRControl)this.SummaryShearReport).Visible = false;
+        this.SummaryShearReport.Visible = false;
         return;
       }
-      ((XtraReportBase)this.SummaryShearReport).DataSource = GlobalDataSet;
-      ((XtraReportBase)this.SummaryShearReport).DataMember = GlobalDataSet.Tables["LoadCombStrTable"].TableName;
+      this.SummaryShearReport.DataSource = GlobalDataSet;
+      this.SummaryShearReport.DataMember = GlobalDataSet.Tables["LoadCombStrTable"].TableName;
 
-      ((XRControl)this.xrSRS_LoadCombName).DataBindings.Add("Text", null, ((XtraReportBase)this.SummaryShearReport).DataMember + ".CombinationName");
-      ((XRControl)this.xrSRS_LoadCombName).DataBindings.Add("Tag", null, ((XtraReportBase)this.SummaryShearReport).DataMember + ".CombinationID");
+      this.xrSRS_LoadCombName.DataBindings.Add("Text", null, this.SummaryShearReport.DataMember + ".CombinationName");
+      this.xrSRS_LoadCombName.DataBindings.Add("Tag", null, this.SummaryShearReport.DataMember + ".CombinationID");
     }
     private DetailReportBand DetailReport42;
     private XRTable xrTable330;
@@ -199,22 +199,22 @@ namespace LBSExReports
     /// </summary>
     private void DetailReport42_BeforePrint(object sender, PrintEventArgs e)
     {
-      ((XtraReportBase)this.DetailReport42).DataSource = GlobalDataSet;
-      ((XtraReportBase)this.DetailReport42).DataMember = GlobalDataSet.Tables["GirderTable"].TableName + "." + GlobalDataSet.Tables["GirderTable"].ChildRelations["GirderSummaryShear"].RelationName;
+      this.DetailReport42.DataSource = GlobalDataSet;
+      this.DetailReport42.DataMember = GlobalDataSet.Tables["GirderTable"].TableName + "." + GlobalDataSet.Tables["GirderTable"].ChildRelations["GirderSummaryShear"].RelationName;
 
-      ((XRControl)this.xrSRS_POI_Loc).DataBindings.Add("Text", null, ((XtraReportBase)this.DetailReport42).DataMember + ".NodeAlong", "{0:#0.000}");
-      ((XRControl)this.xrSRS_POI_Loc).DataBindings.Add("Tag", null, ((XtraReportBase)this.DetailReport42).DataMember + ".CombinationID");
-      ((XRControl)this.xrSRS_POI_Desc).DataBindings.Add("Text", null, ((XtraReportBase)this.DetailReport42).DataMember + ".NodeFraction", "{0:#0.000}");
+      this.xrSRS_POI_Loc.DataBindings.Add("Text", null, this.DetailReport42.DataMember + ".NodeAlong", "{0:#0.000}");
+      this.xrSRS_POI_Loc.DataBindings.Add("Tag", null, this.DetailReport42.DataMember + ".CombinationID");
+      this.xrSRS_POI_Desc.DataBindings.Add("Text", null, this.DetailReport42.DataMember + ".NodeFraction", "{0:#0.000}");
 
-      ((XRControl)this.xrSRS_Web_Thick).DataBindings.Add("Text", null, ((XtraReportBase)this.DetailReport42).DataMember + ".WebThick", "{0:#0.00}");
-      ((XRControl)this.xrSRS_Web_Height).DataBindings.Add("Text", null, ((XtraReportBase)this.DetailReport42).DataMember + ".WebHeight", "{0:#0.00}");
-      ((XRControl)this.xrSRS_Web_d0).DataBindings.Add("Text", null, ((XtraReportBase)this.DetailReport42).DataMember + ".WebD0", "{0:#0.0000}");
-      ((XRControl)this.xrSRS_Web_Stiff).DataBindings.Add("Text", null, ((XtraReportBase)this.DetailReport42).DataMember + ".WebStiffUnstiff");
+      this.xrSRS_Web_Thick.DataBindings.Add("Text", null, this.DetailReport42.DataMember + ".WebThick", "{0:#0.00}");
+      this.xrSRS_Web_Height.DataBindings.Add("Text", null, this.DetailReport42.DataMember + ".WebHeight", "{0:#0.00}");
+      this.xrSRS_Web_d0.DataBindings.Add("Text", null, this.DetailReport42.DataMember + ".WebD0", "{0:#0.0000}");
+      this.xrSRS_Web_Stiff.DataBindings.Add("Text", null, this.DetailReport42.DataMember + ".WebStiffUnstiff");
 
-      ((XRControl)this.xrSRS_Long_Stiff_Top).DataBindings.Add("Text", null, ((XtraReportBase)this.DetailReport42).DataMember + ".TopLongStiffDs", "{0:#0.00}");
-      ((XRControl)this.xrSRS_Long_Stiff_Bot).DataBindings.Add("Text", null, ((XtraReportBase)this.DetailReport42).DataMember + ".BotLongStiffDs", "{0:#0.00}");
-      ((XRControl)this.xrSRS_PR).DataBindings.Add("Text", null, ((XtraReportBase)this.DetailReport42).DataMember + ".WebPerfRatio", "{0:#0.0000}");
-      ((XRControl)this.xrSRS_Eq).DataBindings.Add("Text", null, ((XtraReportBase)this.DetailReport42).DataMember + ".WebEquation");
+      this.xrSRS_Long_Stiff_Top.DataBindings.Add("Text", null, this.DetailReport42.DataMember + ".TopLongStiffDs", "{0:#0.00}");
+      this.xrSRS_Long_Stiff_Bot.DataBindings.Add("Text", null, this.DetailReport42.DataMember + ".BotLongStiffDs", "{0:#0.00}");
+      this.xrSRS_PR.DataBindings.Add("Text", null, this.DetailReport42.DataMember + ".WebPerfRatio", "{0:#0.0000}");
+      this.xrSRS_Eq.DataBindings.Add("Text", null, this.DetailReport42.DataMember + ".WebEquation");
 
     }
 
@@ -222,14 +222,14 @@ namespace LBSExReports
     {
       // Same filter as the flexure table: the shear POI row is visible only when its CombinationID
       // equals the one in the shear summary row's Tag.
-      int combIdPOITable = Convert.ToInt32(((XRControl)this.xrSRS_POI_Loc).Tag.ToString());
-      int combIdSummaryTable = Convert.ToInt32(((XRControl)this.xrSRS_LoadCombName).Tag.ToString());
-      ((XRControl)this.xrTable330).Visible = (combIdPOITable == combIdSummaryTable);
+      int combIdPOITable = Convert.ToInt32(this.xrSRS_POI_Loc.Tag.ToString());
+      int combIdSummaryTable = Convert.ToInt32(this.xrSRS_LoadCombName.Tag.ToString());
+      this.xrTable330.Visible = (combIdPOITable == combIdSummaryTable);
     }
 
     private void xrSRS_LoadCombName_BeforePrint(object sender, PrintEventArgs e)
     {
-      ((XRControl)this.xrSRS_LoadCombName).Bookmark = ((XRControl)this.xrSRS_LoadCombName).Text;
+      this.xrSRS_LoadCombName.Bookmark = this.xrSRS_LoadCombName.Text;
     }
 
     private void xrSRS_Cell_BeforePrint(object sender, PrintEventArgs e)
@@ -281,27 +281,27 @@ namespace LBSExReports
         return;
       }
 
-      ((XtraReportBase)this.DetailedIntermediateValuesReport1).DataSource = GlobalDataSet;
-      ((XtraReportBase)this.DetailedIntermediateValuesReport1).DataMember = GlobalDataSet.Tables["GirderTable"].TableName + "." + GlobalDataSet.Tables["GirderTable"].ChildRelations["GirderPOI"].RelationName + "." + GlobalDataSet.Tables["POITable"].ChildRelations["POIDetIntRes"].RelationName;
-      ((XRControl)this.xrCC_DIV_Rh).DataBindings.Add("Text", null, ((XtraReportBase)this.DetailedIntermediateValuesReport1).DataMember + ".Rh", "{0:#0.000}");
-      ((XRControl)this.xrCC_DIV_Rb).DataBindings.Add("Text", null, ((XtraReportBase)this.DetailedIntermediateValuesReport1).DataMember + ".Rb", "{0:#0.000}");
-      ((XRControl)this.xrCC_DIV_Dc).DataBindings.Add("Text", null, ((XtraReportBase)this.DetailedIntermediateValuesReport1).DataMember + ".Dc", "{0:#0.000}");
-      ((XRControl)this.xrCC_DIV_Dcp).DataBindings.Add("Text", null, ((XtraReportBase)this.DetailedIntermediateValuesReport1).DataMember + ".Dcp", "{0:#0.000}");
+      this.DetailedIntermediateValuesReport1.DataSource = GlobalDataSet;
+      this.DetailedIntermediateValuesReport1.DataMember = GlobalDataSet.Tables["GirderTable"].TableName + "." + GlobalDataSet.Tables["GirderTable"].ChildRelations["GirderPOI"].RelationName + "." + GlobalDataSet.Tables["POITable"].ChildRelations["POIDetIntRes"].RelationName;
+      this.xrCC_DIV_Rh.DataBindings.Add("Text", null, this.DetailedIntermediateValuesReport1.DataMember + ".Rh", "{0:#0.000}");
+      this.xrCC_DIV_Rb.DataBindings.Add("Text", null, this.DetailedIntermediateValuesReport1.DataMember + ".Rb", "{0:#0.000}");
+      this.xrCC_DIV_Dc.DataBindings.Add("Text", null, this.DetailedIntermediateValuesReport1.DataMember + ".Dc", "{0:#0.000}");
+      this.xrCC_DIV_Dcp.DataBindings.Add("Text", null, this.DetailedIntermediateValuesReport1.DataMember + ".Dcp", "{0:#0.000}");
 
-      ((XRControl)this.xrCC_DIV_CombName1).DataBindings.Add("Text", null, ((XtraReportBase)this.DetailedIntermediateValuesReport1).DataMember + ".CombinationName");
-      ((XRControl)this.xrCC_DIV_CombType1).DataBindings.Add("Text", null, ((XtraReportBase)this.DetailedIntermediateValuesReport1).DataMember + ".CombinationTypeName");
-      ((XRControl)this.xrCC_DIV_FlexureType1).DataBindings.Add("Text", null, ((XtraReportBase)this.DetailedIntermediateValuesReport1).DataMember + ".FlexureType");
+      this.xrCC_DIV_CombName1.DataBindings.Add("Text", null, this.DetailedIntermediateValuesReport1.DataMember + ".CombinationName");
+      this.xrCC_DIV_CombType1.DataBindings.Add("Text", null, this.DetailedIntermediateValuesReport1.DataMember + ".CombinationTypeName");
+      this.xrCC_DIV_FlexureType1.DataBindings.Add("Text", null, this.DetailedIntermediateValuesReport1.DataMember + ".FlexureType");
 
-      ((XtraReportBase)this.DetailedIntermediateValuesReport2).DataSource = GlobalDataSet;
-      ((XtraReportBase)this.DetailedIntermediateValuesReport2).DataMember = GlobalDataSet.Tables["GirderTable"].TableName + "." + GlobalDataSet.Tables["GirderTable"].ChildRelations["GirderPOI"].RelationName + "." + GlobalDataSet.Tables["POITable"].ChildRelations["POIDetIntRes"].RelationName;
-      ((XRControl)this.xrCC_DIV_My).DataBindings.Add("Text", null, ((XtraReportBase)this.DetailedIntermediateValuesReport2).DataMember + ".My", "{0:#0.000}");
-      ((XRControl)this.xrCC_DIV_Mp).DataBindings.Add("Text", null, ((XtraReportBase)this.DetailedIntermediateValuesReport2).DataMember + ".Mp", "{0:#0.000}");
-      ((XRControl)this.xrCC_DIV_Fbu).DataBindings.Add("Text", null, ((XtraReportBase)this.DetailedIntermediateValuesReport2).DataMember + ".Fbu", "{0:#0.000}");
-      ((XRControl)this.xrCC_DIV_Fl).DataBindings.Add("Text", null, ((XtraReportBase)this.DetailedIntermediateValuesReport2).DataMember + ".Fl", "{0:#0.000}");
+      this.DetailedIntermediateValuesReport2.DataSource = GlobalDataSet;
+      this.DetailedIntermediateValuesReport2.DataMember = GlobalDataSet.Tables["GirderTable"].TableName + "." + GlobalDataSet.Tables["GirderTable"].ChildRelations["GirderPOI"].RelationName + "." + GlobalDataSet.Tables["POITable"].ChildRelations["POIDetIntRes"].RelationName;
+      this.xrCC_DIV_My.DataBindings.Add("Text", null, this.DetailedIntermediateValuesReport2.DataMember + ".My", "{0:#0.000}");
+      this.xrCC_DIV_Mp.DataBindings.Add("Text", null, this.DetailedIntermediateValuesReport2.DataMember + ".Mp", "{0:#0.000}");
+      this.xrCC_DIV_Fbu.DataBindings.Add("Text", null, this.DetailedIntermediateValuesReport2.DataMember + ".Fbu", "{0:#0.000}");
+      this.xrCC_DIV_Fl.DataBindings.Add("Text", null, this.DetailedIntermediateValuesReport2.DataMember + ".Fl", "{0:#0.000}");
 
-      ((XRControl)this.xrCC_DIV_CombName2).DataBindings.Add("Text", null, ((XtraReportBase)this.DetailedIntermediateValuesReport2).DataMember + ".CombinationName");
-      ((XRControl)this.xrCC_DIV_CombType2).DataBindings.Add("Text", null, ((XtraReportBase)this.DetailedIntermediateValuesReport2).DataMember + ".CombinationTypeName");
-      ((XRControl)this.xrCC_DIV_FlexureType2).DataBindings.Add("Text", null, ((XtraReportBase)this.DetailedIntermediateValuesReport2).DataMember + ".FlexureType");
+      this.xrCC_DIV_CombName2.DataBindings.Add("Text", null, this.DetailedIntermediateValuesReport2.DataMember + ".CombinationName");
+      this.xrCC_DIV_CombType2.DataBindings.Add("Text", null, this.DetailedIntermediateValuesReport2.DataMember + ".CombinationTypeName");
+      this.xrCC_DIV_FlexureType2.DataBindings.Add("Text", null, this.DetailedIntermediateValuesReport2.DataMember + ".FlexureType");
 
     }
 
@@ -311,10 +311,10 @@ namespace LBSExReports
     /// </summary>
     private void DetailedIntermediateValuesReport2_BeforePrint(object sender, PrintEventArgs e)
     {
-      ((XRControl)this.DetailedIntermediateValuesReport2).Visible = true;
+      this.DetailedIntermediateValuesReport2.Visible = true;
       if (!showDetailedIntermResultsReport)
       {
-        ((XRControl)this.DetailedIntermediateValuesReport2).Visible = false;
+        this.DetailedIntermediateValuesReport2.Visible = false;
         return;
       }
       SetDataBindingForDetailedIntermediateResults();
@@ -325,10 +325,10 @@ namespace LBSExReports
     /// </summary>
     private void DetailedIntermediateValuesReport1_BeforePrint(object sender, PrintEventArgs e)
     {
-      ((XRControl)this.DetailedIntermediateValuesReport1).Visible = true;
+      this.DetailedIntermediateValuesReport1.Visible = true;
       if (!showDetailedIntermResultsReport)
       {
-        ((XRControl)this.DetailedIntermediateValuesReport1).Visible = false;
+        this.DetailedIntermediateValuesReport1.Visible = false;
         return;
       }
       SetDataBindingForDetailedIntermediateResults();

@@ -374,7 +374,7 @@ namespace LBSExReports
             // The equation tag is searched for a substring. When the equation is listed, the cell
             // gets the normal parameter formatting; otherwise it shows "---". A tag may list
             // several equations, and each matching cell shows its value.
-            if (((object)xrCC_StLS_Eq_FncLocal.Tag).ToString().IndexOf("6.10.8.2.2-1") == -1)
+            if (xrCC_StLS_Eq_FncLocal.Tag.ToString().IndexOf("6.10.8.2.2-1") == -1)
             {
                 xrCC_StLS_6108221P1.Text = "---";
             }
@@ -386,7 +386,7 @@ namespace LBSExReports
 
         private void xrCC_StLS_6108222P1_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
-            if (((object)xrCC_StLS_Eq_FncLocal.Tag).ToString().IndexOf("6.10.8.2.2-2") == -1)
+            if (xrCC_StLS_Eq_FncLocal.Tag.ToString().IndexOf("6.10.8.2.2-2") == -1)
             {
                 xrCC_StLS_6108222P1.Text = "---";
             }
@@ -403,7 +403,7 @@ namespace LBSExReports
         {
             // The match is a plain substring, so "6.10.8.2.3-1" is also found inside a longer
             // equation number such as "6.10.8.2.3-10" or "6.10.8.2.3-11" in the same tag.
-            if (((object)xrCC_StLS_Eq_Fnc.Tag).ToString().IndexOf("6.10.8.2.3-1") == -1)
+            if (xrCC_StLS_Eq_Fnc.Tag.ToString().IndexOf("6.10.8.2.3-1") == -1)
             {
                 xrCC_StLS_6108231P1.Text = "---";
             }
@@ -415,7 +415,7 @@ namespace LBSExReports
 
         private void xrCC_StLS_6108232P1_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
-            if (((object)xrCC_StLS_Eq_Fnc.Tag).ToString().IndexOf("6.10.8.2.3-2") == -1)
+            if (xrCC_StLS_Eq_Fnc.Tag.ToString().IndexOf("6.10.8.2.3-2") == -1)
             {
                 xrCC_StLS_6108232P1.Text = "---";
             }
@@ -427,7 +427,7 @@ namespace LBSExReports
 
         private void xrCC_StLS_6108233P1_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
-            if (((object)xrCC_StLS_Eq_Fnc.Tag).ToString().IndexOf("6.10.8.2.3-3") == -1)
+            if (xrCC_StLS_Eq_Fnc.Tag.ToString().IndexOf("6.10.8.2.3-3") == -1)
             {
                 xrCC_StLS_6108233P1.Text = "---";
             }
@@ -441,8 +441,8 @@ namespace LBSExReports
         {
             // The value is shown when either the -6 equation or the nonprismatic marker appears in
             // the tag. "---" is printed only when both are absent.
-            if (((object)xrCC_StLS_Eq_CbStress.Tag).ToString().IndexOf("6.10.8.2.3-6") == -1
-                && ((object)xrCC_StLS_Eq_CbStress.Tag).ToString().IndexOf("6.10.8.2.3_nonpris") == -1)
+            if (xrCC_StLS_Eq_CbStress.Tag.ToString().IndexOf("6.10.8.2.3-6") == -1
+                && xrCC_StLS_Eq_CbStress.Tag.ToString().IndexOf("6.10.8.2.3_nonpris") == -1)
             {
                 xrCC_StLS_6108236P1.Text = "---";
             }
@@ -454,7 +454,7 @@ namespace LBSExReports
 
         private void xrCC_StLS_6108237P1_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
-            if (((object)xrCC_StLS_Eq_CbStress.Tag).ToString().IndexOf("6.10.8.2.3-7") == -1)
+            if (xrCC_StLS_Eq_CbStress.Tag.ToString().IndexOf("6.10.8.2.3-7") == -1)
             {
                 xrCC_StLS_6108237P1.Text = "---";
             }
@@ -466,7 +466,7 @@ namespace LBSExReports
 
         private void xrCC_StLS_61082310P1_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
-            if (((object)xrCC_StLS_Eq_CbF1.Tag).ToString().IndexOf("6.10.8.2.3-10") == -1)
+            if (xrCC_StLS_Eq_CbF1.Tag.ToString().IndexOf("6.10.8.2.3-10") == -1)
             {
                 xrCC_StLS_61082310P1.Text = "---";
             }
@@ -478,7 +478,7 @@ namespace LBSExReports
 
         private void xrCC_StLS_61082311P1_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
-            if (((object)xrCC_StLS_Eq_CbF1.Tag).ToString().IndexOf("6.10.8.2.3-11") == -1)
+            if (xrCC_StLS_Eq_CbF1.Tag.ToString().IndexOf("6.10.8.2.3-11") == -1)
             {
                 xrCC_StLS_61082311P1.Text = "---";
             }
@@ -494,7 +494,7 @@ namespace LBSExReports
 
         private void xrCC_StLS_A6321P1_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
-            if (((object)xrCC_StLS_Eq_Mnc.Tag).ToString().IndexOf("A6.3.2-1") == -1)
+            if (xrCC_StLS_Eq_Mnc.Tag.ToString().IndexOf("A6.3.2-1") == -1)
             {
                 xrCC_StLS_A6321P1.Text = "---";
             }
@@ -506,7 +506,7 @@ namespace LBSExReports
 
         private void xrCC_StLS_A6322P1_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
-            if (((object)xrCC_StLS_Eq_Mnc.Tag).ToString().IndexOf("A6.3.2-2") == -1)
+            if (xrCC_StLS_Eq_Mnc.Tag.ToString().IndexOf("A6.3.2-2") == -1)
             {
                 xrCC_StLS_A6322P1.Text = "---";
             }
@@ -523,7 +523,7 @@ namespace LBSExReports
         {
             // As a substring match, "A6.3.3-1" is also found inside "A6.3.3-11" or "A6.3.3-12" if
             // those appear in the same tag.
-            if (((object)xrCC_StLS_Eq_Mnc.Tag).ToString().IndexOf("A6.3.3-1") == -1)
+            if (xrCC_StLS_Eq_Mnc.Tag.ToString().IndexOf("A6.3.3-1") == -1)
             {
                 xrCC_StLS_A6331P1.Text = "---";
             }
@@ -535,7 +535,7 @@ namespace LBSExReports
 
         private void xrCC_StLS_A6332P1_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
-            if (((object)xrCC_StLS_Eq_Mnc.Tag).ToString().IndexOf("A6.3.3-2") == -1)
+            if (xrCC_StLS_Eq_Mnc.Tag.ToString().IndexOf("A6.3.3-2") == -1)
             {
                 xrCC_StLS_A6332P1.Text = "---";
             }
@@ -547,7 +547,7 @@ namespace LBSExReports
 
         private void xrCC_StLS_A6333P1_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
-            if (((object)xrCC_StLS_Eq_Mnc.Tag).ToString().IndexOf("A6.3.3-3") == -1)
+            if (xrCC_StLS_Eq_Mnc.Tag.ToString().IndexOf("A6.3.3-3") == -1)
             {
                 xrCC_StLS_A6333P1.Text = "---";
             }
@@ -559,7 +559,7 @@ namespace LBSExReports
 
         private void xrCC_StLS_A6336P1_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
-            if (((object)xrCC_StLS_Eq_CbMoments.Tag).ToString().IndexOf("A6.3.3-6") == -1)
+            if (xrCC_StLS_Eq_CbMoments.Tag.ToString().IndexOf("A6.3.3-6") == -1)
             {
                 xrCC_StLS_A6336P1.Text = "---";
             }
@@ -571,7 +571,7 @@ namespace LBSExReports
 
         private void xrCC_StLS_A6337P1_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
-            if (((object)xrCC_StLS_Eq_CbMoments.Tag).ToString().IndexOf("A6.3.3-7") == -1)
+            if (xrCC_StLS_Eq_CbMoments.Tag.ToString().IndexOf("A6.3.3-7") == -1)
             {
                 xrCC_StLS_A6337P1.Text = "---";
             }
@@ -583,7 +583,7 @@ namespace LBSExReports
 
         private void xrCC_StLS_A63311P1_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
-            if (((object)xrCC_StLS_Eq_M1.Tag).ToString().IndexOf("A6.3.3-11") == -1)
+            if (xrCC_StLS_Eq_M1.Tag.ToString().IndexOf("A6.3.3-11") == -1)
             {
                 xrCC_StLS_A63311P1.Text = "---";
             }
@@ -595,7 +595,7 @@ namespace LBSExReports
 
         private void xrCC_StLS_A63312P1_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
-            if (((object)xrCC_StLS_Eq_M1.Tag).ToString().IndexOf("A6.3.3-12") == -1)
+            if (xrCC_StLS_Eq_M1.Tag.ToString().IndexOf("A6.3.3-12") == -1)
             {
                 xrCC_StLS_A63312P1.Text = "---";
             }
@@ -611,7 +611,7 @@ namespace LBSExReports
 
         private void xrCC_StLS_6109324P1_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
-            if (((object)xrCC_StLS_Eq_C.Tag).ToString().IndexOf("6.10.9.3.2-4") == -1)
+            if (xrCC_StLS_Eq_C.Tag.ToString().IndexOf("6.10.9.3.2-4") == -1)
             {
                 xrCC_StLS_6109324P1.Text = "---";
             }
@@ -623,7 +623,7 @@ namespace LBSExReports
 
         private void xrCC_StLS_6109325P1_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
-            if (((object)xrCC_StLS_Eq_C.Tag).ToString().IndexOf("6.10.9.3.2-5") == -1)
+            if (xrCC_StLS_Eq_C.Tag.ToString().IndexOf("6.10.9.3.2-5") == -1)
             {
                 xrCC_StLS_6109325P1.Text = "---";
             }
@@ -635,7 +635,7 @@ namespace LBSExReports
 
         private void xrCC_StLS_6109326P1_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
-            if (((object)xrCC_StLS_Eq_C.Tag).ToString().IndexOf("6.10.9.3.2-6") == -1)
+            if (xrCC_StLS_Eq_C.Tag.ToString().IndexOf("6.10.9.3.2-6") == -1)
             {
                 xrCC_StLS_6109326P1.Text = "---";
             }
@@ -651,7 +651,7 @@ namespace LBSExReports
         /// </summary>
         private void xrCC_StLS_6109324_1P1_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
-            if (((object)xrCC_StLS_Eq_C.Tag).ToString().IndexOf("6.10.9.3.2-4") == -1)
+            if (xrCC_StLS_Eq_C.Tag.ToString().IndexOf("6.10.9.3.2-4") == -1)
             {
                 xrCC_StLS_6109324_1P1.Text = "---";
             }
@@ -663,7 +663,7 @@ namespace LBSExReports
 
         private void xrCC_StLS_6109325_1P1_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
-            if (((object)xrCC_StLS_Eq_C.Tag).ToString().IndexOf("6.10.9.3.2-5") == -1)
+            if (xrCC_StLS_Eq_C.Tag.ToString().IndexOf("6.10.9.3.2-5") == -1)
             {
                 xrCC_StLS_6109325_1P1.Text = "---";
             }
@@ -675,7 +675,7 @@ namespace LBSExReports
 
         private void xrCC_StLS_6109326_1P1_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
-            if (((object)xrCC_StLS_Eq_C.Tag).ToString().IndexOf("6.10.9.3.2-6") == -1)
+            if (xrCC_StLS_Eq_C.Tag.ToString().IndexOf("6.10.9.3.2-6") == -1)
             {
                 xrCC_StLS_6109326_1P1.Text = "---";
             }
@@ -687,7 +687,7 @@ namespace LBSExReports
 
         private void xrCC_StLS_6109324_2P1_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
-            if (((object)xrCC_StLS_Eq_C.Tag).ToString().IndexOf("6.10.9.3.2-4") == -1)
+            if (xrCC_StLS_Eq_C.Tag.ToString().IndexOf("6.10.9.3.2-4") == -1)
             {
                 xrCC_StLS_6109324_2P1.Text = "---";
             }
@@ -699,7 +699,7 @@ namespace LBSExReports
 
         private void xrCC_StLS_6109325_2P1_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
-            if (((object)xrCC_StLS_Eq_C.Tag).ToString().IndexOf("6.10.9.3.2-5") == -1)
+            if (xrCC_StLS_Eq_C.Tag.ToString().IndexOf("6.10.9.3.2-5") == -1)
             {
                 xrCC_StLS_6109325_2P1.Text = "---";
             }
@@ -711,7 +711,7 @@ namespace LBSExReports
 
         private void xrCC_StLS_6109326_2P1_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
-            if (((object)xrCC_StLS_Eq_C.Tag).ToString().IndexOf("6.10.9.3.2-6") == -1)
+            if (xrCC_StLS_Eq_C.Tag.ToString().IndexOf("6.10.9.3.2-6") == -1)
             {
                 xrCC_StLS_6109326_2P1.Text = "---";
             }
