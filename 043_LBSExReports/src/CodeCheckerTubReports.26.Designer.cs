@@ -6,8 +6,8 @@ namespace LBSExReports
     {
         private void xrCC_StLS_61091_2R_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
 		{
-			bool flag = 1 == System.Convert.ToInt32(string.IsNullOrEmpty(xrCCPOI_LongStiff.Text) ? "0" : xrCCPOI_LongStiff.Text);
-            ((XRTableCell)sender).Text = flag ? "Yes" : "No";
+			bool isLongStiff = 1 == System.Convert.ToInt32(string.IsNullOrEmpty(xrCCPOI_LongStiff.Text) ? "0" : xrCCPOI_LongStiff.Text);
+            ((XRTableCell)sender).Text = isLongStiff ? "Yes" : "No";
         }
 
 		private void xrCC_StLS_61091_3R_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
@@ -35,8 +35,8 @@ namespace LBSExReports
 
 		private void xrCC_StLS_610911R_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
 		{
-			int num = System.Convert.ToInt32(string.IsNullOrEmpty(xrCCPOI_PanelState.Text) ? "-1" : xrCCPOI_PanelState.Text);
-			if (2 == num)
+			int stiffenerState = System.Convert.ToInt32(string.IsNullOrEmpty(xrCCPOI_PanelState.Text) ? "-1" : xrCCPOI_PanelState.Text);
+			if (2 == stiffenerState)
 			{
                 ((XRTableCell)sender).Text = "Failed";
 				((XRTableCell)sender).BackColor = System.Drawing.Color.OrangeRed;
@@ -49,105 +49,105 @@ namespace LBSExReports
 
 		private void xrCC_StLS_BeforePrint_61091_15D_Param(object sender, System.Drawing.Printing.PrintEventArgs e)
 		{
-			bool flag = 1 == System.Convert.ToInt32(string.IsNullOrEmpty(xrCCPOI_LongStiff.Text) ? "0" : xrCCPOI_LongStiff.Text);
-			bool flag2 = 1 == System.Convert.ToInt32(string.IsNullOrEmpty(xrCCPOI_IntPanel.Text) ? "0" : xrCCPOI_IntPanel.Text);
-			bool flag3 = System.Convert.ToInt32(string.IsNullOrEmpty(xrCCPOI_PanelState.Text) ? "-1" : xrCCPOI_PanelState.Text) == 0;
-			XRTableCell xRTableCell = (XRTableCell)sender;
-			if ((!flag3 && !flag && !flag2) || flag)
+			bool isLongStiff = 1 == System.Convert.ToInt32(string.IsNullOrEmpty(xrCCPOI_LongStiff.Text) ? "0" : xrCCPOI_LongStiff.Text);
+			bool isIntPanel = 1 == System.Convert.ToInt32(string.IsNullOrEmpty(xrCCPOI_IntPanel.Text) ? "0" : xrCCPOI_IntPanel.Text);
+			bool isStiffPlate = System.Convert.ToInt32(string.IsNullOrEmpty(xrCCPOI_PanelState.Text) ? "-1" : xrCCPOI_PanelState.Text) == 0;
+			XRTableCell currentCell = (XRTableCell)sender;
+			if ((!isStiffPlate && !isLongStiff && !isIntPanel) || isLongStiff)
 			{
                 return;
             }
-            xRTableCell.Text = "---";
+            currentCell.Text = "---";
         }
 
 		private void xrCC_StLS_BeforePrint_61091_15D_Result(object sender, System.Drawing.Printing.PrintEventArgs e)
 		{
-			bool flag = 1 == System.Convert.ToInt32(string.IsNullOrEmpty(xrCCPOI_LongStiff.Text) ? "0" : xrCCPOI_LongStiff.Text);
-			bool flag2 = 1 == System.Convert.ToInt32(string.IsNullOrEmpty(xrCCPOI_IntPanel.Text) ? "0" : xrCCPOI_IntPanel.Text);
-			bool flag3 = System.Convert.ToInt32(string.IsNullOrEmpty(xrCCPOI_PanelState.Text) ? "-1" : xrCCPOI_PanelState.Text) == 0;
-			XRTableCell xRTableCell = (XRTableCell)sender;
-			xRTableCell.BackColor = System.Drawing.Color.Transparent;
-			if ((!flag3 && !flag && !flag2) || flag)
+			bool isLongStiff = 1 == System.Convert.ToInt32(string.IsNullOrEmpty(xrCCPOI_LongStiff.Text) ? "0" : xrCCPOI_LongStiff.Text);
+			bool isIntPanel = 1 == System.Convert.ToInt32(string.IsNullOrEmpty(xrCCPOI_IntPanel.Text) ? "0" : xrCCPOI_IntPanel.Text);
+			bool isStiffPlate = System.Convert.ToInt32(string.IsNullOrEmpty(xrCCPOI_PanelState.Text) ? "-1" : xrCCPOI_PanelState.Text) == 0;
+			XRTableCell currentCell = (XRTableCell)sender;
+			currentCell.BackColor = System.Drawing.Color.Transparent;
+			if ((!isStiffPlate && !isLongStiff && !isIntPanel) || isLongStiff)
 			{
-				double num = (xRTableCell.Tag.ToString().Length != 0) ? System.Convert.ToDouble(xRTableCell.Tag) : NA;
-				if (NA == num)
+				double val = (currentCell.Tag.ToString().Length != 0) ? System.Convert.ToDouble(currentCell.Tag) : NA;
+				if (NA == val)
 				{
-					xRTableCell.Text = "---";
+					currentCell.Text = "---";
 				}
 				else
 				{
-					xRTableCell.BackColor = ((num > 1.0010000000000001) ? System.Drawing.Color.OrangeRed : System.Drawing.Color.Transparent);
-					xRTableCell.Text = ((num > 1.0010000000000001) ? "Failed" : "Passed");
+					currentCell.BackColor = ((val > 1.0010000000000001) ? System.Drawing.Color.OrangeRed : System.Drawing.Color.Transparent);
+					currentCell.Text = ((val > 1.0010000000000001) ? "Failed" : "Passed");
 				}
 
 
                 return;
 			}
-            xRTableCell.Text = "---";
+            currentCell.Text = "---";
         }
 
 		private void xrCC_StLS_BeforePrint_61091_30D_Param(object sender, System.Drawing.Printing.PrintEventArgs e)
 		{
-			bool flag = 1 == System.Convert.ToInt32(string.IsNullOrEmpty(xrCCPOI_LongStiff.Text) ? "0" : xrCCPOI_LongStiff.Text);
-			bool flag2 = 1 == System.Convert.ToInt32(string.IsNullOrEmpty(xrCCPOI_IntPanel.Text) ? "0" : xrCCPOI_IntPanel.Text);
-			bool flag3 = System.Convert.ToInt32(string.IsNullOrEmpty(xrCCPOI_PanelState.Text) ? "-1" : xrCCPOI_PanelState.Text) == 0;
-			XRTableCell xRTableCell = (XRTableCell)sender;
-			xRTableCell.BackColor = System.Drawing.Color.Transparent;
-			if ((!flag3 && !flag && flag2) || (flag3 && !flag && flag2))
+			bool isLongStiff = 1 == System.Convert.ToInt32(string.IsNullOrEmpty(xrCCPOI_LongStiff.Text) ? "0" : xrCCPOI_LongStiff.Text);
+			bool isIntPanel = 1 == System.Convert.ToInt32(string.IsNullOrEmpty(xrCCPOI_IntPanel.Text) ? "0" : xrCCPOI_IntPanel.Text);
+			bool isStiffPlate = System.Convert.ToInt32(string.IsNullOrEmpty(xrCCPOI_PanelState.Text) ? "-1" : xrCCPOI_PanelState.Text) == 0;
+			XRTableCell currentCell = (XRTableCell)sender;
+			currentCell.BackColor = System.Drawing.Color.Transparent;
+			if ((!isStiffPlate && !isLongStiff && isIntPanel) || (isStiffPlate && !isLongStiff && isIntPanel))
 			{
                 return;
             }
-            xRTableCell.Text = "---";
+            currentCell.Text = "---";
         }
 
 		private void xrCC_StLS_BeforePrint_61091_30D_Result(object sender, System.Drawing.Printing.PrintEventArgs e)
 		{
-			bool flag = 1 == System.Convert.ToInt32(string.IsNullOrEmpty(xrCCPOI_LongStiff.Text) ? "0" : xrCCPOI_LongStiff.Text);
-			bool flag2 = 1 == System.Convert.ToInt32(string.IsNullOrEmpty(xrCCPOI_IntPanel.Text) ? "0" : xrCCPOI_IntPanel.Text);
-			bool flag3 = System.Convert.ToInt32(string.IsNullOrEmpty(xrCCPOI_PanelState.Text) ? "-1" : xrCCPOI_PanelState.Text) == 0;
-			XRTableCell xRTableCell = (XRTableCell)sender;
-			xRTableCell.BackColor = System.Drawing.Color.Transparent;
-			if ((!flag3 && !flag && flag2) || (flag3 && !flag && flag2))
+			bool isLongStiff = 1 == System.Convert.ToInt32(string.IsNullOrEmpty(xrCCPOI_LongStiff.Text) ? "0" : xrCCPOI_LongStiff.Text);
+			bool isIntPanel = 1 == System.Convert.ToInt32(string.IsNullOrEmpty(xrCCPOI_IntPanel.Text) ? "0" : xrCCPOI_IntPanel.Text);
+			bool isStiffPlate = System.Convert.ToInt32(string.IsNullOrEmpty(xrCCPOI_PanelState.Text) ? "-1" : xrCCPOI_PanelState.Text) == 0;
+			XRTableCell currentCell = (XRTableCell)sender;
+			currentCell.BackColor = System.Drawing.Color.Transparent;
+			if ((!isStiffPlate && !isLongStiff && isIntPanel) || (isStiffPlate && !isLongStiff && isIntPanel))
 			{
-				double num = (xRTableCell.Tag.ToString().Length != 0) ? System.Convert.ToDouble(xRTableCell.Tag) : NA;
-				if (NA == num)
+				double val = (currentCell.Tag.ToString().Length != 0) ? System.Convert.ToDouble(currentCell.Tag) : NA;
+				if (NA == val)
 				{
-					xRTableCell.Text = "---";
+					currentCell.Text = "---";
 				}
 				else
 				{
-					xRTableCell.BackColor = ((num > 1.0010000000000001) ? System.Drawing.Color.OrangeRed : System.Drawing.Color.Transparent);
-					xRTableCell.Text = ((num > 1.0010000000000001) ? "Failed" : "Passed");
+					currentCell.BackColor = ((val > 1.0010000000000001) ? System.Drawing.Color.OrangeRed : System.Drawing.Color.Transparent);
+					currentCell.Text = ((val > 1.0010000000000001) ? "Failed" : "Passed");
 				}
 
 
                 return;
 			}
-            xRTableCell.Text = "---";
+            currentCell.Text = "---";
         }
 
 		private void xrCC_StLS_610622_3R_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
 		{
-			XRTableCell xRTableCell = (XRTableCell)sender;
-			double num = (xRTableCell.Tag.ToString().Length != 0) ? System.Convert.ToDouble(xRTableCell.Tag) : NA;
-			if (NA == num)
+			XRTableCell currentCell = (XRTableCell)sender;
+			double val = (currentCell.Tag.ToString().Length != 0) ? System.Convert.ToDouble(currentCell.Tag) : NA;
+			if (NA == val)
 			{
-				xRTableCell.Text = "---";
+				currentCell.Text = "---";
 				return;
 			}
-			xRTableCell.Text = ((num > 0.0) ? "Yes" : "No");
+			currentCell.Text = ((val > 0.0) ? "Yes" : "No");
 		}
 
 		private void xrCC_StLS_61111_1R_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
 		{
-			XRTableCell xRTableCell = (XRTableCell)sender;
-			double num = (xRTableCell.Tag.ToString().Length != 0) ? System.Convert.ToDouble(xRTableCell.Tag) : NA;
-			if (NA == num)
+			XRTableCell currentCell = (XRTableCell)sender;
+			double val = (currentCell.Tag.ToString().Length != 0) ? System.Convert.ToDouble(currentCell.Tag) : NA;
+			if (NA == val)
 			{
-				xRTableCell.Text = "---";
+				currentCell.Text = "---";
 				return;
 			}
-			xRTableCell.Text = ((num < 1.0049999999999999) ? "Yes" : "No");
+			currentCell.Text = ((val < 1.0049999999999999) ? "Yes" : "No");
 		}
 
 		private void xrCC_StLS_61182_1R_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
@@ -288,9 +288,9 @@ namespace LBSExReports
 
 		private void xrTable324_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
 		{
-			int num = System.Convert.ToInt32(xrSRF_POI_Loc.Tag.ToString());
-			int num2 = System.Convert.ToInt32(xrSRF_LoadCombName.Tag.ToString());
-			xrTable324.Visible = (num == num2);
+			int combIdPOITable = System.Convert.ToInt32(xrSRF_POI_Loc.Tag.ToString());
+			int combIdSummaryTable = System.Convert.ToInt32(xrSRF_LoadCombName.Tag.ToString());
+			xrTable324.Visible = (combIdPOITable == combIdSummaryTable);
 		}
 
 		private void xrSRF_LoadCombName_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
@@ -384,9 +384,9 @@ namespace LBSExReports
 
 		private void xrTable330_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
 		{
-			int num = System.Convert.ToInt32(xrSRS_POI_Loc.Tag.ToString());
-			int num2 = System.Convert.ToInt32(xrSRS_LoadCombName.Tag.ToString());
-			xrTable330.Visible = (num == num2);
+			int combIdPOITable = System.Convert.ToInt32(xrSRS_POI_Loc.Tag.ToString());
+			int combIdSummaryTable = System.Convert.ToInt32(xrSRS_LoadCombName.Tag.ToString());
+			xrTable330.Visible = (combIdPOITable == combIdSummaryTable);
 		}
 
 		private void xrSRS_LoadCombName_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
@@ -402,15 +402,15 @@ namespace LBSExReports
 		private void xrSRS_Cell_BeforePrintPR(object sender, System.Drawing.Printing.PrintEventArgs e)
 		{
 			XRTableCell xrTableCell = (XRTableCell)sender;
-			double num = (0 != xrTableCell.Text.Length) ? System.Convert.ToDouble(xrTableCell.Text) : NA;
-			if (NA == num)
+			double value = (0 != xrTableCell.Text.Length) ? System.Convert.ToDouble(xrTableCell.Text) : NA;
+			if (NA == value)
 			{
 				xrTableCell.Text = "---";
 
 
                 return;
             }
-			xrTableCell.ForeColor = ((num < 1.001) ? System.Drawing.Color.Black : System.Drawing.Color.OrangeRed);
+			xrTableCell.ForeColor = ((value < 1.001) ? System.Drawing.Color.Black : System.Drawing.Color.OrangeRed);
 		}
 
 	}
