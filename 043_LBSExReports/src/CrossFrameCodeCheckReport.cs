@@ -435,7 +435,7 @@ namespace LBSExReports
                 for (int i = 0; i < reader.FieldCount; i++)
                 {
                     // The POI locations at positions 2 and 3 are stored in feet, headed in m when metric.
-                    objects[i] = (forceRow && this.isMetric && (i == 2 || i == 3)) ? (object)MetricConversion.ConvertUnits(Convert.ToDouble(reader[i]), 0.3048) : reader[i];
+                    objects[i] = (forceRow && this.isMetric && (i == 2 || i == 3)) ? (object)MetricConversion.ConvertUnits(Convert.ToDouble(reader[i]), MetricConversion.FEETOMETER) : reader[i];
                 }
                 dt.Rows.Add(objects);
             }

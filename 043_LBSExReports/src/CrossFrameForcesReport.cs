@@ -211,12 +211,12 @@ namespace LBSExReports
                         if (i == 5 || i == 7)
                         {
                             //convert fy to kN
-                            row[i] = Convert.ToDouble(mDataReader[i]) * 4.4482216;
+                            row[i] = Convert.ToDouble(mDataReader[i]) * MetricConversion.KIPTOKN;
                         }
                         else if (i == 6 || i == 8)
                         {
                             //convert mz to kN-m
-                            row[i] = Convert.ToDouble(mDataReader[i]) * 1.355818;
+                            row[i] = Convert.ToDouble(mDataReader[i]) * MetricConversion.KIPFTOKNM;
                         }
                         else
                         {

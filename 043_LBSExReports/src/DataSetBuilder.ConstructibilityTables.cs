@@ -205,7 +205,7 @@ namespace LBSExReports
                     // Otherwise the factor is 1.0 and the value is unchanged.
                     if (Array.IndexOf(new[] { 1, 2, 3, 4, 6, 8 }, i) != -1)
                     {
-                        row1[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr2[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1.0);
+                        row1[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr2[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1.0);
                     }
                     else
                     {
@@ -229,16 +229,16 @@ namespace LBSExReports
                     if (Array.IndexOf(arr_InchesColumn, i) != -1)
                     {
                         // For metric output, inches become millimetres, so 12 in gives 304.8 mm.
-                        row2[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr3[i]]), MetricConversion.m_isMetricGlobal ? 25.4 : 1.0);
+                        row2[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr3[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.INCHTOMM : 1.0);
                     }                    
                     else if (Array.IndexOf(arr_KSIColumn, i) != -1)
                     {
-                        row2[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr3[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1.0);
+                        row2[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr3[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1.0);
                     }
                     else if (Array.IndexOf(arr_FeetColumn, i) != -1)
                     { 
                         // For metric output, feet become metres, so 10 ft gives 3.048 m.
-                        row2[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr3[i]]), MetricConversion.m_isMetricGlobal ? 0.3048 : 1.0);
+                        row2[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr3[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.FEETOMETER : 1.0);
                     }
                     else
                     {
@@ -255,7 +255,7 @@ namespace LBSExReports
                     // MPa. The ratio at position 4 is copied as stored.
                     if (Array.IndexOf(new[] { 1, 2, 3 }, i) != -1)
                     {
-                        row3[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr4[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1.0);
+                        row3[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr4[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1.0);
                     }
                     else
                     {
@@ -271,7 +271,7 @@ namespace LBSExReports
                     // copied as stored.
                     if (Array.IndexOf(new[] { 1, 2, 4 }, i) != -1)
                     {
-                        row4[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr5[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1.0);
+                        row4[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr5[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1.0);
                     }
                     else
                     {
@@ -286,7 +286,7 @@ namespace LBSExReports
                     // FtSlab and Fr09 are stresses. The two check results are copied as stored.
                     if (i == 1 || i == 2)
                     {
-                        row5[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr6[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1.0);
+                        row5[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr6[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1.0);
                     }
                     else
                     {
@@ -302,11 +302,11 @@ namespace LBSExReports
                     // metric output they are converted from kip to kN, so 100 kip gives 444.82 kN.
                     if (Array.IndexOf(new[] { 1, 2, 8, 9, 10 }, i) != -1)
                     {
-                        row6[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr7[i]]), MetricConversion.m_isMetricGlobal ? 4.4482216 : 1.0);
+                        row6[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr7[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KIPTOKN : 1.0);
                     }
                     else if (i == 4 || i == 5)
                     {
-                        row6[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr7[i]]), MetricConversion.m_isMetricGlobal ? 25.4 : 1.0);
+                        row6[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr7[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.INCHTOMM : 1.0);
                     }
                     else
                     {
@@ -325,11 +325,11 @@ namespace LBSExReports
 
                     if (Array.IndexOf(arr_InchesColumn, i) != -1)
                     {
-                        row7[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr8[i]]), MetricConversion.m_isMetricGlobal ? 25.4 : 1.0);
+                        row7[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr8[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.INCHTOMM : 1.0);
                     }
                     else if (Array.IndexOf(arr_KSIColumn, i) != -1)
                     {
-                        row7[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr8[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1.0);
+                        row7[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr8[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1.0);
                     }
                     else
                     {
@@ -345,7 +345,7 @@ namespace LBSExReports
                     // stored.
                     if (Array.IndexOf(new[] { 1, 2, 5 }, i) != -1)
                     {
-                        row8[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr9[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1.0);
+                        row8[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr9[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1.0);
                     }
                     else
                     {
@@ -360,7 +360,7 @@ namespace LBSExReports
                     // Fbu1, PhiFnc and PhiFcrw are converted from ksi to MPa.
                     if (Array.IndexOf(new[] { 1, 2, 4 }, i) != -1)
                     {
-                        row9[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr10[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1.0);
+                        row9[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr10[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1.0);
                     }
                     else
                     {
@@ -376,7 +376,7 @@ namespace LBSExReports
                     // as stored.
                     if (Array.IndexOf(new[] { 2, 3, 4 }, i) != -1)
                     {
-                        row10[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr11[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1.0);
+                        row10[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr11[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1.0);
                     }
                     else
                     {
@@ -407,7 +407,7 @@ namespace LBSExReports
                     // Only position 6, e6112212Result, is converted from ksi to MPa.
                     if (Array.IndexOf(new int[] { 6 }, i) != -1)
                     {
-                        row13[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr14[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1.0);
+                        row13[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr14[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1.0);
                     }
                     else
                     {
@@ -467,7 +467,7 @@ namespace LBSExReports
                 {
                     if (Array.IndexOf(new[] { 1, 2, 3, 4, 6, 8 }, i) != -1)
                     {
-                        row1[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr2[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1.0);
+                        row1[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr2[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1.0);
                     }
                     else
                     {
@@ -486,15 +486,15 @@ namespace LBSExReports
 
                     if (Array.IndexOf(arr_InchesColumn, i) != -1)
                     {
-                        row2[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr3[i]]), MetricConversion.m_isMetricGlobal ? 25.4 : 1.0);
+                        row2[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr3[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.INCHTOMM : 1.0);
                     }
                     else if (Array.IndexOf(arr_KSIColumn, i) != -1)
                     {
-                        row2[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr3[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1.0);
+                        row2[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr3[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1.0);
                     }
                     else if (Array.IndexOf(arr_FeetColumn, i) != -1)
                     { 
-                        row2[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr3[i]]), MetricConversion.m_isMetricGlobal ? 0.3048 : 1.0);
+                        row2[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr3[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.FEETOMETER : 1.0);
                     }
                     else
                     {
@@ -508,7 +508,7 @@ namespace LBSExReports
                 {
                     if (Array.IndexOf(new[] { 1, 2, 3 }, i) != -1)
                     {
-                        row3[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr4[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1.0);
+                        row3[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr4[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1.0);
                     }
                     else
                     {
@@ -522,7 +522,7 @@ namespace LBSExReports
                 {
                     if (Array.IndexOf(new[] { 1, 2, 4 }, i) != -1)
                     {
-                        row4[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr5[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1.0);
+                        row4[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr5[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1.0);
                     }
                     else
                     {
@@ -536,7 +536,7 @@ namespace LBSExReports
                 {
                     if (i == 1 || i == 2)
                     {
-                        row5[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr6[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1.0);
+                        row5[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr6[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1.0);
                     }
                     else
                     {
@@ -550,11 +550,11 @@ namespace LBSExReports
                 {
                     if (Array.IndexOf(new[] { 1, 2, 8, 9, 10 }, i) != -1)
                     {
-                        row6[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr7[i]]), MetricConversion.m_isMetricGlobal ? 4.4482216 : 1.0);
+                        row6[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr7[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KIPTOKN : 1.0);
                     }
                     else if (i == 4 || i == 5)
                     {
-                        row6[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr7[i]]), MetricConversion.m_isMetricGlobal ? 25.4 : 1.0);
+                        row6[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr7[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.INCHTOMM : 1.0);
                     }
                     else
                     {
@@ -571,11 +571,11 @@ namespace LBSExReports
 
                     if (Array.IndexOf(arr_InchesColumn, i) != -1)
                     {
-                        row7[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr8[i]]), MetricConversion.m_isMetricGlobal ? 25.4 : 1.0);
+                        row7[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr8[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.INCHTOMM : 1.0);
                     }
                     else if (Array.IndexOf(arr_KSIColumn, i) != -1)
                     {
-                        row7[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr8[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1.0);
+                        row7[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr8[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1.0);
                     }
                     else
                     {
@@ -589,7 +589,7 @@ namespace LBSExReports
                 {
                     if (Array.IndexOf(new[] { 1, 2, 5 }, i) != -1)
                     {
-                        row8[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr9[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1.0);
+                        row8[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr9[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1.0);
                     }
                     else
                     {
@@ -603,7 +603,7 @@ namespace LBSExReports
                 {
                     if (Array.IndexOf(new[] { 1, 2, 4 }, i) != -1)
                     {
-                        row9[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr10[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1.0);
+                        row9[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr10[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1.0);
                     }
                     else
                     {
@@ -617,7 +617,7 @@ namespace LBSExReports
                 {
                     if (Array.IndexOf(new[] { 2, 3, 4 }, i) != -1)
                     {
-                        row10[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr11[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1.0);
+                        row10[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr11[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1.0);
                     }
                     else
                     {
@@ -645,7 +645,7 @@ namespace LBSExReports
                 {
                     if (Array.IndexOf(new int[] { 6 }, i) != -1)
                     {
-                        row13[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr14[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1.0);
+                        row13[i] = MetricConversion.ConvertUnits(Convert.ToDouble(oReader[arr14[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1.0);
                     }
                     else
                     {

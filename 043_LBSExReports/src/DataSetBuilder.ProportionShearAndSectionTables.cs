@@ -59,7 +59,7 @@ namespace LBSExReports
                 for (int i = 0; i < columns.Count(); i++)
                 {
                     if (i == 2 || i == 3 || (i > 12 && i < 20))
-                        row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[columns[i]]), MetricConversion.m_isMetricGlobal ? 25.4 : 1);
+                        row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[columns[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.INCHTOMM : 1);
                     else
                         row[i] = reader[columns[i]];
                 }
@@ -76,7 +76,7 @@ namespace LBSExReports
                 for (int i = 0; i < columns.Count(); i++)
                 {
                     if (i == 2 || i == 3 || (i > 12 && i < 20))
-                        row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[columns[i]]), MetricConversion.m_isMetricGlobal ? 25.4 : 1);
+                        row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[columns[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.INCHTOMM : 1);
                     else
                         row[i] = reader[columns[i]];
                 }
@@ -140,7 +140,7 @@ namespace LBSExReports
                 for (int i = 0; i < TAB1.Count(); i++)
                 {
                     if (i == 1 || i == 2)
-                        row1[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[TAB1[i]]), MetricConversion.m_isMetricGlobal ? 4.4482216 : 1);
+                        row1[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[TAB1[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KIPTOKN : 1);
                     else
                         row1[i] = reader[TAB1[i]];
                 }
@@ -152,10 +152,10 @@ namespace LBSExReports
                     int[] kilonewtonIndexes = { 6, 7 };
 
                     if (i == 1 || i == 2)
-                        row2[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[TAB2[i]]), MetricConversion.m_isMetricGlobal ? 25.4 : 1);
+                        row2[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[TAB2[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.INCHTOMM : 1);
                     else if (Array.IndexOf(kilonewtonIndexes, i) != -1)
                     {
-                        row2[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[TAB2[i]]), MetricConversion.m_isMetricGlobal ? 4.4482216 : 1);
+                        row2[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[TAB2[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KIPTOKN : 1);
                     }
                     else
                         row2[i] = reader[TAB2[i]];
@@ -167,10 +167,10 @@ namespace LBSExReports
                 {
                     int[] metricToInch = { 7, 8 };
                     if (i == 1 || i == 2)
-                        row3[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[TAB3[i]]), MetricConversion.m_isMetricGlobal ? 25.4 : 1);
+                        row3[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[TAB3[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.INCHTOMM : 1);
                     else if (Array.IndexOf(metricToInch, i) != -1)
                     {
-                        row3[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[TAB3[i]]), MetricConversion.m_isMetricGlobal ? 4.4482216 : 1);
+                        row3[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[TAB3[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KIPTOKN : 1);
                     }
                     else
                         row3[i] = reader[TAB3[i]];
@@ -183,10 +183,10 @@ namespace LBSExReports
                     int[] kilonewtonIndexes = { 4, 5 };
 
                     if (i == 1 || i == 2)
-                        row4[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[TAB4[i]]), MetricConversion.m_isMetricGlobal ? 25.4 : 1);
+                        row4[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[TAB4[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.INCHTOMM : 1);
                     else if (Array.IndexOf(kilonewtonIndexes, i) != -1)
                     {
-                        row4[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[TAB4[i]]), MetricConversion.m_isMetricGlobal ? 4.4482216 : 1);
+                        row4[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[TAB4[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KIPTOKN : 1);
                     }
                     else
                         row4[i] = reader[TAB4[i]];
@@ -254,12 +254,12 @@ namespace LBSExReports
 
 
                     if (Array.IndexOf(inchIndexes, i) != -1)
-                        row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[TAB1[i]]), MetricConversion.m_isMetricGlobal ? 25.4 : 1);
+                        row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[TAB1[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.INCHTOMM : 1);
                     else if (Array.IndexOf(kilonewtonPerMilmeterSquath, i) != -1)
-                        row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[TAB1[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1);
+                        row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[TAB1[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1);
 
                     else if (Array.IndexOf(kNm, i) != -1)
-                        row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[TAB1[i]])/12, MetricConversion.m_isMetricGlobal ? 1.355818 : 1);
+                        row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[TAB1[i]])/12, MetricConversion.m_isMetricGlobal ? MetricConversion.KIPFTOKNM : 1);
 
                     else
                         row[i] = reader[TAB1[i]];
@@ -283,11 +283,11 @@ namespace LBSExReports
                     int[] kNm = { 10, 11, 12 };
 
                     if (Array.IndexOf(inchIndexes, i) != -1)
-                        row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[TAB2[i]]), MetricConversion.m_isMetricGlobal ? 25.4 : 1);
+                        row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[TAB2[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.INCHTOMM : 1);
                     else if (Array.IndexOf(kilonewtonPerMilmeterSquath, i) != -1)
-                        row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[TAB2[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1);
+                        row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[TAB2[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1);
                     else if (Array.IndexOf(kNm, i) != -1)
-                        row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[TAB2[i]])/12, MetricConversion.m_isMetricGlobal ? 1.355818 : 1);
+                        row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[TAB2[i]])/12, MetricConversion.m_isMetricGlobal ? MetricConversion.KIPFTOKNM : 1);
 
                     else
                         row[i] = reader[TAB2[i]];
@@ -338,16 +338,16 @@ namespace LBSExReports
                 {
                     if (i > 11 && i < 36)
                     {
-                        row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[TAB1[i]]), MetricConversion.m_isMetricGlobal ? 1.355818 : 1);
+                        row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[TAB1[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KIPFTOKNM : 1);
 
                     }
                     else if (i > 35 && i < 60)
                     {
-                        row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[TAB1[i]]), MetricConversion.m_isMetricGlobal ? 4.4482216 : 1);
+                        row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[TAB1[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KIPTOKN : 1);
                     }
                     else if (i > 59 && i < 65)
                     {
-                        row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[TAB1[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1);
+                        row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[TAB1[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1);
                     }
                     else
                     {
@@ -397,7 +397,7 @@ namespace LBSExReports
                 for (int i = 0; i < TAB1.Count(); i++)
                 {
                     if (i > 3 && i < 45)
-                        row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[TAB1[i]]), MetricConversion.m_isMetricGlobal ? 25.4 : 1);
+                        row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[TAB1[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.INCHTOMM : 1);
                     else 
                         row[i] = reader[TAB1[i]];                    
                 }

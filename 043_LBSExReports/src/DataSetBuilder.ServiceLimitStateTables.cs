@@ -148,7 +148,7 @@ namespace LBSExReports
                     for (int i = 0; i < valueNames3.Count(); i++)
                     {
                         if(new[] { 4, 5, 7 }.Contains(i))
-                            row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[valueNames3[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1);
+                            row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[valueNames3[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1);
                         else
                             row[i] = reader[valueNames3[i]];
                     }
@@ -161,7 +161,7 @@ namespace LBSExReports
                         // Fc_6104224, the stress values. The check flags and ratios are copied as
                         // they are.
                         if(new[] { 4, 7, 8, 11, 16 }.Contains(i))
-                            row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[valueNames4[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1);
+                            row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[valueNames4[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1);
                         else
                             row[i] = reader[valueNames4[i]];
                     }
@@ -177,9 +177,9 @@ namespace LBSExReports
                         int[] indeces = {1, 2, 3, 4};
                         int[] indeces2 = {5, 6, 7, 8};
                         if (indeces.Contains(i))
-                            row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[valueNames5[i]]), MetricConversion.m_isMetricGlobal ? 25.4 : 1);
+                            row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[valueNames5[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.INCHTOMM : 1);
                         else if (indeces2.Contains(i))
-                            row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[valueNames5[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1);
+                            row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[valueNames5[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1);
                         else
                             row[i] = reader[valueNames5[i]];
                     }
@@ -234,7 +234,7 @@ namespace LBSExReports
                         // Uses the same stress positions as the regular table1 rows: FtSlab, Fr2
                         // and Fr09.
                         if(new[] { 4, 5, 7 }.Contains(i))
-                            row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[valueNames3_Amb[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1);
+                            row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[valueNames3_Amb[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1);
                         else
                             row[i] = reader[valueNames3_Amb[i]];
                     }
@@ -245,7 +245,7 @@ namespace LBSExReports
                     {       
                         // Uses the same stress positions as the regular table2 rows.
                         if(new[] { 4, 7, 8, 11, 16 }.Contains(i))
-                            row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[valueNames4_Amb[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1);
+                            row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[valueNames4_Amb[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1);
                         else
                             row[i] = reader[valueNames4_Amb[i]];
                     }
@@ -258,9 +258,9 @@ namespace LBSExReports
                         int[] indeces = {1, 2, 3, 4};
                         int[] indeces2 = {5, 6, 7, 8};
                         if (indeces.Contains(i))
-                            row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[valueNames5_Amb[i]]), MetricConversion.m_isMetricGlobal ? 25.4 : 1);
+                            row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[valueNames5_Amb[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.INCHTOMM : 1);
                         else if (indeces2.Contains(i))
-                            row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[valueNames5_Amb[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1);
+                            row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[valueNames5_Amb[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1);
                         else
                             row[i] = reader[valueNames5_Amb[i]];
                     }

@@ -253,11 +253,11 @@ namespace LBSExReports
                         // value of 50 stays 50 at factor 1 and becomes 344.74 at 6.894757.
                         if (i == 3 || i == 4)
                         {
-                            row1[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col4SLS[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1);
+                            row1[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col4SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1);
                         }
                         else if (i == 6 || i == 7)
                         {
-                            row1[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col4SLS[i]]), MetricConversion.m_isMetricGlobal ? 25.4 : 1);
+                            row1[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col4SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.INCHTOMM : 1);
                         }
                         else
                         {
@@ -283,12 +283,12 @@ namespace LBSExReports
                         }
                         else if (Array.IndexOf(kipConversionList, i) != -1)
                         {
-                            row2[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col5SLS[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1);
+                            row2[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col5SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1);
                         }
                         else if (Array.IndexOf(inConversionList, i) != -1)
                         {
                             // At factor 25.4 a stored 2 becomes 50.8.
-                            row2[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col5SLS[i]]), MetricConversion.m_isMetricGlobal ? 25.4 : 1);
+                            row2[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col5SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.INCHTOMM : 1);
                         }
                         else
                         {
@@ -305,11 +305,11 @@ namespace LBSExReports
                         // columns at 10–11.
                         if (i == 3 || i == 4)
                         {
-                            row3[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col6SLS[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1);
+                            row3[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col6SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1);
                         }
                         else if (i > 5 && i < 10)
                         {
-                            row3[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col6SLS[i]]), MetricConversion.m_isMetricGlobal ? 25.4 : 1);
+                            row3[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col6SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.INCHTOMM : 1);
                         }
                         else if (i == 10 || i == 11)
                         {
@@ -327,7 +327,7 @@ namespace LBSExReports
                     {
                         if (i == 1 || i == 15)
                         {
-                            row4[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col7SLS[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1);
+                            row4[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col7SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1);
                         }
                         else
                         {
@@ -347,16 +347,16 @@ namespace LBSExReports
                         int[] feetConversionList = new int[] { 21 };
                         if (Array.IndexOf(milimeterConversionList, i) != -1)
                         {
-                            row5[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col8SLS[i]]), MetricConversion.m_isMetricGlobal ? 25.4 : 1);
+                            row5[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col8SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.INCHTOMM : 1);
                         }
                         else if (Array.IndexOf(ksiConversionList, i) != -1)
                         {
-                            row5[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col8SLS[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1);
+                            row5[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col8SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1);
                         }
                         else if (Array.IndexOf(feetConversionList, i) != -1)
                         {
                             // At factor 0.3048 a stored 20 becomes 6.096.
-                            row5[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col8SLS[i]]), MetricConversion.m_isMetricGlobal ? 0.3048 : 1);
+                            row5[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col8SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.FEETOMETER : 1);
                         }
                         else
                         {
@@ -370,7 +370,7 @@ namespace LBSExReports
                     {
                         if (i == 1)
                         {
-                            row6[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col9SLS[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1);
+                            row6[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col9SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1);
                         }
                         else
                         {
@@ -390,11 +390,11 @@ namespace LBSExReports
                         }
                         else if (i == 2)
                         {
-                            row7[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col10SLS[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1);
+                            row7[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col10SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1);
                         }
                         else if (i == 3)
                         {
-                            row7[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col10SLS[i]]), MetricConversion.m_isMetricGlobal ? 25.4 : 1);
+                            row7[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col10SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.INCHTOMM : 1);
                         }
                         else
                         {
@@ -410,7 +410,7 @@ namespace LBSExReports
                         // list. Only positions 1 and 3–6 receive the 25.4 factor.
                         if (Array.IndexOf(new int[] { 1, 3, 4, 5, 6 }, i) != -1)
                         {
-                            row8[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col11SLS[i]]), MetricConversion.m_isMetricGlobal ? 25.4 : 1);
+                            row8[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col11SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.INCHTOMM : 1);
                         }
                         else
                         {
@@ -426,7 +426,7 @@ namespace LBSExReports
                         // The others pass through.
                         if (Array.IndexOf(new int[] { 2, 3, 4, 7 }, i) != -1)
                         {
-                            row9[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col12SLS[i]]), MetricConversion.m_isMetricGlobal ? 25.4 : 1);
+                            row9[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col12SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.INCHTOMM : 1);
                         }
                         else
                         {
@@ -444,11 +444,11 @@ namespace LBSExReports
                         }
                         else if (Array.IndexOf(new int[] { 2, 3, 6, 7 }, i) != -1)
                         {
-                            row10[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col13SLS[i]]), MetricConversion.m_isMetricGlobal ? 25.4 : 1);
+                            row10[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col13SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.INCHTOMM : 1);
                         }
                         else if (i == 5)
                         {
-                            row10[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col13SLS[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1);
+                            row10[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col13SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1);
                         }
                         else
                         {
@@ -476,11 +476,11 @@ namespace LBSExReports
                     {
                         if (i == 1 || i == 2)
                         {
-                            row12[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col19SLS[i]]), MetricConversion.m_isMetricGlobal ? 4.4482216 : 1);
+                            row12[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col19SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KIPTOKN : 1);
                         }
                         else if (i == 4 || i == 5 || i == 6 || i == 11)
                         {
-                            row12[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col19SLS[i]]), MetricConversion.m_isMetricGlobal ? 25.4 : 1);
+                            row12[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col19SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.INCHTOMM : 1);
                         }
                         else
                         {
@@ -496,7 +496,7 @@ namespace LBSExReports
                         // 444.82216 at that factor.
                         if (i == 1 || i == 2)
                         {
-                            row13[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col20SLS[i]]), MetricConversion.m_isMetricGlobal ? 4.4482216 : 1);
+                            row13[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col20SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KIPTOKN : 1);
                         }
                         else
                         {
@@ -514,11 +514,11 @@ namespace LBSExReports
                         int[] ksiConversion = new int[] {4, 5, 6, 7};
                         if (Array.IndexOf(mmConversion, i) != -1)
                         {
-                            row14[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col21SLS[i]]), MetricConversion.m_isMetricGlobal ? 25.4 : 1);
+                            row14[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col21SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.INCHTOMM : 1);
                         }
                         else if (Array.IndexOf(ksiConversion, i) != -1)
                         {
-                            row14[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col21SLS[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1);
+                            row14[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col21SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1);
                         }
                         else
                         {
@@ -533,7 +533,7 @@ namespace LBSExReports
                         // Fvr and fv receive 6.894757. FvrRatio and the flag pass through.
                         if (Array.IndexOf(new int[] { 2, 3 }, i) != -1)
                         {
-                            row15[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col22SLS[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1);
+                            row15[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col22SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1);
                         }
                         else
                         {
@@ -549,7 +549,7 @@ namespace LBSExReports
                         // through.
                         if (Array.IndexOf(new int[] { 2, 3, 4 }, i) != -1)
                         {
-                            row16[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col23SLS[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1);
+                            row16[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col23SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1);
                         }
                         else
                         {
@@ -580,7 +580,7 @@ namespace LBSExReports
                         // other results pass through.
                         if (Array.IndexOf(new int[] { 6 }, i) != -1)
                         {
-                            row19[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col27SLS[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1);
+                            row19[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col27SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1);
                         }
                         else
                         {
@@ -603,7 +603,7 @@ namespace LBSExReports
                         // Fnt and Fyt receive 6.894757. Rh in position 2 passes through.
                         if (Array.IndexOf(new int[] { 1, 3 }, i) != -1)
                         {
-                            row21[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col29SLS[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1);
+                            row21[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col29SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1);
                         }
                         else
                         {
@@ -644,11 +644,11 @@ namespace LBSExReports
                 {
                     if (i == 3 || i == 4)
                     {
-                        row1[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col4SLS[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1);
+                        row1[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col4SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1);
                     }
                     else if (i == 6 || i == 7)
                     {
-                        row1[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col4SLS[i]]), MetricConversion.m_isMetricGlobal ? 25.4 : 1);
+                        row1[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col4SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.INCHTOMM : 1);
                     }
                     else
                     {
@@ -670,11 +670,11 @@ namespace LBSExReports
                     }
                     else if (Array.IndexOf(kipConversionList, i) != -1)
                     {
-                        row2[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col5SLS[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1);
+                        row2[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col5SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1);
                     }
                     else if (Array.IndexOf(inConversionList, i) != -1)
                     {
-                        row2[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col5SLS[i]]), MetricConversion.m_isMetricGlobal ? 25.4 : 1);
+                        row2[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col5SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.INCHTOMM : 1);
                     }
                     else
                     {
@@ -688,11 +688,11 @@ namespace LBSExReports
                 {
                     if (i == 3 || i == 4)
                     {
-                        row3[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col6SLS[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1);
+                        row3[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col6SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1);
                     }
                     else if (i > 5 && i < 10)
                     {
-                        row3[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col6SLS[i]]), MetricConversion.m_isMetricGlobal ? 25.4 : 1);
+                        row3[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col6SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.INCHTOMM : 1);
                     }
                     else if (i == 10 || i == 11)
                     {
@@ -710,7 +710,7 @@ namespace LBSExReports
                 {
                     if (i == 1 || i == 15)
                     {
-                        row4[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col7SLS[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1);
+                        row4[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col7SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1);
                     }
                     else
                     {
@@ -728,15 +728,15 @@ namespace LBSExReports
                     int[] feetConversionList = new int[] { 21 };
                     if (Array.IndexOf(milimeterConversionList, i) != -1)
                     {
-                        row5[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col8SLS[i]]), MetricConversion.m_isMetricGlobal ? 25.4 : 1);
+                        row5[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col8SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.INCHTOMM : 1);
                     }
                     else if (Array.IndexOf(ksiConversionList, i) != -1)
                     {
-                        row5[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col8SLS[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1);
+                        row5[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col8SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1);
                     }
                     else if (Array.IndexOf(feetConversionList, i) != -1)
                     {
-                        row5[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col8SLS[i]]), MetricConversion.m_isMetricGlobal ? 0.3048 : 1);
+                        row5[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col8SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.FEETOMETER : 1);
                     }
                     else
                     {
@@ -750,7 +750,7 @@ namespace LBSExReports
                 {
                     if (i == 1)
                     {
-                        row6[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col9SLS[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1);
+                        row6[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col9SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1);
                     }
                     else
                     {
@@ -768,11 +768,11 @@ namespace LBSExReports
                     }
                     else if (i == 2)
                     {
-                        row7[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col10SLS[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1);
+                        row7[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col10SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1);
                     }
                     else if (i == 3)
                     {
-                        row7[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col10SLS[i]]), MetricConversion.m_isMetricGlobal ? 25.4 : 1);
+                        row7[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col10SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.INCHTOMM : 1);
                     }
                     else
                     {
@@ -786,7 +786,7 @@ namespace LBSExReports
                 {
                     if (Array.IndexOf(new int[] { 1, 3, 4, 5, 6 }, i) != -1)
                     {
-                        row8[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col11SLS[i]]), MetricConversion.m_isMetricGlobal ? 25.4 : 1);
+                        row8[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col11SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.INCHTOMM : 1);
                     }
                     else
                     {
@@ -800,7 +800,7 @@ namespace LBSExReports
                 {
                     if (Array.IndexOf(new int[] { 2, 3, 4, 7 }, i) != -1)
                     {
-                        row9[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col12SLS[i]]), MetricConversion.m_isMetricGlobal ? 25.4 : 1);
+                        row9[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col12SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.INCHTOMM : 1);
                     }
                     else
                     {
@@ -818,11 +818,11 @@ namespace LBSExReports
                     }
                     else if (Array.IndexOf(new int[] { 2, 3, 6, 7 }, i) != -1)
                     {
-                        row10[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col13SLS[i]]), MetricConversion.m_isMetricGlobal ? 25.4 : 1);
+                        row10[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col13SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.INCHTOMM : 1);
                     }
                     else if (i == 5)
                     {
-                        row10[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col13SLS[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1);
+                        row10[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col13SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1);
                     }
                     else
                     {
@@ -850,11 +850,11 @@ namespace LBSExReports
                 {
                     if (i == 1 || i == 2)
                     {
-                        row12[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col19SLS[i]]), MetricConversion.m_isMetricGlobal ? 4.4482216 : 1);
+                        row12[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col19SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KIPTOKN : 1);
                     }
                     else if (i == 4 || i == 5 || i == 6 || i == 11)
                     {
-                        row12[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col19SLS[i]]), MetricConversion.m_isMetricGlobal ? 25.4 : 1);
+                        row12[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col19SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.INCHTOMM : 1);
                     }
                     else
                     {
@@ -868,7 +868,7 @@ namespace LBSExReports
                 {
                     if (i == 1 || i == 2)
                     {
-                        row13[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col20SLS[i]]), MetricConversion.m_isMetricGlobal ? 4.4482216 : 1);
+                        row13[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col20SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KIPTOKN : 1);
                     }
                     else
                     {
@@ -884,11 +884,11 @@ namespace LBSExReports
                     int[] ksiConversion = new int[] { 4, 5, 6, 7 };
                     if (Array.IndexOf(mmConversion, i) != -1)
                     {
-                        row14[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col21SLS[i]]), MetricConversion.m_isMetricGlobal ? 25.4 : 1);
+                        row14[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col21SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.INCHTOMM : 1);
                     }
                     else if (Array.IndexOf(ksiConversion, i) != -1)
                     {
-                        row14[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col21SLS[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1);
+                        row14[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col21SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1);
                     }
                     else
                     {
@@ -903,7 +903,7 @@ namespace LBSExReports
                 {
                     if (Array.IndexOf(new int[] { 2, 3 }, i) != -1)
                     {
-                        row15[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col22SLS[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1);
+                        row15[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col22SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1);
                     }
                     else
                     {
@@ -917,7 +917,7 @@ namespace LBSExReports
                 {
                     if (Array.IndexOf(new int[] { 2, 3, 4 }, i) != -1)
                     {
-                        row16[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col23SLS[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1);
+                        row16[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col23SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1);
                     }
                     else
                     {
@@ -945,7 +945,7 @@ namespace LBSExReports
                 {
                     if (Array.IndexOf(new int[] { 6 }, i) != -1)
                     {
-                        row19[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col27SLS[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1);
+                        row19[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col27SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1);
                     }
                     else
                     {
@@ -966,7 +966,7 @@ namespace LBSExReports
                 {
                     if (Array.IndexOf(new int[] { 1, 3 }, i) != -1)
                     {
-                        row21[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col29SLS[i]]), MetricConversion.m_isMetricGlobal ? 6.894757 : 1);
+                        row21[i] = MetricConversion.ConvertUnits(Convert.ToDouble(strengthLimitStateReader[col29SLS[i]]), MetricConversion.m_isMetricGlobal ? MetricConversion.KSITOMPA : 1);
                     }
                     else
                     {

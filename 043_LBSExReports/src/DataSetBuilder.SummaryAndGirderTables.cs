@@ -282,8 +282,8 @@ namespace LBSExReports
             {
                if (i == 2)
                {
-                  NodeAlong = Convert.ToDouble(settingsrdr[i]) * (MetricConversion.m_isMetricGlobal ? 0.3048 : 1.0);
-                  drow[i] = Convert.ToDouble(settingsrdr[i]) * (MetricConversion.m_isMetricGlobal ? 0.3048 : 1.0);
+                  NodeAlong = Convert.ToDouble(settingsrdr[i]) * (MetricConversion.m_isMetricGlobal ? MetricConversion.FEETOMETER : 1.0);
+                  drow[i] = Convert.ToDouble(settingsrdr[i]) * (MetricConversion.m_isMetricGlobal ? MetricConversion.FEETOMETER : 1.0);
                }
                else if (i == 4) // Node Name
                {

@@ -259,9 +259,9 @@ namespace LBSExReports
                 for (int i = 0; i < r.FieldCount; i++)
                 {
                     if (i == 1) //NodeAlong is stored in feet
-                        row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(r[i]), isMetric ? 0.3048 : 1);
+                        row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(r[i]), isMetric ? MetricConversion.FEETOMETER : 1);
                     else if (Array.IndexOf(lin_ft, i) != -1)
-                        row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(r[i]), isMetric ? 25.4 : 1);
+                        row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(r[i]), isMetric ? MetricConversion.INCHTOMM : 1);
                     else if (Array.IndexOf(sqr_inch, i) != -1)
                         row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(r[i]), isMetric ? 645.16 : 1);
                     else

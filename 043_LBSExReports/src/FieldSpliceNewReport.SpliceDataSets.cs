@@ -524,7 +524,7 @@ namespace LBSExReports
                             // Columns 2, 3, 9 and 10 are F_s and F_os for the left and right
                             // sides. Their factor depends on isMetric at the moment this runs, so
                             // isMetric must be set before the dataset is populated.
-                            items[i] = MetricConversion.ConvertUnits(Convert.ToDouble(myreader[i]), isMetric ? 4.4482216 : 1d);
+                            items[i] = MetricConversion.ConvertUnits(Convert.ToDouble(myreader[i]), isMetric ? MetricConversion.KIPTOKN : 1d);
                         }
                         else if (i == 4 || i == 7 || i == 11 || i == 14)
                         {

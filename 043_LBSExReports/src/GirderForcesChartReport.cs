@@ -275,17 +275,17 @@ namespace LBSExReports
                     if (i == 0)
                     {
                         vals[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[i]),
-                            isMetric ? 0.3048 : 1);
+                            isMetric ? MetricConversion.FEETOMETER : 1);
                     }
                     else if (Array.IndexOf(conv_kn_forces, i) != -1)
                     {
                         vals[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[i]),
-                            isMetric ? 4.4482216 : 1);
+                            isMetric ? MetricConversion.KIPTOKN : 1);
                     }
                     else if (Array.IndexOf(conv_kn_m_moments, i) != -1)
                     {
                         vals[i] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[i]),
-                            isMetric ? 1.355818 : 1);
+                            isMetric ? MetricConversion.KIPFTOKNM : 1);
                     }
                     else
                     {

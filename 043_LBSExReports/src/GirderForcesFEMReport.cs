@@ -441,11 +441,11 @@ namespace LBSExReports
 
                     // conversion
                     if (i == 0)
-                        forceRow[i] = MetricConversion.ConvertUnits(Convert.ToDouble(sqReader[i]), isMetric ? 0.3048 : 1.0);
+                        forceRow[i] = MetricConversion.ConvertUnits(Convert.ToDouble(sqReader[i]), isMetric ? MetricConversion.FEETOMETER : 1.0);
                     else if (Array.IndexOf(idx04, i) != -1)
-                        forceRow[i] = MetricConversion.ConvertUnits(Convert.ToDouble(sqReader[i]), isMetric ? 4.4482216 : 1.0);
+                        forceRow[i] = MetricConversion.ConvertUnits(Convert.ToDouble(sqReader[i]), isMetric ? MetricConversion.KIPTOKN : 1.0);
                     else if (Array.IndexOf(idx07, i) != -1)
-                        forceRow[i] = MetricConversion.ConvertUnits(Convert.ToDouble(sqReader[i]), isMetric ? 1.355818 : 1.0);
+                        forceRow[i] = MetricConversion.ConvertUnits(Convert.ToDouble(sqReader[i]), isMetric ? MetricConversion.KIPFTOKNM : 1.0);
                     else
                         forceRow[i] = sqReader[i];
 

@@ -373,7 +373,7 @@ namespace LBSExReports
                             switch (i)
                             {
                             case 0:
-                                rowVals[i] = Convert.ToDouble(dateRS[i]) * 0.3048;
+                                rowVals[i] = Convert.ToDouble(dateRS[i]) * MetricConversion.FEETOMETER;
                                 break;
                             case 1:
                             case 7:
@@ -388,7 +388,7 @@ namespace LBSExReports
                             case 14:
                                 // Flexure tables only: columns 11 to 14 are scaled by the
                                 // psi-to-kPa factor. For example, 50 becomes 344.74.
-                                rowVals[i] = Convert.ToDouble(dateRS[i]) * 6.894757;
+                                rowVals[i] = Convert.ToDouble(dateRS[i]) * MetricConversion.KSITOMPA;
                                 break;
                             default:
                                 rowVals[i] = dateRS[i];
@@ -400,13 +400,13 @@ namespace LBSExReports
                             switch (i)
                             {
                             case 0:
-                                rowVals[i] = Convert.ToDouble(dateRS[i]) * 0.3048;
+                                rowVals[i] = Convert.ToDouble(dateRS[i]) * MetricConversion.FEETOMETER;
                                 break;
                             case 1:
                                 // Non-flexure tables scale column 1 by the pound-force-to-newton
                                 // factor, so 10 becomes 44.48. Flexure tables instead scale column
                                 // 1 with columns 7 to 10.
-                                rowVals[i] = Convert.ToDouble(dateRS[i]) * 4.4482216;
+                                rowVals[i] = Convert.ToDouble(dateRS[i]) * MetricConversion.KIPTOKN;
                                 break;
                             case 7:
                             case 8:

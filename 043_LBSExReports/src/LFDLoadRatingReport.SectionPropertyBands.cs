@@ -315,11 +315,11 @@ namespace LBSExReports
 
                     // With isMetric false, every factor passed is 1.0.
                     if (columnIndex == 0)
-                        valuesToAdd[columnIndex] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[columnIndex]), isMetric ? 0.3048 : 1.0);   // Convert from feet to meter
+                        valuesToAdd[columnIndex] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[columnIndex]), isMetric ? MetricConversion.FEETOMETER : 1.0);   // Convert from feet to meter
                     else if (Array.IndexOf(forceElementIndices, columnIndex) != -1)
-                        valuesToAdd[columnIndex] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[columnIndex]), isMetric ? 4.4482216 : 1.0);       // Convert from Kips to KN
+                        valuesToAdd[columnIndex] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[columnIndex]), isMetric ? MetricConversion.KIPTOKN : 1.0);       // Convert from Kips to KN
                     else if (Array.IndexOf(momentElementIndices, columnIndex) != -1)
-                        valuesToAdd[columnIndex] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[columnIndex]), isMetric ? 1.355818 : 1.0);           // Convert from Kip.ft to KN.m
+                        valuesToAdd[columnIndex] = MetricConversion.ConvertUnits(Convert.ToDouble(reader[columnIndex]), isMetric ? MetricConversion.KIPFTOKNM : 1.0);           // Convert from Kip.ft to KN.m
                     else
                         valuesToAdd[columnIndex] = reader[columnIndex];
                 }

@@ -149,7 +149,7 @@ namespace LBSExReports
                     {
                         // NodeAlong is multiplied by 0.3048 to convert feet to meters for metric
                         // output, so 100.0 becomes 30.48.
-                        row[1] = isMetric ? Convert.ToDouble(tableFLexStrength.Rows[i]["NodeAlong"])*0.3048 : tableFLexStrength.Rows[i]["NodeAlong"];
+                        row[1] = isMetric ? Convert.ToDouble(tableFLexStrength.Rows[i]["NodeAlong"])*MetricConversion.FEETOMETER : tableFLexStrength.Rows[i]["NodeAlong"];
                         row[2] = "Flexure Strength";
                         row[3] = "Flexure Strength";
                         row[4] = tableFLexStrength.Rows[i]["momentFactor"];
@@ -160,7 +160,7 @@ namespace LBSExReports
                     }
                     else
                     {
-                        row[1] = isMetric ? Convert.ToDouble(tableShr.Rows[i]["NodeAlong"])*0.3048 : tableShr.Rows[i]["NodeAlong"];
+                        row[1] = isMetric ? Convert.ToDouble(tableShr.Rows[i]["NodeAlong"])*MetricConversion.FEETOMETER : tableShr.Rows[i]["NodeAlong"];
                         row[2] = "Shear";
                         row[3] = "Shear";
                         row[4] = tableShr.Rows[i]["shearFactor"];

@@ -275,19 +275,19 @@ namespace LBSExReports {
                             // The factors pair with the metric header labels: 0.3048 is ft to m,
                             // so a POI at 10 ft lists as 3.048 m. Column 1, SpanFraction, has no
                             // units and falls through unconverted.
-                            row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(dbReader[i]), this.isMetric ? 0.3048 : 1d);
+                            row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(dbReader[i]), this.isMetric ? MetricConversion.FEETOMETER : 1d);
                         }
                         else if (i == 2 || i == 3 || i == 10 || i == 11) {
                             // 1.355818 is kip-ft to kN-m, for example 100 kip-ft is 135.58 kN-m.
                             // The lateral flange moments below use the same factor.
-                            row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(dbReader[i]), this.isMetric ? 1.355818 : 1d);
+                            row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(dbReader[i]), this.isMetric ? MetricConversion.KIPFTOKNM : 1d);
                         }
                         else if (i == 4 || i == 5 || i == 12 || i == 13) {
                             // 4.4482216 is kip to kN, for example 50 kip is 222.41 kN.
-                            row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(dbReader[i]), this.isMetric ? 4.4482216 : 1d);
+                            row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(dbReader[i]), this.isMetric ? MetricConversion.KIPTOKN : 1d);
                         }
                         else if (i == 6 || i == 7 || i == 8 || i == 9 || i == 14 || i == 15 || i == 16 || i == 17) {
-                            row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(dbReader[i]), this.isMetric ? 1.355818 : 1d);
+                            row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(dbReader[i]), this.isMetric ? MetricConversion.KIPFTOKNM : 1d);
                         }
                         else {
                             row[i] = dbReader[i];
@@ -301,12 +301,12 @@ namespace LBSExReports {
                 else if (isTableType1) {
                     for (int i = 0; i < dbReader.FieldCount; i++) {
                         if (i == 0) {
-                            row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(dbReader[i]), this.isMetric ? 0.3048 : 1d);
+                            row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(dbReader[i]), this.isMetric ? MetricConversion.FEETOMETER : 1d);
                         }
                         else if (i == 2 || i == 3 || i == 4 || i == 5 || i == 6 || i == 7 || i == 8 || i == 9) {
                             // For the deflection query, columns 2-9 are displacements in inches.
                             // 25.4 turns them into mm, so 0.5 in lists as 12.7 mm.
-                            row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(dbReader[i]), this.isMetric ? 25.4 : 1d);
+                            row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(dbReader[i]), this.isMetric ? MetricConversion.INCHTOMM : 1d);
                         }
                         else {
                             row[i] = dbReader[i];

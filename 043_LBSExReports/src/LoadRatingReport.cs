@@ -349,7 +349,7 @@ namespace LBSExReports
                                     {
                                         // Flexure columns 11-14 (flDC1, flDC2, flDW, flLL); for
                                         // example 50 ksi becomes 344.74 MPa.
-                                        row[i] = Convert.ToDouble(reader[i]) * 6.894757;  //from ksi to mPa
+                                        row[i] = Convert.ToDouble(reader[i]) * MetricConversion.KSITOMPA;  //from ksi to mPa
                                         break;
                                     }
                                 default:
@@ -377,7 +377,7 @@ namespace LBSExReports
                                     {
                                         // Shear column 1 (shearResistance); for example 100 kip
                                         // becomes 444.82 kN.
-                                        row[i] = Convert.ToDouble(reader[i]) * 4.4482216;  // to kN
+                                        row[i] = Convert.ToDouble(reader[i]) * MetricConversion.KIPTOKN;  // to kN
                                         break;
                                     }
                                 case 7:
