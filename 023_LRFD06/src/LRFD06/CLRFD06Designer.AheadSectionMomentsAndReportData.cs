@@ -12,7 +12,7 @@ namespace LRFD06
 			{
 				return null;
 			}
-			bool flag = false;
+			bool found = false;
 			// The ahead section reads from dictEBDebugBracingData, keyed by member name. This scan
 			// does the same job as ContainsKey: it uses ordinal, case-sensitive string equality
 			// and stops at the first match. Unlike the ahead moment getters, it does not require
@@ -23,12 +23,12 @@ namespace LRFD06
 				{
 					if (enumerator.Current == mForce.Name)
 					{
-						flag = true;
+						found = true;
 						break;
 					}
 				}
 			}
-			if (flag)
+			if (found)
 			{
 				// Indexing is done only after the key was found, so it cannot throw
 				// KeyNotFoundException. A missing name returns null rather than an empty result,
@@ -44,19 +44,19 @@ namespace LRFD06
 			{
 				return null;
 			}
-			bool flag = false;
+			bool found = false;
 			using (Dictionary<string, BracingPointDebugData>.KeyCollection.Enumerator enumerator = CGlobalBracingPointData.dictEBDebugBracingData.Keys.GetEnumerator())
 			{
 				while (enumerator.MoveNext())
 				{
 					if (enumerator.Current == mForce.Name)
 					{
-						flag = true;
+						found = true;
 						break;
 					}
 				}
 			}
-			if (flag)
+			if (found)
 			{
 				return new CStringIntermediateResult(CGlobalBracingPointData.dictEBDebugBracingData[mForce.Name].coverTopFlangeThick);
 			}
@@ -69,19 +69,19 @@ namespace LRFD06
 			{
 				return null;
 			}
-			bool flag = false;
+			bool found = false;
 			using (Dictionary<string, BracingPointDebugData>.KeyCollection.Enumerator enumerator = CGlobalBracingPointData.dictEBDebugBracingData.Keys.GetEnumerator())
 			{
 				while (enumerator.MoveNext())
 				{
 					if (enumerator.Current == mForce.Name)
 					{
-						flag = true;
+						found = true;
 						break;
 					}
 				}
 			}
-			if (flag)
+			if (found)
 			{
 				return new CStringIntermediateResult(CGlobalBracingPointData.dictEBDebugBracingData[mForce.Name].coverBottomFlangeWidth);
 			}
@@ -94,19 +94,19 @@ namespace LRFD06
 			{
 				return null;
 			}
-			bool flag = false;
+			bool found = false;
 			using (Dictionary<string, BracingPointDebugData>.KeyCollection.Enumerator enumerator = CGlobalBracingPointData.dictEBDebugBracingData.Keys.GetEnumerator())
 			{
 				while (enumerator.MoveNext())
 				{
 					if (enumerator.Current == mForce.Name)
 					{
-						flag = true;
+						found = true;
 						break;
 					}
 				}
 			}
-			if (flag)
+			if (found)
 			{
 				return new CStringIntermediateResult(CGlobalBracingPointData.dictEBDebugBracingData[mForce.Name].coverBottomFlangeThick);
 			}
@@ -123,14 +123,14 @@ namespace LRFD06
 			{
 				return null;
 			}
-			bool flag = false;
+			bool found = false;
 			using (Dictionary<string, BracingPointDebugData>.KeyCollection.Enumerator enumerator = CGlobalBracingPointData.dictEBDebugBracingData.Keys.GetEnumerator())
 			{
 				while (enumerator.MoveNext())
 				{
 					if (enumerator.Current == mForce.Name)
 					{
-						flag = true;
+						found = true;
 						break;
 					}
 				}
@@ -138,7 +138,7 @@ namespace LRFD06
 			// The result stays null unless the key was found. The found branch returns directly,
 			// so the assignment below is the only non-null path.
 			double? result = null;
-			if (flag)
+			if (found)
 			{
 				return new double?(CGlobalBracingPointData.dictEBDebugBracingData[mForce.Name].SlabN);
 			}
@@ -151,20 +151,20 @@ namespace LRFD06
 			{
 				return null;
 			}
-			bool flag = false;
+			bool found = false;
 			using (Dictionary<string, BracingPointDebugData>.KeyCollection.Enumerator enumerator = CGlobalBracingPointData.dictEBDebugBracingData.Keys.GetEnumerator())
 			{
 				while (enumerator.MoveNext())
 				{
 					if (enumerator.Current == mForce.Name)
 					{
-						flag = true;
+						found = true;
 						break;
 					}
 				}
 			}
 			double? result = null;
-			if (flag)
+			if (found)
 			{
 				return new double?(CGlobalBracingPointData.dictEBDebugBracingData[mForce.Name].SlabWidth);
 			}
@@ -177,20 +177,20 @@ namespace LRFD06
 			{
 				return null;
 			}
-			bool flag = false;
+			bool found = false;
 			using (Dictionary<string, BracingPointDebugData>.KeyCollection.Enumerator enumerator = CGlobalBracingPointData.dictEBDebugBracingData.Keys.GetEnumerator())
 			{
 				while (enumerator.MoveNext())
 				{
 					if (enumerator.Current == mForce.Name)
 					{
-						flag = true;
+						found = true;
 						break;
 					}
 				}
 			}
 			double? result = null;
-			if (flag)
+			if (found)
 			{
 				return new double?(CGlobalBracingPointData.dictEBDebugBracingData[mForce.Name].SlabThickness);
 			}
@@ -203,20 +203,20 @@ namespace LRFD06
 			{
 				return null;
 			}
-			bool flag = false;
+			bool found = false;
 			using (Dictionary<string, BracingPointDebugData>.KeyCollection.Enumerator enumerator = CGlobalBracingPointData.dictEBDebugBracingData.Keys.GetEnumerator())
 			{
 				while (enumerator.MoveNext())
 				{
 					if (enumerator.Current == mForce.Name)
 					{
-						flag = true;
+						found = true;
 						break;
 					}
 				}
 			}
 			double? result = null;
-			if (flag)
+			if (found)
 			{
 				return new double?(CGlobalBracingPointData.dictEBDebugBracingData[mForce.Name].SlabY);
 			}
@@ -229,20 +229,20 @@ namespace LRFD06
 			{
 				return null;
 			}
-			bool flag = false;
+			bool found = false;
 			using (Dictionary<string, BracingPointDebugData>.KeyCollection.Enumerator enumerator = CGlobalBracingPointData.dictEBDebugBracingData.Keys.GetEnumerator())
 			{
 				while (enumerator.MoveNext())
 				{
 					if (enumerator.Current == mForce.Name)
 					{
-						flag = true;
+						found = true;
 						break;
 					}
 				}
 			}
 			double? result = null;
-			if (flag)
+			if (found)
 			{
 				return new double?(CGlobalBracingPointData.dictEBDebugBracingData[mForce.Name].LRTopY);
 			}
@@ -255,20 +255,20 @@ namespace LRFD06
 			{
 				return null;
 			}
-			bool flag = false;
+			bool found = false;
 			using (Dictionary<string, BracingPointDebugData>.KeyCollection.Enumerator enumerator = CGlobalBracingPointData.dictEBDebugBracingData.Keys.GetEnumerator())
 			{
 				while (enumerator.MoveNext())
 				{
 					if (enumerator.Current == mForce.Name)
 					{
-						flag = true;
+						found = true;
 						break;
 					}
 				}
 			}
 			double? result = null;
-			if (flag)
+			if (found)
 			{
 				return new double?(CGlobalBracingPointData.dictEBDebugBracingData[mForce.Name].LRTopArea);
 			}
@@ -281,20 +281,20 @@ namespace LRFD06
 			{
 				return null;
 			}
-			bool flag = false;
+			bool found = false;
 			using (Dictionary<string, BracingPointDebugData>.KeyCollection.Enumerator enumerator = CGlobalBracingPointData.dictEBDebugBracingData.Keys.GetEnumerator())
 			{
 				while (enumerator.MoveNext())
 				{
 					if (enumerator.Current == mForce.Name)
 					{
-						flag = true;
+						found = true;
 						break;
 					}
 				}
 			}
 			double? result = null;
-			if (flag)
+			if (found)
 			{
 				return new double?(CGlobalBracingPointData.dictEBDebugBracingData[mForce.Name].LRBottomY);
 			}
@@ -307,20 +307,20 @@ namespace LRFD06
 			{
 				return null;
 			}
-			bool flag = false;
+			bool found = false;
 			using (Dictionary<string, BracingPointDebugData>.KeyCollection.Enumerator enumerator = CGlobalBracingPointData.dictEBDebugBracingData.Keys.GetEnumerator())
 			{
 				while (enumerator.MoveNext())
 				{
 					if (enumerator.Current == mForce.Name)
 					{
-						flag = true;
+						found = true;
 						break;
 					}
 				}
 			}
 			double? result = null;
-			if (flag)
+			if (found)
 			{
 				return new double?(CGlobalBracingPointData.dictEBDebugBracingData[mForce.Name].LRBottomArea);
 			}
@@ -333,20 +333,20 @@ namespace LRFD06
 			{
 				return null;
 			}
-			bool flag = false;
+			bool found = false;
 			using (Dictionary<string, BracingPointDebugData>.KeyCollection.Enumerator enumerator = CGlobalBracingPointData.dictEBDebugBracingData.Keys.GetEnumerator())
 			{
 				while (enumerator.MoveNext())
 				{
 					if (enumerator.Current == mForce.Name)
 					{
-						flag = true;
+						found = true;
 						break;
 					}
 				}
 			}
 			double? result = null;
-			if (flag)
+			if (found)
 			{
 				return new double?(CGlobalBracingPointData.dictEBDebugBracingData[mForce.Name].longTermFactor);
 			}
@@ -363,19 +363,19 @@ namespace LRFD06
 			{
 				return null;
 			}
-			bool flag = false;
+			bool found = false;
 			using (Dictionary<string, BracingPointDebugData>.KeyCollection.Enumerator enumerator = CGlobalBracingPointData.dictEBDebugBracingData.Keys.GetEnumerator())
 			{
 				while (enumerator.MoveNext())
 				{
 					if (enumerator.Current == mForce.Name)
 					{
-						flag = true;
+						found = true;
 						break;
 					}
 				}
 			}
-			if (flag)
+			if (found)
 			{
 				return new CStringIntermediateResult(CGlobalBracingPointData.dictEBDebugBracingData[mForce.Name].FyCoversTop);
 			}
@@ -388,20 +388,20 @@ namespace LRFD06
 			{
 				return null;
 			}
-			bool flag = false;
+			bool found = false;
 			using (Dictionary<string, BracingPointDebugData>.KeyCollection.Enumerator enumerator = CGlobalBracingPointData.dictEBDebugBracingData.Keys.GetEnumerator())
 			{
 				while (enumerator.MoveNext())
 				{
 					if (enumerator.Current == mForce.Name)
 					{
-						flag = true;
+						found = true;
 						break;
 					}
 				}
 			}
 			double? result = null;
-			if (flag)
+			if (found)
 			{
 				return new double?(CGlobalBracingPointData.dictEBDebugBracingData[mForce.Name].Fyt);
 			}
@@ -414,20 +414,20 @@ namespace LRFD06
 			{
 				return null;
 			}
-			bool flag = false;
+			bool found = false;
 			using (Dictionary<string, BracingPointDebugData>.KeyCollection.Enumerator enumerator = CGlobalBracingPointData.dictEBDebugBracingData.Keys.GetEnumerator())
 			{
 				while (enumerator.MoveNext())
 				{
 					if (enumerator.Current == mForce.Name)
 					{
-						flag = true;
+						found = true;
 						break;
 					}
 				}
 			}
 			double? result = null;
-			if (flag)
+			if (found)
 			{
 				return new double?(CGlobalBracingPointData.dictEBDebugBracingData[mForce.Name].Fyw);
 			}
@@ -444,20 +444,20 @@ namespace LRFD06
 			{
 				return null;
 			}
-			bool flag = false;
+			bool found = false;
 			using (Dictionary<string, BracingPointDebugData>.KeyCollection.Enumerator enumerator = CGlobalBracingPointData.dictEBDebugBracingData.Keys.GetEnumerator())
 			{
 				while (enumerator.MoveNext())
 				{
 					if (enumerator.Current == mForce.Name)
 					{
-						flag = true;
+						found = true;
 						break;
 					}
 				}
 			}
 			double? result = null;
-			if (flag)
+			if (found)
 			{
 				return new double?(CGlobalBracingPointData.dictEBDebugBracingData[mForce.Name].Fyc);
 			}
@@ -470,19 +470,19 @@ namespace LRFD06
 			{
 				return null;
 			}
-			bool flag = false;
+			bool found = false;
 			using (Dictionary<string, BracingPointDebugData>.KeyCollection.Enumerator enumerator = CGlobalBracingPointData.dictEBDebugBracingData.Keys.GetEnumerator())
 			{
 				while (enumerator.MoveNext())
 				{
 					if (enumerator.Current == mForce.Name)
 					{
-						flag = true;
+						found = true;
 						break;
 					}
 				}
 			}
-			if (flag)
+			if (found)
 			{
 				return new CStringIntermediateResult(CGlobalBracingPointData.dictEBDebugBracingData[mForce.Name].FyCoversBottom);
 			}
@@ -499,7 +499,7 @@ namespace LRFD06
 			double? result = null;
 			if (mForce != null && mForce.BeginBraceData != null)
 			{
-				bool flag = false;
+				bool found = false;
 				// The lookup is in the begin-brace dictionary, not the end-brace one used for
 				// ahead values. Mixing up the dictionaries would silently report another section's
 				// moments.
@@ -509,12 +509,12 @@ namespace LRFD06
 					{
 						if (enumerator.Current == mForce.Name)
 						{
-							flag = true;
+							found = true;
 							break;
 						}
 					}
 				}
-				if (flag)
+				if (found)
 				{
 					result = new double?(CGlobalBracingPointData.dictBBDebugBracingData[mForce.Name].mzDC1);
 				}
@@ -527,19 +527,19 @@ namespace LRFD06
 			double? result = null;
 			if (mForce != null && mForce.BeginBraceData != null)
 			{
-				bool flag = false;
+				bool found = false;
 				using (Dictionary<string, BracingPointDebugData>.KeyCollection.Enumerator enumerator = CGlobalBracingPointData.dictBBDebugBracingData.Keys.GetEnumerator())
 				{
 					while (enumerator.MoveNext())
 					{
 						if (enumerator.Current == mForce.Name)
 						{
-							flag = true;
+							found = true;
 							break;
 						}
 					}
 				}
-				if (flag)
+				if (found)
 				{
 					result = new double?(CGlobalBracingPointData.dictBBDebugBracingData[mForce.Name].mzDC2);
 				}
@@ -555,19 +555,19 @@ namespace LRFD06
 			double? result = null;
 			if (mForce != null && mForce.BeginBraceData != null)
 			{
-				bool flag = false;
+				bool found = false;
 				using (Dictionary<string, BracingPointDebugData>.KeyCollection.Enumerator enumerator = CGlobalBracingPointData.dictBBDebugBracingData.Keys.GetEnumerator())
 				{
 					while (enumerator.MoveNext())
 					{
 						if (enumerator.Current == mForce.Name)
 						{
-							flag = true;
+							found = true;
 							break;
 						}
 					}
 				}
-				if (flag)
+				if (found)
 				{
 					result = new double?(CGlobalBracingPointData.dictBBDebugBracingData[mForce.Name].mzDW);
 				}
@@ -584,19 +584,19 @@ namespace LRFD06
 			double? result = null;
 			if (mForce != null && mForce.BeginBraceData != null)
 			{
-				bool flag = false;
+				bool found = false;
 				using (Dictionary<string, BracingPointDebugData>.KeyCollection.Enumerator enumerator = CGlobalBracingPointData.dictBBDebugBracingData.Keys.GetEnumerator())
 				{
 					while (enumerator.MoveNext())
 					{
 						if (enumerator.Current == mForce.Name)
 						{
-							flag = true;
+							found = true;
 							break;
 						}
 					}
 				}
-				if (flag)
+				if (found)
 				{
 					result = new double?(CGlobalBracingPointData.dictBBDebugBracingData[mForce.Name].mzLLIp);
 				}
@@ -609,19 +609,19 @@ namespace LRFD06
 			double? result = null;
 			if (mForce != null && mForce.BeginBraceData != null)
 			{
-				bool flag = false;
+				bool found = false;
 				using (Dictionary<string, BracingPointDebugData>.KeyCollection.Enumerator enumerator = CGlobalBracingPointData.dictBBDebugBracingData.Keys.GetEnumerator())
 				{
 					while (enumerator.MoveNext())
 					{
 						if (enumerator.Current == mForce.Name)
 						{
-							flag = true;
+							found = true;
 							break;
 						}
 					}
 				}
-				if (flag)
+				if (found)
 				{
 					result = new double?(CGlobalBracingPointData.dictBBDebugBracingData[mForce.Name].mzLLIm);
 				}
@@ -638,19 +638,19 @@ namespace LRFD06
 			double? result = null;
 			if (mForce != null && mForce.MiddleBraceData != null)
 			{
-				bool flag = false;
+				bool found = false;
 				using (Dictionary<string, BracingPointDebugData>.KeyCollection.Enumerator enumerator = CGlobalBracingPointData.dictMBDebugBracingData.Keys.GetEnumerator())
 				{
 					while (enumerator.MoveNext())
 					{
 						if (enumerator.Current == mForce.Name)
 						{
-							flag = true;
+							found = true;
 							break;
 						}
 					}
 				}
-				if (flag)
+				if (found)
 				{
 					result = new double?(CGlobalBracingPointData.dictMBDebugBracingData[mForce.Name].mzDC1);
 				}
@@ -663,19 +663,19 @@ namespace LRFD06
 			double? result = null;
 			if (mForce != null && mForce.MiddleBraceData != null)
 			{
-				bool flag = false;
+				bool found = false;
 				using (Dictionary<string, BracingPointDebugData>.KeyCollection.Enumerator enumerator = CGlobalBracingPointData.dictMBDebugBracingData.Keys.GetEnumerator())
 				{
 					while (enumerator.MoveNext())
 					{
 						if (enumerator.Current == mForce.Name)
 						{
-							flag = true;
+							found = true;
 							break;
 						}
 					}
 				}
-				if (flag)
+				if (found)
 				{
 					result = new double?(CGlobalBracingPointData.dictMBDebugBracingData[mForce.Name].mzDC2);
 				}
@@ -688,19 +688,19 @@ namespace LRFD06
 			double? result = null;
 			if (mForce != null && mForce.MiddleBraceData != null)
 			{
-				bool flag = false;
+				bool found = false;
 				using (Dictionary<string, BracingPointDebugData>.KeyCollection.Enumerator enumerator = CGlobalBracingPointData.dictMBDebugBracingData.Keys.GetEnumerator())
 				{
 					while (enumerator.MoveNext())
 					{
 						if (enumerator.Current == mForce.Name)
 						{
-							flag = true;
+							found = true;
 							break;
 						}
 					}
 				}
-				if (flag)
+				if (found)
 				{
 					result = new double?(CGlobalBracingPointData.dictMBDebugBracingData[mForce.Name].mzDW);
 				}
@@ -713,19 +713,19 @@ namespace LRFD06
 			double? result = null;
 			if (mForce != null && mForce.MiddleBraceData != null)
 			{
-				bool flag = false;
+				bool found = false;
 				using (Dictionary<string, BracingPointDebugData>.KeyCollection.Enumerator enumerator = CGlobalBracingPointData.dictMBDebugBracingData.Keys.GetEnumerator())
 				{
 					while (enumerator.MoveNext())
 					{
 						if (enumerator.Current == mForce.Name)
 						{
-							flag = true;
+							found = true;
 							break;
 						}
 					}
 				}
-				if (flag)
+				if (found)
 				{
 					result = new double?(CGlobalBracingPointData.dictMBDebugBracingData[mForce.Name].mzLLIp);
 				}
@@ -738,19 +738,19 @@ namespace LRFD06
 			double? result = null;
 			if (mForce != null && mForce.MiddleBraceData != null)
 			{
-				bool flag = false;
+				bool found = false;
 				using (Dictionary<string, BracingPointDebugData>.KeyCollection.Enumerator enumerator = CGlobalBracingPointData.dictMBDebugBracingData.Keys.GetEnumerator())
 				{
 					while (enumerator.MoveNext())
 					{
 						if (enumerator.Current == mForce.Name)
 						{
-							flag = true;
+							found = true;
 							break;
 						}
 					}
 				}
-				if (flag)
+				if (found)
 				{
 					result = new double?(CGlobalBracingPointData.dictMBDebugBracingData[mForce.Name].mzLLIm);
 				}
@@ -767,19 +767,19 @@ namespace LRFD06
 			double? result = null;
 			if (mForce != null && mForce.EndBraceData != null)
 			{
-				bool flag = false;
+				bool found = false;
 				using (Dictionary<string, BracingPointDebugData>.KeyCollection.Enumerator enumerator = CGlobalBracingPointData.dictEBDebugBracingData.Keys.GetEnumerator())
 				{
 					while (enumerator.MoveNext())
 					{
 						if (enumerator.Current == mForce.Name)
 						{
-							flag = true;
+							found = true;
 							break;
 						}
 					}
 				}
-				if (flag)
+				if (found)
 				{
 					result = new double?(CGlobalBracingPointData.dictEBDebugBracingData[mForce.Name].mzDC1);
 				}
@@ -792,19 +792,19 @@ namespace LRFD06
 			double? result = null;
 			if (mForce != null && mForce.EndBraceData != null)
 			{
-				bool flag = false;
+				bool found = false;
 				using (Dictionary<string, BracingPointDebugData>.KeyCollection.Enumerator enumerator = CGlobalBracingPointData.dictEBDebugBracingData.Keys.GetEnumerator())
 				{
 					while (enumerator.MoveNext())
 					{
 						if (enumerator.Current == mForce.Name)
 						{
-							flag = true;
+							found = true;
 							break;
 						}
 					}
 				}
-				if (flag)
+				if (found)
 				{
 					result = new double?(CGlobalBracingPointData.dictEBDebugBracingData[mForce.Name].mzDC2);
 				}
@@ -821,19 +821,19 @@ namespace LRFD06
 			double? result = null;
 			if (mForce != null && mForce.EndBraceData != null)
 			{
-				bool flag = false;
+				bool found = false;
 				using (Dictionary<string, BracingPointDebugData>.KeyCollection.Enumerator enumerator = CGlobalBracingPointData.dictEBDebugBracingData.Keys.GetEnumerator())
 				{
 					while (enumerator.MoveNext())
 					{
 						if (enumerator.Current == mForce.Name)
 						{
-							flag = true;
+							found = true;
 							break;
 						}
 					}
 				}
-				if (flag)
+				if (found)
 				{
 					result = new double?(CGlobalBracingPointData.dictEBDebugBracingData[mForce.Name].mzDW);
 				}
@@ -850,19 +850,19 @@ namespace LRFD06
 			double? result = null;
 			if (mForce != null && mForce.EndBraceData != null)
 			{
-				bool flag = false;
+				bool found = false;
 				using (Dictionary<string, BracingPointDebugData>.KeyCollection.Enumerator enumerator = CGlobalBracingPointData.dictEBDebugBracingData.Keys.GetEnumerator())
 				{
 					while (enumerator.MoveNext())
 					{
 						if (enumerator.Current == mForce.Name)
 						{
-							flag = true;
+							found = true;
 							break;
 						}
 					}
 				}
-				if (flag)
+				if (found)
 				{
 					result = new double?(CGlobalBracingPointData.dictEBDebugBracingData[mForce.Name].mzLLIp);
 				}
@@ -875,19 +875,19 @@ namespace LRFD06
 			double? result = null;
 			if (mForce != null && mForce.EndBraceData != null)
 			{
-				bool flag = false;
+				bool found = false;
 				using (Dictionary<string, BracingPointDebugData>.KeyCollection.Enumerator enumerator = CGlobalBracingPointData.dictEBDebugBracingData.Keys.GetEnumerator())
 				{
 					while (enumerator.MoveNext())
 					{
 						if (enumerator.Current == mForce.Name)
 						{
-							flag = true;
+							found = true;
 							break;
 						}
 					}
 				}
-				if (flag)
+				if (found)
 				{
 					result = new double?(CGlobalBracingPointData.dictEBDebugBracingData[mForce.Name].mzLLIm);
 				}
@@ -1014,13 +1014,13 @@ namespace LRFD06
 			{
 				return null;
 			}
-			double num = 0.0;
-			num += mMember.GetAreaTopFlangeLeft();
-			num += mMember.GetAreaTopFlangeRight();
-			num += mMember.GetAreaWebLeft();
-			num += mMember.GetAreaWebRight();
-			num += mMember.GetAreaBottomFlange();
-			return new double?(num);
+			double area = 0.0;
+			area += mMember.GetAreaTopFlangeLeft();
+			area += mMember.GetAreaTopFlangeRight();
+			area += mMember.GetAreaWebLeft();
+			area += mMember.GetAreaWebRight();
+			area += mMember.GetAreaBottomFlange();
+			return new double?(area);
 		}
 
 		/// <summary>

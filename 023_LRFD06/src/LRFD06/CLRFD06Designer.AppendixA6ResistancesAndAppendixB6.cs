@@ -147,21 +147,21 @@ namespace LRFD06
             double Dc = mDc.Value;
             double Dcp = mDcp.Value;
 
-            double num = 0.0;
+            double lambdaPwDcp = 0.0;
             double lambda = System.Math.Sqrt(E / Fyf);
             double tmp1 = System.Math.Pow(0.54 * Pm_Mp / (Rh * dmy) - 0.09, 2);
             double tmp2 = 5.7 * System.Math.Sqrt(E / Fyf) * Dcp / Dc;
             if (lambda / tmp1 > tmp2)
-                num = tmp2;
+                lambdaPwDcp = tmp2;
             else
-                num = lambda / tmp1;
+                lambdaPwDcp = lambda / tmp1;
 
             double A = 2.0 * Dc / tw;
             double B = 5.7 * System.Math.Sqrt(E / Fyf);
             double res = 0.0;
-            // For example, num = 80, Dc = 30 and Dcp = 24 give 100. If lambda_rw is 137, then 100
+            // For example, lambdaPwDcp = 80, Dc = 30 and Dcp = 24 give 100. If lambda_rw is 137, then 100
             // is kept; anything above 137 is clipped.
-            lambda = num * Dc / Dcp;
+            lambda = lambdaPwDcp * Dc / Dcp;
             if (lambda > B)
                 res = B;
             else
@@ -220,21 +220,21 @@ namespace LRFD06
             double Fyf = (IsFlexureNegativeAccStresses) ? mMember.GetFyFlangeBottom() : mMember.GetFyFlangeTop();
             double Dc = mDc.Value;
             double My = mMy.Value;
-            double num = 0.0;
+            double lambdaPwDcp = 0.0;
             double lambda = System.Math.Sqrt(E / Fyf);
             double tmp1 = System.Math.Pow(0.54 * Pm_Mp / (Rh * My) - 0.09, 2);
             double tmp2 = 5.7 * System.Math.Sqrt(E / Fyf) * Dcp / Dc;
             if (lambda / tmp1 > tmp2)
-                num = tmp2;
+                lambdaPwDcp = tmp2;
             else
-                num = lambda / tmp1;
+                lambdaPwDcp = lambda / tmp1;
             // A zero limit gives a MaxValue ratio so the check reads as failing instead of
             // dividing by zero.
-            if (num != 0)
-                mTempOverallChecksA6Ratio = 2d * Dcp / tw / num;
+            if (lambdaPwDcp != 0)
+                mTempOverallChecksA6Ratio = 2d * Dcp / tw / lambdaPwDcp;
             else
                 mTempOverallChecksA6Ratio = double.MaxValue;
-            if (2d * Dcp / tw > num)
+            if (2d * Dcp / tw > lambdaPwDcp)
             {
                 StampReference(ELRFD06Reference.ART_A_6_2_1);
                 return 1d; // "The web section is compact and do not satisfy the section proportion limits."
@@ -278,23 +278,23 @@ namespace LRFD06
             double Dc = mDc.Value;
             double Dcp = mDcp.Value;
 
-            double num = 0.0;
+            double lambdaPwDcp = 0.0;
             double lambda = System.Math.Sqrt(E / Fyf);
             double tmp1 = System.Math.Pow(0.54 * Pm_Mp / (Rh * dmy) - 0.09, 2);
             double tmp2 = 5.7 * System.Math.Sqrt(E / Fyf) * Dcp / Dc;
             if (lambda / tmp1 > tmp2)
-                num = tmp2;
+                lambdaPwDcp = tmp2;
             else
-                num = lambda / tmp1;
+                lambdaPwDcp = lambda / tmp1;
 
             double A = 2.0 * Dc / tw;
             double B = 5.7 * System.Math.Sqrt(E / Fyf);
             double lambdaPW = 0.0;
-            lambda = num * Dc / Dcp;
+            lambda = lambdaPwDcp * Dc / Dcp;
             if (lambda > B)
                 lambdaPW = B;
             else
-                lambdaPW = num * Dc / Dcp;
+                lambdaPW = lambdaPwDcp * Dc / Dcp;
 
             double lambdaPW_num = Pm_Mp / My;
             double coef = 1.0 - Rh * My / Pm_Mp;
@@ -339,23 +339,23 @@ namespace LRFD06
             double Dc = mDc.Value;
             double Dcp = mDcp.Value;
 
-            double num = 0.0;
+            double lambdaPwDcp = 0.0;
             double lambda = System.Math.Sqrt(E / Fyf);
             double tmp1 = System.Math.Pow(0.54 * Pm_Mp / (Rh * dmy) - 0.09, 2);
             double tmp2 = 5.7 * System.Math.Sqrt(E / Fyf) * Dcp / Dc;
             if (lambda / tmp1 > tmp2)
-                num = tmp2;
+                lambdaPwDcp = tmp2;
             else
-                num = lambda / tmp1;
+                lambdaPwDcp = lambda / tmp1;
 
             double A = 2.0 * Dc / tw;
             double B = 5.7 * System.Math.Sqrt(E / Fyf);
             double lambdaPW = 0.0;
-            lambda = num * Dc / Dcp;
+            lambda = lambdaPwDcp * Dc / Dcp;
             if (lambda > B)
                 lambdaPW = B;
             else
-                lambdaPW = num * Dc / Dcp;
+                lambdaPW = lambdaPwDcp * Dc / Dcp;
 
             double lambdaPW_num = Pm_Mp / My;
             double coef = 1.0 - Rh * My / Pm_Mp;
@@ -393,18 +393,18 @@ namespace LRFD06
             double Dc = mDc.Value;
             double My = mMy.Value;
 
-            double num = 0.0;
+            double lambdaPwDcp = 0.0;
             double lambda = System.Math.Sqrt(E / Fyf);
             double tmp1 = System.Math.Pow(0.54 * Pm_Mp / (Rh * My) - 0.09, 2);
             double tmp2 = 5.7 * System.Math.Sqrt(E / Fyf) * Dcp / Dc;
             if (lambda / tmp1 > tmp2)
-                num = tmp2;
+                lambdaPwDcp = tmp2;
             else
-                num = lambda / tmp1;
+                lambdaPwDcp = lambda / tmp1;
 
             double A = 2.0 * Dc / tw;
             double B = 5.7 * System.Math.Sqrt(E / Fyf);
-            if (2d * Dcp / tw > num && A < B)
+            if (2d * Dcp / tw > lambdaPwDcp && A < B)
             {
                 StampReference(ELRFD06Reference.ART_A_6_2_2);
                 return 2d;
@@ -773,19 +773,18 @@ namespace LRFD06
         }
         private void Calculate_B_6_2_1_3()
         {
-            double tmp1 = mMember.GetWebDepth();
+            double D = mMember.GetWebDepth();
             // Dcp must not exceed 0.75 D.
-            double D = 0.75 * tmp1;
-            mCheck_B_6_2_1_3 = mResultCalculator.CalculateInteractionCapacity(Calculate_B_6_2_1_3_Left, D);
+            double maxDcp = 0.75 * D;
+            mCheck_B_6_2_1_3 = mResultCalculator.CalculateInteractionCapacity(Calculate_B_6_2_1_3_Left, maxDcp);
         }
         private double? Calculate_B_6_2_1_3_Left()
         {
             if (mDcp == null) 
                 return null;;
-            double tmp1 = mDcp.Value;
-            double D = tmp1;
+            double Dcp = mDcp.Value;
             StampReference(ELRFD06Reference.EQ_B_6_2_1_3);
-            return D;
+            return Dcp;
         }
         #endregion  // B6-2
         #endregion  // all Appendix B code

@@ -2342,10 +2342,10 @@ namespace LRFD06
     {
       if (this.mMaterial == null)
         return 0.0;
-      double num = this.mMaterial.Fyc;
+      double fyMax = this.mMaterial.Fyc;
       foreach (double Fy in this.mMaterial.FyCoversBottom)
-        num = Math.Max(num, Fy);
-      return num;
+        fyMax = Math.Max(fyMax, Fy);
+      return fyMax;
     }
 
     /// <summary>
@@ -2356,10 +2356,10 @@ namespace LRFD06
     {
       if (this.mMaterial == null)
         return 0.0;
-      double num = this.mMaterial.Fyt;
+      double fyMax = this.mMaterial.Fyt;
       foreach (double Fy in this.mMaterial.FyCoversTop)
-        num = Math.Max(num, Fy);
-      return num;
+        fyMax = Math.Max(fyMax, Fy);
+      return fyMax;
     }
 
     public double GetFyWeb()
