@@ -93,7 +93,7 @@ namespace NORSOK_N_004
             // With torsion, reference 901 is always recorded, whatever the shear ratio.
             if (Math.Abs(Ms) > 0.001)
             {
-                mReferences.AddReference(901, SteelDesignLibrary.References.EPriority.Medium);
+                mReferences.AddReference(Reference.EQ_6_32, SteelDesignLibrary.References.EPriority.Medium);
             }
             else
             {
@@ -101,11 +101,11 @@ namespace NORSOK_N_004
                 {
                     if (Math.Abs(Vr) / VRd >= 0.4)
                     {
-                        mReferences.AddReference(900, SteelDesignLibrary.References.EPriority.Medium);
+                        mReferences.AddReference(Reference.EQ_6_31, SteelDesignLibrary.References.EPriority.Medium);
                     }
                     else
                     {
-                        mReferences.AddReference(901, SteelDesignLibrary.References.EPriority.Medium);
+                        mReferences.AddReference(Reference.EQ_6_32, SteelDesignLibrary.References.EPriority.Medium);
                     }
 
                 }
@@ -113,11 +113,11 @@ namespace NORSOK_N_004
                 {
                     if (Math.Abs(Vt) / VRd >= 0.4)
                     {
-                        mReferences.AddReference(900, SteelDesignLibrary.References.EPriority.Medium);
+                        mReferences.AddReference(Reference.EQ_6_31, SteelDesignLibrary.References.EPriority.Medium);
                     }
                     else
                     {
-                        mReferences.AddReference(901, SteelDesignLibrary.References.EPriority.Medium);
+                        mReferences.AddReference(Reference.EQ_6_32, SteelDesignLibrary.References.EPriority.Medium);
                     }
                 }
             }

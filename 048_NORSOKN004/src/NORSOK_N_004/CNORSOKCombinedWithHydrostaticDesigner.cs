@@ -176,11 +176,11 @@ namespace NORSOK_N_004
             // branch was evaluated.
             if (sigma_ad.IsLessOrEqualThan(Sigma_qSd().Value))
             {
-                mReferences.AddReference(700, SteelDesignLibrary.References.EPriority.Medium);
+                mReferences.AddReference(Reference.EQ_6_34, SteelDesignLibrary.References.EPriority.Medium);
             }
             else
             {
-                mReferences.AddReference(701, SteelDesignLibrary.References.EPriority.Medium);
+                mReferences.AddReference(Reference.EQ_6_39, SteelDesignLibrary.References.EPriority.Medium);
             }
         }
 
@@ -206,7 +206,7 @@ namespace NORSOK_N_004
                 // tie, or when 6.41 does not apply, the tension equation's result is returned.
                 if (Eqn6_41.Value > Eqn6_39)
                 {
-                    mReferences.AddReference(702, SteelDesignLibrary.References.EPriority.Medium);
+                    mReferences.AddReference(Reference.EQ_6_41, SteelDesignLibrary.References.EPriority.Medium);
                     return (Eqn6_41);
                 }
                 else
@@ -230,7 +230,7 @@ namespace NORSOK_N_004
 
             // Method B always records 703 and uses plain tension interaction, with no check
             // against Eq 6.41.
-            mReferences.AddReference(703, SteelDesignLibrary.References.EPriority.Medium);
+            mReferences.AddReference(Reference.EQ_6_42, SteelDesignLibrary.References.EPriority.Medium);
 
             return (sigma_aSd / fthrd + Math.Sqrt(sigma_mySd * sigma_mySd + sigma_mzSd * sigma_mzSd) / fmhrd);
 
@@ -336,12 +336,12 @@ namespace NORSOK_N_004
                 // When 6.43 and 6.44 tie, 6.43 and reference 800 are chosen.
                 if (Eqn6_43 >= Eqn6_44)
                 {
-                    mReferences.AddReference(800, SteelDesignLibrary.References.EPriority.Medium);
+                    mReferences.AddReference(Reference.EQ_6_43, SteelDesignLibrary.References.EPriority.Medium);
                     return Eqn6_43;
                 }
                 else
                 {
-                    mReferences.AddReference(801, SteelDesignLibrary.References.EPriority.Medium); 
+                    mReferences.AddReference(Reference.EQ_6_44, SteelDesignLibrary.References.EPriority.Medium); 
                     return Eqn6_44;
                 }
             }
@@ -349,19 +349,19 @@ namespace NORSOK_N_004
             {
                 if (Eqn6_41.Value > Math.Max(Eqn6_43, Eqn6_44))
                 {
-                    mReferences.AddReference(702, SteelDesignLibrary.References.EPriority.Medium);
+                    mReferences.AddReference(Reference.EQ_6_41, SteelDesignLibrary.References.EPriority.Medium);
                     return Eqn6_41;
                 }
                 else
                 {
                     if (Eqn6_43 >= Eqn6_44)
                     {
-                        mReferences.AddReference(800, SteelDesignLibrary.References.EPriority.Medium);
+                        mReferences.AddReference(Reference.EQ_6_43, SteelDesignLibrary.References.EPriority.Medium);
                         return Eqn6_43;
                     }
                     else
                     {
-                        mReferences.AddReference(801, SteelDesignLibrary.References.EPriority.Medium);
+                        mReferences.AddReference(Reference.EQ_6_44, SteelDesignLibrary.References.EPriority.Medium);
                         return Eqn6_44;
                     }
                 }
@@ -434,12 +434,12 @@ namespace NORSOK_N_004
                 {
                     if (Eqn6_50 >= Eqn6_51)
                     {
-                        mReferences.AddReference(802, SteelDesignLibrary.References.EPriority.Medium);
+                        mReferences.AddReference(Reference.EQ_6_50, SteelDesignLibrary.References.EPriority.Medium);
                         return Eqn6_50;
                     }
                     else
                     {
-                        mReferences.AddReference(803, SteelDesignLibrary.References.EPriority.Medium);
+                        mReferences.AddReference(Reference.EQ_6_51, SteelDesignLibrary.References.EPriority.Medium);
                         return Eqn6_51;
                     }
                 }
@@ -447,19 +447,19 @@ namespace NORSOK_N_004
                 {
                     if (Eqn6_41.Value > Math.Max(Eqn6_50, Eqn6_51))
                     {
-                        mReferences.AddReference(702, SteelDesignLibrary.References.EPriority.Medium);
+                        mReferences.AddReference(Reference.EQ_6_41, SteelDesignLibrary.References.EPriority.Medium);
                         return Eqn6_41;
                     }
                     else
                     {
                         if (Eqn6_50 >= Eqn6_51)
                         {
-                            mReferences.AddReference(802, SteelDesignLibrary.References.EPriority.Medium);
+                            mReferences.AddReference(Reference.EQ_6_50, SteelDesignLibrary.References.EPriority.Medium);
                             return Eqn6_50;
                         }
                         else
                         {
-                            mReferences.AddReference(803, SteelDesignLibrary.References.EPriority.Medium);
+                            mReferences.AddReference(Reference.EQ_6_51, SteelDesignLibrary.References.EPriority.Medium);
                             return Eqn6_51;
                         }
                     }
@@ -471,19 +471,19 @@ namespace NORSOK_N_004
 
                 if (Eqn6_41 == null)
                 {
-                    mReferences.AddReference(803, SteelDesignLibrary.References.EPriority.Medium);
+                    mReferences.AddReference(Reference.EQ_6_51, SteelDesignLibrary.References.EPriority.Medium);
                     return Eqn6_51;
                 }
                 else
                 {
                     if (Eqn6_41.Value > Eqn6_51)
                     {
-                        mReferences.AddReference(702, SteelDesignLibrary.References.EPriority.Medium);
+                        mReferences.AddReference(Reference.EQ_6_41, SteelDesignLibrary.References.EPriority.Medium);
                         return (Eqn6_41);
                     }
                     else
                     {
-                        mReferences.AddReference(803, SteelDesignLibrary.References.EPriority.Medium);
+                        mReferences.AddReference(Reference.EQ_6_51, SteelDesignLibrary.References.EPriority.Medium);
                         return Eqn6_51;
                     }
                 }

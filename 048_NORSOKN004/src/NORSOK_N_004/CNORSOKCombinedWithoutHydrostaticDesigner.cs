@@ -46,7 +46,7 @@ namespace NORSOK_N_004
             double _TensileCapacity = mTensionDesigner.TensileCapacity.Value;
             double _BendingCapacity = mBendingDesigner.BendingCapacity.Value;
 
-            mReferences.AddReference(600, EPriority.Low);
+            mReferences.AddReference(Reference.EQ_6_26, EPriority.Low);
 
             // The tension term is raised to the power 1.75 before the linear bending ratio is
             // added.
@@ -66,11 +66,11 @@ namespace NORSOK_N_004
             // The clause actually cited is the one whose check governs.
             if (CombinedCapacity > CombinedCapacity2)
             {
-                mReferences.AddReference(601, EPriority.Low);
+                mReferences.AddReference(Reference.EQ_6_27, EPriority.Low);
             }
             else
             {
-                mReferences.AddReference(602, EPriority.Low);
+                mReferences.AddReference(Reference.EQ_6_28, EPriority.Low);
             }
 
             return Math.Max(CombinedCapacity, CombinedCapacity2); ;

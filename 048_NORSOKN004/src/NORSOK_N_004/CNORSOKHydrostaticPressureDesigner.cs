@@ -43,7 +43,7 @@ namespace NORSOK_N_004
 		{
 			// Reference 500 maps to Eq. 6.15 and is recorded on every call, before the capacity is
 			// computed.
-			mReferences.AddReference(500, SteelDesignLibrary.References.EPriority.High);
+			mReferences.AddReference(Reference.EQ_6_15, SteelDesignLibrary.References.EPriority.High);
 			return GetMember().GetFhRd(mForce.Ps, mForce.Mr, mForce.Mt, mForce.Psd);
 		}
 

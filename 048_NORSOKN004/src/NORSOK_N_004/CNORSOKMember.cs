@@ -45,7 +45,7 @@ namespace NORSOK_N_004
         {
             // Records the bending clause in the shared reference list each time the capacity is
             // computed.
-            mReferences.AddReference(300, EPriority.Low);
+            mReferences.AddReference(Reference.EQ_6_9, EPriority.Low);
 
             // The material factor depends on the whole load state, so the bending capacity changes
             // with axial force and pressure as well as with moment.
@@ -128,7 +128,7 @@ namespace NORSOK_N_004
 
         public double CalculateCompressionCapacity(double Fx, double Mz, double My, double Psd)
         {
-            mReferences.AddReference(200, EPriority.Low);
+            mReferences.AddReference(Reference.EQ_6_2, EPriority.Low);
 
             // The weaker of the two buckling axes governs the compression capacity.
             return GetSectionArea() * Math.Min(fc_z(), fc_y()) / GetGamma_M(Fx, Mz, My, Psd);
@@ -377,7 +377,7 @@ namespace NORSOK_N_004
 
         public double GetShearCapacity()
         {
-            mReferences.AddReference(400, EPriority.Low);
+            mReferences.AddReference(Reference.EQ_6_13, EPriority.Low);
 
             // Divides by 2 * sqrt(3) * gamma, giving half the von Mises shear yield capacity.
             return GetSectionArea() * GetMaterialFy() / (2.0 * Math.Sqrt(3.0) * GetShearMaterialFactor());

@@ -120,7 +120,7 @@ namespace NORSOK_N_004
             double dDia, double dFyld, double dGamma)
         {
             //Eq 12.7-2
-            mReferences.AddReference(401, SteelDesignLibrary.References.EPriority.Medium);
+            mReferences.AddReference(Reference.EQ_6_14, SteelDesignLibrary.References.EPriority.Medium);
             // Uses 2·(Izz+Iyy)/D, which for a circular tube is the polar modulus Ip/R.
             return 2.0 * (dIzz + dIyy) * dFyld / (dDia * Math.Sqrt(3.0) * dGamma);
         }
@@ -212,7 +212,7 @@ namespace NORSOK_N_004
 
         public static double Nt_Rd(double Area, double Fy)
         {
-            mReferences.AddReference(100, SteelDesignLibrary.References.EPriority.High);
+            mReferences.AddReference(Reference.EQ_6_1, SteelDesignLibrary.References.EPriority.High);
             // The tension material factor is fixed at 1.15, unlike the load-dependent Gamma_M used
             // for compression.
             return Area * Fy / GAMMA_M_TENSION;
@@ -336,7 +336,7 @@ namespace NORSOK_N_004
                 else
                 {
                     //Report warning
-                    Warnings.Add(100);
+                    Warnings.Add(WarningsConstants.WNG_BEND_D_BY_T_EXCEEDS_120);
                     return 0.0;
                 }
         }
