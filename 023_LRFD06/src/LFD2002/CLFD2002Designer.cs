@@ -2720,7 +2720,7 @@ namespace LFD2002
             }
 
             if (!bStiffenerGeomValid)
-                 SteelDesignLibrary.Warnings.Add(102);
+                 SteelDesignLibrary.Warnings.Add(CLFD2002WarningConstants.WARNING_NONCOMPACT_WEB_THK_REQUIREMENT_UNFULFILLED_ART10_48_2_1_b);
 
             if (isPositiveFlexure)
             {
@@ -2728,7 +2728,7 @@ namespace LFD2002
                 // Flange b/t at or below 12 raises warning 100 (positive) or 101 (negative). The
                 // design is not stopped.
                 if (topFlangeSlenderness <= 12.0)
-                    SteelDesignLibrary.Warnings.Add(100);
+                    SteelDesignLibrary.Warnings.Add(CLFD2002WarningConstants.WARNING_NONCOMPACT_COMPRESSION_FLANGE_REQUIREMENT_UNFULFILLED_EQ10_100_LLIP);
 
                 if (IsNoncompositeNoncompactIGirderBraced_PosFlex())//Range II
                     DesignAsBracedNoncompositeNoncompactIGirder_PosFlex();
@@ -2739,7 +2739,7 @@ namespace LFD2002
             {
                 double topFlangeSlenderness = mBotFlangeSlenderness;
                 if (topFlangeSlenderness <= 12.0)
-                    SteelDesignLibrary.Warnings.Add(101);
+                    SteelDesignLibrary.Warnings.Add(CLFD2002WarningConstants.WARNING_NONCOMPACT_COMPRESSION_FLANGE_REQUIREMENT_UNFULFILLED_EQ10_100_LLIN);
 
                 if (IsNoncompositeNoncompactIGirderBraced_NegFlex())//Range II
                     DesignAsBracedNoncompositeNoncompactIGirder_NegFlex();
@@ -3515,7 +3515,7 @@ namespace LFD2002
                 mIsTransStiffReq = true;
                 if (!mIsTransStiffAvail)
                 {
-                    SteelDesignLibrary.Warnings.Add(200);
+                    SteelDesignLibrary.Warnings.Add(CLFD2002WarningConstants.WARNING_TRANSVERSE_STIFFENER_REQUIRED_SECTION_ART10_48_8_3);
                 }
                 return;
             }
@@ -3545,7 +3545,7 @@ namespace LFD2002
                         mNoOfLongStiffReq++;
                         if (mNoOfLongStiffActual < 1)
                         {
-                            SteelDesignLibrary.Warnings.Add(204);
+                            SteelDesignLibrary.Warnings.Add(CLFD2002WarningConstants.WARNING_ONE_LONGITUDINAL_STIFFENER_REQUIRED_UNSYMM_SECTION_ART10_49_2);
                         }
                     }
                     else if (Dc > (36500 / Math.Sqrt(fy)))
@@ -3553,7 +3553,7 @@ namespace LFD2002
                         mNoOfLongStiffReq++;
                         if (mNoOfLongStiffActual < 2)
                         {
-                            SteelDesignLibrary.Warnings.Add(205);
+                            SteelDesignLibrary.Warnings.Add(CLFD2002WarningConstants.WARNING_TWO_LONGITUDINAL_STIFFENER_REQUIRED_UNSYMM_SECTION_ART10_49_3_2);
                         }
                     }
                 }
@@ -3564,7 +3564,7 @@ namespace LFD2002
                         mNoOfLongStiffReq++;
                         if (mNoOfLongStiffActual < 1)
                         {
-                            SteelDesignLibrary.Warnings.Add(201);
+                            SteelDesignLibrary.Warnings.Add(CLFD2002WarningConstants.WARNING_ONE_LONGITUDINAL_STIFFENER_REQUIRED_SYMM_SECTION_ART10_48_5_1);
                         }
                     }
                     else if (mWebSlenderness > (73000 / Math.Sqrt(fy)))
@@ -3572,7 +3572,7 @@ namespace LFD2002
                         mNoOfLongStiffReq++;
                         if (mNoOfLongStiffActual < 2)
                         {
-                            SteelDesignLibrary.Warnings.Add(202);
+                            SteelDesignLibrary.Warnings.Add(CLFD2002WarningConstants.WARNING_TWO_LONGITUDINAL_STIFFENER_REQUIRED_SYMM_SECTION_ART10_48_6_1);
                         }
                     }
                 }
