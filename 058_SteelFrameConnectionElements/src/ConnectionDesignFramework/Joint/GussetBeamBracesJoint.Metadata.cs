@@ -2,8 +2,9 @@ using System;
 
 namespace ConnectionDesignFramework.Joint
 {
-    // Editor metadata of the gusset joint's design parameters (GussetBeamBracesJoint.5.cs and .6.cs):
-    // the attributes only carry their arguments for whatever reads the properties' metadata.
+    // Editor metadata of the gusset joint's design parameters (GussetBeamBracesJoint.LowerLeftConnectorProperties.cs
+    // and .RightAndLeftConnectorProperties.cs): the attributes only carry their arguments for whatever reads the
+    // properties' metadata.
 
     public enum ParameterDataTypeEnumerator
     {
