@@ -1,5 +1,5 @@
 namespace SteelFrameConnectionElements.BasePlate
 {
-    // Declared by package 1 so that the rest of 058 compiles; its callers give the signature. Package 3 (issue 16).
+    // The title of a base plate's analysis results for one load, made from the load's description.
     public delegate string TOnGetTitle(string LoadDescription);
 }

@@ -1,5 +1,5 @@
 namespace SteelFrameConnectionElements.Design
 {
-    // Declared by package 1 so that the rest of 058 compiles; its callers give the signature. Package 3 (issue 16).
+    // Decides whether a plate's holes are adequate, from its hole type, the bolts' prestressing and the load check's answer.
     public delegate bool DelegateSlotsAdequateHoleType(ConnectionTypes PlateType, HoleTypes HoleType, bool PrestressedBolts, bool HolesAdequate);
 }

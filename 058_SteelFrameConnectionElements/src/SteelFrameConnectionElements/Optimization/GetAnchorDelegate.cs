@@ -1,5 +1,5 @@
 namespace SteelFrameConnectionElements.Optimization
 {
-    // Declared by package 1 so that the rest of 058 compiles; its callers give the signature. Package 3 (issue 16).
+    // Reads the current anchor for the anchor optimization.
     public delegate global::ConnectionDesignFramework.Database.Anchor GetAnchorDelegate();
 }

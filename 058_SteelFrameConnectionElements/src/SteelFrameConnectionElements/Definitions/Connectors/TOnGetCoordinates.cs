@@ -1,5 +1,5 @@
 namespace SteelFrameConnectionElements.Definitions.Connectors
 {
-    // Declared by package 1 so that the rest of 058 compiles; its callers give the signature. Package 3 (issue 16).
+    // Hands over points of a base plate on request: its anchors' positions or its support's outline.
     public delegate MathExtensions.XYZ.xyz[] TOnGetCoordinates();
 }

@@ -1,5 +1,5 @@
 namespace SteelFrameConnectionElements.Definitions.Connectors
 {
-    // Declared by package 1 so that the rest of 058 compiles; its callers give the signature. Package 3 (issue 16).
+    // Hands over a length on request, such as the extra separation of a base plate's anchors.
     public delegate double TOnGetDouble();
 }
