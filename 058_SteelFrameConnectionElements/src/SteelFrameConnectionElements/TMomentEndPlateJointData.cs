@@ -377,43 +377,42 @@ namespace SteelFrameConnectionElements
         }
         private int GetTotalRowCount_GetBeamTotalCount(MemberSectionType BeamType)
         {
-            int num = this.OuterTopBoltNrow;
+            int rowCount = this.OuterTopBoltNrow;
             // Top inner rows are counted from the flushed-row property when the plate is
             // ExtendedBottom or has the enum's default value, and from the inner-row property
             // otherwise.
             if (new ArrayList() { ExtendedPlateConfiguration.ExtendedBottom, default(ExtendedPlateConfiguration) }.Contains(
                 this.m_plateData.BEPType))
             {
-                num = num + this.InnerTopBoltRowFlushed;
+                rowCount = rowCount + this.InnerTopBoltRowFlushed;
             }
             else
             {
-                num = num + this.InnerTopBoltNrow;
+                rowCount = rowCount + this.InnerTopBoltNrow;
             }
             // For a haunched beam the bottom rows are not counted here; GetTotalRowCount adds the
             // haunch rows in their place.
             if (BeamType == MemberSectionType.Haunched)
             {
-                return num;
+                return rowCount;
             }
-            num = num + this.OuterBottomBoltNrow;
+            rowCount = rowCount + this.OuterBottomBoltNrow;
             // Bottom inner rows use the flushed-row property when the plate is ExtendedTop or has
             // the enum's default value.
             if (new ArrayList() { ExtendedPlateConfiguration.ExtendedTop, default(ExtendedPlateConfiguration) }.Contains(this.m_plateData.BEPType))
             {
-                num = num + this.InnerBottomBoltRowFlushed;
+                rowCount = rowCount + this.InnerBottomBoltRowFlushed;
             }
             else
             {
-                num = num + this.InnerBottomBoltNrow;
+                rowCount = rowCount + this.InnerBottomBoltNrow;
             }
-            return num;
+            return rowCount;
 
         }
         private int GetTotalRowCount_GetHaunchTotalCount()
         {
-            int num = this.InnerHaunchBoltRow + this.OuterHaunchBoltRow;
-            return num;
+            return this.InnerHaunchBoltRow + this.OuterHaunchBoltRow;
         }
         /// <summary>
         /// Total row count used in the bolt report. For example, a plain ExtendedBoth plate with 1

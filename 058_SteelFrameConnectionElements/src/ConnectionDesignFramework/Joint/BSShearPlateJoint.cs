@@ -494,26 +494,26 @@ namespace ConnectionDesignFramework.Joint
 
         private RGeometricLimits CreateGeometricLimits()
         {
-            double num;
-            double num2;
-            double num3;
-            double num4;
-            double num5;
-            double num6;
-            this.GetLimits(out num, out num2, out num3, out num4, out num5, out num6);
-            return new RGeometricLimits(num, num2, num3, num4, num5, num6);
+            double minX;
+            double minY;
+            double minZ;
+            double maxX;
+            double maxY;
+            double maxZ;
+            this.GetLimits(out minX, out minY, out minZ, out maxX, out maxY, out maxZ);
+            return new RGeometricLimits(minX, minY, minZ, maxX, maxY, maxZ);
         }
 
         private RGeometricLimits CreateLeftGeometricLimits()
         {
-            double num;
-            double num2;
-            double num3;
-            double num4;
-            double num5;
-            double num6;
-            this.GetLeftLimits(out num, out num2, out num3, out num4, out num5, out num6);
-            return new RGeometricLimits(num, num2, num3, num4, num5, num6);
+            double minX;
+            double minY;
+            double minZ;
+            double maxX;
+            double maxY;
+            double maxZ;
+            this.GetLeftLimits(out minX, out minY, out minZ, out maxX, out maxY, out maxZ);
+            return new RGeometricLimits(minX, minY, minZ, maxX, maxY, maxZ);
         }
 
         /// <summary>

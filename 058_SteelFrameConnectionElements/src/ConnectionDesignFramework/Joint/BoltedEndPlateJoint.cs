@@ -828,9 +828,9 @@ namespace ConnectionDesignFramework.Joint
 
         private double GetBeamWebGussetPlateLength()
         {
-            double num = m_supportSpaH + 2 * m_plateLeH - m_beamData.CreateBeamInfo(m_beamFlangePosition).tw;
+            double bothSidesWidth = m_supportSpaH + 2 * m_plateLeH - m_beamData.CreateBeamInfo(m_beamFlangePosition).tw;
             // The gusset length is 1.5 times its width.
-            return 1.5 * (num / 2);
+            return 1.5 * (bothSidesWidth / 2);
         }
 
         private double GetDistanceToTopStiffener()

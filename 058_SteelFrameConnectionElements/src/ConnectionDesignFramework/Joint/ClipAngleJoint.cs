@@ -317,10 +317,9 @@ namespace ConnectionDesignFramework.Joint
         {
             // The beam counts as inside the support for splices and column-web joints. In those
             // cases no flange length is subtracted, and the full overhang applies.
-            double num = 0.0;
             if (IsBeamInsideSupport())
             {
-                return num;
+                return 0.0;
             }
             return GetSupportFlangeFreeLength();
         }
@@ -421,10 +420,10 @@ namespace ConnectionDesignFramework.Joint
             if ((!((SupportSection == null) || (BeamSection == null)) && (SupportSection.Shape == SectionShapes.I)) && (BeamSection.Shape == SectionShapes.I))
             {
                 double dc;
-                double num2;
-                double num3;
-                double num4;
-                this.GetMinimumCoped(out dc, out num2, out num3, out num4);
+                double ct;
+                double dc2;
+                double cb;
+                this.GetMinimumCoped(out dc, out ct, out dc2, out cb);
                 // Copes are only ever written here, never cleared. A smaller required cope leaves
                 // a previously set larger one in place, and no requirement leaves the old value
                 // too.
@@ -433,12 +432,12 @@ namespace ConnectionDesignFramework.Joint
                     TopCopeDepth = dc;
                     // Half an inch is added to the minimum cope length as fit-up allowance,
                     // expressed through the unit system so it scales with the active length unit.
-                    TopCopeLength = num2 + 0.5 * Bentley.Structural.Units.GlobalUnitSystem.Length.In;
+                    TopCopeLength = ct + 0.5 * Bentley.Structural.Units.GlobalUnitSystem.Length.In;
                 }
-                if (num3 > MathEx.ZERO)
+                if (dc2 > MathEx.ZERO)
                 {
-                    BottomCopeDepth = num3;
-                    BottomCopeLength = num4 + 0.5 * Bentley.Structural.Units.GlobalUnitSystem.Length.In;
+                    BottomCopeDepth = dc2;
+                    BottomCopeLength = cb + 0.5 * Bentley.Structural.Units.GlobalUnitSystem.Length.In;
                 }
             }
         }
@@ -580,14 +579,14 @@ namespace ConnectionDesignFramework.Joint
         /// <returns>Geometric limits</returns>
         private RGeometricLimits CreateGeometricLimits()
         {
-            double num;
-            double num2;
-            double num3;
-            double num4;
-            double num5;
-            double num6;
-            this.GetLimits(out num, out num2, out num3, out num4, out num5, out num6);
-            return new RGeometricLimits(num, num2, num3, num4, num5, num6);
+            double minX;
+            double minY;
+            double minZ;
+            double maxX;
+            double maxY;
+            double maxZ;
+            this.GetLimits(out minX, out minY, out minZ, out maxX, out maxY, out maxZ);
+            return new RGeometricLimits(minX, minY, minZ, maxX, maxY, maxZ);
         }
 
         /// <summary>Creates beam section information</summary>
@@ -717,10 +716,10 @@ namespace ConnectionDesignFramework.Joint
         /// <returns>Support flange free length</returns>
         private double GetSupportFlangeFreeLength()
         {
-            double num = MathEx.INFINITE;
+            double freeLength = MathEx.INFINITE;
             if (SupportSection.Shape != SectionShapes.I)
             {
-                return num;
+                return freeLength;
             }
             global::SteelFrameConnectionElements.JointType supportPositionType = SupportPositionType;
             switch (supportPositionType)
@@ -736,7 +735,7 @@ namespace ConnectionDesignFramework.Joint
                     // web. For example, bf 10.0 and tw 0.5 give 5.0 - 0.25 = 4.75.
                     return MathEx.Max(SupportSection.bfTop, SupportSection.bfBot) / 2.0 - SupportSection.tw / 2.0;
             }
-            return num;
+            return freeLength;
         }
 
         /// <summary>
@@ -745,11 +744,11 @@ namespace ConnectionDesignFramework.Joint
         /// <returns>Beam horizontal eccentricity for drawing.</returns>
         private double GetBeamHorizontalEccentricityForDrawing()
         {
-            double num = GetSupportFlangeFreeLength() + Setback;
+            double distanceToBeamEnd = GetSupportFlangeFreeLength() + Setback;
             // Skew slides the beam sideways over the distance from the support web to the beam
             // end. For example, overhang 4.75 plus setback 0.5 at a 10° skew adds 5.25 *
             // tan(-10°), which is about -0.93.
-            return HorizontalEccentricity + num * MathEx.TanDeg(-SkewAngle);
+            return HorizontalEccentricity + distanceToBeamEnd * MathEx.TanDeg(-SkewAngle);
         }
 
         /// <summary>
@@ -976,20 +975,20 @@ namespace ConnectionDesignFramework.Joint
             Amaxx = (GetSupportBeamJointGeometry().BeamDrawingLength + Setback);
             Amaxy = (GetSupportBeamJointGeometry().SupportDrawingLength / 2 - VerticalEccentricity);
             Amaxz = Math.Max(GetSupportDrawingOutOfPlaneDepth() / 2, BeamSection.Width / 2 + HorizontalEccentricity);
-            double angleX;
-            double angleY;
-            double angleZ;
-            double num4;
-            double num5;
-            double num6;
-            this.GetLimits(out angleX, out angleY, out angleZ, out num4, out num5, out num6);
+            double angleMinX;
+            double angleMinY;
+            double angleMinZ;
+            double angleMaxX;
+            double angleMaxY;
+            double angleMaxZ;
+            this.GetLimits(out angleMinX, out angleMinY, out angleMinZ, out angleMaxX, out angleMaxY, out angleMaxZ);
             // Each axis keeps the outer value of the two boxes independently.
-            Aminx = Math.Min(Aminx, angleX);
-            Aminy = Math.Min(Aminy, angleY);
-            Aminz = Math.Min(Aminz, angleZ);
-            Amaxx = Math.Max(Amaxx, num4);
-            Amaxy = Math.Max(Amaxy, num5);
-            Amaxz = Math.Max(Amaxz, num6);
+            Aminx = Math.Min(Aminx, angleMinX);
+            Aminy = Math.Min(Aminy, angleMinY);
+            Aminz = Math.Min(Aminz, angleMinZ);
+            Amaxx = Math.Max(Amaxx, angleMaxX);
+            Amaxy = Math.Max(Amaxy, angleMaxY);
+            Amaxz = Math.Max(Amaxz, angleMaxZ);
             return true;
         }
 
@@ -2294,10 +2293,10 @@ namespace ConnectionDesignFramework.Joint
             {
                 // The eccentricity is the longer cope plus the setback. With no copes it is just
                 // the setback.
-                double num = (MathEx.IsGreaterThan(TopCopeLength, MathEx.ZERO) ||
+                double copeLength = (MathEx.IsGreaterThan(TopCopeLength, MathEx.ZERO) ||
                              MathEx.IsGreaterThan(BottomCopeLength, MathEx.ZERO)) ?
                              Math.Max(TopCopeLength, BottomCopeLength) : 0.0;
-                return num + Setback;
+                return copeLength + Setback;
             }
         }
 
@@ -2368,22 +2367,22 @@ namespace ConnectionDesignFramework.Joint
         {
             get
             {
-                double num = 0.0;
+                double copeLength = 0.0;
                 // A length is reported only when exactly one flange is coped. Double or no copes
                 // give zero.
                 if (!this.BeamOneFlangeCoped)
                 {
-                    return num;
+                    return copeLength;
                 }
                 if (this.BeamTopCoped)
                 {
-                    num = this.BeamCopedCt;
+                    copeLength = this.BeamCopedCt;
                 }
                 if (this.BeamBottomCoped)
                 {
-                    num = this.BeamCopedCb;
+                    copeLength = this.BeamCopedCb;
                 }
-                return num;
+                return copeLength;
             }
         }
 
@@ -2483,21 +2482,21 @@ namespace ConnectionDesignFramework.Joint
         {
             get
             {
-                double num = 0.0;
+                double copeDepth = 0.0;
                 // Same rule as the single cope length. Only an exactly single cope yields a depth.
                 if (!this.BeamOneFlangeCoped)
                 {
-                    return num;
+                    return copeDepth;
                 }
                 if (this.BeamTopCoped)
                 {
-                    num = this.BeamCopedDc1;
+                    copeDepth = this.BeamCopedDc1;
                 }
                 if (this.BeamBottomCoped)
                 {
-                    num = this.BeamCopedDc2;
+                    copeDepth = this.BeamCopedDc2;
                 }
-                return num;
+                return copeDepth;
             }
         }
 

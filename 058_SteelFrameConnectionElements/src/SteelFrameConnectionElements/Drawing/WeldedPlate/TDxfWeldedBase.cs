@@ -120,9 +120,9 @@ namespace SteelFrameConnectionElements.Drawing.WeldedPlate
             xyz cur = GetPoint1(FWelds.BottomFillet, Points);
             // The bottom fillet mirrors the top points through y = 0, so it relies on a plate
             // centred on the origin.
-            double num = GetPoint2(Points).y * -1.0;
+            double mirroredY = GetPoint2(Points).y * -1.0;
             xyz SP = GetCommonPoint(Points);
-            if (num - SP.y < MathEx.ZERO)
+            if (mirroredY - SP.y < MathEx.ZERO)
             {
                 mDxf.cdxfLeader(new xyz[]
                 {
