@@ -530,19 +530,19 @@ namespace ConnectionDesignFramework.Joint
       /// </summary>
       double AngleBoltSupportSideLength()
       {
-         return 2.0 * AngleSupportBoltsLeH + ((int)SupportBoltsNcol - 1) * SupportBoltsSpaH;
+         return 2.0 * AngleSupportBoltsLeH + (SupportBoltsNcol - 1) * SupportBoltsSpaH;
       }
       double AngleBoltBeamSideLength()
       {
-         return 2.0 * AngleBeamBoltsLeH + ((int)BeamBoltsNcol - 1) * BeamBoltsSpaH;
+         return 2.0 * AngleBeamBoltsLeH + (BeamBoltsNcol - 1) * BeamBoltsSpaH;
       }
       double AuxiliarAngleBoltSupportSideLength()
       {
-         return 2.0 * TopAngleSupportBoltsLeH + ((int)TopAngleSupportBoltsNcol - 1) * TopAngleSupportBoltsSpaH;
+         return 2.0 * TopAngleSupportBoltsLeH + (TopAngleSupportBoltsNcol - 1) * TopAngleSupportBoltsSpaH;
       }
       double AuxiliarAngleBoltBeamSideLength()
       {
-         return 2.0 * TopAngleBeamBoltsLeH + ((int)TopAngleBeamBoltsNcol - 1) * TopAngleBeamBoltsSpaH;
+         return 2.0 * TopAngleBeamBoltsLeH + (TopAngleBeamBoltsNcol - 1) * TopAngleBeamBoltsSpaH;
       }
       /// <summary>
       /// Seat angle length. A symmetric pair uses the longer of its two bolt patterns. Otherwise
@@ -938,20 +938,20 @@ namespace ConnectionDesignFramework.Joint
       }
       AngleBoltDrawingInfo CreateAngleSupportBoltsDrawingInfo()
       {
-         return new AngleBoltDrawingInfo((int)SupportBoltsNrow, (int)SupportBoltsNcol, SupportBolts.Diameter,
+         return new AngleBoltDrawingInfo(SupportBoltsNrow, SupportBoltsNcol, SupportBolts.Diameter,
             SupportBoltsSpaV, SupportBoltsSpaH, AngleSupportBoltsLeV, AngleSupportBoltsLeH,
             CreateSupportInfo().ConnectedThickness);
       }
       AngleBoltDrawingInfo CreateAngleBeamBoltsDrawingInfo(double supportMemberThickness)
       {
-         return new AngleBoltDrawingInfo((int)BeamBoltsNrow, (int)BeamBoltsNcol, BeamBolts.Diameter,
+         return new AngleBoltDrawingInfo(BeamBoltsNrow, BeamBoltsNcol, BeamBolts.Diameter,
             BeamBoltsSpaV, BeamBoltsSpaH, AngleBeamBoltsLeV, AngleBeamBoltsLeH,
             supportMemberThickness);
       }
       AngleBoltDrawingInfo CreateTopAngleSupportBoltsDrawingInfo()
       {
-         return new AngleBoltDrawingInfo((int)TopAngleSupportBoltsNrow,
-            (int)TopAngleSupportBoltsNcol, TopAngleSupportBolts.Diameter,
+         return new AngleBoltDrawingInfo(TopAngleSupportBoltsNrow,
+            TopAngleSupportBoltsNcol, TopAngleSupportBolts.Diameter,
             TopAngleSupportBoltsSpaV, TopAngleSupportBoltsSpaH, TopAngleSupportBoltsLeV,
             TopAngleSupportBoltsLeH, CreateSupportInfo().ConnectedThickness);
       }

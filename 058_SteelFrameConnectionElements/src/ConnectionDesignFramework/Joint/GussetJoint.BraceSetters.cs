@@ -31,7 +31,7 @@ namespace ConnectionDesignFramework.Joint
         private double GetBraceWpX(BracePosition Index)
         {
             // With no brace at this position the result is 0, not an error.
-            return (GetBrace(Index) == null) ? ((double)(0)) : GetBrace(Index).WPx;
+            return (GetBrace(Index) == null) ? 0.0 : GetBrace(Index).WPx;
         }
         /// <summary>
         /// Retorna el plano del arriostramiento
@@ -39,7 +39,7 @@ namespace ConnectionDesignFramework.Joint
         private double GetBraceWpY(BracePosition Index)
         {
             // With no brace at this position the result is 0.
-            return (GetBrace(Index) == null) ? ((double)(0)) : GetBrace(Index).WPy;
+            return (GetBrace(Index) == null) ? 0.0 : GetBrace(Index).WPy;
         }
 
         /// <summary>
@@ -67,7 +67,7 @@ namespace ConnectionDesignFramework.Joint
         private double GetGussetPlateSetBackToColumn(BracePosition Index)
         {
             // With no brace the gusset setback to the column reads as 0.
-            return (GetBrace(Index) == null) ? ((double)(0)) : GetBrace(Index).GussetPlate.SetBackColumn;
+            return (GetBrace(Index) == null) ? 0.0 : GetBrace(Index).GussetPlate.SetBackColumn;
         }
         #endregion
 

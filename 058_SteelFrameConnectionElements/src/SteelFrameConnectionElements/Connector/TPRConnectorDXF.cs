@@ -424,7 +424,7 @@ namespace SteelFrameConnectionElements.Connector
         void DrawFrontBeamSideBolt(IDxf Dxf, double X, double Y)
         {
             Dxf.PushMatrix();
-                Dxf.Translate((double)X, (double)Y);
+                Dxf.Translate(X, Y);
                 Dxf.Rotate(90.0);
                 this.dxfRectangularBoltsBasic(Dxf, 1, 0.0, this.PRConnectorBeamBoltDiameter, this.PRConnectorBeamBoltLength);
             Dxf.PopMatrix();
@@ -528,7 +528,7 @@ namespace SteelFrameConnectionElements.Connector
         void DrawFrontSupportSideBolt(IDxf Dxf, double X, double Y)
         {
             Dxf.PushMatrix();
-                Dxf.Translate((double)X, (double)Y);
+                Dxf.Translate(X, Y);
                 this.dxfCircularBoltsBasic(Dxf, 1, 1, 0.0, 0.0, this.PRConnectorSupportBoltDiameter);
             Dxf.PopMatrix();
         }
@@ -760,7 +760,7 @@ namespace SteelFrameConnectionElements.Connector
         void DrawTopSupportSideOneBoltsColumn(IDxf Dxf, double X, double Y)
         {
             Dxf.PushMatrix();
-                Dxf.Translate((double)X, (double)Y);
+                Dxf.Translate(X, Y);
                 this.dxfRectangularBoltsBasic(Dxf, 1, 0.0, this.PRConnectorSupportBoltDiameter, this.PRConnectorSupportBoltLength);
             Dxf.PopMatrix();
         }

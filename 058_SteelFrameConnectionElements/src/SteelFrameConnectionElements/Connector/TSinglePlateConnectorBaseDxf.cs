@@ -39,7 +39,7 @@ namespace SteelFrameConnectionElements.Connector
             if (SupportPositionType == JointType.BeamToColumnWeb)
             {
                 var section = SupportPlate.Section;
-                var dist = (double)((section.bf - section.tw) / 2.0);
+                var dist = (section.bf - section.tw) / 2.0;
                 Dxf.cdxfSlantedBox(ShearPlateBeamWidth, ShearPlateTp, SkewAngle, dist, true);
             }
             else

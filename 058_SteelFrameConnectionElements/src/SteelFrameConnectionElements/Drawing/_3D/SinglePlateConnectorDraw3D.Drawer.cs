@@ -53,11 +53,11 @@ namespace SteelFrameConnectionElements.Drawing._3D
                 // The extended plate first runs across the support, and its width there is
                 // stretched by 1/cos(skew). For example, 4 in at 60 degrees becomes 8 in before
                 // the bolt-to-weld distance is added.
-                dX = (double)m_singlePlateInfo.PlateWidthOnSupport / CosSkew() + m_boltInfo.DistanceBoltLineWeldLine;
+                dX = m_singlePlateInfo.PlateWidthOnSupport / CosSkew() + m_boltInfo.DistanceBoltLineWeldLine;
             }
             // Top row sits LeV below the plate's top edge. For example, a 12 in plate with LeV 1.5
             // gives Y = 4.5.
-            double dY = (double)m_singlePlateInfo.PlateLengthOnBeam / 2 - m_singlePlateInfo.SinglePlateLeV;
+            double dY = m_singlePlateInfo.PlateLengthOnBeam / 2 - m_singlePlateInfo.SinglePlateLeV;
             // The thicker of section web and user thickness governs, so a user-given beam
             // thickness pushes the bolts out with the plate.
             double dZ = Math.Max(m_membersInfo.SectionBeam.tw, m_membersInfo.UserBeamThickness) / 2 + m_singlePlateInfo.Thickness;
