@@ -99,8 +99,8 @@ namespace SteelFrameConnectionElements
                 case PlateDirection.BeamAligned:
                     {
                         return new xyz(
-                            FPanelLengthToColumn - FPanelLengthToBeam * Math.Sin(FBeamSlopeAngle * 0.017453292519943295),
-                            FPanelLengthToBeam * Math.Cos(FBeamSlopeAngle * 0.017453292519943295));
+                            FPanelLengthToColumn - FPanelLengthToBeam * Math.Sin(FBeamSlopeAngle * MathEx.DEGTORAD),
+                            FPanelLengthToBeam * Math.Cos(FBeamSlopeAngle * MathEx.DEGTORAD));
                     }
             }
             // Reached only for a PlateDirection value not handled above, which collapses the
@@ -118,7 +118,7 @@ namespace SteelFrameConnectionElements
                         // width, so it follows the sloped beam flange; for example, 200 * tan(10
                         // degrees) gives about 35.3.
                         return new xyz(0, FPanelLengthToBeam - FPanelLengthToColumn *
-                            Math.Tan(FBeamSlopeAngle * 0.017453292519943295));
+                            Math.Tan(FBeamSlopeAngle * MathEx.DEGTORAD));
                     }
                 case PlateDirection.Vertical:
                     {
@@ -126,17 +126,17 @@ namespace SteelFrameConnectionElements
                         return FHasOppositeConnection
                             ? new xyz(0, FPanelLengthToBeam)
                             : new xyz(0, FPanelLengthToBeam - FPanelLengthToColumn *
-                                Math.Tan(FBeamSlopeAngle * 0.017453292519943295));
+                                Math.Tan(FBeamSlopeAngle * MathEx.DEGTORAD));
                     }
                 case PlateDirection.BeamAligned:
                     {
                         return FHasOppositeConnection
-                            ? new xyz(FPanelLengthToBeam * Math.Sin(FBeamSlopeAngle * 0.017453292519943295),
-                                FPanelLengthToBeam * Math.Cos(FBeamSlopeAngle * 0.017453292519943295))
-                            : new xyz(0, FPanelLengthToBeam * Math.Cos(FBeamSlopeAngle * 0.017453292519943295) -
+                            ? new xyz(FPanelLengthToBeam * Math.Sin(FBeamSlopeAngle * MathEx.DEGTORAD),
+                                FPanelLengthToBeam * Math.Cos(FBeamSlopeAngle * MathEx.DEGTORAD))
+                            : new xyz(0, FPanelLengthToBeam * Math.Cos(FBeamSlopeAngle * MathEx.DEGTORAD) -
                                 (FPanelLengthToColumn - FPanelLengthToBeam *
-                                Math.Sin(FBeamSlopeAngle * 0.017453292519943295)) *
-                                Math.Tan(FBeamSlopeAngle * 0.017453292519943295));
+                                Math.Sin(FBeamSlopeAngle * MathEx.DEGTORAD)) *
+                                Math.Tan(FBeamSlopeAngle * MathEx.DEGTORAD));
                     }
             }
 

@@ -628,7 +628,7 @@ namespace SteelFrameConnectionElements.Connector
 				{
 					new XYZ(plateWidth, 0),
 					GetWeldRightBeamSideForDetailingTopBottomBeamStartPoint(pointTopRight, plateWidth)
-				}, m_location, VarName: 514, Symbol: 2);
+				}, m_location, VarName: dxfConnectionVarNames.BeamWeldDTop, Symbol: DXF_WELD_SYMBOL_FILLED_BOTTOM);
 
 			m_dxf.PopAttrib();
 		}
@@ -661,7 +661,7 @@ namespace SteelFrameConnectionElements.Connector
 				{
 					pointTopRight,
 					GetWeldRightBeamSideForDetailingTopBottomBeamStartPoint(pointTopRight, plateWidth)
-				}, m_location, VarName: 543, Symbol: 2);
+				}, m_location, VarName: dxfConnectionVarNames.BeamWeldDBottom, Symbol: DXF_WELD_SYMBOL_FILLED_BOTTOM);
 			m_dxf.PopAttrib();
 		}
 

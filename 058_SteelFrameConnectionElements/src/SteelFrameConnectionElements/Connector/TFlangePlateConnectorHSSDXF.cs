@@ -107,7 +107,7 @@ namespace SteelFrameConnectionElements.Connector
                 Dimension.DrawInX(TopFPLength, 5 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
             else
                 Dimension.DrawInX(TopFPLength, 5 * Bentley.Structural.Units.GlobalUnitSystem.Length.In,
-                                   OnDxfVariable: OnDxfVariable, Location: 0, VarName: 515);
+                                   OnDxfVariable: OnDxfVariable, Location: 0, VarName: Drawing.Dxf.dxfConnectionVarNames.BeamConnectorLengthTop);
 
             Dxf.PopMatrix();
         }
@@ -123,7 +123,7 @@ namespace SteelFrameConnectionElements.Connector
                 Dimension.DrawInY(-TopFPWidth, 7 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
             else
                 Dimension.DrawInY(-TopFPWidth, 7 * Bentley.Structural.Units.GlobalUnitSystem.Length.In,
-                                   OnDxfVariable: OnDxfVariable, Location: Location, VarName: 516);
+                                   OnDxfVariable: OnDxfVariable, Location: Location, VarName: Drawing.Dxf.dxfConnectionVarNames.BeamConnectorWidthTop);
             Dxf.PopMatrix();
         }
 
@@ -151,7 +151,7 @@ namespace SteelFrameConnectionElements.Connector
                 Dimension.DrawInX(BottomFPLength, 5 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
             else
                 Dimension.DrawInX(BottomFPLength, 5 * Bentley.Structural.Units.GlobalUnitSystem.Length.In,
-                                   OnDxfVariable: OnDxfVariable, Location: Location, VarName: 544);
+                                   OnDxfVariable: OnDxfVariable, Location: Location, VarName: Drawing.Dxf.dxfConnectionVarNames.BeamConnectorLengthBottom);
             Dxf.PopMatrix();
         }
 
@@ -165,7 +165,7 @@ namespace SteelFrameConnectionElements.Connector
                 Dimension.DrawInY(-BottomFPWidth, 7 * Bentley.Structural.Units.GlobalUnitSystem.Length.In);
             else
                 Dimension.DrawInY(-BottomFPWidth, 7 * Bentley.Structural.Units.GlobalUnitSystem.Length.In,
-                                   OnDxfVariable: OnDxfVariable, Location: Location, VarName: 545);
+                                   OnDxfVariable: OnDxfVariable, Location: Location, VarName: Drawing.Dxf.dxfConnectionVarNames.BeamConnectorWidthBottom);
             Dxf.PopMatrix();
         }
 
@@ -204,7 +204,7 @@ namespace SteelFrameConnectionElements.Connector
                                                       GetBottomDimensionForWeldedStartPoint()
                                                             },
                                                   Location: Location,
-                                                  VarName: 543,Symbol: (int)Drawing.Dxf.DimTypes.WeldNearField
+                                                  VarName: Drawing.Dxf.dxfConnectionVarNames.BeamWeldDBottom,Symbol: (int)Drawing.Dxf.DimTypes.WeldNearField
                                                  );
             Dxf.PopAttrib();
         }
@@ -265,7 +265,7 @@ namespace SteelFrameConnectionElements.Connector
             // The span is negative, so the dimension runs from the setback point back to x = 0.
             Dimension.DrawInX(-(BottomFlangePlateWeldSetback),
                                 3 * Bentley.Structural.Units.GlobalUnitSystem.Length.In,
-                                OnDxfVariable: OnDxfVariable, Location: Location, VarName: 542);
+                                OnDxfVariable: OnDxfVariable, Location: Location, VarName: Drawing.Dxf.dxfConnectionVarNames.ConnectorWeldSetBackBottom);
 
         }
      
