@@ -540,7 +540,7 @@ namespace ConnectionDesignFramework.Joint
             // Clears UseUserLength while the extent is measured so GetContinuousConnectorY reports
             // the computed span, not the length already stored; the finally restores the caller's
             // flag even if the lookup throws.
-            bool obj = GetClipAngle(Index).UseUserLength;
+            bool useUserLength = GetClipAngle(Index).UseUserLength;
             GetClipAngle(Index).UseUserLength = false;
             try
             {
@@ -550,7 +550,7 @@ namespace ConnectionDesignFramework.Joint
             }
             finally
             {
-                GetClipAngle(Index).UseUserLength = obj;
+                GetClipAngle(Index).UseUserLength = useUserLength;
             }
         }
 
@@ -569,7 +569,7 @@ namespace ConnectionDesignFramework.Joint
                 // Same save-and-restore of UseUserLength as in GetContinuousConnectorLength, so
                 // the computed span is used. There is no finally here, so an exception would leave
                 // the flag cleared.
-                bool obj = GetClipAngle(Index).UseUserLength;
+                bool useUserLength = GetClipAngle(Index).UseUserLength;
                 GetClipAngle(Index).UseUserLength = false;
 
                 Double yT, yB;
@@ -600,7 +600,7 @@ namespace ConnectionDesignFramework.Joint
                             result = result - GetConnector(Index).VerticalEccentricity;
                         break;
                 }
-                GetClipAngle(Index).UseUserLength = obj;
+                GetClipAngle(Index).UseUserLength = useUserLength;
             }
             return result;
         }

@@ -42,12 +42,12 @@ namespace SteelFrameConnectionElements.Plates
 
         public xyz[] AsArrayOfxyz()
         {
-            xyz[] array = new xyz[FPoints.Length];
+            xyz[] points = new xyz[FPoints.Length];
             for (int i = 0; i < FPoints.Length; i++)
             {
-                array[i] = FPoints[i].Point;
+                points[i] = FPoints[i].Point;
             }
-            return array;
+            return points;
         }
     }
 }

@@ -89,22 +89,22 @@ public class TBiaxialStressedSectionDrawer
     /// </summary>
     private void DrawSection()
     {
-        var obj = new Tt3Int(mDrawer, FColors,
+        var triangleDrawer = new Tt3Int(mDrawer, FColors,
             FValueLimits.MinValue - MathEx.ZERO, FValueLimits.MaxValue + MathEx.ZERO);
         
         Mesh(out var triangles);
 
         for (var a = 0; a < triangles.GetLength(0); a++)
         {
-            obj.Vertexe1 = triangles[a, 0];
-            obj.Vertexe2 = triangles[a, 1];
-            obj.Vertexe3 = triangles[a, 2];
+            triangleDrawer.Vertexe1 = triangles[a, 0];
+            triangleDrawer.Vertexe2 = triangles[a, 1];
+            triangleDrawer.Vertexe3 = triangles[a, 2];
 
-            obj.Value1 = POnGetSectionValue(obj.Vertexe1.x, obj.Vertexe1.y);
-            obj.Value2 = POnGetSectionValue(obj.Vertexe2.x, obj.Vertexe2.y);
-            obj.Value3 = POnGetSectionValue(obj.Vertexe3.x, obj.Vertexe3.y);
+            triangleDrawer.Value1 = POnGetSectionValue(triangleDrawer.Vertexe1.x, triangleDrawer.Vertexe1.y);
+            triangleDrawer.Value2 = POnGetSectionValue(triangleDrawer.Vertexe2.x, triangleDrawer.Vertexe2.y);
+            triangleDrawer.Value3 = POnGetSectionValue(triangleDrawer.Vertexe3.x, triangleDrawer.Vertexe3.y);
 
-            obj.Draw(false);
+            triangleDrawer.Draw(false);
         }
     }
 
