@@ -279,26 +279,26 @@ namespace Bentley.Structural.Units
 			// ToUserString emits it, so the first and last characters are dropped as the brackets.
 			// For "(2/3)" the slash is at index 2, the numerator is Substring(1, 1) = "2", the
 			// denominator is Substring(3, 1) = "3", and the value is 0.666…
-			int num = exponentText.IndexOf("/");
-			double num2;
-			if (num != -1)
+			int slashIndex = exponentText.IndexOf("/");
+			double exponent;
+			if (slashIndex != -1)
 			{
-				double value = Convert.ToDouble(exponentText.Substring(1, num - 1));
-				double value2 = Convert.ToDouble(exponentText.Substring(num + 1, exponentText.Length - (num + 1) - 1));
-				num2 = value / value2;
+				double numerator = Convert.ToDouble(exponentText.Substring(1, slashIndex - 1));
+				double denominator = Convert.ToDouble(exponentText.Substring(slashIndex + 1, exponentText.Length - (slashIndex + 1) - 1));
+				exponent = numerator / denominator;
 			}
 			else
 			{
 				// An empty or null exponent means the unit stands alone, so its power is 1.
-				num2 = ((string.IsNullOrEmpty(exponentText) ? 1.0 : Convert.ToDouble(exponentText, provider)));
+				exponent = ((string.IsNullOrEmpty(exponentText) ? 1.0 : Convert.ToDouble(exponentText, provider)));
 			}
 			// A "/" operator puts the unit in the denominator, so the parsed power is negated;
 			// "/mm2" gives -2.
 			if (operatorString == "/")
 			{
-				num2 *= -1.0;
+				exponent *= -1.0;
 			}
-			return num2;
+			return exponent;
 		}
 
 		/// <summary>
