@@ -151,16 +151,16 @@ namespace Bentley.SXPlatform.DesktopControls.PreviewReport
             for (int index = 0; index < bookmarkNodes.Count; ++index)
             {
                 BookmarkNode bookmarkNode = bookmarkNodes[index];
-                int num2 = IsNodeIncluded(bookmarklist, bookmarkNode);
-                if (num2 == -1)
+                int listIndex = IsNodeIncluded(bookmarklist, bookmarkNode);
+                if (listIndex == -1)
                 {
                     bookmarklist.Add(new BookmarkList(bookmarkNode, bookmarkNode.Page.Index, bookmarkNode.Text));
                 }
-                else if (((BookmarkList)bookmarklist[num2]).Page > bookmarkNode.Page.Index)
+                else if (((BookmarkList)bookmarklist[listIndex]).Page > bookmarkNode.Page.Index)
                 {
-                    ((BookmarkList)bookmarklist[num2]).Node = bookmarkNode;
-                    ((BookmarkList)bookmarklist[num2]).Page = bookmarkNode.Page.Index;
-                    ((BookmarkList)bookmarklist[num2]).Name = bookmarkNode.Text;
+                    ((BookmarkList)bookmarklist[listIndex]).Node = bookmarkNode;
+                    ((BookmarkList)bookmarklist[listIndex]).Page = bookmarkNode.Page.Index;
+                    ((BookmarkList)bookmarklist[listIndex]).Name = bookmarkNode.Text;
                 }
                 if (bookmarkNode.Nodes.Count > 0)
                 {
