@@ -211,7 +211,7 @@ namespace Bentley.SXPlatform.DesktopControls.Worksheet
                         // handle their default themselves, which is why the generic default
                         // assignment below skips them.
                         quantityColumn.InitializeData(quantityData.QuantityData.ExampleValue, quantityData.QuantityData.ShowUnits, columnData.IsNullable);
-                        quantityColumn.AssignDefaultValue((object)columnData.DefaultValue, columnData.IsNullable);
+                        quantityColumn.AssignDefaultValue(columnData.DefaultValue, columnData.IsNullable);
                         dataColumn = quantityColumn;
                         break;
 
