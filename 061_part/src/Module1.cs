@@ -932,12 +932,12 @@ internal partial class Module1
 
 	internal static unsafe int OpenDal(LSI_DAL* self)
 	{
-		int num = 0;
+		int result = 0;
 		if (GetDalTarget((pe*)self) != null)
 		{
-			num = GetDalTarget((pe*)self).Open();
+			result = GetDalTarget((pe*)self).Open();
 		}
-		return num;
+		return result;
 	}
 
 	internal static unsafe void SaveDal(LSI_DAL* self)
@@ -1043,8 +1043,7 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal static unsafe void FreeDalHandle(pe* self)
 	{
-		long num = *(long*)self;
-		nint handle = new IntPtr(num);
+		nint handle = new IntPtr(*(long*)self);
 		GCHandle gCHandle = (GCHandle)handle;
 		gCHandle.Free();
 		*(long*)self = 0L;
@@ -1081,13 +1080,13 @@ internal partial class Module1
 				if (any != null)
 				{
 					string result = null;
-					int num = any.Length;
-					for (int num2 = 0; num2 < num; num2++)
+					int count = any.Length;
+					for (int i = 0; i < count; i++)
 					{
-						XmlElement xmlElement = baseType.Any[num2];
+						XmlElement xmlElement = baseType.Any[i];
 						if (null != xmlElement && xmlElement.LocalName.Equals(elementName))
 						{
-							result = baseType.Any[num2].InnerText;
+							result = baseType.Any[i].InnerText;
 							break;
 						}
 					}
@@ -1183,18 +1182,18 @@ internal partial class Module1
 	/// </summary>
 	internal static int HRESULT_FROM_WIN32(uint x)
 	{
-		uint num;
+		uint hresult;
 		// The signed cast is what sends zero and values with the top bit set to the pass-through
 		// branch.
 		if ((int)x > 0)
 		{
-			num = ((x & 0xFFFFu) | 0x80070000u);
+			hresult = ((x & 0xFFFFu) | 0x80070000u);
 		}
 		else
 		{
-			num = x;
+			hresult = x;
 		}
-		return unchecked((int)num);
+		return unchecked((int)hresult);
 	}
 
 	/// <summary>
@@ -1205,12 +1204,12 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe int MultiplyUnsignedChecked(uint* piResult, uint iLeft, uint iRight)
 	{
-		ulong num = checked((ulong)iLeft * (ulong)iRight);
-		if (num > uint.MaxValue)
+		ulong product = checked((ulong)iLeft * (ulong)iRight);
+		if (product > uint.MaxValue)
 		{
 			return -2147024362;
 		}
-		*piResult = checked((uint)num);
+		*piResult = checked((uint)product);
 		return 0;
 	}
 
@@ -1246,17 +1245,17 @@ internal partial class Module1
 		int result = 0;
 		if (pcg((_RTL_CRITICAL_SECTION*)self, 0u, 0u) == 0)
 		{
-			uint num = GetLastError();
-			uint num2;
-			if ((int)num > 0)
+			uint error = GetLastError();
+			uint hresult;
+			if ((int)error > 0)
 			{
-				num2 = ((num & 0xFFFFu) | 0x80070000u);
+				hresult = ((error & 0xFFFFu) | 0x80070000u);
 			}
 			else
 			{
-				num2 = num;
+				hresult = error;
 			}
-			result = unchecked((int)num2);
+			result = unchecked((int)hresult);
 		}
 		return result;
 	}
@@ -1274,12 +1273,12 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe char* CopyBstr(CComBSTR* self)
 	{
-		ulong num = (ulong)(*(long*)self);
-		if (num == 0L)
+		ulong bstr = (ulong)(*(long*)self);
+		if (bstr == 0L)
 		{
 			return null;
 		}
-		return SysAllocStringByteLen((sbyte*)num, SysStringByteLen((char*)num));
+		return SysAllocStringByteLen((sbyte*)bstr, SysStringByteLen((char*)bstr));
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
