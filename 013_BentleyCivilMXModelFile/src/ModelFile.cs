@@ -204,24 +204,24 @@ namespace Bentley.Civil.MX.ModelFile
         {
             // The same 0x7c-byte allocation size is passed for every string type in this file; it
             // has to match the size the matching initializer expects to write.
-            MXSectionString* ptr1 = (MXSectionString*) Module1.@new(0x7c);
+            MXSectionString* memory = (MXSectionString*) Module1.@new(0x7c);
             // The flag is set on both branches before the return, so the finally block frees the
             // raw memory only when the initializer call itself throws.
-            bool flag1 = false;
+            bool initialized = false;
             MXSectionString* ptrResult = null;
 			try
 			{
 				// A null allocation falls through to return a null record instead of throwing, so
 				// callers of CreateNew must be prepared for a null pointer.
-				if (ptr1 != null)
+				if (memory != null)
 				{
-					ptrResult = Module1.abo(ptr1);
-					flag1 = true;
+					ptrResult = Module1.abo(memory);
+					initialized = true;
 				}
 				else
 				{
 					ptrResult = null;
-					flag1 = true;
+					initialized = true;
 				}
 				return (StringTableRecord*) ptrResult;
 			}
@@ -229,9 +229,9 @@ namespace Bentley.Civil.MX.ModelFile
 			{
 				// Reached only when the initializer throws after the allocation succeeded; the raw
 				// block is freed here because no record took ownership of it.
-				if (!flag1)
+				if (!initialized)
 				{
-					Module1.delete(ptr1);
+					Module1.delete(memory);
 				}
 			}
         }
@@ -621,28 +621,28 @@ namespace Bentley.Civil.MX.ModelFile
         {
             // Same allocation pattern as SectionString.CreateNew: the memory is freed only if the
             // initializer throws, and a failed allocation returns null.
-            MXSurveyStationString* ptr1 = (MXSurveyStationString*) Module1.@new(0x7c);
-            bool flag1 = false;
+            MXSurveyStationString* memory = (MXSurveyStationString*) Module1.@new(0x7c);
+            bool initialized = false;
             MXSurveyStationString* ptrResult = null;
 			try
 			{
-				if (ptr1 != null)
+				if (memory != null)
 				{
-					ptrResult = Module1.abn(ptr1);
-					flag1 = true;
+					ptrResult = Module1.abn(memory);
+					initialized = true;
 				}
 				else
 				{
 					ptrResult = null;
-					flag1 = true;
+					initialized = true;
 				}
 				return (StringTableRecord*) ptrResult;
 			}
 			finally
 			{
-				if (!flag1)
+				if (!initialized)
 				{
-					Module1.delete(ptr1);
+					Module1.delete(memory);
 				}
 			}
         }
@@ -862,28 +862,28 @@ namespace Bentley.Civil.MX.ModelFile
         internal override sealed unsafe StringTableRecord* CreateNew()
         {
             // Same allocation and cleanup rules as the other CreateNew overrides in this file.
-            MXSurveyObservationString* ptr1 = (MXSurveyObservationString*) Module1.@new(0x7c);
-            bool flag1 = false;
+            MXSurveyObservationString* memory = (MXSurveyObservationString*) Module1.@new(0x7c);
+            bool initialized = false;
             MXSurveyObservationString* ptrResult = null;
 			try
 			{
-				if (ptr1 != null)
+				if (memory != null)
 				{
-					ptrResult = Module1.abm(ptr1);
-					flag1 = true;
+					ptrResult = Module1.abm(memory);
+					initialized = true;
 				}
 				else
 				{
 					ptrResult = null;
-					flag1 = true;
+					initialized = true;
 				}
 				return (StringTableRecord*) ptrResult;
 			}
 			finally
 			{
-				if (!flag1)
+				if (!initialized)
 				{
-					Module1.delete(ptr1);
+					Module1.delete(memory);
 				}
 			}
         }
@@ -1001,28 +1001,28 @@ namespace Bentley.Civil.MX.ModelFile
         internal override sealed unsafe StringTableRecord* CreateNew()
         {
             // Same allocation and cleanup rules as the other CreateNew overrides in this file.
-            MXInterfaceString* ptr1 = (MXInterfaceString*) Module1.@new(0x7c);
-            bool flag1 = false;
+            MXInterfaceString* memory = (MXInterfaceString*) Module1.@new(0x7c);
+            bool initialized = false;
             MXInterfaceString* ptrResult = null;
 			try
 			{
-				if (ptr1 != null)
+				if (memory != null)
 				{
-					ptrResult = Module1.abp(ptr1);
-					flag1 = true;
+					ptrResult = Module1.abp(memory);
+					initialized = true;
 				}
 				else
 				{
 					ptrResult = null;
-					flag1 = true;
+					initialized = true;
 				}
 				return (StringTableRecord*) ptrResult;
 			}
 			finally
 			{
-				if (!flag1)
+				if (!initialized)
 				{
-					Module1.delete(ptr1);
+					Module1.delete(memory);
 				}
 			}
         }
