@@ -737,7 +737,7 @@ GlobalUnlock((void*)memory);
 [System.Diagnostics.DebuggerStepThrough]
     internal static bo* ConstructStreamHandle(bo* target) {
  System.IntPtr handlePointer;
- handlePointer = (System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc((object)null);
+ handlePointer = (System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(null);
 *(int*)target = (int)handlePointer;
 return target;
 }
@@ -1005,7 +1005,7 @@ return __native_dllmain_reason != 1u && __native_dllmain_reason != 0u;
     /// The KeepAlive keeps the callback from being reduced to nothing.
     /// </summary>
     internal static unsafe int EmptyExitCallback(void* cookie) {
-System.GC.KeepAlive((object)int.MaxValue);
+System.GC.KeepAlive(int.MaxValue);
 return 0;
 }
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -1106,7 +1106,7 @@ MessageHandleDestruct((cy*)support);
 [System.Diagnostics.DebuggerStepThrough]
     internal static cy* MessageHandleConstruct(cy* message) {
  System.IntPtr handlePointer;
- handlePointer = (System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc((object)null);
+ handlePointer = (System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(null);
 *(int*)message = (int)handlePointer;
 return message;
 }
