@@ -386,7 +386,7 @@ namespace ReportViewer
         {
             object nullObj = null;
             // The print template path is handed to ExecWB as its input argument.
-            object pt = (object)this.PTDocPath;
+            object pt = this.PTDocPath;
             // The template file must exist even on browsers that print without it. A missing file
             // stops printing with a warning.
             if (!System.IO.File.Exists(this.PTDocPath))
@@ -416,7 +416,7 @@ namespace ReportViewer
         private void btnPrintPreview_Click(object sender, System.EventArgs e)
         {
             object nullObj = null;
-            object pt = (object)this.PTDocPath;
+            object pt = this.PTDocPath;
             if (!System.IO.File.Exists(this.PTDocPath))
             {
                 MessageBox.Show("The Print Template file cannot be found or read!", "Report Manager Warning");
