@@ -71,7 +71,7 @@ namespace Bentley.Civil.Geometry.Linear
                             case ClothoidType.Normal:
                                 {
                                     InitializeSpiral(startPoint, startRadius, endRadius, length, startAngle,
-                                    0);
+                                    (int)SpiralUnmanagedType.CLOTHOID);
                                     return;
                                 }
                             // Sine and Max clothoids fall out of the inner switch to the throw
@@ -91,48 +91,48 @@ namespace Bentley.Civil.Geometry.Linear
                         throw new Exception("This constructor does not handle this type of spiral");
                     case SpiralType.Sinusoid:
                         InitializeSpiral(startPoint, startRadius, endRadius, length, startAngle,
-                        4);
+                        (int)SpiralUnmanagedType.SINUSOID);
                         return;
                     case SpiralType.Biquadratic:
                         InitializeSpiral(startPoint, startRadius, endRadius, length, startAngle,
-                        32);
+                        (int)SpiralUnmanagedType.BIQUADRATIC);
                         return;
                     case SpiralType.Cosine:
                         InitializeSpiral(startPoint, startRadius, endRadius, length, startAngle,
-                        128);
+                        (int)SpiralUnmanagedType.COSINE);
                         return;
                     case SpiralType.Bloss:
                         InitializeSpiral(startPoint, startRadius, endRadius, length, startAngle,
-                        1);
+                        (int)SpiralUnmanagedType.BLOSS);
                         return;
                     case SpiralType.CubicParabola:
-                        // If cbType is neither Normal, CZECH nor NSW, num stays 0, which is the
+                        // If cbType is neither Normal, CZECH nor NSW, unmanagedType stays 0, which is the
                         // clothoid code.
-                        int num = 0;
+                        int unmanagedType = (int)SpiralUnmanagedType.CLOTHOID;
                         switch (cbType)
                         {
                             case CubicParabolaType.Normal:
                                 {
-                                    num = 16;
+                                    unmanagedType = (int)SpiralUnmanagedType.CUBIC;
                                     break;
                                 }
                             case CubicParabolaType.CZECH:
                                 {
-                                    num = 512;
+                                    unmanagedType = (int)SpiralUnmanagedType.CZECH;
                                     break;
                                 }
                             default:
                                 {
                                     if (cbType == CubicParabolaType.NSW)
                                     {
-                                        num = 1024;
+                                        unmanagedType = (int)SpiralUnmanagedType.NSW;
                                     }
                                     break;
                                 }
                         }
                         // A SpiralType not listed in this switch also returns without
                         // initializing.
-                        InitializeSpiral(startPoint, startRadius, endRadius, length, startAngle, num);
+                        InitializeSpiral(startPoint, startRadius, endRadius, length, startAngle, unmanagedType);
                         return;
                 }
 
