@@ -33,10 +33,10 @@ public partial class LineString3d : ProfiledElement, IReversible
             _dPoint3d* _points;
             // The count is taken before conversion, since the native call receives only a raw
             // pointer.
-            int num = points.Length;
+            int count = points.Length;
             _points = Helper.ConvertPoints(points);
 
-            m_unmanaged = Module1.fd(_points, num);
+            m_unmanaged = Module1.fd(_points, count);
             // The native side is assumed to have copied the points, so the temporary buffer is
             // freed straight after creation.
             Module1.bcMem_free(_points);

@@ -24,15 +24,15 @@ namespace Bentley.Civil.Geometry.Linear
             try
             {
                 int i;
-                int num = components.Length;
+                int count = components.Length;
                 // An empty array is rejected before any native memory is allocated; a null array
                 // throws on the Length read.
-                if (num <= 0)
+                if (count <= 0)
                 {
                     throw new Exception("Complex with zero components.");
                 }
                 // One pointer is allocated per element.
-                IBcLinearEl** memory = (IBcLinearEl**)Bstatic.bcMem_malloc((uint)num * (uint)sizeof(IBcLinearEl*));
+                IBcLinearEl** memory = (IBcLinearEl**)Bstatic.bcMem_malloc((uint)count * (uint)sizeof(IBcLinearEl*));
                 for (i = 0; i < components.Length; i++)
                 {
                     LinearElement component = (LinearElement)components[i];
