@@ -791,12 +791,12 @@ namespace Bentley.Civil.BCSystem.Base
         public static void FormatByNameStation(out string strStation, double dStation, string strEqName, int nPrecision)
         {
             strStation = "";
-            string str1, str2;
+            string strFormat, strNumber;
             int precCnt;
 
             // Format station string
-            str1 = string.Format(@"{0}{1}{2}", "{0:f", nPrecision, "}");
-            str2 = "";
+            strFormat = string.Format(@"{0}{1}{2}", "{0:f", nPrecision, "}");
+            strNumber = "";
             // Values below 100 in magnitude are zero-padded so that at least one digit is left
             // before the "+". For example, 5.25 with precision 2 becomes "005.25" and then
             // "0+05.25".
@@ -805,19 +805,19 @@ namespace Bentley.Civil.BCSystem.Base
                 // The sign is written ahead of the padding, so -5.25 becomes "-005.25" and then
                 // "-0+05.25".
                 if (dStation < 0.0)
-                    str2 = string.Format(@"-00" + str1, Math.Abs(dStation));
+                    strNumber = string.Format(@"-00" + strFormat, Math.Abs(dStation));
                 else
-                    str2 = string.Format(@"00" + str1, dStation);
+                    strNumber = string.Format(@"00" + strFormat, dStation);
             }
             else if (Math.Abs(dStation) < 100.0)
             {
                 if (dStation < 0.0)
-                    str2 = string.Format(@"-0" + str1, Math.Abs(dStation));
+                    strNumber = string.Format(@"-0" + strFormat, Math.Abs(dStation));
                 else
-                    str2 = string.Format(@"0" + str1, dStation);
+                    strNumber = string.Format(@"0" + strFormat, dStation);
             }
             else
-                str2 = string.Format(str1, dStation);
+                strNumber = string.Format(strFormat, dStation);
 
             // A non-empty name is trimmed and separated from the number by one space.
             if (strEqName.Length > 0)
@@ -827,9 +827,9 @@ namespace Bentley.Civil.BCSystem.Base
             // when there is one, plus the fraction digits. For example, precision 2 gives 3 + 2 =
             // 5 characters, as in "34.50".
             precCnt = nPrecision > 0 ? 3 : 2;
-            strStation = strStation + str2.Substring(0, str2.Length - nPrecision - precCnt);
+            strStation = strStation + strNumber.Substring(0, strNumber.Length - nPrecision - precCnt);
             strStation = strStation + "+";
-            strStation = strStation + str2.Substring(str2.Length - nPrecision - precCnt);
+            strStation = strStation + strNumber.Substring(strNumber.Length - nPrecision - precCnt);
         }
 
 
