@@ -3340,8 +3340,8 @@ namespace Bentley.Civil.Geometry.Services.MX
 			/// <param name="list"></param>
 			private static void AddComplex(LinearComplex complex, ref ArrayList list)
 			{
-	            LinearElement[] list1 = complex.GetSubLinearElements();
-				foreach (LinearElement linearElement in list1)
+	            LinearElement[] subElements = complex.GetSubLinearElements();
+				foreach (LinearElement linearElement in subElements)
 				{
 					String ElementType;
 					ElementType = linearElement.GetType().ToString();
