@@ -2021,9 +2021,9 @@ internal partial class Module1
             // The decrement is read before the exit callbacks run, so only the domain that brings
             // DomainCount to zero tears down the default domain. Example: with two domains loaded,
             // the first exit leaves a count of 1 and skips UninitializeDefaultDomain.
-            bool flag = Interlocked.Decrement(ref DomainCount) == 0;
+            bool lastDomain = Interlocked.Decrement(ref DomainCount) == 0;
             RunAppExitCallback();
-            if (flag)
+            if (lastDomain)
             {
                 UninitializeDefaultDomain();
             }
@@ -2040,9 +2040,9 @@ internal partial class Module1
         // lost.
         try
         {
-            bool flag = Interlocked.Decrement(ref DomainCount) == 0;
+            bool lastDomain = Interlocked.Decrement(ref DomainCount) == 0;
             RunAppExitCallback();
-            if (flag)
+            if (lastDomain)
             {
                 UninitializeDefaultDomain();
             }
