@@ -36,15 +36,14 @@ public class FileWatcher : IDisposable
 
     public void SetFile(string fullPathName) {
       FileInfo fileInfo = new FileInfo(fullPathName);
-      FileInfo fileInfo2 = fileInfo;
-      string fileName = fileInfo2.DirectoryName;
+      string fileName = fileInfo.DirectoryName;
 
-      int num = fileName.Length;
+      int length = fileName.Length;
       char[] array = fileName.ToCharArray();
 
       StringBuilder sb = new StringBuilder(fileName);
 
-      char lastChar = array[num-1];
+      char lastChar = array[length-1];
 
       // A directory such as C:\data becomes C:\data\ before it becomes the watch path.
       if (lastChar != Path.DirectorySeparatorChar){
