@@ -109,8 +109,7 @@ namespace Bentley.SXPlatform.Constructs.PropertyTree
                     helpFile = prop.Reader.Attribute<Constructs.Annotations.PropertyTreeItemHelpAttribute>().FileName;
                     if (property != null)
                     {
-                        PropertyBaseItem tmp = property;
-                        tmp.HelpFile = helpFile;
+                        property.HelpFile = helpFile;
                         helpFile = string.Empty;
                     }
                 }
@@ -453,11 +452,11 @@ namespace Bentley.SXPlatform.Constructs.PropertyTree
                     WorksheetReflectionBuilder worksheetBuilder = new WorksheetReflectionBuilder();
                     // The getter result must be enumerable; a value of another type arrives here
                     // as null.
-                    IEnumerable obj = prop.Data.InvokeGetter(m_source) as IEnumerable;
-                    worksheetBuilder.Build(obj);
+                    IEnumerable collection = prop.Data.InvokeGetter(m_source) as IEnumerable;
+                    worksheetBuilder.Build(collection);
 
                     WorksheetStructureConstructor builder = new WorksheetStructureConstructor();
-                    WorksheetStructure structure = builder.CreateFromCollectionType(obj);
+                    WorksheetStructure structure = builder.CreateFromCollectionType(collection);
                     structure.Linker = new PropertyLinker<System.Collections.IEnumerable>(m_source, prop.Data);
 
                     property = new PropertyWorksheetDataItem(attr.Caption, structure, null, null)
