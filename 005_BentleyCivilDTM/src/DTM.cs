@@ -412,9 +412,9 @@ namespace Bentley.Civil.DTM
         // Edges are built on demand from Faces
         private MeshEdge[] m_edges;
 
-        private void ICE_WorkAroundIssue378826_1()
+        private void ReleaseResources()
         {
-            ICE_WorkAroundIssue378826_2();
+            ReleaseNativeMesh();
             GC.SuppressFinalize(this);
         }
 
@@ -521,11 +521,11 @@ namespace Bentley.Civil.DTM
         {
             if (disposing)
             {
-                ICE_WorkAroundIssue378826_1();
+                ReleaseResources();
             }
             else
             {
-                ICE_WorkAroundIssue378826_2();
+                ReleaseNativeMesh();
             }
         }
 
@@ -541,9 +541,9 @@ namespace Bentley.Civil.DTM
     {
         private unsafe IBcDTMEdges* m_edges;
 
-        private void ICE_WorkAroundIssue378826_1()
+        private void ReleaseResources()
         {
-            ICE_WorkAroundIssue378826_2();
+            ReleaseNativeEdges();
             GC.SuppressFinalize(this);
         }
 
@@ -551,11 +551,11 @@ namespace Bentley.Civil.DTM
         {
             if (disposing)
             {
-                ICE_WorkAroundIssue378826_1();
+                ReleaseResources();
             }
             else
             {
-                ICE_WorkAroundIssue378826_2();
+                ReleaseNativeEdges();
             }
         }
 

@@ -254,7 +254,7 @@ namespace Bentley.Civil.DTM
 
         public MeshFace GetFace(int index) { return new MeshFace(this, Native.Faces[index]); }
 
-        unsafe void ICE_WorkAroundIssue378826_2()
+        unsafe void ReleaseNativeMesh()
         {
             TerrainEngine.Release((IntPtr)m_mesh);
             m_mesh = null;
@@ -263,7 +263,7 @@ namespace Bentley.Civil.DTM
 
     public partial class Edges
     {
-        unsafe void ICE_WorkAroundIssue378826_2()
+        unsafe void ReleaseNativeEdges()
         {
             TerrainEngine.Release((IntPtr)m_edges);
             m_edges = null;
