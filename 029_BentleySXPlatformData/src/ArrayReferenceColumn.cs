@@ -54,13 +54,12 @@ namespace Bentley.SXPlatform.Data
                 // single string cell.
                 List<Guid> array = new List<Guid>(this[guid].Count);
 
-                foreach (Guid guid2 in this[guid])
+                foreach (Guid referenced in this[guid])
                 {
-                    array.Add(guid2);
+                    array.Add(referenced);
                 }
 
-                string str1 = Conversor.Box(array.ToArray()) as string;
-                writer.WriteStr(guid, str1);
+                writer.WriteStr(guid, Conversor.Box(array.ToArray()) as string);
             }
 
             // Array references are always stored as strings, whatever the element type.

@@ -561,18 +561,18 @@ public class ColumnLink<T>:Column,IColumnData<T>
 	/// <returns>The guids of the rows holding the value</returns>
 	public IEnumerable<Guid> Find<VT>(VT value)
 	{
-		T value2;
+		T typedValue;
 		//if the type of the value is not exactly the same as the type of the column
 		if (typeof(VT) != typeof(T))
 		{
 			yield break;
 		}
-		value2 = (T) (object) value;
+		typedValue = (T) (object) value;
 		//If column is indexed
 		if (m_indexer != null)
 		{
 			// Rows from the indexer are also filtered by IsActive.
-			foreach (Guid guid in m_indexer[value2])
+			foreach (Guid guid in m_indexer[typedValue])
 			{
 				if (IsActive(guid))
 				{
@@ -585,7 +585,7 @@ public class ColumnLink<T>:Column,IColumnData<T>
 			foreach (Guid guid in ActiveRows)
 			{
 				// Without an indexer this scans every active row.
-				if (Equals(GetValueFrom(guid), value2))
+				if (Equals(GetValueFrom(guid), typedValue))
 				{
 					yield return guid;
 				}

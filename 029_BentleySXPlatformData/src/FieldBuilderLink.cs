@@ -156,10 +156,8 @@ namespace Bentley.SXPlatform.Data
             // The column must already exist in the parent table under the qualified name. This
             // builder links columns and never creates them.
             IColumnData<V> col                     = m_parent.Column<IColumnData<V>>(GetFullName(name));
-            // The column data is cast to Column through object because IColumnData<V> and Column
-            // are unrelated at compile time. If the runtime object is not a Column, the factory
-            // receives null.
-            ColumnLink<V>  columnLink              = m_columnLinkFactory.AddColumn((object)col as Column, indexer == null ? null : indexer.Indexer);
+            // If the runtime object is not a Column, the factory receives null.
+            ColumnLink<V>  columnLink              = m_columnLinkFactory.AddColumn(col as Column, indexer == null ? null : indexer.Indexer);
             // The comparer and default value passed in are not used here. The column's own
             // comparer and default decide equality and empty values.
             ColumnLinkAdapter<O, V> columnLinkAdapter = new ColumnLinkAdapter<O, V>(columnLink);
@@ -218,7 +216,7 @@ namespace Bentley.SXPlatform.Data
             IColumnData<IReadOnlyList<V>> col         = m_parent.Column<IColumnData<IReadOnlyList<V>>>(GetFullName(name));
             // Only this link receives the comparer. It is used to compare elements inside the
             // arrays.
-            ArrayColumnLink<V>       arrayColumnLink          = m_columnLinkFactory.AddArrayColumn((object)col as Column, comparer, indexer == null ? null : indexer.Indexer);
+            ArrayColumnLink<V>       arrayColumnLink          = m_columnLinkFactory.AddArrayColumn(col as Column, comparer, indexer == null ? null : indexer.Indexer);
             ArrayColumnLinkAdapter<O, V> arrayColumnLinkAdapter   = new ArrayColumnLinkAdapter<O, V>(arrayColumnLink);
 
             return arrayColumnLinkAdapter;
@@ -258,7 +256,7 @@ namespace Bentley.SXPlatform.Data
             ITable tab            = colct.Table;
             // The target table is handed to the link so that reference integrity can check and
             // clear Guids against that table's rows.
-            ColumnLink<Guid> columnLink                 = m_columnLinkFactory.AddReferenceColumn((object)col as Column, tab, referenceType, indexer == null ? null : indexer.Indexer);
+            ColumnLink<Guid> columnLink                 = m_columnLinkFactory.AddReferenceColumn(col as Column, tab, referenceType, indexer == null ? null : indexer.Indexer);
             // The adapter translates Guids to objects through colct.Map. A Guid missing from the
             // map cannot become an object.
             ReferenceColumnLinkAdapter<O, CO> referenceColumnLinkAdapter  = new ReferenceColumnLinkAdapter<O, CO>(colct.Map, columnLink);
@@ -297,7 +295,7 @@ namespace Bentley.SXPlatform.Data
             ITable tab                    = colct.Table;
             // Guid elements are always compared with the default Guid comparer. No custom comparer
             // can be supplied for references.
-            ArrayColumnLink<Guid> arrayColumnLink            = m_columnLinkFactory.AddArrayReferenceColumn((object)col as Column, tab,referenceType, EqualityComparer<Guid>.Default, indexer == null ? null : indexer.Indexer);
+            ArrayColumnLink<Guid> arrayColumnLink            = m_columnLinkFactory.AddArrayReferenceColumn(col as Column, tab,referenceType, EqualityComparer<Guid>.Default, indexer == null ? null : indexer.Indexer);
             ArrayReferenceColumnLinkAdapter<O, CO> arrayReferenceColumnLinkAdapter  = new ArrayReferenceColumnLinkAdapter<O, CO>(colct.Map, arrayColumnLink);
 
             return arrayReferenceColumnLinkAdapter;
@@ -326,7 +324,7 @@ namespace Bentley.SXPlatform.Data
             // Property sets are linked as a plain value column. The conversor parameter is not
             // forwarded, so conversion relies on the column's own conversor.
             IColumnData<IPropertySet> col          = m_parent.Column<IColumnData<IPropertySet>>(GetFullName(name));
-            ColumnLink<IPropertySet>  columnLink          = m_columnLinkFactory.AddColumn((object)col as Column, indexer == null ? null : indexer.Indexer);
+            ColumnLink<IPropertySet>  columnLink          = m_columnLinkFactory.AddColumn(col as Column, indexer == null ? null : indexer.Indexer);
             ColumnLinkAdapter<O, IPropertySet> columnLinkAdapter = new ColumnLinkAdapter<O, IPropertySet>(columnLink);
 
             return columnLinkAdapter;
@@ -349,7 +347,7 @@ namespace Bentley.SXPlatform.Data
             TableColumnLinkBuilder<C, CO> tableLinkBuilder   = new TableColumnLinkBuilder<C, CO>(m_buildOfParent, m_buildInfo);
             // The same builder instance goes to both the link and the adapter, so both see the
             // same nested collections.
-            TableColumnLink tableColumnLink                  = m_columnLinkFactory.AddTableColumn((object)col as Column, tableLinkBuilder);
+            TableColumnLink tableColumnLink                  = m_columnLinkFactory.AddTableColumn(col as Column, tableLinkBuilder);
             TableColumnLinkAdapter<O, C, CO> tableColumnLinkAdapter  = new TableColumnLinkAdapter<O, C, CO>(tableColumnLink, tableLinkBuilder);
 
             return tableColumnLinkAdapter;

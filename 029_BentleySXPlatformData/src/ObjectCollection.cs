@@ -259,9 +259,8 @@ namespace Bentley.SXPlatform.Data
         /// <param name="conversor">The new conversor for this column</param>
         public void EstablishConversorFor(string name, IConversor conversor)
         {
-            // The cast goes through object to reach the concrete Column; if the named column is
-            // not a Column, it throws InvalidCastException.
-            Column c = (Column)(object)m_table.Column<IColumnData<IPropertySet>>(name);
+            // If the named column is not a Column, the cast throws InvalidCastException.
+            Column c = (Column)m_table.Column<IColumnData<IPropertySet>>(name);
             c.Conversor = conversor;
         }
 
