@@ -12,18 +12,18 @@ namespace JalnoVio.Comp_Imp
 		{
 			if (x != null && y != null)
 			{
-				CompPOIType obj1 = x as CompPOIType;
-				CompPOIType obj2 = y as CompPOIType;
-				if (obj1 != null && obj2 != null)
+				CompPOIType poi1 = x as CompPOIType;
+				CompPOIType poi2 = y as CompPOIType;
+				if (poi1 != null && poi2 != null)
 				{						
 					
-					double dbl1= obj1.Location;					
-					double dbl2= obj2.Location;
-					if( dbl1 < dbl2 )
+					double location1= poi1.Location;					
+					double location2= poi2.Location;
+					if( location1 < location2 )
 					{
 						return -1;
 					}
-					else if( dbl1 > dbl2 )
+					else if( location1 > location2 )
 					{
 						return 1;
 					}
@@ -42,7 +42,7 @@ namespace JalnoVio.Comp_Imp
 
     /// <summary>
     /// Orders girder items by their Position parsed as an integer. An item with a null or empty
-    /// Position compares equal. A non-GirderItemType argument throws on obj1 or obj2.
+    /// Position compares equal. A non-GirderItemType argument throws on item1 or item2.
     /// </summary>
     public class myGirderItemSorterClass : IComparer
     {
@@ -50,21 +50,21 @@ namespace JalnoVio.Comp_Imp
         {
             if (x != null && y != null)
             {
-                GirderItemType obj1 = x as GirderItemType;
-                GirderItemType obj2 = y as GirderItemType;
-                string str1 = obj1.Position;
-                if (str1 != null && str1.Length > 0)
+                GirderItemType item1 = x as GirderItemType;
+                GirderItemType item2 = y as GirderItemType;
+                string position1 = item1.Position;
+                if (position1 != null && position1.Length > 0)
                 {
-                    string str2 = obj2.Position;
-                    if (str2 != null && str2.Length > 0)
+                    string position2 = item2.Position;
+                    if (position2 != null && position2.Length > 0)
                     {
-                        int dbl1 = Convert.ToInt32(obj1.Position);
-                        int dbl2 = Convert.ToInt32(obj2.Position);
-                        if (dbl1 < dbl2)
+                        int number1 = Convert.ToInt32(item1.Position);
+                        int number2 = Convert.ToInt32(item2.Position);
+                        if (number1 < number2)
                         {
                             return -1;
                         }
-                        else if (dbl1 > dbl2)
+                        else if (number1 > number2)
                         {
                             return 1;
                         }

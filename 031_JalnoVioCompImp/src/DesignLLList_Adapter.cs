@@ -57,15 +57,15 @@ namespace JalnoVio.Comp_Imp
 		{
 			int i, N;
 			N = 0;
-			DesignLLListType obj2 = m_obj;
-			if (!Object.ReferenceEquals(obj2,null))
+			DesignLLListType list = m_obj;
+			if (!Object.ReferenceEquals(list,null))
 			{
-			DesignLLType[] tsi = obj2.DesignLL;
-			if (!Object.ReferenceEquals(tsi,null))
+			DesignLLType[] items = list.DesignLL;
+			if (!Object.ReferenceEquals(items,null))
 			{
-			int number = tsi.Length;
+			int number = items.Length;
 			   for (i = 1; i <= number; i++)
-			      if (!Object.ReferenceEquals(tsi[i-1],null))
+			      if (!Object.ReferenceEquals(items[i-1],null))
 			  		N++;
 			}
 			}
@@ -81,42 +81,41 @@ namespace JalnoVio.Comp_Imp
 			int oN, number;
 			int obj_ObjectID;
 			DesignLLType[] Save;
-			DesignLLType[] tsi;
+			DesignLLType[] items;
 			obj_ObjectID = 0;
 			obj = null;
-			DesignLLListType obj2 = m_obj;
-			if (!Object.ReferenceEquals(obj2,null))
+			DesignLLListType list = m_obj;
+			if (!Object.ReferenceEquals(list,null))
 			{
 			obj = new DesignLLType();
 			m_pDAL.DesignLLTypeCopy(obj, (DesignLLType)(((JalnoVio.DAL.ILeapComp)pDesignLL).ObjModelData()));
 			obj_ObjectID = Convert.ToInt32(obj.ObjectID);
-			DesignLLListType obj3 = obj2;
 			// The duplicate ID check is skipped when the array is still null, since there is
 			// nothing to clash with.
-			if (Object.ReferenceEquals(obj3.DesignLL,null))
+			if (Object.ReferenceEquals(list.DesignLL,null))
 			{
-				obj3.DesignLL = new DesignLLType[1];
+				list.DesignLL = new DesignLLType[1];
 				m_obj.DesignLL[0] = obj;
 			}
 			else
 			{
 			 if (!DesignLLIDExists(pDesignLL)) 
 			 {
-			tsi = m_obj.DesignLL;
-			number =  tsi.Length;
+			items = m_obj.DesignLL;
+			number =  items.Length;
 			// Reuses the first null slot left by a delete before growing the array. For example,
 			// slots [A, null, C] take the new item at index 1.
 			for (oN = 1; oN <= number; oN++)
-			if (Object.ReferenceEquals(tsi[oN-1],null))
+			if (Object.ReferenceEquals(items[oN-1],null))
 			     break;
 			if (oN <= number)
-			     (tsi)[oN-1] = obj;
+			     (items)[oN-1] = obj;
 			else
 			{
 			// When no slot is free, the array grows by exactly one: length 3 becomes 4, with the
 			// new item at index 3.
 			Save = new DesignLLType[number+1];
-			(tsi).CopyTo(Save, 0);
+			(items).CopyTo(Save, 0);
 			Save[number] = obj;
 			m_obj.DesignLL = Save;
 			}
@@ -142,12 +141,12 @@ namespace JalnoVio.Comp_Imp
 			DesignLLListType obj = m_obj;
 			if (!Object.ReferenceEquals(obj,null))
 			{
-			DesignLLType[] tsi = obj.DesignLL;
-			if (!Object.ReferenceEquals(tsi,null))
+			DesignLLType[] items = obj.DesignLL;
+			if (!Object.ReferenceEquals(items,null))
 			{
-			int number =  tsi.Length; 
+			int number =  items.Length; 
 			for (i = 1; i <= number; i++)
-			  if (!Object.ReferenceEquals(tsi[i-1],null))
+			  if (!Object.ReferenceEquals(items[i-1],null))
 			  {
 			   N++;
 			   if (N == pos)
@@ -171,13 +170,13 @@ namespace JalnoVio.Comp_Imp
 			IDesignLL pDesignLL;
 			pDesignLL = null;
 			DesignLLType obj;
-			DesignLLListType obj2 = m_obj;
-			if (!Object.ReferenceEquals(obj2,null))
+			DesignLLListType list = m_obj;
+			if (!Object.ReferenceEquals(list,null))
 			{
-			DesignLLType[] tsi = obj2.DesignLL;
-			if (!Object.ReferenceEquals(tsi,null))
+			DesignLLType[] items = list.DesignLL;
+			if (!Object.ReferenceEquals(items,null))
 			{
-			int number = tsi.Length; 
+			int number = items.Length; 
 			for (i = 1, index = 0; i <= number; index++, i++)
 			{
 			  obj = m_obj.DesignLL[index];
@@ -210,12 +209,12 @@ namespace JalnoVio.Comp_Imp
 			DesignLLListType obj = m_obj;
 			if (!Object.ReferenceEquals(obj,null))
 			{
-			DesignLLType[] tsi = obj.DesignLL;
-			if (!Object.ReferenceEquals(tsi,null))
+			DesignLLType[] items = obj.DesignLL;
+			if (!Object.ReferenceEquals(items,null))
 			{
-			int number =  tsi.Length; 
+			int number =  items.Length; 
 			for (i = 1; i <= number; i++)
-			  if (!Object.ReferenceEquals(tsi[i-1],null))
+			  if (!Object.ReferenceEquals(items[i-1],null))
 			  {
 			   N++;
 			   if (N == pos)
@@ -235,13 +234,13 @@ namespace JalnoVio.Comp_Imp
 			IDesignLL pDesignLL;
 			pDesignLL = null;
 			DesignLLType obj;
-			DesignLLListType obj2 = m_obj;
-			if (!Object.ReferenceEquals(obj2,null))
+			DesignLLListType list = m_obj;
+			if (!Object.ReferenceEquals(list,null))
 			{
-			DesignLLType[] tsi = obj2.DesignLL;
-			if (!Object.ReferenceEquals(tsi,null))
+			DesignLLType[] items = list.DesignLL;
+			if (!Object.ReferenceEquals(items,null))
 			{
-			int number = tsi.Length; 
+			int number = items.Length; 
 			for (i = 1, index = 0; i <= number; index++, i++)
 			{
 			  obj = m_obj.DesignLL[index];
@@ -271,17 +270,17 @@ namespace JalnoVio.Comp_Imp
 			DesignLLListType obj = m_obj;
 			if (!Object.ReferenceEquals(obj,null))
 			{
-			DesignLLType[] tsi = obj.DesignLL;
-			if (!Object.ReferenceEquals(tsi,null))
+			DesignLLType[] items = obj.DesignLL;
+			if (!Object.ReferenceEquals(items,null))
 			{
-			int n = tsi.Length; 
+			int n = items.Length; 
 			for (i = 1; i <= n; i++)
-			  if (!Object.ReferenceEquals(tsi[i-1],null))
+			  if (!Object.ReferenceEquals(items[i-1],null))
 			  {
 			    N++;
 			    if (N == pos)
 			    {
-			       m_pDAL.ObjModelTypeDelete((DesignLLType)(tsi[i-1]));
+			       m_pDAL.ObjModelTypeDelete((DesignLLType)(items[i-1]));
 			       m_obj.DesignLL[i-1] = null;
 			       break;
 			    }
@@ -293,13 +292,13 @@ namespace JalnoVio.Comp_Imp
 		{
 			int i, N, index;
 			DesignLLType obj;
-			DesignLLListType obj2 = m_obj;
-			if (!Object.ReferenceEquals(obj2,null))
+			DesignLLListType list = m_obj;
+			if (!Object.ReferenceEquals(list,null))
 			{
-			DesignLLType[] tsi = obj2.DesignLL;
-			if (!Object.ReferenceEquals(tsi,null))
+			DesignLLType[] items = list.DesignLL;
+			if (!Object.ReferenceEquals(items,null))
 			{
-			int n = tsi.Length; 
+			int n = items.Length; 
 			for (i = 1, index = 0; i <= n; index++, i++)
 			{
 			  obj = m_obj.DesignLL[index];
@@ -379,22 +378,22 @@ namespace JalnoVio.Comp_Imp
 		{
 			int i;
 			string obj_ObjectID;
-			DesignLLType obj2;
+			DesignLLType item;
 			bool result;
 			result = false;
 		    obj_ObjectID = ((JalnoVio.DAL.ILeapComp)obj).ObjModelData().ObjectID;
-			DesignLLListType obj3 = m_obj;
-			if (!Object.ReferenceEquals(obj3,null))
+			DesignLLListType list = m_obj;
+			if (!Object.ReferenceEquals(list,null))
 			{
-			DesignLLType[] tsi2 = obj3.DesignLL;
-			if (!Object.ReferenceEquals(tsi2,null))
+			DesignLLType[] items = list.DesignLL;
+			if (!Object.ReferenceEquals(items,null))
 			{
-			int number = tsi2.Length;
+			int number = items.Length;
 		 	for (i = 1; i <= number; i++)
 			{
-			  obj2 = m_obj.DesignLL[i-1];
-			  if (!Object.ReferenceEquals(obj2,null))
-			    if (obj2.ObjectID != null && obj2.ObjectID.Equals(obj_ObjectID))
+			  item = m_obj.DesignLL[i-1];
+			  if (!Object.ReferenceEquals(item,null))
+			    if (item.ObjectID != null && item.ObjectID.Equals(obj_ObjectID))
 			    {
 			      result = true;
 			      break;

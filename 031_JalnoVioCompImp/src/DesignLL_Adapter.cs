@@ -117,10 +117,10 @@ namespace JalnoVio.Comp_Imp
 		{
 			if (!Object.ReferenceEquals(pPOIList,null))
 			{
-			  CompPOIListType obj3;
-			  obj3 = new CompPOIListType();
-			  m_pDAL.CompPOIListTypeCopy(obj3, (CompPOIListType)(((JalnoVio.DAL.ILeapComp)pPOIList).ObjModelData()));
-			  m_obj.POIList = obj3;
+			  CompPOIListType pDest;
+			  pDest = new CompPOIListType();
+			  m_pDAL.CompPOIListTypeCopy(pDest, (CompPOIListType)(((JalnoVio.DAL.ILeapComp)pPOIList).ObjModelData()));
+			  m_obj.POIList = pDest;
 			}
 		}
 		/// <summary>
@@ -168,10 +168,10 @@ namespace JalnoVio.Comp_Imp
 		/// </summary>
 		public virtual void DesignTruckItemList(JalnoVio.DAL.IDesignTruckItemList pDesignTruckItemList)
 		{
-			DesignTruckItemListType obj3;
-			obj3 = new DesignTruckItemListType();
-			m_pDAL.DesignTruckItemListTypeCopy(obj3, (DesignTruckItemListType)(((JalnoVio.DAL.ILeapComp)pDesignTruckItemList).ObjModelData()));
-			m_obj.DesignTruckItemList = obj3;
+			DesignTruckItemListType pDest;
+			pDest = new DesignTruckItemListType();
+			m_pDAL.DesignTruckItemListTypeCopy(pDest, (DesignTruckItemListType)(((JalnoVio.DAL.ILeapComp)pDesignTruckItemList).ObjModelData()));
+			m_obj.DesignTruckItemList = pDest;
 		}
 		public virtual JalnoVio.DAL.ILane Lane()
 		{

@@ -310,13 +310,13 @@ namespace JalnoVio.Comp_Imp
 			if (m_obj == null)  { return false; }
 			if (m_obj.OGSpanDef == null) { return false; }
 			int nOGSpanDef = m_obj.OGSpanDef.Length;
-			OGSpanDefType obj2;				//current element
+			OGSpanDefType spanDef;				//current element
 			for (int i=0;i<nOGSpanDef;i++)
 			{
-				obj2 = m_obj.OGSpanDef[i];
-				if (obj2 == null) { continue; }
+				spanDef = m_obj.OGSpanDef[i];
+				if (spanDef == null) { continue; }
 				// A stored entry with a null ObjectID never matches.
-				if (obj2.ObjectID != null && obj2.ObjectID.Equals(id) == true)  { return true; }
+				if (spanDef.ObjectID != null && spanDef.ObjectID.Equals(id) == true)  { return true; }
 			}
 			return false;
 		}

@@ -57,7 +57,7 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.POIList != null)
             {
                 list = new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                m_pDAL.CompPOIListTypeCopy((CompPOIListType) (object)list.ObjModelData(), m_obj.POIList);
+                m_pDAL.CompPOIListTypeCopy((CompPOIListType) list.ObjModelData(), m_obj.POIList);
             }
             return list;
         }
@@ -71,7 +71,7 @@ namespace JalnoVio.Comp_Imp
             if (pPOIList != null)
             {
                 CompPOIListType pDest = new CompPOIListType();
-                m_pDAL.CompPOIListTypeCopy(pDest, (CompPOIListType) (object)pPOIList.ObjModelData());
+                m_pDAL.CompPOIListTypeCopy(pDest, (CompPOIListType) pPOIList.ObjModelData());
                 m_obj.POIList = pDest;
             }
         }
@@ -93,7 +93,7 @@ namespace JalnoVio.Comp_Imp
         public virtual void ElementLoadItemList(IElementLoadItemList pElementLoadItemList)
         {
             ElementLoadItemListType pDest = new ElementLoadItemListType();
-            m_pDAL.ElementLoadItemListTypeCopy(pDest, (ElementLoadItemListType) (object)pElementLoadItemList.ObjModelData());
+            m_pDAL.ElementLoadItemListTypeCopy(pDest, (ElementLoadItemListType) pElementLoadItemList.ObjModelData());
             m_obj.ElementLoadItemList = pDest;
         }
 

@@ -61,7 +61,7 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.POIList != null)
             {
                 list = new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                m_pDAL.CompPOIListTypeCopy((CompPOIListType) (object)list.ObjModelData(), m_obj.POIList);
+                m_pDAL.CompPOIListTypeCopy((CompPOIListType) list.ObjModelData(), m_obj.POIList);
             }
             return list;
         }
@@ -75,7 +75,7 @@ namespace JalnoVio.Comp_Imp
             if (pPOIList != null)
             {
                 CompPOIListType pDest = new CompPOIListType();
-                m_pDAL.CompPOIListTypeCopy(pDest, (CompPOIListType) (object)pPOIList.ObjModelData());
+                m_pDAL.CompPOIListTypeCopy(pDest, (CompPOIListType) pPOIList.ObjModelData());
                 m_obj.POIList = pDest;
             }
         }
@@ -106,7 +106,7 @@ namespace JalnoVio.Comp_Imp
         public virtual void ElementLoadItemList(IElementLoadItemList pElementLoadItemList)
         {
             ElementLoadItemListType pDest = new ElementLoadItemListType();
-            m_pDAL.ElementLoadItemListTypeCopy(pDest, (ElementLoadItemListType) (object)pElementLoadItemList.ObjModelData());
+            m_pDAL.ElementLoadItemListTypeCopy(pDest, (ElementLoadItemListType) pElementLoadItemList.ObjModelData());
             m_obj.ElementLoadItemList = pDest;
         }
 
@@ -131,7 +131,7 @@ namespace JalnoVio.Comp_Imp
         public virtual void DesignLLItemList(IDesignLLItemList pDesignLLItemList)
         {
             DesignLLItemListType pDest = new DesignLLItemListType();
-            m_pDAL.DesignLLItemListTypeCopy(pDest, (DesignLLItemListType) (object)pDesignLLItemList.ObjModelData());
+            m_pDAL.DesignLLItemListTypeCopy(pDest, (DesignLLItemListType) pDesignLLItemList.ObjModelData());
             m_obj.DesignLLItemList = pDest;
         }
 
@@ -156,7 +156,7 @@ namespace JalnoVio.Comp_Imp
         public virtual void LLDistributionFactors(ILLDistributionFactors pLLDistributionFactors)
         {
             LLDistributionFactorsType pDest = new LLDistributionFactorsType();
-            m_pDAL.LLDistributionFactorsTypeCopy(pDest, (LLDistributionFactorsType) (object)pLLDistributionFactors.ObjModelData());
+            m_pDAL.LLDistributionFactorsTypeCopy(pDest, (LLDistributionFactorsType) pLLDistributionFactors.ObjModelData());
             m_obj.LLDistributionFactors = pDest;
         }
 

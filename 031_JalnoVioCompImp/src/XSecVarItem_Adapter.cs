@@ -86,10 +86,9 @@ public class XSecVarItem_Adapter
     /// </summary>
     public virtual void XSection(IXSection pXSection)
     {
-        int tmp0 = this.m_pDAL.GetID(pXSection);
-        int tmp1 = (int)(tmp0);
-        this.m_obj.XSecRefID = tmp1.ToString();
-        if (this.m_pDAL.GetRealXSectionByID(tmp0) == null)
+        int id = this.m_pDAL.GetID(pXSection);
+        this.m_obj.XSecRefID = id.ToString();
+        if (this.m_pDAL.GetRealXSectionByID(id) == null)
         {
             this.m_pDAL.Add(pXSection);
         }
@@ -135,8 +134,7 @@ public class XSecVarItem_Adapter
 
     public virtual void SpanNumber(int spanNum)
     {
-        int tmp0 = spanNum;
-        this.m_obj.SpanNumber = tmp0.ToString();
+        this.m_obj.SpanNumber = spanNum.ToString();
     }
 
     public virtual XSecType SectionType()
@@ -178,8 +176,7 @@ public class XSecVarItem_Adapter
 
     public virtual void RecallXSecVarID(int recallID)
     {
-        int tmp0 = recallID;
-        this.m_obj.RecallXSecVarID = tmp0.ToString();
+        this.m_obj.RecallXSecVarID = recallID.ToString();
     }
 
     public virtual IXSection RealXSection()

@@ -144,8 +144,7 @@ public class XSectionCellularConcreteBox_Adapter
     /// </summary>
     public virtual void IntervalIn(int interval)
     {
-        int tmp0 = interval;
-        this.m_obj.IntervalIn = tmp0.ToString();
+        this.m_obj.IntervalIn = interval.ToString();
     }
 
     public virtual int IntervalOut()
@@ -162,8 +161,7 @@ public class XSectionCellularConcreteBox_Adapter
 
     public virtual void IntervalOut(int interval)
     {
-        int tmp0 = interval;
-        this.m_obj.IntervalOut = tmp0.ToString();
+        this.m_obj.IntervalOut = interval.ToString();
     }
 
     /// <summary>
@@ -179,7 +177,7 @@ public class XSectionCellularConcreteBox_Adapter
             val = new CompPOIList_Adapter(
                 this.m_pDAL, this.m_LengthUnits, this.m_ForceUnits);
             this.m_pDAL.CompPOIListTypeCopy(
-                (CompPOIListType)(object)(val.ObjModelData()),
+                (CompPOIListType)(val.ObjModelData()),
                 this.m_obj.POIList);
         }
         return val;
@@ -191,11 +189,11 @@ public class XSectionCellularConcreteBox_Adapter
     /// </summary>
     public virtual void CompPOIList(ICompPOIList pPOIList)
     {
-        CompPOIListType tmp0;
-        tmp0 = new CompPOIListType();
+        CompPOIListType pDest;
+        pDest = new CompPOIListType();
         this.m_pDAL.CompPOIListTypeCopy(
-            tmp0, (CompPOIListType)(object)(pPOIList.ObjModelData()));
-        this.m_obj.POIList = tmp0;
+            pDest, (CompPOIListType)(pPOIList.ObjModelData()));
+        this.m_obj.POIList = pDest;
     }
 
     public virtual string Label()
@@ -397,10 +395,9 @@ public class XSectionCellularConcreteBox_Adapter
     /// </summary>
     public virtual void Material(IMaterial pMaterial)
     {
-        int tmp0 = this.m_pDAL.GetID(pMaterial);
-        int tmp1 = (int)(tmp0);
-        this.m_obj.MatRefID = tmp1.ToString();
-        if (this.m_pDAL.GetRealMaterialByID(tmp0) == null)
+        int id = this.m_pDAL.GetID(pMaterial);
+        this.m_obj.MatRefID = id.ToString();
+        if (this.m_pDAL.GetRealMaterialByID(id) == null)
         {
             this.m_pDAL.Add(pMaterial);
         }
@@ -518,7 +515,7 @@ public class XSectionCellularConcreteBox_Adapter
             val = new TemplateItemList_Adapter(
                 this.m_pDAL, this.m_LengthUnits);
             this.m_pDAL.TemplateItemListTypeCopy(
-                (TemplateItemListType)(object)(val.ObjModelData()),
+                (TemplateItemListType)(val.ObjModelData()),
                 this.m_obj.TemplateItemList);
         }
         return val;
@@ -526,11 +523,11 @@ public class XSectionCellularConcreteBox_Adapter
 
     public virtual void TemplateItemList(ITemplateItemList pTemplate)
     {
-        TemplateItemListType tmp0;
-        tmp0 = new TemplateItemListType();
+        TemplateItemListType pDest;
+        pDest = new TemplateItemListType();
         this.m_pDAL.TemplateItemListTypeCopy(
-            tmp0, (TemplateItemListType)(object)(pTemplate.ObjModelData()));
-        this.m_obj.TemplateItemList = tmp0;
+            pDest, (TemplateItemListType)(pTemplate.ObjModelData()));
+        this.m_obj.TemplateItemList = pDest;
     }
 
     /// <summary>
@@ -544,7 +541,7 @@ public class XSectionCellularConcreteBox_Adapter
             val = new XSectionPartList_Adapter(
                 this.m_pDAL, this.m_LengthUnits);
             this.m_pDAL.XSectionPartListTypeCopy(
-                (XSectionPartListType)(object)(val.ObjModelData()),
+                (XSectionPartListType)(val.ObjModelData()),
                 this.m_obj.XSectionPartList);
         }
         return val;
@@ -552,11 +549,11 @@ public class XSectionCellularConcreteBox_Adapter
 
     public virtual void XSectionPartList(IXSectionPartList pXSectionPartList)
     {
-        XSectionPartListType tmp0;
-        tmp0 = new XSectionPartListType();
+        XSectionPartListType pDest;
+        pDest = new XSectionPartListType();
         this.m_pDAL.XSectionPartListTypeCopy(
-            tmp0, (XSectionPartListType)(object)(pXSectionPartList.ObjModelData()));
-        this.m_obj.XSectionPartList = tmp0;
+            pDest, (XSectionPartListType)(pXSectionPartList.ObjModelData()));
+        this.m_obj.XSectionPartList = pDest;
     }
 
     /// <summary>

@@ -12,18 +12,18 @@ namespace JalnoVio.Comp_Imp
 		{
 			if (x != null && y != null)
 			{
-				RdwyXSectionType obj1 = x as RdwyXSectionType;
-				RdwyXSectionType obj2 = y as RdwyXSectionType;
-				if (obj1 != null && obj2 != null)
+				RdwyXSectionType section1 = x as RdwyXSectionType;
+				RdwyXSectionType section2 = y as RdwyXSectionType;
+				if (section1 != null && section2 != null)
 				{						
 					
-					double dbl1= obj1.BegSta;					
-					double dbl2= obj2.BegSta;
-					if( dbl1 < dbl2 )
+					double station1= section1.BegSta;					
+					double station2= section2.BegSta;
+					if( station1 < station2 )
 					{
 						return -1;
 					}
-					else if( dbl1 > dbl2 )
+					else if( station1 > station2 )
 					{
 						return 1;
 					}
