@@ -19,13 +19,13 @@ unsafe partial class Module1
 		ReinforcementType pTpObjModel = ((ILeapComp)pObjModel).ObjModelData() as ReinforcementType;
 		ReinforcementType pTpObjModelMatch = ((ILeapComp)pObjModelMatch).ObjModelData() as ReinforcementType;
 
-		if (null == (object)pTpObjModel || null == (object)pTpObjModelMatch)
+		if (null == pTpObjModel || null == pTpObjModelMatch)
 		{
 			return false;
 		}
 
-		BaseType pTmp1;
-		BaseType pTmp2;
+		BaseType pMaterialData;
+		BaseType pMaterialData2;
 		IMaterial pMaterial2;
 		IMaterial pMaterial;
 
@@ -42,24 +42,24 @@ unsafe partial class Module1
 		pMaterial2 = pObjModelMatch.ReinfMaterial();
 
 		// Two null materials count as equal. If only one is null, the result is false.
-		if (null != (object)pMaterial || null != (object)pMaterial2)
+		if (null != pMaterial || null != pMaterial2)
 		{
-			if (null == (object)pMaterial || null == (object)pMaterial2)
+			if (null == pMaterial || null == pMaterial2)
 			{
 				return false;
 			}
 
-			pTmp1 = ((ILeapComp)pMaterial).ObjModelData();
-			pTmp2 = ((ILeapComp)pMaterial2).ObjModelData();
+			pMaterialData = ((ILeapComp)pMaterial).ObjModelData();
+			pMaterialData2 = ((ILeapComp)pMaterial2).ObjModelData();
 
-			if (null != (object)pTmp1 || null != (object)pTmp2)
+			if (null != pMaterialData || null != pMaterialData2)
 			{
-				if (null == (object)pTmp1 || null == (object)pTmp2)
+				if (null == pMaterialData || null == pMaterialData2)
 				{
 					return false;
 				}
 
-				if (Convert.ToInt32(pTmp1.ObjectID) != Convert.ToInt32(pTmp2.ObjectID))
+				if (Convert.ToInt32(pMaterialData.ObjectID) != Convert.ToInt32(pMaterialData2.ObjectID))
 				{
 					return false;
 				}
@@ -129,12 +129,12 @@ unsafe partial class Module1
 		pObjModelMatchRealPathList = pObjModelMatch.RealPathList();
 
 		// Two missing path lists count as equal.
-		if (null == (object)pObjModelRealPathList && null == (object)pObjModelMatchRealPathList)
+		if (null == pObjModelRealPathList && null == pObjModelMatchRealPathList)
 		{
 			return true;
 		}
 
-		if (null == (object)pObjModelRealPathList || null == (object)pObjModelMatchRealPathList)
+		if (null == pObjModelRealPathList || null == pObjModelMatchRealPathList)
 		{
 			return false;
 		}
@@ -153,12 +153,12 @@ unsafe partial class Module1
 
 			pSectPath = pObjModelRealPathList.GetRealByPos(n);
 			pSectPathMatch = pObjModelMatchRealPathList.GetRealByPos(n);
-			if (null == (object)pSectPath && null == (object)pSectPathMatch)
+			if (null == pSectPath && null == pSectPathMatch)
 			{
 				continue;
 			}
 
-			if (null == (object)pSectPath || null == (object)pSectPathMatch)
+			if (null == pSectPath || null == pSectPathMatch)
 			{
 				return false;
 			}
@@ -183,12 +183,12 @@ unsafe partial class Module1
 			pObjPathPointList = pSectPath.SectPath();
 			pObjMatchPathPointList = pSectPathMatch.SectPath();
 
-			if (null == (object)pObjPathPointList && null == (object)pObjMatchPathPointList)
+			if (null == pObjPathPointList && null == pObjMatchPathPointList)
 			{
 				continue;
 			}
 
-			if (null == (object)pObjPathPointList || null == (object)pObjMatchPathPointList)
+			if (null == pObjPathPointList || null == pObjMatchPathPointList)
 			{
 				return false;
 			}
@@ -208,12 +208,12 @@ unsafe partial class Module1
 				pObjPathPoint = pObjPathPointList.GetRealByPos(pointCount + 1);
 				pObjMatchPathPoint = pObjMatchPathPointList.GetRealByPos(pointCount + 1);
 
-				if (null == (object)pObjPathPoint && null == (object)pObjMatchPathPoint)
+				if (null == pObjPathPoint && null == pObjMatchPathPoint)
 				{
 					continue;
 				}
 
-				if ((null == (object)pObjPathPoint || null == (object)pObjMatchPathPoint)
+				if ((null == pObjPathPoint || null == pObjMatchPathPoint)
 					|| (pObjPathPoint.Eccentricity() != pObjMatchPathPoint.Eccentricity())
 					|| (pObjPathPoint.HorizontalLocation() != pObjMatchPathPoint.HorizontalLocation())
 					|| (pObjPathPoint.IsEndingPt() != pObjMatchPathPoint.IsEndingPt())
@@ -229,7 +229,7 @@ unsafe partial class Module1
 
 	internal static void AddRCPierLeapGUID(JalnoVio.DAL.IDAL pDAL, JalnoVio.DAL.ILeapComp ilc, char* attrName, string attrValue)
 	{
-		if (null != (object)ilc)
+		if (null != ilc)
 		{
 			if (!pDAL.ElementExists(ilc, new string(attrName)))
 			{
@@ -735,7 +735,7 @@ unsafe partial class Module1
 	/// </summary>
 	internal static mj* AssignPatternsLibHandle(mj* target, JalnoVio.LibSections.PredefinedPatternsLib patternsLib)
 	{
-		*(int*)target = GCHandle.ToIntPtr(GCHandle.Alloc((object)patternsLib)).ToInt32();
+		*(int*)target = GCHandle.ToIntPtr(GCHandle.Alloc(patternsLib)).ToInt32();
 		return target;
 	}
 
@@ -1080,7 +1080,7 @@ unsafe partial class Module1
 
 	internal static void CopyPredefinedPatterns(CPredefinedPatterns* target, CPredefinedPatterns* source)
 	{
-		if (null == (object)GetPatternsLib((mj*)source))
+		if (null == GetPatternsLib((mj*)source))
 		{
 			jnt((mj*)target, null);
 		}
