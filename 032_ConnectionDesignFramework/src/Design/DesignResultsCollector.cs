@@ -70,10 +70,10 @@ namespace ConnectionDesignFramework.Design
         public ICapacity AddCriticalCapacity(RCapacity Capacity)
         {
             var location = mTextProvider.Location(Capacity.Location);
-            var str1 = mTextProvider.CapacityName(Capacity.Name);
+            var name = mTextProvider.CapacityName(Capacity.Name);
             var description = mTextProvider.CapacityDescription(Capacity.Name);
             var dataType = mTextProvider.CapacityDataType(Capacity.Name);
-            var capacity = new Capacity(str1, location, description, dataType, Capacity.Value, Capacity.Solicitation, Capacity.CriticLoadID, Capacity.CriticLoadDescription, Capacity.Ratio, Capacity.DesignLog);
+            var capacity = new Capacity(name, location, description, dataType, Capacity.Value, Capacity.Solicitation, Capacity.CriticLoadID, Capacity.CriticLoadDescription, Capacity.Ratio, Capacity.DesignLog);
             mItems.Add(capacity);
             if (mCriticalCapacityStack[mCurrent] == null || DesignCalculator.IsRatioGreaterThan(capacity, mCriticalCapacityStack[mCurrent]))
                 mCriticalCapacityStack[mCurrent] = capacity;
