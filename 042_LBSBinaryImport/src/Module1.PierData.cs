@@ -790,13 +790,13 @@ internal partial class Module1
 		{
 			return ushort.MaxValue;
 		}
-		bool flag = 65535 != _Meta;
-		if (flag && _Meta != *(ushort*)((nint)kow((std.cv*)i) - 2) && (*(int*)((nint)i + 60) & 2) != 0)
+		bool overwrite = ushort.MaxValue != _Meta;
+		if (overwrite && _Meta != *(ushort*)((nint)kow((std.cv*)i) - 2) && (*(int*)((nint)i + 60) & 2) != 0)
 		{
 			return ushort.MaxValue;
 		}
 		kos((std.cv*)i, -1);
-		if (flag)
+		if (overwrite)
 		{
 			*(ushort*)kow((std.cv*)i) = _Meta;
 		}

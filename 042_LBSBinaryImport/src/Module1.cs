@@ -902,7 +902,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe double GetStrutLength1(CBent* pBent)
 	{
-		double num = 0.0;
+		double length = 0.0;
 		if (pBent == null)
 		{
 			return 0.0;
@@ -911,9 +911,9 @@ internal partial class Module1
 		int count = *(int*)((byte*)columns + 36);
 		for (int i = 1; i < count; i++)
 		{
-			num = *(double*)((byte*)kwr(columns, i) + 40) + num;
+			length = *(double*)((byte*)kwr(columns, i) + 40) + length;
 		}
-		return num;
+		return length;
 	}
 
 	/// <summary>
