@@ -198,7 +198,7 @@ namespace JalnoVio.DAL_Imp
       
             int j, loopTo;
             BridgeType[] arr;
-            int num = 0; int count;
+            int total = 0; int count;
             MelleVik db = m_pDB;
             if (db is object)
             {
@@ -210,11 +210,11 @@ namespace JalnoVio.DAL_Imp
                     for (j = 1; j <= loopTo; j++)
                     {
                         if (arr[j - 1] is object)
-                            num = num + 1;
+                            total = total + 1;
                     }
                 }
             }
-            return num;
+            return total;
         }
 
         /// <summary>
@@ -226,7 +226,7 @@ namespace JalnoVio.DAL_Imp
         {
             int j, loopTo;
             BridgeType p;
-            int count, num = 0;
+            int count, seen = 0;
             BridgeType[] arr;
             MelleVik db;
             IBridge tempBridge;
@@ -241,12 +241,12 @@ namespace JalnoVio.DAL_Imp
                     loopTo = arrlen;
                     for (j = 1; j <= loopTo; j++)
                     {
-                        if (arr[(int)j - 1] is object)
+                        if (arr[j - 1] is object)
                         {
-                            num = num + 1;
-                            if (num == pos)
+                            seen = seen + 1;
+                            if (seen == pos)
                             {
-                                tempBridge = CopyBridge(arr[(int)j - 1]);
+                                tempBridge = CopyBridge(arr[j - 1]);
                                 break;
                             }
                         }
@@ -334,10 +334,10 @@ namespace JalnoVio.DAL_Imp
         /// </summary>
         public virtual IBridge GetRealBridgeByPos(int pos)
         {
-            int loopVar1;
+            int loopTo;
             BridgeType s;
             int count;
-            int num = 0;
+            int seen = 0;
             BridgeType[] arr;
             MelleVik db;
             IBridge tempBridge; tempBridge = null;
@@ -348,13 +348,13 @@ namespace JalnoVio.DAL_Imp
                 if (arr is object)
                 {
                     var arrlen = arr.Length;
-                    loopVar1 = arrlen;
-                    for (int j = 1; j <= loopVar1; j++)
+                    loopTo = arrlen;
+                    for (int j = 1; j <= loopTo; j++)
                     {
                         if (arr[j - 1] is object)
                         {
-                            num = num + 1;
-                            if (num == pos)
+                            seen = seen + 1;
+                            if (seen == pos)
                             {
                                 tempBridge = GetRealBridge(arr[j - 1]);
                                 break;
@@ -453,10 +453,10 @@ namespace JalnoVio.DAL_Imp
                 loopTo = db.BridgeList.Length;
                 for (i = 0; i < loopTo; i++)
                 {
-                    if (m_pDB.BridgeList.GetValue((int)i) is object && m_pDB.BridgeList.GetValue((int)i).GetType() == typeof(BridgeType))
+                    if (m_pDB.BridgeList.GetValue(i) is object && m_pDB.BridgeList.GetValue(i).GetType() == typeof(BridgeType))
                     {
                         position = position + 1;
-                        if (Convert.ToInt32(((BridgeType)m_pDB.BridgeList.GetValue((int)i)).ObjectID) == ID)
+                        if (Convert.ToInt32(((BridgeType)m_pDB.BridgeList.GetValue(i)).ObjectID) == ID)
                             return position;
                     }
                 }
@@ -470,10 +470,10 @@ namespace JalnoVio.DAL_Imp
         /// </summary>
         public virtual void DeleteBridgeByPos(int pos)
         {
-            int loopVar3;
+            int loopTo;
             BridgeType s;
             int count;
-            int num = 0, count1;
+            int seen = 0, arrlen;
             BridgeType[] arr;
             MelleVik db = m_pDB;
             if (db is object)
@@ -481,14 +481,14 @@ namespace JalnoVio.DAL_Imp
                 arr = db.BridgeList;
                 if (arr is object)
                 {
-                    count1 = arr.Length;
-                    loopVar3 = count1;
-                    for (int j = 1; j <= loopVar3; j++)
+                    arrlen = arr.Length;
+                    loopTo = arrlen;
+                    for (int j = 1; j <= loopTo; j++)
                     {
                         if (arr[j - 1] is object)
                         {
-                            num++;
-                            if (num == pos)
+                            seen++;
+                            if (seen == pos)
                             {
                                 count = (int)(j - 1L);
                                 ObjModelTypeDelete(arr[count]);
@@ -506,9 +506,9 @@ namespace JalnoVio.DAL_Imp
         /// </summary>
         public virtual void DeleteBridgeByID(int ID)
         {
-            int loopVar1;
+            int loopTo;
             BridgeType s;
-            int count, count1;
+            int count, arrlen;
             BridgeType[] arr;
             MelleVik db = m_pDB;
             if (db is object)
@@ -516,9 +516,9 @@ namespace JalnoVio.DAL_Imp
                 arr = db.BridgeList;
                 if (arr is object)
                 {
-                    count1 = arr.Length;
-                    loopVar1 = count1;
-                    for (int j = 1; j <= loopVar1; j++)
+                    arrlen = arr.Length;
+                    loopTo = arrlen;
+                    for (int j = 1; j <= loopTo; j++)
                     {
                         s = (BridgeType)m_pDB.BridgeList.GetValue(j - 1);
                         if (s is object && Convert.ToInt32(s.ObjectID) == ID)
@@ -539,9 +539,9 @@ namespace JalnoVio.DAL_Imp
         /// </summary>
         public virtual void DeleteAllBridges()
         {
-            int loopVar1, count;
+            int loopTo;
             BridgeType[] arr;
-            int num;
+            int i;
             MelleVik db = m_pDB;
             if (db is object)
             {
@@ -549,12 +549,11 @@ namespace JalnoVio.DAL_Imp
                 if (arr is object)
                 {
                     var arrlen = arr.Length;
-                    loopVar1 = arrlen - 1;
-                    for (num = 0; num <= loopVar1; num++)
+                    loopTo = arrlen - 1;
+                    for (i = 0; i <= loopTo; i++)
                     {
-                        count = (int)num;
-                        ObjModelTypeDelete(m_pDB.BridgeList[count]);
-                        m_pDB.BridgeList[count] = null;
+                        ObjModelTypeDelete(m_pDB.BridgeList[i]);
+                        m_pDB.BridgeList[i] = null;
                     }
                 }
             }
@@ -591,9 +590,9 @@ namespace JalnoVio.DAL_Imp
         /// </summary>
         public virtual int NumberOfBoxgirderBridges()
         {
-            int i, loopTo, arr_count, num;
+            int i, loopTo, arr_count;
             BridgeType[] arr;
-            int num2 = 0;
+            int total = 0;
             MelleVik db = m_pDB;
 
             if (db is object)
@@ -605,12 +604,12 @@ namespace JalnoVio.DAL_Imp
                          loopTo = arrlen- 1;
                     for (i = 0; i <= loopTo; i++)
                     {
-                        if (arr[i] is object && ((BridgeType)arr[i]).GetType() == typeof(BoxgirderBridgeType))
-                            num2++;
+                        if (arr[i] is object && arr[i].GetType() == typeof(BoxgirderBridgeType))
+                            total++;
                     }
                 }
             }
-            return num2;
+            return total;
         }
 
         /// <summary>
@@ -621,11 +620,10 @@ namespace JalnoVio.DAL_Imp
         public virtual IBoxgirderBridge GetBoxgirderBridgeByPos(int pos)
         {
             int i, loopTo;
-            int num;
             BridgeType[] arr;
-            IBoxgirderBridge connol;
-            int num2 = 0;
-            connol = null;
+            IBoxgirderBridge boxgirderBridge;
+            int seen = 0;
+            boxgirderBridge = null;
             MelleVik db;
             db = m_pDB;
 
@@ -640,15 +638,15 @@ namespace JalnoVio.DAL_Imp
                     {
                         if (arr[i - 1] is object)
                         {
-                            if (((BridgeType)arr[i - 1]).GetType() == typeof(BoxgirderBridgeType))
+                            if (arr[i - 1].GetType() == typeof(BoxgirderBridgeType))
                             {
-                                num2++;
-                                if (num2 == pos)
+                                seen++;
+                                if (seen == pos)
                                 {
                                     // A new component is built and the stored record is copied
                                     // into its data, so the caller owns a separate copy.
-                                    connol = pCompFac.CreateBoxgirderBridge(this, m_LengthUnits, m_ForceUnits);
-                                    BoxgirderBridgeTypeCopy((BoxgirderBridgeType)connol.ObjModelData(), (BoxgirderBridgeType)m_pDB.BridgeList[i - 1]);
+                                    boxgirderBridge = pCompFac.CreateBoxgirderBridge(this, m_LengthUnits, m_ForceUnits);
+                                    BoxgirderBridgeTypeCopy((BoxgirderBridgeType)boxgirderBridge.ObjModelData(), (BoxgirderBridgeType)m_pDB.BridgeList[i - 1]);
                                     break;
                                 }
                             }
@@ -656,7 +654,7 @@ namespace JalnoVio.DAL_Imp
                     }
                 }
             }
-            return connol;
+            return boxgirderBridge;
         }
 
         /// <summary>
@@ -666,11 +664,10 @@ namespace JalnoVio.DAL_Imp
         public virtual IBoxgirderBridge GetBoxgirderBridgeByID(int ID)
         {
             int i, loopTo;
-            IBoxgirderBridge connol;
+            IBoxgirderBridge boxgirderBridge;
             BoxgirderBridgeType tempBoxgirderBridge;
-            int num;
             BridgeType[] arr;
-            connol = null;
+            boxgirderBridge = null;
             MelleVik db = m_pDB;
             if (db is object)
             {
@@ -683,17 +680,17 @@ namespace JalnoVio.DAL_Imp
                     {
                         if (arr[i - 1] is object)
                         {
-                            if (((BridgeType)arr[i - 1]).GetType() == typeof(BoxgirderBridgeType) && Convert.ToInt32(((BridgeType)m_pDB.BridgeList.GetValue(i - 1)).ObjectID) == ID)
+                            if (arr[i - 1].GetType() == typeof(BoxgirderBridgeType) && Convert.ToInt32(((BridgeType)m_pDB.BridgeList.GetValue(i - 1)).ObjectID) == ID)
                             {
-                                connol = pCompFac.CreateBoxgirderBridge(this, m_LengthUnits, m_ForceUnits);
-                                BoxgirderBridgeTypeCopy((BoxgirderBridgeType)connol.ObjModelData(), (BoxgirderBridgeType)m_pDB.BridgeList[i - 1]);
+                                boxgirderBridge = pCompFac.CreateBoxgirderBridge(this, m_LengthUnits, m_ForceUnits);
+                                BoxgirderBridgeTypeCopy((BoxgirderBridgeType)boxgirderBridge.ObjModelData(), (BoxgirderBridgeType)m_pDB.BridgeList[i - 1]);
                                 break;
                             }
                         }
                     }
                 }
             }
-            return connol;
+            return boxgirderBridge;
         }
 
         /// <summary>
@@ -705,9 +702,9 @@ namespace JalnoVio.DAL_Imp
             int i, loopTo;
             BoxgirderBridgeType tempBoxgirderBridge;
             BridgeType[] arr;
-            IBoxgirderBridge connol;
-            int num = 0;
-            connol = null;
+            IBoxgirderBridge boxgirderBridge;
+            int seen = 0;
+            boxgirderBridge = null;
             MelleVik db = m_pDB;
             if (db is object)
             {
@@ -720,13 +717,13 @@ namespace JalnoVio.DAL_Imp
                     {
                         if (arr[i - 1] is object)
                         {
-                            if (((BridgeType)arr[i - 1]).GetType() == typeof(BoxgirderBridgeType))
+                            if (arr[i - 1].GetType() == typeof(BoxgirderBridgeType))
                             {
-                                num++;
-                                if (num == pos)
+                                seen++;
+                                if (seen == pos)
                                 {
-                                    connol = pCompFac.CreateBoxgirderBridge(this, m_LengthUnits, m_ForceUnits);
-                                    connol.ObjModelData((BoxgirderBridgeType)m_pDB.BridgeList[i - 1]);
+                                    boxgirderBridge = pCompFac.CreateBoxgirderBridge(this, m_LengthUnits, m_ForceUnits);
+                                    boxgirderBridge.ObjModelData((BoxgirderBridgeType)m_pDB.BridgeList[i - 1]);
                                     break;
                                 }
                             }
@@ -734,7 +731,7 @@ namespace JalnoVio.DAL_Imp
                     }
                 }
             }
-            return connol;
+            return boxgirderBridge;
         }
 
         /// <summary>
@@ -744,10 +741,10 @@ namespace JalnoVio.DAL_Imp
         public virtual IBoxgirderBridge GetRealBoxgirderBridgeByID(int ID)
         {
             int i, loopTo;
-            IBoxgirderBridge connol;
+            IBoxgirderBridge boxgirderBridge;
             BoxgirderBridgeType tempBoxgirderBridge;
             BridgeType[] arr;
-            connol = null;
+            boxgirderBridge = null;
             MelleVik db = m_pDB;
             if (db is object)
             {
@@ -760,17 +757,17 @@ namespace JalnoVio.DAL_Imp
                     {
                         if (arr[i - 1] is object)
                         {
-                            if (((BridgeType)arr[i - 1]).GetType() == typeof(BoxgirderBridgeType) && Convert.ToInt32(((BridgeType)m_pDB.BridgeList.GetValue(i - 1)).ObjectID) == ID)
+                            if (arr[i - 1].GetType() == typeof(BoxgirderBridgeType) && Convert.ToInt32(((BridgeType)m_pDB.BridgeList.GetValue(i - 1)).ObjectID) == ID)
                             {
-                                connol = pCompFac.CreateBoxgirderBridge(this, m_LengthUnits, m_ForceUnits);
-                                connol.ObjModelData((BoxgirderBridgeType)m_pDB.BridgeList[i - 1]);
+                                boxgirderBridge = pCompFac.CreateBoxgirderBridge(this, m_LengthUnits, m_ForceUnits);
+                                boxgirderBridge.ObjModelData((BoxgirderBridgeType)m_pDB.BridgeList[i - 1]);
                                 break;
                             }
                         }
                     }
                 }
             }
-            return connol;
+            return boxgirderBridge;
         }
 
         /// <summary>
@@ -805,9 +802,9 @@ namespace JalnoVio.DAL_Imp
         public virtual void DeleteBoxgirderBridgeByPos(int pos)
         {
             int i, loopTo;
-            int num;
+            int index;
             BridgeType[] arr;
-            int num2 = 0, len;
+            int seen = 0, len;
             MelleVik db = m_pDB;
             if (db is object)
             {
@@ -820,14 +817,14 @@ namespace JalnoVio.DAL_Imp
                     {
                         if (arr[i - 1] is object)
                         {
-                            if (((BridgeType)arr[i - 1]).GetType() == typeof(BoxgirderBridgeType))
+                            if (arr[i - 1].GetType() == typeof(BoxgirderBridgeType))
                             {
-                                num2++;
-                                if (num2 == pos)
+                                seen++;
+                                if (seen == pos)
                                 {
-                                    num = i - 1;
-                                    ObjModelTypeDelete(arr[num]);
-                                    m_pDB.BridgeList[num] = null;
+                                    index = i - 1;
+                                    ObjModelTypeDelete(arr[index]);
+                                    m_pDB.BridgeList[index] = null;
                                     break;
                                 }
                             }
@@ -843,7 +840,7 @@ namespace JalnoVio.DAL_Imp
         public virtual void DeleteBoxgirderBridgeByID(int ID)
         {
             int i, loopTo;
-            int num, arrlen;
+            int index, arrlen;
             BridgeType[] arr;
             MelleVik db = m_pDB;
 
@@ -858,11 +855,11 @@ namespace JalnoVio.DAL_Imp
                     {
                         if (arr[i - 1] is object)
                         {
-                            if (((BridgeType)arr[i - 1]).GetType() == typeof(BoxgirderBridgeType) && Convert.ToInt32(((BridgeType)m_pDB.BridgeList.GetValue(i - 1)).ObjectID) == ID)
+                            if (arr[i - 1].GetType() == typeof(BoxgirderBridgeType) && Convert.ToInt32(((BridgeType)m_pDB.BridgeList.GetValue(i - 1)).ObjectID) == ID)
                             {
-                                num = i - 1;
-                                ObjModelTypeDelete(arr[num]);
-                                m_pDB.BridgeList[num] = null;
+                                index = i - 1;
+                                ObjModelTypeDelete(arr[index]);
+                                m_pDB.BridgeList[index] = null;
                                 break;
                             }
                         }
@@ -889,7 +886,7 @@ namespace JalnoVio.DAL_Imp
         {
             int i, loopTo, arrlen;
             BridgeType[] arr;
-            int num = 0;
+            int total = 0;
             MelleVik db = m_pDB;
             if (db is object)
             {
@@ -900,12 +897,12 @@ namespace JalnoVio.DAL_Imp
                          loopTo = arrlen - 1;
                     for (i = 0; i <= loopTo; i++)
                     {
-                        if (arr[i] is object && ((BridgeType)arr[i]).GetType() == typeof(OpenGirderBridgeType))
-                            num++;
+                        if (arr[i] is object && arr[i].GetType() == typeof(OpenGirderBridgeType))
+                            total++;
                     }
                 }
             }
-            return num;
+            return total;
         }
 
         /// <summary>
@@ -914,11 +911,10 @@ namespace JalnoVio.DAL_Imp
         public virtual IOpenGirderBridge GetOpenGirderBridgeByPos(int pos)
         {
             int i, loopTo;
-            int num;
             BridgeType[] arr;
-            IOpenGirderBridge connol;
-            int num2 = 0;
-            connol = null;
+            IOpenGirderBridge openGirderBridge;
+            int seen = 0;
+            openGirderBridge = null;
             MelleVik db = m_pDB;
             if (db is object)
             {
@@ -931,13 +927,13 @@ namespace JalnoVio.DAL_Imp
                     {
                         if (arr[i - 1] is object)
                         {
-                            if (((BridgeType)arr[i - 1]).GetType() == typeof(OpenGirderBridgeType))
+                            if (arr[i - 1].GetType() == typeof(OpenGirderBridgeType))
                             {
-                                num2++;
-                                if (num2 == pos)
+                                seen++;
+                                if (seen == pos)
                                 {
-                                    connol = pCompFac.CreateOpenGirderBridge(this, m_LengthUnits, m_ForceUnits);
-                                    OpenGirderBridgeTypeCopy((OpenGirderBridgeType)connol.ObjModelData(), (OpenGirderBridgeType)m_pDB.BridgeList[i - 1]);
+                                    openGirderBridge = pCompFac.CreateOpenGirderBridge(this, m_LengthUnits, m_ForceUnits);
+                                    OpenGirderBridgeTypeCopy((OpenGirderBridgeType)openGirderBridge.ObjModelData(), (OpenGirderBridgeType)m_pDB.BridgeList[i - 1]);
                                     break;
                                 }
                             }
@@ -945,7 +941,7 @@ namespace JalnoVio.DAL_Imp
                     }
                 }
             }
-            return connol;
+            return openGirderBridge;
         }
         /// <summary>
         /// Returns a copy only when the exact type is OpenGirderBridgeType and the ID matches;
@@ -954,10 +950,10 @@ namespace JalnoVio.DAL_Imp
         public virtual IOpenGirderBridge GetOpenGirderBridgeByID(int ID)
         {
             int i, loopTo;
-            IOpenGirderBridge connol;
+            IOpenGirderBridge openGirderBridge;
             OpenGirderBridgeType tempOpenGirderBridge;
             BridgeType[] arr;
-            connol = null;
+            openGirderBridge = null;
             MelleVik db = m_pDB;
             if (db is object)
             {
@@ -970,17 +966,17 @@ namespace JalnoVio.DAL_Imp
                     {
                         if (arr[i - 1] is object)
                         {
-                            if (((BridgeType)arr[i - 1]).GetType() == typeof(OpenGirderBridgeType) && Convert.ToInt32(((BridgeType)m_pDB.BridgeList.GetValue(i - 1)).ObjectID) == ID)
+                            if (arr[i - 1].GetType() == typeof(OpenGirderBridgeType) && Convert.ToInt32(((BridgeType)m_pDB.BridgeList.GetValue(i - 1)).ObjectID) == ID)
                             {
-                                connol = pCompFac.CreateOpenGirderBridge(this, m_LengthUnits, m_ForceUnits);
-                                OpenGirderBridgeTypeCopy((OpenGirderBridgeType)connol.ObjModelData(), (OpenGirderBridgeType)m_pDB.BridgeList[i - 1]);
+                                openGirderBridge = pCompFac.CreateOpenGirderBridge(this, m_LengthUnits, m_ForceUnits);
+                                OpenGirderBridgeTypeCopy((OpenGirderBridgeType)openGirderBridge.ObjModelData(), (OpenGirderBridgeType)m_pDB.BridgeList[i - 1]);
                                 break;
                             }
                         }
                     }
                 }
             }
-            return connol;
+            return openGirderBridge;
         }
 
         /// <summary>
@@ -992,9 +988,9 @@ namespace JalnoVio.DAL_Imp
             int i, loopTo;
             OpenGirderBridgeType tempOpenGirderBridge;
             BridgeType[] arr;
-            IOpenGirderBridge connol;
-            int num = 0;
-            connol = null;
+            IOpenGirderBridge openGirderBridge;
+            int seen = 0;
+            openGirderBridge = null;
             MelleVik db = m_pDB;
             if (db is object)
             {
@@ -1007,13 +1003,13 @@ namespace JalnoVio.DAL_Imp
                     {
                         if (arr[i - 1] is object)
                         {
-                            if (((BridgeType)arr[i - 1]).GetType() == typeof(OpenGirderBridgeType))
+                            if (arr[i - 1].GetType() == typeof(OpenGirderBridgeType))
                             {
-                                num++;
-                                if (num == pos)
+                                seen++;
+                                if (seen == pos)
                                 {
-                                    connol = pCompFac.CreateOpenGirderBridge(this, m_LengthUnits, m_ForceUnits);
-                                    connol.ObjModelData((OpenGirderBridgeType)m_pDB.BridgeList[i - 1]);
+                                    openGirderBridge = pCompFac.CreateOpenGirderBridge(this, m_LengthUnits, m_ForceUnits);
+                                    openGirderBridge.ObjModelData((OpenGirderBridgeType)m_pDB.BridgeList[i - 1]);
                                     break;
                                 }
                             }
@@ -1021,7 +1017,7 @@ namespace JalnoVio.DAL_Imp
                     }
                 }
             }
-            return connol;
+            return openGirderBridge;
         }
 
         /// <summary>
@@ -1030,10 +1026,10 @@ namespace JalnoVio.DAL_Imp
         public virtual IOpenGirderBridge GetRealOpenGirderBridgeByID(int ID)
         {
             int i, loopTo;
-            IOpenGirderBridge connol;
+            IOpenGirderBridge openGirderBridge;
             OpenGirderBridgeType tempOpenGirderBridge;
             BridgeType[] arr;
-            connol = null;
+            openGirderBridge = null;
             MelleVik db = m_pDB;
 
             if (db is object)
@@ -1047,17 +1043,17 @@ namespace JalnoVio.DAL_Imp
                     {
                         if (arr[i - 1] is object)
                         {
-                            if (((BridgeType)arr[i - 1]).GetType() == typeof(OpenGirderBridgeType) && Convert.ToInt32(((BridgeType)m_pDB.BridgeList.GetValue(i - 1)).ObjectID) == ID)
+                            if (arr[i - 1].GetType() == typeof(OpenGirderBridgeType) && Convert.ToInt32(((BridgeType)m_pDB.BridgeList.GetValue(i - 1)).ObjectID) == ID)
                             {
-                                connol = pCompFac.CreateOpenGirderBridge(this, m_LengthUnits, m_ForceUnits);
-                                connol.ObjModelData((OpenGirderBridgeType)m_pDB.BridgeList[i - 1]);
+                                openGirderBridge = pCompFac.CreateOpenGirderBridge(this, m_LengthUnits, m_ForceUnits);
+                                openGirderBridge.ObjModelData((OpenGirderBridgeType)m_pDB.BridgeList[i - 1]);
                                 break;
                             }
                         }
                     }
                 }
             }
-            return connol;
+            return openGirderBridge;
         }
 
         /// <summary>
@@ -1091,9 +1087,9 @@ namespace JalnoVio.DAL_Imp
         public virtual void DeleteOpenGirderBridgeByPos(int pos)
         {
             int i, loopTo;
-            int num;
+            int index;
             BridgeType[] arr;
-            int num2 = 0, count;
+            int seen = 0, count;
             MelleVik db = m_pDB;
             if (db is object)
             {
@@ -1106,14 +1102,14 @@ namespace JalnoVio.DAL_Imp
                     {
                         if (arr[i - 1] is object)
                         {
-                            if (((BridgeType)arr[i - 1]).GetType() == typeof(OpenGirderBridgeType))
+                            if (arr[i - 1].GetType() == typeof(OpenGirderBridgeType))
                             {
-                                num2++;
-                                if (num2 == pos)
+                                seen++;
+                                if (seen == pos)
                                 {
-                                    num = i - 1;
-                                    ObjModelTypeDelete(arr[num]);
-                                    m_pDB.BridgeList[num] = null;
+                                    index = i - 1;
+                                    ObjModelTypeDelete(arr[index]);
+                                    m_pDB.BridgeList[index] = null;
                                     break;
                                 }
                             }
@@ -1130,7 +1126,7 @@ namespace JalnoVio.DAL_Imp
         public virtual void DeleteOpenGirderBridgeByID(int ID)
         {
             int i, loopTo;
-            int num, len;
+            int index, len;
             BridgeType[] arr;
             MelleVik db = m_pDB;
             if (db is object)
@@ -1143,11 +1139,11 @@ namespace JalnoVio.DAL_Imp
                     {
                         if (arr[i - 1] is object)
                         {
-                            if (((BridgeType)arr[i - 1]).GetType() == typeof(OpenGirderBridgeType) && Convert.ToInt32(((BridgeType)m_pDB.BridgeList.GetValue(i - 1)).ObjectID) == ID)
+                            if (arr[i - 1].GetType() == typeof(OpenGirderBridgeType) && Convert.ToInt32(((BridgeType)m_pDB.BridgeList.GetValue(i - 1)).ObjectID) == ID)
                             {
-                                num = i - 1;
-                                ObjModelTypeDelete(arr[num]);
-                                m_pDB.BridgeList[num] = null;
+                                index = i - 1;
+                                ObjModelTypeDelete(arr[index]);
+                                m_pDB.BridgeList[index] = null;
                                 break;
                             }
                         }
