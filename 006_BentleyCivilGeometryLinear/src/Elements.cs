@@ -106,18 +106,18 @@ namespace Bentley.Civil.Geometry.Linear
             IBcLinearSpiral* p = NativeCell.New<IBcLinearSpiral>(core);
             switch (core.Kind)
             {
-                case 0:
+                case (int)SpiralUnmanagedType.CLOTHOID:
                     if (core.ClothoidType == ClothoidType.GEOPAK)
                         return new GeopakClothoid((IBcLinearClothoid*)p);
                     if (core.ClothoidType == ClothoidType.GeoMacao)
                         return new GeomacaoClothoid((IBcLinearClothoid*)p);
                     return new Clothoid(p);
-                case 1: return new Bloss(p);
-                case 4: return new Sinusoid(p);
-                case 32: return new Biquadratic(p);
-                case 128: return new Cosine(p);
-                case 512: return new CzechCubicParabola(p);
-                case 1024: return new NswCubicParabola(p);
+                case (int)SpiralUnmanagedType.BLOSS: return new Bloss(p);
+                case (int)SpiralUnmanagedType.SINUSOID: return new Sinusoid(p);
+                case (int)SpiralUnmanagedType.BIQUADRATIC: return new Biquadratic(p);
+                case (int)SpiralUnmanagedType.COSINE: return new Cosine(p);
+                case (int)SpiralUnmanagedType.CZECH: return new CzechCubicParabola(p);
+                case (int)SpiralUnmanagedType.NSW: return new NswCubicParabola(p);
                 default: return new CubicParabola(p);
             }
         }

@@ -467,7 +467,7 @@ namespace Bentley.Civil.Geometry.Linear
         }
 
         // Clothoid, and the cubic parabolas taken as clothoids: linear curvature.
-        bool Linear { get { return Kind == 0 || Kind == 16 || Kind == 512 || Kind == 1024; } }
+        bool Linear { get { return Kind == (int)SpiralUnmanagedType.CLOTHOID || Kind == (int)SpiralUnmanagedType.CUBIC || Kind == (int)SpiralUnmanagedType.CZECH || Kind == (int)SpiralUnmanagedType.NSW; } }
 
         /// <summary>The law: share of the curvature change reached at u (0..1).</summary>
         double Law(double u)
@@ -477,10 +477,10 @@ namespace Bentley.Civil.Geometry.Linear
             u = Math.Max(0.0, Math.Min(1.0, u));
             switch (Kind)
             {
-                case 1: return u * u * (3.0 - 2.0 * u);
-                case 4: return u - Math.Sin(2.0 * Math.PI * u) / (2.0 * Math.PI);
-                case 32: return u <= 0.5 ? 2.0 * u * u : 1.0 - 2.0 * (1.0 - u) * (1.0 - u);
-                case 128: return (1.0 - Math.Cos(Math.PI * u)) / 2.0;
+                case (int)SpiralUnmanagedType.BLOSS: return u * u * (3.0 - 2.0 * u);
+                case (int)SpiralUnmanagedType.SINUSOID: return u - Math.Sin(2.0 * Math.PI * u) / (2.0 * Math.PI);
+                case (int)SpiralUnmanagedType.BIQUADRATIC: return u <= 0.5 ? 2.0 * u * u : 1.0 - 2.0 * (1.0 - u) * (1.0 - u);
+                case (int)SpiralUnmanagedType.COSINE: return (1.0 - Math.Cos(Math.PI * u)) / 2.0;
                 default: return u;
             }
         }
@@ -496,10 +496,10 @@ namespace Bentley.Civil.Geometry.Linear
                 return LawIntegral(1.0) + (u - 1.0);
             switch (Kind)
             {
-                case 1: return u * u * u - u * u * u * u / 2.0;
-                case 4: return u * u / 2.0 + (Math.Cos(2.0 * Math.PI * u) - 1.0) / (4.0 * Math.PI * Math.PI);
-                case 32: return u <= 0.5 ? 2.0 * u * u * u / 3.0 : u - 0.5 + 2.0 * Math.Pow(1.0 - u, 3) / 3.0;
-                case 128: return u / 2.0 - Math.Sin(Math.PI * u) / (2.0 * Math.PI);
+                case (int)SpiralUnmanagedType.BLOSS: return u * u * u - u * u * u * u / 2.0;
+                case (int)SpiralUnmanagedType.SINUSOID: return u * u / 2.0 + (Math.Cos(2.0 * Math.PI * u) - 1.0) / (4.0 * Math.PI * Math.PI);
+                case (int)SpiralUnmanagedType.BIQUADRATIC: return u <= 0.5 ? 2.0 * u * u * u / 3.0 : u - 0.5 + 2.0 * Math.Pow(1.0 - u, 3) / 3.0;
+                case (int)SpiralUnmanagedType.COSINE: return u / 2.0 - Math.Sin(Math.PI * u) / (2.0 * Math.PI);
                 default: return u * u / 2.0;
             }
         }
@@ -608,7 +608,7 @@ namespace Bentley.Civil.Geometry.Linear
             DPoint3d start = new DPoint3d(origin.X + Math.Cos(axis) * local.X - Math.Sin(axis) * local.Y,
                                           origin.Y + Math.Sin(axis) * local.X + Math.Cos(axis) * local.Y, origin.Z);
             double direction = axis + ClothoidHeading(parameter, x1) + (x1 <= y1 ? 0.0 : Math.PI);
-            return new BcSpiral(start, sign * x1 / a2, sign * y1 / a2, Math.Abs(y1 - x1), direction, 0);
+            return new BcSpiral(start, sign * x1 / a2, sign * y1 / a2, Math.Abs(y1 - x1), direction, (int)SpiralUnmanagedType.CLOTHOID);
         }
 
         /// <summary>Heading of the clothoid of parameter A (left turning when A &gt; 0) at abscissa a.</summary>
