@@ -36,7 +36,7 @@ public partial class CompoundElement : ProfiledElement
             // Both native pointers are taken from the managed plan and profile wrappers, which
             // therefore must stay alive and undisposed.
             IBcLinearEl* linearEl = planDefinition.GetNativeElement();
-            this.m_unmanaged = Module1.em(linearEl, profileDefinition.GetNativeElement());
+            this.m_unmanaged = Module1.CreateCompoundElement(linearEl, profileDefinition.GetNativeElement());
             managedObjectsAllocated = true;
             }
         finally

@@ -36,7 +36,7 @@ public partial class LineString3d : ProfiledElement, IReversible
             int count = points.Length;
             _points = Helper.ConvertPoints(points);
 
-            m_unmanaged = Module1.fd(_points, count);
+            m_unmanaged = Module1.CreateLineString3d(_points, count);
             // The native side is assumed to have copied the points, so the temporary buffer is
             // freed straight after creation.
             Module1.bcMem_free(_points);

@@ -167,26 +167,26 @@ namespace Bentley.Civil.Geometry.Linear
         }
 
         /// <summary>A 3d line string.</summary>
-        internal static IBcLinearLineString3d* fd(_dPoint3d* points, int count)
+        internal static IBcLinearLineString3d* CreateLineString3d(_dPoint3d* points, int count)
         {
             return NativeCell.New<IBcLinearLineString3d>(new BcLineString3d(NativeCell.ToManaged(NativeCell.Points(points, count))));
         }
 
         /// <summary>A profile line string (X station, Y elevation).</summary>
-        internal static IBcVLinearLineString* fq(_dPoint3d* points, int count)
+        internal static IBcVLinearLineString* CreateProfileLineString(_dPoint3d* points, int count)
         {
             return NativeCell.New<IBcVLinearLineString>(new BcVLineString(NativeCell.ToManaged(NativeCell.Points(points, count))));
         }
 
         /// <summary>A plan element with a profile over its length.</summary>
-        internal static IBcCompoundElement* em(IBcLinearEl* plan, IBcVLinearEl* profile)
+        internal static IBcCompoundElement* CreateCompoundElement(IBcLinearEl* plan, IBcVLinearEl* profile)
         {
             return NativeCell.New<IBcCompoundElement>(new BcCompound(((BcLinearEl)NativeCell.Target(plan)).Clone(),
                 ((BcLinearEl)NativeCell.Target(profile)).Clone()));
         }
 
         /// <summary>A vertical circular curve tangent to both tangents at the given radius.</summary>
-        internal static IBcVLinearCircle* fj(_dPoint3d vpi, _dPoint3d leftTangent, _dPoint3d rightTangent, double radius)
+        internal static IBcVLinearCircle* CreateProfileCircularArc(_dPoint3d vpi, _dPoint3d leftTangent, _dPoint3d rightTangent, double radius)
         {
             double d1 = Math.Atan2(leftTangent.y, leftTangent.x), d2 = Math.Atan2(rightTangent.y, rightTangent.x);
             double deflection = BcLinearEl.NormalizeSigned(d2 - d1);
@@ -198,19 +198,19 @@ namespace Bentley.Civil.Geometry.Linear
         }
 
         /// <summary>Sets the distance tolerance of the profile constructors back to its default.</summary>
-        internal static void ff()
+        internal static void ResetDistanceTolerance()
         {
             BcLinearEl.DistanceTolerance = 0.001;
         }
 
-        internal static IBcRegionList* gc(double totalLength, int byName, double tolerance)
+        internal static IBcRegionList* CreateRegionList(double totalLength, int byName, double tolerance)
         {
             return NativeCell.New<IBcRegionList>(new BcRegionList(totalLength, byName != 0, tolerance));
         }
 
-        internal static IBcRegionList* gc(double totalLength, double tolerance)
+        internal static IBcRegionList* CreateRegionList(double totalLength, double tolerance)
         {
-            return gc(totalLength, 0, tolerance);
+            return CreateRegionList(totalLength, 0, tolerance);
         }
 
         internal static BCLINEARELCOLLECTION* bcLinearElCollection_create()

@@ -11,13 +11,13 @@ namespace Bentley.Civil.Geometry.Linear
             _dPoint3d _vpi = Helper.ConvertPoint(ref vpi);
             _dPoint3d _leftTg = Helper.ConvertPoint(ref leftTangent);
             _dPoint3d _rightTg = Helper.ConvertPoint(ref rightTangent);
-            IBcVLinearCircle* curve = Module1.fj(_vpi, _leftTg, _rightTg, radius);
+            IBcVLinearCircle* curve = Module1.CreateProfileCircularArc(_vpi, _leftTg, _rightTg, radius);
             return new ProfileCircularArc(curve);
         }
 
         public static void SetDistanceTolerance()
         {
-            Module1.ff();
+            Module1.ResetDistanceTolerance();
         }
     }
 }

@@ -24,7 +24,7 @@ namespace Bentley.Civil.Geometry.Linear
                 // The converted point buffer is only needed for the native call and is released
                 // right after it returns.
                 _dPoint3d* _bcpoints = Helper.ConvertPoints(points);
-                m_unmanaged = Module1.fq(_bcpoints, points.Length);
+                m_unmanaged = Module1.CreateProfileLineString(_bcpoints, points.Length);
                 
                 Module1.bcMem_free(_bcpoints);
                 

@@ -48,12 +48,12 @@ namespace Bentley.Civil.Geometry.Linear
 		/// </summary>
 		protected unsafe Stationing(double totalLength, bool byName)
 		{
-			m_regionList = Module1.gc(totalLength, byName ? 1 : 0, .001);	
+			m_regionList = Module1.CreateRegionList(totalLength, byName ? 1 : 0, .001);	
 		}
 
 		protected unsafe Stationing (double totalLength) 
 		{
-            m_regionList = Module1.gc(totalLength, .001);	
+            m_regionList = Module1.CreateRegionList(totalLength, .001);	
 		}
 
 		
