@@ -215,7 +215,7 @@ namespace Bentley.Civil.MX.ModelFile
 				// callers of CreateNew must be prepared for a null pointer.
 				if (memory != null)
 				{
-					ptrResult = Module1.abo(memory);
+					ptrResult = Module1.ConstructSectionString(memory);
 					initialized = true;
 				}
 				else
@@ -628,7 +628,7 @@ namespace Bentley.Civil.MX.ModelFile
 			{
 				if (memory != null)
 				{
-					ptrResult = Module1.abn(memory);
+					ptrResult = Module1.ConstructStationString(memory);
 					initialized = true;
 				}
 				else
@@ -869,7 +869,7 @@ namespace Bentley.Civil.MX.ModelFile
 			{
 				if (memory != null)
 				{
-					ptrResult = Module1.abm(memory);
+					ptrResult = Module1.ConstructObservationString(memory);
 					initialized = true;
 				}
 				else
@@ -1008,7 +1008,7 @@ namespace Bentley.Civil.MX.ModelFile
 			{
 				if (memory != null)
 				{
-					ptrResult = Module1.abp(memory);
+					ptrResult = Module1.ConstructInterfaceString(memory);
 					initialized = true;
 				}
 				else

@@ -526,14 +526,14 @@ GlobalUnlock((void*)*(int*)((nint)array+36));
  memory = GlobalReAlloc((void*)*(int*)((nint)array+36), (uint)(newSize<<2), 2u);
 *(int*)((nint)array+36) = (int)memory;
 *(int*)array = (int)GlobalLock(memory);
-// um receives the new capacity and the old capacity at offset 8. For a fresh buffer it receives 0
+// ConstructPointEntries receives the new capacity and the old capacity at offset 8. For a fresh buffer it receives 0
 // instead.
-um(array, newSize, *(int*)((nint)array+8));
+ConstructPointEntries(array, newSize, *(int*)((nint)array+8));
 } else {
  memory = GlobalAlloc(2u, (uint)(newSize<<2));
 *(int*)((nint)array+36) = (int)memory;
 *(int*)array = (int)GlobalLock(memory);
-um(array, newSize, 0);
+ConstructPointEntries(array, newSize, 0);
 }
 *(int*)((nint)array+8) = newSize;
 }
@@ -822,7 +822,7 @@ Bentley.Civil.MX.ModelFile.Module1.CloseHandle((void*)*(int*)((nint)model+16));
     internal static unsafe void HandleStringModified(Bentley.Civil.MX.ModelFile.StaticEvents* events, Bentley.Civil.MX.ModelFile.StringTableRecord* stringTableRecord) {
  Bentley.Civil.MX.ModelFile.MXString mxString;
 
- mxString = wl((Bentley.Civil.MX.ModelFile.ModelObject*)stringTableRecord) as Bentley.Civil.MX.ModelFile.MXString;
+ mxString = GetManagedObject((Bentley.Civil.MX.ModelFile.ModelObject*)stringTableRecord) as Bentley.Civil.MX.ModelFile.MXString;
 mxString.OnStringModified();
 mxString.Model.OnStringModified(mxString);
 Bentley.Civil.MX.ModelFile.File.OnStringModified(mxString);
@@ -831,8 +831,8 @@ Bentley.Civil.MX.ModelFile.File.OnStringModified(mxString);
  Bentley.Civil.MX.ModelFile.MXModel model;
  Bentley.Civil.MX.ModelFile.MXString mxString;
 
- model = wl((Bentley.Civil.MX.ModelFile.ModelObject*)modelTableRecord) as Bentley.Civil.MX.ModelFile.MXModel;
- mxString = wl((Bentley.Civil.MX.ModelFile.ModelObject*)stringTableRecord) as Bentley.Civil.MX.ModelFile.MXString;
+ model = GetManagedObject((Bentley.Civil.MX.ModelFile.ModelObject*)modelTableRecord) as Bentley.Civil.MX.ModelFile.MXModel;
+ mxString = GetManagedObject((Bentley.Civil.MX.ModelFile.ModelObject*)stringTableRecord) as Bentley.Civil.MX.ModelFile.MXString;
 model.OnStringAdded(mxString);
 Bentley.Civil.MX.ModelFile.File.OnStringAdded(mxString);
 }
@@ -843,8 +843,8 @@ Bentley.Civil.MX.ModelFile.File.OnStringAdded(mxString);
  Bentley.Civil.MX.ModelFile.MXModel model;
  Bentley.Civil.MX.ModelFile.MXString mxString;
 
- model = wl((Bentley.Civil.MX.ModelFile.ModelObject*)modelTableRecord) as Bentley.Civil.MX.ModelFile.MXModel;
- mxString = wl((Bentley.Civil.MX.ModelFile.ModelObject*)stringTableRecord) as Bentley.Civil.MX.ModelFile.MXString;
+ model = GetManagedObject((Bentley.Civil.MX.ModelFile.ModelObject*)modelTableRecord) as Bentley.Civil.MX.ModelFile.MXModel;
+ mxString = GetManagedObject((Bentley.Civil.MX.ModelFile.ModelObject*)stringTableRecord) as Bentley.Civil.MX.ModelFile.MXString;
 mxString.OnStringErased();
 model.OnStringErased(mxString);
 Bentley.Civil.MX.ModelFile.File.OnStringErased(mxString);
@@ -855,25 +855,25 @@ Bentley.Civil.MX.ModelFile.File.OnStringErased(mxString);
     internal static unsafe void HandleStringRenaming(Bentley.Civil.MX.ModelFile.StaticEvents* events, Bentley.Civil.MX.ModelFile.StringTableRecord* stringTableRecord, sbyte* newName) {
  Bentley.Civil.MX.ModelFile.MXString mxString;
 
- mxString = wl((Bentley.Civil.MX.ModelFile.ModelObject*)stringTableRecord) as Bentley.Civil.MX.ModelFile.MXString;
+ mxString = GetManagedObject((Bentley.Civil.MX.ModelFile.ModelObject*)stringTableRecord) as Bentley.Civil.MX.ModelFile.MXString;
 mxString.OnStringRenaming(new string(newName));
 mxString.Model.OnStringRenaming(mxString, new string(newName));
 Bentley.Civil.MX.ModelFile.File.OnStringRenaming(mxString, new string(newName));
 }
     internal static unsafe void HandleModelAdded(Bentley.Civil.MX.ModelFile.StaticEvents* events, Bentley.Civil.MX.ModelFile.ModelTableRecord* modelTableRecord) {
-Bentley.Civil.MX.ModelFile.File.OnModelAdded(wl((Bentley.Civil.MX.ModelFile.ModelObject*)modelTableRecord) as Bentley.Civil.MX.ModelFile.MXModel);
+Bentley.Civil.MX.ModelFile.File.OnModelAdded(GetManagedObject((Bentley.Civil.MX.ModelFile.ModelObject*)modelTableRecord) as Bentley.Civil.MX.ModelFile.MXModel);
 }
     internal static unsafe void HandleModelErased(Bentley.Civil.MX.ModelFile.StaticEvents* events, Bentley.Civil.MX.ModelFile.ModelTableRecord* modelTableRecord) {
  Bentley.Civil.MX.ModelFile.MXModel model;
 
- model = wl((Bentley.Civil.MX.ModelFile.ModelObject*)modelTableRecord) as Bentley.Civil.MX.ModelFile.MXModel;
+ model = GetManagedObject((Bentley.Civil.MX.ModelFile.ModelObject*)modelTableRecord) as Bentley.Civil.MX.ModelFile.MXModel;
 model.OnModelErased();
 Bentley.Civil.MX.ModelFile.File.OnModelErased(model);
 }
     internal static unsafe void HandleModelRenaming(Bentley.Civil.MX.ModelFile.StaticEvents* events, Bentley.Civil.MX.ModelFile.ModelTableRecord* modelTableRecord, sbyte* newName) {
  Bentley.Civil.MX.ModelFile.MXModel model;
 
- model = wl((Bentley.Civil.MX.ModelFile.ModelObject*)modelTableRecord) as Bentley.Civil.MX.ModelFile.MXModel;
+ model = GetManagedObject((Bentley.Civil.MX.ModelFile.ModelObject*)modelTableRecord) as Bentley.Civil.MX.ModelFile.MXModel;
 model.OnModelRenaming(new string(newName));
 Bentley.Civil.MX.ModelFile.File.OnModelRenaming(model, new string(newName));
 }
@@ -885,7 +885,7 @@ Bentley.Civil.MX.ModelFile.File.OnModelRenaming(model, new string(newName));
 ou = ou-1;
 if (ou == 0) {
 UnregisterModelFileEvents((Bentley.Civil.MX.ModelFile.ModelFileEvents*)ov);
-if (ov != null) wf(ov, 1u);
+if (ov != null) DeleteModelFileEvents(ov, 1u);
 }
 }
     /// <summary>
@@ -1010,7 +1010,7 @@ return 0;
 }
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool IsNativeStartupPending() {
-return wy() && !sr || wz() && !st && __native_startup_state == default(__enative_startup_state);
+return HasPerProcessInitialization() && !sr || HasNativeInitialization() && !st && __native_startup_state == default(__enative_startup_state);
 }
     internal static void ResetModuleInitialized() { moduleInitialized = 0; }
     internal static void ResetDomainUnloading() { domainUnloading = 0; }
@@ -1021,7 +1021,7 @@ return wy() && !sr || wz() && !st && __native_startup_state == default(__enative
     internal static void ResetFirstProgress() { firstProgress = default(g.Progress.State); }
     internal static unsafe void InitializeDefaultDomain(g.LanguageSupport* support) {
 SetMessage((cy*)support, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
-xb();
+InitializeDefaultDomainCore();
 }
 [System.Diagnostics.DebuggerStepThrough]
     internal static unsafe void InitializeUnloadEvents(g.LanguageSupport* support) {
@@ -1054,7 +1054,7 @@ if (System.Threading.Interlocked.Exchange(ref domainUnloading, 1) == 0) {
  lastUser = System.Threading.Interlocked.Decrement(ref su) == 0;
 _app_exit_callback();
 if (lastUser) {
-xs();
+UninitializeDefaultDomain();
 }
 }
 }
@@ -1066,7 +1066,7 @@ try {
  lastUser = System.Threading.Interlocked.Decrement(ref su) == 0;
 InvokeAppExitCallback();
 if (lastUser) {
-xs();
+UninitializeDefaultDomain();
 }
 } catch (System.Exception exception) {
 ThrowNestedModuleLoadException(innerException, exception);
@@ -1086,7 +1086,7 @@ try {
 System.Threading.Interlocked.Increment(ref su);
  entered = true;
 }
-xp(support);
+InitializeLanguageSupport(support);
 } catch (System.Exception exception) {
 // Cleanup runs only if the count was taken, which keeps increments and decrements balanced.
 if (entered) {
@@ -1132,15 +1132,15 @@ return message;
 return (System.String)handle.Target;
 }
     internal static unsafe void RegisterAppDomainExit() {
-_atexit_m_appdomain((delegate*<void>)(&yg));
+_atexit_m_appdomain((delegate*<void>)(&OnAppDomainExit));
 }
 [System.Diagnostics.DebuggerStepThrough]
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool EnsureInitialized() {
-if (!ye()) {
-yd();
+if (!IsAtExitInitialized()) {
+InitializeAtExit();
 }
-return ye();
+return IsAtExitInitialized();
 }
 [System.Diagnostics.DebuggerStepThrough]
     internal static unsafe System.Int32 _initatexit_m() {

@@ -245,10 +245,10 @@ namespace Bentley.Civil.MX.ModelFile
 
     internal unsafe partial class Module1
     {
-        internal static MXSurveyObservationString* abm(MXSurveyObservationString* target) { return (MXSurveyObservationString*)ModelFileEngine.ConstructString((IntPtr)target, 7); }
-        internal static MXSurveyStationString* abn(MXSurveyStationString* target) { return (MXSurveyStationString*)ModelFileEngine.ConstructString((IntPtr)target, 6); }
-        internal static MXSectionString* abo(MXSectionString* target) { return (MXSectionString*)ModelFileEngine.ConstructString((IntPtr)target, 5); }
-        internal static MXInterfaceString* abp(MXInterfaceString* target) { return (MXInterfaceString*)ModelFileEngine.ConstructString((IntPtr)target, 4); }
+        internal static MXSurveyObservationString* ConstructObservationString(MXSurveyObservationString* target) { return (MXSurveyObservationString*)ModelFileEngine.ConstructString((IntPtr)target, 7); }
+        internal static MXSurveyStationString* ConstructStationString(MXSurveyStationString* target) { return (MXSurveyStationString*)ModelFileEngine.ConstructString((IntPtr)target, 6); }
+        internal static MXSectionString* ConstructSectionString(MXSectionString* target) { return (MXSectionString*)ModelFileEngine.ConstructString((IntPtr)target, 5); }
+        internal static MXInterfaceString* ConstructInterfaceString(MXInterfaceString* target) { return (MXInterfaceString*)ModelFileEngine.ConstructString((IntPtr)target, 4); }
 
         // The runtime's start-up and exit state and routines of the module (native, as the compiler named them).
         internal static uint __native_dllmain_reason = uint.MaxValue;
@@ -261,15 +261,15 @@ namespace Bentley.Civil.MX.ModelFile
         internal static delegate*<void>* tf;
         internal static uint td;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern bool wy();
+        internal static extern bool HasPerProcessInitialization();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern bool wz();
+        internal static extern bool HasNativeInitialization();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern void xb();
+        internal static extern void InitializeDefaultDomainCore();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern void xs();
+        internal static extern void UninitializeDefaultDomain();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern void xp(g.LanguageSupport* support);
+        internal static extern void InitializeLanguageSupport(g.LanguageSupport* support);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
         internal static extern void _app_exit_callback();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
@@ -277,18 +277,18 @@ namespace Bentley.Civil.MX.ModelFile
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
         internal static extern int _atexit_m_appdomain(delegate*<void> function);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern void yg();
+        internal static extern void OnAppDomainExit();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern bool ye();
+        internal static extern bool IsAtExitInitialized();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern void yd();
+        internal static extern void InitializeAtExit();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern void um(ad* array, int newSize, int oldSize);
+        internal static extern void ConstructPointEntries(ad* array, int newSize, int oldSize);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern void wf(void* memory, uint flags);
+        internal static extern void DeleteModelFileEvents(void* memory, uint flags);
 
         /// <summary>The managed object of a native model or string.</summary>
-        internal static object wl(ModelObject* modelObject) { return RTreeParent.GetChild(modelObject); }
+        internal static object GetManagedObject(ModelObject* modelObject) { return RTreeParent.GetChild(modelObject); }
     }
 }
 
