@@ -882,10 +882,10 @@ Bentley.Civil.MX.ModelFile.File.OnModelRenaming(model, new string(newName));
     /// deletes the events object.
     /// </summary>
     internal static unsafe void ReleaseModelFileEvents() {
-ou = ou-1;
-if (ou == 0) {
-UnregisterModelFileEvents((Bentley.Civil.MX.ModelFile.ModelFileEvents*)ov);
-if (ov != null) DeleteModelFileEvents(ov, 1u);
+modelFileEventsReferences = modelFileEventsReferences-1;
+if (modelFileEventsReferences == 0) {
+UnregisterModelFileEvents((Bentley.Civil.MX.ModelFile.ModelFileEvents*)modelFileEvents);
+if (modelFileEvents != null) DeleteModelFileEvents(modelFileEvents, 1u);
 }
 }
     /// <summary>
@@ -1010,7 +1010,7 @@ return 0;
 }
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool IsNativeStartupPending() {
-return HasPerProcessInitialization() && !sr || HasNativeInitialization() && !st && __native_startup_state == default(__enative_startup_state);
+return HasPerProcessInitialization() && !initializedPerProcess || HasNativeInitialization() && !initializedNative && __native_startup_state == default(__enative_startup_state);
 }
     internal static void ResetModuleInitialized() { moduleInitialized = 0; }
     internal static void ResetDomainUnloading() { domainUnloading = 0; }
@@ -1037,13 +1037,13 @@ _app_exit_callback();
     /// </summary>
     internal static unsafe int ExitCallback(void* cookie) {
 _exit_callback();
-sr = false;
-if (sx) {
+initializedPerProcess = false;
+if (startedCRuntime) {
 _cexit();
 __native_startup_state = default(__enative_startup_state);
-sx = false;
+startedCRuntime = false;
 }
-st = false;
+initializedNative = false;
 return 0;
 }
 [System.Runtime.ConstrainedExecution.ReliabilityContract(System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, System.Runtime.ConstrainedExecution.Cer.Success), System.Runtime.ConstrainedExecution.PrePrepareMethod]
@@ -1051,7 +1051,7 @@ return 0;
 if (moduleInitialized != 0) {
 if (System.Threading.Interlocked.Exchange(ref domainUnloading, 1) == 0) {
  bool lastUser;
- lastUser = System.Threading.Interlocked.Decrement(ref su) == 0;
+ lastUser = System.Threading.Interlocked.Decrement(ref userCount) == 0;
 _app_exit_callback();
 if (lastUser) {
 UninitializeDefaultDomain();
@@ -1063,7 +1063,7 @@ UninitializeDefaultDomain();
     internal static unsafe void CleanupModule(g.LanguageSupport* support, System.Exception innerException) {
 try {
  bool lastUser;
- lastUser = System.Threading.Interlocked.Decrement(ref su) == 0;
+ lastUser = System.Threading.Interlocked.Decrement(ref userCount) == 0;
 InvokeAppExitCallback();
 if (lastUser) {
 UninitializeDefaultDomain();
@@ -1083,7 +1083,7 @@ SetMessage((cy*)support, "The C++ module failed to load.\n");
 System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
 try {
 } finally {
-System.Threading.Interlocked.Increment(ref su);
+System.Threading.Interlocked.Increment(ref userCount);
  entered = true;
 }
 InitializeLanguageSupport(support);
@@ -1153,9 +1153,9 @@ return IsAtExitInitialized();
 // Returns 0 and allocates nothing when initialization cannot be completed.
 if (EnsureInitialized() == expected) {
  memory = System.Runtime.InteropServices.Marshal.AllocHGlobal(128);
- te = (delegate*<void>*)_encode_pointer(memory.ToPointer());
- tf = te;
- td = 32u;
+ __onexitbegin_m = (delegate*<void>*)_encode_pointer(memory.ToPointer());
+ __onexitend_m = __onexitbegin_m;
+ __exit_list_size = 32u;
  result = 1;
 }
 return result;

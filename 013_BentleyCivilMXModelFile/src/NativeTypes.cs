@@ -254,12 +254,12 @@ namespace Bentley.Civil.MX.ModelFile
         internal static uint __native_dllmain_reason = uint.MaxValue;
         internal static uint __native_vcclrit_reason = uint.MaxValue;
         internal static __enative_startup_state __native_startup_state;
-        internal static bool sr, st, sx;
-        internal static int su, ou;
-        internal static void* ov;
-        internal static delegate*<void>* te;
-        internal static delegate*<void>* tf;
-        internal static uint td;
+        internal static bool initializedPerProcess, initializedNative, startedCRuntime;
+        internal static int userCount, modelFileEventsReferences;
+        internal static void* modelFileEvents;
+        internal static delegate*<void>* __onexitbegin_m;
+        internal static delegate*<void>* __onexitend_m;
+        internal static uint __exit_list_size;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
         internal static extern bool HasPerProcessInitialization();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
