@@ -2,14 +2,14 @@ using Bentley.Civil.DTM;
 namespace Bentley.Civil.MX.ModelFile {
 internal unsafe partial class Module1 {
     [System.Runtime.CompilerServices.FixedAddressValueType] internal static int domainUnloading;
-    [System.Runtime.CompilerServices.FixedAddressValueType] internal static g.Progress.State firstProgress;
+    [System.Runtime.CompilerServices.FixedAddressValueType] internal static CrtImplementationDetails.Progress.State firstProgress;
     [System.Runtime.CompilerServices.FixedAddressValueType] internal static bool initializationFlag;
-    [System.Runtime.CompilerServices.FixedAddressValueType] internal static g.Progress.State secondProgress;
+    [System.Runtime.CompilerServices.FixedAddressValueType] internal static CrtImplementationDetails.Progress.State secondProgress;
     [System.Runtime.CompilerServices.FixedAddressValueType] internal static int moduleInitialized;
-    [System.Runtime.CompilerServices.FixedAddressValueType] internal static g.Progress.State thirdProgress;
-    [System.Runtime.CompilerServices.FixedAddressValueType] internal static g.Progress.State fourthProgress;
+    [System.Runtime.CompilerServices.FixedAddressValueType] internal static CrtImplementationDetails.Progress.State thirdProgress;
+    [System.Runtime.CompilerServices.FixedAddressValueType] internal static CrtImplementationDetails.Progress.State fourthProgress;
     [System.Runtime.CompilerServices.FixedAddressValueType] internal static uint __exit_list_size_app_domain;
-    [System.Runtime.CompilerServices.FixedAddressValueType] internal static g.dc moduleHandleData;
+    [System.Runtime.CompilerServices.FixedAddressValueType] internal static CrtImplementationDetails.ModuleHandleData moduleHandleData;
     [System.Runtime.CompilerServices.FixedAddressValueType] internal static delegate*<void>* __onexitbegin_app_domain;
     [System.Runtime.CompilerServices.FixedAddressValueType] internal static delegate*<void>* __onexitend_app_domain;
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig), System.Security.SuppressUnmanagedCodeSecurity] 
@@ -69,7 +69,7 @@ internal unsafe partial class Module1 {
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern void ModelFileArchiveDestruct( Bentley.Civil.MX.ModelFile.MXModelFileArchive* target) ;
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig), System.Security.SuppressUnmanagedCodeSecurity] 
-    public static extern MXStreamArchive* StreamArchiveConstruct( MXStreamArchive* target,  bo* stream,  [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool option) ;
+    public static extern MXStreamArchive* StreamArchiveConstruct( MXStreamArchive* target,  StreamHandle* stream,  [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool option) ;
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern void StreamArchiveDestruct( MXStreamArchive* target) ;
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity] 
@@ -223,9 +223,9 @@ internal unsafe partial class Module1 {
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern Bentley.Civil.MX.ModelFile.MXMasterString* MasterStringConstruct( Bentley.Civil.MX.ModelFile.MXMasterString* target) ;
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig), System.Security.SuppressUnmanagedCodeSecurity] 
-    public static extern cu* BufferConstruct( cu* _this_,  int arraySize) ;
+    public static extern ArrayBuffer* BufferConstruct( ArrayBuffer* _this_,  int arraySize) ;
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig), System.Security.SuppressUnmanagedCodeSecurity] 
-    public static extern void BufferDestruct( cu* _this_) ;
+    public static extern void BufferDestruct( ArrayBuffer* _this_) ;
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig), System.Security.SuppressUnmanagedCodeSecurity] 
     public static extern Bentley.Civil.MX.ModelFile.ModelFileMapper* ModelFileMapperConstruct( Bentley.Civil.MX.ModelFile.ModelFileMapper* target) ;
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig), System.Security.SuppressUnmanagedCodeSecurity] 
@@ -422,13 +422,13 @@ if (handle.IsAllocated && handle.Target != null) ((Bentley.Civil.MX.ModelFile.IM
     /// The triangle and point arrays live inside MXTriangle at offsets 376 and 336. Their addresses
     /// are stored as 32-bit values.
     /// </summary>
-    internal static unsafe void GetTriangleArrays(MXTriangle* triangle, ae** triPtr, ad** pointsPtr) {
+    internal static unsafe void GetTriangleArrays(MXTriangle* triangle, TriangleArray** triPtr, PointArray** pointsPtr) {
 *(int*)triPtr = (int)((nint)triangle+376);
 *(int*)pointsPtr = (int)((nint)triangle+336);
 }
     internal static unsafe void ClearTriangle(MXTriangle* triangle) {
-ClearTriangleArray((ae*)((nint)triangle+376));
-ClearPointArray((ad*)((nint)triangle+336));
+ClearTriangleArray((TriangleArray*)((nint)triangle+376));
+ClearPointArray((PointArray*)((nint)triangle+336));
 }
     internal static unsafe void ProcessPoint(MXTriangle* triangle, double* x, double* y) {
 }
@@ -444,7 +444,7 @@ ClearPointArray((ad*)((nint)triangle+336));
     /// Sets up an empty block array. The step is stored at offset 12, the pointer and handle are
     /// null, the last index is -1 and the capacity is 0.
     /// </summary>
-    internal static bl* InitBlockArray(bl* array, int initialSize) {
+    internal static BlockArray* InitBlockArray(BlockArray* array, int initialSize) {
 *(int*)((nint)array+12) = initialSize;
 *(int*)array = 0;
 *(int*)((nint)array+16) = 0;
@@ -452,14 +452,14 @@ ClearPointArray((ad*)((nint)triangle+336));
 *(int*)((nint)array+8) = 0;
 return array;
 }
-    internal static unsafe void DisposeBlockArray(bl* array) {
+    internal static unsafe void DisposeBlockArray(BlockArray* array) {
 FreeBlockArray(array);
 }
     /// <summary>
     /// Frees all storage and returns the array to the empty state, with last index -1 and capacity
     /// 0.
     /// </summary>
-    internal static unsafe void ClearPointArray(ad* array) {
+    internal static unsafe void ClearPointArray(PointArray* array) {
 FreePointArray(array);
 *(int*)array = 0;
 *(int*)((nint)array+4) = -1;
@@ -469,23 +469,23 @@ FreePointArray(array);
     /// <summary>
     /// The stored value is the last used index, so -1 means empty and gives a count of 0.
     /// </summary>
-    internal static int PointArrayCount(ad* array) {
+    internal static int PointArrayCount(PointArray* array) {
 return *(int*)((nint)array+4)+1;
 }
-    internal static unsafe void ClearTriangleArray(ae* array) {
+    internal static unsafe void ClearTriangleArray(TriangleArray* array) {
 FreeTriangleArray(array);
 *(int*)array = 0;
 *(int*)((nint)array+4) = -1;
 *(int*)((nint)array+8) = 0;
 *(int*)((nint)array+36) = 0;
 }
-    internal static int TriangleArrayCount(ae* array) {
+    internal static int TriangleArrayCount(TriangleArray* array) {
 return *(int*)((nint)array+4)+1;
 }
     /// <summary>
     /// Only releases memory when a handle is held, so calling it twice is harmless.
     /// </summary>
-    internal static unsafe void FreeBlockArray(bl* array) {
+    internal static unsafe void FreeBlockArray(BlockArray* array) {
  uint memory;
 
  memory = (uint)*(int*)((nint)array+16);
@@ -500,7 +500,7 @@ GlobalFree((void*)*(int*)((nint)array+16));
     /// Grows the point buffer so that index newSize fits. Each entry is 4 bytes, held in movable
     /// global memory whose handle is at offset 36 and whose locked pointer is at offset 0.
     /// </summary>
-    internal static unsafe void GrowPointArray(ad* array, int newSize) {
+    internal static unsafe void GrowPointArray(PointArray* array, int newSize) {
  void* memory;
  int growBy;
 
@@ -541,25 +541,25 @@ ConstructPointEntries(array, newSize, 0);
     /// Before the buffer itself is released, each allocation record's pointer at offset 8 is
     /// deleted for every index up to the last used one (offset 20, plus 1).
     /// </summary>
-    internal static unsafe void FreePointArray(ad* array) {
+    internal static unsafe void FreePointArray(PointArray* array) {
  int index;
 
 if (*(int*)array != 0) {
 // The bound is re-read on every pass. The last-used index is -1 when empty, so the loop then does
 // nothing.
 for (index = 0; index < *(int*)((nint)array+20)+1; index++) {
-delete((void*)*(int*)((nint)PointAllocationAt((af*)((nint)array+16), index)+8));
+delete((void*)*(int*)((nint)PointAllocationAt((PointAllocationList*)((nint)array+16), index)+8));
 }
 // The record list is reset only after every record has been visited, because PointAllocationAt
 // reads from it.
-ResetPointAllocations((af*)((nint)array+16));
+ResetPointAllocations((PointAllocationList*)((nint)array+16));
 GlobalUnlock((void*)*(int*)((nint)array+36));
 GlobalFree((void*)*(int*)((nint)array+36));
 }
 *(int*)((nint)array+36) = 0;
 *(int*)array = 0;
 }
-    internal static unsafe af* InitPointAllocations(af* allocations, int initialSize) {
+    internal static unsafe PointAllocationList* InitPointAllocations(PointAllocationList* allocations, int initialSize) {
 *(int*)((nint)allocations+12) = initialSize;
 *(int*)allocations = 0;
 *(int*)((nint)allocations+16) = 0;
@@ -567,27 +567,27 @@ GlobalFree((void*)*(int*)((nint)array+36));
 *(int*)((nint)allocations+8) = 0;
 return allocations;
 }
-    internal static unsafe void DisposePointAllocations(af* allocations) {
+    internal static unsafe void DisposePointAllocations(PointAllocationList* allocations) {
 FreePointAllocations(allocations);
 }
     /// <summary>
     /// Mirrors FreePointArray for the triangle buffer, with the same offsets and order.
     /// </summary>
-    internal static unsafe void FreeTriangleArray(ae* array) {
+    internal static unsafe void FreeTriangleArray(TriangleArray* array) {
  int index;
 
 if (*(int*)array != 0) {
 for (index = 0; index < *(int*)((nint)array+20)+1; index++) {
-delete((void*)*(int*)((nint)TriangleAllocationAt((ag*)((nint)array+16), index)+8));
+delete((void*)*(int*)((nint)TriangleAllocationAt((TriangleAllocationList*)((nint)array+16), index)+8));
 }
-ResetTriangleAllocations((ag*)((nint)array+16));
+ResetTriangleAllocations((TriangleAllocationList*)((nint)array+16));
 GlobalUnlock((void*)*(int*)((nint)array+36));
 GlobalFree((void*)*(int*)((nint)array+36));
 }
 *(int*)((nint)array+36) = 0;
 *(int*)array = 0;
 }
-    internal static unsafe ag* InitTriangleAllocations(ag* allocations, int initialSize) {
+    internal static unsafe TriangleAllocationList* InitTriangleAllocations(TriangleAllocationList* allocations, int initialSize) {
 *(int*)((nint)allocations+12) = initialSize;
 *(int*)allocations = 0;
 *(int*)((nint)allocations+16) = 0;
@@ -595,10 +595,10 @@ GlobalFree((void*)*(int*)((nint)array+36));
 *(int*)((nint)allocations+8) = 0;
 return allocations;
 }
-    internal static unsafe void DisposeTriangleAllocations(ag* allocations) {
+    internal static unsafe void DisposeTriangleAllocations(TriangleAllocationList* allocations) {
 FreeTriangleAllocations(allocations);
 }
-    internal static unsafe void FreePointAllocations(af* allocations) {
+    internal static unsafe void FreePointAllocations(PointAllocationList* allocations) {
  uint memory;
 
  memory = (uint)*(int*)((nint)allocations+16);
@@ -609,7 +609,7 @@ GlobalFree((void*)*(int*)((nint)allocations+16));
 *(int*)allocations = 0;
 }
 }
-    internal static unsafe void ResetPointAllocations(af* allocations) {
+    internal static unsafe void ResetPointAllocations(PointAllocationList* allocations) {
 FreePointAllocations(allocations);
 *(int*)allocations = 0;
 *(int*)((nint)allocations+16) = 0;
@@ -620,7 +620,7 @@ FreePointAllocations(allocations);
     /// Returns the 12-byte record at index i. An index past the last used one grows storage if
     /// needed and becomes the new last index. Negative indices are not checked.
     /// </summary>
-    internal static unsafe ad.Allocation* PointAllocationAt(af* allocations, int i) {
+    internal static unsafe PointArray.Allocation* PointAllocationAt(PointAllocationList* allocations, int i) {
 // Offset 4 holds the last used index (-1 when empty) and offset 8 holds the capacity in records.
 if (i > *(int*)((nint)allocations+4)) {
 if (i >= *(int*)((nint)allocations+8)) {
@@ -629,9 +629,9 @@ GrowPointAllocations(allocations, i);
 *(int*)((nint)allocations+4) = i;
 }
 // Records are 12 bytes each, so index 3 lies 36 bytes past the locked base pointer.
-return (ad.Allocation*)(i*12+*(int*)allocations);
+return (PointArray.Allocation*)(i*12+*(int*)allocations);
 }
-    internal static unsafe void FreeTriangleAllocations(ag* allocations) {
+    internal static unsafe void FreeTriangleAllocations(TriangleAllocationList* allocations) {
  uint memory;
 
  memory = (uint)*(int*)((nint)allocations+16);
@@ -642,7 +642,7 @@ GlobalFree((void*)*(int*)((nint)allocations+16));
 *(int*)allocations = 0;
 }
 }
-    internal static unsafe void ResetTriangleAllocations(ag* allocations) {
+    internal static unsafe void ResetTriangleAllocations(TriangleAllocationList* allocations) {
 FreeTriangleAllocations(allocations);
 *(int*)allocations = 0;
 *(int*)((nint)allocations+16) = 0;
@@ -652,20 +652,20 @@ FreeTriangleAllocations(allocations);
     /// <summary>
     /// Same contract as PointAllocationAt, for triangle records.
     /// </summary>
-    internal static unsafe ae.Allocation* TriangleAllocationAt(ag* allocations, int i) {
+    internal static unsafe TriangleArray.Allocation* TriangleAllocationAt(TriangleAllocationList* allocations, int i) {
 if (i > *(int*)((nint)allocations+4)) {
 if (i >= *(int*)((nint)allocations+8)) {
 GrowTriangleAllocations(allocations, i);
 }
 *(int*)((nint)allocations+4) = i;
 }
-return (ae.Allocation*)(i*12+*(int*)allocations);
+return (TriangleArray.Allocation*)(i*12+*(int*)allocations);
 }
     /// <summary>
     /// Same growth rule as GrowPointArray, with 12-byte records. For example, index 4 with a step
     /// of 0 becomes a count of 5 and then (5+40)/4+5 = 16 records.
     /// </summary>
-    internal static unsafe void GrowPointAllocations(af* allocations, int newSize) {
+    internal static unsafe void GrowPointAllocations(PointAllocationList* allocations, int newSize) {
  int growBy;
  uint memory;
 
@@ -694,7 +694,7 @@ GlobalUnlock((void*)memory);
     /// Sets the used count to exactly size. When capacity is short, it grows to exactly size, with
     /// no extra slack.
     /// </summary>
-    internal static unsafe void ResizePointAllocations(af* allocations, int size) {
+    internal static unsafe void ResizePointAllocations(PointAllocationList* allocations, int size) {
 if (*(int*)((nint)allocations+8) < size) {
  int growBy;
  growBy = *(int*)((nint)allocations+12);
@@ -707,7 +707,7 @@ GrowPointAllocations(allocations, size-1);
     /// <summary>
     /// Same growth rule and record size as GrowPointAllocations.
     /// </summary>
-    internal static unsafe void GrowTriangleAllocations(ag* allocations, int newSize) {
+    internal static unsafe void GrowTriangleAllocations(TriangleAllocationList* allocations, int newSize) {
  int growBy;
  uint memory;
 
@@ -735,27 +735,27 @@ GlobalUnlock((void*)memory);
 /// DestructStreamHandle exactly once.
 /// </summary>
 [System.Diagnostics.DebuggerStepThrough]
-    internal static bo* ConstructStreamHandle(bo* target) {
+    internal static StreamHandle* ConstructStreamHandle(StreamHandle* target) {
  System.IntPtr handlePointer;
  handlePointer = (System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(null);
 *(int*)target = (int)handlePointer;
 return target;
 }
-    internal static bo* ConstructStreamHandle(bo* target, System.IO.Stream t) {
+    internal static StreamHandle* ConstructStreamHandle(StreamHandle* target, System.IO.Stream t) {
  System.IntPtr handlePointer;
  handlePointer = (System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(t);
 *(int*)target = (int)handlePointer;
 return target;
 }
 [System.Runtime.CompilerServices.SpecialName]
-    internal static bo* ConstructStreamHandle(bo* target, bo* r) {
+    internal static StreamHandle* ConstructStreamHandle(StreamHandle* target, StreamHandle* r) {
  System.IntPtr handlePointer;
  handlePointer = (System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc((System.Runtime.InteropServices.GCHandle.FromIntPtr(new System.IntPtr(*(int*)r))).Target);
 *(int*)target = (int)handlePointer;
 return target;
 }
 [System.Diagnostics.DebuggerStepThrough]
-    internal static void DestructStreamHandle(bo* target) {
+    internal static void DestructStreamHandle(StreamHandle* target) {
  System.Runtime.InteropServices.GCHandle.FromIntPtr(new System.IntPtr(*(int*)target)).Free();
 *(int*)target = 0;
 }
@@ -763,7 +763,7 @@ return target;
     /// Assignment retargets the existing handle rather than allocating a new one, so no handle is
     /// leaked.
     /// </summary>
-    internal static bo* AssignStreamHandle(bo* target, bo* r) {
+    internal static StreamHandle* AssignStreamHandle(StreamHandle* target, StreamHandle* r) {
  System.IO.Stream stream;
  stream = GetStream(r);
  System.Runtime.InteropServices.GCHandle handle;
@@ -771,12 +771,12 @@ return target;
 handle.Target = stream;
 return target;
 }
-    internal static unsafe System.IO.Stream GetStream(bo* target) {
+    internal static unsafe System.IO.Stream GetStream(StreamHandle* target) {
  System.Runtime.InteropServices.GCHandle handle;
  handle = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(int*)target);
 return (System.IO.Stream)handle.Target;
 }
-    internal static unsafe System.IO.Stream GetStreamTarget(bo* target) {
+    internal static unsafe System.IO.Stream GetStreamTarget(StreamHandle* target) {
  System.Runtime.InteropServices.GCHandle handle;
  handle = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(int*)target);
 return (System.IO.Stream)handle.Target;
@@ -907,17 +907,17 @@ return converted;
     internal static System.Object CreateTriangulationString(Bentley.Civil.MX.ModelFile.ModelObject* @object) {
 return new Bentley.Civil.MX.ModelFile.TriangulationString(CastToTriangleString((Bentley.Civil.MX.ModelFile.MXRunTimeObject*)@object));
 }
-    internal static unsafe ad* GetTrianglePoints(MXTriangle* triangle) {
-return (ad*)((nint)triangle+336);
+    internal static unsafe PointArray* GetTrianglePoints(MXTriangle* triangle) {
+return (PointArray*)((nint)triangle+336);
 }
-    internal static unsafe ae* GetTriangleTriangles(MXTriangle* triangle) {
-return (ae*)((nint)triangle+376);
+    internal static unsafe TriangleArray* GetTriangleTriangles(MXTriangle* triangle) {
+return (TriangleArray*)((nint)triangle+376);
 }
     /// <summary>
     /// The stored value is the triangle count minus one, matching the last-index convention.
     /// </summary>
     internal static unsafe void UpdateTriangleCount(MXTriangle* triangle) {
-*(int*)((nint)triangle+176) = TriangleArrayCount((ae*)((nint)triangle+376))-1;
+*(int*)((nint)triangle+176) = TriangleArrayCount((TriangleArray*)((nint)triangle+376))-1;
 }
     /// <summary>
     /// Writes a number as a four-character base-36 label into label[0..3], most significant digit
@@ -1015,17 +1015,17 @@ return HasPerProcessInitialization() && !initializedPerProcess || HasNativeIniti
     internal static void ResetModuleInitialized() { moduleInitialized = 0; }
     internal static void ResetDomainUnloading() { domainUnloading = 0; }
     internal static void ResetInitializationFlag() { initializationFlag = false; }
-    internal static void ResetThirdProgress() { thirdProgress = default(g.Progress.State); }
-    internal static void ResetSecondProgress() { secondProgress = default(g.Progress.State); }
-    internal static void ResetFourthProgress() { fourthProgress = default(g.Progress.State); }
-    internal static void ResetFirstProgress() { firstProgress = default(g.Progress.State); }
-    internal static unsafe void InitializeDefaultDomain(g.LanguageSupport* support) {
-SetMessage((cy*)support, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
+    internal static void ResetThirdProgress() { thirdProgress = default(CrtImplementationDetails.Progress.State); }
+    internal static void ResetSecondProgress() { secondProgress = default(CrtImplementationDetails.Progress.State); }
+    internal static void ResetFourthProgress() { fourthProgress = default(CrtImplementationDetails.Progress.State); }
+    internal static void ResetFirstProgress() { firstProgress = default(CrtImplementationDetails.Progress.State); }
+    internal static unsafe void InitializeDefaultDomain(CrtImplementationDetails.LanguageSupport* support) {
+SetMessage((MessageHandle*)support, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
 InitializeDefaultDomainCore();
 }
 [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe void InitializeUnloadEvents(g.LanguageSupport* support) {
-SetMessage((cy*)support, "The C++ module failed to load during registration for the unload events.\n");
+    internal static unsafe void InitializeUnloadEvents(CrtImplementationDetails.LanguageSupport* support) {
+SetMessage((MessageHandle*)support, "The C++ module failed to load during registration for the unload events.\n");
 RegisterModuleUnloadHandler(new System.EventHandler(DomainUnload));
 }
     internal static void InvokeAppExitCallback() {
@@ -1060,7 +1060,7 @@ UninitializeDefaultDomain();
 }
 }
 [System.Runtime.ConstrainedExecution.ReliabilityContract(System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, System.Runtime.ConstrainedExecution.Cer.Success), System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe void CleanupModule(g.LanguageSupport* support, System.Exception innerException) {
+    internal static unsafe void CleanupModule(CrtImplementationDetails.LanguageSupport* support, System.Exception innerException) {
 try {
  bool lastUser;
  lastUser = System.Threading.Interlocked.Decrement(ref userCount) == 0;
@@ -1073,13 +1073,13 @@ ThrowNestedModuleLoadException(innerException, exception);
 }
 }
 [System.Runtime.ConstrainedExecution.ReliabilityContract(System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, System.Runtime.ConstrainedExecution.Cer.Success), System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe void InitializeModule(g.LanguageSupport* support) {
+    internal static unsafe void InitializeModule(CrtImplementationDetails.LanguageSupport* support) {
  bool entered;
 
  entered = false;
 System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
 try {
-SetMessage((cy*)support, "The C++ module failed to load.\n");
+SetMessage((MessageHandle*)support, "The C++ module failed to load.\n");
 System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
 try {
 } finally {
@@ -1093,25 +1093,25 @@ if (entered) {
 CleanupModule(support, exception);
 }
 // The message last set tells which startup step failed.
-ThrowModuleLoadException(GetMessage((cy*)support), exception);
+ThrowModuleLoadException(GetMessage((MessageHandle*)support), exception);
 }
 }
-    internal static g.LanguageSupport* LanguageSupportConstruct(g.LanguageSupport* support) {
-MessageHandleConstruct((cy*)support);
+    internal static CrtImplementationDetails.LanguageSupport* LanguageSupportConstruct(CrtImplementationDetails.LanguageSupport* support) {
+MessageHandleConstruct((MessageHandle*)support);
 return support;
 }
-    internal static void LanguageSupportDestruct(g.LanguageSupport* support) {
-MessageHandleDestruct((cy*)support);
+    internal static void LanguageSupportDestruct(CrtImplementationDetails.LanguageSupport* support) {
+MessageHandleDestruct((MessageHandle*)support);
 }
 [System.Diagnostics.DebuggerStepThrough]
-    internal static cy* MessageHandleConstruct(cy* message) {
+    internal static MessageHandle* MessageHandleConstruct(MessageHandle* message) {
  System.IntPtr handlePointer;
  handlePointer = (System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(null);
 *(int*)message = (int)handlePointer;
 return message;
 }
 [System.Diagnostics.DebuggerStepThrough]
-    internal static void MessageHandleDestruct(cy* message) {
+    internal static void MessageHandleDestruct(MessageHandle* message) {
  System.Runtime.InteropServices.GCHandle.FromIntPtr(new System.IntPtr(*(int*)message)).Free();
 *(int*)message = 0;
 }
@@ -1120,13 +1120,13 @@ return message;
 /// that stage.
 /// </summary>
 [System.Diagnostics.DebuggerStepThrough]
-    internal static cy* SetMessage(cy* message, System.String t) {
+    internal static MessageHandle* SetMessage(MessageHandle* message, System.String t) {
  System.Runtime.InteropServices.GCHandle handle;
  handle = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(int*)message);
 handle.Target = t;
 return message;
 }
-    internal static unsafe System.String GetMessage(cy* message) {
+    internal static unsafe System.String GetMessage(MessageHandle* message) {
  System.Runtime.InteropServices.GCHandle handle;
  handle = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(int*)message);
 return (System.String)handle.Target;
@@ -1175,7 +1175,7 @@ if (EnsureInitialized() == expected) {
 return 1;
 }
 [System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe System.ValueType GetHandleValue(g.dc* handleData) {
+    internal static unsafe System.ValueType GetHandleValue(CrtImplementationDetails.ModuleHandleData* handleData) {
  System.UInt32 handleValue;
  handleValue = (uint)*(int*)handleData;
 if (handleValue != 0u) {
@@ -1185,7 +1185,7 @@ return null;
 }
 [System.Diagnostics.DebuggerStepThrough]
     internal static System.ModuleHandle GetThisModuleHandle() {
-return typeof(g.ThisModule).Module.ModuleHandle;
+return typeof(CrtImplementationDetails.ThisModule).Module.ModuleHandle;
 }
 [System.Diagnostics.DebuggerStepThrough]
     internal static unsafe delegate*<void*> ResolveMethodPointer(delegate*<void*> methodToken) {

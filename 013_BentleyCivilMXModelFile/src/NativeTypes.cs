@@ -269,7 +269,7 @@ namespace Bentley.Civil.MX.ModelFile
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
         internal static extern void UninitializeDefaultDomain();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern void InitializeLanguageSupport(g.LanguageSupport* support);
+        internal static extern void InitializeLanguageSupport(CrtImplementationDetails.LanguageSupport* support);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
         internal static extern void _app_exit_callback();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
@@ -283,7 +283,7 @@ namespace Bentley.Civil.MX.ModelFile
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
         internal static extern void InitializeAtExit();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern void ConstructPointEntries(ad* array, int newSize, int oldSize);
+        internal static extern void ConstructPointEntries(PointArray* array, int newSize, int oldSize);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
         internal static extern void DeleteModelFileEvents(void* memory, uint flags);
 
@@ -297,26 +297,26 @@ public struct MXTriangle { }
 public struct MXStreamArchive { }
 public struct CDynMOSSComms { }
 public struct FreeModel { }
-public struct bl { }
-public struct bo { }
-public struct cu { }
-public struct cy { }
-public struct af { }
-public struct ag { }
-public struct ad { public struct Allocation { } }
-public struct ae { public struct Allocation { } }
+public struct BlockArray { }
+public struct StreamHandle { }
+public struct ArrayBuffer { }
+public struct MessageHandle { }
+public struct PointAllocationList { }
+public struct TriangleAllocationList { }
+public struct PointArray { public struct Allocation { } }
+public struct TriangleArray { public struct Allocation { } }
 internal struct _SECURITY_ATTRIBUTES { }
 internal struct _EXCEPTION_POINTERS { }
 internal enum __enative_startup_state { }
 
-public static class g
+public static class CrtImplementationDetails
 {
     public static class Progress
     {
         public enum State { }
     }
 
-    public struct dc { }
+    public struct ModuleHandleData { }
     public struct LanguageSupport { }
     public sealed class ThisModule { }
 }
