@@ -250,7 +250,7 @@ namespace Bentley.Civil.MX.ModelFile
         internal static MXSectionString* ConstructSectionString(MXSectionString* target) { return (MXSectionString*)ModelFileEngine.ConstructString((IntPtr)target, 5); }
         internal static MXInterfaceString* ConstructInterfaceString(MXInterfaceString* target) { return (MXInterfaceString*)ModelFileEngine.ConstructString((IntPtr)target, 4); }
 
-        // The runtime's start-up and exit state and routines of the module (native, as the compiler named them).
+        // The runtime's start-up and exit state and routines of the module (native).
         internal static uint __native_dllmain_reason = uint.MaxValue;
         internal static uint __native_vcclrit_reason = uint.MaxValue;
         internal static __enative_startup_state __native_startup_state;
@@ -292,7 +292,7 @@ namespace Bentley.Civil.MX.ModelFile
     }
 }
 
-// The module's native and runtime types, as the compiler named them.
+// The module's native and runtime types.
 public struct MXTriangle { }
 public struct MXStreamArchive { }
 public struct CDynMOSSComms { }
