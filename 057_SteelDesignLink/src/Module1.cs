@@ -369,8 +369,8 @@ internal partial class Module1
 			// The flange capacity check ID is raised by each BoxReport paragraph in
 			// AddReportParagraph, so paragraphs must be added before their capacities to group
 			// under the right check.
-			int designLogResultID = bta(GlobalObjectsCDF.dbReport, girderIdx, spliceLocation, section, element, check, reportSubElement, description, 0, GlobalObjectsCDF.gCDFFlangeSpliceCapacityCheckID);
-			btb(GlobalObjectsCDF.dbReport, designLogResultID, subElement, description, unit, demandValue.Value, capacityValue.Value, capacity.Ratio, capacity.CriticLoadDescription, capacity.DesignLog.References);
+			int designLogResultID = AddFlangeSpliceReportRow(GlobalObjectsCDF.dbReport, girderIdx, spliceLocation, section, element, check, reportSubElement, description, 0, GlobalObjectsCDF.gCDFFlangeSpliceCapacityCheckID);
+			AddFlangeCapacityCheckRow(GlobalObjectsCDF.dbReport, designLogResultID, subElement, description, unit, demandValue.Value, capacityValue.Value, capacity.Ratio, capacity.CriticLoadDescription, capacity.DesignLog.References);
 		}
 		else if (connectionID == 1)
 		{
@@ -410,8 +410,8 @@ internal partial class Module1
 			string check = GlobalObjectsCDF.gParagraphs.Count > 2 ? GlobalObjectsCDF.gParagraphs[2] : "";
 			// Web checks are keyed by the web capacity check ID, which is kept apart from the
 			// flange counter.
-			int designLogResultID = bte(GlobalObjectsCDF.dbReport, girderIdx, spliceLocation, section, element, check, 0, GlobalObjectsCDF.gCDFWebSpliceCapacityCheckID);
-			btf(GlobalObjectsCDF.dbReport, designLogResultID, check, description, unit, demandValue.Value, capacityValue.Value, capacity.Ratio, capacity.CriticLoadDescription, capacity.DesignLog.References);
+			int designLogResultID = AddWebSpliceReportRow(GlobalObjectsCDF.dbReport, girderIdx, spliceLocation, section, element, check, 0, GlobalObjectsCDF.gCDFWebSpliceCapacityCheckID);
+			AddWebCapacityCheckRow(GlobalObjectsCDF.dbReport, designLogResultID, check, description, unit, demandValue.Value, capacityValue.Value, capacity.Ratio, capacity.CriticLoadDescription, capacity.DesignLog.References);
 		}
 	}
 
@@ -531,13 +531,13 @@ internal partial class Module1
 			TrackLeftRightSection(_text, ref section, ref element, ref check, ref subElement, "  Top Splice Data:", "Splice Data", hasLeftRightTrigger: true, "  Bottom Splice Data:", includeRightTrigger: false, "");
 			// Each flange text line is stored with the context as it stands after tracking, so a
 			// trigger line itself is filed under the new side or under no section.
-			bta(GlobalObjectsCDF.dbReport, girderIdx, spliceLocation, section, element, check, subElement, _text, 0, 0);
+			AddFlangeSpliceReportRow(GlobalObjectsCDF.dbReport, girderIdx, spliceLocation, section, element, check, subElement, _text, 0, 0);
 		}
 		else if (connectionID == 1)
 		{
 			string webSection = GlobalObjectsCDF.gParagraphs.Count > 0 ? GlobalObjectsCDF.gParagraphs[0] : "";
 			TrackSection(_text, ref webSection, " Web Splice Data:", "Web Splice Data", true, "");
-			bte(GlobalObjectsCDF.dbReport, girderIdx, spliceLocation, webSection, _text, "", 0, 0);
+			AddWebSpliceReportRow(GlobalObjectsCDF.dbReport, girderIdx, spliceLocation, webSection, _text, "", 0, 0);
 		}
 	}
 

@@ -11,7 +11,7 @@ using System.Linq;
 internal partial class Module1
 {
     /// <summary>A flange report row (a text line, or the row of a capacity or geometric check); returns its ID.</summary>
-    internal static int bta(IDbConnection db, int girderIdx, int spliceLocation, string section, string element, string check, string subElement, string line, int geometricConsiderationID, int capacityID)
+    internal static int AddFlangeSpliceReportRow(IDbConnection db, int girderIdx, int spliceLocation, string section, string element, string check, string subElement, string line, int geometricConsiderationID, int capacityID)
     {
         int id = NextID(db, "FlangeSpliceReport");
         Insert(db, "FlangeSpliceReport", ("ID", id), ("GeometricConsiderationID", geometricConsiderationID), ("GirderID", girderIdx), ("SpliceLocID", spliceLocation),
@@ -19,14 +19,14 @@ internal partial class Module1
         return id;
     }
 
-    internal static void btb(IDbConnection db, int id, string header, string description, string units, double demand, double capacity, double ratio, string loadDescription, string reference)
+    internal static void AddFlangeCapacityCheckRow(IDbConnection db, int id, string header, string description, string units, double demand, double capacity, double ratio, string loadDescription, string reference)
     {
         Insert(db, "FSCapacityCheck", ("ID", id), ("Capacity", capacity), ("Demand", demand), ("Description", description), ("Header", header),
             ("LoadDescription", loadDescription), ("Ratio", ratio), ("Reference", reference), ("Units", units));
     }
 
     /// <summary>A web report row; a text line is its element. Returns its ID.</summary>
-    internal static int bte(IDbConnection db, int girderIdx, int spliceLocation, string section, string element, string subElement, int geometricConsiderationID, int capacityID)
+    internal static int AddWebSpliceReportRow(IDbConnection db, int girderIdx, int spliceLocation, string section, string element, string subElement, int geometricConsiderationID, int capacityID)
     {
         int id = NextID(db, "WebSpliceReport");
         Insert(db, "WebSpliceReport", ("ID", id), ("GeometricConsiderationID", geometricConsiderationID), ("GirderID", girderIdx), ("SpliceLocID", spliceLocation),
@@ -35,7 +35,7 @@ internal partial class Module1
     }
 
     /// <summary>The check is the sub element of the web row that id names.</summary>
-    internal static void btf(IDbConnection db, int id, string check, string description, string units, double demand, double capacity, double ratio, string loadDescription, string reference)
+    internal static void AddWebCapacityCheckRow(IDbConnection db, int id, string check, string description, string units, double demand, double capacity, double ratio, string loadDescription, string reference)
     {
         Insert(db, "WSCapacityCheck", ("ID", id), ("Capacity", capacity), ("Demand", demand), ("Description", description),
             ("LoadDescription", loadDescription), ("Ratio", ratio), ("Reference", reference), ("Units", units));
@@ -43,12 +43,12 @@ internal partial class Module1
 
     internal static int AddCDFRefGirderTableRow(IDbConnection db, int girderIdx, int spliceLocation, string section, string element, string check, string subElement, string description, int geometricConsiderationID, int capacityID)
     {
-        return bta(db, girderIdx, spliceLocation, section, element, check, subElement, description, geometricConsiderationID, capacityID);
+        return AddFlangeSpliceReportRow(db, girderIdx, spliceLocation, section, element, check, subElement, description, geometricConsiderationID, capacityID);
     }
 
     internal static int AddCDFRefWebTableRow(IDbConnection db, int girderIdx, int spliceLocation, string section, string element, string subElement, int geometricConsiderationID, int capacityID)
     {
-        return bte(db, girderIdx, spliceLocation, section, element, subElement, geometricConsiderationID, capacityID);
+        return AddWebSpliceReportRow(db, girderIdx, spliceLocation, section, element, subElement, geometricConsiderationID, capacityID);
     }
 
     /// <summary>A geometric check of the flange row that id names; the header is that row's sub element.</summary>
