@@ -71,21 +71,21 @@ internal partial class Module1
 	/// Three-way partition around a median pivot. On return, i holds [pivotFirst, pivotLast), the
 	/// run of elements equivalent to the pivot. Elements before the run compare less and elements
 	/// after it compare greater. "Equivalent" means neither compares less than the other under
-	/// cwh/cwg. _Last is one past the end.
+	/// CompareString/GetString. _Last is one past the end.
 	/// </summary>
-	internal static unsafe std.fv* byw(std.fv* i, ATL.ap* _First, ATL.ap* _Last, std.fr* _Pred)
+	internal static unsafe std.fv* PartitionByMedian(std.fv* i, ATL.ap* _First, ATL.ap* _Last, std.fr* _Pred)
 	{
 		ATL.ap* mid = _First + (_Last - _First) / 2;
-		// _Last - 1 is passed because byz takes an inclusive last element.
-		byz(_First, mid, _Last - 1, _Pred);
+		// _Last - 1 is passed because GuessMedian takes an inclusive last element.
+		GuessMedian(_First, mid, _Last - 1, _Pred);
 		ATL.ap* pivotFirst = mid;
 		ATL.ap* pivotLast = mid + 1;
 		// Widens the pivot run leftward over neighbours that are already equivalent to the pivot,
 		// stopping at _First.
 		if (_First < mid)
 		{
-			while (cwh(pivotFirst - 1, cwg((ATL.bg*)pivotFirst)) >= 0 &&
-				cwh(pivotFirst, cwg((ATL.bg*)(pivotFirst - 1))) >= 0)
+			while (CompareString(pivotFirst - 1, GetString((ATL.bg*)pivotFirst)) >= 0 &&
+				CompareString(pivotFirst, GetString((ATL.bg*)(pivotFirst - 1))) >= 0)
 			{
 				pivotFirst--;
 				if (_First >= pivotFirst)
@@ -97,8 +97,8 @@ internal partial class Module1
 		// Widens the run rightward in the same way, stopping before _Last.
 		if (pivotLast < _Last)
 		{
-			while (cwh(pivotLast, cwg((ATL.bg*)pivotFirst)) >= 0 &&
-				cwh(pivotFirst, cwg((ATL.bg*)pivotLast)) >= 0)
+			while (CompareString(pivotLast, GetString((ATL.bg*)pivotFirst)) >= 0 &&
+				CompareString(pivotFirst, GetString((ATL.bg*)pivotLast)) >= 0)
 			{
 				pivotLast++;
 				if (pivotLast >= _Last)
@@ -118,9 +118,9 @@ internal partial class Module1
 			{
 				do
 				{
-					if (cwh(pivotFirst, cwg((ATL.bg*)greaterLast)) >= 0)
+					if (CompareString(pivotFirst, GetString((ATL.bg*)greaterLast)) >= 0)
 					{
-						if (cwh(greaterLast, cwg((ATL.bg*)pivotFirst)) < 0)
+						if (CompareString(greaterLast, GetString((ATL.bg*)pivotFirst)) < 0)
 						{
 							break;
 						}
@@ -128,7 +128,7 @@ internal partial class Module1
 						pivotLast++;
 						if (target != greaterLast)
 						{
-							bzd(target, greaterLast);
+							SwapStrings(target, greaterLast);
 						}
 					}
 					greaterLast++;
@@ -139,16 +139,16 @@ internal partial class Module1
 				ATL.ap* previous = greaterFirst - 1;
 				do
 				{
-					if (cwh(previous, cwg((ATL.bg*)pivotFirst)) >= 0)
+					if (CompareString(previous, GetString((ATL.bg*)pivotFirst)) >= 0)
 					{
-						if (cwh(pivotFirst, cwg((ATL.bg*)previous)) < 0)
+						if (CompareString(pivotFirst, GetString((ATL.bg*)previous)) < 0)
 						{
 							break;
 						}
 						pivotFirst--;
 						if (pivotFirst != previous)
 						{
-							bzd(pivotFirst, previous);
+							SwapStrings(pivotFirst, previous);
 						}
 					}
 					greaterFirst--;
@@ -165,14 +165,14 @@ internal partial class Module1
 				}
 				if (pivotLast != greaterLast)
 				{
-					bzd(pivotFirst, pivotLast);
+					SwapStrings(pivotFirst, pivotLast);
 				}
 				pivotLast++;
 				ATL.ap* moved = greaterLast;
 				ATL.ap* slot = pivotFirst;
 				pivotFirst++;
 				greaterLast++;
-				bzd(slot, moved);
+				SwapStrings(slot, moved);
 			}
 			else if (greaterLast == _Last)
 			{
@@ -180,15 +180,15 @@ internal partial class Module1
 				pivotFirst--;
 				if (greaterFirst != pivotFirst)
 				{
-					bzd(greaterFirst, pivotFirst);
+					SwapStrings(greaterFirst, pivotFirst);
 				}
 				pivotLast--;
-				bzd(pivotFirst, pivotLast);
+				SwapStrings(pivotFirst, pivotLast);
 			}
 			else
 			{
 				greaterFirst--;
-				bzd(greaterLast, greaterFirst);
+				SwapStrings(greaterLast, greaterFirst);
 				greaterLast++;
 			}
 		}
@@ -203,31 +203,31 @@ internal partial class Module1
 	/// Example: count 48 gives step 49/8 = 6, so the samples are 0,6,12 / mid-6,mid,mid+6 /
 	/// 36,42,48.
 	/// </summary>
-	internal static unsafe void byz(ATL.ap* _First, ATL.ap* _Mid, ATL.ap* _Last, std.fr* _Pred)
+	internal static unsafe void GuessMedian(ATL.ap* _First, ATL.ap* _Mid, ATL.ap* _Last, std.fr* _Pred)
 	{
 		int count = (int)(_Last - _First);
 		if (40 < count)
 		{
 			uint step = (uint)((count + 1) / 8);
 			ATL.ap* lowMid = _First + step;
-			bzc(_First, lowMid, _First + step * 2, _Pred);
-			bzc(_Mid - step, _Mid, _Mid + step, _Pred);
+			MedianOfThree(_First, lowMid, _First + step * 2, _Pred);
+			MedianOfThree(_Mid - step, _Mid, _Mid + step, _Pred);
 			ATL.ap* highMid = _Last - step;
-			bzc(_Last - step * 2, highMid, _Last, _Pred);
-			bzc(lowMid, _Mid, highMid, _Pred);
+			MedianOfThree(_Last - step * 2, highMid, _Last, _Pred);
+			MedianOfThree(lowMid, _Mid, highMid, _Pred);
 		}
 		else
 		{
-			bzc(_First, _Mid, _Last, _Pred);
+			MedianOfThree(_First, _Mid, _Last, _Pred);
 		}
 	}
 
 	/// <summary>
 	/// Heap sift-down. The hole at _Hole is moved to a leaf by always promoting the larger child.
-	/// _Val is then pushed back up with bze, but no higher than the starting index. _Bottom is the
+	/// _Val is then pushed back up with PushHeap, but no higher than the starting index. _Bottom is the
 	/// heap size.
 	/// </summary>
-	internal static unsafe void bza(ATL.ap* _First, int _Hole, int _Bottom, ATL.ap* _Val, std.fr* _Pred)
+	internal static unsafe void AdjustHeap(ATL.ap* _First, int _Hole, int _Bottom, ATL.ap* _Val, std.fr* _Pred)
 	{
 		int child;
 		int top = (child = _Hole);
@@ -237,11 +237,11 @@ internal partial class Module1
 			do
 			{
 				child = child * 2 + 2;
-				if (cwh(_First + child, cwg((ATL.bg*)(_First + child - 1))) < 0)
+				if (CompareString(_First + child, GetString((ATL.bg*)(_First + child - 1))) < 0)
 				{
 					child--;
 				}
-				cwa(_First + _Hole, _First + child);
+				AssignString(_First + _Hole, _First + child);
 				_Hole = child;
 			} while (child < lastParent);
 		}
@@ -249,28 +249,28 @@ internal partial class Module1
 		// separately so the two-child loop never reads past _Bottom.
 		if (child == lastParent && _Bottom % 2 == 0)
 		{
-			cwa(_First + _Hole, _First + _Bottom - 1);
+			AssignString(_First + _Hole, _First + _Bottom - 1);
 			_Hole = _Bottom - 1;
 		}
-		bze(_First, _Hole, top, _Val, _Pred);
+		PushHeap(_First, _Hole, top, _Val, _Pred);
 	}
 
 	/// <summary>
 	/// Sorts three elements in place with at most three swaps. Afterwards the element at _Mid is
 	/// the median.
 	/// </summary>
-	internal static unsafe void bzc(ATL.ap* _First, ATL.ap* _Mid, ATL.ap* _Last, std.fr* _Pred)
+	internal static unsafe void MedianOfThree(ATL.ap* _First, ATL.ap* _Mid, ATL.ap* _Last, std.fr* _Pred)
 	{
-		if (cwh(_Mid, cwg((ATL.bg*)_First)) < 0)
+		if (CompareString(_Mid, GetString((ATL.bg*)_First)) < 0)
 		{
-			bzd(_Mid, _First);
+			SwapStrings(_Mid, _First);
 		}
-		if (cwh(_Last, cwg((ATL.bg*)_Mid)) < 0)
+		if (CompareString(_Last, GetString((ATL.bg*)_Mid)) < 0)
 		{
-			bzd(_Last, _Mid);
-			if (cwh(_Mid, cwg((ATL.bg*)_First)) < 0)
+			SwapStrings(_Last, _Mid);
+			if (CompareString(_Mid, GetString((ATL.bg*)_First)) < 0)
 			{
-				bzd(_Mid, _First);
+				SwapStrings(_Mid, _First);
 			}
 		}
 	}
@@ -279,14 +279,14 @@ internal partial class Module1
 	/// Heap sift-up. It moves parents down while they compare less than _Val, never rising above
 	/// _Top, then stores _Val in the final hole.
 	/// </summary>
-	internal static unsafe void bze(ATL.ap* _First, int _Hole, int _Top, ATL.ap* _Val, std.fr* _Pred)
+	internal static unsafe void PushHeap(ATL.ap* _First, int _Hole, int _Top, ATL.ap* _Val, std.fr* _Pred)
 	{
 		int parent = (_Hole - 1) / 2;
 		if (_Top < _Hole)
 		{
-			while (cwh(_First + parent, cwg((ATL.bg*)_Val)) < 0)
+			while (CompareString(_First + parent, GetString((ATL.bg*)_Val)) < 0)
 			{
-				cwa(_First + _Hole, _First + parent);
+				AssignString(_First + _Hole, _First + parent);
 				_Hole = parent;
 				parent = (parent - 1) / 2;
 				if (_Top >= _Hole)
@@ -295,7 +295,7 @@ internal partial class Module1
 				}
 			}
 		}
-		cwa(_First + _Hole, _Val);
+		AssignString(_First + _Hole, _Val);
 	}
 
 	internal static unsafe long bzf(long* _Time)
@@ -789,7 +789,7 @@ internal partial class Module1
 
 	/// <summary>
 	/// Copying goes base first through cdu and cdv, then the derived fields. The string at offset
-	/// 248 is assigned with cwa rather than copied bitwise.
+	/// 248 is assigned with AssignString rather than copied bitwise.
 	/// </summary>
 	internal static unsafe CMatConc_td* cdt(CMatConc_td* i, CMatConc_td* A_0)
 	{
@@ -797,7 +797,7 @@ internal partial class Module1
 		*((double*)i + 28) = *((double*)A_0 + 28);
 		*((double*)i + 29) = *((double*)A_0 + 29);
 		*((double*)i + 30) = *((double*)A_0 + 30);
-		cwa((ATL.ap*)((byte*)i + 248), (ATL.ap*)((byte*)A_0 + 248));
+		AssignString((ATL.ap*)((byte*)i + 248), (ATL.ap*)((byte*)A_0 + 248));
 		*((int*)i + 63) = *((int*)A_0 + 63);
 		*((int*)i + 64) = *((int*)A_0 + 64);
 		*((int*)i + 65) = *((int*)A_0 + 65);
@@ -838,8 +838,8 @@ internal partial class Module1
 	internal static unsafe CMaterial* cdv(CMaterial* i, CMaterial* A_0)
 	{
 		djt((CLSIBase*)i, (CLSIBase*)A_0);
-		cwa((ATL.ap*)((byte*)i + 32), (ATL.ap*)((byte*)A_0 + 32));
-		cwa((ATL.ap*)((byte*)i + 36), (ATL.ap*)((byte*)A_0 + 36));
+		AssignString((ATL.ap*)((byte*)i + 32), (ATL.ap*)((byte*)A_0 + 32));
+		AssignString((ATL.ap*)((byte*)i + 36), (ATL.ap*)((byte*)A_0 + 36));
 		*((double*)i + 5) = *((double*)A_0 + 5);
 		*((double*)i + 6) = *((double*)A_0 + 6);
 		*((double*)i + 7) = *((double*)A_0 + 7);

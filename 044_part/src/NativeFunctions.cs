@@ -33,7 +33,7 @@ internal partial class Module1
 	internal static extern unsafe void bxr(void* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void bzd(ATL.ap* p0, ATL.ap* p1);
+	internal static extern unsafe void SwapStrings(ATL.ap* p0, ATL.ap* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void bzl(void* p0, int p1, int p2, int p3);
@@ -51,13 +51,13 @@ internal partial class Module1
 	internal static extern unsafe AFX_MSGMAP* ctx();
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void cwa(ATL.ap* p0, ATL.ap* p1);
+	internal static extern unsafe void AssignString(ATL.ap* p0, ATL.ap* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe char* cwg(ATL.bg* p0);
+	internal static extern unsafe char* GetString(ATL.bg* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int cwh(ATL.ap* p0, char* p1);
+	internal static extern unsafe int CompareString(ATL.ap* p0, char* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void cxd(CCoord* p0);
