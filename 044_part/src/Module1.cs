@@ -624,7 +624,7 @@ internal partial class Module1
 	/// separately.
 	/// </summary>
 	[SpecialName]
-	internal static unsafe ek* bwf(ek* i, ek* r)
+	internal static unsafe ek* CopyHandle(ek* i, ek* r)
 	{
 		GCHandle handle = (GCHandle)(IntPtr)(*(int*)r);
 		IntPtr intPtr = (IntPtr)GCHandle.Alloc(handle.Target);
@@ -632,36 +632,36 @@ internal partial class Module1
 		return i;
 	}
 
-	internal static unsafe fl* bxp(fl* i, JalnoVio.LibSections.PredefinedPatternsLib t)
+	internal static unsafe fl* AllocatePatternsLibHandle(fl* i, JalnoVio.LibSections.PredefinedPatternsLib t)
 	{
 		IntPtr intPtr = (IntPtr)GCHandle.Alloc(t);
 		*(int*)i = (int)intPtr.ToPointer();
 		return i;
 	}
 
-	internal static unsafe void bzt(CPredefinedPatterns* i)
+	internal static unsafe void FreePredefinedPatterns(CPredefinedPatterns* i)
 	{
-		bxo((fl*)i);
+		FreePatternsLibHandle((fl*)i);
 	}
 
 	/// <summary>
 	/// Clones the library, so the two holders never share one managed object. A null source leaves
 	/// the handle targeting null.
 	/// </summary>
-	internal static unsafe void bzu(CPredefinedPatterns* i, CPredefinedPatterns* source)
+	internal static unsafe void CopyPredefinedPatterns(CPredefinedPatterns* i, CPredefinedPatterns* source)
 	{
-		if (caa((fl*)source) == null)
+		if (GetPatternsLib((fl*)source) == null)
 		{
-			cab((fl*)i, null);
+			SetPatternsLib((fl*)i, null);
 		}
 		else
 		{
-			cab((fl*)i, (JalnoVio.LibSections.PredefinedPatternsLib)caa((fl*)source).Clone());
+			SetPatternsLib((fl*)i, (JalnoVio.LibSections.PredefinedPatternsLib)GetPatternsLib((fl*)source).Clone());
 		}
 	}
 
 	[SecuritySafeCritical]
-	internal static unsafe JalnoVio.LibSections.StrandsPatternItem bzy(gr* i)
+	internal static unsafe JalnoVio.LibSections.StrandsPatternItem GetStrandsPatternItem(gr* i)
 	{
 		GCHandle handle = (GCHandle)(IntPtr)(*(int*)i);
 		return (JalnoVio.LibSections.StrandsPatternItem)handle.Target;
@@ -669,7 +669,7 @@ internal partial class Module1
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static unsafe void bzz(gr* i)
+	internal static unsafe void FreeStrandsPatternItemHandle(gr* i)
 	{
 		GCHandle handle = (GCHandle)(IntPtr)(*(int*)i);
 		handle.Free();
@@ -677,7 +677,7 @@ internal partial class Module1
 	}
 
 	[SecuritySafeCritical]
-	internal static unsafe JalnoVio.LibSections.PredefinedPatternsLib caa(fl* i)
+	internal static unsafe JalnoVio.LibSections.PredefinedPatternsLib GetPatternsLib(fl* i)
 	{
 		GCHandle handle = (GCHandle)(IntPtr)(*(int*)i);
 		return (JalnoVio.LibSections.PredefinedPatternsLib)handle.Target;
@@ -685,7 +685,7 @@ internal partial class Module1
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal static unsafe fl* cab(fl* i, JalnoVio.LibSections.PredefinedPatternsLib t)
+	internal static unsafe fl* SetPatternsLib(fl* i, JalnoVio.LibSections.PredefinedPatternsLib t)
 	{
 		GCHandle handle = (GCHandle)(IntPtr)(*(int*)i);
 		handle.Target = t;
@@ -694,7 +694,7 @@ internal partial class Module1
 
 	[SecuritySafeCritical]
 	[DebuggerStepThrough]
-	internal static unsafe fl* bxp(fl* i)
+	internal static unsafe fl* AllocatePatternsLibHandle(fl* i)
 	{
 		IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
 		*(int*)i = (int)intPtr.ToPointer();
@@ -895,7 +895,7 @@ internal partial class Module1
 	}
 
 	[SecuritySafeCritical]
-	internal static unsafe JalnoVio.DAL.IDAL csa(jh* i)
+	internal static unsafe JalnoVio.DAL.IDAL GetDALFromHandle(jh* i)
 	{
 		GCHandle handle = (GCHandle)(IntPtr)(*(int*)i);
 		return (JalnoVio.DAL.IDAL)handle.Target;
@@ -969,7 +969,7 @@ internal partial class Module1
 			CPredefinedPatterns* patterns;
 			try
 			{
-				patterns = ((memory != null) ? (bzs(memory))
+				patterns = ((memory != null) ? (ConstructPredefinedPatterns(memory))
 					: ((CPredefinedPatterns*)null));
 				constructed = true;
 			}

@@ -42,7 +42,7 @@ internal partial class Module1
 	internal static extern unsafe void bzp(void* p0, int* p1, int p2, int p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe CPredefinedPatterns* bzs(CPredefinedPatterns* p0);
+	internal static extern unsafe CPredefinedPatterns* ConstructPredefinedPatterns(CPredefinedPatterns* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void csk(std.bf* p0);
@@ -97,10 +97,10 @@ internal partial class Module1
 	internal static extern unsafe void* LoadBitmapW(void* hInstance, ushort lpBitmapName);
 
 	/// <summary>
-	/// Frees the GCHandle held in the slot and zeroes it, as bzz does for its handle type.
+	/// Frees the GCHandle held in the slot and zeroes it, as FreeStrandsPatternItemHandle does for its handle type.
 	/// </summary>
 	[SecurityCritical]
-	internal static unsafe void bxo(fl* i)
+	internal static unsafe void FreePatternsLibHandle(fl* i)
 	{
 		GCHandle handle = (GCHandle)(IntPtr)(*(int*)i);
 		handle.Free();
