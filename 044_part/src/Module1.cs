@@ -15,23 +15,23 @@ internal partial class Module1
 	/// Destroys the CLBIntegration held in the slot and frees its 76-byte block. A null slot is a
 	/// no-op. The slot itself is not cleared, so it must not be used again afterwards.
 	/// </summary>
-	internal static unsafe void byp(std.ft* i)
+	internal static unsafe void DeleteLBIntegration(std.ft* i)
 	{
 		CLBIntegration* integration = (CLBIntegration*)(*(int*)i);
 		if (integration != null)
 		{
-			cxv(integration);
+			DestroyLBIntegration(integration);
 			delete((void*)integration, 76u);
 		}
 	}
 
-	internal static unsafe std.fq* byq(std.az* i, std.fq* p)
+	internal static unsafe std.fq* GetEnd(std.az* i, std.fq* p)
 	{
 		*(int*)p = *(int*)((byte*)i + 4);
 		return p;
 	}
 
-	internal static unsafe std.fq* byr(std.az* i, std.fq* p)
+	internal static unsafe std.fq* GetBegin(std.az* i, std.fq* p)
 	{
 		*(int*)p = *(int*)i;
 		return p;
@@ -41,28 +41,28 @@ internal partial class Module1
 	/// Installs _Ptr in the slot first and only then tears down the previous object. The slot
 	/// therefore never points at a half-destroyed object during the cleanup.
 	/// </summary>
-	internal static unsafe void bys(std.fs* i, CompIntegration* _Ptr)
+	internal static unsafe void ResetCompIntegration(std.fs* i, CompIntegration* _Ptr)
 	{
 		CompIntegration* previous = (CompIntegration*)(*(int*)i);
 		*(int*)i = (int)_Ptr;
 		if (previous != null)
 		{
-			byp((std.ft*)previous);
+			DeleteLBIntegration((std.ft*)previous);
 			delete((void*)previous, 4u);
 		}
 	}
 
 	/// <summary>
-	/// Same replace-then-destroy order as bys. The old CLBIntegration is cleaned up by cxv and then
+	/// Same replace-then-destroy order as ResetCompIntegration. The old CLBIntegration is cleaned up by DestroyLBIntegration and then
 	/// its 76 bytes are freed.
 	/// </summary>
-	internal static unsafe void byt(std.ft* i, CLBIntegration* _Ptr)
+	internal static unsafe void ResetLBIntegration(std.ft* i, CLBIntegration* _Ptr)
 	{
 		CLBIntegration* previous = (CLBIntegration*)(*(int*)i);
 		*(int*)i = (int)_Ptr;
 		if (previous != null)
 		{
-			cxv(previous);
+			DestroyLBIntegration(previous);
 			delete((void*)previous, 76u);
 		}
 	}
@@ -701,7 +701,7 @@ internal partial class Module1
 		return i;
 	}
 
-	internal static unsafe void cad(CObject* i)
+	internal static unsafe void ConstructObject(CObject* i)
 	{
 	}
 
@@ -730,14 +730,14 @@ internal partial class Module1
 	/// constructor throws, the finally block releases the raw memory. A failed allocation returns
 	/// null.
 	/// </summary>
-	internal static unsafe CMaterial* caz(CRebar* i)
+	internal static unsafe CMaterial* CreateRebarMaterial(CRebar* i)
 	{
 		CMatSteel* memory = (CMatSteel*)@new(144u);
 		bool constructed = false;
 		CMaterial* result;
 		try
 		{
-			result = ((memory != null) ? ((CMaterial*)dvz(memory, *(int*)((byte*)i + 12)))
+			result = ((memory != null) ? ((CMaterial*)ConstructMatSteel(memory, *(int*)((byte*)i + 12)))
 				: ((CMaterial*)null));
 			constructed = true;
 		}
@@ -745,7 +745,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&bxr), (void*)memory);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeMemory), (void*)memory);
 			}
 		}
 		return result;
@@ -754,7 +754,7 @@ internal partial class Module1
 	/// <summary>
 	/// Default pricing values. The int at slot 2 starts at zero.
 	/// </summary>
-	internal static unsafe void ccm(SPriceUnit* i)
+	internal static unsafe void InitPriceUnit(SPriceUnit* i)
 	{
 		*((int*)i + 2) = 0;
 		*(double*)((byte*)i + 16) = 780.0;
@@ -765,7 +765,7 @@ internal partial class Module1
 		*(double*)((byte*)i + 56) = 1150.0;
 	}
 
-	internal static unsafe SPriceUnit* ccn(SPriceUnit* i, SPriceUnit* src)
+	internal static unsafe SPriceUnit* CopyPriceUnit(SPriceUnit* i, SPriceUnit* src)
 	{
 		*((int*)i + 2) = *((int*)src + 2);
 		*(double*)((byte*)i + 16) = *(double*)((byte*)src + 16);
@@ -788,12 +788,12 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Copying goes base first through cdu and cdv, then the derived fields. The string at offset
+	/// Copying goes base first through AssignMatConcrete and AssignMaterial, then the derived fields. The string at offset
 	/// 248 is assigned with AssignString rather than copied bitwise.
 	/// </summary>
-	internal static unsafe CMatConc_td* cdt(CMatConc_td* i, CMatConc_td* A_0)
+	internal static unsafe CMatConc_td* AssignMatConcTd(CMatConc_td* i, CMatConc_td* A_0)
 	{
-		cdu((CMatConcrete*)i, (CMatConcrete*)A_0);
+		AssignMatConcrete((CMatConcrete*)i, (CMatConcrete*)A_0);
 		*((double*)i + 28) = *((double*)A_0 + 28);
 		*((double*)i + 29) = *((double*)A_0 + 29);
 		*((double*)i + 30) = *((double*)A_0 + 30);
@@ -814,9 +814,9 @@ internal partial class Module1
 		return i;
 	}
 
-	internal static unsafe CMatConcrete* cdu(CMatConcrete* i, CMatConcrete* A_0)
+	internal static unsafe CMatConcrete* AssignMatConcrete(CMatConcrete* i, CMatConcrete* A_0)
 	{
-		cdv((CMaterial*)i, (CMaterial*)A_0);
+		AssignMaterial((CMaterial*)i, (CMaterial*)A_0);
 		*((double*)i + 15) = *((double*)A_0 + 15);
 		*((double*)i + 16) = *((double*)A_0 + 16);
 		*((double*)i + 17) = *((double*)A_0 + 17);
@@ -835,9 +835,9 @@ internal partial class Module1
 		return i;
 	}
 
-	internal static unsafe CMaterial* cdv(CMaterial* i, CMaterial* A_0)
+	internal static unsafe CMaterial* AssignMaterial(CMaterial* i, CMaterial* A_0)
 	{
-		djt((CLSIBase*)i, (CLSIBase*)A_0);
+		AssignLSIBase((CLSIBase*)i, (CLSIBase*)A_0);
 		AssignString((ATL.ap*)((byte*)i + 32), (ATL.ap*)((byte*)A_0 + 32));
 		AssignString((ATL.ap*)((byte*)i + 36), (ATL.ap*)((byte*)A_0 + 36));
 		*((double*)i + 5) = *((double*)A_0 + 5);
@@ -853,20 +853,20 @@ internal partial class Module1
 		return i;
 	}
 
-	internal static unsafe void cfc(tagProfNode* i)
+	internal static unsafe void DestroyProfNode(tagProfNode* i)
 	{
 		tagPARAB* parabola = (tagPARAB*)((byte*)i + 16);
-		cxd((CCoord*)parabola);
+		DestroyCoord((CCoord*)parabola);
 	}
 
-	internal static unsafe void cfe(tagPARAB* i)
+	internal static unsafe void DestroyParabola(tagPARAB* i)
 	{
-		cxd((CCoord*)i);
+		DestroyCoord((CCoord*)i);
 	}
 
 	internal static unsafe void cgi(iw* i)
 	{
-		dux((CObArray*)i);
+		DestroyObArray((CObArray*)i);
 	}
 
 	internal static unsafe void cer(LSIBase_Persistor* i, ILSIBase_Persistor* p, CFElementLoad* pObj, int pos)
@@ -901,44 +901,44 @@ internal partial class Module1
 		return (JalnoVio.DAL.IDAL)handle.Target;
 	}
 
-	internal static unsafe void csb(std.ji* i)
+	internal static unsafe void FreeHeadNode(std.ji* i)
 	{
-		bsy(*(int*)i, 1u, 32u);
+		DeallocateArray(*(int*)i, 1u, 32u);
 	}
 
-	internal static unsafe void csc(std.jj* i)
+	internal static unsafe void FreeHeadNode(std.jj* i)
 	{
-		bsy(*(int*)i, 1u, 12u);
+		DeallocateArray(*(int*)i, 1u, 12u);
 	}
 
-	internal static unsafe void csd(std.jk* i)
+	internal static unsafe void FreeHeadNode(std.jk* i)
 	{
-		bsy(*(int*)i, 1u, 12u);
+		DeallocateArray(*(int*)i, 1u, 12u);
 	}
 
-	internal static unsafe void cse(std.jl* i)
+	internal static unsafe void FreeHeadNode(std.jl* i)
 	{
-		bsy(*(int*)i, 1u, 12u);
+		DeallocateArray(*(int*)i, 1u, 12u);
 	}
 
-	internal static unsafe void csf(std.jm* i)
+	internal static unsafe void FreeHeadNode(std.jm* i)
 	{
-		bsy(*(int*)i, 1u, 12u);
+		DeallocateArray(*(int*)i, 1u, 12u);
 	}
 
-	internal static unsafe void csg(std.jn* i)
+	internal static unsafe void FreeHeadNode(std.jn* i)
 	{
-		bsy(*(int*)i, 1u, 12u);
+		DeallocateArray(*(int*)i, 1u, 12u);
 	}
 
-	internal static unsafe void csh(std.jo* i)
+	internal static unsafe void FreeHeadNode(std.jo* i)
 	{
-		bsy(*(int*)i, 1u, 12u);
+		DeallocateArray(*(int*)i, 1u, 12u);
 	}
 
-	internal static unsafe void csi(std.jp* i)
+	internal static unsafe void FreeHeadNode(std.jp* i)
 	{
-		bsy(*(int*)i, 1u, 12u);
+		DeallocateArray(*(int*)i, 1u, 12u);
 	}
 
 	/// <summary>

@@ -27,10 +27,10 @@ internal partial class Module1
 	internal static extern unsafe void* AfxFindResourceHandle(ushort p0, int p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern void bsy(int p0, uint p1, uint p2);
+	internal static extern void DeallocateArray(int p0, uint p1, uint p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void bxr(void* p0);
+	internal static extern unsafe void FreeMemory(void* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void SwapStrings(ATL.ap* p0, ATL.ap* p1);
@@ -60,22 +60,22 @@ internal partial class Module1
 	internal static extern unsafe int CompareString(ATL.ap* p0, char* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void cxd(CCoord* p0);
+	internal static extern unsafe void DestroyCoord(CCoord* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void cxv(CLBIntegration* p0);
+	internal static extern unsafe void DestroyLBIntegration(CLBIntegration* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int daw(CPrestressingLib* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void djt(CLSIBase* p0, CLSIBase* p1);
+	internal static extern unsafe void AssignLSIBase(CLSIBase* p0, CLSIBase* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void dux(CObArray* p0);
+	internal static extern unsafe void DestroyObArray(CObArray* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe CMatSteel* dvz(CMatSteel* p0, int p1);
+	internal static extern unsafe CMatSteel* ConstructMatSteel(CMatSteel* p0, int p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int ear(CGdiObject* p0, void* p1);
