@@ -298,7 +298,7 @@ internal partial class Module1
 		AssignString(_First + _Hole, _Val);
 	}
 
-	internal static unsafe long bzf(long* _Time)
+	internal static unsafe long GetTime64(long* _Time)
 	{
 		return _time64(_Time);
 	}
@@ -374,11 +374,11 @@ internal partial class Module1
 	/// Reads or writes a polygon record depending on bRead. The 4-byte pointer slot in the file is
 	/// skipped, because a stored address has no meaning on load.
 	/// </summary>
-	internal static unsafe void bzg(void* hFile, tagST_F_POLYGON* polygon, int bRead)
+	internal static unsafe void SerializePolygon(void* hFile, tagST_F_POLYGON* polygon, int bRead)
 	{
-		bzp(hFile, (int*)polygon, 1, bRead);
+		SerializeInts(hFile, (int*)polygon, 1, bRead);
 		tagST_F_POLYGON* countField = (tagST_F_POLYGON*)((byte*)polygon + 4);
-		bzp(hFile, (int*)countField, 1, bRead);
+		SerializeInts(hFile, (int*)countField, 1, bRead);
 		SetFilePointer(hFile, 4, 0, 1u);
 		// On read, the pointer is cleared first. A polygon with zero points is then left with a
 		// null point array instead of a stale value.
@@ -396,7 +396,7 @@ internal partial class Module1
 				int size = count << 3;
 				*(int*)((byte*)polygon + 8) = (int)malloc((uint)size);
 			}
-			bzl(hFile, *(int*)((byte*)polygon + 8), *(int*)countField, bRead);
+			SerializePoints(hFile, *(int*)((byte*)polygon + 8), *(int*)countField, bRead);
 		}
 	}
 
@@ -407,7 +407,7 @@ internal partial class Module1
 	internal static unsafe JalnoVio.LibStrands.StrandsLibrary ConvertPrestressingLib(CPrestressingLib* lib)
 	{
 		JalnoVio.LibStrands.StrandsLibrary strandsLibrary = new JalnoVio.LibStrands.StrandsLibrary();
-		for (int index = 0; index < daw(lib); index++)
+		for (int index = 0; index < GetPrestressingItemCount(lib); index++)
 		{
 			tagST_PRESTRESSING_ITEM* item = (tagST_PRESTRESSING_ITEM*)(*(int*)((byte*)lib + 8) + index * 100);
 			StrandItem strandItem = new StrandItem();
@@ -705,22 +705,22 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe void cam(CSpecLoadComb* i, int ID)
+	internal static unsafe void SetSpecLoadCombId(CSpecLoadComb* i, int ID)
 	{
 		*((int*)i + 14) = ID;
 	}
 
-	internal static unsafe int can(CSpecLoadComb* i)
+	internal static unsafe int GetSpecLoadCombId(CSpecLoadComb* i)
 	{
 		return *((int*)i + 14);
 	}
 
-	internal static unsafe void cao(CLLDistItem* i, int ID)
+	internal static unsafe void SetLLDistItemId(CLLDistItem* i, int ID)
 	{
 		*((int*)i + 44) = ID;
 	}
 
-	internal static unsafe int cap(CLLDistItem* i)
+	internal static unsafe int GetLLDistItemId(CLLDistItem* i)
 	{
 		return *((int*)i + 44);
 	}
@@ -777,12 +777,12 @@ internal partial class Module1
 		return i;
 	}
 
-	internal static unsafe void cds(CSuperstructure* i, int ID)
+	internal static unsafe void SuperstructureId(CSuperstructure* i, int ID)
 	{
 		*((int*)i + 829) = ID;
 	}
 
-	internal static unsafe int cds(CSuperstructure* i)
+	internal static unsafe int SuperstructureId(CSuperstructure* i)
 	{
 		return *((int*)i + 829);
 	}
@@ -869,23 +869,23 @@ internal partial class Module1
 		DestroyObArray((CObArray*)i);
 	}
 
-	internal static unsafe void cer(LSIBase_Persistor* i, ILSIBase_Persistor* p, CFElementLoad* pObj, int pos)
+	internal static unsafe void PersistLoad(LSIBase_Persistor* i, ILSIBase_Persistor* p, CFElementLoad* pObj, int pos)
 	{
 	}
 
-	internal static unsafe void cer(LSIBase_Persistor* i, ILSIBase_Persistor* p, CFElemPtLoad* pObj, int pos)
+	internal static unsafe void PersistLoad(LSIBase_Persistor* i, ILSIBase_Persistor* p, CFElemPtLoad* pObj, int pos)
 	{
 	}
 
-	internal static unsafe void cer(LSIBase_Persistor* i, ILSIBase_Persistor* p, CFETrapLoad* pObj, int pos)
+	internal static unsafe void PersistLoad(LSIBase_Persistor* i, ILSIBase_Persistor* p, CFETrapLoad* pObj, int pos)
 	{
 	}
 
-	internal static unsafe void cer(LSIBase_Persistor* i, ILSIBase_Persistor* p, CPermLoad* pObj, int pos)
+	internal static unsafe void PersistLoad(LSIBase_Persistor* i, ILSIBase_Persistor* p, CPermLoad* pObj, int pos)
 	{
 	}
 
-	internal static unsafe void cnh(LSIBase_Persistor* i, ILSIBase_Persistor* p, CSpecLoadComb* pSpecLoadComb, CCompLoadList* pCompLoadList, JalnoVio.DAL.ILoadCombGroupItem pObjModelLCGroupItem)
+	internal static unsafe void PersistSpecLoadComb(LSIBase_Persistor* i, ILSIBase_Persistor* p, CSpecLoadComb* pSpecLoadComb, CCompLoadList* pCompLoadList, JalnoVio.DAL.ILoadCombGroupItem pObjModelLCGroupItem)
 	{
 	}
 
@@ -944,15 +944,15 @@ internal partial class Module1
 	/// <summary>
 	/// The resource id is narrowed to 16 bits, and type 2 is the bitmap resource type.
 	/// </summary>
-	internal static unsafe int ctm(CBitmap* i, uint nIDResource)
+	internal static unsafe int LoadBitmap(CBitmap* i, uint nIDResource)
 	{
 		ushort resourceId = (ushort)nIDResource;
-		return ear((CGdiObject*)i, (void*)LoadBitmapW(AfxFindResourceHandle(resourceId, 2), resourceId));
+		return AttachGdiObject((CGdiObject*)i, (void*)LoadBitmapW(AfxFindResourceHandle(resourceId, 2), resourceId));
 	}
 
-	internal static unsafe AFX_MSGMAP* ctw(UtilLib.CBeamSectionDlg* i)
+	internal static unsafe AFX_MSGMAP* GetMessageMap(UtilLib.CBeamSectionDlg* i)
 	{
-		return ctx();
+		return GetThisMessageMap();
 	}
 
 	/// <summary>

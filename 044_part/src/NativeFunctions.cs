@@ -36,10 +36,10 @@ internal partial class Module1
 	internal static extern unsafe void SwapStrings(ATL.ap* p0, ATL.ap* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void bzl(void* p0, int p1, int p2, int p3);
+	internal static extern unsafe void SerializePoints(void* p0, int p1, int p2, int p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void bzp(void* p0, int* p1, int p2, int p3);
+	internal static extern unsafe void SerializeInts(void* p0, int* p1, int p2, int p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe CPredefinedPatterns* ConstructPredefinedPatterns(CPredefinedPatterns* p0);
@@ -48,7 +48,7 @@ internal partial class Module1
 	internal static extern unsafe void csk(std.bf* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe AFX_MSGMAP* ctx();
+	internal static extern unsafe AFX_MSGMAP* GetThisMessageMap();
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void AssignString(ATL.ap* p0, ATL.ap* p1);
@@ -66,7 +66,7 @@ internal partial class Module1
 	internal static extern unsafe void DestroyLBIntegration(CLBIntegration* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int daw(CPrestressingLib* p0);
+	internal static extern unsafe int GetPrestressingItemCount(CPrestressingLib* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void AssignLSIBase(CLSIBase* p0, CLSIBase* p1);
@@ -78,7 +78,7 @@ internal partial class Module1
 	internal static extern unsafe CMatSteel* ConstructMatSteel(CMatSteel* p0, int p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int ear(CGdiObject* p0, void* p1);
+	internal static extern unsafe int AttachGdiObject(CGdiObject* p0, void* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
