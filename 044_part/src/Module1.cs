@@ -15,7 +15,7 @@ internal partial class Module1
 	/// Destroys the CLBIntegration held in the slot and frees its 76-byte block. A null slot is a
 	/// no-op. The slot itself is not cleared, so it must not be used again afterwards.
 	/// </summary>
-	internal static unsafe void DeleteLBIntegration(std.ft* i)
+	internal static unsafe void DeleteLBIntegration(std.LBIntegrationPtr* i)
 	{
 		CLBIntegration* integration = (CLBIntegration*)(*(int*)i);
 		if (integration != null)
@@ -41,13 +41,13 @@ internal partial class Module1
 	/// Installs _Ptr in the slot first and only then tears down the previous object. The slot
 	/// therefore never points at a half-destroyed object during the cleanup.
 	/// </summary>
-	internal static unsafe void ResetCompIntegration(std.fs* i, CompIntegration* _Ptr)
+	internal static unsafe void ResetCompIntegration(std.CompIntegrationPtr* i, CompIntegration* _Ptr)
 	{
 		CompIntegration* previous = (CompIntegration*)(*(int*)i);
 		*(int*)i = (int)_Ptr;
 		if (previous != null)
 		{
-			DeleteLBIntegration((std.ft*)previous);
+			DeleteLBIntegration((std.LBIntegrationPtr*)previous);
 			delete((void*)previous, 4u);
 		}
 	}
@@ -56,7 +56,7 @@ internal partial class Module1
 	/// Same replace-then-destroy order as ResetCompIntegration. The old CLBIntegration is cleaned up by DestroyLBIntegration and then
 	/// its 76 bytes are freed.
 	/// </summary>
-	internal static unsafe void ResetLBIntegration(std.ft* i, CLBIntegration* _Ptr)
+	internal static unsafe void ResetLBIntegration(std.LBIntegrationPtr* i, CLBIntegration* _Ptr)
 	{
 		CLBIntegration* previous = (CLBIntegration*)(*(int*)i);
 		*(int*)i = (int)_Ptr;
@@ -73,19 +73,19 @@ internal partial class Module1
 	/// after it compare greater. "Equivalent" means neither compares less than the other under
 	/// CompareString/GetString. _Last is one past the end.
 	/// </summary>
-	internal static unsafe std.fv* PartitionByMedian(std.fv* i, ATL.ap* _First, ATL.ap* _Last, std.fr* _Pred)
+	internal static unsafe std.StringRange* PartitionByMedian(std.StringRange* i, ATL.CStringT* _First, ATL.CStringT* _Last, std.StringLess* _Pred)
 	{
-		ATL.ap* mid = _First + (_Last - _First) / 2;
+		ATL.CStringT* mid = _First + (_Last - _First) / 2;
 		// _Last - 1 is passed because GuessMedian takes an inclusive last element.
 		GuessMedian(_First, mid, _Last - 1, _Pred);
-		ATL.ap* pivotFirst = mid;
-		ATL.ap* pivotLast = mid + 1;
+		ATL.CStringT* pivotFirst = mid;
+		ATL.CStringT* pivotLast = mid + 1;
 		// Widens the pivot run leftward over neighbours that are already equivalent to the pivot,
 		// stopping at _First.
 		if (_First < mid)
 		{
-			while (CompareString(pivotFirst - 1, GetString((ATL.bg*)pivotFirst)) >= 0 &&
-				CompareString(pivotFirst, GetString((ATL.bg*)(pivotFirst - 1))) >= 0)
+			while (CompareString(pivotFirst - 1, GetString((ATL.CSimpleStringT*)pivotFirst)) >= 0 &&
+				CompareString(pivotFirst, GetString((ATL.CSimpleStringT*)(pivotFirst - 1))) >= 0)
 			{
 				pivotFirst--;
 				if (_First >= pivotFirst)
@@ -97,8 +97,8 @@ internal partial class Module1
 		// Widens the run rightward in the same way, stopping before _Last.
 		if (pivotLast < _Last)
 		{
-			while (CompareString(pivotLast, GetString((ATL.bg*)pivotFirst)) >= 0 &&
-				CompareString(pivotFirst, GetString((ATL.bg*)pivotLast)) >= 0)
+			while (CompareString(pivotLast, GetString((ATL.CSimpleStringT*)pivotFirst)) >= 0 &&
+				CompareString(pivotFirst, GetString((ATL.CSimpleStringT*)pivotLast)) >= 0)
 			{
 				pivotLast++;
 				if (pivotLast >= _Last)
@@ -107,8 +107,8 @@ internal partial class Module1
 				}
 			}
 		}
-		ATL.ap* greaterLast = pivotLast;
-		ATL.ap* greaterFirst = pivotFirst;
+		ATL.CStringT* greaterLast = pivotLast;
+		ATL.CStringT* greaterFirst = pivotFirst;
 		// Scans inward from both sides. Equivalent elements are swapped into the growing pivot
 		// run, and misplaced greater/less pairs are exchanged. The loop ends only when both scans
 		// have reached the ends of the range.
@@ -118,13 +118,13 @@ internal partial class Module1
 			{
 				do
 				{
-					if (CompareString(pivotFirst, GetString((ATL.bg*)greaterLast)) >= 0)
+					if (CompareString(pivotFirst, GetString((ATL.CSimpleStringT*)greaterLast)) >= 0)
 					{
-						if (CompareString(greaterLast, GetString((ATL.bg*)pivotFirst)) < 0)
+						if (CompareString(greaterLast, GetString((ATL.CSimpleStringT*)pivotFirst)) < 0)
 						{
 							break;
 						}
-						ATL.ap* target = pivotLast;
+						ATL.CStringT* target = pivotLast;
 						pivotLast++;
 						if (target != greaterLast)
 						{
@@ -136,12 +136,12 @@ internal partial class Module1
 			}
 			if (_First < greaterFirst)
 			{
-				ATL.ap* previous = greaterFirst - 1;
+				ATL.CStringT* previous = greaterFirst - 1;
 				do
 				{
-					if (CompareString(previous, GetString((ATL.bg*)pivotFirst)) >= 0)
+					if (CompareString(previous, GetString((ATL.CSimpleStringT*)pivotFirst)) >= 0)
 					{
-						if (CompareString(pivotFirst, GetString((ATL.bg*)previous)) < 0)
+						if (CompareString(pivotFirst, GetString((ATL.CSimpleStringT*)previous)) < 0)
 						{
 							break;
 						}
@@ -168,8 +168,8 @@ internal partial class Module1
 					SwapStrings(pivotFirst, pivotLast);
 				}
 				pivotLast++;
-				ATL.ap* moved = greaterLast;
-				ATL.ap* slot = pivotFirst;
+				ATL.CStringT* moved = greaterLast;
+				ATL.CStringT* slot = pivotFirst;
 				pivotFirst++;
 				greaterLast++;
 				SwapStrings(slot, moved);
@@ -203,16 +203,16 @@ internal partial class Module1
 	/// Example: count 48 gives step 49/8 = 6, so the samples are 0,6,12 / mid-6,mid,mid+6 /
 	/// 36,42,48.
 	/// </summary>
-	internal static unsafe void GuessMedian(ATL.ap* _First, ATL.ap* _Mid, ATL.ap* _Last, std.fr* _Pred)
+	internal static unsafe void GuessMedian(ATL.CStringT* _First, ATL.CStringT* _Mid, ATL.CStringT* _Last, std.StringLess* _Pred)
 	{
 		int count = (int)(_Last - _First);
 		if (40 < count)
 		{
 			uint step = (uint)((count + 1) / 8);
-			ATL.ap* lowMid = _First + step;
+			ATL.CStringT* lowMid = _First + step;
 			MedianOfThree(_First, lowMid, _First + step * 2, _Pred);
 			MedianOfThree(_Mid - step, _Mid, _Mid + step, _Pred);
-			ATL.ap* highMid = _Last - step;
+			ATL.CStringT* highMid = _Last - step;
 			MedianOfThree(_Last - step * 2, highMid, _Last, _Pred);
 			MedianOfThree(lowMid, _Mid, highMid, _Pred);
 		}
@@ -227,7 +227,7 @@ internal partial class Module1
 	/// _Val is then pushed back up with PushHeap, but no higher than the starting index. _Bottom is the
 	/// heap size.
 	/// </summary>
-	internal static unsafe void AdjustHeap(ATL.ap* _First, int _Hole, int _Bottom, ATL.ap* _Val, std.fr* _Pred)
+	internal static unsafe void AdjustHeap(ATL.CStringT* _First, int _Hole, int _Bottom, ATL.CStringT* _Val, std.StringLess* _Pred)
 	{
 		int child;
 		int top = (child = _Hole);
@@ -237,7 +237,7 @@ internal partial class Module1
 			do
 			{
 				child = child * 2 + 2;
-				if (CompareString(_First + child, GetString((ATL.bg*)(_First + child - 1))) < 0)
+				if (CompareString(_First + child, GetString((ATL.CSimpleStringT*)(_First + child - 1))) < 0)
 				{
 					child--;
 				}
@@ -259,16 +259,16 @@ internal partial class Module1
 	/// Sorts three elements in place with at most three swaps. Afterwards the element at _Mid is
 	/// the median.
 	/// </summary>
-	internal static unsafe void MedianOfThree(ATL.ap* _First, ATL.ap* _Mid, ATL.ap* _Last, std.fr* _Pred)
+	internal static unsafe void MedianOfThree(ATL.CStringT* _First, ATL.CStringT* _Mid, ATL.CStringT* _Last, std.StringLess* _Pred)
 	{
-		if (CompareString(_Mid, GetString((ATL.bg*)_First)) < 0)
+		if (CompareString(_Mid, GetString((ATL.CSimpleStringT*)_First)) < 0)
 		{
 			SwapStrings(_Mid, _First);
 		}
-		if (CompareString(_Last, GetString((ATL.bg*)_Mid)) < 0)
+		if (CompareString(_Last, GetString((ATL.CSimpleStringT*)_Mid)) < 0)
 		{
 			SwapStrings(_Last, _Mid);
-			if (CompareString(_Mid, GetString((ATL.bg*)_First)) < 0)
+			if (CompareString(_Mid, GetString((ATL.CSimpleStringT*)_First)) < 0)
 			{
 				SwapStrings(_Mid, _First);
 			}
@@ -279,12 +279,12 @@ internal partial class Module1
 	/// Heap sift-up. It moves parents down while they compare less than _Val, never rising above
 	/// _Top, then stores _Val in the final hole.
 	/// </summary>
-	internal static unsafe void PushHeap(ATL.ap* _First, int _Hole, int _Top, ATL.ap* _Val, std.fr* _Pred)
+	internal static unsafe void PushHeap(ATL.CStringT* _First, int _Hole, int _Top, ATL.CStringT* _Val, std.StringLess* _Pred)
 	{
 		int parent = (_Hole - 1) / 2;
 		if (_Top < _Hole)
 		{
-			while (CompareString(_First + parent, GetString((ATL.bg*)_Val)) < 0)
+			while (CompareString(_First + parent, GetString((ATL.CSimpleStringT*)_Val)) < 0)
 			{
 				AssignString(_First + _Hole, _First + parent);
 				_Hole = parent;
@@ -632,7 +632,7 @@ internal partial class Module1
 		return i;
 	}
 
-	internal static unsafe fl* AllocatePatternsLibHandle(fl* i, JalnoVio.LibSections.PredefinedPatternsLib t)
+	internal static unsafe PatternsLibHandle* AllocatePatternsLibHandle(PatternsLibHandle* i, JalnoVio.LibSections.PredefinedPatternsLib t)
 	{
 		IntPtr intPtr = (IntPtr)GCHandle.Alloc(t);
 		*(int*)i = (int)intPtr.ToPointer();
@@ -641,7 +641,7 @@ internal partial class Module1
 
 	internal static unsafe void FreePredefinedPatterns(CPredefinedPatterns* i)
 	{
-		FreePatternsLibHandle((fl*)i);
+		FreePatternsLibHandle((PatternsLibHandle*)i);
 	}
 
 	/// <summary>
@@ -650,18 +650,18 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void CopyPredefinedPatterns(CPredefinedPatterns* i, CPredefinedPatterns* source)
 	{
-		if (GetPatternsLib((fl*)source) == null)
+		if (GetPatternsLib((PatternsLibHandle*)source) == null)
 		{
-			SetPatternsLib((fl*)i, null);
+			SetPatternsLib((PatternsLibHandle*)i, null);
 		}
 		else
 		{
-			SetPatternsLib((fl*)i, (JalnoVio.LibSections.PredefinedPatternsLib)GetPatternsLib((fl*)source).Clone());
+			SetPatternsLib((PatternsLibHandle*)i, (JalnoVio.LibSections.PredefinedPatternsLib)GetPatternsLib((PatternsLibHandle*)source).Clone());
 		}
 	}
 
 	[SecuritySafeCritical]
-	internal static unsafe JalnoVio.LibSections.StrandsPatternItem GetStrandsPatternItem(gr* i)
+	internal static unsafe JalnoVio.LibSections.StrandsPatternItem GetStrandsPatternItem(StrandsPatternItemHandle* i)
 	{
 		GCHandle handle = (GCHandle)(IntPtr)(*(int*)i);
 		return (JalnoVio.LibSections.StrandsPatternItem)handle.Target;
@@ -669,7 +669,7 @@ internal partial class Module1
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static unsafe void FreeStrandsPatternItemHandle(gr* i)
+	internal static unsafe void FreeStrandsPatternItemHandle(StrandsPatternItemHandle* i)
 	{
 		GCHandle handle = (GCHandle)(IntPtr)(*(int*)i);
 		handle.Free();
@@ -677,7 +677,7 @@ internal partial class Module1
 	}
 
 	[SecuritySafeCritical]
-	internal static unsafe JalnoVio.LibSections.PredefinedPatternsLib GetPatternsLib(fl* i)
+	internal static unsafe JalnoVio.LibSections.PredefinedPatternsLib GetPatternsLib(PatternsLibHandle* i)
 	{
 		GCHandle handle = (GCHandle)(IntPtr)(*(int*)i);
 		return (JalnoVio.LibSections.PredefinedPatternsLib)handle.Target;
@@ -685,7 +685,7 @@ internal partial class Module1
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal static unsafe fl* SetPatternsLib(fl* i, JalnoVio.LibSections.PredefinedPatternsLib t)
+	internal static unsafe PatternsLibHandle* SetPatternsLib(PatternsLibHandle* i, JalnoVio.LibSections.PredefinedPatternsLib t)
 	{
 		GCHandle handle = (GCHandle)(IntPtr)(*(int*)i);
 		handle.Target = t;
@@ -694,7 +694,7 @@ internal partial class Module1
 
 	[SecuritySafeCritical]
 	[DebuggerStepThrough]
-	internal static unsafe fl* AllocatePatternsLibHandle(fl* i)
+	internal static unsafe PatternsLibHandle* AllocatePatternsLibHandle(PatternsLibHandle* i)
 	{
 		IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
 		*(int*)i = (int)intPtr.ToPointer();
@@ -797,7 +797,7 @@ internal partial class Module1
 		*((double*)i + 28) = *((double*)A_0 + 28);
 		*((double*)i + 29) = *((double*)A_0 + 29);
 		*((double*)i + 30) = *((double*)A_0 + 30);
-		AssignString((ATL.ap*)((byte*)i + 248), (ATL.ap*)((byte*)A_0 + 248));
+		AssignString((ATL.CStringT*)((byte*)i + 248), (ATL.CStringT*)((byte*)A_0 + 248));
 		*((int*)i + 63) = *((int*)A_0 + 63);
 		*((int*)i + 64) = *((int*)A_0 + 64);
 		*((int*)i + 65) = *((int*)A_0 + 65);
@@ -838,8 +838,8 @@ internal partial class Module1
 	internal static unsafe CMaterial* AssignMaterial(CMaterial* i, CMaterial* A_0)
 	{
 		AssignLSIBase((CLSIBase*)i, (CLSIBase*)A_0);
-		AssignString((ATL.ap*)((byte*)i + 32), (ATL.ap*)((byte*)A_0 + 32));
-		AssignString((ATL.ap*)((byte*)i + 36), (ATL.ap*)((byte*)A_0 + 36));
+		AssignString((ATL.CStringT*)((byte*)i + 32), (ATL.CStringT*)((byte*)A_0 + 32));
+		AssignString((ATL.CStringT*)((byte*)i + 36), (ATL.CStringT*)((byte*)A_0 + 36));
 		*((double*)i + 5) = *((double*)A_0 + 5);
 		*((double*)i + 6) = *((double*)A_0 + 6);
 		*((double*)i + 7) = *((double*)A_0 + 7);
@@ -895,7 +895,7 @@ internal partial class Module1
 	}
 
 	[SecuritySafeCritical]
-	internal static unsafe JalnoVio.DAL.IDAL GetDALFromHandle(jh* i)
+	internal static unsafe JalnoVio.DAL.IDAL GetDALFromHandle(DALHandle* i)
 	{
 		GCHandle handle = (GCHandle)(IntPtr)(*(int*)i);
 		return (JalnoVio.DAL.IDAL)handle.Target;

@@ -33,7 +33,7 @@ internal partial class Module1
 	internal static extern unsafe void FreeMemory(void* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void SwapStrings(ATL.ap* p0, ATL.ap* p1);
+	internal static extern unsafe void SwapStrings(ATL.CStringT* p0, ATL.CStringT* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void SerializePoints(void* p0, int p1, int p2, int p3);
@@ -51,13 +51,13 @@ internal partial class Module1
 	internal static extern unsafe AFX_MSGMAP* GetThisMessageMap();
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void AssignString(ATL.ap* p0, ATL.ap* p1);
+	internal static extern unsafe void AssignString(ATL.CStringT* p0, ATL.CStringT* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe char* GetString(ATL.bg* p0);
+	internal static extern unsafe char* GetString(ATL.CSimpleStringT* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int CompareString(ATL.ap* p0, char* p1);
+	internal static extern unsafe int CompareString(ATL.CStringT* p0, char* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void DestroyCoord(CCoord* p0);
@@ -100,7 +100,7 @@ internal partial class Module1
 	/// Frees the GCHandle held in the slot and zeroes it, as FreeStrandsPatternItemHandle does for its handle type.
 	/// </summary>
 	[SecurityCritical]
-	internal static unsafe void FreePatternsLibHandle(fl* i)
+	internal static unsafe void FreePatternsLibHandle(PatternsLibHandle* i)
 	{
 		GCHandle handle = (GCHandle)(IntPtr)(*(int*)i);
 		handle.Free();

@@ -42,10 +42,10 @@ internal struct FPOINT
 [NativeCppClass] internal struct SPriceUnit { }
 [NativeCppClass] internal struct ST_BEAM_SECTION { }
 [NativeCppClass] internal struct ek { }
-[NativeCppClass] internal struct fl { }
-[NativeCppClass] internal struct gr { }
+[NativeCppClass] internal struct PatternsLibHandle { }
+[NativeCppClass] internal struct StrandsPatternItemHandle { }
 [NativeCppClass] internal struct iw { }
-[NativeCppClass] internal struct jh { }
+[NativeCppClass] internal struct DALHandle { }
 [NativeCppClass] internal struct tagPARAB { }
 [NativeCppClass] internal struct tagProfNode { }
 [NativeCppClass] internal struct tagST_F_POLYGON { }
@@ -58,10 +58,10 @@ namespace ATL
     /// </summary>
     [StructLayout(LayoutKind.Sequential, Size = 4)]
     [NativeCppClass]
-    internal struct ap
+    internal struct CStringT
     {
     }
-    [NativeCppClass] internal struct bg { }
+    [NativeCppClass] internal struct CSimpleStringT { }
 }
 
 namespace UtilLib
@@ -74,10 +74,10 @@ namespace std
     [NativeCppClass] internal struct az { }
     [NativeCppClass] internal struct bf { }
     [NativeCppClass] internal struct fq { }
-    [NativeCppClass] internal struct fr { }
-    [NativeCppClass] internal struct fs { }
-    [NativeCppClass] internal struct ft { }
-    [NativeCppClass] internal struct fv { }
+    [NativeCppClass] internal struct StringLess { }
+    [NativeCppClass] internal struct CompIntegrationPtr { }
+    [NativeCppClass] internal struct LBIntegrationPtr { }
+    [NativeCppClass] internal struct StringRange { }
     [NativeCppClass] internal struct ji { }
     [NativeCppClass] internal struct jj { }
     [NativeCppClass] internal struct jk { }
