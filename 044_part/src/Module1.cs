@@ -53,8 +53,8 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same replace-then-destroy order as ResetCompIntegration. The old CLBIntegration is cleaned up by DestroyLBIntegration and then
-	/// its 76 bytes are freed.
+	/// Same replace-then-destroy order as ResetCompIntegration. The old CLBIntegration is cleaned up
+	/// by DestroyLBIntegration and then its 76 bytes are freed.
 	/// </summary>
 	internal static unsafe void ResetLBIntegration(std.LBIntegrationPtr* i, CLBIntegration* _Ptr)
 	{
@@ -788,8 +788,8 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Copying goes base first through AssignMatConcrete and AssignMaterial, then the derived fields. The string at offset
-	/// 248 is assigned with AssignString rather than copied bitwise.
+	/// Copying goes base first through AssignMatConcrete and AssignMaterial, then the derived fields.
+	/// The string at offset 248 is assigned with AssignString rather than copied bitwise.
 	/// </summary>
 	internal static unsafe CMatConc_td* AssignMatConcTd(CMatConc_td* i, CMatConc_td* A_0)
 	{
