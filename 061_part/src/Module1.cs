@@ -107,7 +107,7 @@ internal partial class Module1
 		{
 			if (_Ptr != null)
 			{
-				lyb(_Ptr, value);
+				CopyLaneLoadDetails(_Ptr, value);
 			}
 			constructed = true;
 		}
@@ -131,7 +131,7 @@ internal partial class Module1
 		{
 			if (_Ptr != null)
 			{
-				mee(_Ptr, value);
+				CopyCourbonBeamResult(_Ptr, value);
 			}
 			constructed = true;
 		}
@@ -155,7 +155,7 @@ internal partial class Module1
 		{
 			if (_Ptr != null)
 			{
-				lyn(_Ptr, value);
+				CopyNativeBlock17(_Ptr, value);
 			}
 			constructed = true;
 		}
@@ -172,7 +172,7 @@ internal partial class Module1
 	{
 		_General_ptr_iterator_tag _Pointer;
 		_Any_tag _Val;
-		return mda(_First, _Last, _Dest, _Al, _Pointer, _Val);
+		return CopyPatchUdlRangeUnchecked(_First, _Last, _Dest, _Al, _Pointer, _Val);
 	}
 
 	internal static unsafe aha* ReturnAhaValue(aha* _Arg)
@@ -192,7 +192,7 @@ internal partial class Module1
 
 	internal static unsafe AxleDetail* CopyAxleRange(NativeBlock07* self, ow _First, ow _Last, AxleDetail* _Ptr)
 	{
-		return mdh(_First, _Last, _Ptr, (yv*)self);
+		return CopyAxleRangeFromIterators(_First, _Last, _Ptr, (yv*)self);
 	}
 
 	internal static unsafe yv* SelectYvAdi(yv* self, adi* _Right)
@@ -233,7 +233,7 @@ internal partial class Module1
 		{
 			if (_Ptr != null)
 			{
-				lyb(_Ptr, value);
+				CopyLaneLoadDetails(_Ptr, value);
 			}
 			constructed = true;
 		}
@@ -259,7 +259,7 @@ internal partial class Module1
 		{
 			if (_Ptr != null)
 			{
-				mee(_Ptr, value);
+				CopyCourbonBeamResult(_Ptr, value);
 			}
 			constructed = true;
 		}
@@ -285,7 +285,7 @@ internal partial class Module1
 		{
 			if (_Ptr != null)
 			{
-				lyn(_Ptr, value);
+				CopyNativeBlock17(_Ptr, value);
 			}
 			constructed = true;
 		}
@@ -359,7 +359,7 @@ internal partial class Module1
 		{
 			if (_Ptr != null)
 			{
-				lyb(_Ptr, value);
+				CopyLaneLoadDetails(_Ptr, value);
 			}
 			constructed = true;
 		}
@@ -380,7 +380,7 @@ internal partial class Module1
 		{
 			if (_Ptr != null)
 			{
-				mee(_Ptr, value);
+				CopyCourbonBeamResult(_Ptr, value);
 			}
 			constructed = true;
 		}
@@ -401,7 +401,7 @@ internal partial class Module1
 		{
 			if (_Ptr != null)
 			{
-				lyn(_Ptr, value);
+				CopyNativeBlock17(_Ptr, value);
 			}
 			constructed = true;
 		}
@@ -425,7 +425,7 @@ internal partial class Module1
 		{
 			if (_Ptr != null)
 			{
-				mbm(_Ptr, value);
+				CopyVehicleLaneDetails(_Ptr, value);
 			}
 			constructed = true;
 		}
@@ -445,7 +445,7 @@ internal partial class Module1
 
 	internal static unsafe Wheel* CopyWheelRange(NativeBlock22* self, ox _First, ox _Last, Wheel* _Ptr)
 	{
-		return mfi(_First, _Last, _Ptr, (yx*)self);
+		return CopyWheelRangeFromIterators(_First, _Last, _Ptr, (yx*)self);
 	}
 
 	internal static unsafe yx* SelectYxAdl(yx* self, adl* _Right)
@@ -507,7 +507,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe float* AllocateFloatRange(aal* self, ulong _Count)
 	{
-		return (float*)jdg(_Count, 4uL, true);
+		return (float*)AllocateElements(_Count, 4uL, true);
 	}
 
 	internal static unsafe float** CastToFloatPointerPointer(aan* self)
@@ -546,7 +546,7 @@ internal partial class Module1
 
 	internal static unsafe float* AllocateFloatRangeAdq(adq* self, ulong _Count)
 	{
-		return (float*)jdg(_Count, 4uL, true);
+		return (float*)AllocateElements(_Count, 4uL, true);
 	}
 
 	[SpecialName]
@@ -583,7 +583,7 @@ internal partial class Module1
 		{
 			if (_Ptr != null)
 			{
-				mbm(_Ptr, value);
+				CopyVehicleLaneDetails(_Ptr, value);
 			}
 			constructed = true;
 		}
@@ -608,7 +608,7 @@ internal partial class Module1
 
 	internal static unsafe au* CopyAuRange(NativeBlock06* self, ip _First, ip _Last, au* _Ptr)
 	{
-		return mfy(_First, _Last, _Ptr, (ca*)self);
+		return CopyAuRangeFromIterators(_First, _Last, _Ptr, (ca*)self);
 	}
 
 	internal static unsafe aal* SelectAalAdq(aal* self, adq* _Right)
@@ -634,7 +634,7 @@ internal partial class Module1
 		{
 			if (_Ptr != null)
 			{
-				mbm(_Ptr, value);
+				CopyVehicleLaneDetails(_Ptr, value);
 			}
 			constructed = true;
 		}
@@ -658,7 +658,7 @@ internal partial class Module1
 		{
 			if (_Ptr != null)
 			{
-				mdj(_Ptr, value);
+				CopyAxleDetail(_Ptr, value);
 			}
 			constructed = true;
 		}
@@ -675,7 +675,7 @@ internal partial class Module1
 	{
 		_General_ptr_iterator_tag _Pointer;
 		_Any_tag _Val;
-		return mgi(_First, _Last, _Dest, _Al, _Pointer, _Val);
+		return CopyWheelRangeUnchecked(_First, _Last, _Dest, _Al, _Pointer, _Val);
 	}
 
 	internal static unsafe aal* ReturnAalValue(aal* _Arg)
@@ -721,7 +721,7 @@ internal partial class Module1
 		{
 			if (_Ptr != null)
 			{
-				mdj(_Ptr, value);
+				CopyAxleDetail(_Ptr, value);
 			}
 			constructed = true;
 		}
@@ -773,7 +773,7 @@ internal partial class Module1
 		{
 			if (_Ptr != null)
 			{
-				mdj(_Ptr, value);
+				CopyAxleDetail(_Ptr, value);
 			}
 			constructed = true;
 		}
@@ -802,7 +802,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void ReadArchiveBuffer(CArchive* archive, void* lpBuf, uint nCount)
 	{
-		if (ofg(archive, lpBuf, nCount) != nCount)
+		if (ReadArchive(archive, lpBuf, nCount) != nCount)
 		{
 			AfxThrowArchiveException(3, 0L);
 		}
@@ -822,9 +822,9 @@ internal partial class Module1
 	/// silently, 12 throws a memory exception, and every other code throws an invalid-argument
 	/// exception.
 	/// </summary>
-	internal static unsafe void CheckStringCopyResult(void* _S1, ulong _S1max, void* _S2, ulong _N)
+	internal static unsafe void CopyMemoryChecked(void* _S1, ulong _S1max, void* _S2, ulong _N)
 	{
-		int err = mhv(_S1, _S1max, _S2, _N);
+		int err = CopyMemoryWithLimit(_S1, _S1max, _S2, _N);
 		switch (err)
 		{
 			default:
@@ -843,14 +843,14 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe CArchive* GetArchiveEntryAtPointer(CArchive* archive, int* i)
+	internal static unsafe CArchive* ReadArchiveInt(CArchive* archive, int* i)
 	{
-		return mhi(archive, i);
+		return ReadArchiveLong(archive, i);
 	}
 
-	internal static unsafe CArchive* GetArchiveEntryByIndex(CArchive* archive, int i)
+	internal static unsafe CArchive* WriteArchiveInt(CArchive* archive, int i)
 	{
-		return mhk(archive, i);
+		return WriteArchiveLong(archive, i);
 	}
 
 	/// <summary>
@@ -858,11 +858,11 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void ClearObArray(CObArray* array)
 	{
-		pbx(array, 0L, -1L);
+		SetObArraySize(array, 0L, -1L);
 	}
 
 	/// <summary>
-	/// Same mapping as CheckStringCopyResult, but it returns the accepted code so callers can still
+	/// Same mapping as CopyMemoryChecked, but it returns the accepted code so callers can still
 	/// tell 0 from 80.
 	/// </summary>
 	internal static int AfxCrtErrorCheck(int error)
@@ -907,7 +907,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void* ReleasePersistor(LSIBase_Persistor* self, uint flags)
 	{
-		jpo(self);
+		DestroyPersistor(self);
 		if ((flags & 1) != 0)
 		{
 			delete((void*)self, 56uL);
@@ -921,12 +921,11 @@ internal partial class Module1
 	/// false from IsDBsaved. Each forwarder resolves the handle twice, once for the check and once
 	/// for the call.
 	/// </summary>
-	internal static unsafe void SetWindowHandle2(LSI_DAL* self, HWND__* hWnd)
+	internal static unsafe void SetDalWindowHandle(LSI_DAL* self, HWND__* hWnd)
 	{
 		if (GetDalTarget((pe*)self) != null)
 		{
-			nint hWnd2 = (nint)(void*)hWnd;
-			GetDalTarget((pe*)self).SetWindowHandle(hWnd2);
+			GetDalTarget((pe*)self).SetWindowHandle((nint)(void*)hWnd);
 		}
 	}
 
@@ -1107,7 +1106,7 @@ internal partial class Module1
 	internal unsafe static bool MatchWebRebarGroup(CWebRebarGroup* item, IWebRebarGroup pObjModel)
 	{
 		int result;
-		if (mjf((CRebar*)item, (IReinforcement)pObjModel) && (int)pObjModel.RebarType() == (int)nsh(item) && pObjModel.Spacing() == nsi(item) && pObjModel.TopCover() == nsj(item) && pObjModel.EndCover() == nsk(item))
+		if (MatchRebar((CRebar*)item, (IReinforcement)pObjModel) && (int)pObjModel.RebarType() == (int)GetRebarType(item) && pObjModel.Spacing() == GetSpacing(item) && pObjModel.TopCover() == GetTopCover(item) && pObjModel.EndCover() == GetEndCover(item))
 		{
 			result = 1;
 		}
@@ -1129,7 +1128,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void* ReleaseLandXmlDal(LSI_LandXML_DAL* self, uint flags)
 	{
-		mjq(self);
+		DestroyLandXmlDal(self);
 		if ((flags & 1) != 0)
 		{
 			delete((void*)self, 16uL);
@@ -1147,7 +1146,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void* ReleaseDal(LSI_DAL* self, uint flags)
 	{
-		mis(self);
+		DestroyDal(self);
 		if ((flags & 1) != 0)
 		{
 			delete((void*)self, 8uL);
@@ -1166,7 +1165,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void* ReleaseXmlDal(LSI_XML_DAL* self, uint flags)
 	{
-		mkf(self);
+		DestroyXmlDal(self);
 		if ((flags & 1) != 0)
 		{
 			delete((void*)self, 16uL);
@@ -1243,7 +1242,7 @@ internal partial class Module1
 	internal static unsafe int InitCriticalSection(CComCriticalSection* self)
 	{
 		int result = 0;
-		if (pcg((_RTL_CRITICAL_SECTION*)self, 0u, 0u) == 0)
+		if (InitializeCriticalSectionNative((_RTL_CRITICAL_SECTION*)self, 0u, 0u) == 0)
 		{
 			uint error = GetLastError();
 			uint hresult;
@@ -1353,7 +1352,7 @@ internal partial class Module1
 	internal unsafe static void RegisterAtexitCleanup()
 	{
 		// Registers a cleanup routine to run at process exit.
-		delegate* <void> value = &mnm;
+		delegate* <void> value = &ExitCleanup;
 		_atexit_m(value);
 	}
 
@@ -1452,7 +1451,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe ams* CopyErrorInfo(ams* self, ams* x)
 	{
-		mqu(self, *(long*)x);
+		AdoptErrorInfoContainer(self, *(long*)x);
 		return self;
 	}
 

@@ -48,92 +48,92 @@ internal partial class Module1
 	internal static extern void AfxThrowOleException(int p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void* jdg(ulong p0, ulong p1, [MarshalAs(UnmanagedType.U1)] bool p2);
+	internal static extern unsafe void* AllocateElements(ulong p0, ulong p1, [MarshalAs(UnmanagedType.U1)] bool p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void jpo(LSIBase_Persistor* p0);
+	internal static extern unsafe void DestroyPersistor(LSIBase_Persistor* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void lyb(LaneLoadDetails* p0, LaneLoadDetails* p1);
+	internal static extern unsafe void CopyLaneLoadDetails(LaneLoadDetails* p0, LaneLoadDetails* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void lyn(NativeBlock17* p0, NativeBlock17* p1);
+	internal static extern unsafe void CopyNativeBlock17(NativeBlock17* p0, NativeBlock17* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void mbm(VehicleLaneDetails* p0, VehicleLaneDetails* p1);
+	internal static extern unsafe void CopyVehicleLaneDetails(VehicleLaneDetails* p0, VehicleLaneDetails* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe PatchUDLprop* mda(PatchUDLprop* p0, PatchUDLprop* p1, PatchUDLprop* p2, yr* p3, _General_ptr_iterator_tag p4, _Any_tag p5);
+	internal static extern unsafe PatchUDLprop* CopyPatchUdlRangeUnchecked(PatchUDLprop* p0, PatchUDLprop* p1, PatchUDLprop* p2, yr* p3, _General_ptr_iterator_tag p4, _Any_tag p5);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe AxleDetail* mdh(ow p0, ow p1, AxleDetail* p2, yv* p3);
+	internal static extern unsafe AxleDetail* CopyAxleRangeFromIterators(ow p0, ow p1, AxleDetail* p2, yv* p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void mdj(AxleDetail* p0, AxleDetail* p1);
+	internal static extern unsafe void CopyAxleDetail(AxleDetail* p0, AxleDetail* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void mee(CourbonBeamResult* p0, CourbonBeamResult* p1);
+	internal static extern unsafe void CopyCourbonBeamResult(CourbonBeamResult* p0, CourbonBeamResult* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe Wheel* mfi(ox p0, ox p1, Wheel* p2, yx* p3);
+	internal static extern unsafe Wheel* CopyWheelRangeFromIterators(ox p0, ox p1, Wheel* p2, yx* p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe au* mfy(ip p0, ip p1, au* p2, ca* p3);
+	internal static extern unsafe au* CopyAuRangeFromIterators(ip p0, ip p1, au* p2, ca* p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe Wheel* mgi(Wheel* p0, Wheel* p1, Wheel* p2, yx* p3, _General_ptr_iterator_tag p4, _Any_tag p5);
+	internal static extern unsafe Wheel* CopyWheelRangeUnchecked(Wheel* p0, Wheel* p1, Wheel* p2, yx* p3, _General_ptr_iterator_tag p4, _Any_tag p5);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe CArchive* mhi(CArchive* p0, int* p1);
+	internal static extern unsafe CArchive* ReadArchiveLong(CArchive* p0, int* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe CArchive* mhk(CArchive* p0, int p1);
+	internal static extern unsafe CArchive* WriteArchiveLong(CArchive* p0, int p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int mhv(void* p0, ulong p1, void* p2, ulong p3);
+	internal static extern unsafe int CopyMemoryWithLimit(void* p0, ulong p1, void* p2, ulong p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void mis(LSI_DAL* p0);
+	internal static extern unsafe void DestroyDal(LSI_DAL* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static extern unsafe bool mjf(CRebar* p0, JalnoVio.DAL.IReinforcement p1);
+	internal static extern unsafe bool MatchRebar(CRebar* p0, JalnoVio.DAL.IReinforcement p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void mjq(LSI_LandXML_DAL* p0);
+	internal static extern unsafe void DestroyLandXmlDal(LSI_LandXML_DAL* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void mkf(LSI_XML_DAL* p0);
+	internal static extern unsafe void DestroyXmlDal(LSI_XML_DAL* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern void mnm();
+	internal static extern void ExitCleanup();
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	internal static extern void mnu();
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void mqu(ams* p0, long p1);
+	internal static extern unsafe void AdoptErrorInfoContainer(ams* p0, long p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int nsh(CWebRebarGroup* p0);
+	internal static extern unsafe int GetRebarType(CWebRebarGroup* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe double nsi(CWebRebarGroup* p0);
+	internal static extern unsafe double GetSpacing(CWebRebarGroup* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe double nsj(CWebRebarGroup* p0);
+	internal static extern unsafe double GetTopCover(CWebRebarGroup* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe double nsk(CWebRebarGroup* p0);
+	internal static extern unsafe double GetEndCover(CWebRebarGroup* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe uint ofg(CArchive* p0, void* p1, uint p2);
+	internal static extern unsafe uint ReadArchive(CArchive* p0, void* p1, uint p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void pbx(CObArray* p0, long p1, long p2);
+	internal static extern unsafe void SetObArraySize(CObArray* p0, long p1, long p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int pcg(_RTL_CRITICAL_SECTION* p0, uint p1, uint p2);
+	internal static extern unsafe int InitializeCriticalSectionNative(_RTL_CRITICAL_SECTION* p0, uint p1, uint p2);
 
 	[DllImport("KERNEL32.dll", EntryPoint = "GetLastError"), SuppressUnmanagedCodeSecurity]
 	internal static extern uint GetLastError();
