@@ -21,12 +21,12 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal static unsafe yr* ReturnYrPointer(yr* _Arg)
+	internal static unsafe PatchUdlAllocatorWrapper* ReturnPatchUdlAllocatorWrapperPointer(PatchUdlAllocatorWrapper* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe yt* ReturnYtPointer(yt* _Arg)
+	internal static unsafe VehicleLaneAllocatorWrapper* ReturnVehicleLaneAllocatorWrapperPointer(VehicleLaneAllocatorWrapper* _Arg)
 	{
 		return _Arg;
 	}
@@ -46,7 +46,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe adf* ReturnAdfPointer(adf* _Arg)
+	internal static unsafe VehicleLaneAllocator* ReturnVehicleLaneAllocatorPointer(VehicleLaneAllocator* _Arg)
 	{
 		return _Arg;
 	}
@@ -56,40 +56,40 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe yr* SelectFirstYr(yr* self, yr* _Right)
+	internal static unsafe PatchUdlAllocatorWrapper* SelectFirstPatchUdlAllocatorWrapper(PatchUdlAllocatorWrapper* self, PatchUdlAllocatorWrapper* _Right)
 	{
 		return self;
 	}
 
-	internal static unsafe yt* SelectFirstYt(yt* self, yt* _Right)
+	internal static unsafe VehicleLaneAllocatorWrapper* SelectFirstVehicleLaneAllocatorWrapper(VehicleLaneAllocatorWrapper* self, VehicleLaneAllocatorWrapper* _Right)
 	{
 		return self;
 	}
 
-	internal static unsafe yv* SelectSecondYv(yv* first, yv* second, _Nil nil)
+	internal static unsafe AxleAllocatorWrapper* SelectSecondAxleAllocatorWrapper(AxleAllocatorWrapper* first, AxleAllocatorWrapper* second, _Nil nil)
 	{
 		return second;
 	}
 
-	internal static unsafe ow* CopyQxToOw(NativeBlock07* source, ow* target)
+	internal static unsafe AxleIterator* CopyAxleVectorToIterator(AxleVector* source, AxleIterator* target)
 	{
 		*(long*)target = *(long*)source;
 		return target;
 	}
 
-	internal static unsafe ow* SetOwFromAxle(ow* self, AxleDetail* _Parg, _Container_base0* _Pvector)
+	internal static unsafe AxleIterator* SetAxleIterator(AxleIterator* self, AxleDetail* _Parg, _Container_base0* _Pvector)
 	{
 		*(long*)self = (long)_Parg;
 		return self;
 	}
 
-	internal static unsafe adi* SelectFirstAdi(adi* self, adi* _Al)
+	internal static unsafe AxleAllocator* SelectFirstAxleAllocator(AxleAllocator* self, AxleAllocator* _Al)
 	{
 		return self;
 	}
 
 	[SpecialName]
-	internal static unsafe adi* AssignAdiOperator(adi* self, adi* source)
+	internal static unsafe AxleAllocator* AssignAxleAllocatorOperator(AxleAllocator* self, AxleAllocator* source)
 	{
 		return self;
 	}
@@ -99,7 +99,7 @@ internal partial class Module1
 	/// constructed stays false and the storage is released in the finally block. That block is the
 	/// only place the storage is freed.
 	/// </summary>
-	internal static unsafe void AllocateLaneLoadRange(yo* allocator, LaneLoadDetails* _Ptr, LaneLoadDetails* value)
+	internal static unsafe void AllocateLaneLoadRange(LaneLoadAllocatorWrapper* allocator, LaneLoadDetails* _Ptr, LaneLoadDetails* value)
 	{
 		LaneLoadDetails* ptr = _Ptr;
 		bool constructed = false;
@@ -123,7 +123,7 @@ internal partial class Module1
 	/// <summary>
 	/// Same construct-or-free pattern as AllocateLaneLoadRange, for beam results.
 	/// </summary>
-	internal static unsafe void AllocateBeamResultRange(ahm* allocator, CourbonBeamResult* _Ptr, CourbonBeamResult* value)
+	internal static unsafe void AllocateBeamResultRange(BeamResultAllocatorWrapper* allocator, CourbonBeamResult* _Ptr, CourbonBeamResult* value)
 	{
 		CourbonBeamResult* ptr = _Ptr;
 		bool constructed = false;
@@ -147,7 +147,7 @@ internal partial class Module1
 	/// <summary>
 	/// Same construct-or-free pattern as AllocateLaneLoadRange.
 	/// </summary>
-	internal static unsafe void AllocateAgaRange(afy* allocator, NativeBlock17* _Ptr, NativeBlock17* value)
+	internal static unsafe void AllocateNativeBlock17Range(NativeBlock17AllocatorWrapper* allocator, NativeBlock17* _Ptr, NativeBlock17* value)
 	{
 		NativeBlock17* ptr = _Ptr;
 		bool constructed = false;
@@ -168,7 +168,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe PatchUDLprop* CopyPatchUdlRange(PatchUDLprop* _First, PatchUDLprop* _Last, PatchUDLprop* _Dest, yr* _Al)
+	internal static unsafe PatchUDLprop* CopyPatchUdlRange(PatchUDLprop* _First, PatchUDLprop* _Last, PatchUDLprop* _Dest, PatchUdlAllocatorWrapper* _Al)
 	{
 		_General_ptr_iterator_tag _Pointer;
 		_Any_tag _Val;
@@ -180,37 +180,37 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe yr* ReturnYrValue(yr* _Arg)
+	internal static unsafe PatchUdlAllocatorWrapper* ReturnPatchUdlAllocatorWrapperValue(PatchUdlAllocatorWrapper* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe yt* ReturnYtValue(yt* _Arg)
+	internal static unsafe VehicleLaneAllocatorWrapper* ReturnVehicleLaneAllocatorWrapperValue(VehicleLaneAllocatorWrapper* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe AxleDetail* CopyAxleRange(NativeBlock07* self, ow _First, ow _Last, AxleDetail* _Ptr)
+	internal static unsafe AxleDetail* CopyAxleRange(AxleVector* self, AxleIterator _First, AxleIterator _Last, AxleDetail* _Ptr)
 	{
-		return CopyAxleRangeFromIterators(_First, _Last, _Ptr, (yv*)self);
+		return CopyAxleRangeFromIterators(_First, _Last, _Ptr, (AxleAllocatorWrapper*)self);
 	}
 
-	internal static unsafe yv* SelectYvAdi(yv* self, adi* _Right)
+	internal static unsafe AxleAllocatorWrapper* SelectAxleAllocatorWrapperFromAllocator(AxleAllocatorWrapper* self, AxleAllocator* _Right)
 	{
 		return self;
 	}
 
-	internal static unsafe CourbonTrucksMoment* DerefCourbonTrucksMoment(ov* self)
+	internal static unsafe CourbonTrucksMoment* DerefCourbonTrucksMoment(TrucksMomentIterator* self)
 	{
 		return (CourbonTrucksMoment*)(*(long*)self);
 	}
 
-	internal static unsafe PatchUDLprop* DerefPatchUdlProp(ot* self)
+	internal static unsafe PatchUDLprop* DerefPatchUdlProp(PatchUdlIterator* self)
 	{
 		return (PatchUDLprop*)(*(long*)self);
 	}
 
-	internal static unsafe VehicleLaneDetails* DerefVehicleLaneDetails(ou* self)
+	internal static unsafe VehicleLaneDetails* DerefVehicleLaneDetails(VehicleLaneIterator* self)
 	{
 		return (VehicleLaneDetails*)(*(long*)self);
 	}
@@ -225,7 +225,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe void AllocateLaneLoadRangeAcy(acy* _Al, LaneLoadDetails* _Ptr, LaneLoadDetails* value)
+	internal static unsafe void AllocateLaneLoadRangeByAllocator(LaneLoadAllocator* _Al, LaneLoadDetails* _Ptr, LaneLoadDetails* value)
 	{
 		LaneLoadDetails* ptr = _Ptr;
 		bool constructed = false;
@@ -251,7 +251,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe void AllocateBeamResultRangeAhs(ahs* _Al, CourbonBeamResult* _Ptr, CourbonBeamResult* value)
+	internal static unsafe void AllocateBeamResultRangeByAllocator(BeamResultAllocator* _Al, CourbonBeamResult* _Ptr, CourbonBeamResult* value)
 	{
 		CourbonBeamResult* ptr = _Ptr;
 		bool constructed = false;
@@ -272,12 +272,12 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe NativeBlock17* ReturnAgaPointer(NativeBlock17* _Arg)
+	internal static unsafe NativeBlock17* ReturnNativeBlock17Pointer(NativeBlock17* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe void AllocateAgaRangeAgo(ago* _Al, NativeBlock17* _Ptr, NativeBlock17* value)
+	internal static unsafe void AllocateNativeBlock17RangeByAllocator(NativeBlock17Allocator* _Al, NativeBlock17* _Ptr, NativeBlock17* value)
 	{
 		NativeBlock17* ptr = _Ptr;
 		bool constructed = false;
@@ -308,50 +308,50 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe yv* ReturnYvPointer(yv* _Arg)
+	internal static unsafe AxleAllocatorWrapper* ReturnAxleAllocatorWrapperPointer(AxleAllocatorWrapper* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe adi* ReturnAdiPointer(adi* _Arg)
+	internal static unsafe AxleAllocator* ReturnAxleAllocatorPointer(AxleAllocator* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe yv* SelectFirstYv(yv* self, yv* _Right)
+	internal static unsafe AxleAllocatorWrapper* SelectFirstAxleAllocatorWrapper(AxleAllocatorWrapper* self, AxleAllocatorWrapper* _Right)
 	{
 		return self;
 	}
 
-	internal static unsafe yx* SelectSecondYx(yx* first, yx* second, _Nil nil)
+	internal static unsafe WheelAllocatorWrapper* SelectSecondWheelAllocatorWrapper(WheelAllocatorWrapper* first, WheelAllocatorWrapper* second, _Nil nil)
 	{
 		return second;
 	}
 
-	internal static unsafe ox* CopyQyToOx(NativeBlock22* source, ox* target)
+	internal static unsafe WheelIterator* CopyWheelVectorToIterator(WheelVector* source, WheelIterator* target)
 	{
 		*(long*)target = *(long*)source;
 		return target;
 	}
 
-	internal static unsafe ox* SetOxFromWheel(ox* self, Wheel* _Parg, _Container_base0* _Pvector)
+	internal static unsafe WheelIterator* SetWheelIterator(WheelIterator* self, Wheel* _Parg, _Container_base0* _Pvector)
 	{
 		*(long*)self = (long)_Parg;
 		return self;
 	}
 
-	internal static unsafe adl* SelectFirstAdl(adl* self, adl* _Al)
+	internal static unsafe WheelAllocator* SelectFirstWheelAllocator(WheelAllocator* self, WheelAllocator* _Al)
 	{
 		return self;
 	}
 
 	[SpecialName]
-	internal static unsafe adl* AssignAdlOperator(adl* self, adl* source)
+	internal static unsafe WheelAllocator* AssignWheelAllocatorOperator(WheelAllocator* self, WheelAllocator* source)
 	{
 		return self;
 	}
 
-	internal static unsafe void CopyLaneLoadRange(acy* allocator, LaneLoadDetails* _Ptr, LaneLoadDetails* value)
+	internal static unsafe void CopyLaneLoadRange(LaneLoadAllocator* allocator, LaneLoadDetails* _Ptr, LaneLoadDetails* value)
 	{
 		LaneLoadDetails* ptr = _Ptr;
 		bool constructed = false;
@@ -372,7 +372,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void CopyBeamResultRange(ahs* allocator, CourbonBeamResult* _Ptr, CourbonBeamResult* value)
+	internal static unsafe void CopyBeamResultRange(BeamResultAllocator* allocator, CourbonBeamResult* _Ptr, CourbonBeamResult* value)
 	{
 		CourbonBeamResult* ptr = _Ptr;
 		bool constructed = false;
@@ -393,7 +393,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void CopyAgaRange(ago* allocator, NativeBlock17* _Ptr, NativeBlock17* value)
+	internal static unsafe void CopyNativeBlock17Range(NativeBlock17Allocator* allocator, NativeBlock17* _Ptr, NativeBlock17* value)
 	{
 		NativeBlock17* ptr = _Ptr;
 		bool constructed = false;
@@ -417,7 +417,7 @@ internal partial class Module1
 	/// <summary>
 	/// Same construct-or-free pattern as AllocateLaneLoadRange, for vehicle lane details.
 	/// </summary>
-	internal static unsafe void AllocateVehicleLaneRange(yt* allocator, VehicleLaneDetails* _Ptr, VehicleLaneDetails* value)
+	internal static unsafe void AllocateVehicleLaneRange(VehicleLaneAllocatorWrapper* allocator, VehicleLaneDetails* _Ptr, VehicleLaneDetails* value)
 	{
 		VehicleLaneDetails* ptr = _Ptr;
 		bool constructed = false;
@@ -438,37 +438,37 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe yv* ReturnYvValue(yv* _Arg)
+	internal static unsafe AxleAllocatorWrapper* ReturnAxleAllocatorWrapperValue(AxleAllocatorWrapper* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe Wheel* CopyWheelRange(NativeBlock22* self, ox _First, ox _Last, Wheel* _Ptr)
+	internal static unsafe Wheel* CopyWheelRange(WheelVector* self, WheelIterator _First, WheelIterator _Last, Wheel* _Ptr)
 	{
-		return CopyWheelRangeFromIterators(_First, _Last, _Ptr, (yx*)self);
+		return CopyWheelRangeFromIterators(_First, _Last, _Ptr, (WheelAllocatorWrapper*)self);
 	}
 
-	internal static unsafe yx* SelectYxAdl(yx* self, adl* _Right)
+	internal static unsafe WheelAllocatorWrapper* SelectWheelAllocatorWrapperFromAllocator(WheelAllocatorWrapper* self, WheelAllocator* _Right)
 	{
 		return self;
 	}
 
-	internal static unsafe AxleDetail* DerefAxleDetail(ow* self)
+	internal static unsafe AxleDetail* DerefAxleDetail(AxleIterator* self)
 	{
 		return (AxleDetail*)(*(long*)self);
 	}
 
-	internal static unsafe aal* SelectSecondAal(aal* first, aal* second, _Nil nil)
+	internal static unsafe FloatAllocatorWrapper* SelectSecondFloatAllocatorWrapper(FloatAllocatorWrapper* first, FloatAllocatorWrapper* second, _Nil nil)
 	{
 		return second;
 	}
 
-	internal static unsafe aal* CastToAalPointer(aan* self)
+	internal static unsafe FloatAllocatorWrapper* CastToFloatAllocatorWrapperPointer(FloatVectorBase* self)
 	{
-		return (aal*)self;
+		return (FloatAllocatorWrapper*)self;
 	}
 
-	internal static unsafe oy* CopyRhToOy(NativeBlock24* source, oy* target)
+	internal static unsafe FloatIterator* CopyFloatVectorToIterator(FloatVector* source, FloatIterator* target)
 	{
 		*(long*)target = *(long*)source;
 		return target;
@@ -479,24 +479,24 @@ internal partial class Module1
 		return second;
 	}
 
-	internal static unsafe ip* CopyBeToIp(NativeBlock06* source, ip* target)
+	internal static unsafe ip* CopyNativeBlock06ToIp(NativeBlock06* source, ip* target)
 	{
 		*(long*)target = *(long*)source;
 		return target;
 	}
 
-	internal static unsafe aal* CastAdoToAal(ValueBlock021* self)
+	internal static unsafe FloatAllocatorWrapper* CastFloatVectorPairToAllocatorWrapper(FloatVectorPair* self)
 	{
-		return (aal*)self;
+		return (FloatAllocatorWrapper*)self;
 	}
 
-	internal static unsafe oy* SetOyFromFloat(oy* self, float* _Parg, _Container_base0* _Pvector)
+	internal static unsafe FloatIterator* SetFloatIterator(FloatIterator* self, float* _Parg, _Container_base0* _Pvector)
 	{
 		*(long*)self = (long)_Parg;
 		return self;
 	}
 
-	internal static unsafe adq* SelectFirstAdq(adq* self, adq* _Al)
+	internal static unsafe FloatAllocator* SelectFirstFloatAllocator(FloatAllocator* self, FloatAllocator* _Al)
 	{
 		return self;
 	}
@@ -505,26 +505,26 @@ internal partial class Module1
 	/// Requests _Count elements of 4 bytes each, the size of a float. The size check before
 	/// allocation depends on _Count staying within the maximum count below.
 	/// </summary>
-	internal static unsafe float* AllocateFloatRange(aal* self, ulong _Count)
+	internal static unsafe float* AllocateFloatRange(FloatAllocatorWrapper* self, ulong _Count)
 	{
 		return (float*)AllocateElements(_Count, 4uL, true);
 	}
 
-	internal static unsafe float** CastToFloatPointerPointer(aan* self)
+	internal static unsafe float** CastToFloatPointerPointer(FloatVectorBase* self)
 	{
 		return (float**)self;
 	}
 
-	internal static unsafe adp* CastToAdpPointer(aan* self)
+	internal static unsafe FloatVectorValues* CastToFloatVectorValuesPointer(FloatVectorBase* self)
 	{
-		return (adp*)self;
+		return (FloatVectorValues*)self;
 	}
 
 	/// <summary>
 	/// The maximum element count is 2^62 - 1, so multiplying by the 4-byte element size still fits
 	/// in 64 bits.
 	/// </summary>
-	internal static unsafe ulong MaxFloatCountRh(NativeBlock24* self)
+	internal static unsafe ulong MaxFloatVectorCount(FloatVector* self)
 	{
 		return (ulong)0x3FFFFFFFFFFFFFFF;
 	}
@@ -534,33 +534,33 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe adp* CastAdoToAdp(ValueBlock021* self)
+	internal static unsafe FloatVectorValues* CastFloatVectorPairToValues(FloatVectorPair* self)
 	{
-		return (adp*)self;
+		return (FloatVectorValues*)self;
 	}
 
-	internal static unsafe ulong MaxCountAal(aal* self, _Nil nil)
+	internal static unsafe ulong MaxCountFloatAllocatorWrapper(FloatAllocatorWrapper* self, _Nil nil)
 	{
 		return (ulong)0x3FFFFFFFFFFFFFFF;
 	}
 
-	internal static unsafe float* AllocateFloatRangeAdq(adq* self, ulong _Count)
+	internal static unsafe float* AllocateFloatRangeByAllocator(FloatAllocator* self, ulong _Count)
 	{
 		return (float*)AllocateElements(_Count, 4uL, true);
 	}
 
 	[SpecialName]
-	internal static unsafe adq* AssignAdqOperator(adq* self, adq* source)
+	internal static unsafe FloatAllocator* AssignFloatAllocatorOperator(FloatAllocator* self, FloatAllocator* source)
 	{
 		return self;
 	}
 
-	internal static unsafe ulong MaxCountAdq(adq* _Al)
+	internal static unsafe ulong MaxCountFloatAllocator(FloatAllocator* _Al)
 	{
 		return (ulong)0x3FFFFFFFFFFFFFFF;
 	}
 
-	internal static unsafe ulong MaxElementCountAdq(adq* self)
+	internal static unsafe ulong MaxElementCountFloatAllocator(FloatAllocator* self)
 	{
 		return (ulong)0x3FFFFFFFFFFFFFFF;
 	}
@@ -575,7 +575,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe void AllocateVehicleLaneRangeAdf(adf* _Al, VehicleLaneDetails* _Ptr, VehicleLaneDetails* value)
+	internal static unsafe void AllocateVehicleLaneRangeByAllocator(VehicleLaneAllocator* _Al, VehicleLaneDetails* _Ptr, VehicleLaneDetails* value)
 	{
 		VehicleLaneDetails* ptr = _Ptr;
 		bool constructed = false;
@@ -596,12 +596,12 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe yx* ReturnYxValue(yx* _Arg)
+	internal static unsafe WheelAllocatorWrapper* ReturnWheelAllocatorWrapperValue(WheelAllocatorWrapper* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe adl* ReturnAdlValue(adl* _Arg)
+	internal static unsafe WheelAllocator* ReturnWheelAllocatorValue(WheelAllocator* _Arg)
 	{
 		return _Arg;
 	}
@@ -611,7 +611,7 @@ internal partial class Module1
 		return CopyAuRangeFromIterators(_First, _Last, _Ptr, (ca*)self);
 	}
 
-	internal static unsafe aal* SelectAalAdq(aal* self, adq* _Right)
+	internal static unsafe FloatAllocatorWrapper* SelectFloatAllocatorWrapperFromAllocator(FloatAllocatorWrapper* self, FloatAllocator* _Right)
 	{
 		return self;
 	}
@@ -621,12 +621,12 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe yx* SelectFirstYx(yx* self, yx* _Right)
+	internal static unsafe WheelAllocatorWrapper* SelectFirstWheelAllocatorWrapper(WheelAllocatorWrapper* self, WheelAllocatorWrapper* _Right)
 	{
 		return self;
 	}
 
-	internal static unsafe void CopyVehicleLaneRange(adf* allocator, VehicleLaneDetails* _Ptr, VehicleLaneDetails* value)
+	internal static unsafe void CopyVehicleLaneRange(VehicleLaneAllocator* allocator, VehicleLaneDetails* _Ptr, VehicleLaneDetails* value)
 	{
 		VehicleLaneDetails* ptr = _Ptr;
 		bool constructed = false;
@@ -650,7 +650,7 @@ internal partial class Module1
 	/// <summary>
 	/// Same construct-or-free pattern as AllocateLaneLoadRange, for axle details.
 	/// </summary>
-	internal static unsafe void AllocateAxleRange(yv* allocator, AxleDetail* _Ptr, AxleDetail* value)
+	internal static unsafe void AllocateAxleRange(AxleAllocatorWrapper* allocator, AxleDetail* _Ptr, AxleDetail* value)
 	{
 		AxleDetail* ptr = _Ptr;
 		bool constructed = false;
@@ -671,19 +671,19 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe Wheel* CopyWheelRangeToDest(Wheel* _First, Wheel* _Last, Wheel* _Dest, yx* _Al)
+	internal static unsafe Wheel* CopyWheelRangeToDest(Wheel* _First, Wheel* _Last, Wheel* _Dest, WheelAllocatorWrapper* _Al)
 	{
 		_General_ptr_iterator_tag _Pointer;
 		_Any_tag _Val;
 		return CopyWheelRangeUnchecked(_First, _Last, _Dest, _Al, _Pointer, _Val);
 	}
 
-	internal static unsafe aal* ReturnAalValue(aal* _Arg)
+	internal static unsafe FloatAllocatorWrapper* ReturnFloatAllocatorWrapperValue(FloatAllocatorWrapper* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe adq* ReturnAdqValue(adq* _Arg)
+	internal static unsafe FloatAllocator* ReturnFloatAllocatorValue(FloatAllocator* _Arg)
 	{
 		return _Arg;
 	}
@@ -693,17 +693,17 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe yx* ReturnYxPointer(yx* _Arg)
+	internal static unsafe WheelAllocatorWrapper* ReturnWheelAllocatorWrapperPointer(WheelAllocatorWrapper* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe Wheel* DerefWheelPointer(ox* self)
+	internal static unsafe Wheel* DerefWheelPointer(WheelIterator* self)
 	{
 		return (Wheel*)(*(long*)self);
 	}
 
-	internal static unsafe aal* SelectFirstAal(aal* self, aal* _Right)
+	internal static unsafe FloatAllocatorWrapper* SelectFirstFloatAllocatorWrapper(FloatAllocatorWrapper* self, FloatAllocatorWrapper* _Right)
 	{
 		return self;
 	}
@@ -713,7 +713,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe void AllocateAxleRangeAdi(adi* _Al, AxleDetail* _Ptr, AxleDetail* value)
+	internal static unsafe void AllocateAxleRangeByAllocator(AxleAllocator* _Al, AxleDetail* _Ptr, AxleDetail* value)
 	{
 		AxleDetail* ptr = _Ptr;
 		bool constructed = false;
@@ -750,12 +750,12 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal static unsafe aal* ReturnAalPointer(aal* _Arg)
+	internal static unsafe FloatAllocatorWrapper* ReturnFloatAllocatorWrapperPointer(FloatAllocatorWrapper* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal static unsafe float* DerefFloatPointer(oy* self)
+	internal static unsafe float* DerefFloatPointer(FloatIterator* self)
 	{
 		return (float*)(*(long*)self);
 	}
@@ -765,7 +765,7 @@ internal partial class Module1
 		return (au*)(*(long*)self);
 	}
 
-	internal static unsafe void CopyAxleRangeAdi(adi* allocator, AxleDetail* _Ptr, AxleDetail* value)
+	internal static unsafe void CopyAxleRangeByAllocator(AxleAllocator* allocator, AxleDetail* _Ptr, AxleDetail* value)
 	{
 		AxleDetail* ptr = _Ptr;
 		bool constructed = false;
@@ -1440,7 +1440,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe error_info_container* GetErrorInfoContainer(ams* self)
+	internal static unsafe error_info_container* GetErrorInfoContainer(ErrorInfoRefCountPtr* self)
 	{
 		return (error_info_container*)(*(long*)self);
 	}
@@ -1449,51 +1449,51 @@ internal partial class Module1
 	/// Copies through a helper instead of raw bytes, because the stored pointer's reference count
 	/// must be maintained.
 	/// </summary>
-	internal static unsafe ams* CopyErrorInfo(ams* self, ams* x)
+	internal static unsafe ErrorInfoRefCountPtr* CopyErrorInfo(ErrorInfoRefCountPtr* self, ErrorInfoRefCountPtr* x)
 	{
 		AdoptErrorInfoContainer(self, *(long*)x);
 		return self;
 	}
 
-	internal static unsafe ams* ClearErrorInfo(ams* self)
+	internal static unsafe ErrorInfoRefCountPtr* ClearErrorInfo(ErrorInfoRefCountPtr* self)
 	{
 		*(long*)self = 0L;
 		return self;
 	}
 
-	internal static unsafe void NoOpApl(apl* self)
+	internal static unsafe void NoOpStringStorage(StringStorage* self)
 	{
 	}
 
-	internal static unsafe void NoOpApq(ValueBlock020* self)
+	internal static unsafe void NoOpValueBlock020(ValueBlock020* self)
 	{
 	}
 
-	internal static unsafe void NoOpApu(apu* self)
+	internal static unsafe void NoOpStringValue(StringValue* self)
 	{
 	}
 
-	internal static unsafe void NoOpBxty(apu._Bxty* self)
+	internal static unsafe void NoOpBxty(StringValue._Bxty* self)
 	{
 	}
 
-	internal static unsafe apy* SelectSecondApy(apy* first, apy* second, _Nil nil)
+	internal static unsafe StringAllocatorWrapper* SelectSecondStringAllocatorWrapper(StringAllocatorWrapper* first, StringAllocatorWrapper* second, _Nil nil)
 	{
 		return second;
 	}
 
-	internal static unsafe apu* CastAplToApu(apl* self)
+	internal static unsafe StringValue* CastStringStorageToValue(StringStorage* self)
 	{
-		return (apu*)self;
+		return (StringValue*)self;
 	}
 
-	internal static unsafe apy* CastAplToApy(apl* self)
+	internal static unsafe StringAllocatorWrapper* CastStringStorageToAllocatorWrapper(StringStorage* self)
 	{
-		return (apy*)self;
+		return (StringAllocatorWrapper*)self;
 	}
 
-	internal static unsafe apy* CastAplToApyAlt(apl* self)
+	internal static unsafe StringAllocatorWrapper* CastStringStorageToAllocatorWrapperAlt(StringStorage* self)
 	{
-		return (apy*)self;
+		return (StringAllocatorWrapper*)self;
 	}
 }

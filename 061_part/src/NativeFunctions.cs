@@ -63,10 +63,10 @@ internal partial class Module1
 	internal static extern unsafe void CopyVehicleLaneDetails(VehicleLaneDetails* p0, VehicleLaneDetails* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe PatchUDLprop* CopyPatchUdlRangeUnchecked(PatchUDLprop* p0, PatchUDLprop* p1, PatchUDLprop* p2, yr* p3, _General_ptr_iterator_tag p4, _Any_tag p5);
+	internal static extern unsafe PatchUDLprop* CopyPatchUdlRangeUnchecked(PatchUDLprop* p0, PatchUDLprop* p1, PatchUDLprop* p2, PatchUdlAllocatorWrapper* p3, _General_ptr_iterator_tag p4, _Any_tag p5);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe AxleDetail* CopyAxleRangeFromIterators(ow p0, ow p1, AxleDetail* p2, yv* p3);
+	internal static extern unsafe AxleDetail* CopyAxleRangeFromIterators(AxleIterator p0, AxleIterator p1, AxleDetail* p2, AxleAllocatorWrapper* p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void CopyAxleDetail(AxleDetail* p0, AxleDetail* p1);
@@ -75,13 +75,13 @@ internal partial class Module1
 	internal static extern unsafe void CopyCourbonBeamResult(CourbonBeamResult* p0, CourbonBeamResult* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe Wheel* CopyWheelRangeFromIterators(ox p0, ox p1, Wheel* p2, yx* p3);
+	internal static extern unsafe Wheel* CopyWheelRangeFromIterators(WheelIterator p0, WheelIterator p1, Wheel* p2, WheelAllocatorWrapper* p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe au* CopyAuRangeFromIterators(ip p0, ip p1, au* p2, ca* p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe Wheel* CopyWheelRangeUnchecked(Wheel* p0, Wheel* p1, Wheel* p2, yx* p3, _General_ptr_iterator_tag p4, _Any_tag p5);
+	internal static extern unsafe Wheel* CopyWheelRangeUnchecked(Wheel* p0, Wheel* p1, Wheel* p2, WheelAllocatorWrapper* p3, _General_ptr_iterator_tag p4, _Any_tag p5);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe CArchive* ReadArchiveLong(CArchive* p0, int* p1);
@@ -112,7 +112,7 @@ internal partial class Module1
 	internal static extern void mnu();
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void AdoptErrorInfoContainer(ams* p0, long p1);
+	internal static extern unsafe void AdoptErrorInfoContainer(ErrorInfoRefCountPtr* p0, long p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int GetRebarType(CWebRebarGroup* p0);
