@@ -82,7 +82,7 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe char* ToCharPointer(ATL.AtlTypeBlock* p0);
+    internal static extern unsafe char* ToCharPointer(ATL.CSimpleStringT* p0);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
@@ -94,11 +94,11 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void FreeString(ATL.AtlEntryBlock* p0);
+    internal static extern unsafe void FreeString(ATL.CStringT* p0);
 
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe ATL.AtlTypeBlock* InitStringFromManager(ATL.AtlTypeBlock* p0, ATL.IAtlStringMgr* p1);
+    internal static extern unsafe ATL.CSimpleStringT* InitStringFromManager(ATL.CSimpleStringT* p0, ATL.IAtlStringMgr* p1);
 
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
@@ -106,15 +106,15 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void FreeStringBuffer(ATL.AtlTypeBlock* p0);
+    internal static extern unsafe void FreeStringBuffer(ATL.CSimpleStringT* p0);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
-    internal static extern unsafe ATL.AtlEntryBlock* AppendChars(ATL.AtlEntryBlock* p0, char* p1);
+    internal static extern unsafe ATL.CStringT* AppendChars(ATL.CStringT* p0, char* p1);
 
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe ATL.AtlEntryBlock* AssignChars(ATL.AtlEntryBlock* p0, char* p1);
+    internal static extern unsafe ATL.CStringT* AssignChars(ATL.CStringT* p0, char* p1);
 
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
@@ -1324,11 +1324,11 @@ internal partial class Module1
         return target;
     }
 
-    internal static unsafe double ShowRssReader(ATL.AtlEntryBlock* programName, [MarshalAs(UnmanagedType.U1)] bool startup, long date, long version, [MarshalAs(UnmanagedType.U1)] bool silent)
+    internal static unsafe double ShowRssReader(ATL.CStringT* programName, [MarshalAs(UnmanagedType.U1)] bool startup, long date, long version, [MarshalAs(UnmanagedType.U1)] bool silent)
     {
         // The native string buffer is copied into a new managed string. After the call, the
         // managed side does not depend on the native buffer.
-        return RSSFeedReader.RSSReaderStart.ShowReader(new string(ToCharPointer((ATL.AtlTypeBlock*)programName)), startup, date, version, silent);
+        return RSSFeedReader.RSSReaderStart.ShowReader(new string(ToCharPointer((ATL.CSimpleStringT*)programName)), startup, date, version, silent);
     }
 
     [DebuggerStepThrough]
@@ -1708,11 +1708,11 @@ internal partial class Module1
         return target;
     }
 
-    internal static unsafe void SetCurrentLanguage(ATL.AtlEntryBlock* lang)
+    internal static unsafe void SetCurrentLanguage(ATL.CStringT* lang)
     {
         // This sets a static property, so the language applies to every TranslateUtility user in
         // the process, not to a single instance.
-        ReportModule.TranslateUtility.CurrentLanguage = new string(ToCharPointer((ATL.AtlTypeBlock*)lang));
+        ReportModule.TranslateUtility.CurrentLanguage = new string(ToCharPointer((ATL.CSimpleStringT*)lang));
     }
 
     [DebuggerStepThrough]
@@ -1752,42 +1752,42 @@ internal partial class Module1
         return target;
     }
 
-    internal static unsafe void CheckForWebUpdates([MarshalAs(UnmanagedType.U1)] bool ForceChecking, ATL.AtlEntryBlock* ApplicationName, ATL.AtlEntryBlock* ApplicationVersion, ATL.AtlEntryBlock* AppDisplayTitle, ATL.AtlEntryBlock* Url_XML, ATL.AtlEntryBlock* RegKeyName, HICON__* AppIcon, ATL.AtlEntryBlock* CustomerName, ATL.AtlEntryBlock* CustomerAddress, ATL.AtlEntryBlock* CustomerCity, ATL.AtlEntryBlock* CustomerState, ATL.AtlEntryBlock* CustomerZip, ATL.AtlEntryBlock* CustomerCountry, ATL.AtlEntryBlock* CustomerPhone, ATL.AtlEntryBlock* CustomerFax, ATL.AtlEntryBlock* CustomerEmail, ATL.AtlEntryBlock* CpuVendor, ATL.AtlEntryBlock* CpuIndentifier, ATL.AtlEntryBlock* CpuSpeed, ATL.AtlEntryBlock* TMem, ATL.AtlEntryBlock* AMem, ATL.AtlEntryBlock* Drive, ATL.AtlEntryBlock* FreeDisk, ATL.AtlEntryBlock* OS, ATL.AtlEntryBlock* SP)
+    internal static unsafe void CheckForWebUpdates([MarshalAs(UnmanagedType.U1)] bool ForceChecking, ATL.CStringT* ApplicationName, ATL.CStringT* ApplicationVersion, ATL.CStringT* AppDisplayTitle, ATL.CStringT* Url_XML, ATL.CStringT* RegKeyName, HICON__* AppIcon, ATL.CStringT* CustomerName, ATL.CStringT* CustomerAddress, ATL.CStringT* CustomerCity, ATL.CStringT* CustomerState, ATL.CStringT* CustomerZip, ATL.CStringT* CustomerCountry, ATL.CStringT* CustomerPhone, ATL.CStringT* CustomerFax, ATL.CStringT* CustomerEmail, ATL.CStringT* CpuVendor, ATL.CStringT* CpuIndentifier, ATL.CStringT* CpuSpeed, ATL.CStringT* TMem, ATL.CStringT* AMem, ATL.CStringT* Drive, ATL.CStringT* FreeDisk, ATL.CStringT* OS, ATL.CStringT* SP)
     {
         // Each native string is copied into a managed string before the call, so the native caller
         // may free its buffers as soon as this method returns.
-        string applicationName = new string(ToCharPointer((ATL.AtlTypeBlock*)ApplicationName));
-        string applicationVersion = new string(ToCharPointer((ATL.AtlTypeBlock*)ApplicationVersion));
-        string appDisplayTitle = new string(ToCharPointer((ATL.AtlTypeBlock*)AppDisplayTitle));
-        string urlXml = new string(ToCharPointer((ATL.AtlTypeBlock*)Url_XML));
-        string regKeyName = new string(ToCharPointer((ATL.AtlTypeBlock*)RegKeyName));
+        string applicationName = new string(ToCharPointer((ATL.CSimpleStringT*)ApplicationName));
+        string applicationVersion = new string(ToCharPointer((ATL.CSimpleStringT*)ApplicationVersion));
+        string appDisplayTitle = new string(ToCharPointer((ATL.CSimpleStringT*)AppDisplayTitle));
+        string urlXml = new string(ToCharPointer((ATL.CSimpleStringT*)Url_XML));
+        string regKeyName = new string(ToCharPointer((ATL.CSimpleStringT*)RegKeyName));
         // The icon handle is passed on as a raw IntPtr. Ownership stays with the native caller,
         // and the icon must stay valid for as long as the update check uses it.
         IntPtr appIcon = new IntPtr((void*)AppIcon);
-        string customerName = new string(ToCharPointer((ATL.AtlTypeBlock*)CustomerName));
-        string customerAddress = new string(ToCharPointer((ATL.AtlTypeBlock*)CustomerAddress));
-        string customerCity = new string(ToCharPointer((ATL.AtlTypeBlock*)CustomerCity));
-        string customerState = new string(ToCharPointer((ATL.AtlTypeBlock*)CustomerState));
-        string customerZip = new string(ToCharPointer((ATL.AtlTypeBlock*)CustomerZip));
-        string customerCountry = new string(ToCharPointer((ATL.AtlTypeBlock*)CustomerCountry));
-        string customerPhone = new string(ToCharPointer((ATL.AtlTypeBlock*)CustomerPhone));
-        string customerFax = new string(ToCharPointer((ATL.AtlTypeBlock*)CustomerFax));
-        string customerEmail = new string(ToCharPointer((ATL.AtlTypeBlock*)CustomerEmail));
-        string cpuVendor = new string(ToCharPointer((ATL.AtlTypeBlock*)CpuVendor));
-        string cpuIndentifier = new string(ToCharPointer((ATL.AtlTypeBlock*)CpuIndentifier));
-        string cpuSpeed = new string(ToCharPointer((ATL.AtlTypeBlock*)CpuSpeed));
-        string tMem = new string(ToCharPointer((ATL.AtlTypeBlock*)TMem));
-        string aMem = new string(ToCharPointer((ATL.AtlTypeBlock*)AMem));
-        string drive = new string(ToCharPointer((ATL.AtlTypeBlock*)Drive));
-        string freeDisk = new string(ToCharPointer((ATL.AtlTypeBlock*)FreeDisk));
-        string oS = new string(ToCharPointer((ATL.AtlTypeBlock*)OS));
-        string sP = new string(ToCharPointer((ATL.AtlTypeBlock*)SP));
+        string customerName = new string(ToCharPointer((ATL.CSimpleStringT*)CustomerName));
+        string customerAddress = new string(ToCharPointer((ATL.CSimpleStringT*)CustomerAddress));
+        string customerCity = new string(ToCharPointer((ATL.CSimpleStringT*)CustomerCity));
+        string customerState = new string(ToCharPointer((ATL.CSimpleStringT*)CustomerState));
+        string customerZip = new string(ToCharPointer((ATL.CSimpleStringT*)CustomerZip));
+        string customerCountry = new string(ToCharPointer((ATL.CSimpleStringT*)CustomerCountry));
+        string customerPhone = new string(ToCharPointer((ATL.CSimpleStringT*)CustomerPhone));
+        string customerFax = new string(ToCharPointer((ATL.CSimpleStringT*)CustomerFax));
+        string customerEmail = new string(ToCharPointer((ATL.CSimpleStringT*)CustomerEmail));
+        string cpuVendor = new string(ToCharPointer((ATL.CSimpleStringT*)CpuVendor));
+        string cpuIndentifier = new string(ToCharPointer((ATL.CSimpleStringT*)CpuIndentifier));
+        string cpuSpeed = new string(ToCharPointer((ATL.CSimpleStringT*)CpuSpeed));
+        string tMem = new string(ToCharPointer((ATL.CSimpleStringT*)TMem));
+        string aMem = new string(ToCharPointer((ATL.CSimpleStringT*)AMem));
+        string drive = new string(ToCharPointer((ATL.CSimpleStringT*)Drive));
+        string freeDisk = new string(ToCharPointer((ATL.CSimpleStringT*)FreeDisk));
+        string oS = new string(ToCharPointer((ATL.CSimpleStringT*)OS));
+        string sP = new string(ToCharPointer((ATL.CSimpleStringT*)SP));
         UpdateWebCheckNamespace.WebUpdateControl.CheckWebUpdates(ForceChecking, applicationName, applicationVersion, appDisplayTitle, urlXml, regKeyName, appIcon, customerName, customerAddress, customerCity, customerState, customerZip, customerCountry, customerPhone, customerFax, customerEmail, cpuVendor, cpuIndentifier, cpuSpeed, tMem, aMem, drive, freeDisk, oS, sP);
     }
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe NativeHandle* SetWebUpdateControl(NativeHandle* handle, UpdateWebCheckNamespace.WebUpdateControl value)
+    internal static unsafe WebUpdateControlHandle* SetWebUpdateControl(WebUpdateControlHandle* handle, UpdateWebCheckNamespace.WebUpdateControl value)
     {
         System.Runtime.InteropServices.GCHandle gCHandle = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(long*)handle);
         gCHandle.Target = value;
@@ -1796,7 +1796,7 @@ internal partial class Module1
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static unsafe void FreeWebUpdateControlHandle(NativeHandle* handle)
+    internal static unsafe void FreeWebUpdateControlHandle(WebUpdateControlHandle* handle)
     {
         System.Runtime.InteropServices.GCHandle gCHandle = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*(long*)handle);
         gCHandle.Free();
@@ -1806,7 +1806,7 @@ internal partial class Module1
 
     [DebuggerStepThrough]
     [SecuritySafeCritical]
-    internal static unsafe NativeHandle* AllocateWebUpdateControlHandle(NativeHandle* handle)
+    internal static unsafe WebUpdateControlHandle* AllocateWebUpdateControlHandle(WebUpdateControlHandle* handle)
     {
         *(long*)handle = ((System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(null)).ToInt64();
         return handle;

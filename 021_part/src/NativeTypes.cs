@@ -17,7 +17,7 @@ using System.Runtime.CompilerServices;
 [NativeCppClass] internal struct LanguageSupport { }
 [NativeCppClass] internal struct LengthHandle { }
 [NativeCppClass] internal struct LoadErrorHandle { }
-[NativeCppClass] internal struct NativeHandle { }
+[NativeCppClass] internal struct WebUpdateControlHandle { }
 [NativeCppClass] internal struct PostRawDllMain { }
 [NativeCppClass] internal struct PredefinedPatternsLibHandle { }
 [NativeCppClass] internal struct ProgramDetailsHandle { }
@@ -50,8 +50,8 @@ using System.Runtime.CompilerServices;
 
 namespace ATL
 {
-    [NativeCppClass] internal struct AtlEntryBlock { }
-    [NativeCppClass] internal struct AtlTypeBlock { }
+    [NativeCppClass] internal struct CStringT { }
+    [NativeCppClass] internal struct CSimpleStringT { }
     [NativeCppClass] internal struct CAtlComModule { }
     [NativeCppClass] internal struct IAtlStringMgr { }
 }
