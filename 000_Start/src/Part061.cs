@@ -6,7 +6,7 @@ using JalnoVio.DAL;
 using JalnoVio.DAL_Imp;
 using LSI_DAL = CourbonLiveLoadModule::LSI_DAL;
 using Module1 = CourbonLiveLoadModule::Module1;
-using pe = CourbonLiveLoadModule::pe;
+using DalObject = CourbonLiveLoadModule::DalObject;
 
 namespace Start.Commands
 {
@@ -20,13 +20,13 @@ namespace Start.Commands
             for (int pass = 0; pass < 2; pass++)
             {
                 LSI_DAL* self = (LSI_DAL*)Marshal.AllocHGlobal(8);
-                Module1.AllocDalHandle((pe*)self);
-                Module1.SetDalTarget((pe*)self, new DAL_Factory_Imp().CreateDAL(1));
+                Module1.AllocDalHandle((DalObject*)self);
+                Module1.SetDalTarget((DalObject*)self, new DAL_Factory_Imp().CreateDAL(1));
                 Module1.InitializeDal(self);
                 Module1.ConnectDal(self, args[pass], "061");
                 Console.WriteLine("connection " + Module1.GetConnectionString(self));
                 Console.WriteLine("open " + Module1.OpenDal(self));
-                IDAL dal = Module1.GetDalTarget((pe*)self);
+                IDAL dal = Module1.GetDalTarget((DalObject*)self);
                 for (int i = 1; i <= dal.NumberOfBridges(); i++)
                     Console.WriteLine("  bridge " + dal.GetBridgeByPos(i).Name() + " " + args[2] + ": " + (Module1.GetElementText(dal.GetBridgeByPos(i), args[2]) ?? "(none)"));
                 Module1.DeselectAllDal(self);
@@ -38,7 +38,7 @@ namespace Start.Commands
                     Console.WriteLine("saved to " + Module1.GetConnectionString(self));
                 }
                 Module1.CloseDal(self);
-                Module1.FreeDalHandle((pe*)self);
+                Module1.FreeDalHandle((DalObject*)self);
                 Marshal.FreeHGlobal((IntPtr)self);
             }
             return 0;

@@ -923,27 +923,27 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void SetDalWindowHandle(LSI_DAL* self, HWND__* hWnd)
 	{
-		if (GetDalTarget((pe*)self) != null)
+		if (GetDalTarget((DalObject*)self) != null)
 		{
-			GetDalTarget((pe*)self).SetWindowHandle((nint)(void*)hWnd);
+			GetDalTarget((DalObject*)self).SetWindowHandle((nint)(void*)hWnd);
 		}
 	}
 
 	internal static unsafe int OpenDal(LSI_DAL* self)
 	{
 		int result = 0;
-		if (GetDalTarget((pe*)self) != null)
+		if (GetDalTarget((DalObject*)self) != null)
 		{
-			result = GetDalTarget((pe*)self).Open();
+			result = GetDalTarget((DalObject*)self).Open();
 		}
 		return result;
 	}
 
 	internal static unsafe void SaveDal(LSI_DAL* self)
 	{
-		if (GetDalTarget((pe*)self) != null)
+		if (GetDalTarget((DalObject*)self) != null)
 		{
-			GetDalTarget((pe*)self).Save();
+			GetDalTarget((DalObject*)self).Save();
 		}
 	}
 
@@ -953,60 +953,60 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void ConnectDal(LSI_DAL* self, string connection, string app)
 	{
-		if (GetDalTarget((pe*)self) != null)
+		if (GetDalTarget((DalObject*)self) != null)
 		{
-			GetDalTarget((pe*)self).Connection(connection, WindowsIdentity.GetCurrent().Name, app);
+			GetDalTarget((DalObject*)self).Connection(connection, WindowsIdentity.GetCurrent().Name, app);
 		}
 	}
 
 	internal static unsafe void ConnectDalWithCredentials(LSI_DAL* self, string connection, string userName, string pwd, string app)
 	{
-		if (GetDalTarget((pe*)self) != null)
+		if (GetDalTarget((DalObject*)self) != null)
 		{
-			GetDalTarget((pe*)self).Connection(connection, userName, pwd, app);
+			GetDalTarget((DalObject*)self).Connection(connection, userName, pwd, app);
 		}
 	}
 
 	internal static unsafe string GetConnectionString(LSI_DAL* self)
 	{
 		string result = "";
-		if (GetDalTarget((pe*)self) != null)
+		if (GetDalTarget((DalObject*)self) != null)
 		{
-			result = GetDalTarget((pe*)self).Connection();
+			result = GetDalTarget((DalObject*)self).Connection();
 		}
 		return result;
 	}
 
 	internal static unsafe void DeselectAllDal(LSI_DAL* self)
 	{
-		if (GetDalTarget((pe*)self) != null)
+		if (GetDalTarget((DalObject*)self) != null)
 		{
-			GetDalTarget((pe*)self).DeSelectAll();
+			GetDalTarget((DalObject*)self).DeSelectAll();
 		}
 	}
 
 	internal static unsafe void InitializeDal(LSI_DAL* self)
 	{
-		if (GetDalTarget((pe*)self) != null)
+		if (GetDalTarget((DalObject*)self) != null)
 		{
-			GetDalTarget((pe*)self).InitializeData();
+			GetDalTarget((DalObject*)self).InitializeData();
 		}
 	}
 
 	internal static unsafe void CloseDal(LSI_DAL* self)
 	{
-		if (GetDalTarget((pe*)self) != null)
+		if (GetDalTarget((DalObject*)self) != null)
 		{
-			GetDalTarget((pe*)self).Close();
+			GetDalTarget((DalObject*)self).Close();
 		}
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IsDbSaved(LSI_DAL* self)
 	{
-		if (GetDalTarget((pe*)self) != null)
+		if (GetDalTarget((DalObject*)self) != null)
 		{
-			return GetDalTarget((pe*)self).IsDBsaved();
+			return GetDalTarget((DalObject*)self).IsDBsaved();
 		}
 		return false;
 	}
@@ -1017,7 +1017,7 @@ internal partial class Module1
 	/// invalid. Target is null until SetDalTarget assigns an object.
 	/// </summary>
 	[SecuritySafeCritical]
-	internal static unsafe IDAL GetDalTarget(pe* self)
+	internal static unsafe IDAL GetDalTarget(DalObject* self)
 	{
 		nint handle = new IntPtr(*(long*)self);
 		GCHandle gCHandle = (GCHandle)handle;
@@ -1026,7 +1026,7 @@ internal partial class Module1
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal static unsafe pe* SetDalTarget(pe* self, IDAL t)
+	internal static unsafe DalObject* SetDalTarget(DalObject* self, IDAL t)
 	{
 		nint handle = new IntPtr(*(long*)self);
 		GCHandle gCHandle = (GCHandle)handle;
@@ -1040,7 +1040,7 @@ internal partial class Module1
 	/// </summary>
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal static unsafe void FreeDalHandle(pe* self)
+	internal static unsafe void FreeDalHandle(DalObject* self)
 	{
 		nint handle = new IntPtr(*(long*)self);
 		GCHandle gCHandle = (GCHandle)handle;
@@ -1055,7 +1055,7 @@ internal partial class Module1
 	/// </summary>
 	[SecuritySafeCritical]
 	[DebuggerStepThrough]
-	internal static unsafe pe* AllocDalHandle(pe* self)
+	internal static unsafe DalObject* AllocDalHandle(DalObject* self)
 	{
 		nint value = (nint)GCHandle.Alloc(null);
 		*(long*)self = (long)value;

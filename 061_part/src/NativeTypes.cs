@@ -85,7 +85,7 @@ internal struct StringValue
 [NativeCppClass] internal struct AxleIterator { }
 [NativeCppClass] internal struct WheelIterator { }
 [NativeCppClass] internal struct FloatIterator { }
-[NativeCppClass] internal struct pe { }
+[NativeCppClass] internal struct DalObject { }
 [NativeCppClass] internal struct tagVARIANT { }
 [NativeCppClass] internal struct LaneLoadAllocatorWrapper { }
 [NativeCppClass] internal struct PatchUdlAllocatorWrapper { }

@@ -10,7 +10,7 @@ using Start.Commands;
 using Xunit;
 using LSI_DAL = CourbonLiveLoadModule::LSI_DAL;
 using Module1 = CourbonLiveLoadModule::Module1;
-using pe = CourbonLiveLoadModule::pe;
+using DalObject = CourbonLiveLoadModule::DalObject;
 
 namespace Tests.CourbonLiveLoadModuleTests
 {
@@ -40,13 +40,13 @@ namespace Tests.CourbonLiveLoadModuleTests
             LSI_DAL* self = (LSI_DAL*)Marshal.AllocHGlobal(8);
             try
             {
-                Module1.AllocDalHandle((pe*)self);
+                Module1.AllocDalHandle((DalObject*)self);
                 Module1.ConnectDal(self, LBSBinaryImportTests.BentDataTests.Example(), "t");
                 Module1.InitializeDal(self);
                 Assert.Equal(0, Module1.OpenDal(self));
                 Assert.Equal("", Module1.GetConnectionString(self));
                 Assert.False(Module1.IsDbSaved(self));
-                Module1.FreeDalHandle((pe*)self);
+                Module1.FreeDalHandle((DalObject*)self);
                 Assert.Equal(0L, *(long*)self);
             }
             finally { Marshal.FreeHGlobal((IntPtr)self); }
