@@ -12,7 +12,7 @@ internal partial class Module1
 		*(double*)((nint)i + 32) = *(double*)((nint)A_0 + 32);
 		*(double*)((nint)i + 40) = *(double*)((nint)A_0 + 40);
 		CXString* p = (CXString*)((nint)i + 48);
-		kki((ATL.cb*)p, (ATL.cb*)((nint)A_0 + 48));
+		kki((ATL.CStringT*)p, (ATL.CStringT*)((nint)A_0 + 48));
 		return i;
 	}
 
@@ -23,7 +23,7 @@ internal partial class Module1
 
 	internal unsafe static void ina(CONNITEM* i)
 	{
-		kkh((ATL.cb*)i);
+		kkh((ATL.CStringT*)i);
 	}
 
 	/// <summary>
@@ -476,7 +476,7 @@ internal partial class Module1
 	/// Destroys every 192-byte element but keeps the storage, so the capacity is unchanged and the
 	/// end pointer goes back to the start.
 	/// </summary>
-	internal unsafe static void itb(std.il* i)
+	internal unsafe static void itb(std.DesignBarVector* i)
 	{
 		tag_ST_DESIGN_BAR* last = (tag_ST_DESIGN_BAR*)(*(int*)((nint)i + 4));
 		tag_ST_DESIGN_BAR* item = (tag_ST_DESIGN_BAR*)(*(int*)i);
@@ -497,7 +497,7 @@ internal partial class Module1
 	/// the storage can grow, because growing moves the elements. The source is then re-derived from
 	/// the new base.
 	/// </summary>
-	internal unsafe static void itc(std.il* i, tag_ST_DESIGN_BAR* _Val)
+	internal unsafe static void itc(std.DesignBarVector* i, tag_ST_DESIGN_BAR* _Val)
 	{
 		tag_ST_DESIGN_BAR* first = (tag_ST_DESIGN_BAR*)(*(int*)i);
 		tag_ST_DESIGN_BAR* last = (tag_ST_DESIGN_BAR*)(*(int*)((nint)i + 4));
@@ -546,7 +546,7 @@ internal partial class Module1
 		*(int*)((nint)i + 4) = *(int*)((nint)i + 4) + 192;
 	}
 
-	internal unsafe static void itd(std.il* i)
+	internal unsafe static void itd(std.DesignBarVector* i)
 	{
 		ivt(i);
 	}
@@ -598,24 +598,24 @@ internal partial class Module1
 		iwb(i);
 	}
 
-	internal unsafe static std.hg* its(std.ii* i, std.hg* p)
+	internal unsafe static std.hg* its(std.ConnItemVector* i, std.hg* p)
 	{
 		*(int*)p = *(int*)((nint)i + 4);
 		return p;
 	}
 
-	internal unsafe static std.hg* itt(std.ii* i, std.hg* p)
+	internal unsafe static std.hg* itt(std.ConnItemVector* i, std.hg* p)
 	{
 		*(int*)p = *(int*)i;
 		return p;
 	}
 
-	internal unsafe static void itu(std.ii* i)
+	internal unsafe static void itu(std.ConnItemVector* i)
 	{
 		iwd(i);
 	}
 
-	internal unsafe static void itv(std.iq* i)
+	internal unsafe static void itv(std.FootingVector* i)
 	{
 		FOOTING* last = (FOOTING*)(*(int*)((nint)i + 4));
 		FOOTING* item = (FOOTING*)(*(int*)i);
@@ -635,7 +635,7 @@ internal partial class Module1
 	/// Same append as above for 40-byte FOOTING elements, with the same care for a source that lies
 	/// inside the vector.
 	/// </summary>
-	internal unsafe static void itw(std.iq* i, FOOTING* _Val)
+	internal unsafe static void itw(std.FootingVector* i, FOOTING* _Val)
 	{
 		FOOTING* first = (FOOTING*)(*(int*)i);
 		FOOTING* last = (FOOTING*)(*(int*)((nint)i + 4));
@@ -682,13 +682,13 @@ internal partial class Module1
 		*(int*)((nint)i + 4) = *(int*)((nint)i + 4) + 40;
 	}
 
-	internal unsafe static std.hv* itx(std.iq* i, std.hv* p)
+	internal unsafe static std.hv* itx(std.FootingVector* i, std.hv* p)
 	{
 		*(int*)p = *(int*)((nint)i + 4);
 		return p;
 	}
 
-	internal unsafe static std.hv* ity(std.iq* i, std.hv* p)
+	internal unsafe static std.hv* ity(std.FootingVector* i, std.hv* p)
 	{
 		*(int*)p = *(int*)i;
 		return p;
@@ -745,7 +745,7 @@ internal partial class Module1
 		return p;
 	}
 
-	internal unsafe static void ivb(std.jb* i)
+	internal unsafe static void ivb(std.CoordVector* i)
 	{
 		iws(i);
 	}
@@ -755,26 +755,26 @@ internal partial class Module1
 	/// used up, it is extended to the high-water mark at +56, provided flag 4 is clear and the
 	/// write side has produced more data.
 	/// </summary>
-	internal unsafe static ushort ivg(std.jc* i)
+	internal unsafe static ushort ivg(std.wstringbuf* i)
 	{
-		if (kow((std.cv*)i) == null)
+		if (kow((std.wstreambuf*)i) == null)
 		{
 			return ushort.MaxValue;
 		}
-		if ((nuint)kow((std.cv*)i) < (nuint)kot((std.cv*)i))
+		if ((nuint)kow((std.wstreambuf*)i) < (nuint)kot((std.wstreambuf*)i))
 		{
-			return *(ushort*)kow((std.cv*)i);
+			return *(ushort*)kow((std.wstreambuf*)i);
 		}
-		if ((*(int*)((nint)i + 60) & 4) == 0 && kou((std.cv*)i) != null && ((nuint)kou((std.cv*)i) > (nuint)kow((std.cv*)i) || (uint)(*(int*)((nint)i + 56)) > (nuint)kow((std.cv*)i)))
+		if ((*(int*)((nint)i + 60) & 4) == 0 && kou((std.wstreambuf*)i) != null && ((nuint)kou((std.wstreambuf*)i) > (nuint)kow((std.wstreambuf*)i) || (uint)(*(int*)((nint)i + 56)) > (nuint)kow((std.wstreambuf*)i)))
 		{
 			// Raises the high-water mark to the current write position first, so characters
 			// written since the last read become readable.
-			if ((uint)(*(int*)((nint)i + 56)) < (nuint)kou((std.cv*)i))
+			if ((uint)(*(int*)((nint)i + 56)) < (nuint)kou((std.wstreambuf*)i))
 			{
-				*(int*)((nint)i + 56) = (int)kou((std.cv*)i);
+				*(int*)((nint)i + 56) = (int)kou((std.wstreambuf*)i);
 			}
-			kor((std.cv*)i, kox((std.cv*)i), kow((std.cv*)i), *(int*)((nint)i + 56));
-			return *(ushort*)kow((std.cv*)i);
+			kor((std.wstreambuf*)i, kox((std.wstreambuf*)i), kow((std.wstreambuf*)i), *(int*)((nint)i + 56));
+			return *(ushort*)kow((std.wstreambuf*)i);
 		}
 		return ushort.MaxValue;
 	}
@@ -784,21 +784,21 @@ internal partial class Module1
 	/// flag 2 is set and _Meta differs from the previous character. A value of 0xFFFF steps back
 	/// without overwriting, and 0 is returned for it.
 	/// </summary>
-	internal unsafe static ushort ivh(std.jc* i, ushort _Meta)
+	internal unsafe static ushort ivh(std.wstringbuf* i, ushort _Meta)
 	{
-		if (kow((std.cv*)i) == null || (nuint)kow((std.cv*)i) <= (nuint)kox((std.cv*)i))
+		if (kow((std.wstreambuf*)i) == null || (nuint)kow((std.wstreambuf*)i) <= (nuint)kox((std.wstreambuf*)i))
 		{
 			return ushort.MaxValue;
 		}
 		bool overwrite = ushort.MaxValue != _Meta;
-		if (overwrite && _Meta != *(ushort*)((nint)kow((std.cv*)i) - 2) && (*(int*)((nint)i + 60) & 2) != 0)
+		if (overwrite && _Meta != *(ushort*)((nint)kow((std.wstreambuf*)i) - 2) && (*(int*)((nint)i + 60) & 2) != 0)
 		{
 			return ushort.MaxValue;
 		}
-		kos((std.cv*)i, -1);
+		kos((std.wstreambuf*)i, -1);
 		if (overwrite)
 		{
-			*(ushort*)kow((std.cv*)i) = _Meta;
+			*(ushort*)kow((std.wstreambuf*)i) = _Meta;
 		}
 		return (ushort)((_Meta == ushort.MaxValue) ? 0 : ((uint)_Meta));
 	}
@@ -843,7 +843,7 @@ internal partial class Module1
 	/// elements. For example, 3840 bytes gives 20. All three pointers are zeroed, so calling this a
 	/// second time does nothing.
 	/// </summary>
-	internal unsafe static void ivt(std.il* i)
+	internal unsafe static void ivt(std.DesignBarVector* i)
 	{
 		uint first = (uint)(*(int*)i);
 		if (first != 0)
@@ -919,7 +919,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void iwd(std.ii* i)
+	internal unsafe static void iwd(std.ConnItemVector* i)
 	{
 		uint first = (uint)(*(int*)i);
 		if (first != 0)
@@ -930,7 +930,7 @@ internal partial class Module1
 			{
 				do
 				{
-					kkh((ATL.cb*)item);
+					kkh((ATL.CStringT*)item);
 					item = (CONNITEM*)((nint)item + 16);
 				}
 				while (item != last);
@@ -1019,16 +1019,16 @@ internal partial class Module1
 	/// The buffer is freed only when bit 1 says it was allocated here. Its length is measured to
 	/// the furthest end of the read or write area, in two-byte characters.
 	/// </summary>
-	internal unsafe static void iwt(std.jc* i)
+	internal unsafe static void iwt(std.wstringbuf* i)
 	{
 		if ((*(int*)((nint)i + 60) & 1) != 0)
 		{
-			char* bufferEnd = ((kou((std.cv*)i) != null) ? ((char*)koq((std.cv*)i)) : ((char*)kot((std.cv*)i)));
-			uint length = (uint)(int)(((nint)bufferEnd - (nint)kox((std.cv*)i)) >> 1);
-			idg((void*)kox((std.cv*)i), length, 2u);
+			char* bufferEnd = ((kou((std.wstreambuf*)i) != null) ? ((char*)koq((std.wstreambuf*)i)) : ((char*)kot((std.wstreambuf*)i)));
+			uint length = (uint)(int)(((nint)bufferEnd - (nint)kox((std.wstreambuf*)i)) >> 1);
+			idg((void*)kox((std.wstreambuf*)i), length, 2u);
 		}
-		kor((std.cv*)i, null, null, 0);
-		koo((std.cv*)i, 0, 0);
+		kor((std.wstreambuf*)i, null, null, 0);
+		koo((std.wstreambuf*)i, 0, 0);
 		*(int*)((nint)i + 56) = 0;
 		*(int*)((nint)i + 60) = *(int*)((nint)i + 60) & -2;
 	}
@@ -1037,7 +1037,7 @@ internal partial class Module1
 	/// Converts open-mode bits into buffer state bits. No read sets 4, no write sets 2, bit 8 is
 	/// kept as 8, and bit 4 becomes 16.
 	/// </summary>
-	internal unsafe static int ixi(std.jc* i, int _Mode)
+	internal unsafe static int ixi(std.wstringbuf* i, int _Mode)
 	{
 		int state = ((_Mode & 1) != 0) ? 0 : 4;
 		if ((_Mode & 2) == 0)
@@ -1055,7 +1055,7 @@ internal partial class Module1
 		return state;
 	}
 
-	internal unsafe static void ixz(std.iq* i)
+	internal unsafe static void ixz(std.FootingVector* i)
 	{
 		uint first = (uint)(*(int*)i);
 		if (first != 0)
@@ -1108,7 +1108,7 @@ internal partial class Module1
 			{
 				source = (CONNITEM*)((nint)source - 16);
 				result = (CONNITEM*)((nint)result - 16);
-				kkg((ATL.cb*)result, (ATL.cb*)source);
+				kkg((ATL.CStringT*)result, (ATL.CStringT*)source);
 				*(double*)((nint)result + 8) = *(double*)((nint)result + offset + 8);
 			}
 			while (source != _First);

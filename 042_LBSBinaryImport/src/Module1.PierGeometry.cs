@@ -693,7 +693,7 @@ internal partial class Module1
     /// Appends each column's location float, at item +8, to colLocVect in column order. Items are
     /// 232 bytes, indexed through GetColumnItemIndex.
     /// </summary>
-    internal unsafe static void GetRCPColLoc(RCPLib.CPierData* pDoc, std.cp* colLocVect)
+    internal unsafe static void GetRCPColLoc(RCPLib.CPierData* pDoc, std.FloatVector* colLocVect)
     {
         int index;
         ST_COL_ITEM* item;
@@ -741,7 +741,7 @@ internal partial class Module1
         return dal;
     }
 
-    internal unsafe static int ConnectPierDAL(RCPierDAL* dal, ATL.cb* connection, int* syncType, bool* connected)
+    internal unsafe static int ConnectPierDAL(RCPierDAL* dal, ATL.CStringT* connection, int* syncType, bool* connected)
     {
         return 0;
     }

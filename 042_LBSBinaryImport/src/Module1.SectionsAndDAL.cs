@@ -298,7 +298,7 @@ unsafe partial class Module1
 	}
 
 	[System.Security.SecuritySafeCritical]
-	internal static IDAL GetDALFromHandle(lw* handle)
+	internal static IDAL GetDALFromHandle(DALHandle* handle)
 	{
 		GCHandle gcHandle = GCHandle.FromIntPtr(new IntPtr(*(int*)handle));
 		return (IDAL)gcHandle.Target;
@@ -309,7 +309,7 @@ unsafe partial class Module1
 	/// element 16 bytes. Every element from first up to last is passed to ljg, then last is reset
 	/// to first; capacity is kept.
 	/// </summary>
-	internal static void ClearPileAbutVector(std.lx* vector)
+	internal static void ClearPileAbutVector(std.PileAbutVector* vector)
 	{
 		tag_PILE_ABUT* last = *(tag_PILE_ABUT**)((byte*)vector + 4);
 		for (tag_PILE_ABUT* item = *(tag_PILE_ABUT**)vector; item != last; item = (tag_PILE_ABUT*)((byte*)item + 16))
@@ -332,7 +332,7 @@ unsafe partial class Module1
 		return tree;
 	}
 
-	internal static double StartRSS(ATL.cb* appName, [MarshalAs(UnmanagedType.U1)] bool startup, int date, int version, [MarshalAs(UnmanagedType.U1)] bool silent)
+	internal static double StartRSS(ATL.CStringT* appName, [MarshalAs(UnmanagedType.U1)] bool startup, int date, int version, [MarshalAs(UnmanagedType.U1)] bool silent)
 	{
 		return RSSFeedReader.RSSReaderStart.ShowReader(jjy(appName), startup, (long)date, (long)version, silent);
 	}
@@ -680,7 +680,7 @@ unsafe partial class Module1
 	}
 
 	[System.Security.SecuritySafeCritical]
-	internal static string GetStringFromHandle(mk* handle)
+	internal static string GetStringFromHandle(StringHandle* handle)
 	{
 		GCHandle gcHandle = GCHandle.FromIntPtr(new IntPtr(*(int*)handle));
 		return (string)gcHandle.Target;
@@ -688,7 +688,7 @@ unsafe partial class Module1
 
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Security.SecurityCritical]
-	internal static void FreeStringHandle(mk* handle)
+	internal static void FreeStringHandle(StringHandle* handle)
 	{
 		GCHandle gcHandle = GCHandle.FromIntPtr(new IntPtr(*(int*)handle));
 		gcHandle.Free();
@@ -699,7 +699,7 @@ unsafe partial class Module1
 	/// Allocates a new GCHandle to the same string, so the target and source must each be freed on
 	/// their own.
 	/// </summary>
-	internal static mk* CopyStringHandle(mk* target, mk* source)
+	internal static StringHandle* CopyStringHandle(StringHandle* target, StringHandle* source)
 	{
 		GCHandle sourceHandle = GCHandle.FromIntPtr(new IntPtr(*(int*)source));
 		*(int*)target = GCHandle.ToIntPtr(GCHandle.Alloc(sourceHandle.Target)).ToInt32();
@@ -707,7 +707,7 @@ unsafe partial class Module1
 	}
 
 	[System.Security.SecuritySafeCritical]
-	internal static JalnoVio.LibSections.PredefinedPatternsLib GetPatternsLib(mj* handle)
+	internal static JalnoVio.LibSections.PredefinedPatternsLib GetPatternsLib(PredefinedPatternsLibHandle* handle)
 	{
 		GCHandle gcHandle = GCHandle.FromIntPtr(new IntPtr(*(int*)handle));
 		return (JalnoVio.LibSections.PredefinedPatternsLib)gcHandle.Target;
@@ -715,14 +715,14 @@ unsafe partial class Module1
 
 	[System.Security.SecurityCritical]
 	[System.Diagnostics.DebuggerStepThrough]
-	internal static void FreePatternsLibHandle(mj* handle)
+	internal static void FreePatternsLibHandle(PredefinedPatternsLibHandle* handle)
 	{
 		GCHandle gcHandle = GCHandle.FromIntPtr(new IntPtr(*(int*)handle));
 		gcHandle.Free();
 		*(int*)handle = 0;
 	}
 
-	internal static mj* AssignPatternsLibHandle(mj* target, mj* source)
+	internal static PredefinedPatternsLibHandle* AssignPatternsLibHandle(PredefinedPatternsLibHandle* target, PredefinedPatternsLibHandle* source)
 	{
 		GCHandle sourceHandle = GCHandle.FromIntPtr(new IntPtr(*(int*)source));
 		*(int*)target = GCHandle.ToIntPtr(GCHandle.Alloc(sourceHandle.Target)).ToInt32();
@@ -733,23 +733,23 @@ unsafe partial class Module1
 	/// Each call allocates a handle that must later be released with FreePatternsLibHandle, or the
 	/// object stays rooted.
 	/// </summary>
-	internal static mj* AssignPatternsLibHandle(mj* target, JalnoVio.LibSections.PredefinedPatternsLib patternsLib)
+	internal static PredefinedPatternsLibHandle* AssignPatternsLibHandle(PredefinedPatternsLibHandle* target, JalnoVio.LibSections.PredefinedPatternsLib patternsLib)
 	{
 		*(int*)target = GCHandle.ToIntPtr(GCHandle.Alloc(patternsLib)).ToInt32();
 		return target;
 	}
 
-	internal static void DeleteCompIntegration(std.cl* owner)
+	internal static void DeleteCompIntegration(std.CompIntegrationPtr* owner)
 	{
 		CompIntegration* comp = *(CompIntegration**)owner;
 		if (comp != null)
 		{
-			DeleteLBIntegration((std.cm*)comp);
+			DeleteLBIntegration((std.LBIntegrationPtr*)comp);
 			delete((void*)comp, 4u);
 		}
 	}
 
-	internal static void DeleteLBIntegration(std.cm* owner)
+	internal static void DeleteLBIntegration(std.LBIntegrationPtr* owner)
 	{
 		CLBIntegration* integration = *(CLBIntegration**)owner;
 		if (integration != null)
@@ -763,18 +763,18 @@ unsafe partial class Module1
 	/// The new pointer is stored before the old object is destroyed, so the owner never points at a
 	/// freed object.
 	/// </summary>
-	internal static void ResetCompIntegration(std.cl* owner, CompIntegration* _Ptr)
+	internal static void ResetCompIntegration(std.CompIntegrationPtr* owner, CompIntegration* _Ptr)
 	{
 		CompIntegration* previous = *(CompIntegration**)owner;
 		*(CompIntegration**)owner = _Ptr;
 		if (previous != null)
 		{
-			DeleteLBIntegration((std.cm*)previous);
+			DeleteLBIntegration((std.LBIntegrationPtr*)previous);
 			delete((void*)previous, 4u);
 		}
 	}
 
-	internal static void ResetLBIntegration(std.cm* owner, CLBIntegration* _Ptr)
+	internal static void ResetLBIntegration(std.LBIntegrationPtr* owner, CLBIntegration* _Ptr)
 	{
 		CLBIntegration* previous = *(CLBIntegration**)owner;
 		*(CLBIntegration**)owner = _Ptr;
@@ -825,7 +825,7 @@ unsafe partial class Module1
 	/// the vector, its index is saved first, because jmb may reallocate the storage and leave _Val
 	/// dangling; the element is then read again from the new storage at the same index.
 	/// </summary>
-	internal static void PushBackCoord(std.jb* vector, CCoord* _Val)
+	internal static void PushBackCoord(std.CoordVector* vector, CCoord* _Val)
 	{
 		CCoord* first = *(CCoord**)vector;
 		CCoord* last = *(CCoord**)((byte*)vector + 4);
@@ -954,10 +954,10 @@ unsafe partial class Module1
 		}
 	}
 
-	internal static void OpenDAL(LSI_XML_DAL* dal, ATL.cb* connection, ATL.cb* app)
+	internal static void OpenDAL(LSI_XML_DAL* dal, ATL.CStringT* connection, ATL.CStringT* app)
 	{
-		string connectionText = new string(kkk((ATL.cx*)connection));
-		string appText = new string(kkk((ATL.cx*)app));
+		string connectionText = new string(kkk((ATL.CSimpleStringT*)connection));
+		string appText = new string(kkk((ATL.CSimpleStringT*)app));
 		uint inner = (uint)*(int*)((byte*)dal + 4);
 		if (inner != 0u)
 		{
@@ -965,12 +965,12 @@ unsafe partial class Module1
 		}
 	}
 
-	internal static void OpenDAL(LSI_XML_DAL* dal, ATL.cb* connection, ATL.cb* userName, ATL.cb* pwd, ATL.cb* app)
+	internal static void OpenDAL(LSI_XML_DAL* dal, ATL.CStringT* connection, ATL.CStringT* userName, ATL.CStringT* pwd, ATL.CStringT* app)
 	{
-		string connectionText = new string(kkk((ATL.cx*)connection));
-		string userText = new string(kkk((ATL.cx*)userName));
-		string pwdText = new string(kkk((ATL.cx*)pwd));
-		string appText = new string(kkk((ATL.cx*)app));
+		string connectionText = new string(kkk((ATL.CSimpleStringT*)connection));
+		string userText = new string(kkk((ATL.CSimpleStringT*)userName));
+		string pwdText = new string(kkk((ATL.CSimpleStringT*)pwd));
+		string appText = new string(kkk((ATL.CSimpleStringT*)app));
 		uint inner = (uint)*(int*)((byte*)dal + 4);
 		if (inner != 0u)
 		{
@@ -1075,23 +1075,23 @@ unsafe partial class Module1
 
 	internal static void FreePredefinedPatterns(CPredefinedPatterns* patterns)
 	{
-		FreePatternsLibHandle((mj*)patterns);
+		FreePatternsLibHandle((PredefinedPatternsLibHandle*)patterns);
 	}
 
 	internal static void CopyPredefinedPatterns(CPredefinedPatterns* target, CPredefinedPatterns* source)
 	{
-		if (null == GetPatternsLib((mj*)source))
+		if (null == GetPatternsLib((PredefinedPatternsLibHandle*)source))
 		{
-			jnt((mj*)target, null);
+			jnt((PredefinedPatternsLibHandle*)target, null);
 		}
 		else
 		{
-			jnt((mj*)target, (JalnoVio.LibSections.PredefinedPatternsLib)GetPatternsLib((mj*)source).Clone());
+			jnt((PredefinedPatternsLibHandle*)target, (JalnoVio.LibSections.PredefinedPatternsLib)GetPatternsLib((PredefinedPatternsLibHandle*)source).Clone());
 		}
 	}
 
 	[System.Security.SecuritySafeCritical]
-	internal static JalnoVio.LibSections.StrandsPatternItem GetStrandsPatternItem(nt* handle)
+	internal static JalnoVio.LibSections.StrandsPatternItem GetStrandsPatternItem(StrandsPatternItemHandle* handle)
 	{
 		GCHandle gcHandle = GCHandle.FromIntPtr(new IntPtr(*(int*)handle));
 		return (JalnoVio.LibSections.StrandsPatternItem)gcHandle.Target;

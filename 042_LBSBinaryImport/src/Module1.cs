@@ -139,9 +139,9 @@ internal partial class Module1
 		return __std_type_info_compare((__std_type_info_data*)((byte*)i + 4), (__std_type_info_data*)((byte*)_Other + 4)) == 0;
 	}
 
-	internal static unsafe ce* GetExportDataHandle(CtrlSysData* i)
+	internal static unsafe RcpExportToCtrlSysDataHandle* GetExportDataHandle(CtrlSysData* i)
 	{
-		return (ce*)((byte*)i + 8);
+		return (RcpExportToCtrlSysDataHandle*)((byte*)i + 8);
 	}
 
 	internal static unsafe void RegisterSecondCleanup()
@@ -154,7 +154,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe int CheckDesignCode(ICtrlSysData* i)
 	{
-		_ = GetCtrlSysToRcpData((cc*)ifb()).CtrlSysPrjData.ProjectData.DesignCode;
+		_ = GetCtrlSysToRcpData((CtrlSysToRcpDataHandle*)ifb()).CtrlSysPrjData.ProjectData.DesignCode;
 		return 1;
 	}
 
@@ -210,8 +210,8 @@ internal partial class Module1
 	/// </summary>
 	private static unsafe int SetEngineError(string message)
 	{
-		GetRcpToCtrlSysData((cd*)((byte*)ifb() + 4)).GeneralStatus = GeneralStatusTypes.ERROR;
-		GetRcpToCtrlSysData((cd*)((byte*)ifb() + 4)).GeneralStatusInfo = message;
+		GetRcpToCtrlSysData((RcpToCtrlSysDataHandle*)((byte*)ifb() + 4)).GeneralStatus = GeneralStatusTypes.ERROR;
+		GetRcpToCtrlSysData((RcpToCtrlSysDataHandle*)((byte*)ifb() + 4)).GeneralStatusInfo = message;
 		return 0;
 	}
 
@@ -220,7 +220,7 @@ internal partial class Module1
 	/// Free releases the handle and zeroes the slot so later reads see 0.
 	/// </summary>
 	[SecuritySafeCritical]
-	internal static unsafe CapMultiLayerReinfSteelItem GetReinfSteelItem(cg* i)
+	internal static unsafe CapMultiLayerReinfSteelItem GetReinfSteelItem(CapMultiLayerReinfSteelItemHandle* i)
 	{
 		nint p = new System.IntPtr(*(int*)i);
 		GCHandle r = (GCHandle)p;
@@ -228,7 +228,7 @@ internal partial class Module1
 	}
 
 	[SecuritySafeCritical]
-	internal static unsafe CapMultiLayerReinfSteelItem GetReinfSteelItemConst(cg* i)
+	internal static unsafe CapMultiLayerReinfSteelItem GetReinfSteelItemConst(CapMultiLayerReinfSteelItemHandle* i)
 	{
 		nint p = new System.IntPtr(*(int*)i);
 		GCHandle r = (GCHandle)p;
@@ -237,7 +237,7 @@ internal partial class Module1
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static unsafe void FreeReinfSteelItemHandle(cg* i)
+	internal static unsafe void FreeReinfSteelItemHandle(CapMultiLayerReinfSteelItemHandle* i)
 	{
 		nint p = new System.IntPtr(*(int*)i);
 		GCHandle r = (GCHandle)p;
@@ -246,7 +246,7 @@ internal partial class Module1
 	}
 
 	[SecuritySafeCritical]
-	internal static unsafe GeometryData GetGeometryData(ch* i)
+	internal static unsafe GeometryData GetGeometryData(GeometryDataHandle* i)
 	{
 		nint p = new System.IntPtr(*(int*)i);
 		GCHandle r = (GCHandle)p;
@@ -254,7 +254,7 @@ internal partial class Module1
 	}
 
 	[SecuritySafeCritical]
-	internal static unsafe GeometryData GetGeometryDataConst(ch* i)
+	internal static unsafe GeometryData GetGeometryDataConst(GeometryDataHandle* i)
 	{
 		nint p = new System.IntPtr(*(int*)i);
 		GCHandle r = (GCHandle)p;
@@ -263,7 +263,7 @@ internal partial class Module1
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static unsafe void FreeGeometryDataHandle(ch* i)
+	internal static unsafe void FreeGeometryDataHandle(GeometryDataHandle* i)
 	{
 		nint p = new System.IntPtr(*(int*)i);
 		GCHandle r = (GCHandle)p;
@@ -274,7 +274,7 @@ internal partial class Module1
 	/// <summary>
 	/// Releases the held object only when the pointer is non-null.
 	/// </summary>
-	internal static unsafe void ReleaseCtrlSysData(std.ci* i)
+	internal static unsafe void ReleaseCtrlSysData(std.CtrlSysDataPtr* i)
 	{
 		CtrlSysData* data = (CtrlSysData*)*(int*)i;
 		if (data != null)
@@ -287,7 +287,7 @@ internal partial class Module1
 	/// Takes ownership from _Right, which is left null. Only after the new pointer is stored is the
 	/// old object released, so self-assignment is a no-op.
 	/// </summary>
-	internal static unsafe std.ci* MoveAssignCtrlSysData(std.ci* i, std.ci* _Right)
+	internal static unsafe std.CtrlSysDataPtr* MoveAssignCtrlSysData(std.CtrlSysDataPtr* i, std.CtrlSysDataPtr* _Right)
 	{
 		if (i != _Right)
 		{
@@ -304,7 +304,7 @@ internal partial class Module1
 	}
 
 	[SecuritySafeCritical]
-	internal static unsafe RcpExportToCtrlSysData GetExportData(ce* i)
+	internal static unsafe RcpExportToCtrlSysData GetExportData(RcpExportToCtrlSysDataHandle* i)
 	{
 		nint p = new System.IntPtr(*(int*)i);
 		GCHandle r = (GCHandle)p;
@@ -312,7 +312,7 @@ internal partial class Module1
 	}
 
 	[SecuritySafeCritical]
-	internal static unsafe RcpExportToCtrlSysData GetExportDataConst(ce* i)
+	internal static unsafe RcpExportToCtrlSysData GetExportDataConst(RcpExportToCtrlSysDataHandle* i)
 	{
 		nint p = new System.IntPtr(*(int*)i);
 		GCHandle r = (GCHandle)p;
@@ -321,7 +321,7 @@ internal partial class Module1
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static unsafe ce* SetExportData(ce* i, RcpExportToCtrlSysData t)
+	internal static unsafe RcpExportToCtrlSysDataHandle* SetExportData(RcpExportToCtrlSysDataHandle* i, RcpExportToCtrlSysData t)
 	{
 		nint p = new System.IntPtr(*(int*)i);
 		GCHandle r = (GCHandle)p;
@@ -331,7 +331,7 @@ internal partial class Module1
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static unsafe void FreeExportDataHandle(ce* i)
+	internal static unsafe void FreeExportDataHandle(RcpExportToCtrlSysDataHandle* i)
 	{
 		nint p = new System.IntPtr(*(int*)i);
 		GCHandle r = (GCHandle)p;
@@ -344,7 +344,7 @@ internal partial class Module1
 	/// </summary>
 	[DebuggerStepThrough]
 	[SecuritySafeCritical]
-	internal static unsafe ce* AllocateExportDataHandle(ce* i)
+	internal static unsafe RcpExportToCtrlSysDataHandle* AllocateExportDataHandle(RcpExportToCtrlSysDataHandle* i)
 	{
 		System.IntPtr p = (nint)GCHandle.Alloc(null);
 		*(int*)i = (int)p.ToPointer();
@@ -352,7 +352,7 @@ internal partial class Module1
 	}
 
 	[SecuritySafeCritical]
-	internal static unsafe RcpToCtrlSysData GetRcpToCtrlSysData(cd* i)
+	internal static unsafe RcpToCtrlSysData GetRcpToCtrlSysData(RcpToCtrlSysDataHandle* i)
 	{
 		nint p = new System.IntPtr(*(int*)i);
 		GCHandle r = (GCHandle)p;
@@ -360,7 +360,7 @@ internal partial class Module1
 	}
 
 	[SecuritySafeCritical]
-	internal static unsafe RcpToCtrlSysData GetRcpToCtrlSysDataConst(cd* i)
+	internal static unsafe RcpToCtrlSysData GetRcpToCtrlSysDataConst(RcpToCtrlSysDataHandle* i)
 	{
 		nint p = new System.IntPtr(*(int*)i);
 		GCHandle r = (GCHandle)p;
@@ -369,7 +369,7 @@ internal partial class Module1
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static unsafe cd* SetRcpToCtrlSysData(cd* i, RcpToCtrlSysData t)
+	internal static unsafe RcpToCtrlSysDataHandle* SetRcpToCtrlSysData(RcpToCtrlSysDataHandle* i, RcpToCtrlSysData t)
 	{
 		nint p = new System.IntPtr(*(int*)i);
 		GCHandle r = (GCHandle)p;
@@ -379,7 +379,7 @@ internal partial class Module1
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static unsafe void FreeRcpToCtrlSysDataHandle(cd* i)
+	internal static unsafe void FreeRcpToCtrlSysDataHandle(RcpToCtrlSysDataHandle* i)
 	{
 		nint p = new System.IntPtr(*(int*)i);
 		GCHandle r = (GCHandle)p;
@@ -389,7 +389,7 @@ internal partial class Module1
 
 	[DebuggerStepThrough]
 	[SecuritySafeCritical]
-	internal static unsafe cd* AllocateRcpToCtrlSysDataHandle(cd* i)
+	internal static unsafe RcpToCtrlSysDataHandle* AllocateRcpToCtrlSysDataHandle(RcpToCtrlSysDataHandle* i)
 	{
 		System.IntPtr p = (nint)GCHandle.Alloc(null);
 		*(int*)i = (int)p.ToPointer();
@@ -397,7 +397,7 @@ internal partial class Module1
 	}
 
 	[SecuritySafeCritical]
-	internal static unsafe CtrlSysToRcpData GetCtrlSysToRcpData(cc* i)
+	internal static unsafe CtrlSysToRcpData GetCtrlSysToRcpData(CtrlSysToRcpDataHandle* i)
 	{
 		nint p = new System.IntPtr(*(int*)i);
 		GCHandle r = (GCHandle)p;
@@ -406,7 +406,7 @@ internal partial class Module1
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal static unsafe cc* SetCtrlSysToRcpData(cc* i, CtrlSysToRcpData t)
+	internal static unsafe CtrlSysToRcpDataHandle* SetCtrlSysToRcpData(CtrlSysToRcpDataHandle* i, CtrlSysToRcpData t)
 	{
 		nint p = new System.IntPtr(*(int*)i);
 		GCHandle r = (GCHandle)p;
@@ -416,7 +416,7 @@ internal partial class Module1
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static unsafe void FreeCtrlSysToRcpDataHandle(cc* i)
+	internal static unsafe void FreeCtrlSysToRcpDataHandle(CtrlSysToRcpDataHandle* i)
 	{
 		nint p = new System.IntPtr(*(int*)i);
 		GCHandle r = (GCHandle)p;
@@ -426,7 +426,7 @@ internal partial class Module1
 
 	[DebuggerStepThrough]
 	[SecuritySafeCritical]
-	internal static unsafe cc* AllocateCtrlSysToRcpDataHandle(cc* i)
+	internal static unsafe CtrlSysToRcpDataHandle* AllocateCtrlSysToRcpDataHandle(CtrlSysToRcpDataHandle* i)
 	{
 		System.IntPtr p = (nint)GCHandle.Alloc(null);
 		*(int*)i = (int)p.ToPointer();
@@ -447,24 +447,24 @@ internal partial class Module1
 		TidyVectorCo(i);
 	}
 
-	internal static unsafe void ClearVectorCp(std.cp* i)
+	internal static unsafe void ClearVectorCp(std.FloatVector* i)
 	{
 		*(int*)((byte*)i + 4) = *(int*)i;
 	}
 
-	internal static unsafe std.ax* GetEnd(std.cp* i, std.ax* p)
+	internal static unsafe std.ax* GetEnd(std.FloatVector* i, std.ax* p)
 	{
 		*(int*)p = *(int*)((byte*)i + 4);
 		return p;
 	}
 
-	internal static unsafe std.ax* GetBegin(std.cp* i, std.ax* p)
+	internal static unsafe std.ax* GetBegin(std.FloatVector* i, std.ax* p)
 	{
 		*(int*)p = *(int*)i;
 		return p;
 	}
 
-	internal static unsafe void DestroyVectorCp(std.cp* i)
+	internal static unsafe void DestroyVectorCp(std.FloatVector* i)
 	{
 		TidyVectorCp(i);
 	}
@@ -473,14 +473,14 @@ internal partial class Module1
 	/// Destroys each 4-byte element with kkh before resetting the end to the start. Capacity is
 	/// kept.
 	/// </summary>
-	internal static unsafe void ClearVectorCf(std.cf* i)
+	internal static unsafe void ClearVectorCf(std.CStringVector* i)
 	{
-		ATL.cb* end = (ATL.cb*)*(int*)((byte*)i + 4);
-		ATL.cb* current = (ATL.cb*)*(int*)i;
+		ATL.CStringT* end = (ATL.CStringT*)*(int*)((byte*)i + 4);
+		ATL.CStringT* current = (ATL.CStringT*)*(int*)i;
 		while (current != end)
 		{
 			kkh(current);
-			current = (ATL.cb*)((byte*)current + 4);
+			current = (ATL.CStringT*)((byte*)current + 4);
 		}
 		*(int*)((byte*)i + 4) = *(int*)i;
 	}
@@ -490,7 +490,7 @@ internal partial class Module1
 	/// move the buffer. The source is then re-derived from the new base, so copying does not read
 	/// freed memory.
 	/// </summary>
-	internal static unsafe void PushBack(std.cf* i, ATL.cb* _Val)
+	internal static unsafe void PushBack(std.CStringVector* i, ATL.CStringT* _Val)
 	{
 		int last = *(int*)((byte*)i + 4);
 		byte* first = (byte*)*(int*)i;
@@ -503,8 +503,8 @@ internal partial class Module1
 			{
 				ihw(i, 1u);
 			}
-			ATL.cb* dest = (ATL.cb*)*(int*)((byte*)i + 4);
-			ATL.cb* source = (ATL.cb*)(index * 4 + *(int*)i);
+			ATL.CStringT* dest = (ATL.CStringT*)*(int*)((byte*)i + 4);
+			ATL.CStringT* source = (ATL.CStringT*)(index * 4 + *(int*)i);
 			bool constructed = false;
 			try
 			{
@@ -531,7 +531,7 @@ internal partial class Module1
 			{
 				ihw(i, 1u);
 			}
-			ATL.cb* dest = (ATL.cb*)*(int*)((byte*)i + 4);
+			ATL.CStringT* dest = (ATL.CStringT*)*(int*)((byte*)i + 4);
 			bool constructed = false;
 			try
 			{
@@ -552,19 +552,19 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe ATL.cb* GetElementAt(std.cf* i, uint _Pos)
+	internal static unsafe ATL.CStringT* GetElementAt(std.CStringVector* i, uint _Pos)
 	{
-		return (ATL.cb*)((int)(_Pos * 4u) + *(int*)i);
+		return (ATL.CStringT*)((int)(_Pos * 4u) + *(int*)i);
 	}
 
-	internal static unsafe uint GetSize(std.cf* i)
+	internal static unsafe uint GetSize(std.CStringVector* i)
 	{
 		// Element count is the byte span divided by 4. For example, a span of 12 bytes holds 3
 		// elements.
 		return (uint)(*(int*)((byte*)i + 4) - *(int*)i >> 2);
 	}
 
-	internal static unsafe void DestroyVectorCf(std.cf* i)
+	internal static unsafe void DestroyVectorCf(std.CStringVector* i)
 	{
 		TidyVectorCf(i);
 	}
@@ -572,7 +572,7 @@ internal partial class Module1
 	/// <summary>
 	/// Follows the same rules as PushBack, including the self-reference case.
 	/// </summary>
-	internal static unsafe void EmplaceBack(std.cf* i, ATL.cb* _Val)
+	internal static unsafe void EmplaceBack(std.CStringVector* i, ATL.CStringT* _Val)
 	{
 		int last = *(int*)((byte*)i + 4);
 		byte* first = (byte*)*(int*)i;
@@ -584,8 +584,8 @@ internal partial class Module1
 			{
 				ihw(i, 1u);
 			}
-			ATL.cb* source = (ATL.cb*)(index * 4 + *(int*)i);
-			ATL.cb* dest = (ATL.cb*)*(int*)((byte*)i + 4);
+			ATL.CStringT* source = (ATL.CStringT*)(index * 4 + *(int*)i);
+			ATL.CStringT* dest = (ATL.CStringT*)*(int*)((byte*)i + 4);
 			bool constructed = false;
 			try
 			{
@@ -610,7 +610,7 @@ internal partial class Module1
 			{
 				ihw(i, 1u);
 			}
-			ATL.cb* dest = (ATL.cb*)*(int*)((byte*)i + 4);
+			ATL.CStringT* dest = (ATL.CStringT*)*(int*)((byte*)i + 4);
 			bool constructed = false;
 			try
 			{
@@ -645,7 +645,7 @@ internal partial class Module1
 		DeallocateArray((void*)*(int*)i, 1u, 12u);
 	}
 
-	internal static unsafe void DeletePierData(std.cz* i)
+	internal static unsafe void DeletePierData(std.PierDataPtr* i)
 	{
 		RCPLib.CPierData* pierData = (RCPLib.CPierData*)*(int*)i;
 		if (pierData != null)
@@ -683,7 +683,7 @@ internal partial class Module1
 		return p;
 	}
 
-	internal static unsafe void TidyVectorCp(std.cp* i)
+	internal static unsafe void TidyVectorCp(std.FloatVector* i)
 	{
 		uint first = (uint)(*(int*)i);
 		if (first != 0u)
@@ -698,17 +698,17 @@ internal partial class Module1
 	/// <summary>
 	/// Elements are destroyed before the buffer is freed. The start is read again before freeing.
 	/// </summary>
-	internal static unsafe void TidyVectorCf(std.cf* i)
+	internal static unsafe void TidyVectorCf(std.CStringVector* i)
 	{
 		uint first = (uint)(*(int*)i);
 		if (first != 0u)
 		{
-			ATL.cb* end = (ATL.cb*)*(int*)((byte*)i + 4);
-			ATL.cb* current = (ATL.cb*)first;
+			ATL.CStringT* end = (ATL.CStringT*)*(int*)((byte*)i + 4);
+			ATL.CStringT* current = (ATL.CStringT*)first;
 			while (current != end)
 			{
 				kkh(current);
-				current = (ATL.cb*)((byte*)current + 4);
+				current = (ATL.CStringT*)((byte*)current + 4);
 			}
 			first = (uint)(*(int*)i);
 			DeallocateArray((void*)first, (uint)((int)((uint)(*(int*)((byte*)i + 8)) - first) >> 2), 4u);
@@ -718,13 +718,13 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe std.bi* GetEnd(std.cf* i, std.bi* p)
+	internal static unsafe std.bi* GetEnd(std.CStringVector* i, std.bi* p)
 	{
 		*(int*)p = *(int*)((byte*)i + 4);
 		return p;
 	}
 
-	internal static unsafe std.bi* GetBegin(std.cf* i, std.bi* p)
+	internal static unsafe std.bi* GetBegin(std.CStringVector* i, std.bi* p)
 	{
 		*(int*)p = *(int*)i;
 		return p;
@@ -756,13 +756,13 @@ internal partial class Module1
 		return (float*)((byte*)_Dest + (int)byteCount);
 	}
 
-	internal static unsafe std.ca* GetEnd(std.cp* i, std.ca* p)
+	internal static unsafe std.ca* GetEnd(std.FloatVector* i, std.ca* p)
 	{
 		*(int*)p = *(int*)((byte*)i + 4);
 		return p;
 	}
 
-	internal static unsafe std.ca* GetBegin(std.cp* i, std.ca* p)
+	internal static unsafe std.ca* GetBegin(std.FloatVector* i, std.ca* p)
 	{
 		*(int*)p = *(int*)i;
 		return p;
@@ -787,8 +787,8 @@ internal partial class Module1
 	internal static unsafe CMaterial* AssignMaterial(CMaterial* i, CMaterial* A_0)
 	{
 		kul((CLSIBase*)i, (CLSIBase*)A_0);
-		kkg((ATL.cb*)((byte*)i + 32), (ATL.cb*)((byte*)A_0 + 32));
-		kkg((ATL.cb*)((byte*)i + 36), (ATL.cb*)((byte*)A_0 + 36));
+		kkg((ATL.CStringT*)((byte*)i + 32), (ATL.CStringT*)((byte*)A_0 + 32));
+		kkg((ATL.CStringT*)((byte*)i + 36), (ATL.CStringT*)((byte*)A_0 + 36));
 		// Copies the ten doubles at offsets 40 through 112 after the base data and the two
 		// members.
 		for (int offset = 40; offset <= 112; offset += 8)
@@ -920,7 +920,7 @@ internal partial class Module1
 	/// Appends each column's location float to colLocVect in list order. Existing entries are kept,
 	/// and a non-positive count adds nothing.
 	/// </summary>
-	internal static unsafe void GetRCPColLoc1(RCPLib.CPierData* pDoc, std.cp* colLocVect)
+	internal static unsafe void GetRCPColLoc1(RCPLib.CPierData* pDoc, std.FloatVector* colLocVect)
 	{
 		RCPLib.CColumnData* columnData = (RCPLib.CColumnData*)((byte*)pDoc + 21376);
 		int count = knf(columnData);

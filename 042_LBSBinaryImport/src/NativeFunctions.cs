@@ -86,10 +86,10 @@ internal partial class Module1
 	internal static extern unsafe int ifv(ICtrlSysData* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void igz(std.cp* p0, float* p1);
+	internal static extern unsafe void igz(std.FloatVector* p0, float* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void ihw(std.cf* p0, uint p1);
+	internal static extern unsafe void ihw(std.CStringVector* p0, uint p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void iia(CtrlSysData* p0, uint p1);
@@ -125,13 +125,13 @@ internal partial class Module1
 	internal static extern unsafe void ivc(std.ie* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void ivu(std.il* p0, uint p1);
+	internal static extern unsafe void ivu(std.DesignBarVector* p0, uint p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void iwf(std.iq* p0, uint p1);
+	internal static extern unsafe void iwf(std.FootingVector* p0, uint p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void iws(std.jb* p0);
+	internal static extern unsafe void iws(std.CoordVector* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void iyh(FOOTING* p0, FOOTING* p1);
@@ -146,7 +146,7 @@ internal partial class Module1
 	internal static extern unsafe void* jjo(std.ma* p0, int p1, int p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe string jjy(ATL.cb* p0);
+	internal static extern unsafe string jjy(ATL.CStringT* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void jkz(void* p0, int p1, int p2, int p3);
@@ -155,7 +155,7 @@ internal partial class Module1
 	internal static extern unsafe void jlc(void* p0, int* p1, int p2, int p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void jmb(std.jb* p0, uint p1);
+	internal static extern unsafe void jmb(std.CoordVector* p0, uint p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe sCivilProfNode* jmk(sCivilProfNode* p0, sCivilProfNode* p1, sCivilProfNode* p2, std.nh* p3, std._General_ptr_iterator_tag p4, std._Any_tag p5);
@@ -164,7 +164,7 @@ internal partial class Module1
 	internal static extern unsafe tagFace* jml(tagFace* p0, tagFace* p1, tagFace* p2, std.ni* p3, std._General_ptr_iterator_tag p4, std._Any_tag p5);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void jnt(mj* p0, JalnoVio.LibSections.PredefinedPatternsLib p1);
+	internal static extern unsafe void jnt(PredefinedPatternsLibHandle* p0, JalnoVio.LibSections.PredefinedPatternsLib p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void jny(uint p0, HWND__* p1);
@@ -191,16 +191,16 @@ internal partial class Module1
 	internal static extern void jof(uint p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void kkg(ATL.cb* p0, ATL.cb* p1);
+	internal static extern unsafe void kkg(ATL.CStringT* p0, ATL.CStringT* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void kkh(ATL.cb* p0);
+	internal static extern unsafe void kkh(ATL.CStringT* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void kki(ATL.cb* p0, ATL.cb* p1);
+	internal static extern unsafe void kki(ATL.CStringT* p0, ATL.CStringT* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe char* kkk(ATL.cx* p0);
+	internal static extern unsafe char* kkk(ATL.CSimpleStringT* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void kln(CBearingData* p0, ST_BEARING_ITEM* p1, int p2);
@@ -236,28 +236,28 @@ internal partial class Module1
 	internal static extern unsafe void kod(std.cw* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void koo(std.cv* p0, int p1, int p2);
+	internal static extern unsafe void koo(std.wstreambuf* p0, int p1, int p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe char* koq(std.cv* p0);
+	internal static extern unsafe char* koq(std.wstreambuf* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void kor(std.cv* p0, char* p1, char* p2, int p3);
+	internal static extern unsafe void kor(std.wstreambuf* p0, char* p1, char* p2, int p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void kos(std.cv* p0, int p1);
+	internal static extern unsafe void kos(std.wstreambuf* p0, int p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe char* kot(std.cv* p0);
+	internal static extern unsafe char* kot(std.wstreambuf* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe char* kou(std.cv* p0);
+	internal static extern unsafe char* kou(std.wstreambuf* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe char* kow(std.cv* p0);
+	internal static extern unsafe char* kow(std.wstreambuf* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe char* kox(std.cv* p0);
+	internal static extern unsafe char* kox(std.wstreambuf* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void kqg(CColumnItem* p0);

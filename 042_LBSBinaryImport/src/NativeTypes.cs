@@ -70,15 +70,15 @@ internal struct FPOINT
 [NativeCppClass] internal struct ST_SECTION_TEMPLATE { }
 [NativeCppClass] internal struct ST_TRUCKLIB_ITEM_TO_MANAGED { }
 [NativeCppClass] internal struct __std_type_info_data { }
-[NativeCppClass] internal struct cc { }
-[NativeCppClass] internal struct cd { }
-[NativeCppClass] internal struct ce { }
-[NativeCppClass] internal struct cg { }
-[NativeCppClass] internal struct ch { }
-[NativeCppClass] internal struct lw { }
-[NativeCppClass] internal struct mj { }
-[NativeCppClass] internal struct mk { }
-[NativeCppClass] internal struct nt { }
+[NativeCppClass] internal struct CtrlSysToRcpDataHandle { }
+[NativeCppClass] internal struct RcpToCtrlSysDataHandle { }
+[NativeCppClass] internal struct RcpExportToCtrlSysDataHandle { }
+[NativeCppClass] internal struct CapMultiLayerReinfSteelItemHandle { }
+[NativeCppClass] internal struct GeometryDataHandle { }
+[NativeCppClass] internal struct DALHandle { }
+[NativeCppClass] internal struct PredefinedPatternsLibHandle { }
+[NativeCppClass] internal struct StringHandle { }
+[NativeCppClass] internal struct StrandsPatternItemHandle { }
 [NativeCppClass] internal struct sCivilAlignSeg { }
 [NativeCppClass] internal struct sCivilProfNode { }
 [NativeCppClass] internal struct sCivilRegion { }
@@ -92,17 +92,17 @@ internal struct std
     [NativeCppClass] internal struct bi { }
     [NativeCppClass] internal struct bk { }
     [NativeCppClass] internal struct ca { }
-    [NativeCppClass] internal struct cf { }
-    [NativeCppClass] internal struct ci { }
-    [NativeCppClass] internal struct cl { }
-    [NativeCppClass] internal struct cm { }
+    [NativeCppClass] internal struct CStringVector { }
+    [NativeCppClass] internal struct CtrlSysDataPtr { }
+    [NativeCppClass] internal struct CompIntegrationPtr { }
+    [NativeCppClass] internal struct LBIntegrationPtr { }
     [NativeCppClass] internal struct co { }
-    [NativeCppClass] internal struct cp { }
+    [NativeCppClass] internal struct FloatVector { }
     [NativeCppClass] internal struct cq { }
-    [NativeCppClass] internal struct cv { }
+    [NativeCppClass] internal struct wstreambuf { }
     [NativeCppClass] internal struct cw { }
     [NativeCppClass] internal struct cy { }
-    [NativeCppClass] internal struct cz { }
+    [NativeCppClass] internal struct PierDataPtr { }
     [NativeCppClass] internal struct db { }
     [NativeCppClass] internal struct hg { }
     [NativeCppClass] internal struct hh { }
@@ -116,17 +116,17 @@ internal struct std
     [NativeCppClass] internal struct ie { }
     [NativeCppClass] internal struct ig { }
     [NativeCppClass] internal struct ih { }
-    [NativeCppClass] internal struct ii { }
+    [NativeCppClass] internal struct ConnItemVector { }
     [NativeCppClass] internal struct ij { }
     [NativeCppClass] internal struct ik { }
-    [NativeCppClass] internal struct il { }
+    [NativeCppClass] internal struct DesignBarVector { }
     [NativeCppClass] internal struct im { }
     [NativeCppClass] internal struct io { }
     [NativeCppClass] internal struct ios_base { }
     [NativeCppClass] internal struct ip { }
-    [NativeCppClass] internal struct iq { }
-    [NativeCppClass] internal struct jb { }
-    [NativeCppClass] internal struct jc { }
+    [NativeCppClass] internal struct FootingVector { }
+    [NativeCppClass] internal struct CoordVector { }
+    [NativeCppClass] internal struct wstringbuf { }
     [NativeCppClass] internal struct jd { }
     [NativeCppClass] internal struct je { }
     [NativeCppClass] internal struct jf { }
@@ -140,7 +140,7 @@ internal struct std
     [NativeCppClass] internal struct ln { }
     [NativeCppClass] internal struct lt { }
     [NativeCppClass] internal struct lv { }
-    [NativeCppClass] internal struct lx { }
+    [NativeCppClass] internal struct PileAbutVector { }
     [NativeCppClass] internal struct ly { }
     [NativeCppClass] internal struct ma { }
     [NativeCppClass] internal struct nc { }
@@ -165,8 +165,8 @@ internal struct std
 
 namespace ATL
 {
-    [NativeCppClass] internal struct cb { }
-    [NativeCppClass] internal struct cx { }
+    [NativeCppClass] internal struct CStringT { }
+    [NativeCppClass] internal struct CSimpleStringT { }
 }
 
 namespace Leica.Ground
