@@ -12,18 +12,18 @@ internal partial class Module1
 		*(double*)((nint)i + 32) = *(double*)((nint)A_0 + 32);
 		*(double*)((nint)i + 40) = *(double*)((nint)A_0 + 40);
 		CXString* p = (CXString*)((nint)i + 48);
-		kki((ATL.CStringT*)p, (ATL.CStringT*)((nint)A_0 + 48));
+		CopyCString((ATL.CStringT*)p, (ATL.CStringT*)((nint)A_0 + 48));
 		return i;
 	}
 
 	internal unsafe static void imx(tagXPlane* i)
 	{
-		lai((CXString*)((nint)i + 48));
+		DestroyXString((CXString*)((nint)i + 48));
 	}
 
 	internal unsafe static void ina(CONNITEM* i)
 	{
-		kkh((ATL.CStringT*)i);
+		DestroyCString((ATL.CStringT*)i);
 	}
 
 	/// <summary>
@@ -42,7 +42,7 @@ internal partial class Module1
 			CColumnItem* pColId = (CColumnItem*)((nint)pColItem + 8);
 			while (true)
 			{
-				CColumnItem* pItem = kwr(pColItemList, index);
+				CColumnItem* pItem = GetColumnItem(pColItemList, index);
 				// Ids are compared rather than pointers, so pColItem may be a copy and need not be
 				// the list's own entry.
 				if (*(int*)pColId == *(int*)((nint)pItem + 8))
@@ -81,7 +81,7 @@ internal partial class Module1
 			// Searches backward from the last item, so the highest index with a matching id wins.
 			while (true)
 			{
-				pItem = kwr(pColItemList, index);
+				pItem = GetColumnItem(pColItemList, index);
 				if (colId == *(int*)((nint)pItem + 8))
 				{
 					break;
@@ -134,12 +134,12 @@ internal partial class Module1
 
 	internal unsafe static void iou(tagProfNode* i)
 	{
-		knr((CCoord*)((nint)i + 16));
+		DestroyCoord((CCoord*)((nint)i + 16));
 	}
 
 	internal unsafe static void iov(tagPARAB* i)
 	{
-		knr((CCoord*)i);
+		DestroyCoord((CCoord*)i);
 	}
 
 	/// <summary>
@@ -212,13 +212,13 @@ internal partial class Module1
 			break;
 		case 2:
 			*(float*)((nint)ptr + 60) = *(float*)((nint)capData + 4 + 12);
-			*(float*)((nint)ptr + 4) = lda(capData, 0);
+			*(float*)((nint)ptr + 4) = GetCapDimensionAt(capData, 0);
 			*(float*)((nint)ptr + 52) = *(float*)((nint)capData + 4 + 8);
 			*(float*)((nint)ptr + 56) = *(float*)((nint)capData + 4 + 16);
 			*(float*)((nint)ptr + 48) = *(float*)((nint)capData + 4 + 4);
 			*(float*)((nint)ptr + 8) = *(float*)((nint)capData + 4);
-			*(float*)ptr = knm(capData);
-			*(float*)((nint)ptr + 12) = knm(capData);
+			*(float*)ptr = GetCapDimension(capData);
+			*(float*)((nint)ptr + 12) = GetCapDimension(capData);
 			*(float*)((nint)ptr + 20) = 0f;
 			*(float*)((nint)ptr + 16) = 0f;
 			*(float*)((nint)ptr + 28) = 0f;
@@ -243,8 +243,8 @@ internal partial class Module1
 		}
 		while (true)
 		{
-			kzz(pXSectionList, 1);
-			laa(pXSectionList, 1);
+			GetXSecVar(pXSectionList, 1);
+			RemoveXSection(pXSectionList, 1);
 			if (1 > *(int*)((nint)pXSectionList + 36))
 			{
 				break;
@@ -262,7 +262,7 @@ internal partial class Module1
 			{
 				while (true)
 				{
-					kqg(kwr(pColItemList, index));
+					kqg(GetColumnItem(pColItemList, index));
 					if (index == count)
 					{
 						break;
@@ -282,7 +282,7 @@ internal partial class Module1
 		CBridgeCompList* compMgr = ZENMETIXCompMgrRCP();
 		if (pPileItem != null && compMgr != null)
 		{
-			CPile* pile = kvk(pPileItem);
+			CPile* pile = GetPile(pPileItem);
 			if (pile != null)
 			{
 				CXSectionList* xSections = (CXSectionList*)((nint)pile + 376);
@@ -336,14 +336,14 @@ internal partial class Module1
 		CRebarList* pXs = (CRebarList*)((nint)pAbument + 384);
 		if (pXs != null)
 		{
-			int count = ktz(pXs, 0);
+			int count = GetRebarCount(pXs, 0);
 			if (1 <= count)
 			{
 				// Removes count times at index 1, because every removal shifts the remaining
 				// entries down.
 				for (int left = count; left != 0; left--)
 				{
-					kuc(pXs, 1);
+					RemoveRebar(pXs, 1);
 				}
 			}
 			if (lcf(abutData) == 0)
@@ -354,7 +354,7 @@ internal partial class Module1
 			{
 				irx(pDoc, pXs, 0, false, false);
 			}
-			kty((CRebarList*)((nint)pAbument + 384), pXs);
+			AssignRebarList((CRebarList*)((nint)pAbument + 384), pXs);
 			return;
 		}
 		// If the constructor throws, the raw 20-byte block is freed and the exception is rethrown,
@@ -363,7 +363,7 @@ internal partial class Module1
 		CRebarList* rebars;
 		try
 		{
-			rebars = ((newList != null) ? ktx(newList) : null);
+			rebars = ((newList != null) ? ConstructRebarList(newList) : null);
 		}
 		catch
 		{
@@ -378,7 +378,7 @@ internal partial class Module1
 		{
 			irx(pDoc, rebars, 0, false, false);
 		}
-		kty((CRebarList*)((nint)pAbument + 384), rebars);
+		AssignRebarList((CRebarList*)((nint)pAbument + 384), rebars);
 	}
 
 	/// <summary>
@@ -393,15 +393,15 @@ internal partial class Module1
 		int index = 1;
 		do
 		{
-			CXSecVar* xSecVar = kzz(pXSectionList, index);
+			CXSecVar* xSecVar = GetXSecVar(pXSectionList, index);
 			if (xSecVar != null)
 			{
 				// The section pointer is stored as a 32-bit value at +32 of the variant, so this
 				// layout assumes 32-bit pointers.
 				CXSection* xSection = (CXSection*)(*(int*)((nint)xSecVar + 32));
-				CMaterial* material = kyx(xSection);
+				CMaterial* material = GetXSectionMaterial(xSection);
 				ipw(pDoc, material, type);
-				kyw(xSection, material);
+				SetXSectionMaterial(xSection, material);
 			}
 			index++;
 		}
@@ -484,7 +484,7 @@ internal partial class Module1
 		{
 			do
 			{
-				kya(item);
+				DestroyDesignBar(item);
 				item = (tag_ST_DESIGN_BAR*)((nint)item + 192);
 			}
 			while (item != last);
@@ -506,7 +506,7 @@ internal partial class Module1
 			nint index = ((nint)_Val - (nint)first) / 192;
 			if ((int)last == *(int*)((nint)i + 8))
 			{
-				ivu(i, 1u);
+				Reserve(i, 1u);
 			}
 			tag_ST_DESIGN_BAR* p = (tag_ST_DESIGN_BAR*)(*(int*)((nint)i + 4));
 			try
@@ -515,7 +515,7 @@ internal partial class Module1
 				{
 					// The copy is built in place at the old end. The end pointer is advanced only
 					// after the copy succeeds.
-					kxz(p, (tag_ST_DESIGN_BAR*)(index * 192 + *(int*)i));
+					CopyDesignBar(p, (tag_ST_DESIGN_BAR*)(index * 192 + *(int*)i));
 				}
 			}
 			catch
@@ -528,14 +528,14 @@ internal partial class Module1
 		}
 		if ((int)last == *(int*)((nint)i + 8))
 		{
-			ivu(i, 1u);
+			Reserve(i, 1u);
 		}
 		tag_ST_DESIGN_BAR* p2 = (tag_ST_DESIGN_BAR*)(*(int*)((nint)i + 4));
 		try
 		{
 			if (p2 != null)
 			{
-				kxz(p2, _Val);
+				CopyDesignBar(p2, _Val);
 			}
 		}
 		catch
@@ -644,14 +644,14 @@ internal partial class Module1
 			nint index = ((nint)_Val - (nint)first) / 40;
 			if ((int)last == *(int*)((nint)i + 8))
 			{
-				iwf(i, 1u);
+				Reserve(i, 1u);
 			}
 			FOOTING* p = (FOOTING*)(*(int*)((nint)i + 4));
 			try
 			{
 				if (p != null)
 				{
-					iyh(p, (FOOTING*)(index * 40 + *(int*)i));
+					CopyFooting(p, (FOOTING*)(index * 40 + *(int*)i));
 				}
 			}
 			catch
@@ -664,14 +664,14 @@ internal partial class Module1
 		}
 		if ((int)last == *(int*)((nint)i + 8))
 		{
-			iwf(i, 1u);
+			Reserve(i, 1u);
 		}
 		FOOTING* p2 = (FOOTING*)(*(int*)((nint)i + 4));
 		try
 		{
 			if (p2 != null)
 			{
-				iyh(p2, _Val);
+				CopyFooting(p2, _Val);
 			}
 		}
 		catch
@@ -747,7 +747,7 @@ internal partial class Module1
 
 	internal unsafe static void ivb(std.CoordVector* i)
 	{
-		iws(i);
+		TidyVector(i);
 	}
 
 	/// <summary>
@@ -757,24 +757,24 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static ushort ivg(std.wstringbuf* i)
 	{
-		if (kow((std.wstreambuf*)i) == null)
+		if (GetReadPosition((std.wstreambuf*)i) == null)
 		{
 			return ushort.MaxValue;
 		}
-		if ((nuint)kow((std.wstreambuf*)i) < (nuint)kot((std.wstreambuf*)i))
+		if ((nuint)GetReadPosition((std.wstreambuf*)i) < (nuint)GetReadEnd((std.wstreambuf*)i))
 		{
-			return *(ushort*)kow((std.wstreambuf*)i);
+			return *(ushort*)GetReadPosition((std.wstreambuf*)i);
 		}
-		if ((*(int*)((nint)i + 60) & 4) == 0 && kou((std.wstreambuf*)i) != null && ((nuint)kou((std.wstreambuf*)i) > (nuint)kow((std.wstreambuf*)i) || (uint)(*(int*)((nint)i + 56)) > (nuint)kow((std.wstreambuf*)i)))
+		if ((*(int*)((nint)i + 60) & 4) == 0 && GetWritePosition((std.wstreambuf*)i) != null && ((nuint)GetWritePosition((std.wstreambuf*)i) > (nuint)GetReadPosition((std.wstreambuf*)i) || (uint)(*(int*)((nint)i + 56)) > (nuint)GetReadPosition((std.wstreambuf*)i)))
 		{
 			// Raises the high-water mark to the current write position first, so characters
 			// written since the last read become readable.
-			if ((uint)(*(int*)((nint)i + 56)) < (nuint)kou((std.wstreambuf*)i))
+			if ((uint)(*(int*)((nint)i + 56)) < (nuint)GetWritePosition((std.wstreambuf*)i))
 			{
-				*(int*)((nint)i + 56) = (int)kou((std.wstreambuf*)i);
+				*(int*)((nint)i + 56) = (int)GetWritePosition((std.wstreambuf*)i);
 			}
-			kor((std.wstreambuf*)i, kox((std.wstreambuf*)i), kow((std.wstreambuf*)i), *(int*)((nint)i + 56));
-			return *(ushort*)kow((std.wstreambuf*)i);
+			SetReadArea((std.wstreambuf*)i, GetReadStart((std.wstreambuf*)i), GetReadPosition((std.wstreambuf*)i), *(int*)((nint)i + 56));
+			return *(ushort*)GetReadPosition((std.wstreambuf*)i);
 		}
 		return ushort.MaxValue;
 	}
@@ -786,56 +786,56 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static ushort ivh(std.wstringbuf* i, ushort _Meta)
 	{
-		if (kow((std.wstreambuf*)i) == null || (nuint)kow((std.wstreambuf*)i) <= (nuint)kox((std.wstreambuf*)i))
+		if (GetReadPosition((std.wstreambuf*)i) == null || (nuint)GetReadPosition((std.wstreambuf*)i) <= (nuint)GetReadStart((std.wstreambuf*)i))
 		{
 			return ushort.MaxValue;
 		}
 		bool overwrite = ushort.MaxValue != _Meta;
-		if (overwrite && _Meta != *(ushort*)((nint)kow((std.wstreambuf*)i) - 2) && (*(int*)((nint)i + 60) & 2) != 0)
+		if (overwrite && _Meta != *(ushort*)((nint)GetReadPosition((std.wstreambuf*)i) - 2) && (*(int*)((nint)i + 60) & 2) != 0)
 		{
 			return ushort.MaxValue;
 		}
-		kos((std.wstreambuf*)i, -1);
+		MoveReadPosition((std.wstreambuf*)i, -1);
 		if (overwrite)
 		{
-			*(ushort*)kow((std.wstreambuf*)i) = _Meta;
+			*(ushort*)GetReadPosition((std.wstreambuf*)i) = _Meta;
 		}
 		return (ushort)((_Meta == ushort.MaxValue) ? 0 : ((uint)_Meta));
 	}
 
 	internal unsafe static void ivk(std.jd* i)
 	{
-		idg((void*)(*(int*)i), 1u, 12u);
+		DeallocateArray((void*)(*(int*)i), 1u, 12u);
 	}
 
 	internal unsafe static void ivl(std.je* i)
 	{
-		idg((void*)(*(int*)i), 1u, 12u);
+		DeallocateArray((void*)(*(int*)i), 1u, 12u);
 	}
 
 	internal unsafe static void ivm(std.jf* i)
 	{
-		idg((void*)(*(int*)i), 1u, 12u);
+		DeallocateArray((void*)(*(int*)i), 1u, 12u);
 	}
 
 	internal unsafe static void ivn(std.jg* i)
 	{
-		idg((void*)(*(int*)i), 1u, 12u);
+		DeallocateArray((void*)(*(int*)i), 1u, 12u);
 	}
 
 	internal unsafe static void ivo(std.jh* i)
 	{
-		idg((void*)(*(int*)i), 1u, 12u);
+		DeallocateArray((void*)(*(int*)i), 1u, 12u);
 	}
 
 	internal unsafe static void ivp(std.ji* i)
 	{
-		idg((void*)(*(int*)i), 1u, 12u);
+		DeallocateArray((void*)(*(int*)i), 1u, 12u);
 	}
 
 	internal unsafe static void ivq(std.jj* i)
 	{
-		idg((void*)(*(int*)i), 1u, 12u);
+		DeallocateArray((void*)(*(int*)i), 1u, 12u);
 	}
 
 	/// <summary>
@@ -854,13 +854,13 @@ internal partial class Module1
 			{
 				do
 				{
-					kya(item);
+					DestroyDesignBar(item);
 					item = (tag_ST_DESIGN_BAR*)((nint)item + 192);
 				}
 				while (item != last);
 				first = (uint)(*(int*)i);
 			}
-			idg((void*)first, (uint)((*(int*)((nint)i + 8) - (int)first) / 192), 192u);
+			DeallocateArray((void*)first, (uint)((*(int*)((nint)i + 8) - (int)first) / 192), 192u);
 			*(int*)i = 0;
 			*(int*)((nint)i + 4) = 0;
 			*(int*)((nint)i + 8) = 0;
@@ -876,7 +876,7 @@ internal partial class Module1
 		uint first = (uint)(*(int*)i);
 		if (first != 0)
 		{
-			idg((void*)first, (uint)((int)((uint)(*(int*)((nint)i + 8)) - first) >> 2), 4u);
+			DeallocateArray((void*)first, (uint)((int)((uint)(*(int*)((nint)i + 8)) - first) >> 2), 4u);
 			*(int*)i = 0;
 			*(int*)((nint)i + 4) = 0;
 			*(int*)((nint)i + 8) = 0;
@@ -888,7 +888,7 @@ internal partial class Module1
 		uint first = (uint)(*(int*)i);
 		if (first != 0)
 		{
-			idg((void*)first, (uint)((int)((uint)(*(int*)((nint)i + 8)) - first) >> 2), 4u);
+			DeallocateArray((void*)first, (uint)((int)((uint)(*(int*)((nint)i + 8)) - first) >> 2), 4u);
 			*(int*)i = 0;
 			*(int*)((nint)i + 4) = 0;
 			*(int*)((nint)i + 8) = 0;
@@ -900,7 +900,7 @@ internal partial class Module1
 		uint first = (uint)(*(int*)i);
 		if (first != 0)
 		{
-			idg((void*)first, (uint)((*(int*)((nint)i + 8) - (int)first) / 20), 20u);
+			DeallocateArray((void*)first, (uint)((*(int*)((nint)i + 8) - (int)first) / 20), 20u);
 			*(int*)i = 0;
 			*(int*)((nint)i + 4) = 0;
 			*(int*)((nint)i + 8) = 0;
@@ -912,7 +912,7 @@ internal partial class Module1
 		uint first = (uint)(*(int*)i);
 		if (first != 0)
 		{
-			idg((void*)first, (uint)((int)((uint)(*(int*)((nint)i + 8)) - first) >> 4), 16u);
+			DeallocateArray((void*)first, (uint)((int)((uint)(*(int*)((nint)i + 8)) - first) >> 4), 16u);
 			*(int*)i = 0;
 			*(int*)((nint)i + 4) = 0;
 			*(int*)((nint)i + 8) = 0;
@@ -930,13 +930,13 @@ internal partial class Module1
 			{
 				do
 				{
-					kkh((ATL.CStringT*)item);
+					DestroyCString((ATL.CStringT*)item);
 					item = (CONNITEM*)((nint)item + 16);
 				}
 				while (item != last);
 				first = (uint)(*(int*)i);
 			}
-			idg((void*)first, (uint)((int)((uint)(*(int*)((nint)i + 8)) - first) >> 4), 16u);
+			DeallocateArray((void*)first, (uint)((int)((uint)(*(int*)((nint)i + 8)) - first) >> 4), 16u);
 			*(int*)i = 0;
 			*(int*)((nint)i + 4) = 0;
 			*(int*)((nint)i + 8) = 0;
@@ -948,7 +948,7 @@ internal partial class Module1
 		uint first = (uint)(*(int*)i);
 		if (first != 0)
 		{
-			idg((void*)first, (uint)((int)((uint)(*(int*)((nint)i + 8)) - first) >> 3), 8u);
+			DeallocateArray((void*)first, (uint)((int)((uint)(*(int*)((nint)i + 8)) - first) >> 3), 8u);
 			*(int*)i = 0;
 			*(int*)((nint)i + 4) = 0;
 			*(int*)((nint)i + 8) = 0;
@@ -972,7 +972,7 @@ internal partial class Module1
 		uint first = (uint)(*(int*)i);
 		if (first != 0)
 		{
-			idg((void*)first, (uint)((*(int*)((nint)i + 8) - (int)first) / 20), 20u);
+			DeallocateArray((void*)first, (uint)((*(int*)((nint)i + 8) - (int)first) / 20), 20u);
 			*(int*)i = 0;
 			*(int*)((nint)i + 4) = 0;
 			*(int*)((nint)i + 8) = 0;
@@ -996,7 +996,7 @@ internal partial class Module1
 		uint first = (uint)(*(int*)i);
 		if (first != 0)
 		{
-			idg((void*)first, (uint)((int)((uint)(*(int*)((nint)i + 8)) - first) >> 3), 8u);
+			DeallocateArray((void*)first, (uint)((int)((uint)(*(int*)((nint)i + 8)) - first) >> 3), 8u);
 			*(int*)i = 0;
 			*(int*)((nint)i + 4) = 0;
 			*(int*)((nint)i + 8) = 0;
@@ -1023,12 +1023,12 @@ internal partial class Module1
 	{
 		if ((*(int*)((nint)i + 60) & 1) != 0)
 		{
-			char* bufferEnd = ((kou((std.wstreambuf*)i) != null) ? ((char*)koq((std.wstreambuf*)i)) : ((char*)kot((std.wstreambuf*)i)));
-			uint length = (uint)(int)(((nint)bufferEnd - (nint)kox((std.wstreambuf*)i)) >> 1);
-			idg((void*)kox((std.wstreambuf*)i), length, 2u);
+			char* bufferEnd = ((GetWritePosition((std.wstreambuf*)i) != null) ? ((char*)GetWriteEnd((std.wstreambuf*)i)) : ((char*)GetReadEnd((std.wstreambuf*)i)));
+			uint length = (uint)(int)(((nint)bufferEnd - (nint)GetReadStart((std.wstreambuf*)i)) >> 1);
+			DeallocateArray((void*)GetReadStart((std.wstreambuf*)i), length, 2u);
 		}
-		kor((std.wstreambuf*)i, null, null, 0);
-		koo((std.wstreambuf*)i, 0, 0);
+		SetReadArea((std.wstreambuf*)i, null, null, 0);
+		SetWriteArea((std.wstreambuf*)i, 0, 0);
 		*(int*)((nint)i + 56) = 0;
 		*(int*)((nint)i + 60) = *(int*)((nint)i + 60) & -2;
 	}
@@ -1072,7 +1072,7 @@ internal partial class Module1
 				while (item != last);
 				first = (uint)(*(int*)i);
 			}
-			idg((void*)first, (uint)((*(int*)((nint)i + 8) - (int)first) / 40), 40u);
+			DeallocateArray((void*)first, (uint)((*(int*)((nint)i + 8) - (int)first) / 40), 40u);
 			*(int*)i = 0;
 			*(int*)((nint)i + 4) = 0;
 			*(int*)((nint)i + 8) = 0;
@@ -1108,7 +1108,7 @@ internal partial class Module1
 			{
 				source = (CONNITEM*)((nint)source - 16);
 				result = (CONNITEM*)((nint)result - 16);
-				kkg((ATL.CStringT*)result, (ATL.CStringT*)source);
+				AssignCString((ATL.CStringT*)result, (ATL.CStringT*)source);
 				*(double*)((nint)result + 8) = *(double*)((nint)result + offset + 8);
 			}
 			while (source != _First);

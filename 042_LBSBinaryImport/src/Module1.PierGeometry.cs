@@ -559,7 +559,7 @@ internal partial class Module1
 
     internal unsafe static void FreeNode(std.ln* node)
     {
-        idg((void*)*(int*)node, 1u, 32u);
+        DeallocateArray((void*)*(int*)node, 1u, 32u);
     }
 
     /// <summary>
@@ -571,7 +571,7 @@ internal partial class Module1
         uint first = (uint)(*(int*)vector);
         if (first != 0L)
         {
-            idg((void*)first, (uint)((*(int*)((long)vector + 8) - (long)(int)first) / 328), 328u);
+            DeallocateArray((void*)first, (uint)((*(int*)((long)vector + 8) - (long)(int)first) / 328), 328u);
             *(int*)vector = 0;
             *(int*)((long)vector + 4) = 0;
             *(int*)((long)vector + 8) = 0;
@@ -719,7 +719,7 @@ internal partial class Module1
                 {
                     item = null;
                 }
-                igz(colLocVect, (float*)((long)item + 8));
+                PushBack(colLocVect, (float*)((long)item + 8));
                 index++;
             }
             while (index < count);

@@ -250,7 +250,7 @@ unsafe partial class Module1
 	/// <summary>
 	/// Merges tmpBrgData into brgRCPData. The first int of each is its item count, and the int at
 	/// byte 8 of an item is the bearing id. An item whose id matches an existing one is merged into
-	/// that item with ljj. Any other item, including every item with id -1, is inserted by kln at
+	/// that item with AssignBearingItem. Any other item, including every item with id -1, is inserted by InsertBearingItem at
 	/// insertPos. insertPos goes up on both paths, so new items keep their source order among the
 	/// merged ones.
 	/// </summary>
@@ -266,17 +266,17 @@ unsafe partial class Module1
 		// above.
 		for (int s = 0; s < *(int*)tmpBrgData; s++)
 		{
-			ST_BEARING_ITEM* tmpItem = ksp(tmpBrgData, s);
+			ST_BEARING_ITEM* tmpItem = GetBearingItem(tmpBrgData, s);
 			bool merged = false;
 
 			for (int p = 0; p < *(int*)brgRCPData; p++)
 			{
-				ST_BEARING_ITEM* rcpItem = ksp(brgRCPData, p);
+				ST_BEARING_ITEM* rcpItem = GetBearingItem(brgRCPData, p);
 				int bearingId = *(int*)((byte*)tmpItem + 8);
 				// An id of -1 never matches, so those items are always inserted and never merged.
 				if (bearingId != -1 && *(int*)((byte*)rcpItem + 8) == bearingId)
 				{
-					ljj(rcpItem, tmpItem);
+					AssignBearingItem(rcpItem, tmpItem);
 					insertPos = insertPos + 1;
 					merged = *(int*)((byte*)tmpItem + 8) != -1;
 					break;
@@ -285,7 +285,7 @@ unsafe partial class Module1
 
 			if (!merged)
 			{
-				kln(brgRCPData, tmpItem, insertPos);
+				InsertBearingItem(brgRCPData, tmpItem, insertPos);
 				insertPos = insertPos + 1;
 			}
 		}
@@ -306,7 +306,7 @@ unsafe partial class Module1
 
 	/// <summary>
 	/// Clears a three-pointer vector laid out as first, last and end at offsets 0, 4 and 8, each
-	/// element 16 bytes. Every element from first up to last is passed to ljg, then last is reset
+	/// element 16 bytes. Every element from first up to last is passed to DestroyPileAbut, then last is reset
 	/// to first; capacity is kept.
 	/// </summary>
 	internal static void ClearPileAbutVector(std.PileAbutVector* vector)
@@ -314,27 +314,27 @@ unsafe partial class Module1
 		tag_PILE_ABUT* last = *(tag_PILE_ABUT**)((byte*)vector + 4);
 		for (tag_PILE_ABUT* item = *(tag_PILE_ABUT**)vector; item != last; item = (tag_PILE_ABUT*)((byte*)item + 16))
 		{
-			ljg(item);
+			DestroyPileAbut(item);
 		}
 		*(int*)((byte*)vector + 4) = *(int*)vector;
 	}
 
 	internal static void ReleaseNode(std.ly* node)
 	{
-		idg((void*)*(int*)node, 1u, 12u);
+		DeallocateArray((void*)*(int*)node, 1u, 12u);
 	}
 
 	internal static std.ma* InitializeTree(std.ma* tree)
 	{
 		*(int*)tree = 0;
 		*(int*)((byte*)tree + 4) = 0;
-		*(int*)tree = (int)jjo(tree, 0, 0);
+		*(int*)tree = (int)CreateHeadNode(tree, 0, 0);
 		return tree;
 	}
 
 	internal static double StartRSS(ATL.CStringT* appName, [MarshalAs(UnmanagedType.U1)] bool startup, int date, int version, [MarshalAs(UnmanagedType.U1)] bool silent)
 	{
-		return RSSFeedReader.RSSReaderStart.ShowReader(jjy(appName), startup, (long)date, (long)version, silent);
+		return RSSFeedReader.RSSReaderStart.ShowReader(CStringToString(appName), startup, (long)date, (long)version, silent);
 	}
 
 	internal static long GetTime64(long* _Time)
@@ -430,9 +430,9 @@ unsafe partial class Module1
 	/// </summary>
 	internal static void SerializePolygon(void* hFile, tagST_F_POLYGON* polygon, int bRead)
 	{
-		jlc(hFile, (int*)polygon, 1, bRead);
+		SerializeInts(hFile, (int*)polygon, 1, bRead);
 		int* pointCount = (int*)((byte*)polygon + 4);
-		jlc(hFile, pointCount, 1, bRead);
+		SerializeInts(hFile, pointCount, 1, bRead);
 		SetFilePointer(hFile, 4, null, 1u);
 		if (bRead != 0)
 		{
@@ -445,7 +445,7 @@ unsafe partial class Module1
 			{
 				*(int*)((byte*)polygon + 8) = (int)malloc((uint)(*pointCount << 3));
 			}
-			jkz(hFile, *(int*)((byte*)polygon + 8), *pointCount, bRead);
+			SerializePoints(hFile, *(int*)((byte*)polygon + 8), *pointCount, bRead);
 		}
 	}
 
@@ -457,7 +457,7 @@ unsafe partial class Module1
 	internal static StrandsLibrary ConvertPrestressingLib(CPrestressingLib* lib)
 	{
 		StrandsLibrary strandsLib = new StrandsLibrary();
-		for (int n = 0; n < lkk(lib); n++)
+		for (int n = 0; n < GetStrandCount(lib); n++)
 		{
 			byte* item = (byte*)(*(int*)((byte*)lib + 8) + n * 100);
 			StrandItem strand = new StrandItem();
@@ -754,7 +754,7 @@ unsafe partial class Module1
 		CLBIntegration* integration = *(CLBIntegration**)owner;
 		if (integration != null)
 		{
-			ljq(integration);
+			DestroyLBIntegration(integration);
 			delete((void*)integration, 76u);
 		}
 	}
@@ -780,7 +780,7 @@ unsafe partial class Module1
 		*(CLBIntegration**)owner = _Ptr;
 		if (previous != null)
 		{
-			ljq(previous);
+			DestroyLBIntegration(previous);
 			delete((void*)previous, 76u);
 		}
 	}
@@ -822,7 +822,7 @@ unsafe partial class Module1
 
 	/// <summary>
 	/// Pushes a 32-byte CCoord onto a vector of first, last and end pointers. If _Val points inside
-	/// the vector, its index is saved first, because jmb may reallocate the storage and leave _Val
+	/// the vector, its index is saved first, because Reserve may reallocate the storage and leave _Val
 	/// dangling; the element is then read again from the new storage at the same index.
 	/// </summary>
 	internal static void PushBackCoord(std.CoordVector* vector, CCoord* _Val)
@@ -838,14 +838,14 @@ unsafe partial class Module1
 		// copying.
 		if (last == *(CCoord**)((byte*)vector + 8))
 		{
-			jmb(vector, 1u);
+			Reserve(vector, 1u);
 		}
 
 		CCoord* dest = *(CCoord**)((byte*)vector + 4);
 		CCoord* source = inside ? (CCoord*)((byte*)*(CCoord**)vector + index * 32) : _Val;
 		if (dest != null)
 		{
-			knq(dest, source);
+			CopyCoord(dest, source);
 		}
 		*(int*)((byte*)vector + 4) = *(int*)((byte*)vector + 4) + 32;
 	}
@@ -859,7 +859,7 @@ unsafe partial class Module1
 		uint first = (uint)*(int*)vector;
 		if (first != 0u)
 		{
-			idg((void*)first, (uint)((*(int*)((byte*)vector + 8) - (int)first) / 24), 24u);
+			DeallocateArray((void*)first, (uint)((*(int*)((byte*)vector + 8) - (int)first) / 24), 24u);
 			*(int*)vector = 0;
 			*(int*)((byte*)vector + 4) = 0;
 			*(int*)((byte*)vector + 8) = 0;
@@ -871,7 +871,7 @@ unsafe partial class Module1
 		uint first = (uint)*(int*)vector;
 		if (first != 0u)
 		{
-			idg((void*)first, (uint)((*(int*)((byte*)vector + 8) - (int)first) / 40), 40u);
+			DeallocateArray((void*)first, (uint)((*(int*)((byte*)vector + 8) - (int)first) / 40), 40u);
 			*(int*)vector = 0;
 			*(int*)((byte*)vector + 4) = 0;
 			*(int*)((byte*)vector + 8) = 0;
@@ -883,7 +883,7 @@ unsafe partial class Module1
 		uint first = (uint)*(int*)vector;
 		if (first != 0u)
 		{
-			idg((void*)first, (uint)((*(int*)((byte*)vector + 8) - (int)first) / 72), 72u);
+			DeallocateArray((void*)first, (uint)((*(int*)((byte*)vector + 8) - (int)first) / 72), 72u);
 			*(int*)vector = 0;
 			*(int*)((byte*)vector + 4) = 0;
 			*(int*)((byte*)vector + 8) = 0;
@@ -931,7 +931,7 @@ unsafe partial class Module1
 		uint inner = (uint)*(int*)((byte*)dal + 4);
 		if (inner != 0u)
 		{
-			state = jnz(inner);
+			state = GetInnerDALState(inner);
 		}
 		return state;
 	}
@@ -941,7 +941,7 @@ unsafe partial class Module1
 		uint inner = (uint)*(int*)((byte*)dal + 4);
 		if (inner != 0u)
 		{
-			jny(inner, hWnd);
+			SetInnerDALOwner(inner, hWnd);
 		}
 	}
 
@@ -950,31 +950,31 @@ unsafe partial class Module1
 		uint inner = (uint)*(int*)((byte*)dal + 4);
 		if (inner != 0u)
 		{
-			joa(inner);
+			CloseInnerDAL(inner);
 		}
 	}
 
 	internal static void OpenDAL(LSI_XML_DAL* dal, ATL.CStringT* connection, ATL.CStringT* app)
 	{
-		string connectionText = new string(kkk((ATL.CSimpleStringT*)connection));
-		string appText = new string(kkk((ATL.CSimpleStringT*)app));
+		string connectionText = new string(GetCStringChars((ATL.CSimpleStringT*)connection));
+		string appText = new string(GetCStringChars((ATL.CSimpleStringT*)app));
 		uint inner = (uint)*(int*)((byte*)dal + 4);
 		if (inner != 0u)
 		{
-			joc(inner, connectionText, appText);
+			OpenInnerDAL(inner, connectionText, appText);
 		}
 	}
 
 	internal static void OpenDAL(LSI_XML_DAL* dal, ATL.CStringT* connection, ATL.CStringT* userName, ATL.CStringT* pwd, ATL.CStringT* app)
 	{
-		string connectionText = new string(kkk((ATL.CSimpleStringT*)connection));
-		string userText = new string(kkk((ATL.CSimpleStringT*)userName));
-		string pwdText = new string(kkk((ATL.CSimpleStringT*)pwd));
-		string appText = new string(kkk((ATL.CSimpleStringT*)app));
+		string connectionText = new string(GetCStringChars((ATL.CSimpleStringT*)connection));
+		string userText = new string(GetCStringChars((ATL.CSimpleStringT*)userName));
+		string pwdText = new string(GetCStringChars((ATL.CSimpleStringT*)pwd));
+		string appText = new string(GetCStringChars((ATL.CSimpleStringT*)app));
 		uint inner = (uint)*(int*)((byte*)dal + 4);
 		if (inner != 0u)
 		{
-			joc(inner, connectionText, userText, pwdText, appText);
+			OpenInnerDAL(inner, connectionText, userText, pwdText, appText);
 		}
 	}
 
@@ -983,7 +983,7 @@ unsafe partial class Module1
 		uint inner = (uint)*(int*)((byte*)dal + 4);
 		if (inner != 0u)
 		{
-			jod(inner);
+			BeginInnerDALTransaction(inner);
 		}
 	}
 
@@ -992,7 +992,7 @@ unsafe partial class Module1
 		uint inner = (uint)*(int*)((byte*)dal + 4);
 		if (inner != 0u)
 		{
-			joe(inner);
+			CommitInnerDALTransaction(inner);
 		}
 	}
 
@@ -1001,7 +1001,7 @@ unsafe partial class Module1
 		uint inner = (uint)*(int*)((byte*)dal + 4);
 		if (inner != 0u)
 		{
-			jof(inner);
+			RollbackInnerDALTransaction(inner);
 		}
 	}
 
@@ -1063,7 +1063,7 @@ unsafe partial class Module1
 
 		// A result of -1 from the binary reader sends the file to the XML loader. The XML loader
 		// stores the sections, count and unit into lib.
-		int result = llt(lib, hFile);
+		int result = ReadBeamSectionLib(lib, hFile);
 		CloseHandle(hFile);
 		if (result == -1)
 		{

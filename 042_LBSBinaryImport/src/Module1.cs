@@ -49,11 +49,11 @@ internal partial class Module1
 		}
 		else
 		{
-			// Rejects a count whose byte size would not fit in 32 bits. kmp is expected not to
+			// Rejects a count whose byte size would not fit in 32 bits. ThrowBadAlloc is expected not to
 			// return, so the multiply below cannot wrap.
 			if (uint.MaxValue / _Sz < _Count)
 			{
-				kmp();
+				ThrowBadAlloc();
 			}
 			uint size = _Count * _Sz;
 			void* ptr;
@@ -67,7 +67,7 @@ internal partial class Module1
 				uint paddedSize = size + 35u;
 				if (paddedSize <= size)
 				{
-					kmp();
+					ThrowBadAlloc();
 				}
 				uint block = (uint)@new(paddedSize);
 				if (block == 0u)
@@ -154,7 +154,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe int CheckDesignCode(ICtrlSysData* i)
 	{
-		_ = GetCtrlSysToRcpData((CtrlSysToRcpDataHandle*)ifb()).CtrlSysPrjData.ProjectData.DesignCode;
+		_ = GetCtrlSysToRcpData((CtrlSysToRcpDataHandle*)GetCtrlSysData()).CtrlSysPrjData.ProjectData.DesignCode;
 		return 1;
 	}
 
@@ -165,21 +165,21 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe int PrepareEngineData(ICtrlSysData* i)
 	{
-		if (knd(*(int*)i, 0, 1) == 0 || ifp(i) == 0)
+		if (knd(*(int*)i, 0, 1) == 0 || SetProjectData(i) == 0)
 		{
 			return SetEngineError("Engine error while setting Project data.");
 		}
-		// In this stage, ifq runs before knd, the reverse of the other stages. Because ||
-		// short-circuits, a failing ifq skips that knd call.
-		if (ifq(i) == 0 || knd(*(int*)i, 1, 1) == 0)
+		// In this stage, SetGeometryData runs before knd, the reverse of the other stages. Because ||
+		// short-circuits, a failing SetGeometryData skips that knd call.
+		if (SetGeometryData(i) == 0 || knd(*(int*)i, 1, 1) == 0)
 		{
 			return SetEngineError("Engine error while setting Geometry data.");
 		}
-		if (knd(*(int*)i, 2, 1) == 0 || ifr(i) == 0)
+		if (knd(*(int*)i, 2, 1) == 0 || PrepareLoadsData(i) == 0)
 		{
 			return SetEngineError("Engine error while preparing Loads data.");
 		}
-		if (knd(*(int*)i, 3, 1) == 0 || ifs(i) == 0)
+		if (knd(*(int*)i, 3, 1) == 0 || PrepareAnalysisData(i) == 0)
 		{
 			return SetEngineError("Engine error while preparing Analysis data.");
 		}
@@ -189,15 +189,15 @@ internal partial class Module1
 		{
 			return SetEngineError("Engine internal analysis cannot be done.");
 		}
-		if (knd(*(int*)i, 4, 1) == 0 || ift(i) == 0)
+		if (knd(*(int*)i, 4, 1) == 0 || PrepareCapDesignData(i) == 0)
 		{
 			return SetEngineError("Engine error while preparing Cap Design data.");
 		}
-		if (knd(*(int*)i, 5, 1) == 0 || ifu(i) == 0)
+		if (knd(*(int*)i, 5, 1) == 0 || PrepareColumnDesignData(i) == 0)
 		{
 			return SetEngineError("Engine error while preparing Column Design data.");
 		}
-		if (knd(*(int*)i, 6, 1) == 0 || ifv(i) == 0)
+		if (knd(*(int*)i, 6, 1) == 0 || SetFootingData(i) == 0)
 		{
 			return SetEngineError("Engine error while setting Footing data.");
 		}
@@ -210,8 +210,8 @@ internal partial class Module1
 	/// </summary>
 	private static unsafe int SetEngineError(string message)
 	{
-		GetRcpToCtrlSysData((RcpToCtrlSysDataHandle*)((byte*)ifb() + 4)).GeneralStatus = GeneralStatusTypes.ERROR;
-		GetRcpToCtrlSysData((RcpToCtrlSysDataHandle*)((byte*)ifb() + 4)).GeneralStatusInfo = message;
+		GetRcpToCtrlSysData((RcpToCtrlSysDataHandle*)((byte*)GetCtrlSysData() + 4)).GeneralStatus = GeneralStatusTypes.ERROR;
+		GetRcpToCtrlSysData((RcpToCtrlSysDataHandle*)((byte*)GetCtrlSysData() + 4)).GeneralStatusInfo = message;
 		return 0;
 	}
 
@@ -279,7 +279,7 @@ internal partial class Module1
 		CtrlSysData* data = (CtrlSysData*)*(int*)i;
 		if (data != null)
 		{
-			iia(data, 1u);
+			DeleteCtrlSysData(data, 1u);
 		}
 	}
 
@@ -297,7 +297,7 @@ internal partial class Module1
 			*(int*)i = (int)moved;
 			if (previous != null)
 			{
-				iia(previous, 1u);
+				DeleteCtrlSysData(previous, 1u);
 			}
 		}
 		return i;
@@ -470,7 +470,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Destroys each 4-byte element with kkh before resetting the end to the start. Capacity is
+	/// Destroys each 4-byte element with DestroyCString before resetting the end to the start. Capacity is
 	/// kept.
 	/// </summary>
 	internal static unsafe void ClearVectorCf(std.CStringVector* i)
@@ -479,14 +479,14 @@ internal partial class Module1
 		ATL.CStringT* current = (ATL.CStringT*)*(int*)i;
 		while (current != end)
 		{
-			kkh(current);
+			DestroyCString(current);
 			current = (ATL.CStringT*)((byte*)current + 4);
 		}
 		*(int*)((byte*)i + 4) = *(int*)i;
 	}
 
 	/// <summary>
-	/// When _Val points into this vector's own storage, its index is taken before ihw may grow and
+	/// When _Val points into this vector's own storage, its index is taken before Reserve may grow and
 	/// move the buffer. The source is then re-derived from the new base, so copying does not read
 	/// freed memory.
 	/// </summary>
@@ -501,7 +501,7 @@ internal partial class Module1
 			// Storage grows only when the end has reached capacity.
 			if (last == *(int*)((byte*)i + 8))
 			{
-				ihw(i, 1u);
+				Reserve(i, 1u);
 			}
 			ATL.CStringT* dest = (ATL.CStringT*)*(int*)((byte*)i + 4);
 			ATL.CStringT* source = (ATL.CStringT*)(index * 4 + *(int*)i);
@@ -510,7 +510,7 @@ internal partial class Module1
 			{
 				if (dest != null)
 				{
-					kki(dest, source);
+					CopyCString(dest, source);
 				}
 				constructed = true;
 			}
@@ -529,7 +529,7 @@ internal partial class Module1
 		{
 			if (last == *(int*)((byte*)i + 8))
 			{
-				ihw(i, 1u);
+				Reserve(i, 1u);
 			}
 			ATL.CStringT* dest = (ATL.CStringT*)*(int*)((byte*)i + 4);
 			bool constructed = false;
@@ -537,7 +537,7 @@ internal partial class Module1
 			{
 				if (dest != null)
 				{
-					kki(dest, _Val);
+					CopyCString(dest, _Val);
 				}
 				constructed = true;
 			}
@@ -582,7 +582,7 @@ internal partial class Module1
 			long index = ((byte*)_Val - first) >> 2;
 			if (last == *(int*)((byte*)i + 8))
 			{
-				ihw(i, 1u);
+				Reserve(i, 1u);
 			}
 			ATL.CStringT* source = (ATL.CStringT*)(index * 4 + *(int*)i);
 			ATL.CStringT* dest = (ATL.CStringT*)*(int*)((byte*)i + 4);
@@ -591,7 +591,7 @@ internal partial class Module1
 			{
 				if (dest != null)
 				{
-					kki(dest, source);
+					CopyCString(dest, source);
 				}
 				constructed = true;
 			}
@@ -608,7 +608,7 @@ internal partial class Module1
 		{
 			if (last == *(int*)((byte*)i + 8))
 			{
-				ihw(i, 1u);
+				Reserve(i, 1u);
 			}
 			ATL.CStringT* dest = (ATL.CStringT*)*(int*)((byte*)i + 4);
 			bool constructed = false;
@@ -616,7 +616,7 @@ internal partial class Module1
 			{
 				if (dest != null)
 				{
-					kki(dest, _Val);
+					CopyCString(dest, _Val);
 				}
 				constructed = true;
 			}
@@ -650,7 +650,7 @@ internal partial class Module1
 		RCPLib.CPierData* pierData = (RCPLib.CPierData*)*(int*)i;
 		if (pierData != null)
 		{
-			knj(pierData);
+			DestroyPierData(pierData);
 			delete((void*)pierData, 25016u);
 		}
 	}
@@ -707,7 +707,7 @@ internal partial class Module1
 			ATL.CStringT* current = (ATL.CStringT*)first;
 			while (current != end)
 			{
-				kkh(current);
+				DestroyCString(current);
 				current = (ATL.CStringT*)((byte*)current + 4);
 			}
 			first = (uint)(*(int*)i);
@@ -775,20 +775,20 @@ internal partial class Module1
 
 	internal static unsafe std.ios_base* SetFixedFormat(std.ios_base* _Iosbase)
 	{
-		kny(_Iosbase, 8192, 12288);
+		SetStreamFlags(_Iosbase, 8192, 12288);
 		return _Iosbase;
 	}
 
 	internal static unsafe void SetRoadwayProfile(CRoadway* i, CProfile* pProfile)
 	{
-		kxw((CProfile*)((byte*)i + 184), pProfile);
+		AssignProfile((CProfile*)((byte*)i + 184), pProfile);
 	}
 
 	internal static unsafe CMaterial* AssignMaterial(CMaterial* i, CMaterial* A_0)
 	{
-		kul((CLSIBase*)i, (CLSIBase*)A_0);
-		kkg((ATL.CStringT*)((byte*)i + 32), (ATL.CStringT*)((byte*)A_0 + 32));
-		kkg((ATL.CStringT*)((byte*)i + 36), (ATL.CStringT*)((byte*)A_0 + 36));
+		AssignLSIBase((CLSIBase*)i, (CLSIBase*)A_0);
+		AssignCString((ATL.CStringT*)((byte*)i + 32), (ATL.CStringT*)((byte*)A_0 + 32));
+		AssignCString((ATL.CStringT*)((byte*)i + 36), (ATL.CStringT*)((byte*)A_0 + 36));
 		// Copies the ten doubles at offsets 40 through 112 after the base data and the two
 		// members.
 		for (int offset = 40; offset <= 112; offset += 8)
@@ -803,7 +803,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe int isLRFDCode()
 	{
-		int code = *(short*)((byte*)kno() + 2828);
+		int code = *(short*)((byte*)GetPierDocument() + 2828);
 		return (code == 4 || code == 1) ? 1 : 0;
 	}
 
@@ -814,19 +814,19 @@ internal partial class Module1
 
 	internal static unsafe int isLFDCode()
 	{
-		int code = *(short*)((byte*)kno() + 2828);
+		int code = *(short*)((byte*)GetPierDocument() + 2828);
 		return (code == 0) ? 1 : 0;
 	}
 
 	internal static unsafe int isIRCCode()
 	{
-		int code = *(short*)((byte*)kno() + 2828);
+		int code = *(short*)((byte*)GetPierDocument() + 2828);
 		return (code == 2) ? 1 : 0;
 	}
 
 	internal static unsafe int isCHBDCCode()
 	{
-		int code = *(short*)((byte*)kno() + 2828);
+		int code = *(short*)((byte*)GetPierDocument() + 2828);
 		return (code == 3) ? 1 : 0;
 	}
 
@@ -838,7 +838,7 @@ internal partial class Module1
 	{
 		if (isLRFDCode() != 0)
 		{
-			RCPLib.CPierData* pierData = kno();
+			RCPLib.CPierData* pierData = GetPierDocument();
 			if (1 == *(int*)((byte*)pierData + 2840))
 			{
 				return 1;
@@ -851,7 +851,7 @@ internal partial class Module1
 	{
 		if (isLRFDCode() != 0)
 		{
-			RCPLib.CPierData* pierData = kno();
+			RCPLib.CPierData* pierData = GetPierDocument();
 			if (2 == *(int*)((byte*)pierData + 2840))
 			{
 				return 1;
@@ -864,7 +864,7 @@ internal partial class Module1
 	{
 		if (isLRFDCode() != 0)
 		{
-			RCPLib.CPierData* pierData = kno();
+			RCPLib.CPierData* pierData = GetPierDocument();
 			if (3 == *(int*)((byte*)pierData + 2840))
 			{
 				return 1;
@@ -880,7 +880,7 @@ internal partial class Module1
 	{
 		if (isIRCCode() != 0)
 		{
-			RCPLib.CPierData* pierData = kno();
+			RCPLib.CPierData* pierData = GetPierDocument();
 			if (1 == *(short*)((byte*)pierData + 2942))
 			{
 				return 1;
@@ -911,7 +911,7 @@ internal partial class Module1
 		int count = *(int*)((byte*)columns + 36);
 		for (int i = 1; i < count; i++)
 		{
-			length = *(double*)((byte*)kwr(columns, i) + 40) + length;
+			length = *(double*)((byte*)GetColumnItem(columns, i) + 40) + length;
 		}
 		return length;
 	}
@@ -923,17 +923,17 @@ internal partial class Module1
 	internal static unsafe void GetRCPColLoc1(RCPLib.CPierData* pDoc, std.FloatVector* colLocVect)
 	{
 		RCPLib.CColumnData* columnData = (RCPLib.CColumnData*)((byte*)pDoc + 21376);
-		int count = knf(columnData);
+		int count = GetColumnCount(columnData);
 		if (0 < count)
 		{
 			RCPLib.CColumnData* items = (RCPLib.CColumnData*)((byte*)columnData + 8);
 			int i = 0;
 			do
 			{
-				int itemIndex = lby(columnData, i);
+				int itemIndex = GetColumnItemIndex(columnData, i);
 				uint itemsBase = (uint)(*(int*)items);
 				ST_COL_ITEM* item = (itemsBase != 0u) ? (ST_COL_ITEM*)(itemIndex * 232 + (int)itemsBase) : null;
-				igz(colLocVect, (float*)((byte*)item + 8));
+				PushBack(colLocVect, (float*)((byte*)item + 8));
 				i++;
 			}
 			while (i < count);
@@ -947,7 +947,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void GetColumnMimDim1(RCPLib.CPierData* pDoc, int colIndex, float* bw, float* hw, int* secNum, float start, float end, [MarshalAs(UnmanagedType.U1)] bool shaftFlag)
 	{
-		int itemIndex = lby((RCPLib.CColumnData*)((byte*)pDoc + 21376), colIndex);
+		int itemIndex = GetColumnItemIndex((RCPLib.CColumnData*)((byte*)pDoc + 21376), colIndex);
 		uint itemsBase = (uint)(*(int*)((byte*)pDoc + 21376 + 8));
 		byte* column = (itemsBase != 0u) ? (byte*)(itemIndex * 232 + (int)itemsBase) : null;
 		float width = 0f;

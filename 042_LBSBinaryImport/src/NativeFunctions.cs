@@ -56,43 +56,40 @@ internal partial class Module1
 	internal static extern void ife();
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void idg(void* p0, uint p1, uint p2);
-
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	internal static extern void idn(uint p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void* ifb();
+	internal static extern unsafe void* GetCtrlSysData();
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int ifp(ICtrlSysData* p0);
+	internal static extern unsafe int SetProjectData(ICtrlSysData* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int ifq(ICtrlSysData* p0);
+	internal static extern unsafe int SetGeometryData(ICtrlSysData* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int ifr(ICtrlSysData* p0);
+	internal static extern unsafe int PrepareLoadsData(ICtrlSysData* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int ifs(ICtrlSysData* p0);
+	internal static extern unsafe int PrepareAnalysisData(ICtrlSysData* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int ift(ICtrlSysData* p0);
+	internal static extern unsafe int PrepareCapDesignData(ICtrlSysData* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int ifu(ICtrlSysData* p0);
+	internal static extern unsafe int PrepareColumnDesignData(ICtrlSysData* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int ifv(ICtrlSysData* p0);
+	internal static extern unsafe int SetFootingData(ICtrlSysData* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void igz(std.FloatVector* p0, float* p1);
+	internal static extern unsafe void PushBack(std.FloatVector* p0, float* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void ihw(std.CStringVector* p0, uint p1);
+	internal static extern unsafe void Reserve(std.CStringVector* p0, uint p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void iia(CtrlSysData* p0, uint p1);
+	internal static extern unsafe void DeleteCtrlSysData(CtrlSysData* p0, uint p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void ipw(RCPLib.CPierData* p0, CMaterial* p1, short p2);
@@ -125,16 +122,16 @@ internal partial class Module1
 	internal static extern unsafe void ivc(std.ie* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void ivu(std.DesignBarVector* p0, uint p1);
+	internal static extern unsafe void Reserve(std.DesignBarVector* p0, uint p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void iwf(std.FootingVector* p0, uint p1);
+	internal static extern unsafe void Reserve(std.FootingVector* p0, uint p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void iws(std.CoordVector* p0);
+	internal static extern unsafe void TidyVector(std.CoordVector* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void iyh(FOOTING* p0, FOOTING* p1);
+	internal static extern unsafe void CopyFooting(FOOTING* p0, FOOTING* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void jdv(RCPierDAL* p0);
@@ -143,19 +140,19 @@ internal partial class Module1
 	internal static extern unsafe void jeb(RCPierDAL* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void* jjo(std.ma* p0, int p1, int p2);
+	internal static extern unsafe void* CreateHeadNode(std.ma* p0, int p1, int p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe string jjy(ATL.CStringT* p0);
+	internal static extern unsafe string CStringToString(ATL.CStringT* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void jkz(void* p0, int p1, int p2, int p3);
+	internal static extern unsafe void SerializePoints(void* p0, int p1, int p2, int p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void jlc(void* p0, int* p1, int p2, int p3);
+	internal static extern unsafe void SerializeInts(void* p0, int* p1, int p2, int p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void jmb(std.CoordVector* p0, uint p1);
+	internal static extern unsafe void Reserve(std.CoordVector* p0, uint p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe sCivilProfNode* jmk(sCivilProfNode* p0, sCivilProfNode* p1, sCivilProfNode* p2, std.nh* p3, std._General_ptr_iterator_tag p4, std._Any_tag p5);
@@ -167,151 +164,139 @@ internal partial class Module1
 	internal static extern unsafe void jnt(PredefinedPatternsLibHandle* p0, JalnoVio.LibSections.PredefinedPatternsLib p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void jny(uint p0, HWND__* p1);
+	internal static extern unsafe void SetInnerDALOwner(uint p0, HWND__* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern int jnz(uint p0);
+	internal static extern int GetInnerDALState(uint p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern void joa(uint p0);
+	internal static extern void CloseInnerDAL(uint p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern void joc(uint p0, string p1, string p2);
+	internal static extern void OpenInnerDAL(uint p0, string p1, string p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern void joc(uint p0, string p1, string p2, string p3, string p4);
+	internal static extern void OpenInnerDAL(uint p0, string p1, string p2, string p3, string p4);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern void jod(uint p0);
+	internal static extern void BeginInnerDALTransaction(uint p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern void joe(uint p0);
+	internal static extern void CommitInnerDALTransaction(uint p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern void jof(uint p0);
+	internal static extern void RollbackInnerDALTransaction(uint p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void kkg(ATL.CStringT* p0, ATL.CStringT* p1);
+	internal static extern unsafe void AssignCString(ATL.CStringT* p0, ATL.CStringT* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void kkh(ATL.CStringT* p0);
+	internal static extern unsafe void DestroyCString(ATL.CStringT* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void kki(ATL.CStringT* p0, ATL.CStringT* p1);
+	internal static extern unsafe void CopyCString(ATL.CStringT* p0, ATL.CStringT* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe char* kkk(ATL.CSimpleStringT* p0);
+	internal static extern unsafe char* GetCStringChars(ATL.CSimpleStringT* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void kln(CBearingData* p0, ST_BEARING_ITEM* p1, int p2);
+	internal static extern unsafe void InsertBearingItem(CBearingData* p0, ST_BEARING_ITEM* p1, int p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern void kmp();
+	internal static extern void ThrowBadAlloc();
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	internal static extern int knd(int p0, int p1, int p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int knf(RCPLib.CColumnData* p0);
+	internal static extern unsafe void DestroyPierData(RCPLib.CPierData* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void knj(RCPLib.CPierData* p0);
+	internal static extern unsafe void CopyCoord(CCoord* p0, CCoord* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe float knm(RCPLib.CCapData* p0);
+	internal static extern unsafe void DestroyCoord(CCoord* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe RCPLib.CPierData* kno();
-
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void knq(CCoord* p0, CCoord* p1);
-
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void knr(CCoord* p0);
-
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void kny(std.ios_base* p0, int p1, int p2);
+	internal static extern unsafe void SetStreamFlags(std.ios_base* p0, int p1, int p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void kod(std.cw* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void koo(std.wstreambuf* p0, int p1, int p2);
+	internal static extern unsafe void SetWriteArea(std.wstreambuf* p0, int p1, int p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe char* koq(std.wstreambuf* p0);
+	internal static extern unsafe char* GetWriteEnd(std.wstreambuf* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void kor(std.wstreambuf* p0, char* p1, char* p2, int p3);
+	internal static extern unsafe void SetReadArea(std.wstreambuf* p0, char* p1, char* p2, int p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void kos(std.wstreambuf* p0, int p1);
+	internal static extern unsafe void MoveReadPosition(std.wstreambuf* p0, int p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe char* kot(std.wstreambuf* p0);
+	internal static extern unsafe char* GetReadEnd(std.wstreambuf* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe char* kou(std.wstreambuf* p0);
+	internal static extern unsafe char* GetWritePosition(std.wstreambuf* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe char* kow(std.wstreambuf* p0);
+	internal static extern unsafe char* GetReadPosition(std.wstreambuf* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe char* kox(std.wstreambuf* p0);
+	internal static extern unsafe char* GetReadStart(std.wstreambuf* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void kqg(CColumnItem* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe ST_BEARING_ITEM* ksp(CBearingData* p0, int p1);
+	internal static extern unsafe ST_BEARING_ITEM* GetBearingItem(CBearingData* p0, int p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe CRebarList* ktx(CRebarList* p0);
+	internal static extern unsafe CRebarList* ConstructRebarList(CRebarList* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void kty(CRebarList* p0, CRebarList* p1);
+	internal static extern unsafe void AssignRebarList(CRebarList* p0, CRebarList* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int ktz(CRebarList* p0, int p1);
+	internal static extern unsafe int GetRebarCount(CRebarList* p0, int p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void kuc(CRebarList* p0, int p1);
+	internal static extern unsafe void RemoveRebar(CRebarList* p0, int p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void kul(CLSIBase* p0, CLSIBase* p1);
+	internal static extern unsafe void AssignLSIBase(CLSIBase* p0, CLSIBase* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe CPile* kvk(CPileItem* p0);
+	internal static extern unsafe CPile* GetPile(CPileItem* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe CColumnItem* kwr(CColumnList* p0, int p1);
+	internal static extern unsafe CColumnItem* GetColumnItem(CColumnList* p0, int p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void kxw(CProfile* p0, CProfile* p1);
+	internal static extern unsafe void AssignProfile(CProfile* p0, CProfile* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void kxz(tag_ST_DESIGN_BAR* p0, tag_ST_DESIGN_BAR* p1);
+	internal static extern unsafe void CopyDesignBar(tag_ST_DESIGN_BAR* p0, tag_ST_DESIGN_BAR* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void kya(tag_ST_DESIGN_BAR* p0);
+	internal static extern unsafe void DestroyDesignBar(tag_ST_DESIGN_BAR* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void kyw(CXSection* p0, CMaterial* p1);
+	internal static extern unsafe void SetXSectionMaterial(CXSection* p0, CMaterial* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe CMaterial* kyx(CXSection* p0);
+	internal static extern unsafe CMaterial* GetXSectionMaterial(CXSection* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe CXSecVar* kzz(CXSectionList* p0, int p1);
+	internal static extern unsafe CXSecVar* GetXSecVar(CXSectionList* p0, int p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void laa(CXSectionList* p0, int p1);
+	internal static extern unsafe void RemoveXSection(CXSectionList* p0, int p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void lai(CXString* p0);
-
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int lby(RCPLib.CColumnData* p0, int p1);
+	internal static extern unsafe void DestroyXString(CXString* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int lcf(RCPLib.CAbutmentData* p0);
@@ -323,28 +308,25 @@ internal partial class Module1
 	internal static extern unsafe float lcy(RCPLib.CCapData* p0, int p1, int p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe float lda(RCPLib.CCapData* p0, int p1);
-
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void lfn(CBridgeCompList* p0, CComponent* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void ljg(tag_PILE_ABUT* p0);
+	internal static extern unsafe void DestroyPileAbut(tag_PILE_ABUT* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void ljj(ST_BEARING_ITEM* p0, ST_BEARING_ITEM* p1);
+	internal static extern unsafe void AssignBearingItem(ST_BEARING_ITEM* p0, ST_BEARING_ITEM* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void ljq(CLBIntegration* p0);
+	internal static extern unsafe void DestroyLBIntegration(CLBIntegration* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int lkk(CPrestressingLib* p0);
+	internal static extern unsafe int GetStrandCount(CPrestressingLib* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void llm(CBeamSectionLib* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int llt(CBeamSectionLib* p0, void* p1);
+	internal static extern unsafe int ReadBeamSectionLib(CBeamSectionLib* p0, void* p1);
 
 	[DllImport("KERNEL32.dll", EntryPoint = "CreateFileW", CharSet = CharSet.Unicode), SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void* CreateFileW(char* lpFileName, uint dwDesiredAccess, uint dwShareMode, void* lpSecurityAttributes, uint dwCreationDisposition, uint dwFlagsAndAttributes, void* hTemplateFile);
