@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 internal partial class Module1
 {
 	[SpecialName]
-	internal unsafe static tagXPlane* imw(tagXPlane* i, tagXPlane* A_0)
+	internal unsafe static tagXPlane* CopyXPlane(tagXPlane* i, tagXPlane* A_0)
 	{
 		*(int*)i = *(int*)A_0;
 		*(double*)((nint)i + 8) = *(double*)((nint)A_0 + 8);
@@ -16,12 +16,12 @@ internal partial class Module1
 		return i;
 	}
 
-	internal unsafe static void imx(tagXPlane* i)
+	internal unsafe static void DestroyXPlane(tagXPlane* i)
 	{
 		DestroyXString((CXString*)((nint)i + 48));
 	}
 
-	internal unsafe static void ina(CONNITEM* i)
+	internal unsafe static void DestroyConnItem(CONNITEM* i)
 	{
 		DestroyCString((ATL.CStringT*)i);
 	}
@@ -127,17 +127,17 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal unsafe static void ing(FOOTING* i)
+	internal unsafe static void DestroyFooting(FOOTING* i)
 	{
-		iwj((std.ih*)((nint)i + 16));
+		TidyVector((std.ih*)((nint)i + 16));
 	}
 
-	internal unsafe static void iou(tagProfNode* i)
+	internal unsafe static void DestroyProfNode(tagProfNode* i)
 	{
 		DestroyCoord((CCoord*)((nint)i + 16));
 	}
 
-	internal unsafe static void iov(tagPARAB* i)
+	internal unsafe static void DestroyParab(tagPARAB* i)
 	{
 		DestroyCoord((CCoord*)i);
 	}
@@ -235,7 +235,7 @@ internal partial class Module1
 	/// Repeatedly removes entry 1 until the list is empty. Removing from the front keeps index 1
 	/// valid on every pass.
 	/// </summary>
-	internal unsafe static void ipp(CXSectionList* pXSectionList)
+	internal unsafe static void ClearXSectionList(CXSectionList* pXSectionList)
 	{
 		if (ZENMETIXCompMgrRCP() == null || pXSectionList == null || 1 > *(int*)((nint)pXSectionList + 36))
 		{
@@ -408,16 +408,16 @@ internal partial class Module1
 		while (index <= 2);
 	}
 
-	internal unsafe static CRCPierConnData* ish(CRCPierConnData* i)
+	internal unsafe static CRCPierConnData* InitPierConnData(CRCPierConnData* i)
 	{
 		return i;
 	}
 
-	internal unsafe static void isi(CRCPierConnData* i)
+	internal unsafe static void DestroyPierConnData(CRCPierConnData* i)
 	{
 	}
 
-	internal unsafe static CRCPierConnData* ish(CRCPierConnData* i, RCPLib.CPierData* pData)
+	internal unsafe static CRCPierConnData* InitPierConnData(CRCPierConnData* i, RCPLib.CPierData* pData)
 	{
 		*(int*)i = (int)pData;
 		return i;
@@ -476,7 +476,7 @@ internal partial class Module1
 	/// Destroys every 192-byte element but keeps the storage, so the capacity is unchanged and the
 	/// end pointer goes back to the start.
 	/// </summary>
-	internal unsafe static void itb(std.DesignBarVector* i)
+	internal unsafe static void ClearVector(std.DesignBarVector* i)
 	{
 		tag_ST_DESIGN_BAR* last = (tag_ST_DESIGN_BAR*)(*(int*)((nint)i + 4));
 		tag_ST_DESIGN_BAR* item = (tag_ST_DESIGN_BAR*)(*(int*)i);
@@ -497,7 +497,7 @@ internal partial class Module1
 	/// the storage can grow, because growing moves the elements. The source is then re-derived from
 	/// the new base.
 	/// </summary>
-	internal unsafe static void itc(std.DesignBarVector* i, tag_ST_DESIGN_BAR* _Val)
+	internal unsafe static void PushBack(std.DesignBarVector* i, tag_ST_DESIGN_BAR* _Val)
 	{
 		tag_ST_DESIGN_BAR* first = (tag_ST_DESIGN_BAR*)(*(int*)i);
 		tag_ST_DESIGN_BAR* last = (tag_ST_DESIGN_BAR*)(*(int*)((nint)i + 4));
@@ -546,76 +546,76 @@ internal partial class Module1
 		*(int*)((nint)i + 4) = *(int*)((nint)i + 4) + 192;
 	}
 
-	internal unsafe static void itd(std.DesignBarVector* i)
+	internal unsafe static void DestroyVector(std.DesignBarVector* i)
 	{
-		ivt(i);
+		TidyVector(i);
 	}
 
-	internal unsafe static void ite(std.im* i)
-	{
-		*(int*)((nint)i + 4) = *(int*)i;
-	}
-
-	internal unsafe static void itg(std.im* i)
-	{
-		ivv(i);
-	}
-
-	internal unsafe static void ith(std.io* i)
+	internal unsafe static void ClearVector(std.im* i)
 	{
 		*(int*)((nint)i + 4) = *(int*)i;
 	}
 
-	internal unsafe static void itj(std.io* i)
+	internal unsafe static void DestroyVector(std.im* i)
 	{
-		ivx(i);
+		TidyVector(i);
 	}
 
-	internal unsafe static void itk(std.ip* i)
+	internal unsafe static void ClearVector(std.io* i)
 	{
 		*(int*)((nint)i + 4) = *(int*)i;
 	}
 
-	internal unsafe static void itm(std.ip* i)
+	internal unsafe static void DestroyVector(std.io* i)
 	{
-		ivz(i);
+		TidyVector(i);
 	}
 
-	internal unsafe static std.hh* ito(std.ik* i, std.hh* p)
+	internal unsafe static void ClearVector(std.ip* i)
+	{
+		*(int*)((nint)i + 4) = *(int*)i;
+	}
+
+	internal unsafe static void DestroyVector(std.ip* i)
+	{
+		TidyVector(i);
+	}
+
+	internal unsafe static std.hh* GetEnd(std.ik* i, std.hh* p)
 	{
 		*(int*)p = *(int*)((nint)i + 4);
 		return p;
 	}
 
-	internal unsafe static std.hh* itp(std.ik* i, std.hh* p)
+	internal unsafe static std.hh* GetBegin(std.ik* i, std.hh* p)
 	{
 		*(int*)p = *(int*)i;
 		return p;
 	}
 
-	internal unsafe static void itq(std.ik* i)
+	internal unsafe static void DestroyVector(std.ik* i)
 	{
-		iwb(i);
+		TidyVector(i);
 	}
 
-	internal unsafe static std.hg* its(std.ConnItemVector* i, std.hg* p)
+	internal unsafe static std.hg* GetEnd(std.ConnItemVector* i, std.hg* p)
 	{
 		*(int*)p = *(int*)((nint)i + 4);
 		return p;
 	}
 
-	internal unsafe static std.hg* itt(std.ConnItemVector* i, std.hg* p)
+	internal unsafe static std.hg* GetBegin(std.ConnItemVector* i, std.hg* p)
 	{
 		*(int*)p = *(int*)i;
 		return p;
 	}
 
-	internal unsafe static void itu(std.ConnItemVector* i)
+	internal unsafe static void DestroyVector(std.ConnItemVector* i)
 	{
-		iwd(i);
+		TidyVector(i);
 	}
 
-	internal unsafe static void itv(std.FootingVector* i)
+	internal unsafe static void ClearVector(std.FootingVector* i)
 	{
 		FOOTING* last = (FOOTING*)(*(int*)((nint)i + 4));
 		FOOTING* item = (FOOTING*)(*(int*)i);
@@ -623,7 +623,7 @@ internal partial class Module1
 		{
 			do
 			{
-				iwj((std.ih*)((nint)item + 16));
+				TidyVector((std.ih*)((nint)item + 16));
 				item = (FOOTING*)((nint)item + 40);
 			}
 			while (item != last);
@@ -635,7 +635,7 @@ internal partial class Module1
 	/// Same append as above for 40-byte FOOTING elements, with the same care for a source that lies
 	/// inside the vector.
 	/// </summary>
-	internal unsafe static void itw(std.FootingVector* i, FOOTING* _Val)
+	internal unsafe static void PushBack(std.FootingVector* i, FOOTING* _Val)
 	{
 		FOOTING* first = (FOOTING*)(*(int*)i);
 		FOOTING* last = (FOOTING*)(*(int*)((nint)i + 4));
@@ -682,70 +682,70 @@ internal partial class Module1
 		*(int*)((nint)i + 4) = *(int*)((nint)i + 4) + 40;
 	}
 
-	internal unsafe static std.hv* itx(std.FootingVector* i, std.hv* p)
+	internal unsafe static std.hv* GetEnd(std.FootingVector* i, std.hv* p)
 	{
 		*(int*)p = *(int*)((nint)i + 4);
 		return p;
 	}
 
-	internal unsafe static std.hv* ity(std.FootingVector* i, std.hv* p)
+	internal unsafe static std.hv* GetBegin(std.FootingVector* i, std.hv* p)
 	{
 		*(int*)p = *(int*)i;
 		return p;
 	}
 
-	internal unsafe static std.hu* iua(std.ig* i, std.hu* p)
+	internal unsafe static std.hu* GetEnd(std.ig* i, std.hu* p)
 	{
 		*(int*)p = *(int*)((nint)i + 4);
 		return p;
 	}
 
-	internal unsafe static std.hu* iub(std.ig* i, std.hu* p)
+	internal unsafe static std.hu* GetBegin(std.ig* i, std.hu* p)
 	{
 		*(int*)p = *(int*)i;
 		return p;
 	}
 
-	internal unsafe static void iuc(std.ig* i)
+	internal unsafe static void DestroyVector(std.ig* i)
 	{
-		iwg(i);
+		TidyVector(i);
 	}
 
-	internal unsafe static std.hx* iuf(std.ih* i, std.hx* p)
+	internal unsafe static std.hx* GetEnd(std.ih* i, std.hx* p)
 	{
 		*(int*)p = *(int*)((nint)i + 4);
 		return p;
 	}
 
-	internal unsafe static std.hx* iug(std.ih* i, std.hx* p)
+	internal unsafe static std.hx* GetBegin(std.ih* i, std.hx* p)
 	{
 		*(int*)p = *(int*)i;
 		return p;
 	}
 
-	internal unsafe static void iuh(std.ih* i)
+	internal unsafe static void DestroyVector(std.ih* i)
 	{
-		iwj(i);
+		TidyVector(i);
 	}
 
-	internal unsafe static void iuv(std.ij* i)
+	internal unsafe static void DestroyVector(std.ij* i)
 	{
-		iwm(i);
+		TidyVector(i);
 	}
 
-	internal unsafe static std.hj* ihr(std.co* i, std.hj* p)
+	internal unsafe static std.hj* GetEnd(std.co* i, std.hj* p)
 	{
 		*(int*)p = *(int*)((nint)i + 4);
 		return p;
 	}
 
-	internal unsafe static std.hj* ihs(std.co* i, std.hj* p)
+	internal unsafe static std.hj* GetBegin(std.co* i, std.hj* p)
 	{
 		*(int*)p = *(int*)i;
 		return p;
 	}
 
-	internal unsafe static void ivb(std.CoordVector* i)
+	internal unsafe static void DestroyVector(std.CoordVector* i)
 	{
 		TidyVector(i);
 	}
@@ -755,7 +755,7 @@ internal partial class Module1
 	/// used up, it is extended to the high-water mark at +56, provided flag 4 is clear and the
 	/// write side has produced more data.
 	/// </summary>
-	internal unsafe static ushort ivg(std.wstringbuf* i)
+	internal unsafe static ushort Underflow(std.wstringbuf* i)
 	{
 		if (GetReadPosition((std.wstreambuf*)i) == null)
 		{
@@ -784,7 +784,7 @@ internal partial class Module1
 	/// flag 2 is set and _Meta differs from the previous character. A value of 0xFFFF steps back
 	/// without overwriting, and 0 is returned for it.
 	/// </summary>
-	internal unsafe static ushort ivh(std.wstringbuf* i, ushort _Meta)
+	internal unsafe static ushort PutBack(std.wstringbuf* i, ushort _Meta)
 	{
 		if (GetReadPosition((std.wstreambuf*)i) == null || (nuint)GetReadPosition((std.wstreambuf*)i) <= (nuint)GetReadStart((std.wstreambuf*)i))
 		{
@@ -803,37 +803,37 @@ internal partial class Module1
 		return (ushort)((_Meta == ushort.MaxValue) ? 0 : ((uint)_Meta));
 	}
 
-	internal unsafe static void ivk(std.jd* i)
+	internal unsafe static void ReleaseNode(std.jd* i)
 	{
 		DeallocateArray((void*)(*(int*)i), 1u, 12u);
 	}
 
-	internal unsafe static void ivl(std.je* i)
+	internal unsafe static void ReleaseNode(std.je* i)
 	{
 		DeallocateArray((void*)(*(int*)i), 1u, 12u);
 	}
 
-	internal unsafe static void ivm(std.jf* i)
+	internal unsafe static void ReleaseNode(std.jf* i)
 	{
 		DeallocateArray((void*)(*(int*)i), 1u, 12u);
 	}
 
-	internal unsafe static void ivn(std.jg* i)
+	internal unsafe static void ReleaseNode(std.jg* i)
 	{
 		DeallocateArray((void*)(*(int*)i), 1u, 12u);
 	}
 
-	internal unsafe static void ivo(std.jh* i)
+	internal unsafe static void ReleaseNode(std.jh* i)
 	{
 		DeallocateArray((void*)(*(int*)i), 1u, 12u);
 	}
 
-	internal unsafe static void ivp(std.ji* i)
+	internal unsafe static void ReleaseNode(std.ji* i)
 	{
 		DeallocateArray((void*)(*(int*)i), 1u, 12u);
 	}
 
-	internal unsafe static void ivq(std.jj* i)
+	internal unsafe static void ReleaseNode(std.jj* i)
 	{
 		DeallocateArray((void*)(*(int*)i), 1u, 12u);
 	}
@@ -843,7 +843,7 @@ internal partial class Module1
 	/// elements. For example, 3840 bytes gives 20. All three pointers are zeroed, so calling this a
 	/// second time does nothing.
 	/// </summary>
-	internal unsafe static void ivt(std.DesignBarVector* i)
+	internal unsafe static void TidyVector(std.DesignBarVector* i)
 	{
 		uint first = (uint)(*(int*)i);
 		if (first != 0)
@@ -871,7 +871,7 @@ internal partial class Module1
 	/// The allocation is freed as (capacity end - first) &gt;&gt; 2 four-byte elements. The
 	/// elements themselves need no destruction.
 	/// </summary>
-	internal unsafe static void ivv(std.im* i)
+	internal unsafe static void TidyVector(std.im* i)
 	{
 		uint first = (uint)(*(int*)i);
 		if (first != 0)
@@ -883,7 +883,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ivx(std.io* i)
+	internal unsafe static void TidyVector(std.io* i)
 	{
 		uint first = (uint)(*(int*)i);
 		if (first != 0)
@@ -895,7 +895,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ivz(std.ip* i)
+	internal unsafe static void TidyVector(std.ip* i)
 	{
 		uint first = (uint)(*(int*)i);
 		if (first != 0)
@@ -907,7 +907,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void iwb(std.ik* i)
+	internal unsafe static void TidyVector(std.ik* i)
 	{
 		uint first = (uint)(*(int*)i);
 		if (first != 0)
@@ -919,7 +919,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void iwd(std.ConnItemVector* i)
+	internal unsafe static void TidyVector(std.ConnItemVector* i)
 	{
 		uint first = (uint)(*(int*)i);
 		if (first != 0)
@@ -943,7 +943,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void iwg(std.ig* i)
+	internal unsafe static void TidyVector(std.ig* i)
 	{
 		uint first = (uint)(*(int*)i);
 		if (first != 0)
@@ -955,19 +955,19 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static std.ia* iua(std.ig* i, std.ia* p)
+	internal unsafe static std.ia* GetEnd(std.ig* i, std.ia* p)
 	{
 		*(int*)p = *(int*)((nint)i + 4);
 		return p;
 	}
 
-	internal unsafe static std.ia* iub(std.ig* i, std.ia* p)
+	internal unsafe static std.ia* GetBegin(std.ig* i, std.ia* p)
 	{
 		*(int*)p = *(int*)i;
 		return p;
 	}
 
-	internal unsafe static void iwj(std.ih* i)
+	internal unsafe static void TidyVector(std.ih* i)
 	{
 		uint first = (uint)(*(int*)i);
 		if (first != 0)
@@ -979,19 +979,19 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static std.ib* iuf(std.ih* i, std.ib* p)
+	internal unsafe static std.ib* GetEnd(std.ih* i, std.ib* p)
 	{
 		*(int*)p = *(int*)((nint)i + 4);
 		return p;
 	}
 
-	internal unsafe static std.ib* iug(std.ih* i, std.ib* p)
+	internal unsafe static std.ib* GetBegin(std.ih* i, std.ib* p)
 	{
 		*(int*)p = *(int*)i;
 		return p;
 	}
 
-	internal unsafe static void iwm(std.ij* i)
+	internal unsafe static void TidyVector(std.ij* i)
 	{
 		uint first = (uint)(*(int*)i);
 		if (first != 0)
@@ -1003,13 +1003,13 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static std.ic* iwp(std.ij* i, std.ic* p)
+	internal unsafe static std.ic* GetEnd(std.ij* i, std.ic* p)
 	{
 		*(int*)p = *(int*)((nint)i + 4);
 		return p;
 	}
 
-	internal unsafe static std.ic* iwq(std.ij* i, std.ic* p)
+	internal unsafe static std.ic* GetBegin(std.ij* i, std.ic* p)
 	{
 		*(int*)p = *(int*)i;
 		return p;
@@ -1019,7 +1019,7 @@ internal partial class Module1
 	/// The buffer is freed only when bit 1 says it was allocated here. Its length is measured to
 	/// the furthest end of the read or write area, in two-byte characters.
 	/// </summary>
-	internal unsafe static void iwt(std.wstringbuf* i)
+	internal unsafe static void TidyStringBuf(std.wstringbuf* i)
 	{
 		if ((*(int*)((nint)i + 60) & 1) != 0)
 		{
@@ -1037,7 +1037,7 @@ internal partial class Module1
 	/// Converts open-mode bits into buffer state bits. No read sets 4, no write sets 2, bit 8 is
 	/// kept as 8, and bit 4 becomes 16.
 	/// </summary>
-	internal unsafe static int ixi(std.wstringbuf* i, int _Mode)
+	internal unsafe static int GetStringBufState(std.wstringbuf* i, int _Mode)
 	{
 		int state = ((_Mode & 1) != 0) ? 0 : 4;
 		if ((_Mode & 2) == 0)
@@ -1055,7 +1055,7 @@ internal partial class Module1
 		return state;
 	}
 
-	internal unsafe static void ixz(std.FootingVector* i)
+	internal unsafe static void TidyVector(std.FootingVector* i)
 	{
 		uint first = (uint)(*(int*)i);
 		if (first != 0)
@@ -1066,7 +1066,7 @@ internal partial class Module1
 			{
 				do
 				{
-					iwj((std.ih*)((nint)item + 16));
+					TidyVector((std.ih*)((nint)item + 16));
 					item = (FOOTING*)((nint)item + 40);
 				}
 				while (item != last);
@@ -1095,7 +1095,7 @@ internal partial class Module1
 	/// the same overlapping range is not overwritten before it is read. Returns the new start of
 	/// the destination.
 	/// </summary>
-	internal unsafe static CONNITEM* iyx(CONNITEM* _First, CONNITEM* _Last, CONNITEM* _Dest)
+	internal unsafe static CONNITEM* CopyConnItemsBackward(CONNITEM* _First, CONNITEM* _Last, CONNITEM* _Dest)
 	{
 		CONNITEM* result = _Dest;
 		CONNITEM* source = _Last;

@@ -437,17 +437,17 @@ internal partial class Module1
 	/// Drops all elements by moving the end back to the start. The buffer is kept and no
 	/// destructors run.
 	/// </summary>
-	internal static unsafe void ClearVectorCo(std.co* i)
+	internal static unsafe void ClearVector(std.co* i)
 	{
 		*(int*)((byte*)i + 4) = *(int*)i;
 	}
 
-	internal static unsafe void DestroyVectorCo(std.co* i)
+	internal static unsafe void DestroyVector(std.co* i)
 	{
-		TidyVectorCo(i);
+		TidyVector(i);
 	}
 
-	internal static unsafe void ClearVectorCp(std.FloatVector* i)
+	internal static unsafe void ClearVector(std.FloatVector* i)
 	{
 		*(int*)((byte*)i + 4) = *(int*)i;
 	}
@@ -464,16 +464,16 @@ internal partial class Module1
 		return p;
 	}
 
-	internal static unsafe void DestroyVectorCp(std.FloatVector* i)
+	internal static unsafe void DestroyVector(std.FloatVector* i)
 	{
-		TidyVectorCp(i);
+		TidyVector(i);
 	}
 
 	/// <summary>
 	/// Destroys each 4-byte element with DestroyCString before resetting the end to the start. Capacity is
 	/// kept.
 	/// </summary>
-	internal static unsafe void ClearVectorCf(std.CStringVector* i)
+	internal static unsafe void ClearVector(std.CStringVector* i)
 	{
 		ATL.CStringT* end = (ATL.CStringT*)*(int*)((byte*)i + 4);
 		ATL.CStringT* current = (ATL.CStringT*)*(int*)i;
@@ -564,9 +564,9 @@ internal partial class Module1
 		return (uint)(*(int*)((byte*)i + 4) - *(int*)i >> 2);
 	}
 
-	internal static unsafe void DestroyVectorCf(std.CStringVector* i)
+	internal static unsafe void DestroyVector(std.CStringVector* i)
 	{
-		TidyVectorCf(i);
+		TidyVector(i);
 	}
 
 	/// <summary>
@@ -659,7 +659,7 @@ internal partial class Module1
 	/// Frees the whole capacity (capacity end minus start, in 4-byte elements), then zeroes all
 	/// three pointers so a second call does nothing.
 	/// </summary>
-	internal static unsafe void TidyVectorCo(std.co* i)
+	internal static unsafe void TidyVector(std.co* i)
 	{
 		uint first = (uint)(*(int*)i);
 		if (first != 0u)
@@ -683,7 +683,7 @@ internal partial class Module1
 		return p;
 	}
 
-	internal static unsafe void TidyVectorCp(std.FloatVector* i)
+	internal static unsafe void TidyVector(std.FloatVector* i)
 	{
 		uint first = (uint)(*(int*)i);
 		if (first != 0u)
@@ -698,7 +698,7 @@ internal partial class Module1
 	/// <summary>
 	/// Elements are destroyed before the buffer is freed. The start is read again before freeing.
 	/// </summary>
-	internal static unsafe void TidyVectorCf(std.CStringVector* i)
+	internal static unsafe void TidyVector(std.CStringVector* i)
 	{
 		uint first = (uint)(*(int*)i);
 		if (first != 0u)
