@@ -1082,11 +1082,11 @@ unsafe partial class Module1
 	{
 		if (null == GetPatternsLib((PredefinedPatternsLibHandle*)source))
 		{
-			jnt((PredefinedPatternsLibHandle*)target, null);
+			SetPatternsLib((PredefinedPatternsLibHandle*)target, null);
 		}
 		else
 		{
-			jnt((PredefinedPatternsLibHandle*)target, (JalnoVio.LibSections.PredefinedPatternsLib)GetPatternsLib((PredefinedPatternsLibHandle*)source).Clone());
+			SetPatternsLib((PredefinedPatternsLibHandle*)target, (JalnoVio.LibSections.PredefinedPatternsLib)GetPatternsLib((PredefinedPatternsLibHandle*)source).Clone());
 		}
 	}
 

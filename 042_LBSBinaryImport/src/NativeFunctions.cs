@@ -161,7 +161,7 @@ internal partial class Module1
 	internal static extern unsafe tagFace* jml(tagFace* p0, tagFace* p1, tagFace* p2, std.ni* p3, std._General_ptr_iterator_tag p4, std._Any_tag p5);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void jnt(PredefinedPatternsLibHandle* p0, JalnoVio.LibSections.PredefinedPatternsLib p1);
+	internal static extern unsafe void SetPatternsLib(PredefinedPatternsLibHandle* p0, JalnoVio.LibSections.PredefinedPatternsLib p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void SetInnerDALOwner(uint p0, HWND__* p1);
