@@ -245,31 +245,31 @@ namespace Bentley.Civil.MX.ModelFile
 
     internal unsafe partial class Module1
     {
-        internal static MXSurveyObservationString* abm(MXSurveyObservationString* target) { return (MXSurveyObservationString*)ModelFileEngine.ConstructString((IntPtr)target, 7); }
-        internal static MXSurveyStationString* abn(MXSurveyStationString* target) { return (MXSurveyStationString*)ModelFileEngine.ConstructString((IntPtr)target, 6); }
-        internal static MXSectionString* abo(MXSectionString* target) { return (MXSectionString*)ModelFileEngine.ConstructString((IntPtr)target, 5); }
-        internal static MXInterfaceString* abp(MXInterfaceString* target) { return (MXInterfaceString*)ModelFileEngine.ConstructString((IntPtr)target, 4); }
+        internal static MXSurveyObservationString* ConstructObservationString(MXSurveyObservationString* target) { return (MXSurveyObservationString*)ModelFileEngine.ConstructString((IntPtr)target, 7); }
+        internal static MXSurveyStationString* ConstructStationString(MXSurveyStationString* target) { return (MXSurveyStationString*)ModelFileEngine.ConstructString((IntPtr)target, 6); }
+        internal static MXSectionString* ConstructSectionString(MXSectionString* target) { return (MXSectionString*)ModelFileEngine.ConstructString((IntPtr)target, 5); }
+        internal static MXInterfaceString* ConstructInterfaceString(MXInterfaceString* target) { return (MXInterfaceString*)ModelFileEngine.ConstructString((IntPtr)target, 4); }
 
-        // The runtime's start-up and exit state and routines of the module (native, as the compiler named them).
+        // The runtime's start-up and exit state and routines of the module (native).
         internal static uint __native_dllmain_reason = uint.MaxValue;
         internal static uint __native_vcclrit_reason = uint.MaxValue;
         internal static __enative_startup_state __native_startup_state;
-        internal static bool sr, st, sx;
-        internal static int su, ou;
-        internal static void* ov;
-        internal static delegate*<void>* te;
-        internal static delegate*<void>* tf;
-        internal static uint td;
+        internal static bool initializedPerProcess, initializedNative, startedCRuntime;
+        internal static int userCount, modelFileEventsReferences;
+        internal static void* modelFileEvents;
+        internal static delegate*<void>* __onexitbegin_m;
+        internal static delegate*<void>* __onexitend_m;
+        internal static uint __exit_list_size;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern bool wy();
+        internal static extern bool HasPerProcessInitialization();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern bool wz();
+        internal static extern bool HasNativeInitialization();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern void xb();
+        internal static extern void InitializeDefaultDomainCore();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern void xs();
+        internal static extern void UninitializeDefaultDomain();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern void xp(g.LanguageSupport* support);
+        internal static extern void InitializeLanguageSupport(CrtImplementationDetails.LanguageSupport* support);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
         internal static extern void _app_exit_callback();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
@@ -277,46 +277,46 @@ namespace Bentley.Civil.MX.ModelFile
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
         internal static extern int _atexit_m_appdomain(delegate*<void> function);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern void yg();
+        internal static extern void OnAppDomainExit();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern bool ye();
+        internal static extern bool IsAtExitInitialized();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern void yd();
+        internal static extern void InitializeAtExit();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern void um(ad* array, int newSize, int oldSize);
+        internal static extern void ConstructPointEntries(PointArray* array, int newSize, int oldSize);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-        internal static extern void wf(void* memory, uint flags);
+        internal static extern void DeleteModelFileEvents(void* memory, uint flags);
 
         /// <summary>The managed object of a native model or string.</summary>
-        internal static object wl(ModelObject* modelObject) { return RTreeParent.GetChild(modelObject); }
+        internal static object GetManagedObject(ModelObject* modelObject) { return RTreeParent.GetChild(modelObject); }
     }
 }
 
-// The module's native and runtime types, as the compiler named them.
+// The module's native and runtime types.
 public struct MXTriangle { }
 public struct MXStreamArchive { }
 public struct CDynMOSSComms { }
 public struct FreeModel { }
-public struct bl { }
-public struct bo { }
-public struct cu { }
-public struct cy { }
-public struct af { }
-public struct ag { }
-public struct ad { public struct Allocation { } }
-public struct ae { public struct Allocation { } }
+public struct BlockArray { }
+public struct StreamHandle { }
+public struct ArrayBuffer { }
+public struct MessageHandle { }
+public struct PointAllocationList { }
+public struct TriangleAllocationList { }
+public struct PointArray { public struct Allocation { } }
+public struct TriangleArray { public struct Allocation { } }
 internal struct _SECURITY_ATTRIBUTES { }
 internal struct _EXCEPTION_POINTERS { }
 internal enum __enative_startup_state { }
 
-public static class g
+public static class CrtImplementationDetails
 {
     public static class Progress
     {
         public enum State { }
     }
 
-    public struct dc { }
+    public struct ModuleHandleData { }
     public struct LanguageSupport { }
     public sealed class ThisModule { }
 }

@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 internal partial class Module1
 {
 	[SpecialName]
-	internal unsafe static tagXPlane* imw(tagXPlane* i, tagXPlane* A_0)
+	internal unsafe static tagXPlane* CopyXPlane(tagXPlane* i, tagXPlane* A_0)
 	{
 		*(int*)i = *(int*)A_0;
 		*(double*)((nint)i + 8) = *(double*)((nint)A_0 + 8);
@@ -12,18 +12,18 @@ internal partial class Module1
 		*(double*)((nint)i + 32) = *(double*)((nint)A_0 + 32);
 		*(double*)((nint)i + 40) = *(double*)((nint)A_0 + 40);
 		CXString* p = (CXString*)((nint)i + 48);
-		kki((ATL.cb*)p, (ATL.cb*)((nint)A_0 + 48));
+		CopyCString((ATL.CStringT*)p, (ATL.CStringT*)((nint)A_0 + 48));
 		return i;
 	}
 
-	internal unsafe static void imx(tagXPlane* i)
+	internal unsafe static void DestroyXPlane(tagXPlane* i)
 	{
-		lai((CXString*)((nint)i + 48));
+		DestroyXString((CXString*)((nint)i + 48));
 	}
 
-	internal unsafe static void ina(CONNITEM* i)
+	internal unsafe static void DestroyConnItem(CONNITEM* i)
 	{
-		kkh((ATL.cb*)i);
+		DestroyCString((ATL.CStringT*)i);
 	}
 
 	/// <summary>
@@ -42,7 +42,7 @@ internal partial class Module1
 			CColumnItem* pColId = (CColumnItem*)((nint)pColItem + 8);
 			while (true)
 			{
-				CColumnItem* pItem = kwr(pColItemList, index);
+				CColumnItem* pItem = GetColumnItem(pColItemList, index);
 				// Ids are compared rather than pointers, so pColItem may be a copy and need not be
 				// the list's own entry.
 				if (*(int*)pColId == *(int*)((nint)pItem + 8))
@@ -81,7 +81,7 @@ internal partial class Module1
 			// Searches backward from the last item, so the highest index with a matching id wins.
 			while (true)
 			{
-				pItem = kwr(pColItemList, index);
+				pItem = GetColumnItem(pColItemList, index);
 				if (colId == *(int*)((nint)pItem + 8))
 				{
 					break;
@@ -127,19 +127,19 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal unsafe static void ing(FOOTING* i)
+	internal unsafe static void DestroyFooting(FOOTING* i)
 	{
-		iwj((std.ih*)((nint)i + 16));
+		TidyVector((std.ih*)((nint)i + 16));
 	}
 
-	internal unsafe static void iou(tagProfNode* i)
+	internal unsafe static void DestroyProfNode(tagProfNode* i)
 	{
-		knr((CCoord*)((nint)i + 16));
+		DestroyCoord((CCoord*)((nint)i + 16));
 	}
 
-	internal unsafe static void iov(tagPARAB* i)
+	internal unsafe static void DestroyParab(tagPARAB* i)
 	{
-		knr((CCoord*)i);
+		DestroyCoord((CCoord*)i);
 	}
 
 	/// <summary>
@@ -212,13 +212,13 @@ internal partial class Module1
 			break;
 		case 2:
 			*(float*)((nint)ptr + 60) = *(float*)((nint)capData + 4 + 12);
-			*(float*)((nint)ptr + 4) = lda(capData, 0);
+			*(float*)((nint)ptr + 4) = GetCapDimensionAt(capData, 0);
 			*(float*)((nint)ptr + 52) = *(float*)((nint)capData + 4 + 8);
 			*(float*)((nint)ptr + 56) = *(float*)((nint)capData + 4 + 16);
 			*(float*)((nint)ptr + 48) = *(float*)((nint)capData + 4 + 4);
 			*(float*)((nint)ptr + 8) = *(float*)((nint)capData + 4);
-			*(float*)ptr = knm(capData);
-			*(float*)((nint)ptr + 12) = knm(capData);
+			*(float*)ptr = GetCapDimension(capData);
+			*(float*)((nint)ptr + 12) = GetCapDimension(capData);
 			*(float*)((nint)ptr + 20) = 0f;
 			*(float*)((nint)ptr + 16) = 0f;
 			*(float*)((nint)ptr + 28) = 0f;
@@ -235,7 +235,7 @@ internal partial class Module1
 	/// Repeatedly removes entry 1 until the list is empty. Removing from the front keeps index 1
 	/// valid on every pass.
 	/// </summary>
-	internal unsafe static void ipp(CXSectionList* pXSectionList)
+	internal unsafe static void ClearXSectionList(CXSectionList* pXSectionList)
 	{
 		if (ZENMETIXCompMgrRCP() == null || pXSectionList == null || 1 > *(int*)((nint)pXSectionList + 36))
 		{
@@ -243,8 +243,8 @@ internal partial class Module1
 		}
 		while (true)
 		{
-			kzz(pXSectionList, 1);
-			laa(pXSectionList, 1);
+			GetXSecVar(pXSectionList, 1);
+			RemoveXSection(pXSectionList, 1);
 			if (1 > *(int*)((nint)pXSectionList + 36))
 			{
 				break;
@@ -262,7 +262,7 @@ internal partial class Module1
 			{
 				while (true)
 				{
-					kqg(kwr(pColItemList, index));
+					kqg(GetColumnItem(pColItemList, index));
 					if (index == count)
 					{
 						break;
@@ -282,7 +282,7 @@ internal partial class Module1
 		CBridgeCompList* compMgr = ZENMETIXCompMgrRCP();
 		if (pPileItem != null && compMgr != null)
 		{
-			CPile* pile = kvk(pPileItem);
+			CPile* pile = GetPile(pPileItem);
 			if (pile != null)
 			{
 				CXSectionList* xSections = (CXSectionList*)((nint)pile + 376);
@@ -336,14 +336,14 @@ internal partial class Module1
 		CRebarList* pXs = (CRebarList*)((nint)pAbument + 384);
 		if (pXs != null)
 		{
-			int count = ktz(pXs, 0);
+			int count = GetRebarCount(pXs, 0);
 			if (1 <= count)
 			{
 				// Removes count times at index 1, because every removal shifts the remaining
 				// entries down.
 				for (int left = count; left != 0; left--)
 				{
-					kuc(pXs, 1);
+					RemoveRebar(pXs, 1);
 				}
 			}
 			if (lcf(abutData) == 0)
@@ -354,7 +354,7 @@ internal partial class Module1
 			{
 				irx(pDoc, pXs, 0, false, false);
 			}
-			kty((CRebarList*)((nint)pAbument + 384), pXs);
+			AssignRebarList((CRebarList*)((nint)pAbument + 384), pXs);
 			return;
 		}
 		// If the constructor throws, the raw 20-byte block is freed and the exception is rethrown,
@@ -363,7 +363,7 @@ internal partial class Module1
 		CRebarList* rebars;
 		try
 		{
-			rebars = ((newList != null) ? ktx(newList) : null);
+			rebars = ((newList != null) ? ConstructRebarList(newList) : null);
 		}
 		catch
 		{
@@ -378,7 +378,7 @@ internal partial class Module1
 		{
 			irx(pDoc, rebars, 0, false, false);
 		}
-		kty((CRebarList*)((nint)pAbument + 384), rebars);
+		AssignRebarList((CRebarList*)((nint)pAbument + 384), rebars);
 	}
 
 	/// <summary>
@@ -393,31 +393,31 @@ internal partial class Module1
 		int index = 1;
 		do
 		{
-			CXSecVar* xSecVar = kzz(pXSectionList, index);
+			CXSecVar* xSecVar = GetXSecVar(pXSectionList, index);
 			if (xSecVar != null)
 			{
 				// The section pointer is stored as a 32-bit value at +32 of the variant, so this
 				// layout assumes 32-bit pointers.
 				CXSection* xSection = (CXSection*)(*(int*)((nint)xSecVar + 32));
-				CMaterial* material = kyx(xSection);
+				CMaterial* material = GetXSectionMaterial(xSection);
 				ipw(pDoc, material, type);
-				kyw(xSection, material);
+				SetXSectionMaterial(xSection, material);
 			}
 			index++;
 		}
 		while (index <= 2);
 	}
 
-	internal unsafe static CRCPierConnData* ish(CRCPierConnData* i)
+	internal unsafe static CRCPierConnData* InitPierConnData(CRCPierConnData* i)
 	{
 		return i;
 	}
 
-	internal unsafe static void isi(CRCPierConnData* i)
+	internal unsafe static void DestroyPierConnData(CRCPierConnData* i)
 	{
 	}
 
-	internal unsafe static CRCPierConnData* ish(CRCPierConnData* i, RCPLib.CPierData* pData)
+	internal unsafe static CRCPierConnData* InitPierConnData(CRCPierConnData* i, RCPLib.CPierData* pData)
 	{
 		*(int*)i = (int)pData;
 		return i;
@@ -476,7 +476,7 @@ internal partial class Module1
 	/// Destroys every 192-byte element but keeps the storage, so the capacity is unchanged and the
 	/// end pointer goes back to the start.
 	/// </summary>
-	internal unsafe static void itb(std.il* i)
+	internal unsafe static void ClearVector(std.DesignBarVector* i)
 	{
 		tag_ST_DESIGN_BAR* last = (tag_ST_DESIGN_BAR*)(*(int*)((nint)i + 4));
 		tag_ST_DESIGN_BAR* item = (tag_ST_DESIGN_BAR*)(*(int*)i);
@@ -484,7 +484,7 @@ internal partial class Module1
 		{
 			do
 			{
-				kya(item);
+				DestroyDesignBar(item);
 				item = (tag_ST_DESIGN_BAR*)((nint)item + 192);
 			}
 			while (item != last);
@@ -497,7 +497,7 @@ internal partial class Module1
 	/// the storage can grow, because growing moves the elements. The source is then re-derived from
 	/// the new base.
 	/// </summary>
-	internal unsafe static void itc(std.il* i, tag_ST_DESIGN_BAR* _Val)
+	internal unsafe static void PushBack(std.DesignBarVector* i, tag_ST_DESIGN_BAR* _Val)
 	{
 		tag_ST_DESIGN_BAR* first = (tag_ST_DESIGN_BAR*)(*(int*)i);
 		tag_ST_DESIGN_BAR* last = (tag_ST_DESIGN_BAR*)(*(int*)((nint)i + 4));
@@ -506,7 +506,7 @@ internal partial class Module1
 			nint index = ((nint)_Val - (nint)first) / 192;
 			if ((int)last == *(int*)((nint)i + 8))
 			{
-				ivu(i, 1u);
+				Reserve(i, 1u);
 			}
 			tag_ST_DESIGN_BAR* p = (tag_ST_DESIGN_BAR*)(*(int*)((nint)i + 4));
 			try
@@ -515,7 +515,7 @@ internal partial class Module1
 				{
 					// The copy is built in place at the old end. The end pointer is advanced only
 					// after the copy succeeds.
-					kxz(p, (tag_ST_DESIGN_BAR*)(index * 192 + *(int*)i));
+					CopyDesignBar(p, (tag_ST_DESIGN_BAR*)(index * 192 + *(int*)i));
 				}
 			}
 			catch
@@ -528,14 +528,14 @@ internal partial class Module1
 		}
 		if ((int)last == *(int*)((nint)i + 8))
 		{
-			ivu(i, 1u);
+			Reserve(i, 1u);
 		}
 		tag_ST_DESIGN_BAR* p2 = (tag_ST_DESIGN_BAR*)(*(int*)((nint)i + 4));
 		try
 		{
 			if (p2 != null)
 			{
-				kxz(p2, _Val);
+				CopyDesignBar(p2, _Val);
 			}
 		}
 		catch
@@ -546,76 +546,76 @@ internal partial class Module1
 		*(int*)((nint)i + 4) = *(int*)((nint)i + 4) + 192;
 	}
 
-	internal unsafe static void itd(std.il* i)
+	internal unsafe static void DestroyVector(std.DesignBarVector* i)
 	{
-		ivt(i);
+		TidyVector(i);
 	}
 
-	internal unsafe static void ite(std.im* i)
-	{
-		*(int*)((nint)i + 4) = *(int*)i;
-	}
-
-	internal unsafe static void itg(std.im* i)
-	{
-		ivv(i);
-	}
-
-	internal unsafe static void ith(std.io* i)
+	internal unsafe static void ClearVector(std.im* i)
 	{
 		*(int*)((nint)i + 4) = *(int*)i;
 	}
 
-	internal unsafe static void itj(std.io* i)
+	internal unsafe static void DestroyVector(std.im* i)
 	{
-		ivx(i);
+		TidyVector(i);
 	}
 
-	internal unsafe static void itk(std.ip* i)
+	internal unsafe static void ClearVector(std.io* i)
 	{
 		*(int*)((nint)i + 4) = *(int*)i;
 	}
 
-	internal unsafe static void itm(std.ip* i)
+	internal unsafe static void DestroyVector(std.io* i)
 	{
-		ivz(i);
+		TidyVector(i);
 	}
 
-	internal unsafe static std.hh* ito(std.ik* i, std.hh* p)
+	internal unsafe static void ClearVector(std.ip* i)
+	{
+		*(int*)((nint)i + 4) = *(int*)i;
+	}
+
+	internal unsafe static void DestroyVector(std.ip* i)
+	{
+		TidyVector(i);
+	}
+
+	internal unsafe static std.hh* GetEnd(std.ik* i, std.hh* p)
 	{
 		*(int*)p = *(int*)((nint)i + 4);
 		return p;
 	}
 
-	internal unsafe static std.hh* itp(std.ik* i, std.hh* p)
+	internal unsafe static std.hh* GetBegin(std.ik* i, std.hh* p)
 	{
 		*(int*)p = *(int*)i;
 		return p;
 	}
 
-	internal unsafe static void itq(std.ik* i)
+	internal unsafe static void DestroyVector(std.ik* i)
 	{
-		iwb(i);
+		TidyVector(i);
 	}
 
-	internal unsafe static std.hg* its(std.ii* i, std.hg* p)
+	internal unsafe static std.hg* GetEnd(std.ConnItemVector* i, std.hg* p)
 	{
 		*(int*)p = *(int*)((nint)i + 4);
 		return p;
 	}
 
-	internal unsafe static std.hg* itt(std.ii* i, std.hg* p)
+	internal unsafe static std.hg* GetBegin(std.ConnItemVector* i, std.hg* p)
 	{
 		*(int*)p = *(int*)i;
 		return p;
 	}
 
-	internal unsafe static void itu(std.ii* i)
+	internal unsafe static void DestroyVector(std.ConnItemVector* i)
 	{
-		iwd(i);
+		TidyVector(i);
 	}
 
-	internal unsafe static void itv(std.iq* i)
+	internal unsafe static void ClearVector(std.FootingVector* i)
 	{
 		FOOTING* last = (FOOTING*)(*(int*)((nint)i + 4));
 		FOOTING* item = (FOOTING*)(*(int*)i);
@@ -623,7 +623,7 @@ internal partial class Module1
 		{
 			do
 			{
-				iwj((std.ih*)((nint)item + 16));
+				TidyVector((std.ih*)((nint)item + 16));
 				item = (FOOTING*)((nint)item + 40);
 			}
 			while (item != last);
@@ -635,7 +635,7 @@ internal partial class Module1
 	/// Same append as above for 40-byte FOOTING elements, with the same care for a source that lies
 	/// inside the vector.
 	/// </summary>
-	internal unsafe static void itw(std.iq* i, FOOTING* _Val)
+	internal unsafe static void PushBack(std.FootingVector* i, FOOTING* _Val)
 	{
 		FOOTING* first = (FOOTING*)(*(int*)i);
 		FOOTING* last = (FOOTING*)(*(int*)((nint)i + 4));
@@ -644,14 +644,14 @@ internal partial class Module1
 			nint index = ((nint)_Val - (nint)first) / 40;
 			if ((int)last == *(int*)((nint)i + 8))
 			{
-				iwf(i, 1u);
+				Reserve(i, 1u);
 			}
 			FOOTING* p = (FOOTING*)(*(int*)((nint)i + 4));
 			try
 			{
 				if (p != null)
 				{
-					iyh(p, (FOOTING*)(index * 40 + *(int*)i));
+					CopyFooting(p, (FOOTING*)(index * 40 + *(int*)i));
 				}
 			}
 			catch
@@ -664,14 +664,14 @@ internal partial class Module1
 		}
 		if ((int)last == *(int*)((nint)i + 8))
 		{
-			iwf(i, 1u);
+			Reserve(i, 1u);
 		}
 		FOOTING* p2 = (FOOTING*)(*(int*)((nint)i + 4));
 		try
 		{
 			if (p2 != null)
 			{
-				iyh(p2, _Val);
+				CopyFooting(p2, _Val);
 			}
 		}
 		catch
@@ -682,72 +682,72 @@ internal partial class Module1
 		*(int*)((nint)i + 4) = *(int*)((nint)i + 4) + 40;
 	}
 
-	internal unsafe static std.hv* itx(std.iq* i, std.hv* p)
+	internal unsafe static std.hv* GetEnd(std.FootingVector* i, std.hv* p)
 	{
 		*(int*)p = *(int*)((nint)i + 4);
 		return p;
 	}
 
-	internal unsafe static std.hv* ity(std.iq* i, std.hv* p)
+	internal unsafe static std.hv* GetBegin(std.FootingVector* i, std.hv* p)
 	{
 		*(int*)p = *(int*)i;
 		return p;
 	}
 
-	internal unsafe static std.hu* iua(std.ig* i, std.hu* p)
+	internal unsafe static std.hu* GetEnd(std.ig* i, std.hu* p)
 	{
 		*(int*)p = *(int*)((nint)i + 4);
 		return p;
 	}
 
-	internal unsafe static std.hu* iub(std.ig* i, std.hu* p)
+	internal unsafe static std.hu* GetBegin(std.ig* i, std.hu* p)
 	{
 		*(int*)p = *(int*)i;
 		return p;
 	}
 
-	internal unsafe static void iuc(std.ig* i)
+	internal unsafe static void DestroyVector(std.ig* i)
 	{
-		iwg(i);
+		TidyVector(i);
 	}
 
-	internal unsafe static std.hx* iuf(std.ih* i, std.hx* p)
+	internal unsafe static std.hx* GetEnd(std.ih* i, std.hx* p)
 	{
 		*(int*)p = *(int*)((nint)i + 4);
 		return p;
 	}
 
-	internal unsafe static std.hx* iug(std.ih* i, std.hx* p)
+	internal unsafe static std.hx* GetBegin(std.ih* i, std.hx* p)
 	{
 		*(int*)p = *(int*)i;
 		return p;
 	}
 
-	internal unsafe static void iuh(std.ih* i)
+	internal unsafe static void DestroyVector(std.ih* i)
 	{
-		iwj(i);
+		TidyVector(i);
 	}
 
-	internal unsafe static void iuv(std.ij* i)
+	internal unsafe static void DestroyVector(std.ij* i)
 	{
-		iwm(i);
+		TidyVector(i);
 	}
 
-	internal unsafe static std.hj* ihr(std.co* i, std.hj* p)
+	internal unsafe static std.hj* GetEnd(std.co* i, std.hj* p)
 	{
 		*(int*)p = *(int*)((nint)i + 4);
 		return p;
 	}
 
-	internal unsafe static std.hj* ihs(std.co* i, std.hj* p)
+	internal unsafe static std.hj* GetBegin(std.co* i, std.hj* p)
 	{
 		*(int*)p = *(int*)i;
 		return p;
 	}
 
-	internal unsafe static void ivb(std.jb* i)
+	internal unsafe static void DestroyVector(std.CoordVector* i)
 	{
-		iws(i);
+		TidyVector(i);
 	}
 
 	/// <summary>
@@ -755,26 +755,26 @@ internal partial class Module1
 	/// used up, it is extended to the high-water mark at +56, provided flag 4 is clear and the
 	/// write side has produced more data.
 	/// </summary>
-	internal unsafe static ushort ivg(std.jc* i)
+	internal unsafe static ushort Underflow(std.wstringbuf* i)
 	{
-		if (kow((std.cv*)i) == null)
+		if (GetReadPosition((std.wstreambuf*)i) == null)
 		{
 			return ushort.MaxValue;
 		}
-		if ((nuint)kow((std.cv*)i) < (nuint)kot((std.cv*)i))
+		if ((nuint)GetReadPosition((std.wstreambuf*)i) < (nuint)GetReadEnd((std.wstreambuf*)i))
 		{
-			return *(ushort*)kow((std.cv*)i);
+			return *(ushort*)GetReadPosition((std.wstreambuf*)i);
 		}
-		if ((*(int*)((nint)i + 60) & 4) == 0 && kou((std.cv*)i) != null && ((nuint)kou((std.cv*)i) > (nuint)kow((std.cv*)i) || (uint)(*(int*)((nint)i + 56)) > (nuint)kow((std.cv*)i)))
+		if ((*(int*)((nint)i + 60) & 4) == 0 && GetWritePosition((std.wstreambuf*)i) != null && ((nuint)GetWritePosition((std.wstreambuf*)i) > (nuint)GetReadPosition((std.wstreambuf*)i) || (uint)(*(int*)((nint)i + 56)) > (nuint)GetReadPosition((std.wstreambuf*)i)))
 		{
 			// Raises the high-water mark to the current write position first, so characters
 			// written since the last read become readable.
-			if ((uint)(*(int*)((nint)i + 56)) < (nuint)kou((std.cv*)i))
+			if ((uint)(*(int*)((nint)i + 56)) < (nuint)GetWritePosition((std.wstreambuf*)i))
 			{
-				*(int*)((nint)i + 56) = (int)kou((std.cv*)i);
+				*(int*)((nint)i + 56) = (int)GetWritePosition((std.wstreambuf*)i);
 			}
-			kor((std.cv*)i, kox((std.cv*)i), kow((std.cv*)i), *(int*)((nint)i + 56));
-			return *(ushort*)kow((std.cv*)i);
+			SetReadArea((std.wstreambuf*)i, GetReadStart((std.wstreambuf*)i), GetReadPosition((std.wstreambuf*)i), *(int*)((nint)i + 56));
+			return *(ushort*)GetReadPosition((std.wstreambuf*)i);
 		}
 		return ushort.MaxValue;
 	}
@@ -784,58 +784,58 @@ internal partial class Module1
 	/// flag 2 is set and _Meta differs from the previous character. A value of 0xFFFF steps back
 	/// without overwriting, and 0 is returned for it.
 	/// </summary>
-	internal unsafe static ushort ivh(std.jc* i, ushort _Meta)
+	internal unsafe static ushort PutBack(std.wstringbuf* i, ushort _Meta)
 	{
-		if (kow((std.cv*)i) == null || (nuint)kow((std.cv*)i) <= (nuint)kox((std.cv*)i))
+		if (GetReadPosition((std.wstreambuf*)i) == null || (nuint)GetReadPosition((std.wstreambuf*)i) <= (nuint)GetReadStart((std.wstreambuf*)i))
 		{
 			return ushort.MaxValue;
 		}
 		bool overwrite = ushort.MaxValue != _Meta;
-		if (overwrite && _Meta != *(ushort*)((nint)kow((std.cv*)i) - 2) && (*(int*)((nint)i + 60) & 2) != 0)
+		if (overwrite && _Meta != *(ushort*)((nint)GetReadPosition((std.wstreambuf*)i) - 2) && (*(int*)((nint)i + 60) & 2) != 0)
 		{
 			return ushort.MaxValue;
 		}
-		kos((std.cv*)i, -1);
+		MoveReadPosition((std.wstreambuf*)i, -1);
 		if (overwrite)
 		{
-			*(ushort*)kow((std.cv*)i) = _Meta;
+			*(ushort*)GetReadPosition((std.wstreambuf*)i) = _Meta;
 		}
 		return (ushort)((_Meta == ushort.MaxValue) ? 0 : ((uint)_Meta));
 	}
 
-	internal unsafe static void ivk(std.jd* i)
+	internal unsafe static void ReleaseNode(std.jd* i)
 	{
-		idg((void*)(*(int*)i), 1u, 12u);
+		DeallocateArray((void*)(*(int*)i), 1u, 12u);
 	}
 
-	internal unsafe static void ivl(std.je* i)
+	internal unsafe static void ReleaseNode(std.je* i)
 	{
-		idg((void*)(*(int*)i), 1u, 12u);
+		DeallocateArray((void*)(*(int*)i), 1u, 12u);
 	}
 
-	internal unsafe static void ivm(std.jf* i)
+	internal unsafe static void ReleaseNode(std.jf* i)
 	{
-		idg((void*)(*(int*)i), 1u, 12u);
+		DeallocateArray((void*)(*(int*)i), 1u, 12u);
 	}
 
-	internal unsafe static void ivn(std.jg* i)
+	internal unsafe static void ReleaseNode(std.jg* i)
 	{
-		idg((void*)(*(int*)i), 1u, 12u);
+		DeallocateArray((void*)(*(int*)i), 1u, 12u);
 	}
 
-	internal unsafe static void ivo(std.jh* i)
+	internal unsafe static void ReleaseNode(std.jh* i)
 	{
-		idg((void*)(*(int*)i), 1u, 12u);
+		DeallocateArray((void*)(*(int*)i), 1u, 12u);
 	}
 
-	internal unsafe static void ivp(std.ji* i)
+	internal unsafe static void ReleaseNode(std.ji* i)
 	{
-		idg((void*)(*(int*)i), 1u, 12u);
+		DeallocateArray((void*)(*(int*)i), 1u, 12u);
 	}
 
-	internal unsafe static void ivq(std.jj* i)
+	internal unsafe static void ReleaseNode(std.jj* i)
 	{
-		idg((void*)(*(int*)i), 1u, 12u);
+		DeallocateArray((void*)(*(int*)i), 1u, 12u);
 	}
 
 	/// <summary>
@@ -843,7 +843,7 @@ internal partial class Module1
 	/// elements. For example, 3840 bytes gives 20. All three pointers are zeroed, so calling this a
 	/// second time does nothing.
 	/// </summary>
-	internal unsafe static void ivt(std.il* i)
+	internal unsafe static void TidyVector(std.DesignBarVector* i)
 	{
 		uint first = (uint)(*(int*)i);
 		if (first != 0)
@@ -854,13 +854,13 @@ internal partial class Module1
 			{
 				do
 				{
-					kya(item);
+					DestroyDesignBar(item);
 					item = (tag_ST_DESIGN_BAR*)((nint)item + 192);
 				}
 				while (item != last);
 				first = (uint)(*(int*)i);
 			}
-			idg((void*)first, (uint)((*(int*)((nint)i + 8) - (int)first) / 192), 192u);
+			DeallocateArray((void*)first, (uint)((*(int*)((nint)i + 8) - (int)first) / 192), 192u);
 			*(int*)i = 0;
 			*(int*)((nint)i + 4) = 0;
 			*(int*)((nint)i + 8) = 0;
@@ -871,55 +871,55 @@ internal partial class Module1
 	/// The allocation is freed as (capacity end - first) &gt;&gt; 2 four-byte elements. The
 	/// elements themselves need no destruction.
 	/// </summary>
-	internal unsafe static void ivv(std.im* i)
+	internal unsafe static void TidyVector(std.im* i)
 	{
 		uint first = (uint)(*(int*)i);
 		if (first != 0)
 		{
-			idg((void*)first, (uint)((int)((uint)(*(int*)((nint)i + 8)) - first) >> 2), 4u);
+			DeallocateArray((void*)first, (uint)((int)((uint)(*(int*)((nint)i + 8)) - first) >> 2), 4u);
 			*(int*)i = 0;
 			*(int*)((nint)i + 4) = 0;
 			*(int*)((nint)i + 8) = 0;
 		}
 	}
 
-	internal unsafe static void ivx(std.io* i)
+	internal unsafe static void TidyVector(std.io* i)
 	{
 		uint first = (uint)(*(int*)i);
 		if (first != 0)
 		{
-			idg((void*)first, (uint)((int)((uint)(*(int*)((nint)i + 8)) - first) >> 2), 4u);
+			DeallocateArray((void*)first, (uint)((int)((uint)(*(int*)((nint)i + 8)) - first) >> 2), 4u);
 			*(int*)i = 0;
 			*(int*)((nint)i + 4) = 0;
 			*(int*)((nint)i + 8) = 0;
 		}
 	}
 
-	internal unsafe static void ivz(std.ip* i)
+	internal unsafe static void TidyVector(std.ip* i)
 	{
 		uint first = (uint)(*(int*)i);
 		if (first != 0)
 		{
-			idg((void*)first, (uint)((*(int*)((nint)i + 8) - (int)first) / 20), 20u);
+			DeallocateArray((void*)first, (uint)((*(int*)((nint)i + 8) - (int)first) / 20), 20u);
 			*(int*)i = 0;
 			*(int*)((nint)i + 4) = 0;
 			*(int*)((nint)i + 8) = 0;
 		}
 	}
 
-	internal unsafe static void iwb(std.ik* i)
+	internal unsafe static void TidyVector(std.ik* i)
 	{
 		uint first = (uint)(*(int*)i);
 		if (first != 0)
 		{
-			idg((void*)first, (uint)((int)((uint)(*(int*)((nint)i + 8)) - first) >> 4), 16u);
+			DeallocateArray((void*)first, (uint)((int)((uint)(*(int*)((nint)i + 8)) - first) >> 4), 16u);
 			*(int*)i = 0;
 			*(int*)((nint)i + 4) = 0;
 			*(int*)((nint)i + 8) = 0;
 		}
 	}
 
-	internal unsafe static void iwd(std.ii* i)
+	internal unsafe static void TidyVector(std.ConnItemVector* i)
 	{
 		uint first = (uint)(*(int*)i);
 		if (first != 0)
@@ -930,86 +930,86 @@ internal partial class Module1
 			{
 				do
 				{
-					kkh((ATL.cb*)item);
+					DestroyCString((ATL.CStringT*)item);
 					item = (CONNITEM*)((nint)item + 16);
 				}
 				while (item != last);
 				first = (uint)(*(int*)i);
 			}
-			idg((void*)first, (uint)((int)((uint)(*(int*)((nint)i + 8)) - first) >> 4), 16u);
+			DeallocateArray((void*)first, (uint)((int)((uint)(*(int*)((nint)i + 8)) - first) >> 4), 16u);
 			*(int*)i = 0;
 			*(int*)((nint)i + 4) = 0;
 			*(int*)((nint)i + 8) = 0;
 		}
 	}
 
-	internal unsafe static void iwg(std.ig* i)
+	internal unsafe static void TidyVector(std.ig* i)
 	{
 		uint first = (uint)(*(int*)i);
 		if (first != 0)
 		{
-			idg((void*)first, (uint)((int)((uint)(*(int*)((nint)i + 8)) - first) >> 3), 8u);
+			DeallocateArray((void*)first, (uint)((int)((uint)(*(int*)((nint)i + 8)) - first) >> 3), 8u);
 			*(int*)i = 0;
 			*(int*)((nint)i + 4) = 0;
 			*(int*)((nint)i + 8) = 0;
 		}
 	}
 
-	internal unsafe static std.ia* iua(std.ig* i, std.ia* p)
+	internal unsafe static std.ia* GetEnd(std.ig* i, std.ia* p)
 	{
 		*(int*)p = *(int*)((nint)i + 4);
 		return p;
 	}
 
-	internal unsafe static std.ia* iub(std.ig* i, std.ia* p)
+	internal unsafe static std.ia* GetBegin(std.ig* i, std.ia* p)
 	{
 		*(int*)p = *(int*)i;
 		return p;
 	}
 
-	internal unsafe static void iwj(std.ih* i)
+	internal unsafe static void TidyVector(std.ih* i)
 	{
 		uint first = (uint)(*(int*)i);
 		if (first != 0)
 		{
-			idg((void*)first, (uint)((*(int*)((nint)i + 8) - (int)first) / 20), 20u);
+			DeallocateArray((void*)first, (uint)((*(int*)((nint)i + 8) - (int)first) / 20), 20u);
 			*(int*)i = 0;
 			*(int*)((nint)i + 4) = 0;
 			*(int*)((nint)i + 8) = 0;
 		}
 	}
 
-	internal unsafe static std.ib* iuf(std.ih* i, std.ib* p)
+	internal unsafe static std.ib* GetEnd(std.ih* i, std.ib* p)
 	{
 		*(int*)p = *(int*)((nint)i + 4);
 		return p;
 	}
 
-	internal unsafe static std.ib* iug(std.ih* i, std.ib* p)
+	internal unsafe static std.ib* GetBegin(std.ih* i, std.ib* p)
 	{
 		*(int*)p = *(int*)i;
 		return p;
 	}
 
-	internal unsafe static void iwm(std.ij* i)
+	internal unsafe static void TidyVector(std.ij* i)
 	{
 		uint first = (uint)(*(int*)i);
 		if (first != 0)
 		{
-			idg((void*)first, (uint)((int)((uint)(*(int*)((nint)i + 8)) - first) >> 3), 8u);
+			DeallocateArray((void*)first, (uint)((int)((uint)(*(int*)((nint)i + 8)) - first) >> 3), 8u);
 			*(int*)i = 0;
 			*(int*)((nint)i + 4) = 0;
 			*(int*)((nint)i + 8) = 0;
 		}
 	}
 
-	internal unsafe static std.ic* iwp(std.ij* i, std.ic* p)
+	internal unsafe static std.ic* GetEnd(std.ij* i, std.ic* p)
 	{
 		*(int*)p = *(int*)((nint)i + 4);
 		return p;
 	}
 
-	internal unsafe static std.ic* iwq(std.ij* i, std.ic* p)
+	internal unsafe static std.ic* GetBegin(std.ij* i, std.ic* p)
 	{
 		*(int*)p = *(int*)i;
 		return p;
@@ -1019,16 +1019,16 @@ internal partial class Module1
 	/// The buffer is freed only when bit 1 says it was allocated here. Its length is measured to
 	/// the furthest end of the read or write area, in two-byte characters.
 	/// </summary>
-	internal unsafe static void iwt(std.jc* i)
+	internal unsafe static void TidyStringBuf(std.wstringbuf* i)
 	{
 		if ((*(int*)((nint)i + 60) & 1) != 0)
 		{
-			char* bufferEnd = ((kou((std.cv*)i) != null) ? ((char*)koq((std.cv*)i)) : ((char*)kot((std.cv*)i)));
-			uint length = (uint)(int)(((nint)bufferEnd - (nint)kox((std.cv*)i)) >> 1);
-			idg((void*)kox((std.cv*)i), length, 2u);
+			char* bufferEnd = ((GetWritePosition((std.wstreambuf*)i) != null) ? ((char*)GetWriteEnd((std.wstreambuf*)i)) : ((char*)GetReadEnd((std.wstreambuf*)i)));
+			uint length = (uint)(int)(((nint)bufferEnd - (nint)GetReadStart((std.wstreambuf*)i)) >> 1);
+			DeallocateArray((void*)GetReadStart((std.wstreambuf*)i), length, 2u);
 		}
-		kor((std.cv*)i, null, null, 0);
-		koo((std.cv*)i, 0, 0);
+		SetReadArea((std.wstreambuf*)i, null, null, 0);
+		SetWriteArea((std.wstreambuf*)i, 0, 0);
 		*(int*)((nint)i + 56) = 0;
 		*(int*)((nint)i + 60) = *(int*)((nint)i + 60) & -2;
 	}
@@ -1037,7 +1037,7 @@ internal partial class Module1
 	/// Converts open-mode bits into buffer state bits. No read sets 4, no write sets 2, bit 8 is
 	/// kept as 8, and bit 4 becomes 16.
 	/// </summary>
-	internal unsafe static int ixi(std.jc* i, int _Mode)
+	internal unsafe static int GetStringBufState(std.wstringbuf* i, int _Mode)
 	{
 		int state = ((_Mode & 1) != 0) ? 0 : 4;
 		if ((_Mode & 2) == 0)
@@ -1055,7 +1055,7 @@ internal partial class Module1
 		return state;
 	}
 
-	internal unsafe static void ixz(std.iq* i)
+	internal unsafe static void TidyVector(std.FootingVector* i)
 	{
 		uint first = (uint)(*(int*)i);
 		if (first != 0)
@@ -1066,13 +1066,13 @@ internal partial class Module1
 			{
 				do
 				{
-					iwj((std.ih*)((nint)item + 16));
+					TidyVector((std.ih*)((nint)item + 16));
 					item = (FOOTING*)((nint)item + 40);
 				}
 				while (item != last);
 				first = (uint)(*(int*)i);
 			}
-			idg((void*)first, (uint)((*(int*)((nint)i + 8) - (int)first) / 40), 40u);
+			DeallocateArray((void*)first, (uint)((*(int*)((nint)i + 8) - (int)first) / 40), 40u);
 			*(int*)i = 0;
 			*(int*)((nint)i + 4) = 0;
 			*(int*)((nint)i + 8) = 0;
@@ -1095,7 +1095,7 @@ internal partial class Module1
 	/// the same overlapping range is not overwritten before it is read. Returns the new start of
 	/// the destination.
 	/// </summary>
-	internal unsafe static CONNITEM* iyx(CONNITEM* _First, CONNITEM* _Last, CONNITEM* _Dest)
+	internal unsafe static CONNITEM* CopyConnItemsBackward(CONNITEM* _First, CONNITEM* _Last, CONNITEM* _Dest)
 	{
 		CONNITEM* result = _Dest;
 		CONNITEM* source = _Last;
@@ -1108,7 +1108,7 @@ internal partial class Module1
 			{
 				source = (CONNITEM*)((nint)source - 16);
 				result = (CONNITEM*)((nint)result - 16);
-				kkg((ATL.cb*)result, (ATL.cb*)source);
+				AssignCString((ATL.CStringT*)result, (ATL.CStringT*)source);
 				*(double*)((nint)result + 8) = *(double*)((nint)result + offset + 8);
 			}
 			while (source != _First);

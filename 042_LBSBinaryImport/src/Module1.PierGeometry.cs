@@ -559,7 +559,7 @@ internal partial class Module1
 
     internal unsafe static void FreeNode(std.ln* node)
     {
-        idg((void*)*(int*)node, 1u, 32u);
+        DeallocateArray((void*)*(int*)node, 1u, 32u);
     }
 
     /// <summary>
@@ -571,7 +571,7 @@ internal partial class Module1
         uint first = (uint)(*(int*)vector);
         if (first != 0L)
         {
-            idg((void*)first, (uint)((*(int*)((long)vector + 8) - (long)(int)first) / 328), 328u);
+            DeallocateArray((void*)first, (uint)((*(int*)((long)vector + 8) - (long)(int)first) / 328), 328u);
             *(int*)vector = 0;
             *(int*)((long)vector + 4) = 0;
             *(int*)((long)vector + 8) = 0;
@@ -693,7 +693,7 @@ internal partial class Module1
     /// Appends each column's location float, at item +8, to colLocVect in column order. Items are
     /// 232 bytes, indexed through GetColumnItemIndex.
     /// </summary>
-    internal unsafe static void GetRCPColLoc(RCPLib.CPierData* pDoc, std.cp* colLocVect)
+    internal unsafe static void GetRCPColLoc(RCPLib.CPierData* pDoc, std.FloatVector* colLocVect)
     {
         int index;
         ST_COL_ITEM* item;
@@ -719,7 +719,7 @@ internal partial class Module1
                 {
                     item = null;
                 }
-                igz(colLocVect, (float*)((long)item + 8));
+                PushBack(colLocVect, (float*)((long)item + 8));
                 index++;
             }
             while (index < count);
@@ -741,7 +741,7 @@ internal partial class Module1
         return dal;
     }
 
-    internal unsafe static int ConnectPierDAL(RCPierDAL* dal, ATL.cb* connection, int* syncType, bool* connected)
+    internal unsafe static int ConnectPierDAL(RCPierDAL* dal, ATL.CStringT* connection, int* syncType, bool* connected)
     {
         return 0;
     }

@@ -49,11 +49,11 @@ internal partial class Module1
 		}
 		else
 		{
-			// Rejects a count whose byte size would not fit in 32 bits. kmp is expected not to
+			// Rejects a count whose byte size would not fit in 32 bits. ThrowBadAlloc is expected not to
 			// return, so the multiply below cannot wrap.
 			if (uint.MaxValue / _Sz < _Count)
 			{
-				kmp();
+				ThrowBadAlloc();
 			}
 			uint size = _Count * _Sz;
 			void* ptr;
@@ -67,7 +67,7 @@ internal partial class Module1
 				uint paddedSize = size + 35u;
 				if (paddedSize <= size)
 				{
-					kmp();
+					ThrowBadAlloc();
 				}
 				uint block = (uint)@new(paddedSize);
 				if (block == 0u)
@@ -139,9 +139,9 @@ internal partial class Module1
 		return __std_type_info_compare((__std_type_info_data*)((byte*)i + 4), (__std_type_info_data*)((byte*)_Other + 4)) == 0;
 	}
 
-	internal static unsafe ce* GetExportDataHandle(CtrlSysData* i)
+	internal static unsafe RcpExportToCtrlSysDataHandle* GetExportDataHandle(CtrlSysData* i)
 	{
-		return (ce*)((byte*)i + 8);
+		return (RcpExportToCtrlSysDataHandle*)((byte*)i + 8);
 	}
 
 	internal static unsafe void RegisterSecondCleanup()
@@ -154,7 +154,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe int CheckDesignCode(ICtrlSysData* i)
 	{
-		_ = GetCtrlSysToRcpData((cc*)ifb()).CtrlSysPrjData.ProjectData.DesignCode;
+		_ = GetCtrlSysToRcpData((CtrlSysToRcpDataHandle*)GetCtrlSysData()).CtrlSysPrjData.ProjectData.DesignCode;
 		return 1;
 	}
 
@@ -165,21 +165,21 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe int PrepareEngineData(ICtrlSysData* i)
 	{
-		if (knd(*(int*)i, 0, 1) == 0 || ifp(i) == 0)
+		if (knd(*(int*)i, 0, 1) == 0 || SetProjectData(i) == 0)
 		{
 			return SetEngineError("Engine error while setting Project data.");
 		}
-		// In this stage, ifq runs before knd, the reverse of the other stages. Because ||
-		// short-circuits, a failing ifq skips that knd call.
-		if (ifq(i) == 0 || knd(*(int*)i, 1, 1) == 0)
+		// In this stage, SetGeometryData runs before knd, the reverse of the other stages. Because ||
+		// short-circuits, a failing SetGeometryData skips that knd call.
+		if (SetGeometryData(i) == 0 || knd(*(int*)i, 1, 1) == 0)
 		{
 			return SetEngineError("Engine error while setting Geometry data.");
 		}
-		if (knd(*(int*)i, 2, 1) == 0 || ifr(i) == 0)
+		if (knd(*(int*)i, 2, 1) == 0 || PrepareLoadsData(i) == 0)
 		{
 			return SetEngineError("Engine error while preparing Loads data.");
 		}
-		if (knd(*(int*)i, 3, 1) == 0 || ifs(i) == 0)
+		if (knd(*(int*)i, 3, 1) == 0 || PrepareAnalysisData(i) == 0)
 		{
 			return SetEngineError("Engine error while preparing Analysis data.");
 		}
@@ -189,15 +189,15 @@ internal partial class Module1
 		{
 			return SetEngineError("Engine internal analysis cannot be done.");
 		}
-		if (knd(*(int*)i, 4, 1) == 0 || ift(i) == 0)
+		if (knd(*(int*)i, 4, 1) == 0 || PrepareCapDesignData(i) == 0)
 		{
 			return SetEngineError("Engine error while preparing Cap Design data.");
 		}
-		if (knd(*(int*)i, 5, 1) == 0 || ifu(i) == 0)
+		if (knd(*(int*)i, 5, 1) == 0 || PrepareColumnDesignData(i) == 0)
 		{
 			return SetEngineError("Engine error while preparing Column Design data.");
 		}
-		if (knd(*(int*)i, 6, 1) == 0 || ifv(i) == 0)
+		if (knd(*(int*)i, 6, 1) == 0 || SetFootingData(i) == 0)
 		{
 			return SetEngineError("Engine error while setting Footing data.");
 		}
@@ -210,8 +210,8 @@ internal partial class Module1
 	/// </summary>
 	private static unsafe int SetEngineError(string message)
 	{
-		GetRcpToCtrlSysData((cd*)((byte*)ifb() + 4)).GeneralStatus = GeneralStatusTypes.ERROR;
-		GetRcpToCtrlSysData((cd*)((byte*)ifb() + 4)).GeneralStatusInfo = message;
+		GetRcpToCtrlSysData((RcpToCtrlSysDataHandle*)((byte*)GetCtrlSysData() + 4)).GeneralStatus = GeneralStatusTypes.ERROR;
+		GetRcpToCtrlSysData((RcpToCtrlSysDataHandle*)((byte*)GetCtrlSysData() + 4)).GeneralStatusInfo = message;
 		return 0;
 	}
 
@@ -220,7 +220,7 @@ internal partial class Module1
 	/// Free releases the handle and zeroes the slot so later reads see 0.
 	/// </summary>
 	[SecuritySafeCritical]
-	internal static unsafe CapMultiLayerReinfSteelItem GetReinfSteelItem(cg* i)
+	internal static unsafe CapMultiLayerReinfSteelItem GetReinfSteelItem(CapMultiLayerReinfSteelItemHandle* i)
 	{
 		nint p = new System.IntPtr(*(int*)i);
 		GCHandle r = (GCHandle)p;
@@ -228,7 +228,7 @@ internal partial class Module1
 	}
 
 	[SecuritySafeCritical]
-	internal static unsafe CapMultiLayerReinfSteelItem GetReinfSteelItemConst(cg* i)
+	internal static unsafe CapMultiLayerReinfSteelItem GetReinfSteelItemConst(CapMultiLayerReinfSteelItemHandle* i)
 	{
 		nint p = new System.IntPtr(*(int*)i);
 		GCHandle r = (GCHandle)p;
@@ -237,7 +237,7 @@ internal partial class Module1
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static unsafe void FreeReinfSteelItemHandle(cg* i)
+	internal static unsafe void FreeReinfSteelItemHandle(CapMultiLayerReinfSteelItemHandle* i)
 	{
 		nint p = new System.IntPtr(*(int*)i);
 		GCHandle r = (GCHandle)p;
@@ -246,7 +246,7 @@ internal partial class Module1
 	}
 
 	[SecuritySafeCritical]
-	internal static unsafe GeometryData GetGeometryData(ch* i)
+	internal static unsafe GeometryData GetGeometryData(GeometryDataHandle* i)
 	{
 		nint p = new System.IntPtr(*(int*)i);
 		GCHandle r = (GCHandle)p;
@@ -254,7 +254,7 @@ internal partial class Module1
 	}
 
 	[SecuritySafeCritical]
-	internal static unsafe GeometryData GetGeometryDataConst(ch* i)
+	internal static unsafe GeometryData GetGeometryDataConst(GeometryDataHandle* i)
 	{
 		nint p = new System.IntPtr(*(int*)i);
 		GCHandle r = (GCHandle)p;
@@ -263,7 +263,7 @@ internal partial class Module1
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static unsafe void FreeGeometryDataHandle(ch* i)
+	internal static unsafe void FreeGeometryDataHandle(GeometryDataHandle* i)
 	{
 		nint p = new System.IntPtr(*(int*)i);
 		GCHandle r = (GCHandle)p;
@@ -274,12 +274,12 @@ internal partial class Module1
 	/// <summary>
 	/// Releases the held object only when the pointer is non-null.
 	/// </summary>
-	internal static unsafe void ReleaseCtrlSysData(std.ci* i)
+	internal static unsafe void ReleaseCtrlSysData(std.CtrlSysDataPtr* i)
 	{
 		CtrlSysData* data = (CtrlSysData*)*(int*)i;
 		if (data != null)
 		{
-			iia(data, 1u);
+			DeleteCtrlSysData(data, 1u);
 		}
 	}
 
@@ -287,7 +287,7 @@ internal partial class Module1
 	/// Takes ownership from _Right, which is left null. Only after the new pointer is stored is the
 	/// old object released, so self-assignment is a no-op.
 	/// </summary>
-	internal static unsafe std.ci* MoveAssignCtrlSysData(std.ci* i, std.ci* _Right)
+	internal static unsafe std.CtrlSysDataPtr* MoveAssignCtrlSysData(std.CtrlSysDataPtr* i, std.CtrlSysDataPtr* _Right)
 	{
 		if (i != _Right)
 		{
@@ -297,14 +297,14 @@ internal partial class Module1
 			*(int*)i = (int)moved;
 			if (previous != null)
 			{
-				iia(previous, 1u);
+				DeleteCtrlSysData(previous, 1u);
 			}
 		}
 		return i;
 	}
 
 	[SecuritySafeCritical]
-	internal static unsafe RcpExportToCtrlSysData GetExportData(ce* i)
+	internal static unsafe RcpExportToCtrlSysData GetExportData(RcpExportToCtrlSysDataHandle* i)
 	{
 		nint p = new System.IntPtr(*(int*)i);
 		GCHandle r = (GCHandle)p;
@@ -312,7 +312,7 @@ internal partial class Module1
 	}
 
 	[SecuritySafeCritical]
-	internal static unsafe RcpExportToCtrlSysData GetExportDataConst(ce* i)
+	internal static unsafe RcpExportToCtrlSysData GetExportDataConst(RcpExportToCtrlSysDataHandle* i)
 	{
 		nint p = new System.IntPtr(*(int*)i);
 		GCHandle r = (GCHandle)p;
@@ -321,7 +321,7 @@ internal partial class Module1
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static unsafe ce* SetExportData(ce* i, RcpExportToCtrlSysData t)
+	internal static unsafe RcpExportToCtrlSysDataHandle* SetExportData(RcpExportToCtrlSysDataHandle* i, RcpExportToCtrlSysData t)
 	{
 		nint p = new System.IntPtr(*(int*)i);
 		GCHandle r = (GCHandle)p;
@@ -331,7 +331,7 @@ internal partial class Module1
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static unsafe void FreeExportDataHandle(ce* i)
+	internal static unsafe void FreeExportDataHandle(RcpExportToCtrlSysDataHandle* i)
 	{
 		nint p = new System.IntPtr(*(int*)i);
 		GCHandle r = (GCHandle)p;
@@ -344,7 +344,7 @@ internal partial class Module1
 	/// </summary>
 	[DebuggerStepThrough]
 	[SecuritySafeCritical]
-	internal static unsafe ce* AllocateExportDataHandle(ce* i)
+	internal static unsafe RcpExportToCtrlSysDataHandle* AllocateExportDataHandle(RcpExportToCtrlSysDataHandle* i)
 	{
 		System.IntPtr p = (nint)GCHandle.Alloc(null);
 		*(int*)i = (int)p.ToPointer();
@@ -352,7 +352,7 @@ internal partial class Module1
 	}
 
 	[SecuritySafeCritical]
-	internal static unsafe RcpToCtrlSysData GetRcpToCtrlSysData(cd* i)
+	internal static unsafe RcpToCtrlSysData GetRcpToCtrlSysData(RcpToCtrlSysDataHandle* i)
 	{
 		nint p = new System.IntPtr(*(int*)i);
 		GCHandle r = (GCHandle)p;
@@ -360,7 +360,7 @@ internal partial class Module1
 	}
 
 	[SecuritySafeCritical]
-	internal static unsafe RcpToCtrlSysData GetRcpToCtrlSysDataConst(cd* i)
+	internal static unsafe RcpToCtrlSysData GetRcpToCtrlSysDataConst(RcpToCtrlSysDataHandle* i)
 	{
 		nint p = new System.IntPtr(*(int*)i);
 		GCHandle r = (GCHandle)p;
@@ -369,7 +369,7 @@ internal partial class Module1
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static unsafe cd* SetRcpToCtrlSysData(cd* i, RcpToCtrlSysData t)
+	internal static unsafe RcpToCtrlSysDataHandle* SetRcpToCtrlSysData(RcpToCtrlSysDataHandle* i, RcpToCtrlSysData t)
 	{
 		nint p = new System.IntPtr(*(int*)i);
 		GCHandle r = (GCHandle)p;
@@ -379,7 +379,7 @@ internal partial class Module1
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static unsafe void FreeRcpToCtrlSysDataHandle(cd* i)
+	internal static unsafe void FreeRcpToCtrlSysDataHandle(RcpToCtrlSysDataHandle* i)
 	{
 		nint p = new System.IntPtr(*(int*)i);
 		GCHandle r = (GCHandle)p;
@@ -389,7 +389,7 @@ internal partial class Module1
 
 	[DebuggerStepThrough]
 	[SecuritySafeCritical]
-	internal static unsafe cd* AllocateRcpToCtrlSysDataHandle(cd* i)
+	internal static unsafe RcpToCtrlSysDataHandle* AllocateRcpToCtrlSysDataHandle(RcpToCtrlSysDataHandle* i)
 	{
 		System.IntPtr p = (nint)GCHandle.Alloc(null);
 		*(int*)i = (int)p.ToPointer();
@@ -397,7 +397,7 @@ internal partial class Module1
 	}
 
 	[SecuritySafeCritical]
-	internal static unsafe CtrlSysToRcpData GetCtrlSysToRcpData(cc* i)
+	internal static unsafe CtrlSysToRcpData GetCtrlSysToRcpData(CtrlSysToRcpDataHandle* i)
 	{
 		nint p = new System.IntPtr(*(int*)i);
 		GCHandle r = (GCHandle)p;
@@ -406,7 +406,7 @@ internal partial class Module1
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal static unsafe cc* SetCtrlSysToRcpData(cc* i, CtrlSysToRcpData t)
+	internal static unsafe CtrlSysToRcpDataHandle* SetCtrlSysToRcpData(CtrlSysToRcpDataHandle* i, CtrlSysToRcpData t)
 	{
 		nint p = new System.IntPtr(*(int*)i);
 		GCHandle r = (GCHandle)p;
@@ -416,7 +416,7 @@ internal partial class Module1
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static unsafe void FreeCtrlSysToRcpDataHandle(cc* i)
+	internal static unsafe void FreeCtrlSysToRcpDataHandle(CtrlSysToRcpDataHandle* i)
 	{
 		nint p = new System.IntPtr(*(int*)i);
 		GCHandle r = (GCHandle)p;
@@ -426,7 +426,7 @@ internal partial class Module1
 
 	[DebuggerStepThrough]
 	[SecuritySafeCritical]
-	internal static unsafe cc* AllocateCtrlSysToRcpDataHandle(cc* i)
+	internal static unsafe CtrlSysToRcpDataHandle* AllocateCtrlSysToRcpDataHandle(CtrlSysToRcpDataHandle* i)
 	{
 		System.IntPtr p = (nint)GCHandle.Alloc(null);
 		*(int*)i = (int)p.ToPointer();
@@ -437,60 +437,60 @@ internal partial class Module1
 	/// Drops all elements by moving the end back to the start. The buffer is kept and no
 	/// destructors run.
 	/// </summary>
-	internal static unsafe void ClearVectorCo(std.co* i)
+	internal static unsafe void ClearVector(std.co* i)
 	{
 		*(int*)((byte*)i + 4) = *(int*)i;
 	}
 
-	internal static unsafe void DestroyVectorCo(std.co* i)
+	internal static unsafe void DestroyVector(std.co* i)
 	{
-		TidyVectorCo(i);
+		TidyVector(i);
 	}
 
-	internal static unsafe void ClearVectorCp(std.cp* i)
+	internal static unsafe void ClearVector(std.FloatVector* i)
 	{
 		*(int*)((byte*)i + 4) = *(int*)i;
 	}
 
-	internal static unsafe std.ax* GetEnd(std.cp* i, std.ax* p)
+	internal static unsafe std.ax* GetEnd(std.FloatVector* i, std.ax* p)
 	{
 		*(int*)p = *(int*)((byte*)i + 4);
 		return p;
 	}
 
-	internal static unsafe std.ax* GetBegin(std.cp* i, std.ax* p)
+	internal static unsafe std.ax* GetBegin(std.FloatVector* i, std.ax* p)
 	{
 		*(int*)p = *(int*)i;
 		return p;
 	}
 
-	internal static unsafe void DestroyVectorCp(std.cp* i)
+	internal static unsafe void DestroyVector(std.FloatVector* i)
 	{
-		TidyVectorCp(i);
+		TidyVector(i);
 	}
 
 	/// <summary>
-	/// Destroys each 4-byte element with kkh before resetting the end to the start. Capacity is
+	/// Destroys each 4-byte element with DestroyCString before resetting the end to the start. Capacity is
 	/// kept.
 	/// </summary>
-	internal static unsafe void ClearVectorCf(std.cf* i)
+	internal static unsafe void ClearVector(std.CStringVector* i)
 	{
-		ATL.cb* end = (ATL.cb*)*(int*)((byte*)i + 4);
-		ATL.cb* current = (ATL.cb*)*(int*)i;
+		ATL.CStringT* end = (ATL.CStringT*)*(int*)((byte*)i + 4);
+		ATL.CStringT* current = (ATL.CStringT*)*(int*)i;
 		while (current != end)
 		{
-			kkh(current);
-			current = (ATL.cb*)((byte*)current + 4);
+			DestroyCString(current);
+			current = (ATL.CStringT*)((byte*)current + 4);
 		}
 		*(int*)((byte*)i + 4) = *(int*)i;
 	}
 
 	/// <summary>
-	/// When _Val points into this vector's own storage, its index is taken before ihw may grow and
+	/// When _Val points into this vector's own storage, its index is taken before Reserve may grow and
 	/// move the buffer. The source is then re-derived from the new base, so copying does not read
 	/// freed memory.
 	/// </summary>
-	internal static unsafe void PushBack(std.cf* i, ATL.cb* _Val)
+	internal static unsafe void PushBack(std.CStringVector* i, ATL.CStringT* _Val)
 	{
 		int last = *(int*)((byte*)i + 4);
 		byte* first = (byte*)*(int*)i;
@@ -501,16 +501,16 @@ internal partial class Module1
 			// Storage grows only when the end has reached capacity.
 			if (last == *(int*)((byte*)i + 8))
 			{
-				ihw(i, 1u);
+				Reserve(i, 1u);
 			}
-			ATL.cb* dest = (ATL.cb*)*(int*)((byte*)i + 4);
-			ATL.cb* source = (ATL.cb*)(index * 4 + *(int*)i);
+			ATL.CStringT* dest = (ATL.CStringT*)*(int*)((byte*)i + 4);
+			ATL.CStringT* source = (ATL.CStringT*)(index * 4 + *(int*)i);
 			bool constructed = false;
 			try
 			{
 				if (dest != null)
 				{
-					kki(dest, source);
+					CopyCString(dest, source);
 				}
 				constructed = true;
 			}
@@ -529,15 +529,15 @@ internal partial class Module1
 		{
 			if (last == *(int*)((byte*)i + 8))
 			{
-				ihw(i, 1u);
+				Reserve(i, 1u);
 			}
-			ATL.cb* dest = (ATL.cb*)*(int*)((byte*)i + 4);
+			ATL.CStringT* dest = (ATL.CStringT*)*(int*)((byte*)i + 4);
 			bool constructed = false;
 			try
 			{
 				if (dest != null)
 				{
-					kki(dest, _Val);
+					CopyCString(dest, _Val);
 				}
 				constructed = true;
 			}
@@ -552,27 +552,27 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe ATL.cb* GetElementAt(std.cf* i, uint _Pos)
+	internal static unsafe ATL.CStringT* GetElementAt(std.CStringVector* i, uint _Pos)
 	{
-		return (ATL.cb*)((int)(_Pos * 4u) + *(int*)i);
+		return (ATL.CStringT*)((int)(_Pos * 4u) + *(int*)i);
 	}
 
-	internal static unsafe uint GetSize(std.cf* i)
+	internal static unsafe uint GetSize(std.CStringVector* i)
 	{
 		// Element count is the byte span divided by 4. For example, a span of 12 bytes holds 3
 		// elements.
 		return (uint)(*(int*)((byte*)i + 4) - *(int*)i >> 2);
 	}
 
-	internal static unsafe void DestroyVectorCf(std.cf* i)
+	internal static unsafe void DestroyVector(std.CStringVector* i)
 	{
-		TidyVectorCf(i);
+		TidyVector(i);
 	}
 
 	/// <summary>
 	/// Follows the same rules as PushBack, including the self-reference case.
 	/// </summary>
-	internal static unsafe void EmplaceBack(std.cf* i, ATL.cb* _Val)
+	internal static unsafe void EmplaceBack(std.CStringVector* i, ATL.CStringT* _Val)
 	{
 		int last = *(int*)((byte*)i + 4);
 		byte* first = (byte*)*(int*)i;
@@ -582,16 +582,16 @@ internal partial class Module1
 			long index = ((byte*)_Val - first) >> 2;
 			if (last == *(int*)((byte*)i + 8))
 			{
-				ihw(i, 1u);
+				Reserve(i, 1u);
 			}
-			ATL.cb* source = (ATL.cb*)(index * 4 + *(int*)i);
-			ATL.cb* dest = (ATL.cb*)*(int*)((byte*)i + 4);
+			ATL.CStringT* source = (ATL.CStringT*)(index * 4 + *(int*)i);
+			ATL.CStringT* dest = (ATL.CStringT*)*(int*)((byte*)i + 4);
 			bool constructed = false;
 			try
 			{
 				if (dest != null)
 				{
-					kki(dest, source);
+					CopyCString(dest, source);
 				}
 				constructed = true;
 			}
@@ -608,15 +608,15 @@ internal partial class Module1
 		{
 			if (last == *(int*)((byte*)i + 8))
 			{
-				ihw(i, 1u);
+				Reserve(i, 1u);
 			}
-			ATL.cb* dest = (ATL.cb*)*(int*)((byte*)i + 4);
+			ATL.CStringT* dest = (ATL.CStringT*)*(int*)((byte*)i + 4);
 			bool constructed = false;
 			try
 			{
 				if (dest != null)
 				{
-					kki(dest, _Val);
+					CopyCString(dest, _Val);
 				}
 				constructed = true;
 			}
@@ -645,12 +645,12 @@ internal partial class Module1
 		DeallocateArray((void*)*(int*)i, 1u, 12u);
 	}
 
-	internal static unsafe void DeletePierData(std.cz* i)
+	internal static unsafe void DeletePierData(std.PierDataPtr* i)
 	{
 		RCPLib.CPierData* pierData = (RCPLib.CPierData*)*(int*)i;
 		if (pierData != null)
 		{
-			knj(pierData);
+			DestroyPierData(pierData);
 			delete((void*)pierData, 25016u);
 		}
 	}
@@ -659,7 +659,7 @@ internal partial class Module1
 	/// Frees the whole capacity (capacity end minus start, in 4-byte elements), then zeroes all
 	/// three pointers so a second call does nothing.
 	/// </summary>
-	internal static unsafe void TidyVectorCo(std.co* i)
+	internal static unsafe void TidyVector(std.co* i)
 	{
 		uint first = (uint)(*(int*)i);
 		if (first != 0u)
@@ -683,7 +683,7 @@ internal partial class Module1
 		return p;
 	}
 
-	internal static unsafe void TidyVectorCp(std.cp* i)
+	internal static unsafe void TidyVector(std.FloatVector* i)
 	{
 		uint first = (uint)(*(int*)i);
 		if (first != 0u)
@@ -698,17 +698,17 @@ internal partial class Module1
 	/// <summary>
 	/// Elements are destroyed before the buffer is freed. The start is read again before freeing.
 	/// </summary>
-	internal static unsafe void TidyVectorCf(std.cf* i)
+	internal static unsafe void TidyVector(std.CStringVector* i)
 	{
 		uint first = (uint)(*(int*)i);
 		if (first != 0u)
 		{
-			ATL.cb* end = (ATL.cb*)*(int*)((byte*)i + 4);
-			ATL.cb* current = (ATL.cb*)first;
+			ATL.CStringT* end = (ATL.CStringT*)*(int*)((byte*)i + 4);
+			ATL.CStringT* current = (ATL.CStringT*)first;
 			while (current != end)
 			{
-				kkh(current);
-				current = (ATL.cb*)((byte*)current + 4);
+				DestroyCString(current);
+				current = (ATL.CStringT*)((byte*)current + 4);
 			}
 			first = (uint)(*(int*)i);
 			DeallocateArray((void*)first, (uint)((int)((uint)(*(int*)((byte*)i + 8)) - first) >> 2), 4u);
@@ -718,13 +718,13 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe std.bi* GetEnd(std.cf* i, std.bi* p)
+	internal static unsafe std.bi* GetEnd(std.CStringVector* i, std.bi* p)
 	{
 		*(int*)p = *(int*)((byte*)i + 4);
 		return p;
 	}
 
-	internal static unsafe std.bi* GetBegin(std.cf* i, std.bi* p)
+	internal static unsafe std.bi* GetBegin(std.CStringVector* i, std.bi* p)
 	{
 		*(int*)p = *(int*)i;
 		return p;
@@ -756,13 +756,13 @@ internal partial class Module1
 		return (float*)((byte*)_Dest + (int)byteCount);
 	}
 
-	internal static unsafe std.ca* GetEnd(std.cp* i, std.ca* p)
+	internal static unsafe std.ca* GetEnd(std.FloatVector* i, std.ca* p)
 	{
 		*(int*)p = *(int*)((byte*)i + 4);
 		return p;
 	}
 
-	internal static unsafe std.ca* GetBegin(std.cp* i, std.ca* p)
+	internal static unsafe std.ca* GetBegin(std.FloatVector* i, std.ca* p)
 	{
 		*(int*)p = *(int*)i;
 		return p;
@@ -775,20 +775,20 @@ internal partial class Module1
 
 	internal static unsafe std.ios_base* SetFixedFormat(std.ios_base* _Iosbase)
 	{
-		kny(_Iosbase, 8192, 12288);
+		SetStreamFlags(_Iosbase, 8192, 12288);
 		return _Iosbase;
 	}
 
 	internal static unsafe void SetRoadwayProfile(CRoadway* i, CProfile* pProfile)
 	{
-		kxw((CProfile*)((byte*)i + 184), pProfile);
+		AssignProfile((CProfile*)((byte*)i + 184), pProfile);
 	}
 
 	internal static unsafe CMaterial* AssignMaterial(CMaterial* i, CMaterial* A_0)
 	{
-		kul((CLSIBase*)i, (CLSIBase*)A_0);
-		kkg((ATL.cb*)((byte*)i + 32), (ATL.cb*)((byte*)A_0 + 32));
-		kkg((ATL.cb*)((byte*)i + 36), (ATL.cb*)((byte*)A_0 + 36));
+		AssignLSIBase((CLSIBase*)i, (CLSIBase*)A_0);
+		AssignCString((ATL.CStringT*)((byte*)i + 32), (ATL.CStringT*)((byte*)A_0 + 32));
+		AssignCString((ATL.CStringT*)((byte*)i + 36), (ATL.CStringT*)((byte*)A_0 + 36));
 		// Copies the ten doubles at offsets 40 through 112 after the base data and the two
 		// members.
 		for (int offset = 40; offset <= 112; offset += 8)
@@ -803,7 +803,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe int isLRFDCode()
 	{
-		int code = *(short*)((byte*)kno() + 2828);
+		int code = *(short*)((byte*)GetPierDocument() + 2828);
 		return (code == 4 || code == 1) ? 1 : 0;
 	}
 
@@ -814,19 +814,19 @@ internal partial class Module1
 
 	internal static unsafe int isLFDCode()
 	{
-		int code = *(short*)((byte*)kno() + 2828);
+		int code = *(short*)((byte*)GetPierDocument() + 2828);
 		return (code == 0) ? 1 : 0;
 	}
 
 	internal static unsafe int isIRCCode()
 	{
-		int code = *(short*)((byte*)kno() + 2828);
+		int code = *(short*)((byte*)GetPierDocument() + 2828);
 		return (code == 2) ? 1 : 0;
 	}
 
 	internal static unsafe int isCHBDCCode()
 	{
-		int code = *(short*)((byte*)kno() + 2828);
+		int code = *(short*)((byte*)GetPierDocument() + 2828);
 		return (code == 3) ? 1 : 0;
 	}
 
@@ -838,7 +838,7 @@ internal partial class Module1
 	{
 		if (isLRFDCode() != 0)
 		{
-			RCPLib.CPierData* pierData = kno();
+			RCPLib.CPierData* pierData = GetPierDocument();
 			if (1 == *(int*)((byte*)pierData + 2840))
 			{
 				return 1;
@@ -851,7 +851,7 @@ internal partial class Module1
 	{
 		if (isLRFDCode() != 0)
 		{
-			RCPLib.CPierData* pierData = kno();
+			RCPLib.CPierData* pierData = GetPierDocument();
 			if (2 == *(int*)((byte*)pierData + 2840))
 			{
 				return 1;
@@ -864,7 +864,7 @@ internal partial class Module1
 	{
 		if (isLRFDCode() != 0)
 		{
-			RCPLib.CPierData* pierData = kno();
+			RCPLib.CPierData* pierData = GetPierDocument();
 			if (3 == *(int*)((byte*)pierData + 2840))
 			{
 				return 1;
@@ -880,7 +880,7 @@ internal partial class Module1
 	{
 		if (isIRCCode() != 0)
 		{
-			RCPLib.CPierData* pierData = kno();
+			RCPLib.CPierData* pierData = GetPierDocument();
 			if (1 == *(short*)((byte*)pierData + 2942))
 			{
 				return 1;
@@ -911,7 +911,7 @@ internal partial class Module1
 		int count = *(int*)((byte*)columns + 36);
 		for (int i = 1; i < count; i++)
 		{
-			length = *(double*)((byte*)kwr(columns, i) + 40) + length;
+			length = *(double*)((byte*)GetColumnItem(columns, i) + 40) + length;
 		}
 		return length;
 	}
@@ -920,20 +920,20 @@ internal partial class Module1
 	/// Appends each column's location float to colLocVect in list order. Existing entries are kept,
 	/// and a non-positive count adds nothing.
 	/// </summary>
-	internal static unsafe void GetRCPColLoc1(RCPLib.CPierData* pDoc, std.cp* colLocVect)
+	internal static unsafe void GetRCPColLoc1(RCPLib.CPierData* pDoc, std.FloatVector* colLocVect)
 	{
 		RCPLib.CColumnData* columnData = (RCPLib.CColumnData*)((byte*)pDoc + 21376);
-		int count = knf(columnData);
+		int count = GetColumnCount(columnData);
 		if (0 < count)
 		{
 			RCPLib.CColumnData* items = (RCPLib.CColumnData*)((byte*)columnData + 8);
 			int i = 0;
 			do
 			{
-				int itemIndex = lby(columnData, i);
+				int itemIndex = GetColumnItemIndex(columnData, i);
 				uint itemsBase = (uint)(*(int*)items);
 				ST_COL_ITEM* item = (itemsBase != 0u) ? (ST_COL_ITEM*)(itemIndex * 232 + (int)itemsBase) : null;
-				igz(colLocVect, (float*)((byte*)item + 8));
+				PushBack(colLocVect, (float*)((byte*)item + 8));
 				i++;
 			}
 			while (i < count);
@@ -947,7 +947,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void GetColumnMimDim1(RCPLib.CPierData* pDoc, int colIndex, float* bw, float* hw, int* secNum, float start, float end, [MarshalAs(UnmanagedType.U1)] bool shaftFlag)
 	{
-		int itemIndex = lby((RCPLib.CColumnData*)((byte*)pDoc + 21376), colIndex);
+		int itemIndex = GetColumnItemIndex((RCPLib.CColumnData*)((byte*)pDoc + 21376), colIndex);
 		uint itemsBase = (uint)(*(int*)((byte*)pDoc + 21376 + 8));
 		byte* column = (itemsBase != 0u) ? (byte*)(itemIndex * 232 + (int)itemsBase) : null;
 		float width = 0f;

@@ -15,23 +15,23 @@ internal partial class Module1
 	/// Destroys the CLBIntegration held in the slot and frees its 76-byte block. A null slot is a
 	/// no-op. The slot itself is not cleared, so it must not be used again afterwards.
 	/// </summary>
-	internal static unsafe void byp(std.ft* i)
+	internal static unsafe void DeleteLBIntegration(std.LBIntegrationPtr* i)
 	{
 		CLBIntegration* integration = (CLBIntegration*)(*(int*)i);
 		if (integration != null)
 		{
-			cxv(integration);
+			DestroyLBIntegration(integration);
 			delete((void*)integration, 76u);
 		}
 	}
 
-	internal static unsafe std.fq* byq(std.az* i, std.fq* p)
+	internal static unsafe std.fq* GetEnd(std.az* i, std.fq* p)
 	{
 		*(int*)p = *(int*)((byte*)i + 4);
 		return p;
 	}
 
-	internal static unsafe std.fq* byr(std.az* i, std.fq* p)
+	internal static unsafe std.fq* GetBegin(std.az* i, std.fq* p)
 	{
 		*(int*)p = *(int*)i;
 		return p;
@@ -41,28 +41,28 @@ internal partial class Module1
 	/// Installs _Ptr in the slot first and only then tears down the previous object. The slot
 	/// therefore never points at a half-destroyed object during the cleanup.
 	/// </summary>
-	internal static unsafe void bys(std.fs* i, CompIntegration* _Ptr)
+	internal static unsafe void ResetCompIntegration(std.CompIntegrationPtr* i, CompIntegration* _Ptr)
 	{
 		CompIntegration* previous = (CompIntegration*)(*(int*)i);
 		*(int*)i = (int)_Ptr;
 		if (previous != null)
 		{
-			byp((std.ft*)previous);
+			DeleteLBIntegration((std.LBIntegrationPtr*)previous);
 			delete((void*)previous, 4u);
 		}
 	}
 
 	/// <summary>
-	/// Same replace-then-destroy order as bys. The old CLBIntegration is cleaned up by cxv and then
-	/// its 76 bytes are freed.
+	/// Same replace-then-destroy order as ResetCompIntegration. The old CLBIntegration is cleaned up
+	/// by DestroyLBIntegration and then its 76 bytes are freed.
 	/// </summary>
-	internal static unsafe void byt(std.ft* i, CLBIntegration* _Ptr)
+	internal static unsafe void ResetLBIntegration(std.LBIntegrationPtr* i, CLBIntegration* _Ptr)
 	{
 		CLBIntegration* previous = (CLBIntegration*)(*(int*)i);
 		*(int*)i = (int)_Ptr;
 		if (previous != null)
 		{
-			cxv(previous);
+			DestroyLBIntegration(previous);
 			delete((void*)previous, 76u);
 		}
 	}
@@ -71,21 +71,21 @@ internal partial class Module1
 	/// Three-way partition around a median pivot. On return, i holds [pivotFirst, pivotLast), the
 	/// run of elements equivalent to the pivot. Elements before the run compare less and elements
 	/// after it compare greater. "Equivalent" means neither compares less than the other under
-	/// cwh/cwg. _Last is one past the end.
+	/// CompareString/GetString. _Last is one past the end.
 	/// </summary>
-	internal static unsafe std.fv* byw(std.fv* i, ATL.ap* _First, ATL.ap* _Last, std.fr* _Pred)
+	internal static unsafe std.StringRange* PartitionByMedian(std.StringRange* i, ATL.CStringT* _First, ATL.CStringT* _Last, std.StringLess* _Pred)
 	{
-		ATL.ap* mid = _First + (_Last - _First) / 2;
-		// _Last - 1 is passed because byz takes an inclusive last element.
-		byz(_First, mid, _Last - 1, _Pred);
-		ATL.ap* pivotFirst = mid;
-		ATL.ap* pivotLast = mid + 1;
+		ATL.CStringT* mid = _First + (_Last - _First) / 2;
+		// _Last - 1 is passed because GuessMedian takes an inclusive last element.
+		GuessMedian(_First, mid, _Last - 1, _Pred);
+		ATL.CStringT* pivotFirst = mid;
+		ATL.CStringT* pivotLast = mid + 1;
 		// Widens the pivot run leftward over neighbours that are already equivalent to the pivot,
 		// stopping at _First.
 		if (_First < mid)
 		{
-			while (cwh(pivotFirst - 1, cwg((ATL.bg*)pivotFirst)) >= 0 &&
-				cwh(pivotFirst, cwg((ATL.bg*)(pivotFirst - 1))) >= 0)
+			while (CompareString(pivotFirst - 1, GetString((ATL.CSimpleStringT*)pivotFirst)) >= 0 &&
+				CompareString(pivotFirst, GetString((ATL.CSimpleStringT*)(pivotFirst - 1))) >= 0)
 			{
 				pivotFirst--;
 				if (_First >= pivotFirst)
@@ -97,8 +97,8 @@ internal partial class Module1
 		// Widens the run rightward in the same way, stopping before _Last.
 		if (pivotLast < _Last)
 		{
-			while (cwh(pivotLast, cwg((ATL.bg*)pivotFirst)) >= 0 &&
-				cwh(pivotFirst, cwg((ATL.bg*)pivotLast)) >= 0)
+			while (CompareString(pivotLast, GetString((ATL.CSimpleStringT*)pivotFirst)) >= 0 &&
+				CompareString(pivotFirst, GetString((ATL.CSimpleStringT*)pivotLast)) >= 0)
 			{
 				pivotLast++;
 				if (pivotLast >= _Last)
@@ -107,8 +107,8 @@ internal partial class Module1
 				}
 			}
 		}
-		ATL.ap* greaterLast = pivotLast;
-		ATL.ap* greaterFirst = pivotFirst;
+		ATL.CStringT* greaterLast = pivotLast;
+		ATL.CStringT* greaterFirst = pivotFirst;
 		// Scans inward from both sides. Equivalent elements are swapped into the growing pivot
 		// run, and misplaced greater/less pairs are exchanged. The loop ends only when both scans
 		// have reached the ends of the range.
@@ -118,17 +118,17 @@ internal partial class Module1
 			{
 				do
 				{
-					if (cwh(pivotFirst, cwg((ATL.bg*)greaterLast)) >= 0)
+					if (CompareString(pivotFirst, GetString((ATL.CSimpleStringT*)greaterLast)) >= 0)
 					{
-						if (cwh(greaterLast, cwg((ATL.bg*)pivotFirst)) < 0)
+						if (CompareString(greaterLast, GetString((ATL.CSimpleStringT*)pivotFirst)) < 0)
 						{
 							break;
 						}
-						ATL.ap* target = pivotLast;
+						ATL.CStringT* target = pivotLast;
 						pivotLast++;
 						if (target != greaterLast)
 						{
-							bzd(target, greaterLast);
+							SwapStrings(target, greaterLast);
 						}
 					}
 					greaterLast++;
@@ -136,19 +136,19 @@ internal partial class Module1
 			}
 			if (_First < greaterFirst)
 			{
-				ATL.ap* previous = greaterFirst - 1;
+				ATL.CStringT* previous = greaterFirst - 1;
 				do
 				{
-					if (cwh(previous, cwg((ATL.bg*)pivotFirst)) >= 0)
+					if (CompareString(previous, GetString((ATL.CSimpleStringT*)pivotFirst)) >= 0)
 					{
-						if (cwh(pivotFirst, cwg((ATL.bg*)previous)) < 0)
+						if (CompareString(pivotFirst, GetString((ATL.CSimpleStringT*)previous)) < 0)
 						{
 							break;
 						}
 						pivotFirst--;
 						if (pivotFirst != previous)
 						{
-							bzd(pivotFirst, previous);
+							SwapStrings(pivotFirst, previous);
 						}
 					}
 					greaterFirst--;
@@ -165,14 +165,14 @@ internal partial class Module1
 				}
 				if (pivotLast != greaterLast)
 				{
-					bzd(pivotFirst, pivotLast);
+					SwapStrings(pivotFirst, pivotLast);
 				}
 				pivotLast++;
-				ATL.ap* moved = greaterLast;
-				ATL.ap* slot = pivotFirst;
+				ATL.CStringT* moved = greaterLast;
+				ATL.CStringT* slot = pivotFirst;
 				pivotFirst++;
 				greaterLast++;
-				bzd(slot, moved);
+				SwapStrings(slot, moved);
 			}
 			else if (greaterLast == _Last)
 			{
@@ -180,15 +180,15 @@ internal partial class Module1
 				pivotFirst--;
 				if (greaterFirst != pivotFirst)
 				{
-					bzd(greaterFirst, pivotFirst);
+					SwapStrings(greaterFirst, pivotFirst);
 				}
 				pivotLast--;
-				bzd(pivotFirst, pivotLast);
+				SwapStrings(pivotFirst, pivotLast);
 			}
 			else
 			{
 				greaterFirst--;
-				bzd(greaterLast, greaterFirst);
+				SwapStrings(greaterLast, greaterFirst);
 				greaterLast++;
 			}
 		}
@@ -203,31 +203,31 @@ internal partial class Module1
 	/// Example: count 48 gives step 49/8 = 6, so the samples are 0,6,12 / mid-6,mid,mid+6 /
 	/// 36,42,48.
 	/// </summary>
-	internal static unsafe void byz(ATL.ap* _First, ATL.ap* _Mid, ATL.ap* _Last, std.fr* _Pred)
+	internal static unsafe void GuessMedian(ATL.CStringT* _First, ATL.CStringT* _Mid, ATL.CStringT* _Last, std.StringLess* _Pred)
 	{
 		int count = (int)(_Last - _First);
 		if (40 < count)
 		{
 			uint step = (uint)((count + 1) / 8);
-			ATL.ap* lowMid = _First + step;
-			bzc(_First, lowMid, _First + step * 2, _Pred);
-			bzc(_Mid - step, _Mid, _Mid + step, _Pred);
-			ATL.ap* highMid = _Last - step;
-			bzc(_Last - step * 2, highMid, _Last, _Pred);
-			bzc(lowMid, _Mid, highMid, _Pred);
+			ATL.CStringT* lowMid = _First + step;
+			MedianOfThree(_First, lowMid, _First + step * 2, _Pred);
+			MedianOfThree(_Mid - step, _Mid, _Mid + step, _Pred);
+			ATL.CStringT* highMid = _Last - step;
+			MedianOfThree(_Last - step * 2, highMid, _Last, _Pred);
+			MedianOfThree(lowMid, _Mid, highMid, _Pred);
 		}
 		else
 		{
-			bzc(_First, _Mid, _Last, _Pred);
+			MedianOfThree(_First, _Mid, _Last, _Pred);
 		}
 	}
 
 	/// <summary>
 	/// Heap sift-down. The hole at _Hole is moved to a leaf by always promoting the larger child.
-	/// _Val is then pushed back up with bze, but no higher than the starting index. _Bottom is the
+	/// _Val is then pushed back up with PushHeap, but no higher than the starting index. _Bottom is the
 	/// heap size.
 	/// </summary>
-	internal static unsafe void bza(ATL.ap* _First, int _Hole, int _Bottom, ATL.ap* _Val, std.fr* _Pred)
+	internal static unsafe void AdjustHeap(ATL.CStringT* _First, int _Hole, int _Bottom, ATL.CStringT* _Val, std.StringLess* _Pred)
 	{
 		int child;
 		int top = (child = _Hole);
@@ -237,11 +237,11 @@ internal partial class Module1
 			do
 			{
 				child = child * 2 + 2;
-				if (cwh(_First + child, cwg((ATL.bg*)(_First + child - 1))) < 0)
+				if (CompareString(_First + child, GetString((ATL.CSimpleStringT*)(_First + child - 1))) < 0)
 				{
 					child--;
 				}
-				cwa(_First + _Hole, _First + child);
+				AssignString(_First + _Hole, _First + child);
 				_Hole = child;
 			} while (child < lastParent);
 		}
@@ -249,28 +249,28 @@ internal partial class Module1
 		// separately so the two-child loop never reads past _Bottom.
 		if (child == lastParent && _Bottom % 2 == 0)
 		{
-			cwa(_First + _Hole, _First + _Bottom - 1);
+			AssignString(_First + _Hole, _First + _Bottom - 1);
 			_Hole = _Bottom - 1;
 		}
-		bze(_First, _Hole, top, _Val, _Pred);
+		PushHeap(_First, _Hole, top, _Val, _Pred);
 	}
 
 	/// <summary>
 	/// Sorts three elements in place with at most three swaps. Afterwards the element at _Mid is
 	/// the median.
 	/// </summary>
-	internal static unsafe void bzc(ATL.ap* _First, ATL.ap* _Mid, ATL.ap* _Last, std.fr* _Pred)
+	internal static unsafe void MedianOfThree(ATL.CStringT* _First, ATL.CStringT* _Mid, ATL.CStringT* _Last, std.StringLess* _Pred)
 	{
-		if (cwh(_Mid, cwg((ATL.bg*)_First)) < 0)
+		if (CompareString(_Mid, GetString((ATL.CSimpleStringT*)_First)) < 0)
 		{
-			bzd(_Mid, _First);
+			SwapStrings(_Mid, _First);
 		}
-		if (cwh(_Last, cwg((ATL.bg*)_Mid)) < 0)
+		if (CompareString(_Last, GetString((ATL.CSimpleStringT*)_Mid)) < 0)
 		{
-			bzd(_Last, _Mid);
-			if (cwh(_Mid, cwg((ATL.bg*)_First)) < 0)
+			SwapStrings(_Last, _Mid);
+			if (CompareString(_Mid, GetString((ATL.CSimpleStringT*)_First)) < 0)
 			{
-				bzd(_Mid, _First);
+				SwapStrings(_Mid, _First);
 			}
 		}
 	}
@@ -279,14 +279,14 @@ internal partial class Module1
 	/// Heap sift-up. It moves parents down while they compare less than _Val, never rising above
 	/// _Top, then stores _Val in the final hole.
 	/// </summary>
-	internal static unsafe void bze(ATL.ap* _First, int _Hole, int _Top, ATL.ap* _Val, std.fr* _Pred)
+	internal static unsafe void PushHeap(ATL.CStringT* _First, int _Hole, int _Top, ATL.CStringT* _Val, std.StringLess* _Pred)
 	{
 		int parent = (_Hole - 1) / 2;
 		if (_Top < _Hole)
 		{
-			while (cwh(_First + parent, cwg((ATL.bg*)_Val)) < 0)
+			while (CompareString(_First + parent, GetString((ATL.CSimpleStringT*)_Val)) < 0)
 			{
-				cwa(_First + _Hole, _First + parent);
+				AssignString(_First + _Hole, _First + parent);
 				_Hole = parent;
 				parent = (parent - 1) / 2;
 				if (_Top >= _Hole)
@@ -295,10 +295,10 @@ internal partial class Module1
 				}
 			}
 		}
-		cwa(_First + _Hole, _Val);
+		AssignString(_First + _Hole, _Val);
 	}
 
-	internal static unsafe long bzf(long* _Time)
+	internal static unsafe long GetTime64(long* _Time)
 	{
 		return _time64(_Time);
 	}
@@ -374,11 +374,11 @@ internal partial class Module1
 	/// Reads or writes a polygon record depending on bRead. The 4-byte pointer slot in the file is
 	/// skipped, because a stored address has no meaning on load.
 	/// </summary>
-	internal static unsafe void bzg(void* hFile, tagST_F_POLYGON* polygon, int bRead)
+	internal static unsafe void SerializePolygon(void* hFile, tagST_F_POLYGON* polygon, int bRead)
 	{
-		bzp(hFile, (int*)polygon, 1, bRead);
+		SerializeInts(hFile, (int*)polygon, 1, bRead);
 		tagST_F_POLYGON* countField = (tagST_F_POLYGON*)((byte*)polygon + 4);
-		bzp(hFile, (int*)countField, 1, bRead);
+		SerializeInts(hFile, (int*)countField, 1, bRead);
 		SetFilePointer(hFile, 4, 0, 1u);
 		// On read, the pointer is cleared first. A polygon with zero points is then left with a
 		// null point array instead of a stale value.
@@ -396,7 +396,7 @@ internal partial class Module1
 				int size = count << 3;
 				*(int*)((byte*)polygon + 8) = (int)malloc((uint)size);
 			}
-			bzl(hFile, *(int*)((byte*)polygon + 8), *(int*)countField, bRead);
+			SerializePoints(hFile, *(int*)((byte*)polygon + 8), *(int*)countField, bRead);
 		}
 	}
 
@@ -407,7 +407,7 @@ internal partial class Module1
 	internal static unsafe JalnoVio.LibStrands.StrandsLibrary ConvertPrestressingLib(CPrestressingLib* lib)
 	{
 		JalnoVio.LibStrands.StrandsLibrary strandsLibrary = new JalnoVio.LibStrands.StrandsLibrary();
-		for (int index = 0; index < daw(lib); index++)
+		for (int index = 0; index < GetPrestressingItemCount(lib); index++)
 		{
 			tagST_PRESTRESSING_ITEM* item = (tagST_PRESTRESSING_ITEM*)(*(int*)((byte*)lib + 8) + index * 100);
 			StrandItem strandItem = new StrandItem();
@@ -624,7 +624,7 @@ internal partial class Module1
 	/// separately.
 	/// </summary>
 	[SpecialName]
-	internal static unsafe ek* bwf(ek* i, ek* r)
+	internal static unsafe ek* CopyHandle(ek* i, ek* r)
 	{
 		GCHandle handle = (GCHandle)(IntPtr)(*(int*)r);
 		IntPtr intPtr = (IntPtr)GCHandle.Alloc(handle.Target);
@@ -632,36 +632,36 @@ internal partial class Module1
 		return i;
 	}
 
-	internal static unsafe fl* bxp(fl* i, JalnoVio.LibSections.PredefinedPatternsLib t)
+	internal static unsafe PatternsLibHandle* AllocatePatternsLibHandle(PatternsLibHandle* i, JalnoVio.LibSections.PredefinedPatternsLib t)
 	{
 		IntPtr intPtr = (IntPtr)GCHandle.Alloc(t);
 		*(int*)i = (int)intPtr.ToPointer();
 		return i;
 	}
 
-	internal static unsafe void bzt(CPredefinedPatterns* i)
+	internal static unsafe void FreePredefinedPatterns(CPredefinedPatterns* i)
 	{
-		bxo((fl*)i);
+		FreePatternsLibHandle((PatternsLibHandle*)i);
 	}
 
 	/// <summary>
 	/// Clones the library, so the two holders never share one managed object. A null source leaves
 	/// the handle targeting null.
 	/// </summary>
-	internal static unsafe void bzu(CPredefinedPatterns* i, CPredefinedPatterns* source)
+	internal static unsafe void CopyPredefinedPatterns(CPredefinedPatterns* i, CPredefinedPatterns* source)
 	{
-		if (caa((fl*)source) == null)
+		if (GetPatternsLib((PatternsLibHandle*)source) == null)
 		{
-			cab((fl*)i, null);
+			SetPatternsLib((PatternsLibHandle*)i, null);
 		}
 		else
 		{
-			cab((fl*)i, (JalnoVio.LibSections.PredefinedPatternsLib)caa((fl*)source).Clone());
+			SetPatternsLib((PatternsLibHandle*)i, (JalnoVio.LibSections.PredefinedPatternsLib)GetPatternsLib((PatternsLibHandle*)source).Clone());
 		}
 	}
 
 	[SecuritySafeCritical]
-	internal static unsafe JalnoVio.LibSections.StrandsPatternItem bzy(gr* i)
+	internal static unsafe JalnoVio.LibSections.StrandsPatternItem GetStrandsPatternItem(StrandsPatternItemHandle* i)
 	{
 		GCHandle handle = (GCHandle)(IntPtr)(*(int*)i);
 		return (JalnoVio.LibSections.StrandsPatternItem)handle.Target;
@@ -669,7 +669,7 @@ internal partial class Module1
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static unsafe void bzz(gr* i)
+	internal static unsafe void FreeStrandsPatternItemHandle(StrandsPatternItemHandle* i)
 	{
 		GCHandle handle = (GCHandle)(IntPtr)(*(int*)i);
 		handle.Free();
@@ -677,7 +677,7 @@ internal partial class Module1
 	}
 
 	[SecuritySafeCritical]
-	internal static unsafe JalnoVio.LibSections.PredefinedPatternsLib caa(fl* i)
+	internal static unsafe JalnoVio.LibSections.PredefinedPatternsLib GetPatternsLib(PatternsLibHandle* i)
 	{
 		GCHandle handle = (GCHandle)(IntPtr)(*(int*)i);
 		return (JalnoVio.LibSections.PredefinedPatternsLib)handle.Target;
@@ -685,7 +685,7 @@ internal partial class Module1
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal static unsafe fl* cab(fl* i, JalnoVio.LibSections.PredefinedPatternsLib t)
+	internal static unsafe PatternsLibHandle* SetPatternsLib(PatternsLibHandle* i, JalnoVio.LibSections.PredefinedPatternsLib t)
 	{
 		GCHandle handle = (GCHandle)(IntPtr)(*(int*)i);
 		handle.Target = t;
@@ -694,33 +694,33 @@ internal partial class Module1
 
 	[SecuritySafeCritical]
 	[DebuggerStepThrough]
-	internal static unsafe fl* bxp(fl* i)
+	internal static unsafe PatternsLibHandle* AllocatePatternsLibHandle(PatternsLibHandle* i)
 	{
 		IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
 		*(int*)i = (int)intPtr.ToPointer();
 		return i;
 	}
 
-	internal static unsafe void cad(CObject* i)
+	internal static unsafe void ConstructObject(CObject* i)
 	{
 	}
 
-	internal static unsafe void cam(CSpecLoadComb* i, int ID)
+	internal static unsafe void SetSpecLoadCombId(CSpecLoadComb* i, int ID)
 	{
 		*((int*)i + 14) = ID;
 	}
 
-	internal static unsafe int can(CSpecLoadComb* i)
+	internal static unsafe int GetSpecLoadCombId(CSpecLoadComb* i)
 	{
 		return *((int*)i + 14);
 	}
 
-	internal static unsafe void cao(CLLDistItem* i, int ID)
+	internal static unsafe void SetLLDistItemId(CLLDistItem* i, int ID)
 	{
 		*((int*)i + 44) = ID;
 	}
 
-	internal static unsafe int cap(CLLDistItem* i)
+	internal static unsafe int GetLLDistItemId(CLLDistItem* i)
 	{
 		return *((int*)i + 44);
 	}
@@ -730,14 +730,14 @@ internal partial class Module1
 	/// constructor throws, the finally block releases the raw memory. A failed allocation returns
 	/// null.
 	/// </summary>
-	internal static unsafe CMaterial* caz(CRebar* i)
+	internal static unsafe CMaterial* CreateRebarMaterial(CRebar* i)
 	{
 		CMatSteel* memory = (CMatSteel*)@new(144u);
 		bool constructed = false;
 		CMaterial* result;
 		try
 		{
-			result = ((memory != null) ? ((CMaterial*)dvz(memory, *(int*)((byte*)i + 12)))
+			result = ((memory != null) ? ((CMaterial*)ConstructMatSteel(memory, *(int*)((byte*)i + 12)))
 				: ((CMaterial*)null));
 			constructed = true;
 		}
@@ -745,7 +745,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&bxr), (void*)memory);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeMemory), (void*)memory);
 			}
 		}
 		return result;
@@ -754,7 +754,7 @@ internal partial class Module1
 	/// <summary>
 	/// Default pricing values. The int at slot 2 starts at zero.
 	/// </summary>
-	internal static unsafe void ccm(SPriceUnit* i)
+	internal static unsafe void InitPriceUnit(SPriceUnit* i)
 	{
 		*((int*)i + 2) = 0;
 		*(double*)((byte*)i + 16) = 780.0;
@@ -765,7 +765,7 @@ internal partial class Module1
 		*(double*)((byte*)i + 56) = 1150.0;
 	}
 
-	internal static unsafe SPriceUnit* ccn(SPriceUnit* i, SPriceUnit* src)
+	internal static unsafe SPriceUnit* CopyPriceUnit(SPriceUnit* i, SPriceUnit* src)
 	{
 		*((int*)i + 2) = *((int*)src + 2);
 		*(double*)((byte*)i + 16) = *(double*)((byte*)src + 16);
@@ -777,27 +777,27 @@ internal partial class Module1
 		return i;
 	}
 
-	internal static unsafe void cds(CSuperstructure* i, int ID)
+	internal static unsafe void SuperstructureId(CSuperstructure* i, int ID)
 	{
 		*((int*)i + 829) = ID;
 	}
 
-	internal static unsafe int cds(CSuperstructure* i)
+	internal static unsafe int SuperstructureId(CSuperstructure* i)
 	{
 		return *((int*)i + 829);
 	}
 
 	/// <summary>
-	/// Copying goes base first through cdu and cdv, then the derived fields. The string at offset
-	/// 248 is assigned with cwa rather than copied bitwise.
+	/// Copying goes base first through AssignMatConcrete and AssignMaterial, then the derived fields.
+	/// The string at offset 248 is assigned with AssignString rather than copied bitwise.
 	/// </summary>
-	internal static unsafe CMatConc_td* cdt(CMatConc_td* i, CMatConc_td* A_0)
+	internal static unsafe CMatConc_td* AssignMatConcTd(CMatConc_td* i, CMatConc_td* A_0)
 	{
-		cdu((CMatConcrete*)i, (CMatConcrete*)A_0);
+		AssignMatConcrete((CMatConcrete*)i, (CMatConcrete*)A_0);
 		*((double*)i + 28) = *((double*)A_0 + 28);
 		*((double*)i + 29) = *((double*)A_0 + 29);
 		*((double*)i + 30) = *((double*)A_0 + 30);
-		cwa((ATL.ap*)((byte*)i + 248), (ATL.ap*)((byte*)A_0 + 248));
+		AssignString((ATL.CStringT*)((byte*)i + 248), (ATL.CStringT*)((byte*)A_0 + 248));
 		*((int*)i + 63) = *((int*)A_0 + 63);
 		*((int*)i + 64) = *((int*)A_0 + 64);
 		*((int*)i + 65) = *((int*)A_0 + 65);
@@ -814,9 +814,9 @@ internal partial class Module1
 		return i;
 	}
 
-	internal static unsafe CMatConcrete* cdu(CMatConcrete* i, CMatConcrete* A_0)
+	internal static unsafe CMatConcrete* AssignMatConcrete(CMatConcrete* i, CMatConcrete* A_0)
 	{
-		cdv((CMaterial*)i, (CMaterial*)A_0);
+		AssignMaterial((CMaterial*)i, (CMaterial*)A_0);
 		*((double*)i + 15) = *((double*)A_0 + 15);
 		*((double*)i + 16) = *((double*)A_0 + 16);
 		*((double*)i + 17) = *((double*)A_0 + 17);
@@ -835,11 +835,11 @@ internal partial class Module1
 		return i;
 	}
 
-	internal static unsafe CMaterial* cdv(CMaterial* i, CMaterial* A_0)
+	internal static unsafe CMaterial* AssignMaterial(CMaterial* i, CMaterial* A_0)
 	{
-		djt((CLSIBase*)i, (CLSIBase*)A_0);
-		cwa((ATL.ap*)((byte*)i + 32), (ATL.ap*)((byte*)A_0 + 32));
-		cwa((ATL.ap*)((byte*)i + 36), (ATL.ap*)((byte*)A_0 + 36));
+		AssignLSIBase((CLSIBase*)i, (CLSIBase*)A_0);
+		AssignString((ATL.CStringT*)((byte*)i + 32), (ATL.CStringT*)((byte*)A_0 + 32));
+		AssignString((ATL.CStringT*)((byte*)i + 36), (ATL.CStringT*)((byte*)A_0 + 36));
 		*((double*)i + 5) = *((double*)A_0 + 5);
 		*((double*)i + 6) = *((double*)A_0 + 6);
 		*((double*)i + 7) = *((double*)A_0 + 7);
@@ -853,39 +853,39 @@ internal partial class Module1
 		return i;
 	}
 
-	internal static unsafe void cfc(tagProfNode* i)
+	internal static unsafe void DestroyProfNode(tagProfNode* i)
 	{
 		tagPARAB* parabola = (tagPARAB*)((byte*)i + 16);
-		cxd((CCoord*)parabola);
+		DestroyCoord((CCoord*)parabola);
 	}
 
-	internal static unsafe void cfe(tagPARAB* i)
+	internal static unsafe void DestroyParabola(tagPARAB* i)
 	{
-		cxd((CCoord*)i);
+		DestroyCoord((CCoord*)i);
 	}
 
 	internal static unsafe void cgi(iw* i)
 	{
-		dux((CObArray*)i);
+		DestroyObArray((CObArray*)i);
 	}
 
-	internal static unsafe void cer(LSIBase_Persistor* i, ILSIBase_Persistor* p, CFElementLoad* pObj, int pos)
+	internal static unsafe void PersistLoad(LSIBase_Persistor* i, ILSIBase_Persistor* p, CFElementLoad* pObj, int pos)
 	{
 	}
 
-	internal static unsafe void cer(LSIBase_Persistor* i, ILSIBase_Persistor* p, CFElemPtLoad* pObj, int pos)
+	internal static unsafe void PersistLoad(LSIBase_Persistor* i, ILSIBase_Persistor* p, CFElemPtLoad* pObj, int pos)
 	{
 	}
 
-	internal static unsafe void cer(LSIBase_Persistor* i, ILSIBase_Persistor* p, CFETrapLoad* pObj, int pos)
+	internal static unsafe void PersistLoad(LSIBase_Persistor* i, ILSIBase_Persistor* p, CFETrapLoad* pObj, int pos)
 	{
 	}
 
-	internal static unsafe void cer(LSIBase_Persistor* i, ILSIBase_Persistor* p, CPermLoad* pObj, int pos)
+	internal static unsafe void PersistLoad(LSIBase_Persistor* i, ILSIBase_Persistor* p, CPermLoad* pObj, int pos)
 	{
 	}
 
-	internal static unsafe void cnh(LSIBase_Persistor* i, ILSIBase_Persistor* p, CSpecLoadComb* pSpecLoadComb, CCompLoadList* pCompLoadList, JalnoVio.DAL.ILoadCombGroupItem pObjModelLCGroupItem)
+	internal static unsafe void PersistSpecLoadComb(LSIBase_Persistor* i, ILSIBase_Persistor* p, CSpecLoadComb* pSpecLoadComb, CCompLoadList* pCompLoadList, JalnoVio.DAL.ILoadCombGroupItem pObjModelLCGroupItem)
 	{
 	}
 
@@ -895,64 +895,64 @@ internal partial class Module1
 	}
 
 	[SecuritySafeCritical]
-	internal static unsafe JalnoVio.DAL.IDAL csa(jh* i)
+	internal static unsafe JalnoVio.DAL.IDAL GetDALFromHandle(DALHandle* i)
 	{
 		GCHandle handle = (GCHandle)(IntPtr)(*(int*)i);
 		return (JalnoVio.DAL.IDAL)handle.Target;
 	}
 
-	internal static unsafe void csb(std.ji* i)
+	internal static unsafe void FreeHeadNode(std.ji* i)
 	{
-		bsy(*(int*)i, 1u, 32u);
+		DeallocateArray(*(int*)i, 1u, 32u);
 	}
 
-	internal static unsafe void csc(std.jj* i)
+	internal static unsafe void FreeHeadNode(std.jj* i)
 	{
-		bsy(*(int*)i, 1u, 12u);
+		DeallocateArray(*(int*)i, 1u, 12u);
 	}
 
-	internal static unsafe void csd(std.jk* i)
+	internal static unsafe void FreeHeadNode(std.jk* i)
 	{
-		bsy(*(int*)i, 1u, 12u);
+		DeallocateArray(*(int*)i, 1u, 12u);
 	}
 
-	internal static unsafe void cse(std.jl* i)
+	internal static unsafe void FreeHeadNode(std.jl* i)
 	{
-		bsy(*(int*)i, 1u, 12u);
+		DeallocateArray(*(int*)i, 1u, 12u);
 	}
 
-	internal static unsafe void csf(std.jm* i)
+	internal static unsafe void FreeHeadNode(std.jm* i)
 	{
-		bsy(*(int*)i, 1u, 12u);
+		DeallocateArray(*(int*)i, 1u, 12u);
 	}
 
-	internal static unsafe void csg(std.jn* i)
+	internal static unsafe void FreeHeadNode(std.jn* i)
 	{
-		bsy(*(int*)i, 1u, 12u);
+		DeallocateArray(*(int*)i, 1u, 12u);
 	}
 
-	internal static unsafe void csh(std.jo* i)
+	internal static unsafe void FreeHeadNode(std.jo* i)
 	{
-		bsy(*(int*)i, 1u, 12u);
+		DeallocateArray(*(int*)i, 1u, 12u);
 	}
 
-	internal static unsafe void csi(std.jp* i)
+	internal static unsafe void FreeHeadNode(std.jp* i)
 	{
-		bsy(*(int*)i, 1u, 12u);
+		DeallocateArray(*(int*)i, 1u, 12u);
 	}
 
 	/// <summary>
 	/// The resource id is narrowed to 16 bits, and type 2 is the bitmap resource type.
 	/// </summary>
-	internal static unsafe int ctm(CBitmap* i, uint nIDResource)
+	internal static unsafe int LoadBitmap(CBitmap* i, uint nIDResource)
 	{
 		ushort resourceId = (ushort)nIDResource;
-		return ear((CGdiObject*)i, (void*)LoadBitmapW(AfxFindResourceHandle(resourceId, 2), resourceId));
+		return AttachGdiObject((CGdiObject*)i, (void*)LoadBitmapW(AfxFindResourceHandle(resourceId, 2), resourceId));
 	}
 
-	internal static unsafe AFX_MSGMAP* ctw(UtilLib.CBeamSectionDlg* i)
+	internal static unsafe AFX_MSGMAP* GetMessageMap(UtilLib.CBeamSectionDlg* i)
 	{
-		return ctx();
+		return GetThisMessageMap();
 	}
 
 	/// <summary>
@@ -969,7 +969,7 @@ internal partial class Module1
 			CPredefinedPatterns* patterns;
 			try
 			{
-				patterns = ((memory != null) ? (bzs(memory))
+				patterns = ((memory != null) ? (ConstructPredefinedPatterns(memory))
 					: ((CPredefinedPatterns*)null));
 				constructed = true;
 			}

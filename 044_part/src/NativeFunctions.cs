@@ -27,58 +27,58 @@ internal partial class Module1
 	internal static extern unsafe void* AfxFindResourceHandle(ushort p0, int p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern void bsy(int p0, uint p1, uint p2);
+	internal static extern void DeallocateArray(int p0, uint p1, uint p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void bxr(void* p0);
+	internal static extern unsafe void FreeMemory(void* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void bzd(ATL.ap* p0, ATL.ap* p1);
+	internal static extern unsafe void SwapStrings(ATL.CStringT* p0, ATL.CStringT* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void bzl(void* p0, int p1, int p2, int p3);
+	internal static extern unsafe void SerializePoints(void* p0, int p1, int p2, int p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void bzp(void* p0, int* p1, int p2, int p3);
+	internal static extern unsafe void SerializeInts(void* p0, int* p1, int p2, int p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe CPredefinedPatterns* bzs(CPredefinedPatterns* p0);
+	internal static extern unsafe CPredefinedPatterns* ConstructPredefinedPatterns(CPredefinedPatterns* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void csk(std.bf* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe AFX_MSGMAP* ctx();
+	internal static extern unsafe AFX_MSGMAP* GetThisMessageMap();
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void cwa(ATL.ap* p0, ATL.ap* p1);
+	internal static extern unsafe void AssignString(ATL.CStringT* p0, ATL.CStringT* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe char* cwg(ATL.bg* p0);
+	internal static extern unsafe char* GetString(ATL.CSimpleStringT* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int cwh(ATL.ap* p0, char* p1);
+	internal static extern unsafe int CompareString(ATL.CStringT* p0, char* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void cxd(CCoord* p0);
+	internal static extern unsafe void DestroyCoord(CCoord* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void cxv(CLBIntegration* p0);
+	internal static extern unsafe void DestroyLBIntegration(CLBIntegration* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int daw(CPrestressingLib* p0);
+	internal static extern unsafe int GetPrestressingItemCount(CPrestressingLib* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void djt(CLSIBase* p0, CLSIBase* p1);
+	internal static extern unsafe void AssignLSIBase(CLSIBase* p0, CLSIBase* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void dux(CObArray* p0);
+	internal static extern unsafe void DestroyObArray(CObArray* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe CMatSteel* dvz(CMatSteel* p0, int p1);
+	internal static extern unsafe CMatSteel* ConstructMatSteel(CMatSteel* p0, int p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int ear(CGdiObject* p0, void* p1);
+	internal static extern unsafe int AttachGdiObject(CGdiObject* p0, void* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -97,10 +97,10 @@ internal partial class Module1
 	internal static extern unsafe void* LoadBitmapW(void* hInstance, ushort lpBitmapName);
 
 	/// <summary>
-	/// Frees the GCHandle held in the slot and zeroes it, as bzz does for its handle type.
+	/// Frees the GCHandle held in the slot and zeroes it, as FreeStrandsPatternItemHandle does for its handle type.
 	/// </summary>
 	[SecurityCritical]
-	internal static unsafe void bxo(fl* i)
+	internal static unsafe void FreePatternsLibHandle(PatternsLibHandle* i)
 	{
 		GCHandle handle = (GCHandle)(IntPtr)(*(int*)i);
 		handle.Free();
