@@ -120,7 +120,7 @@ namespace JalnoVio.Comp_Imp
       // Integer fields are held as strings in the object model; null or empty reads as 0, so
       // "unset" and 0 cannot be told apart.
       string str = m_obj.IntervalIn;
-      int Out = (int)(0);
+      int Out = 0;
       if (str != null && (str.Length > 0))
         Out = Convert.ToInt32(m_obj.IntervalIn);
 	  return Out;
@@ -139,7 +139,7 @@ namespace JalnoVio.Comp_Imp
 	public virtual int IntervalOut()
 	{
       string str = m_obj.IntervalOut;
-      int Out = (int)(0);
+      int Out = 0;
       if (str != null && (str.Length > 0))
         Out = Convert.ToInt32(m_obj.IntervalOut);
       return Out;
@@ -282,7 +282,7 @@ namespace JalnoVio.Comp_Imp
 	public virtual int RefNum()
 	{
       string str = m_obj.RefNum;
-      int Out = (int)(0);
+      int Out = 0;
       if (str != null && (str.Length > 0))
         Out = Convert.ToInt32(m_obj.RefNum);
 	  return Out;
@@ -441,7 +441,7 @@ namespace JalnoVio.Comp_Imp
 	public virtual int NumberOfBars()
 	{
       string str = m_obj.NumberOfBars;
-      int Out = (int)(0);
+      int Out = 0;
       if (str != null && (str.Length > 0))
         Out = Convert.ToInt32(m_obj.NumberOfBars);
 	  return Out;
@@ -546,7 +546,7 @@ namespace JalnoVio.Comp_Imp
 	public virtual int LayerNumber() 
 	{
       string str = m_obj.LayerNumber;
-      int Out = (int)(0);
+      int Out = 0;
       if (str != null && (str.Length > 0))
         Out = Convert.ToInt32(m_obj.LayerNumber);
       return Out;
@@ -605,7 +605,7 @@ namespace JalnoVio.Comp_Imp
 	public virtual int PartNumber()
 	{
       string str = m_obj.PartNumber;
-      int Out = ((int)(0));
+      int Out = 0;
       if (str != null && (str.Length > 0))
         Out = Convert.ToInt32(m_obj.PartNumber);
       return Out;
@@ -622,7 +622,7 @@ namespace JalnoVio.Comp_Imp
 	public virtual int StrapHeadNumber()
 	{
       string str = m_obj.StrapHeadNumber;
-      int Out = ((int)(0));
+      int Out = 0;
       if (str != null && (str.Length > 0))
         Out = Convert.ToInt32(m_obj.StrapHeadNumber);
       return Out;

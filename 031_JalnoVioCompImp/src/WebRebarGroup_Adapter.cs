@@ -104,7 +104,7 @@ namespace JalnoVio.Comp_Imp
 	{
       // Null or empty text reads as 0; other non-integer text makes Convert.ToInt32 throw.
       string str = m_obj.IntervalIn;
-      int Out = (int)(0);
+      int Out = 0;
       if (str != null && (str.Length > 0))
         Out = Convert.ToInt32(m_obj.IntervalIn);
 	  return Out;
@@ -123,7 +123,7 @@ namespace JalnoVio.Comp_Imp
 	public virtual int IntervalOut()
 	{
       string str = m_obj.IntervalOut;
-      int Out = (int)(0);
+      int Out = 0;
       if (str != null && (str.Length > 0))
         Out = Convert.ToInt32(m_obj.IntervalOut);
       return Out;
@@ -259,7 +259,7 @@ namespace JalnoVio.Comp_Imp
 	public virtual int RefNum()
 	{
       string str = m_obj.RefNum;
-      int Out = (int)(0);
+      int Out = 0;
       if (str != null && (str.Length > 0))
         Out = Convert.ToInt32(m_obj.RefNum);
 	  return Out;
@@ -433,7 +433,7 @@ namespace JalnoVio.Comp_Imp
     public virtual int PartNumber()
 	{
       string str = m_obj.PartNumber;
-      int Out = ((int)(0));
+      int Out = 0;
       if (str != null && (str.Length > 0))
         Out = Convert.ToInt32(m_obj.PartNumber);
       return Out;

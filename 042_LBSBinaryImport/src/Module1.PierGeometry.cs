@@ -634,8 +634,8 @@ internal partial class Module1
         double skew;
         skew = 0;
         angle = Rad_Deg(angleBearing - angleNomalAlignement);
-        double limit = Math.Abs((double)90);
-        if (angle <= (double)((float)limit) * 9.999999747378752e-06 + 9.999999747378752e-06 + (double)90 && angle >= -90 - (Math.Abs(-90d) * 9.999999747378752e-06 + 9.999999747378752e-06))
+        double limit = Math.Abs(90.0);
+        if (angle <= (double)((float)limit) * 9.999999747378752e-06 + 9.999999747378752e-06 + 90.0 && angle >= -90 - (Math.Abs(-90d) * 9.999999747378752e-06 + 9.999999747378752e-06))
         {
             skew = angle;
         }

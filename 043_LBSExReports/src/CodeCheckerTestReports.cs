@@ -207,7 +207,7 @@ namespace LBSExReports
             flag = cell.Tag.ToString().Length == 0 ? NA : (double)Convert.ToDouble(cell.Tag);
             // The sign carries the result: positive passes and negative fails. Zero or NA means
             // there is no result and shows "---".
-            if (NA == flag || (double)0.0 == flag)
+            if (NA == flag || 0.0 == flag)
             {
                 cell.Text = "---";
             }

@@ -21,7 +21,7 @@ namespace LBSExReports
         /// Indexed by (int)FontId, so its length has to cover every FontId value. Entries are
         /// filled lazily by GetFont and emptied by DisposeFonts.
         /// </summary>
-        FontInfo[] m_fonts = new FontInfo[(int)10];
+        FontInfo[] m_fonts = new FontInfo[10];
         Graphics m_fontGraphics = null;
         StringFormat m_drawFormat = null;
         float normalHt = 0.0f;
