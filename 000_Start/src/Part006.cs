@@ -59,7 +59,7 @@ namespace Start.Commands
             foreach (double[] e in equations)
                 stationing.Add(e[0], e[1]);
             // Without points of vertical intersection the plan alone is walked, without elevations.
-            LinearElement compound = pvis.Count == 0 ? (LinearElement)alignment : new CompoundElement(alignment, Profile(pvis));
+            LinearElement compound = pvis.Count == 0 ? alignment : new CompoundElement(alignment, Profile(pvis));
 
             DRange3d range = alignment.Range;
             Console.WriteLine(F("alignment: {0} elements, length {1:F3}, range ({2:F3}, {3:F3}) to ({4:F3}, {5:F3}), {6} station regions",

@@ -32,7 +32,7 @@ namespace Start.Commands
                 string[] parts = call.Split(new[] { ':' }, 2);
                 var method = typeof(SteelReports).GetMethod(parts[0]);
                 string[] given = parts.Length > 1 ? parts[1].Split(',') : new string[0];
-                object[] values = method.GetParameters().Select((p, i) => i < given.Length ? Convert.ChangeType(given[i], p.ParameterType) : (p.Name == "exportOnly" ? (object)true : p.HasDefaultValue ? p.DefaultValue : null)).ToArray();
+                object[] values = method.GetParameters().Select((p, i) => i < given.Length ? Convert.ChangeType(given[i], p.ParameterType) : (p.Name == "exportOnly" ? true : p.HasDefaultValue ? p.DefaultValue : null)).ToArray();
                 Console.WriteLine("== " + call);
                 method.Invoke(reports, values);
             }

@@ -28,7 +28,7 @@ namespace Start.Commands
                     case "roadway": road = Roadway.CreateRoadway(w[1]); definition.AddRoadwayToMineraLeapBridgeDefinition(road); break;
                     case "alignment": var a = Alignment.CreateAlignment(w[1]); a.BeginStation = num(2); road.AddAlignmentToRoadway(a); break;
                     case "segment":
-                        road.GetAlignmentFromRoadway().AddAlignSegment(new AlignSegment { Shape = (EAlignShape)Enum.Parse(typeof(EAlignShape), w[1]), Direction = num(2), EndStation = num(3), Radius = w.Length > 4 ? num(4) : (double?)null });
+                        road.GetAlignmentFromRoadway().AddAlignSegment(new AlignSegment { Shape = (EAlignShape)Enum.Parse(typeof(EAlignShape), w[1]), Direction = num(2), EndStation = num(3), Radius = w.Length > 4 ? num(4) : null });
                         break;
                     case "profile": road.AddProfileToRoadway(Profile.CreateProfile(w[1])); break;
                     case "node": road.GetProfileFromRoadway().AddProfileNode(new ProfileNode { Station = num(1), Elevation = num(2), Transition = (EProfTranz)Enum.Parse(typeof(EProfTranz), w[3]) }); break;

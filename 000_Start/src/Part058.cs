@@ -220,7 +220,7 @@ namespace Start.Commands
             joint.UpdateData();
             var tee = joint.Connector;
             Console.WriteLine("  tee {0}: length {1}, setback {2}, stem bolt grip {3}, flange bolt grip {4}, top edge to tee {5}",
-                ((Article)tee.Section).Name, F(tee.TeeLength), F(joint.Setback), F(tee.TeeBeam.BoltLength), F(tee.TeeSupport.BoltLength), F(tee.DistTopEdge));
+                tee.Section.Name, F(tee.TeeLength), F(joint.Setback), F(tee.TeeBeam.BoltLength), F(tee.TeeSupport.BoltLength), F(tee.DistTopEdge));
             var parts = joint.GetConnectionElementList();
             for (int i = 0; i < (parts.Sections?.Count ?? 0); i++)
                 Console.WriteLine("  part: section {0} {1}, length {2}", parts.Sections[i].Name, parts.Sections[i].Material, F(parts.Sections[i].Length));
