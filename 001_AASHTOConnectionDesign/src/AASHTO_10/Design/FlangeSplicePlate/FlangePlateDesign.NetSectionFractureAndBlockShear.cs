@@ -405,7 +405,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             var plateGrossArea = PlateGrossArea(FlangeLocation.LeftTopFlange, PlateLocation.Inner);
             // A gross area of zero or less returns null instead of dividing. The result is
             // capacity divided by gross area, a stress.
-            return plateGrossArea <= 0.0 ? null : (double?) (GetTopInnerSplicePlateBlockShearRuptureCapacity()/plateGrossArea);
+            return plateGrossArea <= 0.0 ? null : GetTopInnerSplicePlateBlockShearRuptureCapacity() / plateGrossArea;
         }
 
         private double? GetTopInnerSplicePlateBlockShearRuptureCapacityNeg()
@@ -423,7 +423,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             var natureOfAxialForce = GetNatureOfAxialForce(FlangeLocation.LeftTopFlange, false);
             if (natureOfAxialForce == false) return null;
             var plateGrossArea = PlateGrossArea(FlangeLocation.LeftTopFlange, PlateLocation.Inner);
-            return plateGrossArea <= 0.0 ? null : (double?) (GetTopInnerSplicePlateBlockShearRuptureCapacity()/plateGrossArea);
+            return plateGrossArea <= 0.0 ? null : GetTopInnerSplicePlateBlockShearRuptureCapacity() / plateGrossArea;
         }
 
         /// <summary>
@@ -476,7 +476,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             // A zero or negative gross area gives null rather than an infinite or NaN stress.
             return plateGrossArea <= 0.0
                 ? null
-                : (double?) (GetBottomInnerSplicePlateBlockShearRuptureCapacity()/plateGrossArea);
+                : GetBottomInnerSplicePlateBlockShearRuptureCapacity() / plateGrossArea;
         }
 
         private double? GetBottomInnerSplicePlateBlockShearRuptureCapacityNeg()
@@ -491,7 +491,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             var natureOfAxialForce = GetNatureOfAxialForce(FlangeLocation.LeftBottomFlange, false);
             if (natureOfAxialForce == false) return null;
             var plateGrossArea = PlateGrossArea(FlangeLocation.LeftBottomFlange, PlateLocation.Inner);
-            return plateGrossArea <= 0.0 ? null : (double?) (GetBottomInnerSplicePlateBlockShearRuptureCapacity()/plateGrossArea);
+            return plateGrossArea <= 0.0 ? null : GetBottomInnerSplicePlateBlockShearRuptureCapacity() / plateGrossArea;
         }
 
         /// <summary>
@@ -538,7 +538,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             var natureOfAxialForce = GetNatureOfAxialForce(FlangeLocation.LeftTopFlange, true);
             if (natureOfAxialForce == false) return null;
             var plateGrossArea = PlateGrossArea(FlangeLocation.LeftTopFlange, PlateLocation.Outer);
-            return plateGrossArea <= 0.0 ? null : (double?) (GetTopOuterSplicePlateBlockShearRuptureCapacity()/plateGrossArea);
+            return plateGrossArea <= 0.0 ? null : GetTopOuterSplicePlateBlockShearRuptureCapacity() / plateGrossArea;
         }
 
         private double? GetTopOuterSplicePlateBlockShearRuptureCapacityNeg()
@@ -553,7 +553,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             var natureOfAxialForce = GetNatureOfAxialForce(FlangeLocation.LeftTopFlange, false);
             if (natureOfAxialForce == false) return null;
             var plateGrossArea = PlateGrossArea(FlangeLocation.LeftTopFlange, PlateLocation.Outer);
-            return plateGrossArea <= 0.0 ? null : (double?) (GetTopOuterSplicePlateBlockShearRuptureCapacity()/plateGrossArea);
+            return plateGrossArea <= 0.0 ? null : GetTopOuterSplicePlateBlockShearRuptureCapacity() / plateGrossArea;
         }
 
         /// <summary>
@@ -599,7 +599,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             var natureOfAxialForce = GetNatureOfAxialForce(FlangeLocation.LeftBottomFlange, true);
             if (natureOfAxialForce == false) return null;
             var plateGrossArea = PlateGrossArea(FlangeLocation.LeftBottomFlange, PlateLocation.Outer);
-            return plateGrossArea <= 0.0 ? null : (double?) (GetBottomOuterSplicePlateBlockShearRuptureCapacity()/plateGrossArea);
+            return plateGrossArea <= 0.0 ? null : GetBottomOuterSplicePlateBlockShearRuptureCapacity() / plateGrossArea;
         }
 
         private double? GetBottomOuterSplicePlateBlockShearRuptureCapacityNeg()
@@ -614,7 +614,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             var natureOfAxialForce = GetNatureOfAxialForce(FlangeLocation.LeftBottomFlange, false);
             if (natureOfAxialForce == false) return null;
             var plateGrossArea = PlateGrossArea(FlangeLocation.LeftBottomFlange, PlateLocation.Outer);
-            return plateGrossArea <= 0.0 ? null : (double?) (GetBottomOuterSplicePlateBlockShearRuptureCapacity()/plateGrossArea);
+            return plateGrossArea <= 0.0 ? null : GetBottomOuterSplicePlateBlockShearRuptureCapacity() / plateGrossArea;
         }
 
     }

@@ -380,8 +380,8 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 // The LRFD8 list holds both top- and bottom-flange checks, so optimizing the top
                 // columns also evaluates the bottom-flange checks.
                 AllChecksForLRFD8Optimizatio(procedures, true);
-            }             
-                ((SteelConnectionElements.Optimization.SteelConnectionOptimizer)m_optimizer).OptimizeNRowBolts(
+            }
+            m_optimizer.OptimizeNRowBolts(
                 update,
                 () => TopBoltsCols,
                 (value) => TopBoltsCols = value,
@@ -591,7 +591,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 AllChecksForLRFD8Optimizatio(procedures, false);
             }
 
-            ((SteelConnectionElements.Optimization.SteelConnectionOptimizer)m_optimizer).OptimizeNRowBolts(
+            m_optimizer.OptimizeNRowBolts(
                 update,
                 () => BottomBoltsCols,
                 (value) => BottomBoltsCols = value,
