@@ -213,7 +213,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public bool IsCorrosionExposed
 {
 get{return mConnection.IsCorrosionExposed;}
-set{if (mConnection.IsCorrosionExposed == value){ return;}mConnection.IsCorrosionExposed = (System.Boolean)(value);NotifyPropertiesChanged();}
+set{if (mConnection.IsCorrosionExposed == value){ return;}mConnection.IsCorrosionExposed = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.IsCorrosionExposed)]
 public bool IsVisibleIsCorrosionExposed
@@ -226,7 +226,7 @@ public bool ConsiderSlipResistance
 get{return mConnection.ConsiderSlipResistance;}
 // Setting the same value returns early. This keeps a round trip through the editor from triggering
 // a cascade of refreshes.
-set{if (mConnection.ConsiderSlipResistance == value){ return;}mConnection.ConsiderSlipResistance = (System.Boolean)(value);NotifyPropertiesChanged();}
+set{if (mConnection.ConsiderSlipResistance == value){ return;}mConnection.ConsiderSlipResistance = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.ConsiderSlipResistance)]
 public bool IsVisibleConsiderSlipResistance
@@ -271,7 +271,7 @@ public Quantity MaxFatigueStressRange
 get{return mConnection.MaxFatigueStressRange;}
 // The comparison uses Quantity's own equality operator. A value equal to the stored one returns
 // without notifying.
-set{if (mConnection.MaxFatigueStressRange == value){ return;}mConnection.MaxFatigueStressRange = (Bentley.Structural.Units.Quantity)(value);NotifyPropertiesChanged();}
+set{if (mConnection.MaxFatigueStressRange == value){ return;}mConnection.MaxFatigueStressRange = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.MaxFatigueStressRange)]
 public bool IsVisibleMaxFatigueStressRange
@@ -322,7 +322,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public bool CenteredMembers
 {
 get{return mConnection.CenteredMembers;}
-set{if (mConnection.CenteredMembers == value){ return;}mConnection.CenteredMembers = (System.Boolean)(value);NotifyPropertiesChanged();}
+set{if (mConnection.CenteredMembers == value){ return;}mConnection.CenteredMembers = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.CenteredMembers)]
 public bool IsVisibleCenteredMembers
@@ -336,7 +336,7 @@ public Quantity Setback
 get{return mConnection.Setback;}
 // The setback is stored as a Quantity. Its unit comes from the Quantity itself, not from this view
 // model.
-set{if (mConnection.Setback == value){ return;}mConnection.Setback = (Bentley.Structural.Units.Quantity)(value);NotifyPropertiesChanged();}
+set{if (mConnection.Setback == value){ return;}mConnection.Setback = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.Setback)]
 public bool IsVisibleSetback
@@ -437,7 +437,7 @@ public string LMemberSection
 get{return mConnection.LMemberSection;}
 // The section is stored by name. The string comparison is ordinal and case-sensitive, so a name
 // that differs only in case counts as a change.
-set{if (mConnection.LMemberSection == value){ return;}mConnection.LMemberSection = (System.String)(value);NotifyPropertiesChanged();}
+set{if (mConnection.LMemberSection == value){ return;}mConnection.LMemberSection = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.LMemberSection)]
 public bool IsVisibleLMemberSection
@@ -448,7 +448,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public string LeftBeamMaterial
 {
 get{return mConnection.LeftBeamMaterial;}
-set{if (mConnection.LeftBeamMaterial == value){ return;}mConnection.LeftBeamMaterial = (System.String)(value);NotifyPropertiesChanged();}
+set{if (mConnection.LeftBeamMaterial == value){ return;}mConnection.LeftBeamMaterial = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.LeftBeamMaterial)]
 public bool IsVisibleLeftBeamMaterial
@@ -459,7 +459,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public string LeftBeamTopFlangeMaterial
 {
 get{return mConnection.LeftBeamTopFlangeMaterial;}
-set{if (mConnection.LeftBeamTopFlangeMaterial == value){ return;}mConnection.LeftBeamTopFlangeMaterial = (System.String)(value);NotifyPropertiesChanged();}
+set{if (mConnection.LeftBeamTopFlangeMaterial == value){ return;}mConnection.LeftBeamTopFlangeMaterial = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.LeftBeamTopFlangeMaterial)]
 public bool IsVisibleLeftBeamTopFlangeMaterial
@@ -470,7 +470,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public string LeftBeamBottomFlangeMaterial
 {
 get{return mConnection.LeftBeamBottomFlangeMaterial;}
-set{if (mConnection.LeftBeamBottomFlangeMaterial == value){ return;}mConnection.LeftBeamBottomFlangeMaterial = (System.String)(value);NotifyPropertiesChanged();}
+set{if (mConnection.LeftBeamBottomFlangeMaterial == value){ return;}mConnection.LeftBeamBottomFlangeMaterial = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.LeftBeamBottomFlangeMaterial)]
 public bool IsVisibleLeftBeamBottomFlangeMaterial
@@ -481,7 +481,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public string LeftBeamWebMaterial
 {
 get{return mConnection.LeftBeamWebMaterial;}
-set{if (mConnection.LeftBeamWebMaterial == value){ return;}mConnection.LeftBeamWebMaterial = (System.String)(value);NotifyPropertiesChanged();}
+set{if (mConnection.LeftBeamWebMaterial == value){ return;}mConnection.LeftBeamWebMaterial = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.LeftBeamWebMaterial)]
 public bool IsVisibleLeftBeamWebMaterial
@@ -578,7 +578,7 @@ return false;
 public string RMemberSection
 {
 get{return mConnection.RMemberSection;}
-set{if (mConnection.RMemberSection == value){ return;}mConnection.RMemberSection = (System.String)(value);NotifyPropertiesChanged();}
+set{if (mConnection.RMemberSection == value){ return;}mConnection.RMemberSection = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.RMemberSection)]
 public bool IsVisibleRMemberSection
@@ -589,7 +589,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public string RightBeamMaterial
 {
 get{return mConnection.RightBeamMaterial;}
-set{if (mConnection.RightBeamMaterial == value){ return;}mConnection.RightBeamMaterial = (System.String)(value);NotifyPropertiesChanged();}
+set{if (mConnection.RightBeamMaterial == value){ return;}mConnection.RightBeamMaterial = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.RightBeamMaterial)]
 public bool IsVisibleRightBeamMaterial
@@ -600,7 +600,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public string RightBeamTopFlangeMaterial
 {
 get{return mConnection.RightBeamTopFlangeMaterial;}
-set{if (mConnection.RightBeamTopFlangeMaterial == value){ return;}mConnection.RightBeamTopFlangeMaterial = (System.String)(value);NotifyPropertiesChanged();}
+set{if (mConnection.RightBeamTopFlangeMaterial == value){ return;}mConnection.RightBeamTopFlangeMaterial = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.RightBeamTopFlangeMaterial)]
 public bool IsVisibleRightBeamTopFlangeMaterial
@@ -611,7 +611,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public string RightBeamBottomFlangeMaterial
 {
 get{return mConnection.RightBeamBottomFlangeMaterial;}
-set{if (mConnection.RightBeamBottomFlangeMaterial == value){ return;}mConnection.RightBeamBottomFlangeMaterial = (System.String)(value);NotifyPropertiesChanged();}
+set{if (mConnection.RightBeamBottomFlangeMaterial == value){ return;}mConnection.RightBeamBottomFlangeMaterial = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.RightBeamBottomFlangeMaterial)]
 public bool IsVisibleRightBeamBottomFlangeMaterial
@@ -622,7 +622,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public string RightBeamWebMaterial
 {
 get{return mConnection.RightBeamWebMaterial;}
-set{if (mConnection.RightBeamWebMaterial == value){ return;}mConnection.RightBeamWebMaterial = (System.String)(value);NotifyPropertiesChanged();}
+set{if (mConnection.RightBeamWebMaterial == value){ return;}mConnection.RightBeamWebMaterial = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.RightBeamWebMaterial)]
 public bool IsVisibleRightBeamWebMaterial
@@ -742,7 +742,7 @@ return false;
 public Quantity PlateTp
 {
 get{return mConnection.PlateTp;}
-set{if (mConnection.PlateTp == value){ return;}mConnection.PlateTp = (Bentley.Structural.Units.Quantity)(value);NotifyPropertiesChanged();}
+set{if (mConnection.PlateTp == value){ return;}mConnection.PlateTp = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.PlateTp)]
 public bool IsVisiblePlateTp
@@ -753,7 +753,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public string LPlateMaterial
 {
 get{return mConnection.LPlateMaterial;}
-set{if (mConnection.LPlateMaterial == value){ return;}mConnection.LPlateMaterial = (System.String)(value);NotifyPropertiesChanged();}
+set{if (mConnection.LPlateMaterial == value){ return;}mConnection.LPlateMaterial = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.LPlateMaterial)]
 public bool IsVisibleLPlateMaterial
@@ -766,7 +766,7 @@ public bool SymmetricalConnection
 get{return mConnection.SymmetricalConnection;}
 // Changing the symmetry flag notifies the other zones as well. Any input whose active state
 // depends on it then refreshes.
-set{if (mConnection.SymmetricalConnection == value){ return;}mConnection.SymmetricalConnection = (System.Boolean)(value);NotifyPropertiesChanged();}
+set{if (mConnection.SymmetricalConnection == value){ return;}mConnection.SymmetricalConnection = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.SymmetricalConnection)]
 public bool IsVisibleSymmetricalConnection
@@ -777,7 +777,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public bool PlateNp
 {
 get{return mConnection.PlateNp;}
-set{if (mConnection.PlateNp == value){ return;}mConnection.PlateNp = (System.Boolean)(value);NotifyPropertiesChanged();}
+set{if (mConnection.PlateNp == value){ return;}mConnection.PlateNp = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.PlateNp)]
 public bool IsVisiblePlateNp
@@ -807,7 +807,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public Quantity DistTopEdge
 {
 get{return mConnection.DistTopEdge;}
-set{if (mConnection.DistTopEdge == value){ return;}mConnection.DistTopEdge = (Bentley.Structural.Units.Quantity)(value);NotifyPropertiesChanged();}
+set{if (mConnection.DistTopEdge == value){ return;}mConnection.DistTopEdge = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.DistTopEdge)]
 public bool IsVisibleDistTopEdge
@@ -819,7 +819,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public Quantity MinTopClearance
 {
 get{return mConnection.MinTopClearance;}
-set{if (mConnection.MinTopClearance == value){ return;}mConnection.MinTopClearance = (Bentley.Structural.Units.Quantity)(value);NotifyPropertiesChanged();}
+set{if (mConnection.MinTopClearance == value){ return;}mConnection.MinTopClearance = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.MinTopClearance)]
 public bool IsVisibleMinTopClearance
@@ -831,7 +831,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public Quantity MinBottomClearance
 {
 get{return mConnection.MinBottomClearance;}
-set{if (mConnection.MinBottomClearance == value){ return;}mConnection.MinBottomClearance = (Bentley.Structural.Units.Quantity)(value);NotifyPropertiesChanged();}
+set{if (mConnection.MinBottomClearance == value){ return;}mConnection.MinBottomClearance = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.MinBottomClearance)]
 public bool IsVisibleMinBottomClearance
@@ -853,7 +853,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public bool IncludeThreads
 {
 get{return mConnection.IncludeThreads;}
-set{if (mConnection.IncludeThreads == value){ return;}mConnection.IncludeThreads = (System.Boolean)(value);NotifyPropertiesChanged();}
+set{if (mConnection.IncludeThreads == value){ return;}mConnection.IncludeThreads = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.IncludeThreads)]
 public bool IsVisibleIncludeThreads
@@ -884,7 +884,7 @@ public bool IsCompositeSection
 get{return mConnection.IsCompositeSection;}
 // Toggling composite action refreshes the sibling zones. The deck inputs that follow take their
 // visibility from IsActive, so they appear or disappear after this change.
-set{if (mConnection.IsCompositeSection == value){ return;}mConnection.IsCompositeSection = (System.Boolean)(value);NotifyPropertiesChanged();}
+set{if (mConnection.IsCompositeSection == value){ return;}mConnection.IsCompositeSection = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.IsCompositeSection)]
 public bool IsVisibleIsCompositeSection
@@ -896,7 +896,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public Quantity DeckConcreteWidth
 {
 get{return mConnection.DeckConcreteWidth;}
-set{if (mConnection.DeckConcreteWidth == value){ return;}mConnection.DeckConcreteWidth = (Bentley.Structural.Units.Quantity)(value);NotifyPropertiesChanged();}
+set{if (mConnection.DeckConcreteWidth == value){ return;}mConnection.DeckConcreteWidth = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.DeckConcreteWidth)]
 public bool IsVisibleDeckConcreteWidth
@@ -908,7 +908,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public Quantity DeckConcreteThickness
 {
 get{return mConnection.DeckConcreteThickness;}
-set{if (mConnection.DeckConcreteThickness == value){ return;}mConnection.DeckConcreteThickness = (Bentley.Structural.Units.Quantity)(value);NotifyPropertiesChanged();}
+set{if (mConnection.DeckConcreteThickness == value){ return;}mConnection.DeckConcreteThickness = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.DeckConcreteThickness)]
 public bool IsVisibleDeckConcreteThickness
@@ -920,7 +920,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public Quantity HaunchThickness
 {
 get{return mConnection.HaunchThickness;}
-set{if (mConnection.HaunchThickness == value){ return;}mConnection.HaunchThickness = (Bentley.Structural.Units.Quantity)(value);NotifyPropertiesChanged();}
+set{if (mConnection.HaunchThickness == value){ return;}mConnection.HaunchThickness = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.HaunchThickness)]
 public bool IsVisibleHaunchThickness
@@ -931,7 +931,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public string DeckConcreteMaterial
 {
 get{return mConnection.DeckConcreteMaterial;}
-set{if (mConnection.DeckConcreteMaterial == value){ return;}mConnection.DeckConcreteMaterial = (System.String)(value);NotifyPropertiesChanged();}
+set{if (mConnection.DeckConcreteMaterial == value){ return;}mConnection.DeckConcreteMaterial = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.DeckConcreteMaterial)]
 public bool IsVisibleDeckConcreteMaterial
@@ -943,7 +943,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public Quantity DeckRebarPosition
 {
 get{return mConnection.DeckRebarPosition;}
-set{if (mConnection.DeckRebarPosition == value){ return;}mConnection.DeckRebarPosition = (Bentley.Structural.Units.Quantity)(value);NotifyPropertiesChanged();}
+set{if (mConnection.DeckRebarPosition == value){ return;}mConnection.DeckRebarPosition = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.DeckRebarPosition)]
 public bool IsVisibleDeckRebarPosition
@@ -955,7 +955,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public Quantity DeckRebarArea
 {
 get{return mConnection.DeckRebarArea;}
-set{if (mConnection.DeckRebarArea == value){ return;}mConnection.DeckRebarArea = (Bentley.Structural.Units.Quantity)(value);NotifyPropertiesChanged();}
+set{if (mConnection.DeckRebarArea == value){ return;}mConnection.DeckRebarArea = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.DeckRebarArea)]
 public bool IsVisibleDeckRebarArea
@@ -966,7 +966,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public string DeckRebarMaterial
 {
 get{return mConnection.DeckRebarMaterial;}
-set{if (mConnection.DeckRebarMaterial == value){ return;}mConnection.DeckRebarMaterial = (System.String)(value);NotifyPropertiesChanged();}
+set{if (mConnection.DeckRebarMaterial == value){ return;}mConnection.DeckRebarMaterial = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.DeckRebarMaterial)]
 public bool IsVisibleDeckRebarMaterial
@@ -977,7 +977,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public string TopFlangeUniformBolts
 {
 get{return mConnection.TopFlangeUniformBolts;}
-set{if (mConnection.TopFlangeUniformBolts == value){ return;}mConnection.TopFlangeUniformBolts = (System.String)(value);NotifyPropertiesChanged();}
+set{if (mConnection.TopFlangeUniformBolts == value){ return;}mConnection.TopFlangeUniformBolts = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.TopFlangeUniformBolts)]
 public bool IsVisibleTopFlangeUniformBolts
@@ -990,7 +990,7 @@ public int TopFlangeUniformBoltNrows
 get{return mConnection.TopFlangeUniformBoltNrows;}
 // Row and column counts are passed through without bounds. Zero or negative counts are accepted
 // here, and it is up to the connection whether to reject them.
-set{if (mConnection.TopFlangeUniformBoltNrows == value){ return;}mConnection.TopFlangeUniformBoltNrows = (System.Int32)(value);NotifyPropertiesChanged();}
+set{if (mConnection.TopFlangeUniformBoltNrows == value){ return;}mConnection.TopFlangeUniformBoltNrows = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.TopFlangeUniformBoltNrows)]
 public bool IsVisibleTopFlangeUniformBoltNrows
@@ -1001,7 +1001,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public int TopFlangeUniformBoltNcolumns
 {
 get{return mConnection.TopFlangeUniformBoltNcolumns;}
-set{if (mConnection.TopFlangeUniformBoltNcolumns == value){ return;}mConnection.TopFlangeUniformBoltNcolumns = (System.Int32)(value);NotifyPropertiesChanged();}
+set{if (mConnection.TopFlangeUniformBoltNcolumns == value){ return;}mConnection.TopFlangeUniformBoltNcolumns = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.TopFlangeUniformBoltNcolumns)]
 public bool IsVisibleTopFlangeUniformBoltNcolumns
@@ -1012,7 +1012,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public bool TopFlangePlateConsiderInterior
 {
 get{return mConnection.TopFlangePlateConsiderInterior;}
-set{if (mConnection.TopFlangePlateConsiderInterior == value){ return;}mConnection.TopFlangePlateConsiderInterior = (System.Boolean)(value);NotifyPropertiesChanged();}
+set{if (mConnection.TopFlangePlateConsiderInterior == value){ return;}mConnection.TopFlangePlateConsiderInterior = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.TopFlangePlateConsiderInterior)]
 public bool IsVisibleTopFlangePlateConsiderInterior
@@ -1023,7 +1023,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public string BottomFlangeUniformBolts
 {
 get{return mConnection.BottomFlangeUniformBolts;}
-set{if (mConnection.BottomFlangeUniformBolts == value){ return;}mConnection.BottomFlangeUniformBolts = (System.String)(value);NotifyPropertiesChanged();}
+set{if (mConnection.BottomFlangeUniformBolts == value){ return;}mConnection.BottomFlangeUniformBolts = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.BottomFlangeUniformBolts)]
 public bool IsVisibleBottomFlangeUniformBolts
@@ -1034,7 +1034,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public int BottomFlangeUniformBoltNrows
 {
 get{return mConnection.BottomFlangeUniformBoltNrows;}
-set{if (mConnection.BottomFlangeUniformBoltNrows == value){ return;}mConnection.BottomFlangeUniformBoltNrows = (System.Int32)(value);NotifyPropertiesChanged();}
+set{if (mConnection.BottomFlangeUniformBoltNrows == value){ return;}mConnection.BottomFlangeUniformBoltNrows = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.BottomFlangeUniformBoltNrows)]
 public bool IsVisibleBottomFlangeUniformBoltNrows
@@ -1045,7 +1045,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public int BottomFlangeUniformBoltNcolumns
 {
 get{return mConnection.BottomFlangeUniformBoltNcolumns;}
-set{if (mConnection.BottomFlangeUniformBoltNcolumns == value){ return;}mConnection.BottomFlangeUniformBoltNcolumns = (System.Int32)(value);NotifyPropertiesChanged();}
+set{if (mConnection.BottomFlangeUniformBoltNcolumns == value){ return;}mConnection.BottomFlangeUniformBoltNcolumns = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.BottomFlangeUniformBoltNcolumns)]
 public bool IsVisibleBottomFlangeUniformBoltNcolumns
@@ -1056,7 +1056,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public bool BottomFlangePlateConsiderInterior
 {
 get{return mConnection.BottomFlangePlateConsiderInterior;}
-set{if (mConnection.BottomFlangePlateConsiderInterior == value){ return;}mConnection.BottomFlangePlateConsiderInterior = (System.Boolean)(value);NotifyPropertiesChanged();}
+set{if (mConnection.BottomFlangePlateConsiderInterior == value){ return;}mConnection.BottomFlangePlateConsiderInterior = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.BottomFlangePlateConsiderInterior)]
 public bool IsVisibleBottomFlangePlateConsiderInterior
@@ -1070,7 +1070,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public string LMemberPlateBoltsBolt
 {
 get{return mConnection.LMemberPlateBoltsBolt;}
-set{if (mConnection.LMemberPlateBoltsBolt == value){ return;}mConnection.LMemberPlateBoltsBolt = (System.String)(value);NotifyPropertiesChanged();}
+set{if (mConnection.LMemberPlateBoltsBolt == value){ return;}mConnection.LMemberPlateBoltsBolt = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.LMemberPlateBoltsBolt)]
 public bool IsVisibleLMemberPlateBoltsBolt
@@ -1081,7 +1081,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public int LMemberPlateBoltsNcol
 {
 get{return mConnection.LMemberPlateBoltsNcol;}
-set{if (mConnection.LMemberPlateBoltsNcol == value){ return;}mConnection.LMemberPlateBoltsNcol = (System.Int32)(value);NotifyPropertiesChanged();}
+set{if (mConnection.LMemberPlateBoltsNcol == value){ return;}mConnection.LMemberPlateBoltsNcol = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.LMemberPlateBoltsNcol)]
 public bool IsVisibleLMemberPlateBoltsNcol
@@ -1092,7 +1092,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public int LMemberPlateBoltsNrow
 {
 get{return mConnection.LMemberPlateBoltsNrow;}
-set{if (mConnection.LMemberPlateBoltsNrow == value){ return;}mConnection.LMemberPlateBoltsNrow = (System.Int32)(value);NotifyPropertiesChanged();}
+set{if (mConnection.LMemberPlateBoltsNrow == value){ return;}mConnection.LMemberPlateBoltsNrow = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.LMemberPlateBoltsNrow)]
 public bool IsVisibleLMemberPlateBoltsNrow
@@ -1104,7 +1104,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public Quantity LMemberPlateBoltsSpaH
 {
 get{return mConnection.LMemberPlateBoltsSpaH;}
-set{if (mConnection.LMemberPlateBoltsSpaH == value){ return;}mConnection.LMemberPlateBoltsSpaH = (Bentley.Structural.Units.Quantity)(value);NotifyPropertiesChanged();}
+set{if (mConnection.LMemberPlateBoltsSpaH == value){ return;}mConnection.LMemberPlateBoltsSpaH = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.LMemberPlateBoltsSpaH)]
 public bool IsVisibleLMemberPlateBoltsSpaH
@@ -1116,7 +1116,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public Quantity LMemberPlateBoltsSpaV
 {
 get{return mConnection.LMemberPlateBoltsSpaV;}
-set{if (mConnection.LMemberPlateBoltsSpaV == value){ return;}mConnection.LMemberPlateBoltsSpaV = (Bentley.Structural.Units.Quantity)(value);NotifyPropertiesChanged();}
+set{if (mConnection.LMemberPlateBoltsSpaV == value){ return;}mConnection.LMemberPlateBoltsSpaV = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.LMemberPlateBoltsSpaV)]
 public bool IsVisibleLMemberPlateBoltsSpaV
@@ -1129,7 +1129,7 @@ public Quantity LMemberPlateBoltsSpaVMax
 {
 get{return mConnection.LMemberPlateBoltsSpaVMax;}
 // LMemberPlateBoltsSpaVMax exists only for the left side. The right group has no matching input.
-set{if (mConnection.LMemberPlateBoltsSpaVMax == value){ return;}mConnection.LMemberPlateBoltsSpaVMax = (Bentley.Structural.Units.Quantity)(value);NotifyPropertiesChanged();}
+set{if (mConnection.LMemberPlateBoltsSpaVMax == value){ return;}mConnection.LMemberPlateBoltsSpaVMax = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.LMemberPlateBoltsSpaVMax)]
 public bool IsVisibleLMemberPlateBoltsSpaVMax
@@ -1141,7 +1141,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public Quantity LPlateLev
 {
 get{return mConnection.LPlateLev;}
-set{if (mConnection.LPlateLev == value){ return;}mConnection.LPlateLev = (Bentley.Structural.Units.Quantity)(value);NotifyPropertiesChanged();}
+set{if (mConnection.LPlateLev == value){ return;}mConnection.LPlateLev = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.LPlateLev)]
 public bool IsVisibleLPlateLev
@@ -1153,7 +1153,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public Quantity LPlateLeh
 {
 get{return mConnection.LPlateLeh;}
-set{if (mConnection.LPlateLeh == value){ return;}mConnection.LPlateLeh = (Bentley.Structural.Units.Quantity)(value);NotifyPropertiesChanged();}
+set{if (mConnection.LPlateLeh == value){ return;}mConnection.LPlateLeh = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.LPlateLeh)]
 public bool IsVisibleLPlateLeh
@@ -1232,7 +1232,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public Quantity efL
 {
 get{return mConnection.efL;}
-set{if (mConnection.efL == value){ return;}mConnection.efL = (Bentley.Structural.Units.Quantity)(value);NotifyPropertiesChanged();}
+set{if (mConnection.efL == value){ return;}mConnection.efL = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.efL)]
 public bool IsVisibleefL
@@ -1244,7 +1244,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public Quantity LPlateB
 {
 get{return mConnection.LPlateB;}
-set{if (mConnection.LPlateB == value){ return;}mConnection.LPlateB = (Bentley.Structural.Units.Quantity)(value);NotifyPropertiesChanged();}
+set{if (mConnection.LPlateB == value){ return;}mConnection.LPlateB = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.LPlateB)]
 public bool IsVisibleLPlateB
@@ -1278,7 +1278,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public Quantity LNominalShearResistance
 {
 get{return mConnection.LNominalShearResistance;}
-set{if (mConnection.LNominalShearResistance == value){ return;}mConnection.LNominalShearResistance = (Bentley.Structural.Units.Quantity)(value);NotifyPropertiesChanged();}
+set{if (mConnection.LNominalShearResistance == value){ return;}mConnection.LNominalShearResistance = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.LNominalShearResistance)]
 public bool IsVisibleLNominalShearResistance
@@ -1292,7 +1292,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public string RMemberPlateBoltsBolt
 {
 get{return mConnection.RMemberPlateBoltsBolt;}
-set{if (mConnection.RMemberPlateBoltsBolt == value){ return;}mConnection.RMemberPlateBoltsBolt = (System.String)(value);NotifyPropertiesChanged();}
+set{if (mConnection.RMemberPlateBoltsBolt == value){ return;}mConnection.RMemberPlateBoltsBolt = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.RMemberPlateBoltsBolt)]
 public bool IsVisibleRMemberPlateBoltsBolt
@@ -1303,7 +1303,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public int RMemberPlateBoltsNcol
 {
 get{return mConnection.RMemberPlateBoltsNcol;}
-set{if (mConnection.RMemberPlateBoltsNcol == value){ return;}mConnection.RMemberPlateBoltsNcol = (System.Int32)(value);NotifyPropertiesChanged();}
+set{if (mConnection.RMemberPlateBoltsNcol == value){ return;}mConnection.RMemberPlateBoltsNcol = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.RMemberPlateBoltsNcol)]
 public bool IsVisibleRMemberPlateBoltsNcol
@@ -1314,7 +1314,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public int RMemberPlateBoltsNrow
 {
 get{return mConnection.RMemberPlateBoltsNrow;}
-set{if (mConnection.RMemberPlateBoltsNrow == value){ return;}mConnection.RMemberPlateBoltsNrow = (System.Int32)(value);NotifyPropertiesChanged();}
+set{if (mConnection.RMemberPlateBoltsNrow == value){ return;}mConnection.RMemberPlateBoltsNrow = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.RMemberPlateBoltsNrow)]
 public bool IsVisibleRMemberPlateBoltsNrow
@@ -1326,7 +1326,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public Quantity RMemberPlateBoltsSpaH
 {
 get{return mConnection.RMemberPlateBoltsSpaH;}
-set{if (mConnection.RMemberPlateBoltsSpaH == value){ return;}mConnection.RMemberPlateBoltsSpaH = (Bentley.Structural.Units.Quantity)(value);NotifyPropertiesChanged();}
+set{if (mConnection.RMemberPlateBoltsSpaH == value){ return;}mConnection.RMemberPlateBoltsSpaH = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.RMemberPlateBoltsSpaH)]
 public bool IsVisibleRMemberPlateBoltsSpaH
@@ -1338,7 +1338,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public Quantity RMemberPlateBoltsSpaV
 {
 get{return mConnection.RMemberPlateBoltsSpaV;}
-set{if (mConnection.RMemberPlateBoltsSpaV == value){ return;}mConnection.RMemberPlateBoltsSpaV = (Bentley.Structural.Units.Quantity)(value);NotifyPropertiesChanged();}
+set{if (mConnection.RMemberPlateBoltsSpaV == value){ return;}mConnection.RMemberPlateBoltsSpaV = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.RMemberPlateBoltsSpaV)]
 public bool IsVisibleRMemberPlateBoltsSpaV
@@ -1350,7 +1350,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public Quantity RPlateLev
 {
 get{return mConnection.RPlateLev;}
-set{if (mConnection.RPlateLev == value){ return;}mConnection.RPlateLev = (Bentley.Structural.Units.Quantity)(value);NotifyPropertiesChanged();}
+set{if (mConnection.RPlateLev == value){ return;}mConnection.RPlateLev = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.RPlateLev)]
 public bool IsVisibleRPlateLev
@@ -1362,7 +1362,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public Quantity RPlateLeh
 {
 get{return mConnection.RPlateLeh;}
-set{if (mConnection.RPlateLeh == value){ return;}mConnection.RPlateLeh = (Bentley.Structural.Units.Quantity)(value);NotifyPropertiesChanged();}
+set{if (mConnection.RPlateLeh == value){ return;}mConnection.RPlateLeh = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.RPlateLeh)]
 public bool IsVisibleRPlateLeh
@@ -1440,7 +1440,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public Quantity efR
 {
 get{return mConnection.efR;}
-set{if (mConnection.efR == value){ return;}mConnection.efR = (Bentley.Structural.Units.Quantity)(value);NotifyPropertiesChanged();}
+set{if (mConnection.efR == value){ return;}mConnection.efR = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.efR)]
 public bool IsVisibleefR
@@ -1452,7 +1452,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public Quantity RPlateB
 {
 get{return mConnection.RPlateB;}
-set{if (mConnection.RPlateB == value){ return;}mConnection.RPlateB = (Bentley.Structural.Units.Quantity)(value);NotifyPropertiesChanged();}
+set{if (mConnection.RPlateB == value){ return;}mConnection.RPlateB = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.RPlateB)]
 public bool IsVisibleRPlateB
@@ -1486,7 +1486,7 @@ get{return mConnection.IsActive((int)AASHTOConnectionDesign.WebSplicePlateInputs
 public Quantity RNominalShearResistance
 {
 get{return mConnection.RNominalShearResistance;}
-set{if (mConnection.RNominalShearResistance == value){ return;}mConnection.RNominalShearResistance = (Bentley.Structural.Units.Quantity)(value);NotifyPropertiesChanged();}
+set{if (mConnection.RNominalShearResistance == value){ return;}mConnection.RNominalShearResistance = value; NotifyPropertiesChanged();}
 }
 [PropertyVisible((int)AASHTOConnectionDesign.WebSplicePlateInputs.RNominalShearResistance)]
 public bool IsVisibleRNominalShearResistance
