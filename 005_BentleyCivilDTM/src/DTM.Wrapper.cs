@@ -87,7 +87,7 @@ namespace Bentley.Civil.DTM {
             get {
                 // Returns IntPtr.Zero when no native object is attached. The pointer stays owned
                 // by this instance and becomes stale after Dispose.
-                IntPtr returnValue = new System.IntPtr ((void*)m_nativeDtm);
+                IntPtr returnValue = new System.IntPtr (m_nativeDtm);
                 return returnValue;
             }
         }
@@ -270,7 +270,7 @@ namespace Bentley.Civil.DTM {
             }
             // The header is converted through IntPtr so a raw pointer can be passed. The five
             // tables are passed in a fixed order: feature, point, node, fList, cList.
-            return new DTM (BcDTM_createFromHandles (((IntPtr)handles.Header).ToPointer (), (void*)featureArrays, (void*)pointArrays, (void*)nodeArrays, (void*)fListArrays, (void*)cListArrays));
+            return new DTM (BcDTM_createFromHandles (((IntPtr)handles.Header).ToPointer (), featureArrays, pointArrays, nodeArrays, fListArrays, cListArrays));
         }
 
         /// <summary>
