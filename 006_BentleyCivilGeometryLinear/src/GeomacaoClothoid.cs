@@ -99,7 +99,7 @@ public class GeomacaoClothoid : Clothoid
     /// <returns>The clone.</returns>
     public override object Clone ()
         {
-        DPoint3d startPoint = (DPoint3d) this.StartPoint.Coordinates;
+        DPoint3d startPoint = StartPoint.Coordinates;
         double startDirection = this.StartPoint.TangentDirection;
         double length = this.Length;
         double startRadius = this.StartRadius;

@@ -96,7 +96,7 @@ public class GeopakClothoid : Clothoid
     /// <returns>The clone.</returns>
     public override object Clone ()
         {
-        DPoint3d startPoint = (DPoint3d) this.StartPoint.Coordinates;
+        DPoint3d startPoint = StartPoint.Coordinates;
         double startDirection = this.StartPoint.TangentDirection;
         double length = this.Length;
         double startRadius = this.StartRadius;

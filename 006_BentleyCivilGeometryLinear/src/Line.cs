@@ -218,7 +218,7 @@ public partial class Line : LinearElement, IReversible
     /// <returns>The clone.</returns>
     public override object Clone()
         {
-        DPoint3d endPoint = (DPoint3d)this.EndPoint.Coordinates;
+        DPoint3d endPoint = EndPoint.Coordinates;
 
         // Rebuilds the line from its end coordinates, giving a new native object.
         return new Line(this.StartPoint.Coordinates, endPoint);

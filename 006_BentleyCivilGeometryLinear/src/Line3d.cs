@@ -22,7 +22,7 @@ public partial class Line3d : ProfiledElement, IReversible
     /// <returns>The clone.</returns>
     public override object Clone()
         {
-        DPoint3d endPoint = (DPoint3d)this.EndPoint.Coordinates;
+        DPoint3d endPoint = EndPoint.Coordinates;
 
         // A 3D copy built from its end points; any Z carries through.
         return new Line3d(this.StartPoint.Coordinates, endPoint);

@@ -35,7 +35,7 @@ namespace Bentley.Civil.Geometry.Linear
                 IBcLinearEl** memory = (IBcLinearEl**)Bstatic.bcMem_malloc((uint)count * (uint)sizeof(IBcLinearEl*));
                 for (i = 0; i < components.Length; i++)
                 {
-                    LinearElement component = (LinearElement)components[i];
+                    LinearElement component = components[i];
                     // The components keep ownership of their native elements; only their pointers
                     // are copied into the temporary array.
                     memory[i] = component.GetNativeElement();
@@ -94,7 +94,7 @@ namespace Bentley.Civil.Geometry.Linear
             int count = linearElements.Length;
             for (int i = 0; i < count; i++)
             {
-                LinearElement linearElement = linearElements[i] as LinearElement;
+                LinearElement linearElement = linearElements[i];
                 if (linearElement is LinearComplex)
                 {
                     toreturn += (linearElement as LinearComplex).GetNestedSubLinearElementsCount();
@@ -142,7 +142,7 @@ namespace Bentley.Civil.Geometry.Linear
                 }
                 else
                 {
-                    toreturn[currentToReturn] = linearElements[i] as LinearElement;
+                    toreturn[currentToReturn] = linearElements[i];
                     currentToReturn++;
                 }
             }
@@ -217,7 +217,7 @@ namespace Bentley.Civil.Geometry.Linear
                 IBcLinearEl** memory = (IBcLinearEl**)Bstatic.bcMem_malloc((uint)components.Length * (uint)sizeof(IBcLinearEl*));
                 for (i = 0; i < components.Length; i++)
                 {
-                    LinearElement component = (LinearElement)components[i];
+                    LinearElement component = components[i];
                     memory[i] = component.GetNativeElement();
                 }
                 IBcLinearClosedComplex* bcLinearClosedComplex1 = Bstatic.bcCpx_createClosed(memory, components.Length);

@@ -275,8 +275,8 @@ namespace Bentley.Civil.Geometry.Linear
 
 			// The ray becomes a finite line from the origin. Crossings beyond its end point are
 			// not reported.
-			LinearElement line = (LinearElement)Line.Create1(origin, endPoint);
-			LinearIntersectionCollection collection = (LinearIntersectionCollection)Intersect(line, ptToPtTolerance);
+			LinearElement line = Line.Create1(origin, endPoint);
+			LinearIntersectionCollection collection = Intersect(line, ptToPtTolerance);
 			return collection;
 		}
 

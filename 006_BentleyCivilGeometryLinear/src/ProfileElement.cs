@@ -189,7 +189,7 @@ public abstract partial class ProfileElement : LinearElement
                         }
                     }
                 i++;
-                } while (i < ((int)tSZPoint.Length - 1));
+                } while (i < (tSZPoint.Length - 1));
             }
         // advance to next point
 
@@ -201,9 +201,9 @@ public abstract partial class ProfileElement : LinearElement
         ip1 = ip3 - 3;
         ip2 = ip3 - 2;
 
-        p1 = tSZPoint[(int)ip1];
-        p2 = tSZPoint[(int)ip2];
-        p3 = tSZPoint[(int)ip3 - 1];
+        p1 = tSZPoint[ip1];
+        p2 = tSZPoint[ip2];
+        p3 = tSZPoint[ip3 - 1];
 
         // Make sure we have a defined profile at the end station.  If not, make
         // a parabola where the ending is not defined.

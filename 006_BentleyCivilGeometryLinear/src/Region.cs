@@ -60,7 +60,7 @@ namespace Bentley.Civil.Geometry.Linear
 		// IEnumerable implementation
 		virtual public IEnumerator GetEnumerator()
 		{
-			return (IEnumerator)(new StationingEnumerator(this));
+			return new StationingEnumerator(this);
 		}
 
 		/// <summary>
