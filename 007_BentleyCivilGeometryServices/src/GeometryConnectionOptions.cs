@@ -102,7 +102,7 @@ namespace Bentley.Civil.Geometry.Services
       {
       // The cast picks the IExtendedParameters overload. The shown overload does not read its
       // argument, so both calls return the same format.
-      return GetConnectionFormat ((IExtendedParameters)null);      
+      return GetConnectionFormat (null);      
       }
 
     /// <summary>
