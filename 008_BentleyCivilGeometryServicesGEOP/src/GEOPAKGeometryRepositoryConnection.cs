@@ -125,7 +125,7 @@ namespace Bentley.Civil.Geometry.Services.GEOPAK
 
         public override ICollection<GeometryRepositoryConnection> GetOpenConnections(Collections.IExtendedParameters context)
         {
-            return GetOpenConnections((GeometryRepositoryIdentifier)null, context);
+            return GetOpenConnections(null, context);
         }
 
         /// <summary>

@@ -286,7 +286,7 @@ namespace Bentley.Civil.Geometry.Services.GEOPAK
                     DPoint3d endPoint = new DPoint3d(gpkLine.EndPoint.XCoord, gpkLine.EndPoint.YCoord, gpkLine.EndPoint.ZCoord);
 
                     ProfileLine PLine = new ProfileLine(startPoint, endPoint);
-                    pelist[i] = (ProfileElement)PLine;
+                    pelist[i] = PLine;
                     i++;
                 }
                 if (elem is GEOPAKParabola)
@@ -297,7 +297,7 @@ namespace Bentley.Civil.Geometry.Services.GEOPAK
                     DPoint3d RightTang = new DPoint3d(gpkParabola.RightTangXCoord, gpkParabola.RightTangYCoord, gpkParabola.RightTangZCoord);
 
                     ProfileParabola PPara = new ProfileParabola(VPI, LeftTang, RightTang, gpkParabola.Length);
-                    pelist[i] = (ProfileElement)PPara;
+                    pelist[i] = PPara;
                     i++;
                 }
 
