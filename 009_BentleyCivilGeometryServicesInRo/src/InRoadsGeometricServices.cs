@@ -152,7 +152,7 @@ namespace Bentley.Civil.Geometry.Services.InRoads
             {
             m_projectName = value;
 
-            System.Collections.Generic.IEnumerator<Bentley.InRoads.Sdk.Cogo.Project> it = (System.Collections.Generic.IEnumerator<Bentley.InRoads.Sdk.Cogo.Project>)Bentley.InRoads.Sdk.SdkManager.Projects.GetEnumerator();
+            System.Collections.Generic.IEnumerator<Bentley.InRoads.Sdk.Cogo.Project> it = Bentley.InRoads.Sdk.SdkManager.Projects.GetEnumerator();
             while (it.MoveNext())
                 if (it.Current.Name == m_projectName)
                     m_project = it.Current;
@@ -1142,7 +1142,7 @@ namespace Bentley.Civil.Geometry.Services.InRoads
             {
                 // Identifiers are compared by reference, so an equal identifier built elsewhere
                 // matches nothing.
-                if ((GeometryRepositoryIdentifier == null) || ((object)connection.GeometryRepositoryIdentifier == (object)GeometryRepositoryIdentifier))
+                if ((GeometryRepositoryIdentifier == null) || (connection.GeometryRepositoryIdentifier == GeometryRepositoryIdentifier))
                 {
                     retVal.Add(connection);
                 }
