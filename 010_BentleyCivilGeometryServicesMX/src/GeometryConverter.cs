@@ -1113,8 +1113,8 @@ namespace Bentley.Civil.Geometry.Services.MX
 								// The first half runs from the start to the midpoint. arc is
 								// replaced by the second half, so its end point is the original
 								// end.
-								LinearElement arcHalf = ((LinearElement)arc).GetPartialByDistances(0, ((LinearElement)arc).Length / 2.0);
-								arc = ((LinearElement)arc).GetPartialByDistances(((LinearElement)arc).Length / 2.0, ((LinearElement)arc).Length) as CircularArc;
+								LinearElement arcHalf = arc.GetPartialByDistances(0, arc.Length / 2.0);
+								arc = arc.GetPartialByDistances(arc.Length / 2.0, arc.Length) as CircularArc;
 
 								transitionLength = "301," + arcLength + "," + arcHand + "X,X1=" +
 									(arcHalf.StartPoint.Coordinates.X * kfactor).ToString("######0.0#####", formatProvider) + ",Y1=" + (arcHalf.StartPoint.Coordinates.Y * kfactor).ToString("######0.0#####", formatProvider)
@@ -1143,12 +1143,12 @@ namespace Bentley.Civil.Geometry.Services.MX
 							}
 							else
 							{
-								LinearElement arcHalf = ((LinearElement)arc).GetPartialByDistances(0, ((LinearElement)arc).Length / 2.0);
-								arc = ((LinearElement)arc).GetPartialByDistances(((LinearElement)arc).Length / 2.0,
-									((LinearElement)arc).Length) as CircularArc;
+								LinearElement arcHalf = arc.GetPartialByDistances(0, arc.Length / 2.0);
+								arc = arc.GetPartialByDistances(arc.Length / 2.0,
+                                    arc.Length) as CircularArc;
 								transitionLength = "301," + arcLength + "," + arcHand + "L,X1=" +
-									(((LinearElement)arcHalf).EndPoint.Coordinates.X * kfactor).ToString("######0.0#####", formatProvider) +
-									",Y1=" + (((LinearElement)arcHalf).EndPoint.Coordinates.Y * kfactor).ToString("######0.0#####", formatProvider)
+									(arcHalf.EndPoint.Coordinates.X * kfactor).ToString("######0.0#####", formatProvider) +
+									",Y1=" + (arcHalf.EndPoint.Coordinates.Y * kfactor).ToString("######0.0#####", formatProvider)
 									+ ",RA=" + (tGeometryStringPoint1.Radius * kfactor).ToString("######0.0#####", formatProvider) + spiralLength;
 								foreach (string concatOption in ConcatHALGNOption(transitionLength))
 								{
@@ -1161,8 +1161,8 @@ namespace Bentley.Civil.Geometry.Services.MX
 								k = stringPointIndex + tangentElements;
 								arcLength = k.ToString("000");
 								transitionLength = "301," + arcLength + "," + arcHand + "L,X1=" +
-									(((LinearElement)arc).EndPoint.Coordinates.X * kfactor).ToString("######0.0#####", formatProvider) +
-									",Y1=" + (((LinearElement)arc).EndPoint.Coordinates.Y * kfactor).ToString("######0.0#####", formatProvider)
+									(arc.EndPoint.Coordinates.X * kfactor).ToString("######0.0#####", formatProvider) +
+									",Y1=" + (arc.EndPoint.Coordinates.Y * kfactor).ToString("######0.0#####", formatProvider)
 									+ ",RA=" + (tGeometryStringPoint1.Radius * kfactor).ToString("######0.0#####", formatProvider) + spiralLength;
 								foreach (string concatOption in ConcatHALGNOption(transitionLength))
 								{
@@ -3165,7 +3165,7 @@ namespace Bentley.Civil.Geometry.Services.MX
 					// The profile is stroked into vertices, and each vertex chainage becomes a
 					// master point. count is the upper bound, so the last vertex is not visited in
 					// the loop.
-					DPoint3d[] pts = ((LinearElement) profileElement).StrokeByEndPoints().GetVertices();
+					DPoint3d[] pts = profileElement.StrokeByEndPoints().GetVertices();
 					int count = pts.GetUpperBound(0);
 
 					GeometryStringPoint[] HALGNGStringArray =
@@ -3437,7 +3437,7 @@ namespace Bentley.Civil.Geometry.Services.MX
 			List<CircularArc> circularElements = new List<CircularArc>();
 			for (int i = 0; i < elementList.Count; i++)
 			{
-				LinearElement linearElement = elementList[i] as LinearElement;
+				LinearElement linearElement = elementList[i];
 				if (linearElement as CircularArc != null)
 				{
 					CircularArc thisCircularArc = linearElement as CircularArc;

@@ -181,7 +181,7 @@ namespace Bentley.Civil.Geometry.Services.MX
                     if(MxEntity.MXString.Count > 0)
                         m_model.Add(MxEntity.MXString);
 
-                    m_model.Add(ms as MXString);
+                    m_model.Add(ms);
                 }
                 else
                 {
