@@ -123,7 +123,7 @@ namespace Bentley.Civil.Geopak.Services.Geometry.Local
                         // chain keeps a begin station of 0.0.
                         beginStation = listP->point.beginStation;
                     }
-                    chainAcess.listOfElements.Add((GPKElementAccess)pointOnChain);
+                    chainAcess.listOfElements.Add(pointOnChain);
                 }
                 else if (listP->recType == GPK_Geom_CURVE)
                 {
@@ -132,7 +132,7 @@ namespace Bentley.Civil.Geopak.Services.Geometry.Local
                     {
                         beginStation = listP->curve.beginStation;
                     }
-                    chainAcess.listOfElements.Add((GPKElementAccess)deflectionCurveOnChain);
+                    chainAcess.listOfElements.Add(deflectionCurveOnChain);
                 }
                 else if (listP->recType == GPK_Geom_SPIRAL)
                 {
@@ -141,7 +141,7 @@ namespace Bentley.Civil.Geopak.Services.Geometry.Local
                     {
                         beginStation = listP->spiral.beginStation;
                     }
-                    chainAcess.listOfElements.Add((GPKElementAccess)spiralOnChain);
+                    chainAcess.listOfElements.Add(spiralOnChain);
                 }
                 else if (listP->recType == GPK_Geom_GAP)
                 {
@@ -149,13 +149,13 @@ namespace Bentley.Civil.Geopak.Services.Geometry.Local
                     // the element order still matches the native list.
                     GPKExtraAccess extraAccessOnChain = new GPKExtraAccess();
                     extraAccessOnChain.name = "GAP";
-                    chainAcess.listOfElements.Add((GPKElementAccess)extraAccessOnChain);
+                    chainAcess.listOfElements.Add(extraAccessOnChain);
                 }
                 else if (listP->recType == GPK_Geom_SHIFT)
                 {
                     GPKExtraAccess extraAccessOnChain = new GPKExtraAccess();
                     extraAccessOnChain.name = "SHIFT";
-                    chainAcess.listOfElements.Add((GPKElementAccess)extraAccessOnChain);
+                    chainAcess.listOfElements.Add(extraAccessOnChain);
                 }
 
                 curListIndex++;
@@ -182,7 +182,7 @@ namespace Bentley.Civil.Geopak.Services.Geometry.Local
             pointAcess.descriptionLabel = new string((sbyte*)&pointP->descriptionLabel);
             pointAcess.feature = new string((sbyte*)&pointP->feature);
             pointAcess.fieldAttribute = pointP->fieldAttribute;
-            pointAcess.geomCode = (int)pointP->geomCode;
+            pointAcess.geomCode = pointP->geomCode;
             pointAcess.name = new string((sbyte*)&pointP->point_name);
             // The run name is read from the start of the point record, while the point name comes
             // from point_name.
@@ -262,7 +262,7 @@ namespace Bentley.Civil.Geopak.Services.Geometry.Local
         {
             GPKSpiralAccess spiralAcess = null;
             spiralAcess = new GPKSpiralAccess();
-            spiralAcess.type = (int)spiralP->type;
+            spiralAcess.type = spiralP->type;
             spiralAcess.length = spiralP->length;
             spiralAcess.r1 = spiralP->r1;
             spiralAcess.r2 = spiralP->r2;
