@@ -169,7 +169,7 @@ namespace Bentley.Civil.MX.ModelFile
             {
                 // Frees the raw block only when createObject throws, so a failed construction does
                 // not leak it.
-                NativeMethods.delete((void*)stringData);
+                NativeMethods.delete(stringData);
                 throw;
             }        
         }

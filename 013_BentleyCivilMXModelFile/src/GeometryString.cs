@@ -422,7 +422,7 @@ namespace Bentley.Civil.MX.ModelFile
             {
                 // Frees the native block only when createObject throws; a null block never reaches
                 // this line.
-                NativeMethods.delete((void*)stringData);
+                NativeMethods.delete(stringData);
                 throw;
             }        
         }

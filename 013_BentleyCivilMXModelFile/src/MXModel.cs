@@ -136,7 +136,7 @@ namespace Bentley.Civil.MX.ModelFile
 			finally {
 				if (!callConstructor)
 				{
-					GCHeap.Free((void*) pModelTableRecord);
+					GCHeap.Free(pModelTableRecord);
 				}
 			}
 			_modelTableRecord = modelTableRecord;

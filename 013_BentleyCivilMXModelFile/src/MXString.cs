@@ -620,7 +620,7 @@ namespace Bentley.Civil.MX.ModelFile
 			finally {
 				if (!constructed)
 				{
-					GCHeap.Free((void*) pMX3dString);
+					GCHeap.Free(pMX3dString);
 				}
 			}
 			return stringTableItem;

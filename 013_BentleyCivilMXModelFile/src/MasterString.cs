@@ -247,7 +247,7 @@ namespace Bentley.Civil.MX.ModelFile
             }
             catch (Exception)
             {
-                NativeMethods.delete((void*)stringData);
+                NativeMethods.delete(stringData);
                 throw;
             }        
         }

@@ -133,7 +133,7 @@ namespace Bentley.Civil.MX.ModelFile
             bool no = false;
             try
             {
-                ((MXString) this).Deserialize(info, context);
+                this.Deserialize(info, context);
                 no = true;
             }
             finally
@@ -177,7 +177,7 @@ namespace Bentley.Civil.MX.ModelFile
         {
             // The "as" cast yields null instead of throwing when the stored point is not a
             // SectionStringPoint.
-            return ((StringPoint) base.GetPoint(index)) as SectionStringPoint;
+            return base.GetPoint(index) as SectionStringPoint;
         }
 
         /// <summary>
@@ -192,7 +192,7 @@ namespace Bentley.Civil.MX.ModelFile
             {
                 // Same lookup as GetPoint, so the indexer also returns null for a point of another
                 // type.
-                return ((StringPoint) base.GetPoint(index)) as SectionStringPoint;
+                return base.GetPoint(index) as SectionStringPoint;
             }
         }
         #endregion
@@ -555,7 +555,7 @@ namespace Bentley.Civil.MX.ModelFile
             bool no = false;
             try
             {
-                ((MXString) this).Deserialize(info, context);
+                this.Deserialize(info, context);
                 no = true;
             }
             finally
@@ -596,7 +596,7 @@ namespace Bentley.Civil.MX.ModelFile
         {
             // Returns null instead of throwing when the stored point is not a
             // SurveyStationStringPoint.
-            return ((StringPoint) base.GetPoint(index)) as SurveyStationStringPoint;
+            return base.GetPoint(index) as SurveyStationStringPoint;
         }
 
         /// <summary>
@@ -609,7 +609,7 @@ namespace Bentley.Civil.MX.ModelFile
         {
             get
             {
-                return ((StringPoint) base.GetPoint(index)) as SurveyStationStringPoint;
+                return base.GetPoint(index) as SurveyStationStringPoint;
             }
         }
         #endregion
@@ -799,7 +799,7 @@ namespace Bentley.Civil.MX.ModelFile
             bool no = false;
             try
             {
-                ((MXString) this).Deserialize(info, context);
+                this.Deserialize(info, context);
                 no = true;
             }
             finally
@@ -838,7 +838,7 @@ namespace Bentley.Civil.MX.ModelFile
         /// <returns></returns>
         public SurveyObservationStringPoint GetPoint(int index)
         {
-            return ((StringPoint) base.GetPoint(index)) as SurveyObservationStringPoint;
+            return base.GetPoint(index) as SurveyObservationStringPoint;
         }
 
         /// <summary>
@@ -851,7 +851,7 @@ namespace Bentley.Civil.MX.ModelFile
         {
             get
             {
-                return ((StringPoint) base.GetPoint(index)) as SurveyObservationStringPoint;
+                return base.GetPoint(index) as SurveyObservationStringPoint;
             }
         }
         #endregion
@@ -938,7 +938,7 @@ namespace Bentley.Civil.MX.ModelFile
             bool no = false;
             try
             {
-                ((MXString) this).Deserialize(info, context);
+                this.Deserialize(info, context);
                 no = true;
             }
             finally
@@ -977,7 +977,7 @@ namespace Bentley.Civil.MX.ModelFile
         /// <returns></returns>
         public InterfaceStringPoint GetPoint(int index)
         {
-            return ((StringPoint) base.GetPoint(index)) as InterfaceStringPoint;
+            return base.GetPoint(index) as InterfaceStringPoint;
         }
 
         /// <summary>
@@ -990,7 +990,7 @@ namespace Bentley.Civil.MX.ModelFile
         {
             get
             {
-                return ((StringPoint) base.GetPoint(index)) as InterfaceStringPoint;
+                return base.GetPoint(index) as InterfaceStringPoint;
             }
         }
         #endregion
@@ -1073,7 +1073,7 @@ internal class StringEnum : IEnumerator
     {
         get
         {
-            return (Object)_list.GetPoint(Count);
+            return _list.GetPoint(Count);
         }
     }
 

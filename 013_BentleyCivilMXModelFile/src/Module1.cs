@@ -1179,7 +1179,7 @@ return 1;
  System.UInt32 handleValue;
  handleValue = (uint)*(int*)handleData;
 if (handleValue != 0u) {
-return (System.ValueType)System.Runtime.InteropServices.GCHandle.FromIntPtr(new System.IntPtr(handleValue));
+return System.Runtime.InteropServices.GCHandle.FromIntPtr(new System.IntPtr(handleValue));
 }
 return null;
 }
