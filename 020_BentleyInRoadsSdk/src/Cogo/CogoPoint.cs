@@ -14,7 +14,7 @@ namespace Bentley.InRoads.Sdk.Cogo
         /// </summary>
         public unsafe IntPtr GetUnmanagedPointer()
         {
-           return new IntPtr((void*)UnmanagedPointer);
+           return new IntPtr(UnmanagedPointer);
         }
 
         internal unsafe CogoPoint(ALGele* pointer) : base(pointer) { }
