@@ -1763,7 +1763,7 @@ internal partial class Module1
         string regKeyName = new string(ToCharPointer((ATL.CSimpleStringT*)RegKeyName));
         // The icon handle is passed on as a raw IntPtr. Ownership stays with the native caller,
         // and the icon must stay valid for as long as the update check uses it.
-        IntPtr appIcon = new IntPtr((void*)AppIcon);
+        IntPtr appIcon = new IntPtr(AppIcon);
         string customerName = new string(ToCharPointer((ATL.CSimpleStringT*)CustomerName));
         string customerAddress = new string(ToCharPointer((ATL.CSimpleStringT*)CustomerAddress));
         string customerCity = new string(ToCharPointer((ATL.CSimpleStringT*)CustomerCity));
@@ -2172,7 +2172,7 @@ internal partial class Module1
         if (AppDomainHandleToken != null)
         {
             IntPtr intPtr = new IntPtr(AppDomainHandleToken);
-            return (ValueType)GCHandle.FromIntPtr(intPtr);
+            return GCHandle.FromIntPtr(intPtr);
         }
         return null;
     }
