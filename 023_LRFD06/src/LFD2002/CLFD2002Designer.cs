@@ -2222,7 +2222,7 @@ namespace LFD2002
         {
             mDesignCode = DesignCode;
             mResultCalculator = ResultCalculator;
-            mMember = (LFD2002.CLFD2002Member)Member;
+            mMember = Member;
             mMemberDesign = MemberDesign;
             mForce = Force;
 
@@ -3598,12 +3598,12 @@ namespace LFD2002
         }
         private double? GetIsTransverseStiffenerRequired()
         {
-            return (mIsTransStiffReq) ? (double?)1.0 : (double?)0.0;
+            return (mIsTransStiffReq) ? 1.0 : 0.0;
         }
 
         private double? GetIsTransverseStiffenerAvailable()
         {
-            return (mIsTransStiffAvail) ? (double?)1.0 : (double?)0.0;
+            return (mIsTransStiffAvail) ? 1.0 : 0.0;
         }
 
         private double? GetNoOfLongitudinalStiffenersRequired()

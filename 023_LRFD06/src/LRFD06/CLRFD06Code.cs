@@ -27,7 +27,7 @@ namespace LRFD06
 
             // The cast assumes CLRFD06References implements IReferenceRetriever. If it does not,
             // this throws InvalidCastException at runtime.
-            mResultCalculator = new CResultCalculator((IReferenceRetriever)References);
+            mResultCalculator = new CResultCalculator(References);
             mDesignCode = CreateDesignCode(References);
         }
 

@@ -778,7 +778,7 @@ namespace LRFD06
                 - mMember.GetFlangeBottomThickness() - mMember.GetCoversBottomTotalThickness();; // compute it from member
 
             // This cast throws if mCurrentDsUsedInCalc is null; the guard above does not test it.
-            double dAk = (double)mCurrentDsUsedInCalc; // the type theoritical critical crack <dy> in figure 6.6.1.2.2-7, thats why we substract this value attheend
+            double dAk = mCurrentDsUsedInCalc; // the type theoritical critical crack <dy> in figure 6.6.1.2.2-7, thats why we substract this value attheend
             // It needs careful attension from user to enter right dimension
             double localDist = 0.0, localDistN = 0.0, Dzost = 0.0; // taking into consideration cracking distance dy from stiffners
             // distB has already had the bottom flange and covers taken off, so distTop reuses it.

@@ -24,7 +24,7 @@ namespace LRFD06
             {
                 (Results.BasicIntermediateResults.SummaryData_6_10_3[Index] as CSummaryDataResultList<CSummaryDataResult>)
                     .Add(new CSummaryDataResult("Constructibility : Flange Nominal Yielding for Compression Flange ", mMember.POIIdDatabase,
-                    (Results.ConstructibilityCapacities.FlNomYieldCompr[Index]).Ratio, (Results.ConstructibilityCapacities.FlNomYieldCompr[Index] as IIntermediateResult).References.ToTextSeparatedByComma()));
+                    (Results.ConstructibilityCapacities.FlNomYieldCompr[Index]).Ratio, Results.ConstructibilityCapacities.FlNomYieldCompr[Index].References.ToTextSeparatedByComma()));
             }
 
             // Tension flange yielding is checked independently of compression, so one point can
@@ -33,14 +33,14 @@ namespace LRFD06
             {
                 (Results.BasicIntermediateResults.SummaryData_6_10_3[Index] as CSummaryDataResultList<CSummaryDataResult>)
                     .Add(new CSummaryDataResult("Constructibility : Flange Nominal Yielding for Tension Flange ", mMember.POIIdDatabase,
-                    (Results.ConstructibilityCapacities.FlNomYieldTens[Index]).Ratio, (Results.ConstructibilityCapacities.FlNomYieldTens[Index] as IIntermediateResult).References.ToTextSeparatedByComma()));
+                    (Results.ConstructibilityCapacities.FlNomYieldTens[Index]).Ratio, Results.ConstructibilityCapacities.FlNomYieldTens[Index].References.ToTextSeparatedByComma()));
             }
 
             if (Results.ConstructibilityCapacities.FlexResistance[Index] != null && Results.ConstructibilityCapacities.FlexResistance[Index].Ratio > mMember.UnderDesign)
             {
                 (Results.BasicIntermediateResults.SummaryData_6_10_3[Index] as CSummaryDataResultList<CSummaryDataResult>)
                     .Add(new CSummaryDataResult("Constructibility : Flexural resistance ", mMember.POIIdDatabase,
-                    (Results.ConstructibilityCapacities.FlexResistance[Index]).Ratio, (Results.ConstructibilityCapacities.FlexResistance[Index] as IIntermediateResult).References.ToTextSeparatedByComma()));
+                    (Results.ConstructibilityCapacities.FlexResistance[Index]).Ratio, Results.ConstructibilityCapacities.FlexResistance[Index].References.ToTextSeparatedByComma()));
             }
 
             // The FLB row uses the same label as the plain flexural resistance row above, and so
@@ -50,21 +50,21 @@ namespace LRFD06
             {
                 (Results.BasicIntermediateResults.SummaryData_6_10_3[Index] as CSummaryDataResultList<CSummaryDataResult>)
                     .Add(new CSummaryDataResult("Constructibility : Flexural resistance ", mMember.POIIdDatabase,
-                    (Results.ConstructibilityCapacities.FlexResistance_FLB[Index]).Ratio, (Results.ConstructibilityCapacities.FlexResistance_FLB[Index] as IIntermediateResult).References.ToTextSeparatedByComma()));
+                    (Results.ConstructibilityCapacities.FlexResistance_FLB[Index]).Ratio, Results.ConstructibilityCapacities.FlexResistance_FLB[Index].References.ToTextSeparatedByComma()));
             }
 
             if (Results.ConstructibilityCapacities.FlexResistance_LTB[Index] != null && Results.ConstructibilityCapacities.FlexResistance_LTB[Index].Ratio > mMember.UnderDesign)
             {
                 (Results.BasicIntermediateResults.SummaryData_6_10_3[Index] as CSummaryDataResultList<CSummaryDataResult>)
                     .Add(new CSummaryDataResult("Constructibility : Flexural resistance ", mMember.POIIdDatabase,
-                    (Results.ConstructibilityCapacities.FlexResistance_LTB[Index]).Ratio, (Results.ConstructibilityCapacities.FlexResistance_LTB[Index] as IIntermediateResult).References.ToTextSeparatedByComma()));
+                    (Results.ConstructibilityCapacities.FlexResistance_LTB[Index]).Ratio, Results.ConstructibilityCapacities.FlexResistance_LTB[Index].References.ToTextSeparatedByComma()));
             }
 
             if (Results.ConstructibilityCapacities.WebBendBuckling[Index] != null && Results.ConstructibilityCapacities.WebBendBuckling[Index].Ratio > mMember.UnderDesign)
             {
                 (Results.BasicIntermediateResults.SummaryData_6_10_3[Index] as CSummaryDataResultList<CSummaryDataResult>)
                     .Add(new CSummaryDataResult("Constructibility : Web Bend Buckling ", mMember.POIIdDatabase,
-                    (Results.ConstructibilityCapacities.WebBendBuckling[Index]).Ratio, (Results.ConstructibilityCapacities.WebBendBuckling[Index] as IIntermediateResult).References.ToTextSeparatedByComma()));
+                    (Results.ConstructibilityCapacities.WebBendBuckling[Index]).Ratio, Results.ConstructibilityCapacities.WebBendBuckling[Index].References.ToTextSeparatedByComma()));
             }
 
             // The label text, including its trailing space, is copied into the report as is. The
@@ -73,7 +73,7 @@ namespace LRFD06
             {
                 (Results.BasicIntermediateResults.SummaryData_6_10_3[Index] as CSummaryDataResultList<CSummaryDataResult>)
                     .Add(new CSummaryDataResult("Constructibility : PhiV * Vcr ", mMember.POIIdDatabase,
-                    (Results.ConstructibilityCapacities.PhivVcr[Index]).Ratio, (Results.ConstructibilityCapacities.PhivVcr[Index] as IIntermediateResult).References.ToTextSeparatedByComma()));
+                    (Results.ConstructibilityCapacities.PhivVcr[Index]).Ratio, Results.ConstructibilityCapacities.PhivVcr[Index].References.ToTextSeparatedByComma()));
             }
 
             // All four entries must be present at this index. If any one is null the deck-stress
@@ -110,56 +110,56 @@ namespace LRFD06
             {
                 (Results.BasicIntermediateResults.SummaryData_6_10_3[Index] as CSummaryDataResultList<CSummaryDataResult>)
                     .Add(new CSummaryDataResult("Tub Girder Constructibility : Phi Vcr check ", mMember.POIIdDatabase,
-                    (Results.ConstructibilityCapacities.PhivVcrTub[Index]).Ratio, (Results.ConstructibilityCapacities.PhivVcrTub[Index] as IIntermediateResult).References.ToTextSeparatedByComma()));
+                    (Results.ConstructibilityCapacities.PhivVcrTub[Index]).Ratio, Results.ConstructibilityCapacities.PhivVcrTub[Index].References.ToTextSeparatedByComma()));
             }
 
             if (Results.ConstructibilityCapacities.Check_6_11_3_2_1_Tub[Index] != null && Results.ConstructibilityCapacities.Check_6_11_3_2_1_Tub[Index].Ratio > mMember.UnderDesign)
             {
                 (Results.BasicIntermediateResults.SummaryData_6_10_3[Index] as CSummaryDataResultList<CSummaryDataResult>)
                     .Add(new CSummaryDataResult("Tub Girder Constructibility : check for 6.11.3.2.1", mMember.POIIdDatabase,
-                    (Results.ConstructibilityCapacities.Check_6_11_3_2_1_Tub[Index]).Ratio, (Results.ConstructibilityCapacities.Check_6_11_3_2_1_Tub[Index] as IIntermediateResult).References.ToTextSeparatedByComma()));
+                    (Results.ConstructibilityCapacities.Check_6_11_3_2_1_Tub[Index]).Ratio, Results.ConstructibilityCapacities.Check_6_11_3_2_1_Tub[Index].References.ToTextSeparatedByComma()));
             }
 
             if (Results.ConstructibilityCapacities.Check_6_11_3_2_2_Tub[Index] != null && Results.ConstructibilityCapacities.Check_6_11_3_2_2_Tub[Index].Ratio > mMember.UnderDesign)
             {
                 (Results.BasicIntermediateResults.SummaryData_6_10_3[Index] as CSummaryDataResultList<CSummaryDataResult>)
                     .Add(new CSummaryDataResult("Tub Girder Constructibility : check for 6.11.3.2.2", mMember.POIIdDatabase,
-                    (Results.ConstructibilityCapacities.Check_6_11_3_2_2_Tub[Index]).Ratio, (Results.ConstructibilityCapacities.Check_6_11_3_2_2_Tub[Index] as IIntermediateResult).References.ToTextSeparatedByComma()));
+                    (Results.ConstructibilityCapacities.Check_6_11_3_2_2_Tub[Index]).Ratio, Results.ConstructibilityCapacities.Check_6_11_3_2_2_Tub[Index].References.ToTextSeparatedByComma()));
             }
 
             if (Results.ConstructibilityCapacities.Check_6_11_3_2_3_Tub[Index] != null && Results.ConstructibilityCapacities.Check_6_11_3_2_3_Tub[Index].Ratio > mMember.UnderDesign)
             {
                 (Results.BasicIntermediateResults.SummaryData_6_10_3[Index] as CSummaryDataResultList<CSummaryDataResult>)
                     .Add(new CSummaryDataResult("Tub Girder Constructibility : check for 6.11.3.2.3", mMember.POIIdDatabase,
-                    (Results.ConstructibilityCapacities.Check_6_11_3_2_3_Tub[Index]).Ratio, (Results.ConstructibilityCapacities.Check_6_11_3_2_3_Tub[Index] as IIntermediateResult).References.ToTextSeparatedByComma()));
+                    (Results.ConstructibilityCapacities.Check_6_11_3_2_3_Tub[Index]).Ratio, Results.ConstructibilityCapacities.Check_6_11_3_2_3_Tub[Index].References.ToTextSeparatedByComma()));
             }
 
             if (Results.ConstructibilityCapacities.FlNomYieldComprTub[Index] != null && Results.ConstructibilityCapacities.FlNomYieldComprTub[Index].Ratio > mMember.UnderDesign)
             {
                 (Results.BasicIntermediateResults.SummaryData_6_10_3[Index] as CSummaryDataResultList<CSummaryDataResult>)
                     .Add(new CSummaryDataResult("Tub Girder Constructibility : Flexural Nominal Resistance Compression", mMember.POIIdDatabase,
-                    (Results.ConstructibilityCapacities.FlNomYieldComprTub[Index]).Ratio, (Results.ConstructibilityCapacities.FlNomYieldComprTub[Index] as IIntermediateResult).References.ToTextSeparatedByComma()));
+                    (Results.ConstructibilityCapacities.FlNomYieldComprTub[Index]).Ratio, Results.ConstructibilityCapacities.FlNomYieldComprTub[Index].References.ToTextSeparatedByComma()));
             }
 
             if (Results.ConstructibilityCapacities.FlNomYieldTensTub[Index] != null && Results.ConstructibilityCapacities.FlNomYieldTensTub[Index].Ratio > mMember.UnderDesign)
             {
                 (Results.BasicIntermediateResults.SummaryData_6_10_3[Index] as CSummaryDataResultList<CSummaryDataResult>)
                     .Add(new CSummaryDataResult("Tub Girder Constructibility : Flexural Nominal Resistance Tension", mMember.POIIdDatabase,
-                    (Results.ConstructibilityCapacities.FlNomYieldTensTub[Index]).Ratio, (Results.ConstructibilityCapacities.FlNomYieldTensTub[Index] as IIntermediateResult).References.ToTextSeparatedByComma()));
+                    (Results.ConstructibilityCapacities.FlNomYieldTensTub[Index]).Ratio, Results.ConstructibilityCapacities.FlNomYieldTensTub[Index].References.ToTextSeparatedByComma()));
             }
 
             if (Results.ConstructibilityCapacities.FlexResistance_FLB_Tub[Index] != null && Results.ConstructibilityCapacities.FlexResistance_FLB_Tub[Index].Ratio > mMember.UnderDesign)
             {
                 (Results.BasicIntermediateResults.SummaryData_6_10_3[Index] as CSummaryDataResultList<CSummaryDataResult>)
                     .Add(new CSummaryDataResult("Tub Girder Constructibility : Flexural resistance FLB", mMember.POIIdDatabase,
-                    (Results.ConstructibilityCapacities.FlexResistance_FLB_Tub[Index]).Ratio, (Results.ConstructibilityCapacities.FlexResistance_FLB_Tub[Index] as IIntermediateResult).References.ToTextSeparatedByComma()));
+                    (Results.ConstructibilityCapacities.FlexResistance_FLB_Tub[Index]).Ratio, Results.ConstructibilityCapacities.FlexResistance_FLB_Tub[Index].References.ToTextSeparatedByComma()));
             }
 
             if (Results.ConstructibilityCapacities.FlexResistance_LTB_Tub[Index] != null && Results.ConstructibilityCapacities.FlexResistance_LTB_Tub[Index].Ratio > mMember.UnderDesign)
             {
                 (Results.BasicIntermediateResults.SummaryData_6_10_3[Index] as CSummaryDataResultList<CSummaryDataResult>)
                     .Add(new CSummaryDataResult("Tub Girder Constructibility : Flexural resistance LTB", mMember.POIIdDatabase,
-                    (Results.ConstructibilityCapacities.FlexResistance_LTB_Tub[Index]).Ratio, (Results.ConstructibilityCapacities.FlexResistance_LTB_Tub[Index] as IIntermediateResult).References.ToTextSeparatedByComma()));
+                    (Results.ConstructibilityCapacities.FlexResistance_LTB_Tub[Index]).Ratio, Results.ConstructibilityCapacities.FlexResistance_LTB_Tub[Index].References.ToTextSeparatedByComma()));
             }
 
             // This is the last constructibility row. The method returns after it, with no totals
@@ -168,7 +168,7 @@ namespace LRFD06
             {
                 (Results.BasicIntermediateResults.SummaryData_6_10_3[Index] as CSummaryDataResultList<CSummaryDataResult>)
                     .Add(new CSummaryDataResult("Tub Girder Constructibility : Web slender limit for non composite section ", mMember.POIIdDatabase,
-                    (Results.ConstructibilityCapacities.WebSlendLimitNoncompTub[Index]).Ratio, (Results.ConstructibilityCapacities.WebSlendLimitNoncompTub[Index] as IIntermediateResult).References.ToTextSeparatedByComma()));
+                    (Results.ConstructibilityCapacities.WebSlendLimitNoncompTub[Index]).Ratio, Results.ConstructibilityCapacities.WebSlendLimitNoncompTub[Index].References.ToTextSeparatedByComma()));
             }
 
             #endregion
@@ -188,14 +188,14 @@ namespace LRFD06
             {
                 (Results.BasicIntermediateResults.SummaryData_6_10_4[Index] as CSummaryDataResultList<CSummaryDataResult>)
                     .Add(new CSummaryDataResult("Service design check", mMember.POIIdDatabase,
-                    (Results.ServiceCapacities.Check_6_10_4_2_2_1[Index]).Ratio, (Results.ServiceCapacities.Check_6_10_4_2_2_1[Index] as IIntermediateResult).References.ToTextSeparatedByComma()));
+                    (Results.ServiceCapacities.Check_6_10_4_2_2_1[Index]).Ratio, Results.ServiceCapacities.Check_6_10_4_2_2_1[Index].References.ToTextSeparatedByComma()));
             }
 
             if (Results.ServiceCapacities.Check_6_10_4_2_2_2[Index] != null && Results.ServiceCapacities.Check_6_10_4_2_2_2[Index].Ratio > mMember.UnderDesign)
             {
                 (Results.BasicIntermediateResults.SummaryData_6_10_4[Index] as CSummaryDataResultList<CSummaryDataResult>)
                     .Add(new CSummaryDataResult("Service design check", mMember.POIIdDatabase,
-                    (Results.ServiceCapacities.Check_6_10_4_2_2_2[Index]).Ratio, (Results.ServiceCapacities.Check_6_10_4_2_2_2[Index] as IIntermediateResult).References.ToTextSeparatedByComma()));
+                    (Results.ServiceCapacities.Check_6_10_4_2_2_2[Index]).Ratio, Results.ServiceCapacities.Check_6_10_4_2_2_2[Index].References.ToTextSeparatedByComma()));
             }
 
             // The bottom and top flange variants of 6.10.4.2.2-3 are separate entries, so each can
@@ -204,21 +204,21 @@ namespace LRFD06
             {
                 (Results.BasicIntermediateResults.SummaryData_6_10_4[Index] as CSummaryDataResultList<CSummaryDataResult>)
                     .Add(new CSummaryDataResult("Service design check", mMember.POIIdDatabase,
-                    (Results.ServiceCapacities.Check_6_10_4_2_2_3_Bottom[Index]).Ratio, (Results.ServiceCapacities.Check_6_10_4_2_2_3_Bottom[Index] as IIntermediateResult).References.ToTextSeparatedByComma()));
+                    (Results.ServiceCapacities.Check_6_10_4_2_2_3_Bottom[Index]).Ratio, Results.ServiceCapacities.Check_6_10_4_2_2_3_Bottom[Index].References.ToTextSeparatedByComma()));
             }
 
             if (Results.ServiceCapacities.Check_6_10_4_2_2_3_Top[Index] != null && Results.ServiceCapacities.Check_6_10_4_2_2_3_Top[Index].Ratio > mMember.UnderDesign)
             {
                 (Results.BasicIntermediateResults.SummaryData_6_10_4[Index] as CSummaryDataResultList<CSummaryDataResult>)
                    .Add(new CSummaryDataResult("Service design check", mMember.POIIdDatabase,
-                   (Results.ServiceCapacities.Check_6_10_4_2_2_3_Top[Index]).Ratio, (Results.ServiceCapacities.Check_6_10_4_2_2_3_Top[Index] as IIntermediateResult).References.ToTextSeparatedByComma()));
+                   (Results.ServiceCapacities.Check_6_10_4_2_2_3_Top[Index]).Ratio, Results.ServiceCapacities.Check_6_10_4_2_2_3_Top[Index].References.ToTextSeparatedByComma()));
             }
 
             if (Results.ServiceCapacities.Check_6_10_4_2_2_4[Index] != null && Results.ServiceCapacities.Check_6_10_4_2_2_4[Index].Ratio > mMember.UnderDesign)
             {
                 (Results.BasicIntermediateResults.SummaryData_6_10_4[Index] as CSummaryDataResultList<CSummaryDataResult>)
                     .Add(new CSummaryDataResult("Service design check", mMember.POIIdDatabase,
-                    (Results.ServiceCapacities.Check_6_10_4_2_2_4[Index]).Ratio, (Results.ServiceCapacities.Check_6_10_4_2_2_4[Index] as IIntermediateResult).References.ToTextSeparatedByComma()));
+                    (Results.ServiceCapacities.Check_6_10_4_2_2_4[Index]).Ratio, Results.ServiceCapacities.Check_6_10_4_2_2_4[Index].References.ToTextSeparatedByComma()));
             }
 
             #region Tub Girder Service
@@ -230,21 +230,21 @@ namespace LRFD06
             {
                 (Results.BasicIntermediateResults.SummaryData_6_10_4[Index] as CSummaryDataResultList<CSummaryDataResult>)
                     .Add(new CSummaryDataResult("Tub girder Service design check: 6.10.4.2.2-1", mMember.POIIdDatabase,
-                    (Results.ServiceCapacities.Check_6_10_4_2_2_1_LeftTub[Index]).Ratio, (Results.ServiceCapacities.Check_6_10_4_2_2_1_LeftTub[Index] as IIntermediateResult).References.ToTextSeparatedByComma()));
+                    (Results.ServiceCapacities.Check_6_10_4_2_2_1_LeftTub[Index]).Ratio, Results.ServiceCapacities.Check_6_10_4_2_2_1_LeftTub[Index].References.ToTextSeparatedByComma()));
             }
 
             if (Results.ServiceCapacities.Check_6_10_4_2_2_2_LeftTub[Index] != null && Results.ServiceCapacities.Check_6_10_4_2_2_2_LeftTub[Index].Ratio > mMember.UnderDesign)
             {
                 (Results.BasicIntermediateResults.SummaryData_6_10_4[Index] as CSummaryDataResultList<CSummaryDataResult>)
                     .Add(new CSummaryDataResult("Tub girder Service design check: 6.10.4.2.2-2", mMember.POIIdDatabase,
-                    (Results.ServiceCapacities.Check_6_10_4_2_2_2_LeftTub[Index]).Ratio, (Results.ServiceCapacities.Check_6_10_4_2_2_2_LeftTub[Index] as IIntermediateResult).References.ToTextSeparatedByComma()));
+                    (Results.ServiceCapacities.Check_6_10_4_2_2_2_LeftTub[Index]).Ratio, Results.ServiceCapacities.Check_6_10_4_2_2_2_LeftTub[Index].References.ToTextSeparatedByComma()));
             }
 
             if (Results.ServiceCapacities.Check_6_10_4_2_2_4_LeftTub[Index] != null && Results.ServiceCapacities.Check_6_10_4_2_2_4_LeftTub[Index].Ratio > mMember.UnderDesign)
             {
                 (Results.BasicIntermediateResults.SummaryData_6_10_4[Index] as CSummaryDataResultList<CSummaryDataResult>)
                     .Add(new CSummaryDataResult("Tub girder Service design check: 6.10.4.2.2-4", mMember.POIIdDatabase,
-                    (Results.ServiceCapacities.Check_6_10_4_2_2_4_LeftTub[Index]).Ratio, (Results.ServiceCapacities.Check_6_10_4_2_2_4_LeftTub[Index] as IIntermediateResult).References.ToTextSeparatedByComma()));
+                    (Results.ServiceCapacities.Check_6_10_4_2_2_4_LeftTub[Index]).Ratio, Results.ServiceCapacities.Check_6_10_4_2_2_4_LeftTub[Index].References.ToTextSeparatedByComma()));
             }
             #endregion
         }

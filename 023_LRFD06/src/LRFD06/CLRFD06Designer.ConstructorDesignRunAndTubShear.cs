@@ -114,7 +114,7 @@ namespace LRFD06
         {
             mDesignCode = DesignCode;
             mResultCalculator = ResultCalculator;
-            mMember = Member as CLRFD06Member;
+            mMember = Member;
             mMemberDesign = MemberDesign;
             mForce = Force;
             mAreLoadsFactored = false;
@@ -412,7 +412,7 @@ namespace LRFD06
                         Section = (mMember as CLRFD06MemberIWeldedCovers).GetSection();
                         if (null != Section)
                         {
-                            Section = Sections.CreateIWeldedWithCoverPlates(((ISection)Section).Name,
+                            Section = Sections.CreateIWeldedWithCoverPlates(Section.Name,
                                 Section.BottomFlangeWidth, Section.BottomFlangeThickness, Section.BottomFlangeOffsetR,
                                 Section.WebDepth, twReqd,
                                 Section.TopFlangeWidth, Section.TopFlangeThickness, Section.TopFlangeOffsetR);

@@ -330,7 +330,7 @@ namespace LRFD06
 			// Stamp Reference
 			StampReference(ELRFD06Reference.EQ_6_10_5_3_1);
 
-			return ((IIntermediateResult)mCheck_6_10_5_3_1).Value;
+			return mCheck_6_10_5_3_1.Value;
 		}
 
 		private double? GetADTTSLAsResult()

@@ -259,7 +259,7 @@ namespace LRFD06
             ISectionIWeldedWithCoverPlates section = null;
             if (mMember is CLRFD06MemberIWeldedCovers)
             {
-                section = (mMember as CLRFD06MemberIWeldedCovers).GetSection() as ISectionIWeldedWithCoverPlates;
+                section = (mMember as CLRFD06MemberIWeldedCovers).GetSection();
             }
 
             if (section == null) { return; }
@@ -431,7 +431,7 @@ namespace LRFD06
             ISectionIWeldedWithCoverPlates section = null;
             if (mMember is CLRFD06MemberIWeldedCovers)
             {
-                section = (mMember as CLRFD06MemberIWeldedCovers).GetSection() as ISectionIWeldedWithCoverPlates;
+                section = (mMember as CLRFD06MemberIWeldedCovers).GetSection();
             }
 
             if (section == null) { return; }
@@ -694,7 +694,7 @@ namespace LRFD06
             ISectionIWeldedWithCoverPlates section = null;
             if (mMember is CLRFD06MemberIWeldedCovers)
             {
-                section = (mMember as CLRFD06MemberIWeldedCovers).GetSection() as ISectionIWeldedWithCoverPlates;
+                section = (mMember as CLRFD06MemberIWeldedCovers).GetSection();
             }
 
             if (section == null) { return; }
@@ -722,7 +722,7 @@ namespace LRFD06
             ISectionIWeldedWithCoverPlates section = null;
             if (mMember is CLRFD06MemberIWeldedCovers)
             {
-                section = (mMember as CLRFD06MemberIWeldedCovers).GetSection() as ISectionIWeldedWithCoverPlates;
+                section = (mMember as CLRFD06MemberIWeldedCovers).GetSection();
             }
 
             if (section == null) { return; }

@@ -39,7 +39,7 @@ namespace LRFD06
                         "Strength design check",
                         mMember.POIIdDatabase,
                         Results.StrengthCapacities.FyFlBottomLimit[Index].Ratio,
-                        Results.StrengthCapacities.FyFlBottomLimit[Index].References.ToTextSeparatedByComma()) as CSummaryDataResult);
+                        Results.StrengthCapacities.FyFlBottomLimit[Index].References.ToTextSeparatedByComma()));
             }
             if (Results.StrengthCapacities.FyFlTopLimit[Index] != null &&
                 (Results.StrengthCapacities.FyFlTopLimit[Index].Ratio <
@@ -51,7 +51,7 @@ namespace LRFD06
                         "Strength design check",
                         mMember.POIIdDatabase,
                         Results.StrengthCapacities.FyFlTopLimit[Index].Ratio,
-                        Results.StrengthCapacities.FyFlTopLimit[Index].References.ToTextSeparatedByComma()) as CSummaryDataResult);
+                        Results.StrengthCapacities.FyFlTopLimit[Index].References.ToTextSeparatedByComma()));
             }
             if (Results.StrengthCapacities.WebSlendLimitNoncomp[Index] != null &&
                 (Results.StrengthCapacities.WebSlendLimitNoncomp[Index].Ratio <
@@ -63,7 +63,7 @@ namespace LRFD06
                         "Strength design check",
                         mMember.POIIdDatabase,
                         Results.StrengthCapacities.WebSlendLimitNoncomp[Index].Ratio,
-                        Results.StrengthCapacities.WebSlendLimitNoncomp[Index].References.ToTextSeparatedByComma()) as CSummaryDataResult);
+                        Results.StrengthCapacities.WebSlendLimitNoncomp[Index].References.ToTextSeparatedByComma()));
             }
             if (Results.StrengthCapacities.FlangesMomentInertiaRatio[Index] != null && (Results.StrengthCapacities.FlangesMomentInertiaRatio[Index].Ratio < mMember.OverDesign))
             {
@@ -73,7 +73,7 @@ namespace LRFD06
                         "Strength design check",
                         mMember.POIIdDatabase,
                         Results.StrengthCapacities.FlangesMomentInertiaRatio[Index].Ratio,
-                        Results.StrengthCapacities.FlangesMomentInertiaRatio[Index].References.ToTextSeparatedByComma()) as CSummaryDataResult);
+                        Results.StrengthCapacities.FlangesMomentInertiaRatio[Index].References.ToTextSeparatedByComma()));
             }
             // The overall 6.10.6.2.3 entry has no ratio of its own here, so it borrows one through
             // the flags set above.
@@ -113,7 +113,7 @@ namespace LRFD06
                             "Strength design check",
                             mMember.POIIdDatabase,
                             ovDesign,
-                            Results.StrengthIntermediateResults.OverallCheck_6_10_6_2_3[Index].References.ToTextSeparatedByComma()) as CSummaryDataResult);
+                            Results.StrengthIntermediateResults.OverallCheck_6_10_6_2_3[Index].References.ToTextSeparatedByComma()));
 
                 }
             }
@@ -138,7 +138,7 @@ namespace LRFD06
                         "Flexural resistance",
                         mMember.POIIdDatabase,
                         Results.FlexuralPosCapacities.Check_6_10_7_1_1_1[Index].Ratio,
-                        Results.FlexuralPosCapacities.Check_6_10_7_1_1_1[Index].References.ToTextSeparatedByComma()) as CSummaryDataResult);
+                        Results.FlexuralPosCapacities.Check_6_10_7_1_1_1[Index].References.ToTextSeparatedByComma()));
             }
             if (Results.FlexuralPosCapacities.Check_6_10_7_2_1_1[Index] != null &&
                 (Results.FlexuralPosCapacities.Check_6_10_7_2_1_1[Index].Ratio < mMember.OverDesign))
@@ -148,7 +148,7 @@ namespace LRFD06
                         "Flexural resistance",
                         mMember.POIIdDatabase,
                         Results.FlexuralPosCapacities.Check_6_10_7_2_1_1[Index].Ratio,
-                        Results.FlexuralPosCapacities.Check_6_10_7_2_1_1[Index].References.ToTextSeparatedByComma()) as CSummaryDataResult);
+                        Results.FlexuralPosCapacities.Check_6_10_7_2_1_1[Index].References.ToTextSeparatedByComma()));
             }
             if (Results.FlexuralPosCapacities.Check_6_10_7_2_1_2[Index] != null &&
                 (Results.FlexuralPosCapacities.Check_6_10_7_2_1_2[Index].Ratio < mMember.OverDesign))
@@ -158,7 +158,7 @@ namespace LRFD06
                         "Flexural resistance",
                         mMember.POIIdDatabase,
                         Results.FlexuralPosCapacities.Check_6_10_7_2_1_2[Index].Ratio,
-                        Results.FlexuralPosCapacities.Check_6_10_7_2_1_2[Index].References.ToTextSeparatedByComma()) as CSummaryDataResult);
+                        Results.FlexuralPosCapacities.Check_6_10_7_2_1_2[Index].References.ToTextSeparatedByComma()));
             }
             if (Results.FlexuralPosCapacities.CheckFSlabAgainstFPrimC[Index] != null && (Results.FlexuralPosCapacities.CheckFSlabAgainstFPrimC[Index].Ratio < mMember.OverDesign))
             {
@@ -167,7 +167,7 @@ namespace LRFD06
                         "Flexural resistance",
                         mMember.POIIdDatabase,
                         Results.FlexuralPosCapacities.CheckFSlabAgainstFPrimC[Index].Ratio,
-                        Results.FlexuralPosCapacities.CheckFSlabAgainstFPrimC[Index].References.ToTextSeparatedByComma()) as CSummaryDataResult);
+                        Results.FlexuralPosCapacities.CheckFSlabAgainstFPrimC[Index].References.ToTextSeparatedByComma()));
             }
             if (Results.FlexuralPosCapacities.DuctilityRequirement[Index] != null && (Results.FlexuralPosCapacities.DuctilityRequirement[Index].Ratio < mMember.OverDesign))
             {
@@ -176,7 +176,7 @@ namespace LRFD06
                         "Flexural resistance",
                         mMember.POIIdDatabase,
                         Results.FlexuralPosCapacities.DuctilityRequirement[Index].Ratio,
-                        Results.FlexuralPosCapacities.DuctilityRequirement[Index].References.ToTextSeparatedByComma()) as CSummaryDataResult);
+                        Results.FlexuralPosCapacities.DuctilityRequirement[Index].References.ToTextSeparatedByComma()));
             }
             // The tub girder entries carry their equation number in the label, because the other
             // entries all share the one generic label.
@@ -187,7 +187,7 @@ namespace LRFD06
                         "Tub girder Flexural resistance: check for 6.11.7.1.1-1",
                         mMember.POIIdDatabase,
                         Results.FlexuralPosCapacities.Check_6_11_7_1_1_1_LeftTub[Index].Ratio,
-                        Results.FlexuralPosCapacities.Check_6_11_7_1_1_1_LeftTub[Index].References.ToTextSeparatedByComma()) as CSummaryDataResult);
+                        Results.FlexuralPosCapacities.Check_6_11_7_1_1_1_LeftTub[Index].References.ToTextSeparatedByComma()));
             }
             if (Results.FlexuralPosCapacities.Check_6_11_7_2_1_1_LeftTub[Index] != null && (Results.FlexuralPosCapacities.Check_6_11_7_2_1_1_LeftTub[Index].Ratio < mMember.OverDesign))
             {
@@ -196,7 +196,7 @@ namespace LRFD06
                         "Tub girder Flexural resistance: check for 6.11.7.2.1-1",
                         mMember.POIIdDatabase,
                         Results.FlexuralPosCapacities.Check_6_11_7_2_1_1_LeftTub[Index].Ratio,
-                        Results.FlexuralPosCapacities.Check_6_11_7_2_1_1_LeftTub[Index].References.ToTextSeparatedByComma()) as CSummaryDataResult);
+                        Results.FlexuralPosCapacities.Check_6_11_7_2_1_1_LeftTub[Index].References.ToTextSeparatedByComma()));
             }
             if (Results.FlexuralPosCapacities.Check_6_11_7_2_1_2_LeftTub[Index] != null && (Results.FlexuralPosCapacities.Check_6_11_7_2_1_2_LeftTub[Index].Ratio < mMember.OverDesign))
             {
@@ -205,7 +205,7 @@ namespace LRFD06
                         "Tub girder Flexural resistance: check for 6.11.7.2.1-2",
                         mMember.POIIdDatabase,
                         Results.FlexuralPosCapacities.Check_6_11_7_2_1_2_LeftTub[Index].Ratio,
-                        Results.FlexuralPosCapacities.Check_6_11_7_2_1_2_LeftTub[Index].References.ToTextSeparatedByComma()) as CSummaryDataResult);
+                        Results.FlexuralPosCapacities.Check_6_11_7_2_1_2_LeftTub[Index].References.ToTextSeparatedByComma()));
             }
 
         }
@@ -227,7 +227,7 @@ namespace LRFD06
                         "Flexural resistance",
                         mMember.POIIdDatabase,
                         Results.FlexuralNegCapacities.DiscretelyBracedFlangeC[Index].Ratio,
-                        Results.FlexuralNegCapacities.DiscretelyBracedFlangeC[Index].References.ToTextSeparatedByComma()) as CSummaryDataResult);
+                        Results.FlexuralNegCapacities.DiscretelyBracedFlangeC[Index].References.ToTextSeparatedByComma()));
             }
             if (Results.FlexuralNegCapacities.DiscretelyBracedFlangeC_FLB[Index] != null && (Results.FlexuralNegCapacities.DiscretelyBracedFlangeC_FLB[Index].Ratio < mMember.OverDesign))
             {
@@ -236,7 +236,7 @@ namespace LRFD06
                         "Flexural resistance",
                         mMember.POIIdDatabase,
                         Results.FlexuralNegCapacities.DiscretelyBracedFlangeC_FLB[Index].Ratio,
-                        Results.FlexuralNegCapacities.DiscretelyBracedFlangeC_FLB[Index].References.ToTextSeparatedByComma()) as CSummaryDataResult);
+                        Results.FlexuralNegCapacities.DiscretelyBracedFlangeC_FLB[Index].References.ToTextSeparatedByComma()));
             }
             if (Results.FlexuralNegCapacities.DiscretelyBracedFlangeC_LTB[Index] != null && (Results.FlexuralNegCapacities.DiscretelyBracedFlangeC_LTB[Index].Ratio < mMember.OverDesign))
             {
@@ -245,7 +245,7 @@ namespace LRFD06
                         "Flexural resistance",
                         mMember.POIIdDatabase,
                         Results.FlexuralNegCapacities.DiscretelyBracedFlangeC_LTB[Index].Ratio,
-                        Results.FlexuralNegCapacities.DiscretelyBracedFlangeC_LTB[Index].References.ToTextSeparatedByComma()) as CSummaryDataResult);
+                        Results.FlexuralNegCapacities.DiscretelyBracedFlangeC_LTB[Index].References.ToTextSeparatedByComma()));
             }
             if (Results.FlexuralNegCapacities.DiscretelyBracedFlangeT[Index] != null && (Results.FlexuralNegCapacities.DiscretelyBracedFlangeT[Index].Ratio < mMember.OverDesign))
             {
@@ -254,7 +254,7 @@ namespace LRFD06
                         "Flexural resistance",
                         mMember.POIIdDatabase,
                         Results.FlexuralNegCapacities.DiscretelyBracedFlangeT[Index].Ratio,
-                        Results.FlexuralNegCapacities.DiscretelyBracedFlangeT[Index].References.ToTextSeparatedByComma()) as CSummaryDataResult);
+                        Results.FlexuralNegCapacities.DiscretelyBracedFlangeT[Index].References.ToTextSeparatedByComma()));
             }
             if (Results.FlexuralNegCapacities.ContinuouslyBracedFlangeC[Index] != null && (Results.FlexuralNegCapacities.ContinuouslyBracedFlangeC[Index].Ratio < mMember.OverDesign))
             {
@@ -263,7 +263,7 @@ namespace LRFD06
                         "Flexural resistance",
                         mMember.POIIdDatabase,
                         Results.FlexuralNegCapacities.ContinuouslyBracedFlangeC[Index].Ratio,
-                        Results.FlexuralNegCapacities.ContinuouslyBracedFlangeC[Index].References.ToTextSeparatedByComma()) as CSummaryDataResult);
+                        Results.FlexuralNegCapacities.ContinuouslyBracedFlangeC[Index].References.ToTextSeparatedByComma()));
             }
             if (Results.FlexuralNegCapacities.ContinuouslyBracedFlangeT[Index] != null && (Results.FlexuralNegCapacities.ContinuouslyBracedFlangeT[Index].Ratio < mMember.OverDesign))
             {
@@ -272,7 +272,7 @@ namespace LRFD06
                         "Flexural resistance",
                         mMember.POIIdDatabase,
                         Results.FlexuralNegCapacities.ContinuouslyBracedFlangeT[Index].Ratio,
-                        Results.FlexuralNegCapacities.ContinuouslyBracedFlangeT[Index].References.ToTextSeparatedByComma()) as CSummaryDataResult);
+                        Results.FlexuralNegCapacities.ContinuouslyBracedFlangeT[Index].References.ToTextSeparatedByComma()));
             }
             // The tub girder checks again put the equation number in the label so they can be told
             // apart in the report.
@@ -283,7 +283,7 @@ namespace LRFD06
                         "Tub Girder Flexural resistance : check for 6.11.8.1.1-1",
                         mMember.POIIdDatabase,
                         Results.FlexuralNegCapacities.Check_6_11_8_1_1_Tub[Index].Ratio,
-                        Results.FlexuralNegCapacities.Check_6_11_8_1_1_Tub[Index].References.ToTextSeparatedByComma()) as CSummaryDataResult);
+                        Results.FlexuralNegCapacities.Check_6_11_8_1_1_Tub[Index].References.ToTextSeparatedByComma()));
             }
             if (Results.FlexuralNegCapacities.Check_6_11_8_1_2_Tub[Index] != null && (Results.FlexuralNegCapacities.Check_6_11_8_1_2_Tub[Index].Ratio < mMember.OverDesign))
             {
@@ -292,7 +292,7 @@ namespace LRFD06
                         "Tub Girder Flexural resistance : check for 6.11.8.1.2-1",
                         mMember.POIIdDatabase,
                         Results.FlexuralNegCapacities.Check_6_11_8_1_2_Tub[Index].Ratio,
-                        Results.FlexuralNegCapacities.Check_6_11_8_1_2_Tub[Index].References.ToTextSeparatedByComma()) as CSummaryDataResult);
+                        Results.FlexuralNegCapacities.Check_6_11_8_1_2_Tub[Index].References.ToTextSeparatedByComma()));
             }
             if (Results.FlexuralNegCapacities.Check_6_11_8_2_3_Tub[Index] != null && (Results.FlexuralNegCapacities.Check_6_11_8_2_3_Tub[Index].Ratio < mMember.OverDesign))
             {
@@ -301,7 +301,7 @@ namespace LRFD06
                         "Tub Girder Flexural resistance : check for 6.11.8.2.3-1",
                         mMember.POIIdDatabase,
                         Results.FlexuralNegCapacities.Check_6_11_8_2_3_Tub[Index].Ratio,
-                        Results.FlexuralNegCapacities.Check_6_11_8_2_3_Tub[Index].References.ToTextSeparatedByComma()) as CSummaryDataResult);
+                        Results.FlexuralNegCapacities.Check_6_11_8_2_3_Tub[Index].References.ToTextSeparatedByComma()));
             }
 
         }
@@ -334,7 +334,7 @@ namespace LRFD06
                             "Shear resistance ",
                             mMember.POIIdDatabase,
                             ov,
-                            Results.ShearIntermediateResults.Check_6_10_9_1[Index].References.ToTextSeparatedByComma()) as CSummaryDataResult);
+                            Results.ShearIntermediateResults.Check_6_10_9_1[Index].References.ToTextSeparatedByComma()));
                 }
             }
             // The tub shear check uses its stored Ratio directly, unlike the recomputed ratio
@@ -346,7 +346,7 @@ namespace LRFD06
                         "Tub Girder Shear resistance : general check for shear resistance",
                         mMember.POIIdDatabase,
                         Results.ShearCapacities.Check_6_10_9_1_Tub[Index].Ratio,
-                        Results.ShearCapacities.Check_6_10_9_1_Tub[Index].References.ToTextSeparatedByComma()) as CSummaryDataResult);
+                        Results.ShearCapacities.Check_6_10_9_1_Tub[Index].References.ToTextSeparatedByComma()));
             }
         }
         #endregion

@@ -250,7 +250,7 @@ namespace LRFD06
                 return null;
             // The enum is reported through its integer value, because intermediate results here
             // are numeric.
-            return ((double)(int)mMember.SteelType);
+            return (int)mMember.SteelType;
           }
 
 
@@ -259,7 +259,7 @@ namespace LRFD06
         {
             if (this.mMember == null)
                 return null;
-            return ((double)(int)mMember.ConcreteType);
+            return (int)mMember.ConcreteType;
         }
 
         double? GetMaterialFcAsResult()
@@ -944,7 +944,7 @@ namespace LRFD06
                 }
             }
 
-            return (bFound) ? (double?)CGlobalBracingPointData.dictBBDebugBracingData[this.mForce.Name].topFlangeWidth : null;
+            return (bFound) ? CGlobalBracingPointData.dictBBDebugBracingData[mForce.Name].topFlangeWidth : null;
         }
 
         double? GetSectBackTopFlangeThickAsResult()
@@ -963,7 +963,7 @@ namespace LRFD06
                 }
             }
 
-            return (bFound) ? (double?)CGlobalBracingPointData.dictBBDebugBracingData[this.mForce.Name].topFlangeThick : null;
+            return (bFound) ? CGlobalBracingPointData.dictBBDebugBracingData[mForce.Name].topFlangeThick : null;
         }
         double? GetSectBackWebDepthAsResult()
         {
@@ -982,7 +982,7 @@ namespace LRFD06
             }
 
             // The web depth result reads the stored webWidth field.
-            return (bFound) ? (double?)CGlobalBracingPointData.dictBBDebugBracingData[this.mForce.Name].webWidth : null;
+            return (bFound) ? CGlobalBracingPointData.dictBBDebugBracingData[mForce.Name].webWidth : null;
         }
 
         double? GetSectBackWebThickAsResult()
@@ -1001,7 +1001,7 @@ namespace LRFD06
                 }
             }
 
-            return (bFound) ? (double?)CGlobalBracingPointData.dictBBDebugBracingData[this.mForce.Name].webThick : null;
+            return (bFound) ? CGlobalBracingPointData.dictBBDebugBracingData[mForce.Name].webThick : null;
         }
         double? GetSectBackBottomFlangeWidthAsResult()
         {
@@ -1019,7 +1019,7 @@ namespace LRFD06
                 }
             }
 
-            return (bFound) ? (double?)CGlobalBracingPointData.dictBBDebugBracingData[this.mForce.Name].bottomFlangeWidth : null;
+            return (bFound) ? CGlobalBracingPointData.dictBBDebugBracingData[mForce.Name].bottomFlangeWidth : null;
         }
 
         public double? GetSectBackBottomFlangeThickAsResult()
@@ -1039,7 +1039,7 @@ namespace LRFD06
             }
 
 
-            return (bFound) ? (double?)CGlobalBracingPointData.dictBBDebugBracingData[this.mForce.Name].bottomFlangeThick : null;
+            return (bFound) ? CGlobalBracingPointData.dictBBDebugBracingData[mForce.Name].bottomFlangeThick : null;
         }
 
 

@@ -115,7 +115,7 @@ namespace LRFD06
 
         private double? GetSSteelBottom3N()
         {
-            return mISect3N == null || mYBottom3N == null ? null : (double?)(mISect3N.Value / mYBottom3N.Value);
+            return mISect3N == null || mYBottom3N == null ? null : mISect3N.Value / mYBottom3N.Value;
         }
 
         /// <summary>
@@ -123,12 +123,12 @@ namespace LRFD06
         /// </summary>
         private double? GetSSteelTop3N()
         {
-            return mISect3N == null || mYTop3N == null ? null : (double?)(mISect3N.Value / Math.Abs(mYTop3N.Value));
+            return mISect3N == null || mYTop3N == null ? null : mISect3N.Value / Math.Abs(mYTop3N.Value);
         }
 
         private double? GetSSteelTopConc3N()
         {
-            return mISect3N == null || mYTopConc3N == null ? null : (double?)(mISect3N.Value / mYTopConc3N.Value);
+            return mISect3N == null || mYTopConc3N == null ? null : mISect3N.Value / mYTopConc3N.Value;
         }
 
         /// <summary>
@@ -199,10 +199,10 @@ namespace LRFD06
         private double? GetYNALR3N() { return GetYNALR(3.0); }
         private double? GetISectLRN() { return GetISectLR(mYNALRN, 1.0); }
         private double? GetISectLR3N() { return GetISectLR(mYNALR3N, 3.0); }
-        private double? GetYTopLRN() { return mMember == null || mYNALRN == null ? null : (double?)GetYTopOfSteel(mYNALRN.Value); }
-        private double? GetYTopLR3N() { return mMember == null || mYNALR3N == null ? null : (double?)GetYTopOfSteel(mYNALR3N.Value); }
-        private double? GetYBottomLRN() { return mMember == null || mYNALRN == null ? null : (double?)GetYBottomOfSteel(mYNALRN.Value); }
-        private double? GetYBottomLR3N() { return mMember == null || mYNALR3N == null ? null : (double?)GetYBottomOfSteel(mYNALR3N.Value); }
+        private double? GetYTopLRN() { return mMember == null || mYNALRN == null ? null : GetYTopOfSteel(mYNALRN.Value); }
+        private double? GetYTopLR3N() { return mMember == null || mYNALR3N == null ? null : GetYTopOfSteel(mYNALR3N.Value); }
+        private double? GetYBottomLRN() { return mMember == null || mYNALRN == null ? null : GetYBottomOfSteel(mYNALRN.Value); }
+        private double? GetYBottomLR3N() { return mMember == null || mYNALR3N == null ? null : GetYBottomOfSteel(mYNALR3N.Value); }
         private double? GetSSteelBottomLRN() { return GetModulus(mISectLRN, mYBottomLRN); }
         private double? GetSSteelBottomLR3N() { return GetModulus(mISectLR3N, mYBottomLR3N); }
         private double? GetSSteelTopLRN() { return GetModulus(mISectLRN, mYTopLRN); }
@@ -210,7 +210,7 @@ namespace LRFD06
 
         private static double? GetModulus(IIntermediateResult inertia, IIntermediateResult distance)
         {
-            return inertia == null || distance == null ? null : (double?)(inertia.Value / distance.Value);
+            return inertia == null || distance == null ? null : inertia.Value / distance.Value;
         }
 
         /// <summary>

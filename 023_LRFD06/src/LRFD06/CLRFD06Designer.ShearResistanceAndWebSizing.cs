@@ -730,7 +730,7 @@ namespace LRFD06
             if (mMember == null || mTwMinUnstiffenedWeb == null || mTwMinUnstiffenedWeb.Value < mMember.GetWebThickness()) return null;
 
             double? foo = GetStiffenedWebThickness(false);
-            double? answer = foo!=null? (double?)GetStiffenerSpacing(foo.Value, false) : null;
+            double? answer = foo!=null? GetStiffenerSpacing(foo.Value, false) : null;
             return answer;
         }
 
@@ -767,7 +767,7 @@ namespace LRFD06
                 if (1 == usersChoice)
                 {
                     double? foo = GetStiffenedWebThickness(true);
-                    double? answer = foo != null ? (double?)GetStiffenerSpacing(foo.Value, true) : null;
+                    double? answer = foo != null ? GetStiffenerSpacing(foo.Value, true) : null;
                     return answer;
 
                 }

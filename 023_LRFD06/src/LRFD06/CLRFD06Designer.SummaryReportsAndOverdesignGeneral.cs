@@ -17,7 +17,7 @@ namespace LRFD06
         {
             // This overall check carries a flag rather than a ratio. A value of 1 is reported with
             // a fixed ratio of 1.1, so it exceeds a threshold of 1.0 and sorts with the failures.
-            if (Results.AppendixA6IntermediateResults.OverallCheck_6_1[Index] != null && ((int)((IIntermediateResult)Results.AppendixA6IntermediateResults.OverallCheck_6_1[Index]).Value == 1))
+            if (Results.AppendixA6IntermediateResults.OverallCheck_6_1[Index] != null && ((int)Results.AppendixA6IntermediateResults.OverallCheck_6_1[Index].Value == 1))
                 (Results.BasicIntermediateResults.SummaryData_AppendixA6[Index] as CSummaryDataResultList<CSummaryDataResult>).Add(new CSummaryDataResult("Appendix A6", mMember.POIIdDatabase, 1.1, Results.AppendixA6IntermediateResults.OverallCheck_6_1[Index].References.ToTextSeparatedByComma()));
 
             // Both the check and its ratio must be present. The ratio comes from the separate
@@ -28,7 +28,7 @@ namespace LRFD06
                 // Only a ratio strictly above UnderDesign is listed. A ratio equal to the
                 // threshold is not listed.
                 if (Ratio > mMember.UnderDesign)
-                    (Results.BasicIntermediateResults.SummaryData_AppendixA6[Index] as CSummaryDataResultList<CSummaryDataResult>).Add(new CSummaryDataResult("Appendix A6", mMember.POIIdDatabase, Ratio, ((IIntermediateResult)Results.AppendixA6IntermediateResults.OverallCheckSectionsDiscreteBracedCompFlanges_6_1_1[Index]).References.ToTextSeparatedByComma()));
+                    (Results.BasicIntermediateResults.SummaryData_AppendixA6[Index] as CSummaryDataResultList<CSummaryDataResult>).Add(new CSummaryDataResult("Appendix A6", mMember.POIIdDatabase, Ratio, Results.AppendixA6IntermediateResults.OverallCheckSectionsDiscreteBracedCompFlanges_6_1_1[Index].References.ToTextSeparatedByComma()));
             }
 
             if (Results.AppendixA6IntermediateResults.OverallCheckSectionsDiscreteBracedTensFlanges_6_1_2[Index] != null && Results.AppendixA6IntermediateResults.OverallCheckSectionsDiscreteBracedTensFlanges_6_1_2_Ratio[Index] != null)
@@ -62,7 +62,7 @@ namespace LRFD06
 
             // Like 6.1, this check has a flag value and no ratio array. A value of 1 is recorded
             // with the fixed ratio 1.1.
-            if (Results.AppendixA6IntermediateResults.OverallCheckNonCompactWebSectionQualification_6_2_2[Index] != null && ((int)((IIntermediateResult)Results.AppendixA6IntermediateResults.OverallCheckNonCompactWebSectionQualification_6_2_2[Index]).Value == 1))
+            if (Results.AppendixA6IntermediateResults.OverallCheckNonCompactWebSectionQualification_6_2_2[Index] != null && ((int)Results.AppendixA6IntermediateResults.OverallCheckNonCompactWebSectionQualification_6_2_2[Index].Value == 1))
             {
                 var Ratio = 1.1;
                 (Results.BasicIntermediateResults.SummaryData_AppendixA6[Index] as CSummaryDataResultList<CSummaryDataResult>).Add(new CSummaryDataResult("Appendix A6", mMember.POIIdDatabase, Ratio, Results.AppendixA6IntermediateResults.OverallCheckNonCompactWebSectionQualification_6_2_2[Index].References.ToTextSeparatedByComma()));
@@ -213,27 +213,27 @@ namespace LRFD06
         private void AssignSummaryReportsOverdesignDataResultsGeneral6_10_1(ILRFD06MemberDesignResults Results, int Index)
         {
             if (Results.GeneralCapacities.LbCap1[Index] != null && Results.GeneralCapacities.LbCap1[Index].Ratio < mMember.OverDesign)
-                (Results.BasicIntermediateResults.SummaryDataOD_6_10_1[Index] as CSummaryDataResultList<CSummaryDataResult>).Add(new CSummaryDataResult("General : LbCap1 ", mMember.POIIdDatabase, Results.GeneralCapacities.LbCap1[Index].Ratio, ((IIntermediateResult)Results.GeneralCapacities.LbCap1[Index]).References.ToTextSeparatedByComma()));
+                (Results.BasicIntermediateResults.SummaryDataOD_6_10_1[Index] as CSummaryDataResultList<CSummaryDataResult>).Add(new CSummaryDataResult("General : LbCap1 ", mMember.POIIdDatabase, Results.GeneralCapacities.LbCap1[Index].Ratio, Results.GeneralCapacities.LbCap1[Index].References.ToTextSeparatedByComma()));
 
             if (Results.GeneralCapacities.LbCap2[Index] != null && Results.GeneralCapacities.LbCap2[Index].Ratio < mMember.OverDesign)
-                (Results.BasicIntermediateResults.SummaryDataOD_6_10_1[Index] as CSummaryDataResultList<CSummaryDataResult>).Add(new CSummaryDataResult("General : LbCap2 ", mMember.POIIdDatabase, Results.GeneralCapacities.LbCap2[Index].Ratio, ((IIntermediateResult)Results.GeneralCapacities.LbCap2[Index]).References.ToTextSeparatedByComma()));
+                (Results.BasicIntermediateResults.SummaryDataOD_6_10_1[Index] as CSummaryDataResultList<CSummaryDataResult>).Add(new CSummaryDataResult("General : LbCap2 ", mMember.POIIdDatabase, Results.GeneralCapacities.LbCap2[Index].Ratio, Results.GeneralCapacities.LbCap2[Index].References.ToTextSeparatedByComma()));
 
 
-            if (Results.GeneralIntermediateResults.OverallCheck_6_10_1_7[Index] != null && ((int)((IIntermediateResult)Results.GeneralIntermediateResults.OverallCheck_6_10_1_7[Index]).Value == 2))
+            if (Results.GeneralIntermediateResults.OverallCheck_6_10_1_7[Index] != null && ((int)Results.GeneralIntermediateResults.OverallCheck_6_10_1_7[Index].Value == 2))
                 (Results.BasicIntermediateResults.SummaryDataOD_6_10_1[Index] as CSummaryDataResultList<CSummaryDataResult>).Add(new CSummaryDataResult("General : 6.10.1.6 overall check ", mMember.POIIdDatabase, 0.1, Results.GeneralIntermediateResults.OverallCheck_6_10_1_7[Index].References.ToTextSeparatedByComma()));
 
             if (Results.GeneralCapacities.LbCap1LeftTub[Index] != null && Results.GeneralCapacities.LbCap1LeftTub[Index].Ratio < mMember.OverDesign)
-                (Results.BasicIntermediateResults.SummaryDataOD_6_10_1[Index] as CSummaryDataResultList<CSummaryDataResult>).Add(new CSummaryDataResult("Tub girder General : LbCap1 ", mMember.POIIdDatabase, Results.GeneralCapacities.LbCap1LeftTub[Index].Ratio, ((IIntermediateResult)Results.GeneralCapacities.LbCap1LeftTub[Index]).References.ToTextSeparatedByComma()));
+                (Results.BasicIntermediateResults.SummaryDataOD_6_10_1[Index] as CSummaryDataResultList<CSummaryDataResult>).Add(new CSummaryDataResult("Tub girder General : LbCap1 ", mMember.POIIdDatabase, Results.GeneralCapacities.LbCap1LeftTub[Index].Ratio, Results.GeneralCapacities.LbCap1LeftTub[Index].References.ToTextSeparatedByComma()));
 
             if (Results.GeneralCapacities.LbCap2LeftTub[Index] != null && Results.GeneralCapacities.LbCap2LeftTub[Index].Ratio < mMember.OverDesign)
-                (Results.BasicIntermediateResults.SummaryDataOD_6_10_1[Index] as CSummaryDataResultList<CSummaryDataResult>).Add(new CSummaryDataResult("Tub girder General : LbCap2 ", mMember.POIIdDatabase, Results.GeneralCapacities.LbCap2LeftTub[Index].Ratio, ((IIntermediateResult)Results.GeneralCapacities.LbCap2LeftTub[Index]).References.ToTextSeparatedByComma()));
+                (Results.BasicIntermediateResults.SummaryDataOD_6_10_1[Index] as CSummaryDataResultList<CSummaryDataResult>).Add(new CSummaryDataResult("Tub girder General : LbCap2 ", mMember.POIIdDatabase, Results.GeneralCapacities.LbCap2LeftTub[Index].Ratio, Results.GeneralCapacities.LbCap2LeftTub[Index].References.ToTextSeparatedByComma()));
 
 
             if (Results.GeneralCapacities.Check_6_11_1_1[Index] != null && Results.GeneralCapacities.Check_6_11_1_1[Index].Ratio < mMember.OverDesign)
-                (Results.BasicIntermediateResults.SummaryDataOD_6_10_1[Index] as CSummaryDataResultList<CSummaryDataResult>).Add(new CSummaryDataResult("Tub girder General : 6.11.1.1 check ", mMember.POIIdDatabase, Results.GeneralCapacities.Check_6_11_1_1[Index].Ratio, ((IIntermediateResult)Results.GeneralCapacities.Check_6_11_1_1[Index]).References.ToTextSeparatedByComma()));
+                (Results.BasicIntermediateResults.SummaryDataOD_6_10_1[Index] as CSummaryDataResultList<CSummaryDataResult>).Add(new CSummaryDataResult("Tub girder General : 6.11.1.1 check ", mMember.POIIdDatabase, Results.GeneralCapacities.Check_6_11_1_1[Index].Ratio, Results.GeneralCapacities.Check_6_11_1_1[Index].References.ToTextSeparatedByComma()));
 
             if (Results.GeneralCapacities.CheckFvAgainstFvrTub[Index] != null && Results.GeneralCapacities.CheckFvAgainstFvrTub[Index].Ratio < mMember.OverDesign)
-                (Results.BasicIntermediateResults.SummaryDataOD_6_10_1[Index] as CSummaryDataResultList<CSummaryDataResult>).Add(new CSummaryDataResult("Tub girder General : 6.11.1.1 check ", mMember.POIIdDatabase, Results.GeneralCapacities.CheckFvAgainstFvrTub[Index].Ratio, ((IIntermediateResult)Results.GeneralCapacities.CheckFvAgainstFvrTub[Index]).References.ToTextSeparatedByComma()));
+                (Results.BasicIntermediateResults.SummaryDataOD_6_10_1[Index] as CSummaryDataResultList<CSummaryDataResult>).Add(new CSummaryDataResult("Tub girder General : 6.11.1.1 check ", mMember.POIIdDatabase, Results.GeneralCapacities.CheckFvAgainstFvrTub[Index].Ratio, Results.GeneralCapacities.CheckFvAgainstFvrTub[Index].References.ToTextSeparatedByComma()));
         }
     }
 }

@@ -149,8 +149,8 @@ namespace LRFD06
 
             // S1
 
-            if ((int)(Math.Sign(lMtop / lSsteelTop)) == Math.Sign(lMtopChord / lSsteelTopChord) ||
-                (int)Math.Sign(lMtopChord / lSsteelTopChord) == 0)
+            if (Math.Sign(lMtop / lSsteelTop) == Math.Sign(lMtopChord / lSsteelTopChord) ||
+                Math.Sign(lMtopChord / lSsteelTopChord) == 0)
             {
                 // The load modifier eta multiplies a component whose stress has the same sign as
                 // the Mz[4] stress, or any component when that reference stress is zero. It
@@ -167,8 +167,8 @@ namespace LRFD06
 
             // S2
 
-            if ((int)(Math.Sign(lMlowerChord1 / lSsteelTopChord3)) == Math.Sign(lMtopChord / lSsteelTopChord) ||
-                (int)Math.Sign(lMtopChord / lSsteelTopChord) == 0)
+            if (Math.Sign(lMlowerChord1 / lSsteelTopChord3) == Math.Sign(lMtopChord / lSsteelTopChord) ||
+                Math.Sign(lMtopChord / lSsteelTopChord) == 0)
             {
                 // Same eta rule for the Mz[1] component, whose sign is judged on the 3N modulus.
                 lMlowerChord1 = lMlowerChord1 * mForce.Eta;
@@ -180,8 +180,8 @@ namespace LRFD06
 
             // S3
 
-            if ((int)(Math.Sign(lMlowerChord2 / lSsteelTopChord3)) == Math.Sign(lMtopChord / lSsteelTopChord) ||
-                (int)Math.Sign(lMtopChord / lSsteelTopChord) == 0)
+            if (Math.Sign(lMlowerChord2 / lSsteelTopChord3) == Math.Sign(lMtopChord / lSsteelTopChord) ||
+                Math.Sign(lMtopChord / lSsteelTopChord) == 0)
             {
                 // Same eta rule for the Mz[2] component, also judged on the 3N modulus.
                 lMlowerChord2 = lMlowerChord2 * mForce.Eta;
@@ -203,7 +203,7 @@ namespace LRFD06
 
                     int lSignMt = Math.Sign(lMtop / lSsteelTop);
                     int lSignMtChord = Math.Sign(lMtopChord / lSsteelTopChord);
-                    if ((int)lSignMt != lSignMtChord)
+                    if (lSignMt != lSignMtChord)
                     {
                         // A component that opposes the reference stress has its max load factor
                         // replaced by the min factor: M / max * min. For example, 125 / 1.25 *
@@ -220,7 +220,7 @@ namespace LRFD06
 
                     // DC2
 
-                    if ((int)Math.Sign(lMlowerChord1 / lSsteelTopChord3) != Math.Sign(lMtopChord / lSsteelTopChord))
+                    if (Math.Sign(lMlowerChord1 / lSsteelTopChord3) != Math.Sign(lMtopChord / lSsteelTopChord))
                     {
                         // DC2 swap for the Mz[1] component, with its sign taken on the 3N modulus.
                         if (mForce.DC2MaxFactor != 0)
@@ -233,7 +233,7 @@ namespace LRFD06
 
                     // DW
 
-                    if ((int)Math.Sign(lMlowerChord2 / lSsteelTopChord3) != Math.Sign(lMtopChord / lSsteelTopChord))
+                    if (Math.Sign(lMlowerChord2 / lSsteelTopChord3) != Math.Sign(lMtopChord / lSsteelTopChord))
                     {
                         // DW swap for the Mz[2] component, with its sign taken on the 3N modulus.
                         if (mForce.DWMaxFactor != 0)
@@ -385,8 +385,8 @@ namespace LRFD06
                             // First pass: eta and factors are applied against the Mz[3] reference
                             // on the bottom moduli, which gives the positive-flexure bottom
                             // stress.
-                            if ((int)(Math.Sign(lForceMtop / lSSteelBottom)) == Math.Sign(lForceMtopEsf / lSSteelBottomN) ||
-                                   (int)Math.Sign(lForceMtopEsf / lSSteelBottomN) == 0)
+                            if (Math.Sign(lForceMtop / lSSteelBottom) == Math.Sign(lForceMtopEsf / lSSteelBottomN) ||
+                                   Math.Sign(lForceMtopEsf / lSSteelBottomN) == 0)
                             {
                                 lForceMtop = lForceMtop * mForce.PreviousStagesDataList[lPreviousStageDataListCounter].mForce.Eta;
                             }
@@ -395,8 +395,8 @@ namespace LRFD06
                                 lForceMtop = lForceMtop / mForce.PreviousStagesDataList[lPreviousStageDataListCounter].mForce.Eta;
                             }
 
-                            if ((int)(Math.Sign(lForceMlowerChord1 / lSSteelBottom3N)) == Math.Sign(lForceMtopEsf / lSSteelBottomN) ||
-                                (int)Math.Sign(lForceMtopEsf / lSSteelBottomN) == 0)
+                            if (Math.Sign(lForceMlowerChord1 / lSSteelBottom3N) == Math.Sign(lForceMtopEsf / lSSteelBottomN) ||
+                                Math.Sign(lForceMtopEsf / lSSteelBottomN) == 0)
                             {
                                 lForceMlowerChord1 = lForceMlowerChord1 * mForce.PreviousStagesDataList[lPreviousStageDataListCounter].mForce.Eta;
                             }
@@ -405,8 +405,8 @@ namespace LRFD06
                                 lForceMlowerChord1 = lForceMlowerChord1 / mForce.PreviousStagesDataList[lPreviousStageDataListCounter].mForce.Eta;
                             }
 
-                            if ((int)(Math.Sign(lForceMlowerChord2 / lSSteelBottom3N)) == Math.Sign(lForceMtopEsf / lSSteelBottomN) ||
-                                (int)Math.Sign(lForceMtopEsf / lSSteelBottomN) == 0)
+                            if (Math.Sign(lForceMlowerChord2 / lSSteelBottom3N) == Math.Sign(lForceMtopEsf / lSSteelBottomN) ||
+                                Math.Sign(lForceMtopEsf / lSSteelBottomN) == 0)
                             {
                                 lForceMlowerChord2 = lForceMlowerChord2 * mForce.PreviousStagesDataList[lPreviousStageDataListCounter].mForce.Eta;
                             }
@@ -425,7 +425,7 @@ namespace LRFD06
 
                                     int lSignMt = Math.Sign(lForceMtop / lSSteelBottom);
                                     int lSignMtChord = Math.Sign(lForceMtopEsf / lSSteelBottomN);
-                                    if ((int)lSignMt != lSignMtChord)
+                                    if (lSignMt != lSignMtChord)
                                     {
                                         if (mForce.PreviousStagesDataList[lPreviousStageDataListCounter].mForce.DC1MaxFactor != 0)
                                         {
@@ -437,7 +437,7 @@ namespace LRFD06
 
                                     // DC2
 
-                                    if ((int)Math.Sign(lForceMlowerChord1 / lSSteelBottom3N) != Math.Sign(lForceMtopEsf / lSSteelBottomN))
+                                    if (Math.Sign(lForceMlowerChord1 / lSSteelBottom3N) != Math.Sign(lForceMtopEsf / lSSteelBottomN))
                                     {
                                         if (mForce.PreviousStagesDataList[lPreviousStageDataListCounter].mForce.DC2MaxFactor != 0)
                                         {
@@ -449,7 +449,7 @@ namespace LRFD06
 
                                     // DW
 
-                                    if ((int)Math.Sign(lForceMlowerChord2 / lSSteelBottom3N) != Math.Sign(lForceMtopEsf / lSSteelBottomN))
+                                    if (Math.Sign(lForceMlowerChord2 / lSSteelBottom3N) != Math.Sign(lForceMtopEsf / lSSteelBottomN))
                                     {
                                         if (mForce.PreviousStagesDataList[lPreviousStageDataListCounter].mForce.DWMaxFactor != 0)
                                         {
@@ -486,8 +486,8 @@ namespace LRFD06
 
                             // Second pass: the same rules against the Mz[4] reference, which gives
                             // the negative-flexure bottom stress.
-                            if ((int)(Math.Sign(lForceMtop / lSSteelBottom)) == Math.Sign(lForceMtopChord / lSSteelBottomN) ||
-                                (int)Math.Sign(lForceMtopChord / lSSteelBottomN) == 0)
+                            if (Math.Sign(lForceMtop / lSSteelBottom) == Math.Sign(lForceMtopChord / lSSteelBottomN) ||
+                                Math.Sign(lForceMtopChord / lSSteelBottomN) == 0)
                             {
                                 lForceMtop = lForceMtop * mForce.PreviousStagesDataList[lPreviousStageDataListCounter].mForce.Eta;
                             }
@@ -496,8 +496,8 @@ namespace LRFD06
                                 lForceMtop = lForceMtop / mForce.PreviousStagesDataList[lPreviousStageDataListCounter].mForce.Eta;
                             }
 
-                            if ((int)(Math.Sign(lForceMlowerChord1 / lSSteelBottom3N)) == Math.Sign(lForceMtopChord / lSSteelBottomN) ||
-                                (int)Math.Sign(lForceMtopChord / lSSteelBottomN) == 0)
+                            if (Math.Sign(lForceMlowerChord1 / lSSteelBottom3N) == Math.Sign(lForceMtopChord / lSSteelBottomN) ||
+                                Math.Sign(lForceMtopChord / lSSteelBottomN) == 0)
                             {
                                 lForceMlowerChord1 = lForceMlowerChord1 * mForce.PreviousStagesDataList[lPreviousStageDataListCounter].mForce.Eta;
                             }
@@ -506,8 +506,8 @@ namespace LRFD06
                                 lForceMlowerChord1 = lForceMlowerChord1 / mForce.PreviousStagesDataList[lPreviousStageDataListCounter].mForce.Eta;
                             }
 
-                            if ((int)(Math.Sign(lForceMlowerChord2 / lSSteelBottom3N)) == Math.Sign(lForceMtopChord / lSSteelBottomN) ||
-                                (int)Math.Sign(lForceMtopChord / lSSteelBottomN) == 0)
+                            if (Math.Sign(lForceMlowerChord2 / lSSteelBottom3N) == Math.Sign(lForceMtopChord / lSSteelBottomN) ||
+                                Math.Sign(lForceMtopChord / lSSteelBottomN) == 0)
                             {
                                 lForceMlowerChord2 = lForceMlowerChord2 * mForce.PreviousStagesDataList[lPreviousStageDataListCounter].mForce.Eta;
                             }
@@ -524,7 +524,7 @@ namespace LRFD06
 
                                     int lSignMt = Math.Sign(lForceMtop / lSSteelBottom);
                                     int lSignMtChord = Math.Sign(lForceMtopChord / lSSteelBottomN);
-                                    if ((int)lSignMt != lSignMtChord)
+                                    if (lSignMt != lSignMtChord)
                                     {
                                         if (mForce.PreviousStagesDataList[lPreviousStageDataListCounter].mForce.DC1MaxFactor != 0)
                                         {
@@ -536,7 +536,7 @@ namespace LRFD06
 
                                     // DC2
 
-                                    if ((int)Math.Sign(lForceMlowerChord1 / lSSteelBottom3N) != Math.Sign(lForceMtopChord / lSSteelBottomN))
+                                    if (Math.Sign(lForceMlowerChord1 / lSSteelBottom3N) != Math.Sign(lForceMtopChord / lSSteelBottomN))
                                     {
                                         if (mForce.PreviousStagesDataList[lPreviousStageDataListCounter].mForce.DC2MaxFactor != 0)
                                         {
@@ -548,7 +548,7 @@ namespace LRFD06
 
                                     // DW
 
-                                    if ((int)Math.Sign(lForceMlowerChord2 / lSSteelBottom3N) != Math.Sign(lForceMtopChord / lSSteelBottomN))
+                                    if (Math.Sign(lForceMlowerChord2 / lSSteelBottom3N) != Math.Sign(lForceMtopChord / lSSteelBottomN))
                                     {
                                         if (mForce.PreviousStagesDataList[lPreviousStageDataListCounter].mForce.DWMaxFactor != 0)
                                         {
@@ -617,8 +617,8 @@ namespace LRFD06
                         // not carry over.
                         if (lSSteelTop != 0 && lSSteelTopN != 0 && lSSteelTop3N != 0)
                         {
-                            if ((int)(Math.Sign(lForceMtop / lSSteelTop)) == Math.Sign(lForceMtopChord / lSSteelTopN) ||
-                                   (int)Math.Sign(lForceMtopChord / lSSteelTopN) == 0)
+                            if (Math.Sign(lForceMtop / lSSteelTop) == Math.Sign(lForceMtopChord / lSSteelTopN) ||
+                                   Math.Sign(lForceMtopChord / lSSteelTopN) == 0)
                             {
                                 lForceMtop = lForceMtop * mForce.PreviousStagesDataList[lPreviousStageDataListCounter].mForce.Eta;
                             }
@@ -627,8 +627,8 @@ namespace LRFD06
                                 lForceMtop = lForceMtop / mForce.PreviousStagesDataList[lPreviousStageDataListCounter].mForce.Eta;
                             }
 
-                            if ((int)(Math.Sign(lForceMlowerChord1 / lSSteelTop3N)) == Math.Sign(lForceMtopChord / lSSteelTopN) ||
-                                (int)Math.Sign(lForceMtopChord / lSSteelTopN) == 0)
+                            if (Math.Sign(lForceMlowerChord1 / lSSteelTop3N) == Math.Sign(lForceMtopChord / lSSteelTopN) ||
+                                Math.Sign(lForceMtopChord / lSSteelTopN) == 0)
                             {
                                 lForceMlowerChord1 = lForceMlowerChord1 * mForce.PreviousStagesDataList[lPreviousStageDataListCounter].mForce.Eta;
                             }
@@ -637,8 +637,8 @@ namespace LRFD06
                                 lForceMlowerChord1 = lForceMlowerChord1 / mForce.PreviousStagesDataList[lPreviousStageDataListCounter].mForce.Eta;
                             }
 
-                            if ((int)(Math.Sign(lForceMlowerChord2 / lSSteelTop3N)) == Math.Sign(lForceMtopChord / lSSteelTopN) ||
-                                (int)Math.Sign(lForceMtopChord / lSSteelTopN) == 0)
+                            if (Math.Sign(lForceMlowerChord2 / lSSteelTop3N) == Math.Sign(lForceMtopChord / lSSteelTopN) ||
+                                Math.Sign(lForceMtopChord / lSSteelTopN) == 0)
                             {
                                 lForceMlowerChord2 = lForceMlowerChord2 * mForce.PreviousStagesDataList[lPreviousStageDataListCounter].mForce.Eta;
                             }
@@ -657,7 +657,7 @@ namespace LRFD06
 
                                     int lSignMt = Math.Sign(lForceMtop / lSSteelTop);
                                     int lSignMtChord = Math.Sign(lForceMtopChord / lSSteelTopN);
-                                    if ((int)lSignMt != lSignMtChord)
+                                    if (lSignMt != lSignMtChord)
                                     {
                                         if (mForce.PreviousStagesDataList[lPreviousStageDataListCounter].mForce.DC1MaxFactor != 0)
                                         {
@@ -669,7 +669,7 @@ namespace LRFD06
 
                                     // DC2
 
-                                    if ((int)Math.Sign(lForceMlowerChord1 / lSSteelTop3N) != Math.Sign(lForceMtopChord / lSSteelTopN))
+                                    if (Math.Sign(lForceMlowerChord1 / lSSteelTop3N) != Math.Sign(lForceMtopChord / lSSteelTopN))
                                     {
                                         if (mForce.PreviousStagesDataList[lPreviousStageDataListCounter].mForce.DC2MaxFactor != 0)
                                         {
@@ -681,7 +681,7 @@ namespace LRFD06
 
                                     // DW
 
-                                    if ((int)Math.Sign(lForceMlowerChord2 / lSSteelTop3N) != Math.Sign(lForceMtopChord / lSSteelTopN))
+                                    if (Math.Sign(lForceMlowerChord2 / lSSteelTop3N) != Math.Sign(lForceMtopChord / lSSteelTopN))
                                     {
                                         if (mForce.PreviousStagesDataList[lPreviousStageDataListCounter].mForce.DWMaxFactor != 0)
                                         {

@@ -51,7 +51,7 @@ namespace LRFD06
             ISectionAASSHTOTub section = null;
 
             if (mMember is CLRFD06MemberTub)
-                section = (mMember as CLRFD06MemberTub).GetSection() as ISectionAASSHTOTub;
+                section = (mMember as CLRFD06MemberTub).GetSection();
 
             if (section == null)
                 return;
@@ -235,7 +235,7 @@ namespace LRFD06
             ISectionAASSHTOTub section = null;
 
             if (mMember is CLRFD06MemberTub)
-                section = (mMember as CLRFD06MemberTub).GetSection() as ISectionAASSHTOTub;
+                section = (mMember as CLRFD06MemberTub).GetSection();
 
             if (section == null)
                 return false;
