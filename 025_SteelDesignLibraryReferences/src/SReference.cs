@@ -33,7 +33,7 @@ namespace SteelDesignLibrary.References
         public override int GetHashCode()
         {
             // A missing reference or value hashes to 0. Priority is left out, as in Equals.
-            object value = this.Reference == null ? null : (object)this.Reference.Value;
+            object value = this.Reference == null ? null : Reference.Value;
             return value == null ? 0 : value.GetHashCode();
         }
 
