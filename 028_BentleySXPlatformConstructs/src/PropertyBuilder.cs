@@ -170,19 +170,19 @@ namespace Bentley.SXPlatform.Constructs
         static private PropertyBaseItem CreateQuantityProperty(Func<IPropertySet> propertyFunc, string propertyName, Action<IPropertySet> actionResult)
         {
             return CreatePropertyValue(propertyName, ()=> { return propertyFunc().Get<Quantity>(propertyName); } ,
-                actionResult == null ? (Action<Quantity>)null : GetSetter<Quantity>(propertyFunc, propertyName, actionResult));
+                actionResult == null ? null : GetSetter<Quantity>(propertyFunc, propertyName, actionResult));
         }
 
         static private PropertyBaseItem CreateDoubleProperty(Func<IPropertySet> propertyFunc, string propertyName, Action<IPropertySet> actionResult)
         {
             return CreatePropertyValue(propertyName, () => { return propertyFunc().Get<double>(propertyName); },
-                actionResult == null ? (Action<double>)null : GetSetter<double>(propertyFunc, propertyName, actionResult));
+                actionResult == null ? null : GetSetter<double>(propertyFunc, propertyName, actionResult));
         }
 
         static private PropertyBaseItem CreateStringProperty(Func<IPropertySet> propertyFunc, string propertyName, Action<IPropertySet> actionResult)
         {
             return CreatePropertyValue(propertyName, () => { return propertyFunc().Get<string>(propertyName); },
-                actionResult == null ? (Action<string>)null : GetSetter<string>(propertyFunc, propertyName, actionResult));
+                actionResult == null ? null : GetSetter<string>(propertyFunc, propertyName, actionResult));
         }
                 
 
@@ -212,14 +212,14 @@ namespace Bentley.SXPlatform.Constructs
                 {
                     Quantity sample = (Quantity)pair.Value;
 
-                    columns.Add(new QuantityColumnConfiguration(pair.Key,sample,0 ,(string)null , ColumnCellJustification.Default, readOnly, Quantity.FromSample(0 , sample).ToPersistenceString()));
+                    columns.Add(new QuantityColumnConfiguration(pair.Key,sample,0 , null, ColumnCellJustification.Default, readOnly, Quantity.FromSample(0 , sample).ToPersistenceString()));
                     // New rows start at zero in the sample's unit, matching the column default
                     // above.
                     propertyList.Add(pair.Key, Quantity.FromSample(0, sample));
                 }
                 else if (pair.Value.GetType() == typeof(string))
                 {
-                    columns.Add(new ColumnConfiguration(pair.Key, Worksheet.ColumnDataType.String, 0, (string)null, ColumnCellJustification.Default, readOnly, null));
+                    columns.Add(new ColumnConfiguration(pair.Key, Worksheet.ColumnDataType.String, 0, null, ColumnCellJustification.Default, readOnly, null));
                     propertyList.Add(pair.Key, string.Empty);
                 }
             }            
@@ -235,7 +235,7 @@ namespace Bentley.SXPlatform.Constructs
                             {
                                 return PropertyToEnumerable(properties, propertyName);
                             } ,
-                            actionResult == null ? (Action<IEnumerable>)null : GetTableSetter(properties, propertyName, columnArray, actionResult));
+                            actionResult == null ? null : GetTableSetter(properties, propertyName, columnArray, actionResult));
             
             return new PropertyWorksheetDataItem(propertyName, structure)
             {

@@ -188,7 +188,7 @@ namespace Bentley.SXPlatform.Constructs.PropertyTree
         /// </summary>
         /// <param name="property"></param>
         /// <param name="structure"></param>
-        public PropertyWorksheetDataItem(string property, WorksheetStructure structure) : this(property, structure, (IMethodLinker)null, (IMethodLinker)null)
+        public PropertyWorksheetDataItem(string property, WorksheetStructure structure) : this(property, structure, null, null)
         {
         }
 
