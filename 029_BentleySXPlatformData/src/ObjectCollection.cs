@@ -306,7 +306,7 @@ namespace Bentley.SXPlatform.Data
                     throw new InvalidOperationException("Object does not belong to this collection");
                 guids.Add(obj.Guid);
             }
-            m_table.Delete((IEnumerable<Guid>)guids);
+            m_table.Delete(guids);
         }
 
         /// <summary>
