@@ -122,7 +122,7 @@ namespace Bentley.SXPlatform.DesktopControls.DisplayTable
                 for (int col = 0; col < structure.ColumnCount; col++)
                 {
                     // Add the data to the row.
-                    rowData[col + 1] = ((object[,])structure.Data)[row, col];
+                    rowData[col + 1] = structure.Data[row, col];
                 }
 
                 table.Rows.Add(rowData);

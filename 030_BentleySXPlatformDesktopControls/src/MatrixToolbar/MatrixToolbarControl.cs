@@ -46,7 +46,7 @@ namespace Bentley.SXPlatform.DesktopControls.MatrixToolbar
             m_panel.Children.Clear();
             foreach (var item in items.Where(i => i.IsVisible))
             {
-                ButtonBase button = item.ButtonType == MatrixItemButtonType.Toggle ? new ToggleButton() : (ButtonBase)new Button();
+                ButtonBase button = item.ButtonType == MatrixItemButtonType.Toggle ? new ToggleButton() : new Button();
                 button.Content = new Image { Source = item.Icon, Width = 24, Height = 24 };
                 button.ToolTip = item.Hint;
                 button.DataContext = item;

@@ -700,7 +700,7 @@ namespace Bentley.SXPlatform.DesktopControls.RibbonToolbar
                 var groupPanel = new RadCollapsiblePanel();
                 // The gap type travels in Tag until CreateRibbonTabGroupCollection decides whether
                 // to put a separator before the panel.
-                groupPanel.Tag = (Constructs.RibbonToolbar.GapType)ribbonBaseItem.GapType;
+                groupPanel.Tag = ribbonBaseItem.GapType;
                 groupPanel.VerticalAlignment = System.Windows.VerticalAlignment.Top;
                 var panelGroupConstructor = new PanelGroupConstructor();
                 panelGroupConstructor.Construct(ribbonBaseItem);
