@@ -488,7 +488,7 @@ namespace JalnoVio.Comp_Imp
 			int type = 0;
 			// m_obj is always an AbutmentType, so this cast never fails; the enum is converted
 			// through its integer value.
-			AbutmentType pTp = m_obj as AbutmentType;
+			AbutmentType pTp = m_obj;
 			if (pTp != null)
 				type = (int)(pTp.Specs);
 			// Relies on SpecTypes and OM_SpecType sharing numeric values.
@@ -502,7 +502,7 @@ namespace JalnoVio.Comp_Imp
 		public virtual JalnoVio.DAL.StateSpecTypes StateSpecs()
 		{
 			int type = 0;
-			AbutmentType pTp = m_obj as AbutmentType;
+			AbutmentType pTp = m_obj;
 			if (pTp != null)
 				type = (int)(pTp.StateSpecs);
 			// Relies on StateSpecTypes and OM_StateSpecType sharing numeric values.
@@ -773,11 +773,11 @@ namespace JalnoVio.Comp_Imp
 				ItemFdnInfo pFdnInfo = FoundationInfo();
 				if (pFdnInfo != null)
 				{
-					IFooting pFooting = pFdnInfo.pFtg as IFooting;
+					IFooting pFooting = pFdnInfo.pFtg;
 					if (pFooting != null)
 						pFooting.SelectAll(TF);
 
-					IWellFoundation pWell = pFdnInfo.pWellFdt as IWellFoundation;
+					IWellFoundation pWell = pFdnInfo.pWellFdt;
 					if (pWell != null)
 						pWell.SelectAll(TF);
 				}

@@ -157,7 +157,7 @@ namespace JalnoVio.Comp_Imp
             {
                 CompPOIListType temp = new CompPOIListType();
 
-                m_pDAL.CompPOIListTypeCopy((CompPOIListType)temp, (CompPOIListType)pPOIList.ObjModelData());
+                m_pDAL.CompPOIListTypeCopy(temp, (CompPOIListType)pPOIList.ObjModelData());
                 m_obj.POIList = temp;
 
             }

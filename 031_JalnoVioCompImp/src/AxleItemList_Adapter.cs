@@ -72,7 +72,7 @@ namespace JalnoVio.Comp_Imp
             int i = 1;
             int iRet = 0;
 
-            AxleItemListType oObj = (AxleItemListType)m_obj;
+            AxleItemListType oObj = m_obj;
             if (oObj != null)
             {
                 AxleItemType[] list = oObj.AxleItem;
@@ -117,7 +117,7 @@ namespace JalnoVio.Comp_Imp
 
                 iRet = Convert.ToInt32(pObj.ObjectID);
 
-                AxleItemListType oObj = (AxleItemListType)m_obj;
+                AxleItemListType oObj = m_obj;
                 tObj = oObj;
                 //
                 // First list entry ?
@@ -155,7 +155,7 @@ namespace JalnoVio.Comp_Imp
                         newlist = new AxleItemType[icount + 1];
                         list.CopyTo(newlist, 0);
                         newlist[icount] = pObj;
-                        m_obj.AxleItem = (AxleItemType[])newlist;
+                        m_obj.AxleItem = newlist;
                     }
                     else
                     {
@@ -178,7 +178,7 @@ namespace JalnoVio.Comp_Imp
             int i, icount;
             AxleItemType[] list;
             IAxleItem pObj = null;	// Ret Val
-            AxleItemListType oObj = (AxleItemListType)m_obj;
+            AxleItemListType oObj = m_obj;
             if (oObj != null)
             {
                 list = oObj.AxleItem;
@@ -216,7 +216,7 @@ namespace JalnoVio.Comp_Imp
 
             int icount;
             AxleItemType[] list;
-            AxleItemListType tObj = (AxleItemListType)m_obj;
+            AxleItemListType tObj = m_obj;
             if ( tObj != null)
             {
                 list = tObj.AxleItem;
@@ -225,7 +225,7 @@ namespace JalnoVio.Comp_Imp
                     icount = list.Length;
                     for (i = 1, j = 0; i <= icount; i++, j++)
                     {
-                        oObj = (AxleItemType)m_obj.AxleItem[j];
+                        oObj = m_obj.AxleItem[j];
 
                         if ((oObj != null) && ((Convert.ToInt32(oObj.ObjectID)) == ID))
                         {
@@ -250,7 +250,7 @@ namespace JalnoVio.Comp_Imp
             int i, icount;
             AxleItemType[] list;
             IAxleItem pObj = null;	// Ret Val
-            AxleItemListType oObj = (AxleItemListType)m_obj;
+            AxleItemListType oObj = m_obj;
             if(oObj != null)
             {
                 list = oObj.AxleItem;
@@ -287,7 +287,7 @@ namespace JalnoVio.Comp_Imp
 
             int icount;
             AxleItemType[] list;
-            AxleItemListType tObj = (AxleItemListType)m_obj;
+            AxleItemListType tObj = m_obj;
             if (tObj != null)
             {
                 list = tObj.AxleItem;
@@ -296,7 +296,7 @@ namespace JalnoVio.Comp_Imp
                     icount = list.Length;
                     for (i = 1, j = 0; i <= icount; i++, j++)
                     {
-                        oObj = (AxleItemType)m_obj.AxleItem[j];
+                        oObj = m_obj.AxleItem[j];
 
                         if ((oObj != null) && ((Convert.ToInt32(oObj.ObjectID)) == ID))
                         {
@@ -319,7 +319,7 @@ namespace JalnoVio.Comp_Imp
             int cnt = 0;
             int i, icount;
             AxleItemType[] list;
-            AxleItemListType tObj = (AxleItemListType)m_obj;
+            AxleItemListType tObj = m_obj;
             if (tObj != null)
             {
                 list = tObj.AxleItem;
@@ -358,7 +358,7 @@ namespace JalnoVio.Comp_Imp
 
             int icount;
             AxleItemType[] list;
-            AxleItemListType tObj = (AxleItemListType)m_obj;
+            AxleItemListType tObj = m_obj;
             if (tObj != null)
             {
                 list = tObj.AxleItem;
@@ -367,7 +367,7 @@ namespace JalnoVio.Comp_Imp
                     icount = list.Length;
                     for (i = 1, j = 0; i <= icount; i++, j++)
                     {
-                        oObj = (AxleItemType)m_obj.AxleItem[j];
+                        oObj = m_obj.AxleItem[j];
 
                         if ((oObj != null) && ((Convert.ToInt32(oObj.ObjectID)) == ID))
                         {
@@ -464,7 +464,7 @@ namespace JalnoVio.Comp_Imp
             bool iRet = false;
             string str = obj.ObjModelData().ObjectID;
 
-            AxleItemListType tlist = (AxleItemListType)m_obj;
+            AxleItemListType tlist = m_obj;
             if(tlist != null)
             {
                 list = tlist.AxleItem;
@@ -473,7 +473,7 @@ namespace JalnoVio.Comp_Imp
                     icount = list.Length;
                     for(i = 0; i < icount; i++)
                     {
-                        tAxleItem = (AxleItemType)(m_obj.AxleItem[i]);
+                        tAxleItem = m_obj.AxleItem[i];
                         if((tAxleItem != null)&&(tAxleItem.ObjectID != null && tAxleItem.ObjectID.Equals(str)))
                         {
                             iRet = true;

@@ -73,7 +73,7 @@ namespace JalnoVio.Comp_Imp
             int i = 1;
             int iRet = 0;
 
-            AxleListType oObj = (AxleListType)m_obj;
+            AxleListType oObj = m_obj;
             if (oObj != null)
             {
                 AxleType[] list = oObj.Axle;
@@ -114,7 +114,7 @@ namespace JalnoVio.Comp_Imp
 
                 iRet = Convert.ToInt32(pObj.ObjectID);
 
-                AxleListType oObj = (AxleListType)m_obj;
+                AxleListType oObj = m_obj;
                 tObj = oObj;
                 //
                 // First list entry ?
@@ -152,7 +152,7 @@ namespace JalnoVio.Comp_Imp
                         newlist = new AxleType[icount + 1];
                         list.CopyTo(newlist, 0);
                         newlist[icount] = pObj;
-                        m_obj.Axle = (AxleType[])newlist;
+                        m_obj.Axle = newlist;
                     }
                     else
                     {
@@ -175,7 +175,7 @@ namespace JalnoVio.Comp_Imp
             int i, icount;
             AxleType[] list;
             IAxle pObj = null;	// Ret Val
-            AxleListType oObj = (AxleListType)m_obj;
+            AxleListType oObj = m_obj;
             if (oObj != null)
             {
                 list = oObj.Axle;
@@ -213,7 +213,7 @@ namespace JalnoVio.Comp_Imp
 
             int icount;
             AxleType[] list;
-            AxleListType tObj = (AxleListType)m_obj;
+            AxleListType tObj = m_obj;
             if (tObj != null)
             {
                 list = tObj.Axle;
@@ -222,7 +222,7 @@ namespace JalnoVio.Comp_Imp
                     icount = list.Length;
                     for (i = 1, j = 0; i <= icount; i++, j++)
                     {
-                        oObj = (AxleType)m_obj.Axle[j];
+                        oObj = m_obj.Axle[j];
 
                         if ((oObj != null) && ((Convert.ToInt32(oObj.ObjectID)) == ID))
                         {
@@ -246,7 +246,7 @@ namespace JalnoVio.Comp_Imp
             int i, icount;
             AxleType[] list;
             IAxle pObj = null;	// Ret Val
-            AxleListType oObj = (AxleListType)m_obj;
+            AxleListType oObj = m_obj;
             if(oObj != null)
             {
                 list = oObj.Axle;
@@ -283,7 +283,7 @@ namespace JalnoVio.Comp_Imp
 
             int icount;
             AxleType[] list;
-            AxleListType tObj = (AxleListType)m_obj;
+            AxleListType tObj = m_obj;
             if (tObj != null)
             {
                 list = tObj.Axle;
@@ -292,7 +292,7 @@ namespace JalnoVio.Comp_Imp
                     icount = list.Length;
                     for (i = 1, j = 0; i <= icount; i++, j++)
                     {
-                        oObj = (AxleType)m_obj.Axle[j];
+                        oObj = m_obj.Axle[j];
 
                         if ((oObj != null) && ((Convert.ToInt32(oObj.ObjectID)) == ID))
                         {
@@ -315,7 +315,7 @@ namespace JalnoVio.Comp_Imp
             int cnt = 0;
             int i, icount;
             AxleType[] list;
-            AxleListType tObj = (AxleListType)m_obj;
+            AxleListType tObj = m_obj;
             if (tObj != null)
             {
                 list = tObj.Axle;
@@ -353,7 +353,7 @@ namespace JalnoVio.Comp_Imp
 
             int icount;
             AxleType[] list;
-            AxleListType tObj = (AxleListType)m_obj;
+            AxleListType tObj = m_obj;
             if (tObj != null)
             {
                 list = tObj.Axle;
@@ -362,7 +362,7 @@ namespace JalnoVio.Comp_Imp
                     icount = list.Length;
                     for (i = 1, j = 0; i <= icount; i++, j++)
                     {
-                        oObj = (AxleType)m_obj.Axle[j];
+                        oObj = m_obj.Axle[j];
 
                         if ((oObj != null) && ((Convert.ToInt32(oObj.ObjectID)) == ID))
                         {
@@ -456,7 +456,7 @@ namespace JalnoVio.Comp_Imp
             bool iRet = false;
             string str = obj.ObjModelData().ObjectID;
 
-            AxleListType tlist = (AxleListType)m_obj;
+            AxleListType tlist = m_obj;
             if(tlist != null)
             {
                 list = tlist.Axle;
@@ -465,7 +465,7 @@ namespace JalnoVio.Comp_Imp
                     icount = list.Length;
                     for(i = 0; i < icount; i++)
                     {
-                        tAxle = (AxleType)(m_obj.Axle[i]);
+                        tAxle = m_obj.Axle[i];
                         if((tAxle != null)&&(tAxle.ObjectID != null && tAxle.ObjectID.Equals(str)))
                         {
                             iRet = true;

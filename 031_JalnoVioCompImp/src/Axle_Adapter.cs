@@ -141,7 +141,7 @@ namespace JalnoVio.Comp_Imp
             {
                 CompPOIListType temp = new CompPOIListType();
 
-                m_pDAL.CompPOIListTypeCopy((CompPOIListType)temp, (CompPOIListType)pPOIList.ObjModelData());
+                m_pDAL.CompPOIListTypeCopy(temp, (CompPOIListType)pPOIList.ObjModelData());
                 m_obj.POIList = temp;
 
             }
@@ -157,7 +157,7 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.XYZLocation != null)
             {
                 pLoc = new Coord_Adapter(m_LengthUnits);
-                pLoc.ObjModelData((BaseType)m_obj.XYZLocation);
+                pLoc.ObjModelData(m_obj.XYZLocation);
             }
 
             return pLoc;
@@ -193,7 +193,7 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.POIList != null)
             {
                 pPOIList = new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                pPOIList.ObjModelData((BaseType)m_obj.POIList);
+                pPOIList.ObjModelData(m_obj.POIList);
             }
 
             return pPOIList;

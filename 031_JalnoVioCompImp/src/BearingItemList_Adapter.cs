@@ -170,7 +170,7 @@ namespace JalnoVio.Comp_Imp
               
                 // Runs even when m_obj is null. In that case QBearing is null and a null is passed
                 // to the change log.
-                m_pDAL.DoCreateChangeLogEntry((BaseType)QBearing);
+                m_pDAL.DoCreateChangeLogEntry(QBearing);
 				return count;
 			}
 			#endregion
@@ -268,7 +268,7 @@ namespace JalnoVio.Comp_Imp
                                 if(count == pos)
                                 {
                                     item = new JalnoVio.Comp_Imp.BearingItem_Adapter(m_pDAL, m_LengthUnits);
-                                    item.ObjModelData((BearingItemType)m_obj.BearingItem[i-1]);
+                                    item.ObjModelData(m_obj.BearingItem[i - 1]);
                                     break;
                                 }
                             }

@@ -477,7 +477,7 @@ namespace JalnoVio.Comp_Imp
 		//---------------------------------------------------------------------------
 		public virtual BoxAnalysisTypes AnalysisType()
 		{
-			BoxgirderBridgeType obj = (BoxgirderBridgeType)m_obj;
+			BoxgirderBridgeType obj = m_obj;
 
 			// Gives 0 when m_obj is null, which can happen after ObjModelData(null). The casts
 			// between the two enums depend on their numeric values matching.
@@ -716,7 +716,7 @@ namespace JalnoVio.Comp_Imp
 		{
 			// Gives the stored record itself, not a copy, so changes through it show up in this
 			// adapter.
-			return (BaseType)m_obj;
+			return m_obj;
 		}
 		//---------------------------------------------------------------------------
 		public virtual void ObjModelData( BaseType pObj)

@@ -330,7 +330,7 @@ namespace JalnoVio.Comp_Imp
 						if (!m_pDAL.BoxgirderSpanDefType_op_Equality((BoxgirderSpanDefType)pIStrategy.ObjModelData(),(BoxgirderSpanDefType)pBoxgirderSpanDef.ObjModelData()))
 						{
 							m_pDAL.BoxgirderSpanDefTypeCopy((BoxgirderSpanDefType)pIStrategy.ObjModelData(),(BoxgirderSpanDefType)pBoxgirderSpanDef.ObjModelData());
-							m_pDAL.DoUpdateChangeLogEntry((BaseType)pIStrategy.ObjModelData());
+							m_pDAL.DoUpdateChangeLogEntry(pIStrategy.ObjModelData());
 						}
 					}
 					else

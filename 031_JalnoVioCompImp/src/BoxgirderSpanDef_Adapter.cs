@@ -85,7 +85,7 @@ namespace JalnoVio.Comp_Imp
 			int NumGirdersInt = 0;
 			NumGirdersStr = m_obj.NumGirders;
 			if ((NumGirdersStr != null) && (NumGirdersStr.Length > 0))
-				NumGirdersInt = (int)(Convert.ToInt32(m_obj.NumGirders));
+				NumGirdersInt = Convert.ToInt32(m_obj.NumGirders);
 			return NumGirdersInt;
 		}
 		virtual public void NumGirders(int num)

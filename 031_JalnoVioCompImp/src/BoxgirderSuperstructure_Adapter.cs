@@ -96,10 +96,10 @@ namespace JalnoVio.Comp_Imp
         {
             // A null name comes back as an empty string, never null.
             String sTmp = "";
-            var sName = (string)m_obj.Name;
+            var sName = m_obj.Name;
             if (sName != null)
             {
-                sTmp = (string)sName;
+                sTmp = sName;
             }
             return sTmp;
         }
@@ -118,10 +118,10 @@ namespace JalnoVio.Comp_Imp
             string intervalInAttribute;
             int interval = 0;
 
-            intervalInAttribute = (string)m_obj.IntervalIn;
+            intervalInAttribute = m_obj.IntervalIn;
             if (intervalInAttribute != null && intervalInAttribute.Length > 0)
             {
-                interval = Convert.ToInt32((string)m_obj.IntervalIn);
+                interval = Convert.ToInt32(m_obj.IntervalIn);
             }
             return interval;
         }
@@ -142,10 +142,10 @@ namespace JalnoVio.Comp_Imp
             string intervalOutAttribute;
             int interval = 0;
 
-            intervalOutAttribute = (string)m_obj.IntervalOut;
+            intervalOutAttribute = m_obj.IntervalOut;
             if (intervalOutAttribute != null && intervalOutAttribute.Length > 0)
             {
-                interval = Convert.ToInt32((string)m_obj.IntervalOut);
+                interval = Convert.ToInt32(m_obj.IntervalOut);
             }
             return interval;
         }
@@ -187,7 +187,7 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.XSectionList != null)
             {
                 pList = new Comp.XSectionList_Adapter(m_pDAL, m_LengthUnits);
-                DAL.ILeapComp pComp = (DAL.ILeapComp)pList;
+                DAL.ILeapComp pComp = pList;
                 // Binds to the stored list directly, not to a copy, unlike CompPOIList.
                 pComp.ObjModelData(m_obj.XSectionList);
             }
@@ -435,7 +435,7 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.POIList != null)
             {
                 pList = new Comp.CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                DAL.ILeapComp pComp = (DAL.ILeapComp)pList;
+                DAL.ILeapComp pComp = pList;
                 pComp.ObjModelData(m_obj.POIList);
             }
             return pList;
@@ -447,7 +447,7 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.GirderRangeList != null)
             {
                 pList = new Comp.GirderRangeList_Adapter(m_pDAL, m_LengthUnits);
-                DAL.ILeapComp pComp = (DAL.ILeapComp)pList;
+                DAL.ILeapComp pComp = pList;
                 pComp.ObjModelData(m_obj.GirderRangeList);
             }
             return pList;
@@ -459,7 +459,7 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.PrestressItemList != null)
             {
                 pList = new Comp.PrestressItemList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                DAL.ILeapComp pComp = (DAL.ILeapComp)pList;
+                DAL.ILeapComp pComp = pList;
                 pComp.ObjModelData(m_obj.PrestressItemList);
             }
             return pList;
@@ -471,7 +471,7 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.ReinforcementItemList != null)
             {
                 pList = new Comp.ReinforcementItemList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                DAL.ILeapComp pComp = (DAL.ILeapComp)pList;
+                DAL.ILeapComp pComp = pList;
                 pComp.ObjModelData(m_obj.ReinforcementItemList);
             }
             return pList;
@@ -484,7 +484,7 @@ namespace JalnoVio.Comp_Imp
 			if (m_obj.BoxgirderSpanDefList != null)
 			{
 				pSpan = new Comp.BoxgirderSpanDefList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                DAL.ILeapComp pComp = (DAL.ILeapComp)pSpan;
+                DAL.ILeapComp pComp = pSpan;
                 pComp.ObjModelData(m_obj.BoxgirderSpanDefList);
 			}
 			return pSpan;

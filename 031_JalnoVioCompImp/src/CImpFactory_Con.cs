@@ -187,7 +187,7 @@ namespace JalnoVio.Comp_Imp
             if (pPOIList != null)
             {
                 CompPOIListType copy = new CompPOIListType();
-                m_pDAL.CompPOIListTypeCopy((CompPOIListType)copy, (CompPOIListType)(pPOIList.ObjModelData()));
+                m_pDAL.CompPOIListTypeCopy(copy, (CompPOIListType)(pPOIList.ObjModelData()));
                 m_obj.POIList = copy;
             }
         }
@@ -639,7 +639,7 @@ namespace JalnoVio.Comp_Imp
             if (pPOIList != null)
             {
                 CompPOIListType copy = new CompPOIListType();
-                m_pDAL.CompPOIListTypeCopy((CompPOIListType)copy, (CompPOIListType)(pPOIList.ObjModelData()));
+                m_pDAL.CompPOIListTypeCopy(copy, (CompPOIListType)(pPOIList.ObjModelData()));
                 m_obj.POIList = copy;
             }
         }

@@ -112,7 +112,7 @@ namespace JalnoVio.Comp_Imp
         /// </summary>
         public virtual double RelAlg()
         {
-            var pCLocType = (CLocType)m_obj;
+            var pCLocType = m_obj;
             if (pCLocType.IsInPercent)
             {
                 return pCLocType.RelAlong;
@@ -128,7 +128,7 @@ namespace JalnoVio.Comp_Imp
         /// </summary>
         public virtual void RelAlg(double relAlg)
         {
-            var pCLocType = (CLocType)m_obj;
+            var pCLocType = m_obj;
             if (pCLocType.IsInPercent)
             {
                 pCLocType.RelAlong = relAlg;
@@ -161,7 +161,7 @@ namespace JalnoVio.Comp_Imp
         }
         public virtual BaseType ObjModelData()
         {
-            return (BaseType)m_obj;
+            return m_obj;
         }
         /// <summary>
         /// The cast throws if pObj is not a CLocType.

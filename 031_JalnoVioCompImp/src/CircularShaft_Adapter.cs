@@ -28,28 +28,28 @@ namespace JalnoVio.Comp_Imp
 
             m_obj = circShaft;
 
-            ((BaseType)circShaft).Name = null;
-            ((BaseType)circShaft).PgmGen = false;
-            ((BaseType)circShaft).Selected = false;
-            ((BaseType)circShaft).SelectedSpecified = false;
-            ((BaseType)circShaft).ObjectID = null;
-            ((BaseType)circShaft).Health = OM_HealthType.Uninitialized;
-            ((BaseType)circShaft).ChangeLog = null;
-            ((BaseType)circShaft).Any = null;
-            ((BaseType)circShaft).OBMSyncID = null;
+            circShaft.Name = null;
+            circShaft.PgmGen = false;
+            circShaft.Selected = false;
+            circShaft.SelectedSpecified = false;
+            circShaft.ObjectID = null;
+            circShaft.Health = OM_HealthType.Uninitialized;
+            circShaft.ChangeLog = null;
+            circShaft.Any = null;
+            circShaft.OBMSyncID = null;
 
-            ((ComponentType)circShaft).IntervalIn = null;
-            ((ComponentType)circShaft).IntervalOut = null;
-            ((ComponentType)circShaft).POIList = null;
+            circShaft.IntervalIn = null;
+            circShaft.IntervalOut = null;
+            circShaft.POIList = null;
 
-            ((CompWithDimType)circShaft).XSectionList = null;
-            ((CompWithDimType)circShaft).BegFixity = null;
-            ((CompWithDimType)circShaft).EndFixity = null;
+            circShaft.XSectionList = null;
+            circShaft.BegFixity = null;
+            circShaft.EndFixity = null;
 
-            ((ShaftType)circShaft).H = 0.0;
-            ((ShaftType)circShaft).HSpecified = false;
-            ((ShaftType)circShaft).H1 = 0.0;
-            ((ShaftType)circShaft).H1Specified = false;
+            circShaft.H = 0.0;
+            circShaft.HSpecified = false;
+            circShaft.H1 = 0.0;
+            circShaft.H1Specified = false;
 
             m_pDAL = pDAL;
             m_LengthUnits = LengthUnits;
@@ -67,7 +67,7 @@ namespace JalnoVio.Comp_Imp
         {
             string strName = "";
 
-            string name = ((BaseType)m_obj).Name;
+            string name = m_obj.Name;
             if (name != null)
             {
                 strName = name;
@@ -77,7 +77,7 @@ namespace JalnoVio.Comp_Imp
         }
         public virtual void Name(string name)
         {
-            ((BaseType)m_obj).Name = name;
+            m_obj.Name = name;
         }
         /// <summary>
         /// The interval is stored as text; null or empty reads as 0, and a non-numeric string makes
@@ -88,34 +88,34 @@ namespace JalnoVio.Comp_Imp
             string sIntervalIn;
             int interval = 0;
 
-            sIntervalIn = ((ComponentType)m_obj).IntervalIn;
+            sIntervalIn = m_obj.IntervalIn;
             if (sIntervalIn != null && sIntervalIn.Length > 0)
             {
-                interval = Convert.ToInt32(((ComponentType)m_obj).IntervalIn);
+                interval = Convert.ToInt32(m_obj.IntervalIn);
             }
 
             return interval;
         }
         public virtual void IntervalIn(int interval)
         {
-            ((ComponentType)m_obj).IntervalIn = interval.ToString();
+            m_obj.IntervalIn = interval.ToString();
         }
         public virtual int IntervalOut()
         {
             string sIntervalOut;
             int interval = 0;
 
-            sIntervalOut = ((ComponentType)m_obj).IntervalOut;
+            sIntervalOut = m_obj.IntervalOut;
             if (sIntervalOut != null && sIntervalOut.Length > 0)
             {
-                interval = Convert.ToInt32(((ComponentType)m_obj).IntervalOut);
+                interval = Convert.ToInt32(m_obj.IntervalOut);
             }
 
             return interval;
         }
         public virtual void IntervalOut(int interval)
         {
-            ((ComponentType)m_obj).IntervalOut = interval.ToString();
+            m_obj.IntervalOut = interval.ToString();
         }
         /// <summary>
         /// Returns a detached copy of the points of interest, so changes to it do not reach this
@@ -123,7 +123,7 @@ namespace JalnoVio.Comp_Imp
         /// </summary>
         public virtual ICompPOIList CompPOIList()
         {
-            var pList = ((ComponentType)m_obj).POIList;
+            var pList = m_obj.POIList;
 
             ICompPOIList pPOIList = null;
 
@@ -146,7 +146,7 @@ namespace JalnoVio.Comp_Imp
         {
             CompPOIListType List = new CompPOIListType();
             m_pDAL.CompPOIListTypeCopy(List, (CompPOIListType)(pPOIList.ObjModelData()));
-            ((ComponentType)m_obj).POIList = List;
+            m_obj.POIList = List;
         }
         /// <summary>
         /// Unlike the POI and reinforcement getters, this wraps the stored list itself, so edits
@@ -154,13 +154,13 @@ namespace JalnoVio.Comp_Imp
         /// </summary>
         public virtual IXSectionList XSectionList()
         {
-            var list = ((CompWithDimType)m_obj).XSectionList;
+            var list = m_obj.XSectionList;
             IXSectionList pXSectionList = null;
 
             if (list != null)
             {
                 pXSectionList = new XSectionList_Adapter(m_pDAL, m_LengthUnits);
-                pXSectionList.ObjModelData(((XSectionListType)list));
+                pXSectionList.ObjModelData(list);
             }
 
             return pXSectionList;
@@ -169,14 +169,14 @@ namespace JalnoVio.Comp_Imp
         {
             XSectionListType list = new XSectionListType();
             m_pDAL.XSectionListTypeCopy(list, (XSectionListType)(pXSectionList.ObjModelData()));
-            ((CompWithDimType)m_obj).XSectionList = list;
+            m_obj.XSectionList = list;
         }
         /// <summary>
         /// Wraps the stored fixity without copying; null when no beginning fixity is set.
         /// </summary>
         public virtual IConnection BegFixity()
         {
-            var pFix = ((CompWithDimType)m_obj).BegFixity;
+            var pFix = m_obj.BegFixity;
 
             IConnection pConn = null;
 
@@ -196,11 +196,11 @@ namespace JalnoVio.Comp_Imp
         {
             ConnectionType fix = new ConnectionType();
             m_pDAL.ConnectionTypeCopy(fix, (ConnectionType)(conn.ObjModelData()));
-            ((CompWithDimType)m_obj).BegFixity = fix;
+            m_obj.BegFixity = fix;
         }
         public virtual IConnection EndFixity()
         {
-            var pFix = ((CompWithDimType)m_obj).EndFixity;
+            var pFix = m_obj.EndFixity;
 
             IConnection pConn = null;
 
@@ -216,14 +216,14 @@ namespace JalnoVio.Comp_Imp
         {
             ConnectionType fix = new ConnectionType();
             m_pDAL.ConnectionTypeCopy(fix, (ConnectionType)(conn.ObjModelData()));
-            ((CompWithDimType)m_obj).EndFixity = fix;
+            m_obj.EndFixity = fix;
         }
         /// <summary>
         /// Returns a copy of the reinforcement list, or null when there is none.
         /// </summary>
         public virtual IReinforcementItemList ReinforcementItemList()
         {
-            var pList = ((CompWithDimType)m_obj).ReinforcementItemList;
+            var pList = m_obj.ReinforcementItemList;
 
             IReinforcementItemList pReinforcementItemList = null;
 
@@ -239,35 +239,35 @@ namespace JalnoVio.Comp_Imp
         {
             ReinforcementItemListType List = new ReinforcementItemListType();
             m_pDAL.ReinforcementItemListTypeCopy(List, (ReinforcementItemListType)(pReinforcementItemList.ObjModelData()));
-            ((CompWithDimType)m_obj).ReinforcementItemList = List;
+            m_obj.ReinforcementItemList = List;
         }
         /// <summary>
         /// H is stored in metres and returned in user units; an unset H reads as 0.
         /// </summary>
         public virtual double H()
         {
-            return (((ShaftType)m_obj).H / m_LengthFac);
+            return (m_obj.H / m_LengthFac);
         }
         public virtual void H(double h)
         {
-            ((ShaftType)m_obj).H = m_LengthFac * h;
-            ((ShaftType)m_obj).HSpecified = true;
+            m_obj.H = m_LengthFac * h;
+            m_obj.HSpecified = true;
         }
         public virtual double H1()
         {
-            return (((ShaftType)m_obj).H1 / m_LengthFac);
+            return (m_obj.H1 / m_LengthFac);
         }
         public virtual void H1(double h1)
         {
-            ((ShaftType)m_obj).H1 = m_LengthFac * h1;
-            ((ShaftType)m_obj).H1Specified = true;
+            m_obj.H1 = m_LengthFac * h1;
+            m_obj.H1Specified = true;
         }
         /// <summary>
         /// Wraps the stored POI list directly, so edits through the result change this shaft.
         /// </summary>
         public virtual ICompPOIList RealCompPOIList()
         {
-            var pList = ((ComponentType)m_obj).POIList;
+            var pList = m_obj.POIList;
 
             ICompPOIList pPOIList = null;
 
@@ -281,7 +281,7 @@ namespace JalnoVio.Comp_Imp
         }
         public virtual IReinforcementItemList RealReinforcementItemList()
         {
-            var pList = ((CompWithDimType)m_obj).ReinforcementItemList;
+            var pList = m_obj.ReinforcementItemList;
 
             IReinforcementItemList pReinforcementItemList = null;
 
@@ -295,7 +295,7 @@ namespace JalnoVio.Comp_Imp
         }
         public virtual void DeleteAllPOIs()
         {
-            ((ComponentType)m_obj).POIList = null;
+            m_obj.POIList = null;
         }
         /// <summary>
         /// Does nothing when no DAL is attached; otherwise marks this shaft, then its cross
@@ -306,7 +306,7 @@ namespace JalnoVio.Comp_Imp
             IDAL pDal = m_pDAL;
             if (pDal != null)
             {
-                pDal.Selected(((ILeapComp)this), TF);
+                pDal.Selected(this, TF);
 
                 var pXSectionList = XSectionList();
                 if (pXSectionList != null)
@@ -325,7 +325,7 @@ namespace JalnoVio.Comp_Imp
         }
         public virtual BaseType ObjModelData()
         {
-            return (BaseType)m_obj;
+            return m_obj;
         }
         public virtual void ObjModelData(BaseType pObj)
         {

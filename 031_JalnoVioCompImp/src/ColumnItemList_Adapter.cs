@@ -278,7 +278,7 @@ namespace JalnoVio.Comp_Imp
 						if (!m_pDAL.ColumnItemType_op_Equality((ColumnItemType)pIStrategy.ObjModelData(),(ColumnItemType)pColItem.ObjModelData()))
 						{
 							m_pDAL.ColumnItemCopy((ColumnItemType)pIStrategy.ObjModelData(),(ColumnItemType)pColItem.ObjModelData());
-							m_pDAL.DoUpdateChangeLogEntry((BaseType)pIStrategy.ObjModelData());
+							m_pDAL.DoUpdateChangeLogEntry(pIStrategy.ObjModelData());
 							Array.Sort(m_obj.ColumnItem,myShapeSorter);
 						}
 						Array.Sort(m_obj.ColumnItem,myShapeSorter);

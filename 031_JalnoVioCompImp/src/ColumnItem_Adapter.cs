@@ -30,19 +30,19 @@ namespace JalnoVio.Comp_Imp
       // Every field is reset and each *Specified flag cleared, so a new item leaves out any option
       // the caller never sets.
       m_obj = new ColumnItemType();
-      (m_obj as BaseType).Name = null;
-      (m_obj as BaseType).PgmGen = false;
-      (m_obj as BaseType).Selected = false;
-      (m_obj as BaseType).SelectedSpecified = false;
-      (m_obj as BaseType).ObjectID = null;
-      (m_obj as BaseType).Health = OM_HealthType.Uninitialized;
-      (m_obj as BaseType).ChangeLog = null;
-      (m_obj as BaseType).Any = null;
-      (m_obj as BaseType).OBMSyncID = null;
-      (m_obj as RefCompItemType).RefName = null;
-      (m_obj as RefCompItemType).SpacingToNext = 0;
-      (m_obj as RefCompItemType).SpacingToNextSpecified = false;
-      (m_obj as RefCompItemType).Position = null;
+      m_obj.Name = null;
+      m_obj.PgmGen = false;
+      m_obj.Selected = false;
+      m_obj.SelectedSpecified = false;
+      m_obj.ObjectID = null;
+      m_obj.Health = OM_HealthType.Uninitialized;
+      m_obj.ChangeLog = null;
+      m_obj.Any = null;
+      m_obj.OBMSyncID = null;
+      m_obj.RefName = null;
+      m_obj.SpacingToNext = 0;
+      m_obj.SpacingToNextSpecified = false;
+      m_obj.Position = null;
       m_obj.Length = 0;
       m_obj.LengthSpecified = false;
       m_obj.TopFixity = null;
@@ -99,26 +99,26 @@ namespace JalnoVio.Comp_Imp
     public virtual string RefName()
     {
       string strName = "";
-      if ((m_obj as RefCompItemType).RefName != null)
-        strName = (m_obj as RefCompItemType).RefName;
+      if (m_obj.RefName != null)
+        strName = m_obj.RefName;
       return strName;
     }
 
     public virtual void RefName(string name)
     {
-      (m_obj as RefCompItemType).RefName = name;
+      m_obj.RefName = name;
     }
 
     public virtual double SpacingToNext()
     {
       // Returns 0 when no spacing was ever set, because the constructor stores 0.
-      return (m_obj as RefCompItemType).SpacingToNext / m_LengthFac;
+      return m_obj.SpacingToNext / m_LengthFac;
     }
 
     public virtual void SpacingToNext(double spacing)
     {
-      (m_obj as RefCompItemType).SpacingToNext = m_LengthFac * spacing;
-      (m_obj as RefCompItemType).SpacingToNextSpecified = true;
+      m_obj.SpacingToNext = m_LengthFac * spacing;
+      m_obj.SpacingToNextSpecified = true;
     }
 
     /// <summary>
@@ -128,16 +128,16 @@ namespace JalnoVio.Comp_Imp
     public virtual int Position()
     {
       string str; int pos = 0;
-      str = (m_obj as RefCompItemType).Position;
+      str = m_obj.Position;
       if (str != null && str.Length > 0)
-        pos = Convert.ToInt32((m_obj as RefCompItemType).Position);
+        pos = Convert.ToInt32(m_obj.Position);
       return pos;
     }
 
     public virtual void Position(int pos)
     {
       int posTmp = pos;
-      (m_obj as RefCompItemType).Position = posTmp.ToString();
+      m_obj.Position = posTmp.ToString();
     }
 
     public virtual double Length()
@@ -159,7 +159,7 @@ namespace JalnoVio.Comp_Imp
         // A new wrapper is built on every call and shares the stored ConnectionType, not a copy of
         // it. Returns null when no fixity is set.
         pConn = new Connection_Adapter(m_pDAL, (int)m_LengthUnits);
-        ((ILeapComp)pConn).ObjModelData(m_obj.TopFixity);
+                pConn.ObjModelData(m_obj.TopFixity);
       }
       return pConn;
     }
@@ -171,7 +171,7 @@ namespace JalnoVio.Comp_Imp
     public virtual void TopFixity(IConnection conn)
     {
       ConnectionType connTmp = new ConnectionType();
-      m_pDAL.ConnectionTypeCopy(connTmp, (ConnectionType)((ILeapComp)conn).ObjModelData());
+      m_pDAL.ConnectionTypeCopy(connTmp, (ConnectionType)conn.ObjModelData());
       m_obj.TopFixity = connTmp;
     }
 
@@ -181,7 +181,7 @@ namespace JalnoVio.Comp_Imp
       if (m_obj.BotFixity != null)
       {
         pConn = new Connection_Adapter(m_pDAL, (int)m_LengthUnits);
-        ((ILeapComp)pConn).ObjModelData(m_obj.BotFixity);
+                pConn.ObjModelData(m_obj.BotFixity);
       }
       return pConn;
     }
@@ -189,7 +189,7 @@ namespace JalnoVio.Comp_Imp
     public virtual void BotFixity(IConnection conn)
     {
       ConnectionType connTmp = new ConnectionType();
-      m_pDAL.ConnectionTypeCopy(connTmp, (ConnectionType)((ILeapComp)conn).ObjModelData());
+      m_pDAL.ConnectionTypeCopy(connTmp, (ConnectionType)conn.ObjModelData());
       m_obj.BotFixity = connTmp;
     }
 
@@ -279,7 +279,7 @@ namespace JalnoVio.Comp_Imp
     /// </summary>
     public virtual void Material(IMaterial pMaterial)
     {
-      int ID = m_pDAL.GetID((ILeapComp)pMaterial);
+      int ID = m_pDAL.GetID(pMaterial);
       int IDtmp = ID;
       m_obj.MatRefID = IDtmp.ToString();
       // check that the item exists in the database; otherwise add it
@@ -401,7 +401,7 @@ namespace JalnoVio.Comp_Imp
 
         if (pFdnInfo.pFtg != null)
         {
-          int ID = m_pDAL.GetID(pFdnInfo.pFtg as ILeapComp);
+          int ID = m_pDAL.GetID(pFdnInfo.pFtg);
           int IDtmp = ID;
           m_obj.FdnInfo.FtgRefID = IDtmp.ToString();
           // check that the item exists in the database; otherwise add it
@@ -410,7 +410,7 @@ namespace JalnoVio.Comp_Imp
         }
         if (pFdnInfo.pShaft != null)
         {
-          int ID = m_pDAL.GetID(pFdnInfo.pShaft as ILeapComp);
+          int ID = m_pDAL.GetID(pFdnInfo.pShaft);
           int IDtmp = ID;
           m_obj.FdnInfo.ShaftRefID = IDtmp.ToString();
           // check that the item exists in the database; otherwise add it
@@ -419,7 +419,7 @@ namespace JalnoVio.Comp_Imp
         }
         if (pFdnInfo.pWellFdt != null)
         {
-          int ID = m_pDAL.GetID(pFdnInfo.pWellFdt as ILeapComp);
+          int ID = m_pDAL.GetID(pFdnInfo.pWellFdt);
           int IDtmp = ID;
           m_obj.FdnInfo.WellFdtRefID = IDtmp.ToString();
           // check that the item exists in the database; otherwise add it

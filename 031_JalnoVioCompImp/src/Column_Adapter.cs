@@ -27,23 +27,23 @@ namespace JalnoVio.Comp_Imp
             ColumnType column = new ColumnType();
             m_obj = column;
 
-            ((BaseType)column).Name = null;
-            ((BaseType)column).PgmGen = false;
-            ((BaseType)column).Selected = false;
-            ((BaseType)column).SelectedSpecified = false;
-            ((BaseType)column).ObjectID = null;
-            ((BaseType)column).Health = OM_HealthType.Uninitialized;
-            ((BaseType)column).ChangeLog = null;
-            ((BaseType)column).Any = null;
-            ((BaseType)column).OBMSyncID = null;
+            column.Name = null;
+            column.PgmGen = false;
+            column.Selected = false;
+            column.SelectedSpecified = false;
+            column.ObjectID = null;
+            column.Health = OM_HealthType.Uninitialized;
+            column.ChangeLog = null;
+            column.Any = null;
+            column.OBMSyncID = null;
 
-            ((ComponentType)column).IntervalIn = null;
-            ((ComponentType)column).IntervalOut = null;
-            ((ComponentType)column).POIList = null;
+            column.IntervalIn = null;
+            column.IntervalOut = null;
+            column.POIList = null;
 
-            ((CompWithDimType)column).XSectionList = null;
-            ((CompWithDimType)column).BegFixity = null;
-            ((CompWithDimType)column).EndFixity = null;
+            column.XSectionList = null;
+            column.BegFixity = null;
+            column.EndFixity = null;
 
             m_pDAL = pDAL;
             m_LengthUnits = LengthUnits;
@@ -57,7 +57,7 @@ namespace JalnoVio.Comp_Imp
         {
             string strName = "";
 
-            string name = ((BaseType)m_obj).Name;
+            string name = m_obj.Name;
             if (name != null)
             {
                 strName = name;
@@ -67,7 +67,7 @@ namespace JalnoVio.Comp_Imp
         }
         public virtual void Name(string name)
         {
-            ((BaseType)m_obj).Name = name;
+            m_obj.Name = name;
         }
         /// <summary>
         /// Stored as text; null or empty reads as 0, and non-numeric text throws from
@@ -78,34 +78,34 @@ namespace JalnoVio.Comp_Imp
             string sIntervalIn;
             int interval = 0;
 
-            sIntervalIn = ((ComponentType)m_obj).IntervalIn;
+            sIntervalIn = m_obj.IntervalIn;
             if (sIntervalIn != null && sIntervalIn.Length > 0)
             {
-                interval = Convert.ToInt32(((ComponentType)m_obj).IntervalIn);
+                interval = Convert.ToInt32(m_obj.IntervalIn);
             }
 
             return interval;
         }
         public virtual void IntervalIn(int interval)
         {
-            ((ComponentType)m_obj).IntervalIn = interval.ToString();
+            m_obj.IntervalIn = interval.ToString();
         }
         public virtual int IntervalOut()
         {
             string sIntervalOut;
             int interval = 0;
 
-            sIntervalOut = ((ComponentType)m_obj).IntervalOut;
+            sIntervalOut = m_obj.IntervalOut;
             if (sIntervalOut != null && sIntervalOut.Length > 0)
             {
-                interval = Convert.ToInt32(((ComponentType)m_obj).IntervalOut);
+                interval = Convert.ToInt32(m_obj.IntervalOut);
             }
 
             return interval;
         }
         public virtual void IntervalOut(int interval)
         {
-            ((ComponentType)m_obj).IntervalOut = interval.ToString();
+            m_obj.IntervalOut = interval.ToString();
         }
         /// <summary>
         /// Returns a detached copy, or null when the column has no points of interest; use
@@ -113,7 +113,7 @@ namespace JalnoVio.Comp_Imp
         /// </summary>
         public virtual ICompPOIList CompPOIList()
         {
-            var pList = ((ComponentType)m_obj).POIList;
+            var pList = m_obj.POIList;
 
             ICompPOIList pPOIList = null;
 
@@ -133,20 +133,20 @@ namespace JalnoVio.Comp_Imp
         {
             CompPOIListType List = new CompPOIListType();
             m_pDAL.CompPOIListTypeCopy(List, (CompPOIListType)(pPOIList.ObjModelData()));
-            ((ComponentType)m_obj).POIList = List;
+            m_obj.POIList = List;
         }
         /// <summary>
         /// Wraps the stored cross-section list directly, with no copy.
         /// </summary>
         public virtual IXSectionList XSectionList()
         {
-            var list = ((CompWithDimType)m_obj).XSectionList;
+            var list = m_obj.XSectionList;
             IXSectionList pXSectionList = null;
 
             if (list != null)
             {
                 pXSectionList = new XSectionList_Adapter(m_pDAL, m_LengthUnits);
-                pXSectionList.ObjModelData(((XSectionListType)list));
+                pXSectionList.ObjModelData(list);
             }
 
             return pXSectionList;
@@ -155,14 +155,14 @@ namespace JalnoVio.Comp_Imp
         {
             XSectionListType list = new XSectionListType();
             m_pDAL.XSectionListTypeCopy(list, (XSectionListType)(pXSectionList.ObjModelData()));
-            ((CompWithDimType)m_obj).XSectionList = list;
+            m_obj.XSectionList = list;
         }
         /// <summary>
         /// Wraps the stored fixity directly; null when none is set.
         /// </summary>
         public virtual IConnection BegFixity()
         {
-            var pFix = ((CompWithDimType)m_obj).BegFixity;
+            var pFix = m_obj.BegFixity;
 
             IConnection pConn = null;
 
@@ -181,11 +181,11 @@ namespace JalnoVio.Comp_Imp
         {
             ConnectionType fix = new ConnectionType();
             m_pDAL.ConnectionTypeCopy(fix, (ConnectionType)(conn.ObjModelData()));
-            ((CompWithDimType)m_obj).BegFixity = fix;
+            m_obj.BegFixity = fix;
         }
         public virtual IConnection EndFixity()
         {
-            var pFix = ((CompWithDimType)m_obj).EndFixity;
+            var pFix = m_obj.EndFixity;
 
             IConnection pConn = null;
 
@@ -201,14 +201,14 @@ namespace JalnoVio.Comp_Imp
         {
             ConnectionType fix = new ConnectionType();
             m_pDAL.ConnectionTypeCopy(fix, (ConnectionType)(conn.ObjModelData()));
-            ((CompWithDimType)m_obj).EndFixity = fix;
+            m_obj.EndFixity = fix;
         }
         /// <summary>
         /// Returns a copy of the reinforcement list, or null when there is none.
         /// </summary>
         public virtual IReinforcementItemList ReinforcementItemList()
         {
-            var pList = ((CompWithDimType)m_obj).ReinforcementItemList;
+            var pList = m_obj.ReinforcementItemList;
 
             IReinforcementItemList pReinforcementItemList = null;
 
@@ -224,20 +224,20 @@ namespace JalnoVio.Comp_Imp
         {
             ReinforcementItemListType List = new ReinforcementItemListType();
             m_pDAL.ReinforcementItemListTypeCopy(List, (ReinforcementItemListType)(pReinforcementItemList.ObjModelData()));
-            ((CompWithDimType)m_obj).ReinforcementItemList = List;
+            m_obj.ReinforcementItemList = List;
         }
         /// <summary>
         /// Live wrapper: edits through it change this column's stored POI list.
         /// </summary>
         public virtual ICompPOIList RealCompPOIList()
         {
-            var pList = ((ComponentType)m_obj).POIList;
+            var pList = m_obj.POIList;
 
             ICompPOIList pPOIList = null;
 
             if (pList != null)
             {
-                pPOIList = new CompPOIList_Adapter((IDAL)m_pDAL, m_LengthUnits, m_ForceUnits);
+                pPOIList = new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
                 pPOIList.ObjModelData(pList);
             }
 
@@ -248,13 +248,13 @@ namespace JalnoVio.Comp_Imp
         /// </summary>
         public virtual IReinforcementItemList RealReinforcementItemList()
         {
-            var pList = ((CompWithDimType)m_obj).ReinforcementItemList;
+            var pList = m_obj.ReinforcementItemList;
 
             IReinforcementItemList pReinforcementItemList = null;
 
             if (pList != null)
             {
-                pReinforcementItemList = new ReinforcementItemList_Adapter((IDAL)m_pDAL, m_LengthUnits, m_ForceUnits);
+                pReinforcementItemList = new ReinforcementItemList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
                 pReinforcementItemList.ObjModelData(pList);
             }
 
@@ -262,7 +262,7 @@ namespace JalnoVio.Comp_Imp
         }
         public virtual void DeleteAllPOIs()
         {
-            ((ComponentType)m_obj).POIList = null;
+            m_obj.POIList = null;
         }
         /// <summary>
         /// Does nothing without a DAL. Uses the live lists, so selection reaches the stored cross
@@ -273,7 +273,7 @@ namespace JalnoVio.Comp_Imp
             IDAL pDal = m_pDAL;
             if (pDal != null)
             {
-                pDal.Selected((ILeapComp)this, TF);
+                pDal.Selected(this, TF);
 
                 var pXSectionList = XSectionList();
                 if (pXSectionList != null)
@@ -290,7 +290,7 @@ namespace JalnoVio.Comp_Imp
         }
         public virtual BaseType ObjModelData()
         {
-            return (BaseType)m_obj;
+            return m_obj;
         }
         public virtual void ObjModelData(BaseType pObj)
         {

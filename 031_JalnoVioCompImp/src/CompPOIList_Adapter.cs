@@ -133,7 +133,7 @@ namespace JalnoVio.Comp_Imp
                         if (foundemptyplace)
                         {
                             oldlist[j - 1] = newelem;   // use the so-far empty place
-                            System.Array.Sort((Array)m_obj.POI, c); 
+                            System.Array.Sort(m_obj.POI, c); 
                         }
                         else
                         {
@@ -144,7 +144,7 @@ namespace JalnoVio.Comp_Imp
                             m_obj.POI = newlist;
 
                             // sort the list based on position
-                            System.Array.Sort((Array)m_obj.POI, c); 
+                            System.Array.Sort(m_obj.POI, c); 
                         }
 
                     }
@@ -373,7 +373,7 @@ namespace JalnoVio.Comp_Imp
                         m_pDAL.CompPOITypeCopy((CompPOIType)checkobj.ObjModelData(), (CompPOIType) pPOI.ObjModelData());
                         m_pDAL.DoUpdateChangeLogEntry(checkobj.ObjModelData());
                         // sort the list based on position
-                        System.Array.Sort((Array)m_obj.POI, c); 
+                        System.Array.Sort(m_obj.POI, c); 
                     }
                 }
                 else

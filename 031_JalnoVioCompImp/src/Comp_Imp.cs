@@ -112,7 +112,7 @@ namespace JalnoVio.Comp_Imp
    if (m_obj.XYZLocation != null)
    {
     pLoc = new Coord_Adapter(m_LengthUnits);
-    pLoc.ObjModelData((BaseType)m_obj.XYZLocation);
+    pLoc.ObjModelData(m_obj.XYZLocation);
    }
    return pLoc;
   }
@@ -434,7 +434,7 @@ namespace JalnoVio.Comp_Imp
    if (m_obj.XYZLocation != null)
    {
     pLoc = new Coord_Adapter(m_LengthUnits);
-    pLoc.ObjModelData((BaseType)m_obj.XYZLocation);
+    pLoc.ObjModelData(m_obj.XYZLocation);
    }
    return pLoc;
   }

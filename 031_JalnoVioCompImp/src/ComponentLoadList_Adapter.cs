@@ -357,7 +357,7 @@ namespace JalnoVio.Comp_Imp
             && (pComponentLoad != null))
          {
             IComponentLoad item = GetRealByID(
-               m_pDAL.GetID((ILeapComp)pComponentLoad));
+               m_pDAL.GetID(pComponentLoad));
             if (item != null)
             {
                if (!m_pDAL.ComponentLoadType_op_Equality(

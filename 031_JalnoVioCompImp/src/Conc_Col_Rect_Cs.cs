@@ -156,7 +156,7 @@ namespace JalnoVio.Comp_Imp
             if (this.m_obj.XSectionList != null)
             {
                 xlist = new XSectionList_Adapter(m_pDAL, m_LengthUnits);
-                xlist.ObjModelData((BaseType)this.m_obj.XSectionList);
+                xlist.ObjModelData(m_obj.XSectionList);
             }
 
             return xlist;
@@ -182,7 +182,7 @@ namespace JalnoVio.Comp_Imp
             if (this.m_obj.BegFixity != null)
             {
                 conn = new Connection_Adapter(m_pDAL, (int)m_LengthUnits);
-                conn.ObjModelData((BaseType)this.m_obj.BegFixity);
+                conn.ObjModelData(m_obj.BegFixity);
             }
 
             return conn;
@@ -206,7 +206,7 @@ namespace JalnoVio.Comp_Imp
             if (this.m_obj.EndFixity != null)
             {
                 conn = new Connection_Adapter(m_pDAL, (int)m_LengthUnits);
-                conn.ObjModelData((BaseType)this.m_obj.EndFixity);
+                conn.ObjModelData(m_obj.EndFixity);
             }
 
             return conn;
@@ -255,7 +255,7 @@ namespace JalnoVio.Comp_Imp
             if (this.m_obj.POIList != null)
             {
                 poi_list = new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                poi_list.ObjModelData((BaseType)this.m_obj.POIList);
+                poi_list.ObjModelData(m_obj.POIList);
             }
 
             return poi_list;
@@ -271,7 +271,7 @@ namespace JalnoVio.Comp_Imp
             if (this.m_obj.ReinforcementItemList != null)
             {
                 list = new ReinforcementItemList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                list.ObjModelData((BaseType)this.m_obj.ReinforcementItemList);
+                list.ObjModelData(m_obj.ReinforcementItemList);
             }
 
             return list;
@@ -293,7 +293,7 @@ namespace JalnoVio.Comp_Imp
             Debug.Assert(m_pDAL != null);
             // The column itself is marked first, then its sub-components. Members that are null
             // are skipped.
-            m_pDAL.Selected((/*IRectConcCol*/ JalnoVio.DAL.ILeapComp)this, TF);
+            m_pDAL.Selected(/*IRectConcCol*/ this, TF);
 
             //	Propigate selected to sub-components
             //	XSectionList
@@ -460,7 +460,7 @@ namespace JalnoVio.Comp_Imp
             if (this.m_obj.XSectionList != null)
             {
                 xlist = new XSectionList_Adapter(m_pDAL, m_LengthUnits);
-                xlist.ObjModelData((BaseType)this.m_obj.XSectionList);
+                xlist.ObjModelData(m_obj.XSectionList);
             }
 
             return xlist;
@@ -484,7 +484,7 @@ namespace JalnoVio.Comp_Imp
             if (this.m_obj.BegFixity != null)
             {
                 conn = new Connection_Adapter(m_pDAL, (int)m_LengthUnits);
-                conn.ObjModelData((BaseType)this.m_obj.BegFixity);
+                conn.ObjModelData(m_obj.BegFixity);
             }
 
             return conn;
@@ -505,7 +505,7 @@ namespace JalnoVio.Comp_Imp
             if (this.m_obj.EndFixity != null)
             {
                 conn = new Connection_Adapter(m_pDAL, (int)m_LengthUnits);
-                conn.ObjModelData((BaseType)this.m_obj.EndFixity);
+                conn.ObjModelData(m_obj.EndFixity);
             }
 
             return conn;
@@ -551,7 +551,7 @@ namespace JalnoVio.Comp_Imp
             if (this.m_obj.POIList != null)
             {
                 poi_list = new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                poi_list.ObjModelData((BaseType)this.m_obj.POIList);
+                poi_list.ObjModelData(m_obj.POIList);
             }
 
             return poi_list;
@@ -566,7 +566,7 @@ namespace JalnoVio.Comp_Imp
             if (this.m_obj.ReinforcementItemList != null)
             {
                 list = new ReinforcementItemList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                list.ObjModelData((BaseType)this.m_obj.ReinforcementItemList);
+                list.ObjModelData(m_obj.ReinforcementItemList);
             }
 
             return list;
@@ -584,7 +584,7 @@ namespace JalnoVio.Comp_Imp
         {
             // Debug-only check. In release, a null DAL fails at the next call.
             Debug.Assert(m_pDAL != null);
-            m_pDAL.Selected((/*IRectChamferConcCol*/ JalnoVio.DAL.ILeapComp)this, TF);
+            m_pDAL.Selected(/*IRectChamferConcCol*/ this, TF);
 
             //	Propigate selected to sub-components
             //	XSectionList
@@ -749,7 +749,7 @@ namespace JalnoVio.Comp_Imp
             if (this.m_obj.XSectionList != null)
             {
                 xlist = new XSectionList_Adapter(m_pDAL, m_LengthUnits);
-                xlist.ObjModelData((BaseType)this.m_obj.XSectionList);
+                xlist.ObjModelData(m_obj.XSectionList);
             }
 
             return xlist;
@@ -773,7 +773,7 @@ namespace JalnoVio.Comp_Imp
             if (this.m_obj.BegFixity != null)
             {
                 conn = new Connection_Adapter(m_pDAL, (int)m_LengthUnits);
-                conn.ObjModelData((BaseType)this.m_obj.BegFixity);
+                conn.ObjModelData(m_obj.BegFixity);
             }
 
             return conn;
@@ -794,7 +794,7 @@ namespace JalnoVio.Comp_Imp
             if (this.m_obj.EndFixity != null)
             {
                 conn = new Connection_Adapter(m_pDAL, (int)m_LengthUnits);
-                conn.ObjModelData((BaseType)this.m_obj.EndFixity);
+                conn.ObjModelData(m_obj.EndFixity);
             }
 
             return conn;
@@ -840,7 +840,7 @@ namespace JalnoVio.Comp_Imp
             if (this.m_obj.POIList != null)
             {
                 poi_list = new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                poi_list.ObjModelData((BaseType)this.m_obj.POIList);
+                poi_list.ObjModelData(m_obj.POIList);
             }
 
             return poi_list;
@@ -855,7 +855,7 @@ namespace JalnoVio.Comp_Imp
             if (this.m_obj.ReinforcementItemList != null)
             {
                 list = new ReinforcementItemList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                list.ObjModelData((BaseType)this.m_obj.ReinforcementItemList);
+                list.ObjModelData(m_obj.ReinforcementItemList);
             }
 
             return list;
@@ -873,7 +873,7 @@ namespace JalnoVio.Comp_Imp
         {
             // Debug-only check. In release, a null DAL fails at the next call.
             Debug.Assert(m_pDAL != null);
-            m_pDAL.Selected((/*IRectBevelConcCol*/ JalnoVio.DAL.ILeapComp)this, TF);
+            m_pDAL.Selected(/*IRectBevelConcCol*/ this, TF);
 
             //	Propigate selected to sub-components
             //	XSectionList

@@ -106,57 +106,57 @@ namespace JalnoVio.Comp_Imp
 	{
 		// The cast reaches the members inherited from MaterialType. The alias entconcreteMaterial
 		// names MaterialType, not ConcreteMaterialType.
-		return ((entconcreteMaterial)m_obj).ElasticModulus / m_StressFac;
+		return m_obj.ElasticModulus / m_StressFac;
 	}
 	
 	public virtual void ElasticModulus( double e)
 	{
-		((entconcreteMaterial)m_obj).ElasticModulus = m_StressFac * e;
-		((entconcreteMaterial)m_obj).ElasticModulusSpecified = true;
+            m_obj.ElasticModulus = m_StressFac * e;
+            m_obj.ElasticModulusSpecified = true;
 	}
 	
 	public virtual double PoissonRatio()
 	{
-		return ((entconcreteMaterial)m_obj).PoissonRatio;
+		return m_obj.PoissonRatio;
 	}
 	
 	public virtual void PoissonRatio( double ratio)
 	{
-		((entconcreteMaterial)m_obj).PoissonRatio = ratio;
-		((entconcreteMaterial)m_obj).PoissonRatioSpecified = true;
+            m_obj.PoissonRatio = ratio;
+            m_obj.PoissonRatioSpecified = true;
 	}
 	
 	public virtual double Density()
 	{
-		return ((entconcreteMaterial)m_obj).Density / m_DensityFac;
+		return m_obj.Density / m_DensityFac;
 	}
 	
 	public virtual void Density( double density)
 	{
-		((entconcreteMaterial)m_obj).Density = m_DensityFac * density;
-		((entconcreteMaterial)m_obj).DensitySpecified = true;
+            m_obj.Density = m_DensityFac * density;
+            m_obj.DensitySpecified = true;
 	}
 	
 	public virtual double ThermalCoeff()
 	{
-		return ((entconcreteMaterial)m_obj).ThermalCoeff;
+		return m_obj.ThermalCoeff;
 	}
 	
 	public virtual void ThermalCoeff( double coeff)
 	{
-		((entconcreteMaterial)m_obj).ThermalCoeff = coeff;
-		((entconcreteMaterial)m_obj).ThermalCoeffSpecified = true;
+            m_obj.ThermalCoeff = coeff;
+            m_obj.ThermalCoeffSpecified = true;
 	}
 	
 	public virtual double YieldStress()
 	{
-		return ((entconcreteMaterial)m_obj).YieldStress / m_StressFac;
+		return m_obj.YieldStress / m_StressFac;
 	}
 	
 	public virtual void YieldStress( double @yield)
 	{
-		((entconcreteMaterial)m_obj).YieldStress = m_StressFac * @yield;
-		((entconcreteMaterial)m_obj).YieldStressSpecified = true;
+            m_obj.YieldStress = m_StressFac * @yield;
+            m_obj.YieldStressSpecified = true;
 	}
 	
 	public virtual double FCI()
@@ -239,48 +239,48 @@ namespace JalnoVio.Comp_Imp
 
 	public virtual double ElasticModulusI()
 	{
-		return ((entconcreteMaterial)m_obj).ElasticModulusI / m_StressFac;
+		return m_obj.ElasticModulusI / m_StressFac;
 	}
 	
 	public virtual void ElasticModulusI( double e)
 	{
-		((entconcreteMaterial)m_obj).ElasticModulusI = m_StressFac * e;
-		((entconcreteMaterial)m_obj).ElasticModulusISpecified = true;
+            m_obj.ElasticModulusI = m_StressFac * e;
+            m_obj.ElasticModulusISpecified = true;
 	}
 	
 	public virtual double ConcreteDensity()
 	{
 		// concreteDensity is scaled with the density factor, in force per volume. For kN and m, 25
 		// kN/m³ is stored as 2.5e-5 N/mm³.
-		return ((entconcreteMaterial)m_obj).concreteDensity / m_DensityFac;
+		return m_obj.concreteDensity / m_DensityFac;
 	}
 	
 	public virtual void ConcreteDensity( double density)
 	{
-		((entconcreteMaterial)m_obj).concreteDensity = m_DensityFac * density;
-		((entconcreteMaterial)m_obj).concreteDensitySpecified = true;
+            m_obj.concreteDensity = m_DensityFac * density;
+            m_obj.concreteDensitySpecified = true;
 	}
 	
 	public virtual double ElasticModulusD()
 	{
-		return ((entconcreteMaterial)m_obj).ElasticModulusD / m_StressFac;
+		return m_obj.ElasticModulusD / m_StressFac;
 	}
 
 	public virtual void ElasticModulusD( double e)
 	{
-		((entconcreteMaterial)m_obj).ElasticModulusD = m_StressFac * e;
-		((entconcreteMaterial)m_obj).ElasticModulusDSpecified = true;
+            m_obj.ElasticModulusD = m_StressFac * e;
+            m_obj.ElasticModulusDSpecified = true;
 	}
 	
 	public virtual double ElasticModulusInt()
 	{
-		return ((entconcreteMaterial)m_obj).ElasticModulusInt / m_StressFac;
+		return m_obj.ElasticModulusInt / m_StressFac;
 	}
 	
 	public virtual void ElasticModulusInt( double e)
 	{
-		((entconcreteMaterial)m_obj).ElasticModulusInt = m_StressFac * e;
-		((entconcreteMaterial)m_obj).ElasticModulusIntSpecified = true;
+            m_obj.ElasticModulusInt = m_StressFac * e;
+            m_obj.ElasticModulusIntSpecified = true;
 	}
 	
 	/// <summary>
@@ -289,7 +289,7 @@ namespace JalnoVio.Comp_Imp
 	/// </summary>
 	public virtual bool ConcreteDensitySpecified()
 	{
-		return ((entconcreteMaterial)m_obj).concreteDensitySpecified;
+		return m_obj.concreteDensitySpecified;
 	}
 	
 	public virtual void SelectAll( bool TF)

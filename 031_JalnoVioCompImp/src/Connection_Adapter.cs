@@ -53,12 +53,12 @@ namespace JalnoVio.Comp_Imp
 			string name = "";
 			var tmpstr = m_obj.Name;
 			if (tmpstr != null)
-				name = (string)tmpstr;
+				name = tmpstr;
 			return name;
 		}
         public void Name(string name)
         {
-            m_obj.Name = (string)name;
+            m_obj.Name = name;
         }
     
 		#endregion
@@ -72,14 +72,14 @@ namespace JalnoVio.Comp_Imp
 			t = "";
 			var tmpstr = m_obj.ConnType;
 			if (tmpstr != null)
-				t = (string)tmpstr;
+				t = tmpstr;
 			return t;
 		}
 
 		// ConnType(string conn)
 		public void ConnType(string conn)
 		{
-			m_obj.ConnType = (string)conn;
+			m_obj.ConnType = conn;
 		}
 
 		// [double[]] Stiffness()

@@ -291,7 +291,7 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.POIList != null)
             {
                 pPOIList = new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                pPOIList.ObjModelData((BaseType)m_obj.POIList);
+                pPOIList.ObjModelData(m_obj.POIList);
             }
             return pPOIList;
         }
@@ -302,7 +302,7 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.ReinforcementItemList != null)
             {
                 pRfil = new ReinforcementItemList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                pRfil.ObjModelData((BaseType)m_obj.ReinforcementItemList);
+                pRfil.ObjModelData(m_obj.ReinforcementItemList);
             }
             return pRfil;
         }

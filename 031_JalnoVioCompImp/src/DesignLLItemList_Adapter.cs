@@ -394,7 +394,7 @@ namespace JalnoVio.Comp_Imp
             {
                 Int32 pos1 = i-1;
                 // The data layer is told of the delete before the slot is cleared.
-                m_pDAL.ObjModelTypeDelete((DesignLLItemType)m_obj.DesignLLItem[pos1]);
+                m_pDAL.ObjModelTypeDelete(m_obj.DesignLLItem[pos1]);
                 m_obj.DesignLLItem[pos1] = null;               
             }
             }
@@ -441,7 +441,7 @@ namespace JalnoVio.Comp_Imp
             {
                 
                 Int32 pos1 = i-1;
-                m_pDAL.ObjModelTypeDelete((DesignLLItemType)m_obj.DesignLLItem[pos1]);
+                m_pDAL.ObjModelTypeDelete(m_obj.DesignLLItem[pos1]);
                 m_obj.DesignLLItem[pos1] = null;
             }
             }

@@ -88,7 +88,7 @@ namespace JalnoVio.Comp_Imp
 			if (!Object.ReferenceEquals(list,null))
 			{
 			obj = new DesignLLType();
-			m_pDAL.DesignLLTypeCopy(obj, (DesignLLType)(((JalnoVio.DAL.ILeapComp)pDesignLL).ObjModelData()));
+			m_pDAL.DesignLLTypeCopy(obj, (DesignLLType)(pDesignLL.ObjModelData()));
 			obj_ObjectID = Convert.ToInt32(obj.ObjectID);
 			// The duplicate ID check is skipped when the array is still null, since there is
 			// nothing to clash with.
@@ -152,7 +152,7 @@ namespace JalnoVio.Comp_Imp
 			   if (N == pos)
 			   {
 			      pDesignLL = new DesignLL_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-				  m_pDAL.DesignLLTypeCopy((DesignLLType)(((JalnoVio.DAL.ILeapComp)pDesignLL).ObjModelData()), m_obj.DesignLL[i-1]);
+				  m_pDAL.DesignLLTypeCopy((DesignLLType)(pDesignLL.ObjModelData()), m_obj.DesignLL[i-1]);
 			      break;
 			   }
 			  }
@@ -186,7 +186,7 @@ namespace JalnoVio.Comp_Imp
 				   if (N == ID)
 				   {
 				       pDesignLL = new DesignLL_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-				       m_pDAL.DesignLLTypeCopy((DesignLLType)(((JalnoVio.DAL.ILeapComp)pDesignLL).ObjModelData()), m_obj.DesignLL[i-1]);
+				       m_pDAL.DesignLLTypeCopy((DesignLLType)(pDesignLL.ObjModelData()), m_obj.DesignLL[i-1]);
 				       break;
 				   }
 			  }
@@ -220,7 +220,7 @@ namespace JalnoVio.Comp_Imp
 			   if (N == pos)
 			   {
 			       pDesignLL = new DesignLL_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-				   ((JalnoVio.DAL.ILeapComp)pDesignLL).ObjModelData(m_obj.DesignLL[i-1]);
+                                pDesignLL.ObjModelData(m_obj.DesignLL[i-1]);
 			       break;
 			   }
 			  }
@@ -250,7 +250,7 @@ namespace JalnoVio.Comp_Imp
 				   if (N == ID)
 				   {
 				       pDesignLL = new DesignLL_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-				       ((JalnoVio.DAL.ILeapComp)pDesignLL).ObjModelData(m_obj.DesignLL[i-1]);
+                                pDesignLL.ObjModelData(m_obj.DesignLL[i-1]);
 				       break;
 				   }
 			  }
@@ -280,7 +280,7 @@ namespace JalnoVio.Comp_Imp
 			    N++;
 			    if (N == pos)
 			    {
-			       m_pDAL.ObjModelTypeDelete((DesignLLType)(items[i-1]));
+			       m_pDAL.ObjModelTypeDelete(items[i - 1]);
 			       m_obj.DesignLL[i-1] = null;
 			       break;
 			    }
@@ -307,7 +307,7 @@ namespace JalnoVio.Comp_Imp
 				 N = Convert.ToInt32(obj.ObjectID);
 				 if (N == ID)
 				 {
-			         m_pDAL.ObjModelTypeDelete((DesignLLType)(m_obj.DesignLL[i-1]));
+			         m_pDAL.ObjModelTypeDelete(m_obj.DesignLL[i - 1]);
 			         m_obj.DesignLL[i-1] = null;
 				     break;
 				 }
@@ -327,13 +327,13 @@ namespace JalnoVio.Comp_Imp
 
 			if (!Object.ReferenceEquals(m_obj,null) && !Object.ReferenceEquals(pDesignLL,null))
 			  {
-			  pDesignLL2 = GetRealByID(m_pDAL.GetID((JalnoVio.DAL.ILeapComp)pDesignLL));
+			  pDesignLL2 = GetRealByID(m_pDAL.GetID(pDesignLL));
 			  if (!Object.ReferenceEquals(pDesignLL2,null)) 
 			  {
-			   if (!m_pDAL.DesignLLType_op_Equality((DesignLLType)(((JalnoVio.DAL.ILeapComp)pDesignLL2).ObjModelData()), (DesignLLType)(((JalnoVio.DAL.ILeapComp)pDesignLL).ObjModelData())))
+			   if (!m_pDAL.DesignLLType_op_Equality((DesignLLType)(pDesignLL2.ObjModelData()), (DesignLLType)(pDesignLL.ObjModelData())))
 			   {
-		  	     m_pDAL.DesignLLTypeCopy((DesignLLType)(((JalnoVio.DAL.ILeapComp)pDesignLL2).ObjModelData()), (DesignLLType)(((JalnoVio.DAL.ILeapComp)pDesignLL).ObjModelData()));
-			     m_pDAL.DoUpdateChangeLogEntry(((JalnoVio.DAL.ILeapComp)pDesignLL2).ObjModelData());
+		  	     m_pDAL.DesignLLTypeCopy((DesignLLType)(pDesignLL2.ObjModelData()), (DesignLLType)(pDesignLL.ObjModelData()));
+			     m_pDAL.DoUpdateChangeLogEntry(pDesignLL2.ObjModelData());
 			   }
 			  }
 			  else
@@ -381,7 +381,7 @@ namespace JalnoVio.Comp_Imp
 			DesignLLType item;
 			bool result;
 			result = false;
-		    obj_ObjectID = ((JalnoVio.DAL.ILeapComp)obj).ObjModelData().ObjectID;
+		    obj_ObjectID = obj.ObjModelData().ObjectID;
 			DesignLLListType list = m_obj;
 			if (!Object.ReferenceEquals(list,null))
 			{

@@ -106,7 +106,7 @@ namespace JalnoVio.Comp_Imp
 			if (!Object.ReferenceEquals(m_obj.POIList,null))
 			{
 			  pPOIList = new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-			  m_pDAL.CompPOIListTypeCopy((CompPOIListType)(((JalnoVio.DAL.ILeapComp)pPOIList).ObjModelData()), m_obj.POIList);
+			  m_pDAL.CompPOIListTypeCopy((CompPOIListType)(pPOIList.ObjModelData()), m_obj.POIList);
 			}
 			return pPOIList;
 		}
@@ -119,7 +119,7 @@ namespace JalnoVio.Comp_Imp
 			{
 			  CompPOIListType pDest;
 			  pDest = new CompPOIListType();
-			  m_pDAL.CompPOIListTypeCopy(pDest, (CompPOIListType)(((JalnoVio.DAL.ILeapComp)pPOIList).ObjModelData()));
+			  m_pDAL.CompPOIListTypeCopy(pDest, (CompPOIListType)(pPOIList.ObjModelData()));
 			  m_obj.POIList = pDest;
 			}
 		}
@@ -134,7 +134,7 @@ namespace JalnoVio.Comp_Imp
 			if (!Object.ReferenceEquals(m_obj.XYZLocation,null))
 			{
 			  pXYZLocation = new Coord_Adapter(m_LengthUnits);
-			  ((JalnoVio.DAL.ILeapComp)pXYZLocation).ObjModelData(m_obj.XYZLocation);
+                pXYZLocation.ObjModelData(m_obj.XYZLocation);
 			}
 			return pXYZLocation;
 		}
@@ -144,7 +144,7 @@ namespace JalnoVio.Comp_Imp
 		/// </summary>
 		public virtual void XYZLocation(JalnoVio.DAL.ICoord pLoc)
 		{
-			m_obj.XYZLocation = (CoordType)((JalnoVio.DAL.ILeapComp)pLoc).ObjModelData().Clone();
+			m_obj.XYZLocation = (CoordType)pLoc.ObjModelData().Clone();
 			// can't copy pointers as it causes found deletion errors from all objects!!!
 		}
 		/// <summary>
@@ -158,7 +158,7 @@ namespace JalnoVio.Comp_Imp
 			if (!Object.ReferenceEquals(m_obj.DesignTruckItemList,null))
 			{
 			  pDesignTruckItemList = new DesignTruckItemList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-			  ((JalnoVio.DAL.ILeapComp)pDesignTruckItemList).ObjModelData(m_obj.DesignTruckItemList);
+                pDesignTruckItemList.ObjModelData(m_obj.DesignTruckItemList);
 			}
 			return pDesignTruckItemList;
 		}
@@ -170,7 +170,7 @@ namespace JalnoVio.Comp_Imp
 		{
 			DesignTruckItemListType pDest;
 			pDest = new DesignTruckItemListType();
-			m_pDAL.DesignTruckItemListTypeCopy(pDest, (DesignTruckItemListType)(((JalnoVio.DAL.ILeapComp)pDesignTruckItemList).ObjModelData()));
+			m_pDAL.DesignTruckItemListTypeCopy(pDest, (DesignTruckItemListType)(pDesignTruckItemList.ObjModelData()));
 			m_obj.DesignTruckItemList = pDest;
 		}
 		public virtual JalnoVio.DAL.ILane Lane()
@@ -194,7 +194,7 @@ namespace JalnoVio.Comp_Imp
 		{
 			int LaneID;
 
-			LaneID = m_pDAL.GetID((JalnoVio.DAL.ILeapComp)pLane);
+			LaneID = m_pDAL.GetID(pLane);
 			int jseq;
 			jseq = LaneID;
 			m_obj.LaneRefID = jseq.ToString();
@@ -211,7 +211,7 @@ namespace JalnoVio.Comp_Imp
 			if (!Object.ReferenceEquals(m_obj.POIList,null))
 			{
 			  pPOIList = new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-			  ((JalnoVio.DAL.ILeapComp)pPOIList).ObjModelData(m_obj.POIList);
+                pPOIList.ObjModelData(m_obj.POIList);
 			}
 			return pPOIList;
 		}
@@ -241,7 +241,7 @@ namespace JalnoVio.Comp_Imp
 			  if (!Object.ReferenceEquals(m_obj.POIList.POI,null) && m_obj.POIList.POI.Length == 1)
 			  {
 			      pPOI = new CompPOI_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-			      m_pDAL.CompPOITypeCopy((CompPOIType)(((JalnoVio.DAL.ILeapComp)pPOI).ObjModelData()), m_obj.POIList.POI[0]);
+			      m_pDAL.CompPOITypeCopy((CompPOIType)(pPOI.ObjModelData()), m_obj.POIList.POI[0]);
 			  }
 			return pPOI;
 		}
@@ -254,7 +254,7 @@ namespace JalnoVio.Comp_Imp
 			  if (!Object.ReferenceEquals(m_obj.POIList.POI,null) && m_obj.POIList.POI.Length == 1)
 			  {
 			      pPOI = new CompPOI_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-			      ((JalnoVio.DAL.ILeapComp)pPOI).ObjModelData(m_obj.POIList.POI[0]);
+                    pPOI.ObjModelData(m_obj.POIList.POI[0]);
 			  }
 			return pPOI;
 		}

@@ -1209,7 +1209,7 @@ namespace JalnoVio.Comp_Imp
 		public virtual BaseType ObjModelData()
 		{
 			// Returns the live record rather than a copy.
-			return (BaseType) m_obj;
+			return m_obj;
 		}
 		
 		public virtual void ObjModelData(BaseType pObj)

@@ -265,7 +265,7 @@ namespace JalnoVio.Comp_Imp
         public virtual void Bearing(DAL.IAngle bearing)
         {  // "copy" data into objmodel
             // use the DAL class to obtain the associated OBModel object:
-            m_obj.Bearing = (AngleType)(((DAL.ILeapComp)bearing).ObjModelData().Clone());
+            m_obj.Bearing = (AngleType)(bearing.ObjModelData().Clone());
         }
         public virtual DAL.IStation Station()
         {
@@ -283,7 +283,7 @@ namespace JalnoVio.Comp_Imp
         /// </summary>
         public virtual void Station(DAL.IStation sta)
         {
-            m_obj.Station = (StationType)(((DAL.ILeapComp)sta).ObjModelData().Clone());
+            m_obj.Station = (StationType)(sta.ObjModelData().Clone());
         }
         public virtual DAL.ICoord XYZLocation()
         {
@@ -299,7 +299,7 @@ namespace JalnoVio.Comp_Imp
         }
         public virtual void XYZLocation(DAL.ICoord pLoc)
         {
-            m_obj.XYZLocation = (CoordType)(((DAL.ILeapComp)pLoc).ObjModelData().Clone());
+            m_obj.XYZLocation = (CoordType)(pLoc.ObjModelData().Clone());
         }
         /// <summary>
         /// The cast relies on OM_SpecType and DAL.SpecTypes sharing numeric values. A null object

@@ -395,7 +395,7 @@ namespace JalnoVio.Comp_Imp
 
 		public double Offset()
 		{
-			return (double) m_obj.Offset / m_LengthFac;
+			return m_obj.Offset / m_LengthFac;
 		} 
 		
         public void Offset(double offset)
@@ -425,11 +425,11 @@ namespace JalnoVio.Comp_Imp
 			// The cap is held by id as a string. The girder is added to the DAL only when no real
 			// girder with that id exists, so setting the same cap twice adds it once.
 			int girderTypeID = m_pDAL.GetID(pGirder);
-			int ID = (int)girderTypeID;
+			int ID = girderTypeID;
 			m_obj.CapRefID  = ID.ToString();
 			
 			// Check if Girder exists.  If not create one inside DAL collection
-            if(m_pDAL.GetRealGirderByID((int)ID) == null)
+            if(m_pDAL.GetRealGirderByID(ID) == null)
 			{
 				m_pDAL.Add(pGirder);
 			}
@@ -564,11 +564,11 @@ namespace JalnoVio.Comp_Imp
 				if(pGirder != null)
 				{   			
 					int girderTypeID = m_pDAL.GetID(pGirder);
-					int ID = (int)girderTypeID;
+					int ID = girderTypeID;
 					m_obj.Strut1Info.RefID  = ID.ToString();
 					
 					// Check if Girder exists.  If not create one inside DAL collection
-		            if(m_pDAL.GetRealGirderByID((int)ID) == null)
+		            if(m_pDAL.GetRealGirderByID(ID) == null)
 					{
 						m_pDAL.Add(pStrutInfo.pGirder);
 					}		
@@ -617,11 +617,11 @@ namespace JalnoVio.Comp_Imp
 				if(pGirder != null)
 				{   			
 					int girderTypeID = m_pDAL.GetID(pGirder);
-					int ID = (int)girderTypeID;
+					int ID = girderTypeID;
 					m_obj.Strut2Info.RefID = ID.ToString();
 					
 					// Check if Girder exists.  If not create one inside DAL collection
-		            if(m_pDAL.GetRealGirderByID((int)ID) == null)
+		            if(m_pDAL.GetRealGirderByID(ID) == null)
 					{
 						m_pDAL.Add(pStrutInfo.pGirder);
 					}		

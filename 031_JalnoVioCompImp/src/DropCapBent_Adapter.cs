@@ -360,15 +360,15 @@ namespace JalnoVio.Comp_Imp
 	  // The spec code is carried across by its integer value, so SpecTypes and OM_SpecType must
 	  // keep matching numbers.
 	  int nSpecs = 0;
-	  DropCapBentType obj = (DropCapBentType)m_obj;
+	  DropCapBentType obj = m_obj;
 	  if (obj != null) 
-		nSpecs = (int)((BentType)obj).Specs;
+		nSpecs = (int)obj.Specs;
 	  return (SpecTypes)nSpecs;
 	}
 	public virtual void Specs(SpecTypes spectype)
 	{
-	  ((BentType)m_obj).Specs = (OM_SpecType)spectype;
-	  ((BentType)m_obj).SpecsSpecified = true;
+            m_obj.Specs = (OM_SpecType)spectype;
+            m_obj.SpecsSpecified = true;
 	}
 	//---------------------------------------------------------
 	//
@@ -380,15 +380,15 @@ namespace JalnoVio.Comp_Imp
 	  // The state spec code is converted by integer value, so the two enums must keep matching
 	  // numbers.
 	  int nStateSpecs = 0;
-	  DropCapBentType obj = (DropCapBentType)m_obj;
+	  DropCapBentType obj = m_obj;
 	  if (obj != null) 
-		nStateSpecs = (int)((BentType)obj).StateSpecs;
+		nStateSpecs = (int)obj.StateSpecs;
 	  return (StateSpecTypes)nStateSpecs;
 	}
 	public virtual void StateSpecs(StateSpecTypes specs)
 	{
-	  ((BentType)m_obj).StateSpecs = (OM_StateSpecType)specs;
-	  ((BentType)m_obj).StateSpecsSpecified = true;
+            m_obj.StateSpecs = (OM_StateSpecType)specs;
+            m_obj.StateSpecsSpecified = true;
 	}
 	//----------------------------------------------------------
 	//
@@ -397,12 +397,12 @@ namespace JalnoVio.Comp_Imp
 	//-----------------------------------------------------------
 	public virtual double Offset()
 	{
-	  return ((BentType)m_obj).Offset/m_LengthFac;
+	  return m_obj.Offset/m_LengthFac;
 	}
 	public virtual void Offset(double offset)
 	{
-	  ((BentType)m_obj).Offset = m_LengthFac*offset;
-	  ((BentType)m_obj).OffsetSpecified = true;
+            m_obj.Offset = m_LengthFac*offset;
+            m_obj.OffsetSpecified = true;
 	}
 	//--------------------------------------------------------------
 	//
@@ -431,7 +431,7 @@ namespace JalnoVio.Comp_Imp
 	  // The girder's DAL ID is stored as text, and the girder is added to the DAL only when no
 	  // real girder has that ID yet. That keeps the reference resolvable without registering the
 	  // same girder twice.
-	  nID = (int)m_pDAL.GetID((ILeapComp)pGirder);
+	  nID = m_pDAL.GetID(pGirder);
 	  nID2 = nID; 
 	  m_obj.CapRefID = nID2.ToString();
 	  IGirder pRealGirder = m_pDAL.GetRealGirderByID(nID);
@@ -451,7 +451,7 @@ namespace JalnoVio.Comp_Imp
 	  if (m_obj.ElevTopLeftCenter != null)
 	  {
 		pElevSpec = new ElevationSpecification_Adapter(m_pDAL, m_LengthUnits);
-		  ((ILeapComp)pElevSpec).ObjModelData(m_obj.ElevTopLeftCenter);
+                pElevSpec.ObjModelData(m_obj.ElevTopLeftCenter);
 	  }
 	  return pElevSpec;
 	}
@@ -472,7 +472,7 @@ namespace JalnoVio.Comp_Imp
 	  if (m_obj.ElevTopRiteCenter != null)
 	  {
 		pElevSpec = new ElevationSpecification_Adapter(m_pDAL, m_LengthUnits);
-		  ((ILeapComp)pElevSpec).ObjModelData(m_obj.ElevTopRiteCenter);
+                pElevSpec.ObjModelData(m_obj.ElevTopRiteCenter);
 	  }
 	  return pElevSpec;
 	}
@@ -739,10 +739,10 @@ public virtual void KapWidthBLedge(double a)
 	{
 	  // Every known shape maps by name. Any other stored value reads back as bstUndefined.
 	  EDBentShapeType shapetype = EDBentShapeType.bstStraightCapBent;
-	  DropCapBentType obj = (DropCapBentType)m_obj;
+	  DropCapBentType obj = m_obj;
 	  if (obj != null) 
 	  {
-		switch (((BentType)m_obj).BentShapeType) 
+		switch (m_obj.BentShapeType) 
 		{
 		case (OM_EDBentShapeType.bstStraightCapBent):
 		  shapetype = EDBentShapeType.bstStraightCapBent;
@@ -816,8 +816,8 @@ public virtual void KapWidthBLedge(double a)
 		  bentshapetype = OM_EDBentShapeType.bstUndefined;
 		  break;
 	  }
-	  ((BentType)m_obj).BentShapeType = bentshapetype;
-	  ((BentType)m_obj).BentShapeTypeSpecified = true;
+            m_obj.BentShapeType = bentshapetype;
+            m_obj.BentShapeTypeSpecified = true;
 	}
 	//-------------------------------------------------------------------
 		//
@@ -827,13 +827,13 @@ public virtual void KapWidthBLedge(double a)
 		//-------------------------------------------------------------------
 		public virtual void SetHighFloadLevel(double hfl)
 		{
-			((BentType)m_obj).HFloadLevel = m_LengthFac * hfl;
-			((BentType)m_obj).HFloadLevelSpecified = true;
+            m_obj.HFloadLevel = m_LengthFac * hfl;
+            m_obj.HFloadLevelSpecified = true;
 		}
 		public virtual void SetLowFloadLevel(double lfl)
 		{
-			((BentType)m_obj).LFloadLevel = m_LengthFac * lfl;
-			((BentType)m_obj).LFloadLevelSpecified = true;
+            m_obj.LFloadLevel = m_LengthFac * lfl;
+            m_obj.LFloadLevelSpecified = true;
 		}
 		//-------------------------------------------------------------------
 		//
@@ -842,8 +842,8 @@ public virtual void KapWidthBLedge(double a)
 		//-------------------------------------------------------------------
 		public virtual void SetWsAsPerFDOT([MarshalAs(UnmanagedType.U1)] bool WsAsPerFDOT)
 		{
-			((BentType)m_obj).WsAsPerFDOT = WsAsPerFDOT;
-			((BentType)m_obj).WsAsPerFDOTSpecified = true;
+            m_obj.WsAsPerFDOT = WsAsPerFDOT;
+            m_obj.WsAsPerFDOTSpecified = true;
 		}
 		//---------------------------------------------------------------------
 		//
@@ -950,11 +950,11 @@ public virtual void KapWidthBLedge(double a)
 //---------------------------------------------------------------------
 public virtual double GettHighFloadLevel()
 {
-	return ((BentType)m_obj).HFloadLevel/m_LengthFac;
+	return m_obj.HFloadLevel/m_LengthFac;
 }
 public virtual double GetLowFloadLevel()
 {
-	return ((BentType)m_obj).LFloadLevel/m_LengthFac;
+	return m_obj.LFloadLevel/m_LengthFac;
 }
 //---------------------------------------------------------------------
 //
@@ -964,7 +964,7 @@ public virtual double GetLowFloadLevel()
 [return: MarshalAs(UnmanagedType.U1)]
 public virtual bool GetWsAsPerFDOT()
 {
-	return ((BentType)m_obj).WsAsPerFDOT;
+	return m_obj.WsAsPerFDOT;
 }
 //-------------------------------------------------------
 //
@@ -973,10 +973,10 @@ public virtual bool GetWsAsPerFDOT()
 //--------------------------------------------------------
 public virtual void ClearColumnItemList()
 {
-    DropCapBentType obj = (DropCapBentType)m_obj;
+    DropCapBentType obj = m_obj;
     if (obj != null)
     {
-        ((BentType)obj).ColumnItemList = null;
+                obj.ColumnItemList = null;
     }
 }
 	//-------------------------------------------------------

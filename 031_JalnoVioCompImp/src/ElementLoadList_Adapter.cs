@@ -254,7 +254,7 @@ namespace JalnoVio.Comp_Imp
 				if (found > 0)
 				{
 					state = new ElementLoad_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-					((ILeapComp)state).ObjModelData((BaseType)m_obj.ElementLoad[found - 1]);
+                        state.ObjModelData(m_obj.ElementLoad[found - 1]);
 				}
 			}
 		}
@@ -290,7 +290,7 @@ namespace JalnoVio.Comp_Imp
 				if (found > 0)
 				{
 					state = new ElementLoad_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-					((ILeapComp)state).ObjModelData((BaseType)m_obj.ElementLoad[found - 1]);
+                        state.ObjModelData(m_obj.ElementLoad[found - 1]);
 				}
 			}
 		}

@@ -123,7 +123,7 @@ namespace JalnoVio.Comp_Imp
             ICompPOIList pPOIList = null;
             if (m_obj.POIList != null)
             {
-                pPOIList = (ICompPOIList)(new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits));
+                pPOIList = new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
                 // This returns a detached copy made through the data layer, so edits to the
                 // returned list do not reach this load. Use RealCompPOIList to edit in place.
                 m_pDAL.CompPOIListTypeCopy((CompPOIListType)pPOIList.ObjModelData(), m_obj.POIList);
@@ -136,7 +136,7 @@ namespace JalnoVio.Comp_Imp
             ICoord pLoc = null;
             if (m_obj.XYZLocation != null)
             {
-                pLoc = (ICoord)(new Coord_Adapter(m_LengthUnits));
+                pLoc = new Coord_Adapter(m_LengthUnits);
                 pLoc.ObjModelData(m_obj.XYZLocation);
             }
             return pLoc;
@@ -239,7 +239,7 @@ namespace JalnoVio.Comp_Imp
             ICompPOIList pPOIList = null;
             if (m_obj.POIList != null)
             {
-                pPOIList = (ICompPOIList)(new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits));
+                pPOIList = new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
                 // Unlike CompPOIList, this hands the adapter the stored list object itself, so
                 // changes made through it change this load's POI list directly.
                 pPOIList.ObjModelData(m_obj.POIList);
@@ -255,10 +255,10 @@ namespace JalnoVio.Comp_Imp
         public virtual ICompPOI GetPOI()
         {
             ICompPOI  pPOI = null;
-            CompPOIListType pPOIList = (CompPOIListType)m_obj.POIList;
+            CompPOIListType pPOIList = m_obj.POIList;
             if (pPOIList != null)
             {
-                CompPOIType[] arr = (CompPOIType[])pPOIList.POI;
+                CompPOIType[] arr = pPOIList.POI;
                 if (arr != null)
                 {
                     // A POI is returned only when the list holds exactly one entry. With zero
@@ -266,7 +266,7 @@ namespace JalnoVio.Comp_Imp
                     // list at all.
                     if (arr.Length == 1)
                     {
-                        pPOI = (ICompPOI)(new CompPOI_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits));
+                        pPOI = new CompPOI_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
                         // This is a copy through the data layer, so editing the returned POI
                         // leaves the stored one unchanged. GetRealPOI shares the stored entry
                         // instead.
@@ -281,15 +281,15 @@ namespace JalnoVio.Comp_Imp
         public virtual ICompPOI GetRealPOI()
         {
             ICompPOI pPOI = null;
-            CompPOIListType pPOIList = (CompPOIListType)m_obj.POIList;
+            CompPOIListType pPOIList = m_obj.POIList;
             if (pPOIList != null)
             {
-                CompPOIType[] arr = (CompPOIType[])pPOIList.POI;
+                CompPOIType[] arr = pPOIList.POI;
                 if (arr != null)
                 {
                     if (arr.Length == 1)
                     {
-                        pPOI = (ICompPOI)(new CompPOI_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits));
+                        pPOI = new CompPOI_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
                         // This wraps the stored entry itself, so changes made through the returned
                         // POI alter this load.
                         pPOI.ObjModelData(m_obj.POIList.POI[0]);
@@ -486,7 +486,7 @@ namespace JalnoVio.Comp_Imp
             ICompPOIList pPOIList = null;
             if (m_obj.POIList != null)
             {
-                pPOIList = (ICompPOIList)(new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits));
+                pPOIList = new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
                 // This returns a detached copy. RealCompPOIList returns the shared list instead.
                 m_pDAL.CompPOIListTypeCopy((CompPOIListType)pPOIList.ObjModelData(), m_obj.POIList);
             }
@@ -498,7 +498,7 @@ namespace JalnoVio.Comp_Imp
             ICoord pLoc = null;
             if (m_obj.XYZLocation != null)
             {
-                pLoc = (ICoord)(new Coord_Adapter(m_LengthUnits));
+                pLoc = new Coord_Adapter(m_LengthUnits);
                 pLoc.ObjModelData(m_obj.XYZLocation);
             }
             return pLoc;
@@ -594,7 +594,7 @@ namespace JalnoVio.Comp_Imp
             ICompPOIList pPOIList = null;
             if (m_obj.POIList != null)
             {
-                pPOIList = (ICompPOIList)(new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits));
+                pPOIList = new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
                 pPOIList.ObjModelData(m_obj.POIList);
             }
 
@@ -608,16 +608,16 @@ namespace JalnoVio.Comp_Imp
         public virtual ICompPOI GetPOI()
         {
             ICompPOI  pPOI = null;
-            CompPOIListType pPOIList = (CompPOIListType)m_obj.POIList;
+            CompPOIListType pPOIList = m_obj.POIList;
             if (pPOIList != null)
             {
-                CompPOIType[] arr = (CompPOIType[])pPOIList.POI;
+                CompPOIType[] arr = pPOIList.POI;
                 if (arr != null)
                 {
                     // Exactly one entry is required. Any other count returns null.
                     if (arr.Length == 1)
                     {
-                        pPOI = (ICompPOI)(new CompPOI_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits));
+                        pPOI = new CompPOI_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
                         m_pDAL.CompPOITypeCopy((CompPOIType)pPOI.ObjModelData(), m_obj.POIList.POI[0]);
                     }
                 }
@@ -629,15 +629,15 @@ namespace JalnoVio.Comp_Imp
         public virtual ICompPOI GetRealPOI()
         {
             ICompPOI pPOI = null;
-            CompPOIListType pPOIList = (CompPOIListType)m_obj.POIList;
+            CompPOIListType pPOIList = m_obj.POIList;
             if (pPOIList != null)
             {
-                CompPOIType[] arr = (CompPOIType[])pPOIList.POI;
+                CompPOIType[] arr = pPOIList.POI;
                 if (arr != null)
                 {
                     if (arr.Length == 1)
                     {
-                        pPOI = (ICompPOI)(new CompPOI_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits));
+                        pPOI = new CompPOI_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
                         pPOI.ObjModelData(m_obj.POIList.POI[0]);
                     }
                 }

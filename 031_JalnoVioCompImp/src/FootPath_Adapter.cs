@@ -50,32 +50,32 @@ namespace JalnoVio.Comp_Imp {
 	public virtual System.Int32  IntervalIn()                                {
 		string r;
 		int rc = 0;
-		r = ((ComponentType)m_obj).IntervalIn;
+		r = m_obj.IntervalIn;
 		if(r != null) {
 			if(r.Length > 0) {
-				rc = System.Convert.ToInt32(((ComponentType)m_obj).IntervalIn);
+				rc = System.Convert.ToInt32(m_obj.IntervalIn);
 			}
 		}
 		return rc;
 	}
 	public virtual void          IntervalIn(int interval)                    {
 		int position = interval;
-		((ComponentType)m_obj).IntervalIn = position.ToString();
+            m_obj.IntervalIn = position.ToString();
 	}
 	public virtual System.Int32  IntervalOut()                               {
 		string r;
 		int rc = 0;
-		r = ((ComponentType)m_obj).IntervalOut;
+		r = m_obj.IntervalOut;
 		if(r != null) {
 			if(r.Length > 0) {
-				rc = System.Convert.ToInt32(((ComponentType)m_obj).IntervalOut);
+				rc = System.Convert.ToInt32(m_obj.IntervalOut);
 			}
 		}
 		return rc;
 	}
 	public virtual void          IntervalOut(int interval)                   {
 		int position = interval;
-		((ComponentType)m_obj).IntervalOut = position.ToString();
+            m_obj.IntervalOut = position.ToString();
 	}
 	/// <summary>
 	/// Returns a DAL copy; edits to it do not reach this footpath, and RealCompPOIList gives the
@@ -83,9 +83,9 @@ namespace JalnoVio.Comp_Imp {
 	/// </summary>
 	public virtual ICompPOIList  CompPOIList()                               {
 		ICompPOIList rc = null;
-		if(((ComponentType)m_obj).POIList != null) {
-			rc = (ICompPOIList)new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-			m_pDAL.CompPOIListTypeCopy((CompPOIListType)rc.ObjModelData(), ((ComponentType)m_obj).POIList);
+		if(m_obj.POIList != null) {
+			rc = new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
+			m_pDAL.CompPOIListTypeCopy((CompPOIListType)rc.ObjModelData(), m_obj.POIList);
 		}
 		return rc;
 	}
@@ -95,63 +95,63 @@ namespace JalnoVio.Comp_Imp {
 	public virtual void          CompPOIList(ICompPOIList pPOIList)          {
 		CompPOIListType pList = new CompPOIListType();
 		m_pDAL.CompPOIListTypeCopy(pList, (CompPOIListType)pPOIList.ObjModelData());
-		((ComponentType)m_obj).POIList = pList;
+            m_obj.POIList = pList;
 	}
 	/// <summary>
 	/// Wraps the live cross-section list; the setter stores a DAL copy.
 	/// </summary>
 	public virtual IXSectionList XSectionList()                              {
 		IXSectionList rc = null;
-		if(((CompWithDimType)m_obj).XSectionList != null) {
-			rc = (IXSectionList)new XSectionList_Adapter(m_pDAL, m_LengthUnits);
-			rc.ObjModelData(((CompWithDimType)m_obj).XSectionList);
+		if(m_obj.XSectionList != null) {
+			rc = new XSectionList_Adapter(m_pDAL, m_LengthUnits);
+			rc.ObjModelData(m_obj.XSectionList);
 		}
 		return rc;
 	}
 	public virtual void          XSectionList(IXSectionList pXSectionList)   {
 		XSectionListType xsects = new XSectionListType();
 		m_pDAL.XSectionListTypeCopy(xsects, (XSectionListType)pXSectionList.ObjModelData());
-		((CompWithDimType)m_obj).XSectionList = xsects;
+            m_obj.XSectionList = xsects;
 	}
 	public virtual IConnection   BegFixity()                                 {
 		IConnection rc = null;
-		if(((CompWithDimType)m_obj).BegFixity != null) {
+		if(m_obj.BegFixity != null) {
 			// The length unit is passed as its integer value to this constructor.
-			rc = (IConnection)new Connection_Adapter(m_pDAL, (int)m_LengthUnits);
-			rc.ObjModelData(((CompWithDimType)m_obj).BegFixity);
+			rc = new Connection_Adapter(m_pDAL, (int)m_LengthUnits);
+			rc.ObjModelData(m_obj.BegFixity);
 		}
 		return rc;
 	}
 	public virtual void          BegFixity(IConnection conn)                 {
 		ConnectionType cType = new ConnectionType();
 		m_pDAL.ConnectionTypeCopy(cType, (ConnectionType)conn.ObjModelData());
-		((CompWithDimType)m_obj).BegFixity = cType;
+            m_obj.BegFixity = cType;
 	}
 	public virtual IConnection   EndFixity()                                 {
 		IConnection rc = null;
-		if(((CompWithDimType)m_obj).EndFixity != null) {
-			rc = (IConnection)new Connection_Adapter(m_pDAL, (int)m_LengthUnits);
-			rc.ObjModelData(((CompWithDimType)m_obj).EndFixity);
+		if(m_obj.EndFixity != null) {
+			rc = new Connection_Adapter(m_pDAL, (int)m_LengthUnits);
+			rc.ObjModelData(m_obj.EndFixity);
 		}
 		return rc;
 	}
 	public virtual void          EndFixity(IConnection conn)                 {
 		ConnectionType cType = new ConnectionType();
 		m_pDAL.ConnectionTypeCopy(cType, (ConnectionType)conn.ObjModelData());
-		((CompWithDimType)m_obj).EndFixity = cType;
+            m_obj.EndFixity = cType;
 	}
 	public virtual IReinforcementItemList ReinforcementItemList()            {
 		IReinforcementItemList rc = null;
-		if(((CompWithDimType)m_obj).ReinforcementItemList != null) {
-			rc = (IReinforcementItemList)new ReinforcementItemList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-			m_pDAL.ReinforcementItemListTypeCopy((ReinforcementItemListType)rc.ObjModelData(), ((CompWithDimType)m_obj).ReinforcementItemList);
+		if(m_obj.ReinforcementItemList != null) {
+			rc = new ReinforcementItemList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
+			m_pDAL.ReinforcementItemListTypeCopy((ReinforcementItemListType)rc.ObjModelData(), m_obj.ReinforcementItemList);
 		}
 		return rc;
 	}
 	public virtual void          ReinforcementItemList(IReinforcementItemList pReinforcementItemList) {
 		ReinforcementItemListType pRein = new ReinforcementItemListType();
 		m_pDAL.ReinforcementItemListTypeCopy(pRein, (ReinforcementItemListType)pReinforcementItemList.ObjModelData());
-		((CompWithDimType)m_obj).ReinforcementItemList = pRein;
+            m_obj.ReinforcementItemList = pRein;
 	}
 
 	/// <summary>
@@ -182,18 +182,18 @@ namespace JalnoVio.Comp_Imp {
 	}
 	public virtual ICompPOIList  RealCompPOIList()                           {
 		ICompPOIList rc = null;
-		if(((ComponentType)m_obj).POIList != null) {
-			rc = (ICompPOIList)new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-			rc.ObjModelData(((ComponentType)m_obj).POIList);
+		if(m_obj.POIList != null) {
+			rc = new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
+			rc.ObjModelData(m_obj.POIList);
 		}
 		return rc;
 	}
 
 	public virtual IReinforcementItemList RealReinforcementItemList()        {
 		IReinforcementItemList rc = null;
-		if(((CompWithDimType)m_obj).ReinforcementItemList != null) {
-			rc = (IReinforcementItemList)new ReinforcementItemList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-			rc.ObjModelData(((CompWithDimType)m_obj).ReinforcementItemList);
+		if(m_obj.ReinforcementItemList != null) {
+			rc = new ReinforcementItemList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
+			rc.ObjModelData(m_obj.ReinforcementItemList);
 		}
 		return rc;
 	}
@@ -241,7 +241,7 @@ namespace JalnoVio.Comp_Imp {
 	/// Drops the whole POI list; CompPOIList() then returns null until a list is set again.
 	/// </summary>
 	public virtual void          DeleteAllPOIs()                             {
-		((ComponentType)m_obj).POIList = null;
+            m_obj.POIList = null;
 	}
 
 	public virtual BaseType      ObjModelData()        { return m_obj; }

@@ -179,7 +179,7 @@ namespace JalnoVio.Comp_Imp
          IDAL pDAL = m_pDAL;
          if(pDAL!=null)
          {
-            pDAL.Selected((ILeapComp)this,TF);
+            pDAL.Selected(this, TF);
             IXSectionList xsecList=XSectionList();
             if(xsecList!=null)xsecList.SelectAll(TF);
             IPileItemList pileList   = RealPileItemList();

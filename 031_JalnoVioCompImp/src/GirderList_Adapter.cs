@@ -414,7 +414,7 @@ namespace JalnoVio.Comp_Imp
                     if (!m_pDAL.GirderItemType_op_Equality((GirderItemType)pMyGirder.ObjModelData(), (GirderItemType)pGirder.ObjModelData()))
                     {
                         m_pDAL.GirderItemTypeCopy((GirderItemType)pMyGirder.ObjModelData(), (GirderItemType)pGirder.ObjModelData());
-                        m_pDAL.DoUpdateChangeLogEntry((BaseType)pMyGirder.ObjModelData());
+                        m_pDAL.DoUpdateChangeLogEntry(pMyGirder.ObjModelData());
 
                         // Re-sorted because the copied data may change the sort key; held
                         // positions may no longer point to the same item.

@@ -111,7 +111,7 @@ namespace JalnoVio.Comp_Imp
 				newGirderRange = new GirderRangeType();
 				// The caller's data is copied, so later edits to pGirderRange don't reach the
 				// list. Use Update to push changes in.
-				m_pDAL.GirderRangeTypeCopy( newGirderRange, (GirderRangeType)( ((ILeapComp)pGirderRange).ObjModelData() ) );
+				m_pDAL.GirderRangeTypeCopy( newGirderRange, (GirderRangeType)(pGirderRange.ObjModelData() ) );
 				// The return value is the copied ObjectID parsed as an int. A null ID gives 0, and
 				// a non-numeric ID throws before anything is stored.
 				iRetVal = Convert.ToInt32( newGirderRange.ObjectID );
@@ -194,7 +194,7 @@ namespace JalnoVio.Comp_Imp
 
 					// Returns a detached copy. Edits to it don't change the list until they are
 					// passed to Update.
-					m_pDAL.GirderRangeTypeCopy( (GirderRangeType)(((ILeapComp)pGirderRange).ObjModelData()), m_obj.GirderRange[i-1] );
+					m_pDAL.GirderRangeTypeCopy( (GirderRangeType)(pGirderRange.ObjModelData()), m_obj.GirderRange[i-1] );
 					
 				}
 			}
@@ -227,7 +227,7 @@ namespace JalnoVio.Comp_Imp
 				{
 					pGirderRange = new GirderRange_Adapter( m_pDAL, m_LengthUnits );
 
-					m_pDAL.GirderRangeTypeCopy( (GirderRangeType)(((ILeapComp)pGirderRange).ObjModelData()), m_obj.GirderRange[count-1] );
+					m_pDAL.GirderRangeTypeCopy( (GirderRangeType)(pGirderRange.ObjModelData()), m_obj.GirderRange[count-1] );
 					
 				}
 			}
@@ -366,12 +366,12 @@ namespace JalnoVio.Comp_Imp
 					// Nothing is copied and no change-log entry is written when the data is
 					// unchanged.
 					if (!m_pDAL.GirderRangeType_op_Equality( 
-						(GirderRangeType)( ((ILeapComp)pGirderRange_KeyObj).ObjModelData() ), 
-						(GirderRangeType)( ((ILeapComp)pGirderRange).ObjModelData() ) )) 
+						(GirderRangeType)(pGirderRange_KeyObj.ObjModelData() ), 
+						(GirderRangeType)(pGirderRange.ObjModelData() ) )) 
 					{
 						m_pDAL.GirderRangeTypeCopy( 
-							(GirderRangeType)( ((ILeapComp)pGirderRange_KeyObj).ObjModelData() ), 
-							(GirderRangeType)( ((ILeapComp)pGirderRange).ObjModelData() ) );
+							(GirderRangeType)(pGirderRange_KeyObj.ObjModelData() ), 
+							(GirderRangeType)(pGirderRange.ObjModelData() ) );
 						m_pDAL.DoUpdateChangeLogEntry( pGirderRange_KeyObj.ObjModelData() );
 					}
 				} 
@@ -428,7 +428,7 @@ namespace JalnoVio.Comp_Imp
 			int count;
 			GirderRangeType pGirderRange;
 			bool bRetVal = false;
-			string id = ((ILeapComp)obj).ObjModelData().ObjectID;
+			string id = obj.ObjModelData().ObjectID;
 
 			if (m_obj != null && m_obj.GirderRange != null) 
 			{

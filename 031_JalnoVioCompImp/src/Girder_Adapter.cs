@@ -39,12 +39,12 @@ namespace JalnoVio.Comp_Imp
             m_obj.Any = null;
             m_obj.OBMSyncID = null;
 
-            ((ComponentType)m_obj).IntervalIn = null;
-            ((ComponentType)m_obj).IntervalOut = null;
-            ((ComponentType)m_obj).POIList = null;
-            ((CompWithDimType)m_obj).XSectionList = null;
-            ((CompWithDimType)m_obj).BegFixity = null;
-            ((CompWithDimType)m_obj).EndFixity = null;
+            m_obj.IntervalIn = null;
+            m_obj.IntervalOut = null;
+            m_obj.POIList = null;
+            m_obj.XSectionList = null;
+            m_obj.BegFixity = null;
+            m_obj.EndFixity = null;
 
             m_obj.SectionGroup = null;
             m_obj.SectionMember = null;
@@ -83,12 +83,12 @@ namespace JalnoVio.Comp_Imp
             String strval;
             Int32 value = 0;
 
-            strval = ((ComponentType)m_obj).IntervalIn;
+            strval = m_obj.IntervalIn;
             if (strval != null)
             {
                 if (strval.Length > 0)
                 {
-                    Int32 interval = Convert.ToInt32(((ComponentType)m_obj).IntervalIn);
+                    Int32 interval = Convert.ToInt32(m_obj.IntervalIn);
                     value = interval;
                 }  // End If
             }  // End If
@@ -97,7 +97,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual void IntervalIn(int interval)
         {
-            ((ComponentType)m_obj).IntervalIn = Convert.ToString(interval);
+            m_obj.IntervalIn = Convert.ToString(interval);
         }
 
         public virtual int IntervalOut()
@@ -105,12 +105,12 @@ namespace JalnoVio.Comp_Imp
             String strval;
             Int32 value = 0;
 
-            strval = ((ComponentType)m_obj).IntervalOut;
+            strval = m_obj.IntervalOut;
             if (strval != null)
             {
                 if (strval.Length > 0)
                 {
-                    Int32 interval = Convert.ToInt32(((ComponentType)m_obj).IntervalOut);
+                    Int32 interval = Convert.ToInt32(m_obj.IntervalOut);
                     value = interval;
                 }  // End If
             }  // End If
@@ -119,7 +119,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual void IntervalOut(int interval)
         {
-            ((ComponentType)m_obj).IntervalOut = Convert.ToString(interval);
+            m_obj.IntervalOut = Convert.ToString(interval);
         }
 
         /// <summary>
@@ -129,10 +129,10 @@ namespace JalnoVio.Comp_Imp
         {
             ICompPOIList value = null;
 
-            if (((ComponentType)m_obj).POIList != null)
+            if (m_obj.POIList != null)
             {
                 value = new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                m_pDAL.CompPOIListTypeCopy((CompPOIListType)value.ObjModelData(), ((ComponentType)m_obj).POIList);
+                m_pDAL.CompPOIListTypeCopy((CompPOIListType)value.ObjModelData(), m_obj.POIList);
             }  // End If
 
             return value;
@@ -144,7 +144,7 @@ namespace JalnoVio.Comp_Imp
 
             m_pDAL.CompPOIListTypeCopy(tPOIList, (CompPOIListType)pPOIList.ObjModelData());
 
-            ((ComponentType)m_obj).POIList = tPOIList;
+            m_obj.POIList = tPOIList;
         }
 
         /// <summary>
@@ -155,10 +155,10 @@ namespace JalnoVio.Comp_Imp
         {
             IXSectionList value = null;
 
-            if (((CompWithDimType)m_obj).XSectionList != null)
+            if (m_obj.XSectionList != null)
             {
                 value = new XSectionList_Adapter(m_pDAL, m_LengthUnits);
-                value.ObjModelData(((CompWithDimType)m_obj).XSectionList);
+                value.ObjModelData(m_obj.XSectionList);
             }  // End If
 
             return value;
@@ -170,18 +170,18 @@ namespace JalnoVio.Comp_Imp
 
             m_pDAL.XSectionListTypeCopy(tXSectionList, (XSectionListType)pXSectionList.ObjModelData());
 
-            ((CompWithDimType)m_obj).XSectionList = tXSectionList;
+            m_obj.XSectionList = tXSectionList;
         }
 
         public virtual IConnection BegFixity()
         {
             IConnection value = null;
 
-            if (((CompWithDimType)m_obj).BegFixity != null)
+            if (m_obj.BegFixity != null)
             {
                 // The connection adapter takes the length unit as an integer, hence the cast.
                 value = new Connection_Adapter(m_pDAL, (Int32)m_LengthUnits);
-                value.ObjModelData(((CompWithDimType)m_obj).BegFixity);
+                value.ObjModelData(m_obj.BegFixity);
 
             }  // End If
 
@@ -190,17 +190,17 @@ namespace JalnoVio.Comp_Imp
 
         public virtual void BegFixity(IConnection conn)
         {
-            ((CompWithDimType)m_obj).BegFixity = (ConnectionType)(conn.ObjModelData().Clone());
+            m_obj.BegFixity = (ConnectionType)(conn.ObjModelData().Clone());
         }
 
         public virtual IConnection EndFixity()
         {
             IConnection value = null;
 
-            if (((CompWithDimType)m_obj).EndFixity != null)
+            if (m_obj.EndFixity != null)
             {
                 value = new Connection_Adapter(m_pDAL, (Int32)m_LengthUnits);
-                value.ObjModelData(((CompWithDimType)m_obj).EndFixity);
+                value.ObjModelData(m_obj.EndFixity);
 
             }  // End If
 
@@ -209,7 +209,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual void EndFixity(IConnection conn)
         {
-            ((CompWithDimType)m_obj).EndFixity = (ConnectionType)(conn.ObjModelData().Clone());
+            m_obj.EndFixity = (ConnectionType)(conn.ObjModelData().Clone());
         }
 
         public virtual String SectionGroup()
@@ -272,10 +272,10 @@ namespace JalnoVio.Comp_Imp
         {
             IReinforcementItemList value = null;
 
-            if (((CompWithDimType)m_obj).ReinforcementItemList != null)
+            if (m_obj.ReinforcementItemList != null)
             {
                 value = new ReinforcementItemList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                m_pDAL.ReinforcementItemListTypeCopy((ReinforcementItemListType)value.ObjModelData(), ((CompWithDimType)m_obj).ReinforcementItemList);
+                m_pDAL.ReinforcementItemListTypeCopy((ReinforcementItemListType)value.ObjModelData(), m_obj.ReinforcementItemList);
             }  // End If
 
             return value;
@@ -287,7 +287,7 @@ namespace JalnoVio.Comp_Imp
 
             m_pDAL.ReinforcementItemListTypeCopy(tReinforcementItemList, (ReinforcementItemListType)pReinforcementItemList.ObjModelData());
 
-            ((CompWithDimType)m_obj).ReinforcementItemList = tReinforcementItemList;
+            m_obj.ReinforcementItemList = tReinforcementItemList;
         }
 
         /// <summary>
@@ -319,10 +319,10 @@ namespace JalnoVio.Comp_Imp
         {
             ICompPOIList value = null;
 
-            if (((ComponentType)m_obj).POIList != null)
+            if (m_obj.POIList != null)
             {
                 value = new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                value.ObjModelData(((ComponentType)m_obj).POIList);
+                value.ObjModelData(m_obj.POIList);
             }  // End If
 
             return value;
@@ -345,10 +345,10 @@ namespace JalnoVio.Comp_Imp
         {
             IReinforcementItemList value = null;
 
-            if (((CompWithDimType)m_obj).ReinforcementItemList != null)
+            if (m_obj.ReinforcementItemList != null)
             {
                 value = new ReinforcementItemList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                value.ObjModelData(((CompWithDimType)m_obj).ReinforcementItemList);
+                value.ObjModelData(m_obj.ReinforcementItemList);
             }  // End If
 
             return value;
@@ -359,7 +359,7 @@ namespace JalnoVio.Comp_Imp
         /// </summary>
         public virtual void DeleteAllPOIs()
         {
-            ((ComponentType)m_obj).POIList = null;
+            m_obj.POIList = null;
         }
 
         /// <summary>

@@ -734,10 +734,10 @@ namespace JalnoVio.Comp_Imp
         public virtual ICompPOIList RealCompPOIList()
         {
             ICompPOIList pPOIList = null;
-            if( ( (ComponentType)m_obj ).POIList != null )
+            if(m_obj.POIList != null )
             {
                 pPOIList = new CompPOIList_Adapter( m_pDAL, m_LengthUnits, m_ForceUnits );
-                pPOIList.ObjModelData( ( (ComponentType)m_obj ).POIList );
+                pPOIList.ObjModelData(m_obj.POIList );
             }
             return pPOIList;
         }
@@ -896,7 +896,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual BaseType ObjModelData()
         {
-            return (BaseType)m_obj;
+            return m_obj;
         }
         /// <summary>
         /// Replaces the wrapped object without copying, so this adapter and the caller share the

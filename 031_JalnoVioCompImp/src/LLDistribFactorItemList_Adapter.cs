@@ -253,7 +253,7 @@ namespace JalnoVio.Comp_Imp
 				if (found > 0)
 				{
 					state = new LLDistribFactorItem_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-					((ILeapComp)state).ObjModelData((BaseType)m_obj.LLDistribFactorItem[found - 1]);
+                        state.ObjModelData(m_obj.LLDistribFactorItem[found - 1]);
 				}
 			}
 		}
@@ -292,7 +292,7 @@ namespace JalnoVio.Comp_Imp
 				if (found > 0)
 				{
 					state = new LLDistribFactorItem_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-					((ILeapComp)state).ObjModelData((BaseType)m_obj.LLDistribFactorItem[found - 1]);
+                        state.ObjModelData(m_obj.LLDistribFactorItem[found - 1]);
 				}
 			}
 		}

@@ -402,7 +402,7 @@ namespace JalnoVio.Comp_Imp
                 Int32 pos1 = i-1;
                 // The data layer is told of the delete first, then the slot is nulled; the array
                 // never shrinks, and later adds refill the slot.
-                m_pDAL.ObjModelTypeDelete((LLDistribFactorType)m_obj.LLDistribFactor[pos1]);
+                m_pDAL.ObjModelTypeDelete(m_obj.LLDistribFactor[pos1]);
                 m_obj.LLDistribFactor[pos1] = null;               
             }
             }
@@ -449,7 +449,7 @@ namespace JalnoVio.Comp_Imp
             {
                 
                 Int32 pos1 = i-1;
-                m_pDAL.ObjModelTypeDelete((LLDistribFactorType)m_obj.LLDistribFactor[pos1]);
+                m_pDAL.ObjModelTypeDelete(m_obj.LLDistribFactor[pos1]);
                 m_obj.LLDistribFactor[pos1] = null;
             }
             }
@@ -534,7 +534,7 @@ namespace JalnoVio.Comp_Imp
           {
               // Compares IDs as strings, so it can differ from the integer match used by GetByID
               // and DeleteByID.
-              string name = ((ILeapComp)obj).ObjModelData().ObjectID;
+              string name = obj.ObjModelData().ObjectID;
 
               bool TFValue = false;
               if (m_obj != null)

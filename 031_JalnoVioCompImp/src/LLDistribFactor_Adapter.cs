@@ -51,7 +51,7 @@ namespace JalnoVio.Comp_Imp
             m_obj.LocItem = null;
 
             // Zero cast to the enum is only a placeholder while RefTypeSpecified stays false.
-            m_obj.RefType = (OM_RefType) 0;
+            m_obj.RefType = 0;
             m_obj.RefTypeSpecified = false;
 
             m_obj.RefNoSpecified = false;
@@ -162,7 +162,7 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.XYZLocation != null)
             {
                 pLoc = new Coord_Adapter(m_LengthUnits);
-                pLoc.ObjModelData((BaseType) m_obj.XYZLocation);
+                pLoc.ObjModelData(m_obj.XYZLocation);
             }
             return pLoc;
         }
@@ -195,7 +195,7 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.LocItem != null)
             {
                 pValue = new CLoc_Adapter(m_pDAL, m_LengthUnits);
-                pValue.ObjModelData((BaseType) m_obj.LocItem);
+                pValue.ObjModelData(m_obj.LocItem);
             }
             return pValue;
         }
@@ -286,7 +286,7 @@ namespace JalnoVio.Comp_Imp
                 pCompPOIList = new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
                 // Unlike CompPOIList, this wraps the stored list itself, so edits through the
                 // returned adapter change this record's POIList.
-                pCompPOIList.ObjModelData((BaseType) m_obj.POIList);
+                pCompPOIList.ObjModelData(m_obj.POIList);
             }
             return pCompPOIList;
         }

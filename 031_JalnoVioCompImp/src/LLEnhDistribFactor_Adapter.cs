@@ -509,7 +509,7 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.LocItem != null)
             {
                 pValue = new CLoc_Adapter(m_pDAL, m_LengthUnits);
-                pValue.ObjModelData((BaseType)m_obj.LocItem);
+                pValue.ObjModelData(m_obj.LocItem);
             }
             return pValue;
         }
@@ -539,7 +539,7 @@ namespace JalnoVio.Comp_Imp
         /// </summary>
         public virtual int RefNo()
         {
-            return (int)m_obj.RefNo;
+            return m_obj.RefNo;
         }
 
         /// <summary>
@@ -556,7 +556,7 @@ namespace JalnoVio.Comp_Imp
         /// </summary>
         public virtual int RefNo2()
         {
-            return (int)m_obj.RefNo2;
+            return m_obj.RefNo2;
         }
 
         /// <summary>
@@ -574,7 +574,7 @@ namespace JalnoVio.Comp_Imp
         /// </summary>
         public virtual double D1()
         {
-            return (double)m_obj.D1;
+            return m_obj.D1;
         }
 
         /// <summary>
@@ -590,7 +590,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D2()
         {
-            return (double)m_obj.D2;
+            return m_obj.D2;
         }
 
         public virtual unsafe void D2(double* value)
@@ -601,7 +601,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D3()
         {
-            return (double)m_obj.D3;
+            return m_obj.D3;
         }
 
         public virtual unsafe void D3(double* value)
@@ -612,7 +612,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D4()
         {
-            return (double)m_obj.D4;
+            return m_obj.D4;
         }
 
         public virtual unsafe void D4(double* value)
@@ -623,7 +623,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D5()
         {
-            return (double)m_obj.D5;
+            return m_obj.D5;
         }
 
         public virtual unsafe void D5(double* value)
@@ -634,7 +634,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D6()
         {
-            return (double)m_obj.D6;
+            return m_obj.D6;
         }
 
         public virtual unsafe void D6(double* value)
@@ -645,7 +645,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D7()
         {
-            return (double)m_obj.D7;
+            return m_obj.D7;
         }
 
         public virtual unsafe void D7(double* value)
@@ -656,7 +656,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D8()
         {
-            return (double)m_obj.D8;
+            return m_obj.D8;
         }
 
         public virtual unsafe void D8(double* value)
@@ -667,7 +667,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D9()
         {
-            return (double)m_obj.D9;
+            return m_obj.D9;
         }
 
         public virtual unsafe void D9(double* value)
@@ -678,7 +678,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D10()
         {
-            return (double)m_obj.D10;
+            return m_obj.D10;
         }
 
         public virtual unsafe void D10(double* value)
@@ -689,7 +689,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D11()
         {
-            return (double)m_obj.D11;
+            return m_obj.D11;
         }
 
         public virtual unsafe void D11(double* value)
@@ -700,7 +700,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D12()
         {
-            return (double)m_obj.D12;
+            return m_obj.D12;
         }
 
         public virtual unsafe void D12(double* value)
@@ -711,7 +711,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D13()
         {
-            return (double)m_obj.D13;
+            return m_obj.D13;
         }
 
         public virtual unsafe void D13(double* value)
@@ -722,7 +722,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D14()
         {
-            return (double)m_obj.D14;
+            return m_obj.D14;
         }
 
         public virtual unsafe void D14(double* value)
@@ -733,7 +733,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D15()
         {
-            return (double)m_obj.D15;
+            return m_obj.D15;
         }
 
         public virtual unsafe void D15(double* value)
@@ -744,7 +744,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D16()
         {
-            return (double)m_obj.D16;
+            return m_obj.D16;
         }
 
         public virtual unsafe void D16(double* value)
@@ -755,7 +755,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D17()
         {
-            return (double)m_obj.D17;
+            return m_obj.D17;
         }
 
         public virtual unsafe void D17(double* value)
@@ -766,7 +766,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D18()
         {
-            return (double)m_obj.D18;
+            return m_obj.D18;
         }
 
         public virtual unsafe void D18(double* value)
@@ -777,7 +777,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D19()
         {
-            return (double)m_obj.D19;
+            return m_obj.D19;
         }
 
         public virtual unsafe void D19(double* value)
@@ -788,7 +788,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D20()
         {
-            return (double)m_obj.D20;
+            return m_obj.D20;
         }
 
         public virtual unsafe void D20(double* value)
@@ -799,7 +799,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D21()
         {
-            return (double)m_obj.D21;
+            return m_obj.D21;
         }
 
         public virtual unsafe void D21(double* value)
@@ -810,7 +810,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D22()
         {
-            return (double)m_obj.D22;
+            return m_obj.D22;
         }
 
         public virtual unsafe void D22(double* value)
@@ -821,7 +821,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D23()
         {
-            return (double)m_obj.D23;
+            return m_obj.D23;
         }
 
         public virtual unsafe void D23(double* value)
@@ -832,7 +832,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D24()
         {
-            return (double)m_obj.D24;
+            return m_obj.D24;
         }
 
         public virtual unsafe void D24(double* value)
@@ -843,7 +843,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D25()
         {
-            return (double)m_obj.D25;
+            return m_obj.D25;
         }
 
         public virtual unsafe void D25(double* value)
@@ -854,7 +854,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D26()
         {
-            return (double)m_obj.D26;
+            return m_obj.D26;
         }
 
         public virtual unsafe void D26(double* value)
@@ -865,7 +865,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D27()
         {
-            return (double)m_obj.D27;
+            return m_obj.D27;
         }
 
         public virtual unsafe void D27(double* value)
@@ -876,7 +876,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D28()
         {
-            return (double)m_obj.D28;
+            return m_obj.D28;
         }
 
         public virtual unsafe void D28(double* value)
@@ -887,7 +887,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D29()
         {
-            return (double)m_obj.D29;
+            return m_obj.D29;
         }
 
         public virtual unsafe void D29(double* value)
@@ -898,7 +898,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D30()
         {
-            return (double)m_obj.D30;
+            return m_obj.D30;
         }
 
         public virtual unsafe void D30(double* value)
@@ -909,7 +909,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D31()
         {
-            return (double)m_obj.D31;
+            return m_obj.D31;
         }
 
         public virtual unsafe void D31(double* value)
@@ -920,7 +920,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D32()
         {
-            return (double)m_obj.D32;
+            return m_obj.D32;
         }
 
         public virtual unsafe void D32(double* value)
@@ -931,7 +931,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D33()
         {
-            return (double)m_obj.D33;
+            return m_obj.D33;
         }
 
         public virtual unsafe void D33(double* value)
@@ -942,7 +942,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D34()
         {
-            return (double)m_obj.D34;
+            return m_obj.D34;
         }
 
         public virtual unsafe void D34(double* value)
@@ -953,7 +953,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D35()
         {
-            return (double)m_obj.D35;
+            return m_obj.D35;
         }
 
         public virtual unsafe void D35(double* value)
@@ -964,7 +964,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D36()
         {
-            return (double)m_obj.D36;
+            return m_obj.D36;
         }
 
         public virtual unsafe void D36(double* value)
@@ -975,7 +975,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D37()
         {
-            return (double)m_obj.D37;
+            return m_obj.D37;
         }
 
         public virtual unsafe void D37(double* value)
@@ -986,7 +986,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D38()
         {
-            return (double)m_obj.D38;
+            return m_obj.D38;
         }
 
         public virtual unsafe void D38(double* value)
@@ -997,7 +997,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D39()
         {
-            return (double)m_obj.D39;
+            return m_obj.D39;
         }
 
         public virtual unsafe void D39(double* value)
@@ -1008,7 +1008,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D40()
         {
-            return (double)m_obj.D40;
+            return m_obj.D40;
         }
 
         public virtual unsafe void D40(double* value)
@@ -1019,7 +1019,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D41()
         {
-            return (double)m_obj.D41;
+            return m_obj.D41;
         }
 
         public virtual unsafe void D41(double* value)
@@ -1030,7 +1030,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D42()
         {
-            return (double)m_obj.D42;
+            return m_obj.D42;
         }
 
         public virtual unsafe void D42(double* value)
@@ -1041,7 +1041,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D43()
         {
-            return (double)m_obj.D43;
+            return m_obj.D43;
         }
 
         public virtual unsafe void D43(double* value)
@@ -1052,7 +1052,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D44()
         {
-            return (double)m_obj.D44;
+            return m_obj.D44;
         }
 
         public virtual unsafe void D44(double* value)
@@ -1063,7 +1063,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D45()
         {
-            return (double)m_obj.D45;
+            return m_obj.D45;
         }
 
         public virtual unsafe void D45(double* value)
@@ -1074,7 +1074,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D46()
         {
-            return (double)m_obj.D46;
+            return m_obj.D46;
         }
 
         public virtual unsafe void D46(double* value)
@@ -1085,7 +1085,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D47()
         {
-            return (double)m_obj.D47;
+            return m_obj.D47;
         }
 
         public virtual unsafe void D47(double* value)
@@ -1096,7 +1096,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D48()
         {
-            return (double)m_obj.D48;
+            return m_obj.D48;
         }
 
         public virtual unsafe void D48(double* value)
@@ -1107,7 +1107,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D49()
         {
-            return (double)m_obj.D49;
+            return m_obj.D49;
         }
 
         public virtual unsafe void D49(double* value)
@@ -1118,7 +1118,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D50()
         {
-            return (double)m_obj.D50;
+            return m_obj.D50;
         }
 
         public virtual unsafe void D50(double* value)
@@ -1129,7 +1129,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D51()
         {
-            return (double)m_obj.D51;
+            return m_obj.D51;
         }
 
         public virtual unsafe void D51(double* value)
@@ -1140,7 +1140,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D52()
         {
-            return (double)m_obj.D52;
+            return m_obj.D52;
         }
 
         public virtual unsafe void D52(double* value)
@@ -1151,7 +1151,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D53()
         {
-            return (double)m_obj.D53;
+            return m_obj.D53;
         }
 
         public virtual unsafe void D53(double* value)
@@ -1162,7 +1162,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D54()
         {
-            return (double)m_obj.D54;
+            return m_obj.D54;
         }
 
         public virtual unsafe void D54(double* value)
@@ -1173,7 +1173,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D55()
         {
-            return (double)m_obj.D55;
+            return m_obj.D55;
         }
 
         public virtual unsafe void D55(double* value)
@@ -1184,7 +1184,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D56()
         {
-            return (double)m_obj.D56;
+            return m_obj.D56;
         }
 
         public virtual unsafe void D56(double* value)
@@ -1195,7 +1195,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D57()
         {
-            return (double)m_obj.D57;
+            return m_obj.D57;
         }
 
         public virtual unsafe void D57(double* value)
@@ -1206,7 +1206,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D58()
         {
-            return (double)m_obj.D58;
+            return m_obj.D58;
         }
 
         public virtual unsafe void D58(double* value)
@@ -1217,7 +1217,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D59()
         {
-            return (double)m_obj.D59;
+            return m_obj.D59;
         }
 
         public virtual unsafe void D59(double* value)
@@ -1228,7 +1228,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D60()
         {
-            return (double)m_obj.D60;
+            return m_obj.D60;
         }
 
         public virtual unsafe void D60(double* value)
@@ -1239,7 +1239,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D61()
         {
-            return (double)m_obj.D61;
+            return m_obj.D61;
         }
 
         public virtual unsafe void D61(double* value)
@@ -1250,7 +1250,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D62()
         {
-            return (double)m_obj.D62;
+            return m_obj.D62;
         }
 
         public virtual unsafe void D62(double* value)
@@ -1261,7 +1261,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D63()
         {
-            return (double)m_obj.D63;
+            return m_obj.D63;
         }
 
         public virtual unsafe void D63(double* value)
@@ -1272,7 +1272,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D64()
         {
-            return (double)m_obj.D64;
+            return m_obj.D64;
         }
 
         public virtual unsafe void D64(double* value)
@@ -1283,7 +1283,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D65()
         {
-            return (double)m_obj.D65;
+            return m_obj.D65;
         }
 
         public virtual unsafe void D65(double* value)
@@ -1294,7 +1294,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D66()
         {
-            return (double)m_obj.D66;
+            return m_obj.D66;
         }
 
         public virtual unsafe void D66(double* value)
@@ -1305,7 +1305,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D67()
         {
-            return (double)m_obj.D67;
+            return m_obj.D67;
         }
 
         public virtual unsafe void D67(double* value)
@@ -1316,7 +1316,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D68()
         {
-            return (double)m_obj.D68;
+            return m_obj.D68;
         }
 
         public virtual unsafe void D68(double* value)
@@ -1327,7 +1327,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D69()
         {
-            return (double)m_obj.D69;
+            return m_obj.D69;
         }
 
         public virtual unsafe void D69(double* value)
@@ -1338,7 +1338,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D70()
         {
-            return (double)m_obj.D70;
+            return m_obj.D70;
         }
 
         public virtual unsafe void D70(double* value)
@@ -1349,7 +1349,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D71()
         {
-            return (double)m_obj.D71;
+            return m_obj.D71;
         }
 
         public virtual unsafe void D71(double* value)
@@ -1360,7 +1360,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D72()
         {
-            return (double)m_obj.D72;
+            return m_obj.D72;
         }
 
         public virtual unsafe void D72(double* value)
@@ -1371,7 +1371,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D73()
         {
-            return (double)m_obj.D73;
+            return m_obj.D73;
         }
 
         public virtual unsafe void D73(double* value)
@@ -1382,7 +1382,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D74()
         {
-            return (double)m_obj.D74;
+            return m_obj.D74;
         }
 
         public virtual unsafe void D74(double* value)
@@ -1393,7 +1393,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D75()
         {
-            return (double)m_obj.D75;
+            return m_obj.D75;
         }
 
         public virtual unsafe void D75(double* value)
@@ -1404,7 +1404,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D76()
         {
-            return (double)m_obj.D76;
+            return m_obj.D76;
         }
 
         public virtual unsafe void D76(double* value)
@@ -1415,7 +1415,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D77()
         {
-            return (double)m_obj.D77;
+            return m_obj.D77;
         }
 
         public virtual unsafe void D77(double* value)
@@ -1426,7 +1426,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D78()
         {
-            return (double)m_obj.D78;
+            return m_obj.D78;
         }
 
         public virtual unsafe void D78(double* value)
@@ -1437,7 +1437,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D79()
         {
-            return (double)m_obj.D79;
+            return m_obj.D79;
         }
 
         public virtual unsafe void D79(double* value)
@@ -1448,7 +1448,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D80()
         {
-            return (double)m_obj.D80;
+            return m_obj.D80;
         }
 
         public virtual unsafe void D80(double* value)
@@ -1459,7 +1459,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D81()
         {
-            return (double)m_obj.D81;
+            return m_obj.D81;
         }
 
         public virtual unsafe void D81(double* value)
@@ -1470,7 +1470,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D82()
         {
-            return (double)m_obj.D82;
+            return m_obj.D82;
         }
 
         public virtual unsafe void D82(double* value)
@@ -1481,7 +1481,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D83()
         {
-            return (double)m_obj.D83;
+            return m_obj.D83;
         }
 
         public virtual unsafe void D83(double* value)
@@ -1492,7 +1492,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D84()
         {
-            return (double)m_obj.D84;
+            return m_obj.D84;
         }
 
         public virtual unsafe void D84(double* value)
@@ -1503,7 +1503,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D85()
         {
-            return (double)m_obj.D85;
+            return m_obj.D85;
         }
 
         public virtual unsafe void D85(double* value)
@@ -1514,7 +1514,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D86()
         {
-            return (double)m_obj.D86;
+            return m_obj.D86;
         }
 
         public virtual unsafe void D86(double* value)
@@ -1525,7 +1525,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D87()
         {
-            return (double)m_obj.D87;
+            return m_obj.D87;
         }
 
         public virtual unsafe void D87(double* value)
@@ -1536,7 +1536,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D88()
         {
-            return (double)m_obj.D88;
+            return m_obj.D88;
         }
 
         public virtual unsafe void D88(double* value)
@@ -1547,7 +1547,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D89()
         {
-            return (double)m_obj.D89;
+            return m_obj.D89;
         }
 
         public virtual unsafe void D89(double* value)
@@ -1558,7 +1558,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D90()
         {
-            return (double)m_obj.D90;
+            return m_obj.D90;
         }
 
         public virtual unsafe void D90(double* value)
@@ -1569,7 +1569,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D91()
         {
-            return (double)m_obj.D91;
+            return m_obj.D91;
         }
 
         public virtual unsafe void D91(double* value)
@@ -1580,7 +1580,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D92()
         {
-            return (double)m_obj.D92;
+            return m_obj.D92;
         }
 
         public virtual unsafe void D92(double* value)
@@ -1591,7 +1591,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D93()
         {
-            return (double)m_obj.D93;
+            return m_obj.D93;
         }
 
         public virtual unsafe void D93(double* value)
@@ -1602,7 +1602,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D94()
         {
-            return (double)m_obj.D94;
+            return m_obj.D94;
         }
 
         public virtual unsafe void D94(double* value)
@@ -1613,7 +1613,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D95()
         {
-            return (double)m_obj.D95;
+            return m_obj.D95;
         }
 
         public virtual unsafe void D95(double* value)
@@ -1624,7 +1624,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D96()
         {
-            return (double)m_obj.D96;
+            return m_obj.D96;
         }
 
         public virtual unsafe void D96(double* value)
@@ -1635,7 +1635,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D97()
         {
-            return (double)m_obj.D97;
+            return m_obj.D97;
         }
 
         public virtual unsafe void D97(double* value)
@@ -1646,7 +1646,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D98()
         {
-            return (double)m_obj.D98;
+            return m_obj.D98;
         }
 
         public virtual unsafe void D98(double* value)
@@ -1657,7 +1657,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D99()
         {
-            return (double)m_obj.D99;
+            return m_obj.D99;
         }
 
         public virtual unsafe void D99(double* value)
@@ -1668,7 +1668,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D100()
         {
-            return (double)m_obj.D100;
+            return m_obj.D100;
         }
 
         public virtual unsafe void D100(double* value)
@@ -1679,7 +1679,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D101()
         {
-            return (double)m_obj.D101;
+            return m_obj.D101;
         }
 
         public virtual unsafe void D101(double* value)
@@ -1690,7 +1690,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D102()
         {
-            return (double)m_obj.D102;
+            return m_obj.D102;
         }
 
         public virtual unsafe void D102(double* value)
@@ -1701,7 +1701,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D103()
         {
-            return (double)m_obj.D103;
+            return m_obj.D103;
         }
 
         public virtual unsafe void D103(double* value)
@@ -1712,7 +1712,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D104()
         {
-            return (double)m_obj.D104;
+            return m_obj.D104;
         }
 
         public virtual unsafe void D104(double* value)
@@ -1723,7 +1723,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D105()
         {
-            return (double)m_obj.D105;
+            return m_obj.D105;
         }
 
         public virtual unsafe void D105(double* value)
@@ -1734,7 +1734,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D106()
         {
-            return (double)m_obj.D106;
+            return m_obj.D106;
         }
 
         public virtual unsafe void D106(double* value)
@@ -1745,7 +1745,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D107()
         {
-            return (double)m_obj.D107;
+            return m_obj.D107;
         }
 
         public virtual unsafe void D107(double* value)
@@ -1756,7 +1756,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D108()
         {
-            return (double)m_obj.D108;
+            return m_obj.D108;
         }
 
         public virtual unsafe void D108(double* value)
@@ -1767,7 +1767,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D109()
         {
-            return (double)m_obj.D109;
+            return m_obj.D109;
         }
 
         public virtual unsafe void D109(double* value)
@@ -1778,7 +1778,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D110()
         {
-            return (double)m_obj.D110;
+            return m_obj.D110;
         }
 
         public virtual unsafe void D110(double* value)
@@ -1789,7 +1789,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D111()
         {
-            return (double)m_obj.D111;
+            return m_obj.D111;
         }
 
         public virtual unsafe void D111(double* value)
@@ -1800,7 +1800,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D112()
         {
-            return (double)m_obj.D112;
+            return m_obj.D112;
         }
 
         public virtual unsafe void D112(double* value)
@@ -1811,7 +1811,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D113()
         {
-            return (double)m_obj.D113;
+            return m_obj.D113;
         }
 
         public virtual unsafe void D113(double* value)
@@ -1822,7 +1822,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D114()
         {
-            return (double)m_obj.D114;
+            return m_obj.D114;
         }
 
         public virtual unsafe void D114(double* value)
@@ -1833,7 +1833,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D115()
         {
-            return (double)m_obj.D115;
+            return m_obj.D115;
         }
 
         public virtual unsafe void D115(double* value)
@@ -1844,7 +1844,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D116()
         {
-            return (double)m_obj.D116;
+            return m_obj.D116;
         }
 
         public virtual unsafe void D116(double* value)
@@ -1855,7 +1855,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D117()
         {
-            return (double)m_obj.D117;
+            return m_obj.D117;
         }
 
         public virtual unsafe void D117(double* value)
@@ -1866,7 +1866,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D118()
         {
-            return (double)m_obj.D118;
+            return m_obj.D118;
         }
 
         public virtual unsafe void D118(double* value)
@@ -1877,7 +1877,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D119()
         {
-            return (double)m_obj.D119;
+            return m_obj.D119;
         }
 
         public virtual unsafe void D119(double* value)
@@ -1888,7 +1888,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D120()
         {
-            return (double)m_obj.D120;
+            return m_obj.D120;
         }
 
         public virtual unsafe void D120(double* value)
@@ -1899,7 +1899,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D121()
         {
-            return (double)m_obj.D121;
+            return m_obj.D121;
         }
 
         public virtual unsafe void D121(double* value)
@@ -1910,7 +1910,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D122()
         {
-            return (double)m_obj.D122;
+            return m_obj.D122;
         }
 
         public virtual unsafe void D122(double* value)
@@ -1921,7 +1921,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D123()
         {
-            return (double)m_obj.D123;
+            return m_obj.D123;
         }
 
         public virtual unsafe void D123(double* value)
@@ -1932,7 +1932,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D124()
         {
-            return (double)m_obj.D124;
+            return m_obj.D124;
         }
 
         public virtual unsafe void D124(double* value)
@@ -1943,7 +1943,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D125()
         {
-            return (double)m_obj.D125;
+            return m_obj.D125;
         }
 
         public virtual unsafe void D125(double* value)
@@ -1954,7 +1954,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D126()
         {
-            return (double)m_obj.D126;
+            return m_obj.D126;
         }
 
         public virtual unsafe void D126(double* value)
@@ -1965,7 +1965,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D127()
         {
-            return (double)m_obj.D127;
+            return m_obj.D127;
         }
 
         public virtual unsafe void D127(double* value)
@@ -1976,7 +1976,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D128()
         {
-            return (double)m_obj.D128;
+            return m_obj.D128;
         }
 
         public virtual unsafe void D128(double* value)
@@ -1987,7 +1987,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D129()
         {
-            return (double)m_obj.D129;
+            return m_obj.D129;
         }
 
         public virtual unsafe void D129(double* value)
@@ -1998,7 +1998,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D130()
         {
-            return (double)m_obj.D130;
+            return m_obj.D130;
         }
 
         public virtual unsafe void D130(double* value)
@@ -2009,7 +2009,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D131()
         {
-            return (double)m_obj.D131;
+            return m_obj.D131;
         }
 
         public virtual unsafe void D131(double* value)
@@ -2020,7 +2020,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D132()
         {
-            return (double)m_obj.D132;
+            return m_obj.D132;
         }
 
         public virtual unsafe void D132(double* value)
@@ -2031,7 +2031,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D133()
         {
-            return (double)m_obj.D133;
+            return m_obj.D133;
         }
 
         public virtual unsafe void D133(double* value)
@@ -2042,7 +2042,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D134()
         {
-            return (double)m_obj.D134;
+            return m_obj.D134;
         }
 
         public virtual unsafe void D134(double* value)
@@ -2053,7 +2053,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D135()
         {
-            return (double)m_obj.D135;
+            return m_obj.D135;
         }
 
         public virtual unsafe void D135(double* value)
@@ -2064,7 +2064,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D136()
         {
-            return (double)m_obj.D136;
+            return m_obj.D136;
         }
 
         public virtual unsafe void D136(double* value)
@@ -2075,7 +2075,7 @@ namespace JalnoVio.Comp_Imp
 
         public virtual double D137()
         {
-            return (double)m_obj.D137;
+            return m_obj.D137;
         }
 
         public virtual unsafe void D137(double* value)
@@ -2090,7 +2090,7 @@ namespace JalnoVio.Comp_Imp
         /// </summary>
         public virtual double D138()
         {
-            return (double)m_obj.D138;
+            return m_obj.D138;
         }
 
         public virtual unsafe void D138(double* value)
@@ -2109,7 +2109,7 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.POIList != null)
             {
                 pPOIList = new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                pPOIList.ObjModelData((BaseType)m_obj.POIList);
+                pPOIList.ObjModelData(m_obj.POIList);
             }
             return pPOIList;
         }
@@ -2133,7 +2133,7 @@ namespace JalnoVio.Comp_Imp
                 {
                     pPOI = new CompPOI_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
                     m_pDAL.CompPOITypeCopy(pPOI.ObjModelData() as CompPOIType,
-                        m_obj.POIList.POI[0] as CompPOIType);
+                        m_obj.POIList.POI[0]);
                 }
             return pPOI;
         }
@@ -2150,7 +2150,7 @@ namespace JalnoVio.Comp_Imp
                 if ((pPOIList.POI != null) && (pPOIList.POI.Length == 1))
                 {
                     pPOI = new CompPOI_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                    pPOI.ObjModelData(m_obj.POIList.POI[0] as CompPOIType);
+                    pPOI.ObjModelData(m_obj.POIList.POI[0]);
                 }
             return pPOI;
         }

@@ -230,31 +230,31 @@ namespace JalnoVio.Comp_Imp
          CultureInfo culture = CultureInfo.InvariantCulture;
          if(rsp.Length==12)
          {
-            StringBuilder a_str = new StringBuilder(Convert.ToString((double)rsp[0]*fac,culture));
+            StringBuilder a_str = new StringBuilder(Convert.ToString(rsp[0] * fac,culture));
          
             a_str.Append(" ");
-            a_str.Append(Convert.ToString((double)rsp[1]*fac,culture));
+            a_str.Append(Convert.ToString(rsp[1] * fac,culture));
 
             a_str.Append(" ");
-            a_str.Append(Convert.ToString((double)rsp[2]*fac,culture));
+            a_str.Append(Convert.ToString(rsp[2] * fac,culture));
             a_str.Append(" ");
-            a_str.Append(Convert.ToString((double)rsp[3]*fac1,culture));
+            a_str.Append(Convert.ToString(rsp[3] * fac1,culture));
             a_str.Append(" ");
-            a_str.Append(Convert.ToString((double)rsp[4]*fac1,culture));
+            a_str.Append(Convert.ToString(rsp[4] * fac1,culture));
             a_str.Append(" ");
-            a_str.Append(Convert.ToString((double)rsp[5]*fac1,culture));
+            a_str.Append(Convert.ToString(rsp[5] * fac1,culture));
             a_str.Append(" ");
-            a_str.Append(Convert.ToString((double)rsp[6]*fac,culture));
+            a_str.Append(Convert.ToString(rsp[6] * fac,culture));
             a_str.Append(" ");
-            a_str.Append(Convert.ToString((double)rsp[7]*fac,culture));
+            a_str.Append(Convert.ToString(rsp[7] * fac,culture));
             a_str.Append(" ");
-            a_str.Append(Convert.ToString((double)rsp[8]*fac,culture));
+            a_str.Append(Convert.ToString(rsp[8] * fac,culture));
             a_str.Append(" ");
-            a_str.Append(Convert.ToString((double)rsp[9]*fac1,culture));
+            a_str.Append(Convert.ToString(rsp[9] * fac1,culture));
             a_str.Append(" ");
-            a_str.Append(Convert.ToString((double)rsp[10]*fac1,culture));
+            a_str.Append(Convert.ToString(rsp[10] * fac1,culture));
             a_str.Append(" ");
-            a_str.Append(Convert.ToString((double)rsp[11]*fac1,culture));
+            a_str.Append(Convert.ToString(rsp[11] * fac1,culture));
             return a_str.ToString();
          }
          else

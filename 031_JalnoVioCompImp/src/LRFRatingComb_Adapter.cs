@@ -164,7 +164,7 @@ namespace JalnoVio.Comp_Imp
       {
         pPOIList = new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
 
-        m_pDAL.CompPOIListTypeCopy((CompPOIListType)((ILeapComp)pPOIList).ObjModelData(), m_obj.POIList);
+        m_pDAL.CompPOIListTypeCopy((CompPOIListType)pPOIList.ObjModelData(), m_obj.POIList);
       }
 
       return pPOIList;
@@ -178,7 +178,7 @@ namespace JalnoVio.Comp_Imp
       {
         CompPOIListType POIList = new CompPOIListType();
         
-        m_pDAL.CompPOIListTypeCopy(POIList, (CompPOIListType)((ILeapComp)pPOIList).ObjModelData());
+        m_pDAL.CompPOIListTypeCopy(POIList, (CompPOIListType)pPOIList.ObjModelData());
         
         m_obj.POIList = POIList;
       }
@@ -193,7 +193,7 @@ namespace JalnoVio.Comp_Imp
         // it change this record.
         pLoc = new Coord_Adapter(m_LengthUnits);
 
-        ((ILeapComp)pLoc).ObjModelData(m_obj.XYZLocation);
+                pLoc.ObjModelData(m_obj.XYZLocation);
       }
 
       return pLoc;
@@ -202,7 +202,7 @@ namespace JalnoVio.Comp_Imp
     {
       // Cloned so the caller's coordinate object can change later without affecting this record.
       // pLoc must not be null.
-      m_obj.XYZLocation = (CoordType)((ILeapComp)pLoc).ObjModelData().Clone();
+      m_obj.XYZLocation = (CoordType)pLoc.ObjModelData().Clone();
     }
     /// <summary>
     /// Unlike CompPOIList, this shares the stored item list with the returned adapter instead of
@@ -215,7 +215,7 @@ namespace JalnoVio.Comp_Imp
       if (m_obj.LoadCombItemList != null)
       {
         pLoadCombItemList = new LoadCombItemList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-        ((ILeapComp)pLoadCombItemList).ObjModelData(m_obj.LoadCombItemList);
+                pLoadCombItemList.ObjModelData(m_obj.LoadCombItemList);
       }
 
       return pLoadCombItemList;
@@ -226,7 +226,7 @@ namespace JalnoVio.Comp_Imp
       // null.
       LoadCombItemListType LoadCombItemList = new LoadCombItemListType();
       
-      m_pDAL.LoadCombItemListTypeCopy(LoadCombItemList, (LoadCombItemListType)((ILeapComp)pLoadCombItemList).ObjModelData());
+      m_pDAL.LoadCombItemListTypeCopy(LoadCombItemList, (LoadCombItemListType)pLoadCombItemList.ObjModelData());
 
       m_obj.LoadCombItemList = LoadCombItemList;
     }
@@ -406,7 +406,7 @@ namespace JalnoVio.Comp_Imp
       if (m_obj.POIList != null)
       {
         pPOIList = new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-        ((ILeapComp)pPOIList).ObjModelData(m_obj.POIList);
+                pPOIList.ObjModelData(m_obj.POIList);
       }
 
       return pPOIList;
@@ -433,7 +433,7 @@ namespace JalnoVio.Comp_Imp
             pPOI = new CompPOI_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
 
             // The copy decouples the returned POI from the stored one.
-            m_pDAL.CompPOITypeCopy((CompPOIType)((ILeapComp)pPOI).ObjModelData(), m_obj.POIList.POI[0]);  //Note POIList.POI is an array of all the intermediate POIs.
+            m_pDAL.CompPOITypeCopy((CompPOIType)pPOI.ObjModelData(), m_obj.POIList.POI[0]);  //Note POIList.POI is an array of all the intermediate POIs.
           }
         }
       }
@@ -454,7 +454,7 @@ namespace JalnoVio.Comp_Imp
           if (m_obj.POIList.POI.Length == 1)
           {
             pPOI = new CompPOI_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-            ((ILeapComp)pPOI).ObjModelData(m_obj.POIList.POI[0]);
+                        pPOI.ObjModelData(m_obj.POIList.POI[0]);
           }
         }
       }

@@ -167,7 +167,7 @@ namespace JalnoVio.Comp_Imp
       {
         pPOIList = new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
 
-        m_pDAL.CompPOIListTypeCopy((CompPOIListType)((ILeapComp)pPOIList).ObjModelData(), m_obj.POIList);
+        m_pDAL.CompPOIListTypeCopy((CompPOIListType)pPOIList.ObjModelData(), m_obj.POIList);
       }
 
       return pPOIList;
@@ -181,7 +181,7 @@ namespace JalnoVio.Comp_Imp
       {
         CompPOIListType POIList = new CompPOIListType();
         
-        m_pDAL.CompPOIListTypeCopy(POIList, (CompPOIListType)((ILeapComp)pPOIList).ObjModelData());
+        m_pDAL.CompPOIListTypeCopy(POIList, (CompPOIListType)pPOIList.ObjModelData());
         
         m_obj.POIList = POIList;
       }
@@ -195,7 +195,7 @@ namespace JalnoVio.Comp_Imp
         // Wraps the stored coordinate directly, so edits through the adapter reach this record.
         pLoc = new Coord_Adapter(m_LengthUnits);
 
-        ((ILeapComp)pLoc).ObjModelData(m_obj.XYZLocation);
+                pLoc.ObjModelData(m_obj.XYZLocation);
       }
 
       return pLoc;
@@ -203,7 +203,7 @@ namespace JalnoVio.Comp_Imp
     public virtual void XYZLocation(ICoord pLoc)
     {
       // Stores a clone so later edits to pLoc are not seen here. A null pLoc throws.
-      m_obj.XYZLocation = (CoordType)((ILeapComp)pLoc).ObjModelData().Clone();
+      m_obj.XYZLocation = (CoordType)pLoc.ObjModelData().Clone();
     }
     /// <summary>
     /// The returned adapter shares the stored list rather than holding a copy.
@@ -215,7 +215,7 @@ namespace JalnoVio.Comp_Imp
       if (m_obj.LoadCombItemList != null)
       {
         pLoadCombItemList = new LoadCombItemList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-        ((ILeapComp)pLoadCombItemList).ObjModelData(m_obj.LoadCombItemList);
+                pLoadCombItemList.ObjModelData(m_obj.LoadCombItemList);
       }
 
       return pLoadCombItemList;
@@ -225,7 +225,7 @@ namespace JalnoVio.Comp_Imp
       // A null argument throws here, unlike the POI list setter.
       LoadCombItemListType LoadCombItemList = new LoadCombItemListType();
       
-      m_pDAL.LoadCombItemListTypeCopy(LoadCombItemList, (LoadCombItemListType)((ILeapComp)pLoadCombItemList).ObjModelData());
+      m_pDAL.LoadCombItemListTypeCopy(LoadCombItemList, (LoadCombItemListType)pLoadCombItemList.ObjModelData());
 
       m_obj.LoadCombItemList = LoadCombItemList;
     }
@@ -405,7 +405,7 @@ namespace JalnoVio.Comp_Imp
       if (m_obj.POIList != null)
       {
         pPOIList = new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-        ((ILeapComp)pPOIList).ObjModelData(m_obj.POIList);
+                pPOIList.ObjModelData(m_obj.POIList);
       }
 
       return pPOIList;
@@ -431,7 +431,7 @@ namespace JalnoVio.Comp_Imp
             pPOI = new CompPOI_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
             
             // Copied so the caller cannot modify the stored POI.
-            m_pDAL.CompPOITypeCopy((CompPOIType)((ILeapComp)pPOI).ObjModelData(), m_obj.POIList.POI[0]);  //Note POIList.POI is an array of all the intermediate POIs.
+            m_pDAL.CompPOITypeCopy((CompPOIType)pPOI.ObjModelData(), m_obj.POIList.POI[0]);  //Note POIList.POI is an array of all the intermediate POIs.
           }
         }
       }
@@ -452,7 +452,7 @@ namespace JalnoVio.Comp_Imp
           if (m_obj.POIList.POI.Length == 1)
           {
             pPOI = new CompPOI_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-            ((ILeapComp)pPOI).ObjModelData(m_obj.POIList.POI[0]);
+                        pPOI.ObjModelData(m_obj.POIList.POI[0]);
           }
         }
       }

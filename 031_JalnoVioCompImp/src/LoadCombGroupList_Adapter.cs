@@ -357,7 +357,7 @@ namespace JalnoVio.Comp_Imp
             && (pLoadCombGroupItem != null))
          {
             ILoadCombGroupItem item = GetRealByID(
-               m_pDAL.GetID((ILeapComp)pLoadCombGroupItem));
+               m_pDAL.GetID(pLoadCombGroupItem));
             if (item != null)
             {
                if (!m_pDAL.LoadCombGroupItemType_op_Equality(

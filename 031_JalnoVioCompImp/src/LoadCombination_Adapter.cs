@@ -159,7 +159,7 @@ namespace JalnoVio.Comp_Imp
             if ( pPOIList != null )
             {
                 CompPOIListType newCompPOIList = new CompPOIListType();
-                this.m_pDAL.CompPOIListTypeCopy(   (CompPOIListType)(newCompPOIList), 
+                this.m_pDAL.CompPOIListTypeCopy(newCompPOIList, 
                                                    (CompPOIListType)(pPOIList.ObjModelData()));
                 this.m_obj.POIList = newCompPOIList;
             }
@@ -207,7 +207,7 @@ namespace JalnoVio.Comp_Imp
         public void LoadCombItemList( ILoadCombItemList pLoadCombItemList )
         {
             LoadCombItemListType newLoadCombItemList = new LoadCombItemListType();
-            this.m_pDAL.LoadCombItemListTypeCopy(   (LoadCombItemListType)(newLoadCombItemList), 
+            this.m_pDAL.LoadCombItemListTypeCopy(newLoadCombItemList, 
                                                     (LoadCombItemListType)(pLoadCombItemList.ObjModelData()));
             this.m_obj.LoadCombItemList = newLoadCombItemList;
         }

@@ -62,7 +62,7 @@ namespace JalnoVio.Comp_Imp
         public virtual int NumberOfOGGirderDefinitionItemTypes() 
         {
             int count = 0;
-    		OGGirderDefinitionListType pTmp = (OGGirderDefinitionListType) m_obj;
+    		OGGirderDefinitionListType pTmp = m_obj;
 	    	if (pTmp!=null)
 	    	{
                 OGGirderDefinitionItemType[] objective = pTmp.OGGirderDefinitionItem;
@@ -154,7 +154,7 @@ namespace JalnoVio.Comp_Imp
         {
 		    IOGGirderDefinitionItemType pDOGGirderDefinitionItemType = null;
 		    int count = 0;
-    		OGGirderDefinitionListType pTmp = (OGGirderDefinitionListType) m_obj;
+    		OGGirderDefinitionListType pTmp = m_obj;
 	    	if (pTmp!=null)
 	    	{
                 OGGirderDefinitionItemType[] objective = pTmp.OGGirderDefinitionItem;
@@ -190,7 +190,7 @@ namespace JalnoVio.Comp_Imp
 		    int i, count;
 		    count = 0;
             OGGirderDefinitionItemType aOGGirderDefinitionItemType;
-    		OGGirderDefinitionListType pTmp = (OGGirderDefinitionListType) m_obj;
+    		OGGirderDefinitionListType pTmp = m_obj;
 	    	if (pTmp!=null)
 	    	{
                 OGGirderDefinitionItemType[] objective = pTmp.OGGirderDefinitionItem;
@@ -223,7 +223,7 @@ namespace JalnoVio.Comp_Imp
         {
 		    IOGGirderDefinitionItemType pDOGGirderDefinitionItemType = null;
 		    int count = 0;
-    		OGGirderDefinitionListType pTmp = (OGGirderDefinitionListType) m_obj;
+    		OGGirderDefinitionListType pTmp = m_obj;
 	    	if (pTmp!=null)
 	    	{
                 OGGirderDefinitionItemType[] objective = pTmp.OGGirderDefinitionItem;
@@ -258,7 +258,7 @@ namespace JalnoVio.Comp_Imp
 		    int i, count;
 		    count = 0;
             OGGirderDefinitionItemType aOGGirderDefinitionItemType;
-    		OGGirderDefinitionListType pTmp = (OGGirderDefinitionListType) m_obj;
+    		OGGirderDefinitionListType pTmp = m_obj;
 	    	if (pTmp!=null)
 	    	{
                 OGGirderDefinitionItemType[] objective = pTmp.OGGirderDefinitionItem;
@@ -289,7 +289,7 @@ namespace JalnoVio.Comp_Imp
         public virtual void DeleteByPos(int pos) 
         {
             int count = 0;
-    		OGGirderDefinitionListType pTmp = (OGGirderDefinitionListType) m_obj;
+    		OGGirderDefinitionListType pTmp = m_obj;
 	    	if (pTmp!=null)
 	    	{
                 OGGirderDefinitionItemType[] objective = pTmp.OGGirderDefinitionItem;
@@ -320,7 +320,7 @@ namespace JalnoVio.Comp_Imp
             int i, count;
 		    count = 0;
             OGGirderDefinitionItemType aOGGirderDefinitionItemType;
-    		OGGirderDefinitionListType pTmp = (OGGirderDefinitionListType) m_obj;
+    		OGGirderDefinitionListType pTmp = m_obj;
 	    	if (pTmp!=null)
 	    	{
                 OGGirderDefinitionItemType[] objective = pTmp.OGGirderDefinitionItem;
@@ -414,7 +414,7 @@ namespace JalnoVio.Comp_Imp
         {
             String strID = obj.ObjModelData().ObjectID;
 
-  		    OGGirderDefinitionListType pTmp = (OGGirderDefinitionListType) m_obj;
+  		    OGGirderDefinitionListType pTmp = m_obj;
     		if (pTmp!=null)
     		{
                 OGGirderDefinitionItemType[] objective = pTmp.OGGirderDefinitionItem;
@@ -422,7 +422,7 @@ namespace JalnoVio.Comp_Imp
     		    {
     			    for (int i=1; i<=objective.Length; i++)
     			    {
-						OGGirderDefinitionItemType pTmp2 = (OGGirderDefinitionItemType) m_obj.OGGirderDefinitionItem[i-1];
+						OGGirderDefinitionItemType pTmp2 = m_obj.OGGirderDefinitionItem[i - 1];
     					if ((pTmp2 != null) && (pTmp2.ObjectID != null && pTmp2.ObjectID.Equals(strID)))
     						return true;
 

@@ -82,7 +82,7 @@ namespace JalnoVio.Comp_Imp
         	ptr_OGSpanDefType = new OGSpanDefType();
         	// The list stores its own copy, so later changes to the caller's item do not reach the
         	// list until Update is called.
-        	m_pDAL.OGSpanDefTypeCopy(ptr_OGSpanDefType, (OGSpanDefType)(((DAL.ILeapComp)pOGSpanDefType).ObjModelData()));
+        	m_pDAL.OGSpanDefTypeCopy(ptr_OGSpanDefType, (OGSpanDefType)(pOGSpanDefType.ObjModelData()));
         	// ObjectID is a string in the record. Convert.ToInt32 returns 0 for null and throws
         	// for text that is not a number.
         	ID = Convert.ToInt32(ptr_OGSpanDefType.ObjectID);
@@ -152,7 +152,7 @@ namespace JalnoVio.Comp_Imp
         	    // match here.
         	    if (count != pos)  { continue; }
 				SpanDefItem = new OGSpanDefType_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-				m_pDAL.OGSpanDefTypeCopy((OGSpanDefType)((DAL.ILeapComp)SpanDefItem).ObjModelData(), m_obj.OGSpanDef[i-1]);
+				m_pDAL.OGSpanDefTypeCopy((OGSpanDefType)SpanDefItem.ObjModelData(), m_obj.OGSpanDef[i-1]);
 				return SpanDefItem;
 			}
 			return SpanDefItem;
@@ -170,7 +170,7 @@ namespace JalnoVio.Comp_Imp
         	    obj = m_obj.OGSpanDef[i-1];
         	    if (obj == null || Convert.ToInt32(obj.ObjectID) != ID) { continue; }
 				SpanDefItem = new OGSpanDefType_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-				m_pDAL.OGSpanDefTypeCopy((OGSpanDefType)((DAL.ILeapComp)SpanDefItem).ObjModelData(), m_obj.OGSpanDef[i-1]);
+				m_pDAL.OGSpanDefTypeCopy((OGSpanDefType)SpanDefItem.ObjModelData(), m_obj.OGSpanDef[i-1]);
 				return SpanDefItem;
 			}
 			return SpanDefItem;
@@ -193,7 +193,7 @@ namespace JalnoVio.Comp_Imp
         	    if (m_obj.OGSpanDef[i-1] != null) { count++; }
         	    if (count != pos)  { continue; }
         		OGSpanDefType = new OGSpanDefType_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-        		((DAL.ILeapComp)OGSpanDefType).ObjModelData(m_obj.OGSpanDef[i-1]);
+                OGSpanDefType.ObjModelData(m_obj.OGSpanDef[i-1]);
         		return OGSpanDefType;
         	}
         	return OGSpanDefType;
@@ -211,7 +211,7 @@ namespace JalnoVio.Comp_Imp
         	    obj = m_obj.OGSpanDef[i-1];
         	    if (obj == null || Convert.ToInt32(obj.ObjectID) != ID) { continue; }
         		SpanDefItem = new OGSpanDefType_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-        		((DAL.ILeapComp)SpanDefItem).ObjModelData(m_obj.OGSpanDef[i-1]);
+                SpanDefItem.ObjModelData(m_obj.OGSpanDef[i-1]);
         		return SpanDefItem;
         	}
         	return SpanDefItem;
@@ -256,16 +256,16 @@ namespace JalnoVio.Comp_Imp
 			if (m_obj == null || pOGSpanDefType == null)  { return; }
 			// GetRealByID wraps the stored record, so the copy below overwrites the list entry in
 			// place.
-			DAL.IOGSpanDefType SpanDefItem = this.GetRealByID(m_pDAL.GetID((DAL.ILeapComp)pOGSpanDefType));
+			DAL.IOGSpanDefType SpanDefItem = this.GetRealByID(m_pDAL.GetID(pOGSpanDefType));
 			if (SpanDefItem != null)
 			{
 				// Copying and logging happen only when the data differs, so an Update with no
 				// change adds no log entry.
-				if (!m_pDAL.OGSpanDefType_op_Equality((OGSpanDefType)(((DAL.ILeapComp)SpanDefItem).ObjModelData()), (OGSpanDefType)(((DAL.ILeapComp)pOGSpanDefType).ObjModelData())))
+				if (!m_pDAL.OGSpanDefType_op_Equality((OGSpanDefType)(SpanDefItem.ObjModelData()), (OGSpanDefType)(pOGSpanDefType.ObjModelData())))
 				{
-					m_pDAL.OGSpanDefTypeCopy((OGSpanDefType)(((DAL.ILeapComp)SpanDefItem).ObjModelData()), (OGSpanDefType)(((DAL.ILeapComp)pOGSpanDefType).ObjModelData()));
+					m_pDAL.OGSpanDefTypeCopy((OGSpanDefType)(SpanDefItem.ObjModelData()), (OGSpanDefType)(pOGSpanDefType.ObjModelData()));
 					// Determine if change log entry should occur
-					m_pDAL.DoUpdateChangeLogEntry(((DAL.ILeapComp)SpanDefItem).ObjModelData());
+					m_pDAL.DoUpdateChangeLogEntry(SpanDefItem.ObjModelData());
 				}
 			}
 			else
@@ -277,7 +277,7 @@ namespace JalnoVio.Comp_Imp
 		virtual public void SelectAll(bool TF)
 		{
 			if (m_pDAL == null)  { return; }
-			m_pDAL.Selected((DAL.ILeapComp)this, TF);
+			m_pDAL.Selected(this, TF);
         	int nOGSpanDef = this.NumberOfOGSpanDefTypes();
 			DAL.IOGSpanDefType OGSpanDefType;
 			// GetRealByPos is used so the selection flag is set on the stored records, not on
@@ -306,7 +306,7 @@ namespace JalnoVio.Comp_Imp
 		{
 			// Reads the ID before the null checks, so a null obj throws here even when the list is
 			// empty.
-			string id = ((DAL.ILeapComp)obj).ObjModelData().ObjectID;
+			string id = obj.ObjModelData().ObjectID;
 			if (m_obj == null)  { return false; }
 			if (m_obj.OGSpanDef == null) { return false; }
 			int nOGSpanDef = m_obj.OGSpanDef.Length;

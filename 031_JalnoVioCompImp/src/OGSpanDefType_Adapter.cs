@@ -199,7 +199,7 @@ namespace JalnoVio.Comp_Imp
 		{
 			// The reference is written before the existence check, and a material not yet in the
 			// DAL is added, so the reference never points at nothing.
-			int ID = m_pDAL.GetID((DAL.ILeapComp)pMaterial);
+			int ID = m_pDAL.GetID(pMaterial);
 			m_obj.MatDeckRefID = "" + ID;
 			if (m_pDAL.GetRealTDConcreteMaterialByID(ID) == null) { m_pDAL.Add(pMaterial); }
 		}
@@ -234,7 +234,7 @@ namespace JalnoVio.Comp_Imp
 
 		virtual public void HaunchMaterial(DAL.ITDConcreteMaterial pMaterial)
 		{
-			int ID = m_pDAL.GetID((DAL.ILeapComp)pMaterial);
+			int ID = m_pDAL.GetID(pMaterial);
 			m_obj.MatHaunchRefID = "" + ID;
 			if (m_pDAL.GetRealTDConcreteMaterialByID(ID) == null) { m_pDAL.Add(pMaterial); }
 		}
@@ -246,7 +246,7 @@ namespace JalnoVio.Comp_Imp
 			// Returns a copy of the girder definition list. Edits reach this span only by passing
 			// the list back to the setter.
 			OGGirderDefinitionList = new OGGirderDefinitionListType_Adapter(m_pDAL, m_LengthUnits);
-			m_pDAL.OGGirderDefinitionListTypeCopy((OGGirderDefinitionListType)(((DAL.ILeapComp)OGGirderDefinitionList).ObjModelData()), m_obj.OGGirderDefinitionList);
+			m_pDAL.OGGirderDefinitionListTypeCopy((OGGirderDefinitionListType)(OGGirderDefinitionList.ObjModelData()), m_obj.OGGirderDefinitionList);
 			return OGGirderDefinitionList;
 		}
 
@@ -254,7 +254,7 @@ namespace JalnoVio.Comp_Imp
 		{
 			// The span stores a copy, so later edits to the caller's list are not seen here.
 			OGGirderDefinitionListType RetObj = new OGGirderDefinitionListType();		//return object
-			m_pDAL.OGGirderDefinitionListTypeCopy(RetObj, (OGGirderDefinitionListType)(((DAL.ILeapComp)pOGGirderDefinitionListType).ObjModelData()));
+			m_pDAL.OGGirderDefinitionListTypeCopy(RetObj, (OGGirderDefinitionListType)(pOGGirderDefinitionListType.ObjModelData()));
 			m_obj.OGGirderDefinitionList = RetObj;
 		}
 
@@ -274,7 +274,7 @@ namespace JalnoVio.Comp_Imp
 			//Set Reference ID
 		virtual public void XSection(DAL.IXSection pXSection)
 		{
-			int ID = m_pDAL.GetID((DAL.ILeapComp)pXSection);
+			int ID = m_pDAL.GetID(pXSection);
 			m_obj.XSecRefID = "" + ID;
 			// The cross-section is added to the DAL when it is not there yet, the same way as the
 			// materials.
@@ -312,7 +312,7 @@ namespace JalnoVio.Comp_Imp
 			// Wraps the stored girder definition list itself, so changes made through it change
 			// this span.
 			OGGirderDefinitionList = new OGGirderDefinitionListType_Adapter(m_pDAL, m_LengthUnits);
-			((DAL.ILeapComp)OGGirderDefinitionList).ObjModelData(m_obj.OGGirderDefinitionList);
+            OGGirderDefinitionList.ObjModelData(m_obj.OGGirderDefinitionList);
 			return OGGirderDefinitionList;
 		}
 
@@ -333,7 +333,7 @@ namespace JalnoVio.Comp_Imp
 			DAL.IXSection XSection;
 			DAL.IOGGirderDefinitionListType OGGirderDefinitionList;				//ref
 			if (m_pDAL == null)  { return; }
-			m_pDAL.Selected((DAL.ILeapComp)this, TF);
+			m_pDAL.Selected(this, TF);
 			// The selection goes down to the girder definitions and the cross-section, but not to
 			// the deck or haunch material.
 			OGGirderDefinitionList = this.RealOGGirderDefinitionList();

@@ -144,7 +144,7 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.POIList != null)
             {
                 pPOIList = new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                m_pDAL.CompPOIListTypeCopy((CompPOIListType)((ILeapComp)pPOIList).ObjModelData(), m_obj.POIList);
+                m_pDAL.CompPOIListTypeCopy((CompPOIListType)pPOIList.ObjModelData(), m_obj.POIList);
             }
 
             return pPOIList;
@@ -157,7 +157,7 @@ namespace JalnoVio.Comp_Imp
         public virtual void CompPOIList(ICompPOIList pPOIList)
         {
             CompPOIListType POIList = new CompPOIListType();
-            m_pDAL.CompPOIListTypeCopy(POIList, (CompPOIListType)((ILeapComp)pPOIList).ObjModelData());
+            m_pDAL.CompPOIListTypeCopy(POIList, (CompPOIListType)pPOIList.ObjModelData());
             m_obj.POIList = POIList;
         }
 
@@ -185,7 +185,7 @@ namespace JalnoVio.Comp_Imp
         public virtual void XSectionList(IXSectionList pXSectionList)
         {
             XSectionListType xsL = new XSectionListType();
-            m_pDAL.XSectionListTypeCopy(xsL, (XSectionListType)((ILeapComp)pXSectionList).ObjModelData());
+            m_pDAL.XSectionListTypeCopy(xsL, (XSectionListType)pXSectionList.ObjModelData());
             m_obj.XSectionList = xsL;
         }
 
@@ -244,7 +244,7 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.GirderRangeList != null)
             {
                 pGirderRangeList = new GirderRangeList_Adapter(m_pDAL, m_LengthUnits);
-                m_pDAL.GirderRangeListTypeCopy((GirderRangeListType)((ILeapComp)pGirderRangeList).ObjModelData(), m_obj.GirderRangeList);
+                m_pDAL.GirderRangeListTypeCopy((GirderRangeListType)pGirderRangeList.ObjModelData(), m_obj.GirderRangeList);
             }
 
             return pGirderRangeList;
@@ -253,7 +253,7 @@ namespace JalnoVio.Comp_Imp
         public virtual void GirderRangeList(IGirderRangeList pGirderRangeList)
         {
             GirderRangeListType girderRangeList = new GirderRangeListType();
-            m_pDAL.GirderRangeListTypeCopy(girderRangeList, (GirderRangeListType)((ILeapComp)pGirderRangeList).ObjModelData());
+            m_pDAL.GirderRangeListTypeCopy(girderRangeList, (GirderRangeListType)pGirderRangeList.ObjModelData());
             m_obj.GirderRangeList = girderRangeList;
         }
 
@@ -301,7 +301,7 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.PrestressItemList != null)
             {
                 pPrestressItemList = new PrestressItemList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                m_pDAL.PrestressItemListTypeCopy((PrestressItemListType)((ILeapComp)pPrestressItemList).ObjModelData(), m_obj.PrestressItemList);
+                m_pDAL.PrestressItemListTypeCopy((PrestressItemListType)pPrestressItemList.ObjModelData(), m_obj.PrestressItemList);
             }
 
             return pPrestressItemList;
@@ -310,7 +310,7 @@ namespace JalnoVio.Comp_Imp
         public virtual void PrestressItemList(IPrestressItemList pPrestressItemList)
         {
             PrestressItemListType prestressItemList = new PrestressItemListType();
-            m_pDAL.PrestressItemListTypeCopy(prestressItemList, (PrestressItemListType)((ILeapComp)pPrestressItemList).ObjModelData());
+            m_pDAL.PrestressItemListTypeCopy(prestressItemList, (PrestressItemListType)pPrestressItemList.ObjModelData());
             m_obj.PrestressItemList = prestressItemList;
         }
 
@@ -321,7 +321,7 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.ReinforcementItemList != null)
             {
                 pReinforcementItemList = new ReinforcementItemList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                m_pDAL.ReinforcementItemListTypeCopy((ReinforcementItemListType)((ILeapComp)pReinforcementItemList).ObjModelData(), m_obj.ReinforcementItemList);
+                m_pDAL.ReinforcementItemListTypeCopy((ReinforcementItemListType)pReinforcementItemList.ObjModelData(), m_obj.ReinforcementItemList);
             }
 
             return pReinforcementItemList;
@@ -330,7 +330,7 @@ namespace JalnoVio.Comp_Imp
         public virtual void ReinforcementItemList(IReinforcementItemList pReinforcementItemList)
         {
             ReinforcementItemListType reinforcementItemList = new ReinforcementItemListType();
-            m_pDAL.ReinforcementItemListTypeCopy(reinforcementItemList, (ReinforcementItemListType)((ILeapComp)pReinforcementItemList).ObjModelData());
+            m_pDAL.ReinforcementItemListTypeCopy(reinforcementItemList, (ReinforcementItemListType)pReinforcementItemList.ObjModelData());
             m_obj.ReinforcementItemList = reinforcementItemList;
         }
 
@@ -354,7 +354,7 @@ namespace JalnoVio.Comp_Imp
         public virtual void LLDistributionFactors(ILLDistributionFactors pLLDistributionFactors)
         {
             LLDistributionFactorsType llDistFact = new LLDistributionFactorsType();
-            m_pDAL.LLDistributionFactorsTypeCopy(llDistFact, (LLDistributionFactorsType)((ILeapComp)pLLDistributionFactors).ObjModelData());
+            m_pDAL.LLDistributionFactorsTypeCopy(llDistFact, (LLDistributionFactorsType)pLLDistributionFactors.ObjModelData());
             m_obj.LLDistributionFactors = llDistFact;
         }
 
@@ -461,7 +461,7 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.OGSpanDefList != null)
             {
                 pOGSpanDefList = new OGSpanDefListType_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                m_pDAL.OGSpanDefListTypeCopy((OGSpanDefListType)((ILeapComp)pOGSpanDefList).ObjModelData(), m_obj.OGSpanDefList);
+                m_pDAL.OGSpanDefListTypeCopy((OGSpanDefListType)pOGSpanDefList.ObjModelData(), m_obj.OGSpanDefList);
             }
 
             return pOGSpanDefList;
@@ -470,7 +470,7 @@ namespace JalnoVio.Comp_Imp
         public virtual void OGSpanDefList(IOGSpanDefListType pOGSpan)
         {
             OGSpanDefListType ogSpanD = new OGSpanDefListType();
-            m_pDAL.OGSpanDefListTypeCopy(ogSpanD, (OGSpanDefListType)((ILeapComp)pOGSpan).ObjModelData());
+            m_pDAL.OGSpanDefListTypeCopy(ogSpanD, (OGSpanDefListType)pOGSpan.ObjModelData());
             this.m_obj.OGSpanDefList = ogSpanD;
         }
 
@@ -481,7 +481,7 @@ namespace JalnoVio.Comp_Imp
             if (this.m_obj.OGDiaphragmList != null)
             {
                 pOGDiaphragmList = new OGDiaphragmListType_Adapter(m_pDAL, m_LengthUnits);
-                m_pDAL.OGDiaphragmListTypeCopy((OGDiaphragmListType)((ILeapComp)pOGDiaphragmList).ObjModelData(), this.m_obj.OGDiaphragmList);
+                m_pDAL.OGDiaphragmListTypeCopy((OGDiaphragmListType)pOGDiaphragmList.ObjModelData(), this.m_obj.OGDiaphragmList);
             }
 
             return pOGDiaphragmList;
@@ -490,7 +490,7 @@ namespace JalnoVio.Comp_Imp
         public virtual void OGDiaphragmList(IOGDiaphragmListType pOGDiap)
         {
             OGDiaphragmListType ogDiap = new OGDiaphragmListType();
-            m_pDAL.OGDiaphragmListTypeCopy(ogDiap, (OGDiaphragmListType)((ILeapComp)pOGDiap).ObjModelData());
+            m_pDAL.OGDiaphragmListTypeCopy(ogDiap, (OGDiaphragmListType)pOGDiap.ObjModelData());
             this.m_obj.OGDiaphragmList = ogDiap;
         }
 

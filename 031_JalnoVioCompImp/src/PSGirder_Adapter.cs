@@ -25,25 +25,25 @@ namespace JalnoVio.Comp_Imp
 			// new adapter holds no data until a setter or ObjModelData(pObj) supplies it.
 			this.m_obj = new PSGirderType();
 
-			((JalnoVio.ObjModel.BaseType)this.m_obj).Name  = null;
-			((JalnoVio.ObjModel.BaseType)this.m_obj).PgmGen  = false;
-			((JalnoVio.ObjModel.BaseType)this.m_obj).Selected  = false;
-			((JalnoVio.ObjModel.BaseType)this.m_obj).SelectedSpecified  = false;
-			((JalnoVio.ObjModel.BaseType)this.m_obj).ObjectID  = null;
-			((JalnoVio.ObjModel.BaseType)this.m_obj).Health  = OM_HealthType.Uninitialized;
-			((JalnoVio.ObjModel.BaseType)this.m_obj).ChangeLog  = null;
-			((JalnoVio.ObjModel.BaseType)this.m_obj).Any  = null;
-			((JalnoVio.ObjModel.BaseType)this.m_obj).OBMSyncID  = null;
-			((JalnoVio.ObjModel.ComponentType)this.m_obj).IntervalIn  = null;
-			((JalnoVio.ObjModel.ComponentType)this.m_obj).IntervalOut  = null;
-			((JalnoVio.ObjModel.ComponentType)this.m_obj).POIList  = null;
-			((JalnoVio.ObjModel.CompWithDimType)this.m_obj).XSectionList  = null;
-			((JalnoVio.ObjModel.CompWithDimType)this.m_obj).BegFixity  = null;
-			((JalnoVio.ObjModel.CompWithDimType)this.m_obj).EndFixity  = null;
-			((JalnoVio.ObjModel.GirderType)this.m_obj).SectionGroup  = null;
-			((JalnoVio.ObjModel.GirderType)this.m_obj).SectionMember  = null;
-			((JalnoVio.ObjModel.GirderType)this.m_obj).PrestressItemList  = null;
-			((JalnoVio.ObjModel.GirderType)this.m_obj).LLDistributionFactors  = null;
+            m_obj.Name  = null;
+            m_obj.PgmGen  = false;
+            m_obj.Selected  = false;
+            m_obj.SelectedSpecified  = false;
+            m_obj.ObjectID  = null;
+            m_obj.Health  = OM_HealthType.Uninitialized;
+            m_obj.ChangeLog  = null;
+            m_obj.Any  = null;
+            m_obj.OBMSyncID  = null;
+            m_obj.IntervalIn  = null;
+            m_obj.IntervalOut  = null;
+            m_obj.POIList  = null;
+            m_obj.XSectionList  = null;
+            m_obj.BegFixity  = null;
+            m_obj.EndFixity  = null;
+            m_obj.SectionGroup  = null;
+            m_obj.SectionMember  = null;
+            m_obj.PrestressItemList  = null;
+            m_obj.LLDistributionFactors  = null;
             this.m_pDAL = pDAL;
             this.m_LengthUnits = LengthUnits;
             // Number of inches in one unit of the chosen length unit; stored but not read by any

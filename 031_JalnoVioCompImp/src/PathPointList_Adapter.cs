@@ -363,7 +363,7 @@ namespace JalnoVio.Comp_Imp
 			PathPointType pPathPoint;
 			PathPointType[] pList;
 			int I;
-			string ID = ((IPathPoint)obj).ObjModelData().ObjectID;
+			string ID = obj.ObjModelData().ObjectID;
 			bool retVal = false;
       
 			PathPointListType pObj = m_obj;

@@ -409,7 +409,7 @@ namespace JalnoVio.Comp_Imp
 
 		protected bool PileItemIDExists(IPileItem obj)
 		{
-			BaseType testObj = ((ILeapComp) obj).ObjModelData();
+			BaseType testObj = obj.ObjModelData();
 
 			string pileItemID = testObj.ObjectID;
 			bool pileItemExists = false;

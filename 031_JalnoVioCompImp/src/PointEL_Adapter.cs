@@ -74,7 +74,7 @@ namespace JalnoVio.Comp_Imp
 				// so edits made through the result do not reach this record. Use RealCompPOIList
 				// to edit in place.
 				m_pDAL.CompPOIListTypeCopy( 
-					(CompPOIListType)((JalnoVio.DAL.ILeapComp)pRetVal).ObjModelData(),	
+					(CompPOIListType)pRetVal.ObjModelData(),	
 					m_obj.POIList );
 			}
 			
@@ -93,7 +93,7 @@ namespace JalnoVio.Comp_Imp
                 CompPOIListType pPOIListObj = new CompPOIListType();
                 m_pDAL.CompPOIListTypeCopy( 
                     pPOIListObj, 
-                    (CompPOIListType)((JalnoVio.DAL.ILeapComp)pPOIList).ObjModelData() );
+                    (CompPOIListType)pPOIList.ObjModelData() );
                 m_obj.POIList = ( pPOIListObj );
             }
         }
@@ -109,7 +109,7 @@ namespace JalnoVio.Comp_Imp
 			if( m_obj.XYZLocation != null )
 			{
 				pRetVal = new Coord_Adapter( m_LengthUnits );
-				((JalnoVio.DAL.ILeapComp)pRetVal).ObjModelData( m_obj.XYZLocation );
+                pRetVal.ObjModelData( m_obj.XYZLocation );
 			}
 			
 			return pRetVal;
@@ -121,7 +121,7 @@ namespace JalnoVio.Comp_Imp
         /// </summary>
         public virtual void XYZLocation(JalnoVio.DAL.ICoord pLoc)
         {
-			CoordType pCoordType = (CoordType)((JalnoVio.DAL.ILeapComp)pLoc).ObjModelData().Clone();
+			CoordType pCoordType = (CoordType)pLoc.ObjModelData().Clone();
 			m_obj.XYZLocation = ( pCoordType );
         }
         
@@ -302,7 +302,7 @@ namespace JalnoVio.Comp_Imp
 					m_pDAL, 
 					m_LengthUnits, 
 					m_ForceUnits );
-				((JalnoVio.DAL.ILeapComp)pRetVal).ObjModelData( m_obj.POIList );
+                pRetVal.ObjModelData( m_obj.POIList );
 			}
 			return pRetVal;
         }
@@ -329,7 +329,7 @@ namespace JalnoVio.Comp_Imp
 					point = new CompPOI_Adapter( m_pDAL, m_LengthUnits, m_ForceUnits );
 					
 					m_pDAL.CompPOITypeCopy( 
-						(CompPOIType)((JalnoVio.DAL.ILeapComp)point).ObjModelData(), 
+						(CompPOIType)point.ObjModelData(), 
 						m_obj.POIList.POI[0] );
 				}
 			}
@@ -350,7 +350,7 @@ namespace JalnoVio.Comp_Imp
 				if( poi != null && poi.Length == 1)
 				{
 					point = new CompPOI_Adapter( m_pDAL, m_LengthUnits, m_ForceUnits );
-					((JalnoVio.DAL.ILeapComp)point).ObjModelData( m_obj.POIList.POI[0] );
+                    point.ObjModelData( m_obj.POIList.POI[0] );
 				}
 			}
 			return point;

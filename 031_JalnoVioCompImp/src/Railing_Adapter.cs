@@ -61,11 +61,11 @@ namespace JalnoVio.Comp_Imp
 			// Factor from the caller's length unit to feet; setters multiply by it and getters
 			// divide by it. If the caller works in inches, the factor is 1/12, so a stored 0.5
 			// reads back as 6.
-			m_LengthFac   =  Length.As(1.0,(Length.Type)LengthUnits,Length.Type.Foot);
+			m_LengthFac   =  Length.As(1.0, LengthUnits, Length.Type.Foot);
 			m_ForceUnits = ForceUnits;
 			// Force factor is combined with the length factor to convert weight, a force per
 			// unit length.
-			m_ForceFac   =  Force.As(1.0,(Force.Type)ForceUnits,Force.Type.Kip);
+			m_ForceFac   =  Force.As(1.0, ForceUnits, Force.Type.Kip);
 		}
 		//----------Methods ---------------
 		public virtual string Name()

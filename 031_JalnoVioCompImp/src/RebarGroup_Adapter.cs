@@ -160,7 +160,7 @@ namespace JalnoVio.Comp_Imp
 	  if (m_obj.POIList != null)
 	  {
          pList = new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-         m_pDAL.CompPOIListTypeCopy((CompPOIListType)pList.ObjModelData(), (CompPOIListType)m_obj.POIList);
+         m_pDAL.CompPOIListTypeCopy((CompPOIListType)pList.ObjModelData(), m_obj.POIList);
 	  }
       return pList;
     } // CompPOIList
@@ -243,7 +243,7 @@ namespace JalnoVio.Comp_Imp
         // MatRefID holds the material ID as decimal text; an empty or null ID means no material
         // and gives null.
         int id = Convert.ToInt32(m_obj.MatRefID);
-        pMat = ((IMaterial)(m_pDAL.GetMaterialByID(id)));
+        pMat = m_pDAL.GetMaterialByID(id);
       }
       return pMat;
     } // ReinfMaterial
@@ -529,7 +529,7 @@ namespace JalnoVio.Comp_Imp
 	  if (m_obj.PathList != null)
 	  {
          pList = new PathList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-         m_pDAL.PathListTypeCopy((PathListType)pList.ObjModelData(), (PathListType)m_obj.PathList);
+         m_pDAL.PathListTypeCopy((PathListType)pList.ObjModelData(), m_obj.PathList);
 	  }
       return pList;
     } // PathList
@@ -714,7 +714,7 @@ namespace JalnoVio.Comp_Imp
     /// </summary>
     public virtual BaseType ObjModelData() // returns pointer to the actual OM object
     {
-      return ((BaseType)m_obj);
+      return m_obj;
     }
     
     /// <summary>

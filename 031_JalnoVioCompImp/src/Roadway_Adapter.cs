@@ -77,7 +77,7 @@ namespace JalnoVio.Comp_Imp {
 	/// holds no live one under that ID.
 	/// </summary>
 	public virtual void          Profile(IProfile pProfile)                  {
-		int iter = (int)m_pDAL.GetID(pProfile);
+		int iter = m_pDAL.GetID(pProfile);
 		int position = iter;
 		m_obj.ProfileRefID = position.ToString();
 		var r = m_pDAL.GetRealProfileByID(iter);
@@ -90,7 +90,7 @@ namespace JalnoVio.Comp_Imp {
 		if(r != null) {
 			if(r.Length > 0) {
 				int it = System.Convert.ToInt32(m_obj.RdwyCrossSectRefID);
-				rdwycrosssect = (IRdwyCrossSect)m_pDAL.GetRdwyCrossSectByID(it);
+				rdwycrosssect = m_pDAL.GetRdwyCrossSectByID(it);
 			}
 		}
 		return rdwycrosssect;
@@ -100,7 +100,7 @@ namespace JalnoVio.Comp_Imp {
 	/// DAL holds no live one under that ID.
 	/// </summary>
 	public virtual void           RdwyCrossSect(IRdwyCrossSect pRdwyCrossSect) {
-		int iter = (int)m_pDAL.GetID(pRdwyCrossSect);
+		int iter = m_pDAL.GetID(pRdwyCrossSect);
 		int position = iter;
 		m_obj.RdwyCrossSectRefID = position.ToString();
 		var r = m_pDAL.GetRealRdwyCrossSectByID(iter);
@@ -113,7 +113,7 @@ namespace JalnoVio.Comp_Imp {
 	public virtual IStation      BegStation()                                {
 		IStation rc = null;
 		if(m_obj.BegStation != null) {
-			rc = (IStation)new Station_Adapter(m_LengthUnits);
+			rc = new Station_Adapter(m_LengthUnits);
 			rc.ObjModelData(m_obj.BegStation);
 		}
 		return rc;
@@ -127,7 +127,7 @@ namespace JalnoVio.Comp_Imp {
 	public virtual IStation      EndStation()                                {
 		IStation rc = null;
 		if(m_obj.EndStation != null) {
-			rc = (IStation)new Station_Adapter(m_LengthUnits);
+			rc = new Station_Adapter(m_LengthUnits);
 			rc.ObjModelData(m_obj.EndStation);
 		}
 		return rc;
@@ -184,7 +184,7 @@ namespace JalnoVio.Comp_Imp {
 	public virtual void          SelectAll(System.Boolean TF) {
 		IDAL dal = m_pDAL;
 		if(dal != null) {
-			dal.Selected((ILeapComp)this, TF);
+			dal.Selected(this, TF);
 			IAlignment alignment = RealAlignment();
 			if(alignment != null) {
 				alignment.SelectAll(TF);

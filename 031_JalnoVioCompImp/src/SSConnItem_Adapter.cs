@@ -167,7 +167,7 @@ namespace JalnoVio.Comp_Imp
                 pPOIList = new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
                 m_pDAL.CompPOIListTypeCopy((CompPOIListType)pPOIList.ObjModelData(), m_obj.POIList);
             }
-            return (ICompPOIList)pPOIList;
+            return pPOIList;
         }
         /// <summary>
         /// A null argument leaves the existing list untouched and does not clear it. Use
@@ -178,7 +178,7 @@ namespace JalnoVio.Comp_Imp
             if (pPOIList != null)
             {
                 CompPOIListType pData = new CompPOIListType();
-                m_pDAL.CompPOIListTypeCopy((CompPOIListType)pData, (CompPOIListType)((ILeapComp)pPOIList).ObjModelData());
+                m_pDAL.CompPOIListTypeCopy(pData, (CompPOIListType)pPOIList.ObjModelData());
                 m_obj.POIList = pData;
             }
         }
@@ -222,7 +222,7 @@ namespace JalnoVio.Comp_Imp
                 pAngle = new Angle_Adapter();
                 pAngle.ObjModelData(m_obj.Bearing);
             }
-            return (IAngle)pAngle;
+            return pAngle;
         }
 
         /// <summary>
@@ -233,7 +233,7 @@ namespace JalnoVio.Comp_Imp
         {
             if(bearing != null)
             {
-                m_obj.Bearing = (AngleType)((ILeapComp)bearing).ObjModelData().Clone();
+                m_obj.Bearing = (AngleType)bearing.ObjModelData().Clone();
             }
         }
 
@@ -248,14 +248,14 @@ namespace JalnoVio.Comp_Imp
                 pStation = new Station_Adapter(m_LengthUnits);
                 pStation.ObjModelData(m_obj.Station);
             }
-            return (IStation)pStation;
+            return pStation;
         }
 
         public virtual void Station(IStation sta)
         {
             if(sta != null)
             {
-                m_obj.Station = (StationType)((ILeapComp)sta).ObjModelData().Clone();
+                m_obj.Station = (StationType)sta.ObjModelData().Clone();
             }
         }
 
@@ -267,14 +267,14 @@ namespace JalnoVio.Comp_Imp
                 pStation = new Station_Adapter(m_LengthUnits);
                 pStation.ObjModelData(m_obj.AlignStation);
             }
-            return (IStation)pStation;
+            return pStation;
         }
 
         public virtual void AlignStation(IStation sta)
         {
             if(sta != null)
             {
-                m_obj.AlignStation = (StationType)((ILeapComp)sta).ObjModelData().Clone();
+                m_obj.AlignStation = (StationType)sta.ObjModelData().Clone();
             }
         }
 
@@ -290,7 +290,7 @@ namespace JalnoVio.Comp_Imp
                 pConnection = new Connection_Adapter(m_pDAL, (int)m_LengthUnits);
                 pConnection.ObjModelData(m_obj.ConnectionLeft);
             }
-            return (IConnection)pConnection;
+            return pConnection;
         }
 
         /// <summary>
@@ -302,7 +302,7 @@ namespace JalnoVio.Comp_Imp
             if(conn != null)
             {
                 ConnectionType pData = new ConnectionType();
-                m_pDAL.ConnectionTypeCopy((ConnectionType)pData, (ConnectionType)((ILeapComp)conn).ObjModelData());
+                m_pDAL.ConnectionTypeCopy(pData, (ConnectionType)conn.ObjModelData());
                 m_obj.ConnectionLeft = pData;
             }
         }
@@ -328,7 +328,7 @@ namespace JalnoVio.Comp_Imp
                 pConnection = new Connection_Adapter(m_pDAL, (int)m_LengthUnits);
                 pConnection.ObjModelData(m_obj.Connection);
             }
-            return (IConnection)pConnection;
+            return pConnection;
         }
 
         public virtual void Connection(IConnection conn)
@@ -336,7 +336,7 @@ namespace JalnoVio.Comp_Imp
             if(conn != null)
             {
                 ConnectionType pData = new ConnectionType();
-                m_pDAL.ConnectionTypeCopy((ConnectionType)pData, (ConnectionType)((ILeapComp)conn).ObjModelData());
+                m_pDAL.ConnectionTypeCopy(pData, (ConnectionType)conn.ObjModelData());
                 m_obj.Connection = pData;
             }
         }
@@ -360,7 +360,7 @@ namespace JalnoVio.Comp_Imp
                 pConnection = new Connection_Adapter(m_pDAL, (int)m_LengthUnits);
                 pConnection.ObjModelData(m_obj.ConnectionRite);
             }
-            return (IConnection)pConnection;
+            return pConnection;
         }
 
         public virtual void ConnectionRite(IConnection conn)
@@ -368,7 +368,7 @@ namespace JalnoVio.Comp_Imp
             if(conn != null)
             {
                 ConnectionType pData = new ConnectionType();
-                m_pDAL.ConnectionTypeCopy((ConnectionType)pData, (ConnectionType)((ILeapComp)conn).ObjModelData());
+                m_pDAL.ConnectionTypeCopy(pData, (ConnectionType)conn.ObjModelData());
                 m_obj.ConnectionRite = pData;
             }
         }
@@ -414,14 +414,14 @@ namespace JalnoVio.Comp_Imp
                 pAngle = new Angle_Adapter();
                 pAngle.ObjModelData(m_obj.NormalToAlignBearing);
             }
-            return (IAngle)pAngle;
+            return pAngle;
         }
 
         public virtual void NormalToAlignBearing(IAngle bearing)
         {
             if (bearing != null)
             {
-                m_obj.NormalToAlignBearing = (AngleType)((ILeapComp)bearing).ObjModelData().Clone();
+                m_obj.NormalToAlignBearing = (AngleType)bearing.ObjModelData().Clone();
             }
         }
 
@@ -596,7 +596,7 @@ namespace JalnoVio.Comp_Imp
                 pPOIList = new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
                 pPOIList.ObjModelData(m_obj.POIList);
             }
-            return (ICompPOIList)pPOIList;
+            return pPOIList;
         }
 
         /// <summary>

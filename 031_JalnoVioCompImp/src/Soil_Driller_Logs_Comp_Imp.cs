@@ -72,7 +72,7 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.POIList != null)
             {
                 pPOIList = new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                ((ILeapComp)pPOIList).ObjModelData(m_obj.POIList);
+                pPOIList.ObjModelData(m_obj.POIList);
             }
             return pPOIList;
         }
@@ -82,7 +82,7 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.POIList != null)
             {
                 pPOIList = new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                m_pDAL.CompPOIListTypeCopy((CompPOIListType)((ILeapComp)pPOIList).ObjModelData(), m_obj.POIList);
+                m_pDAL.CompPOIListTypeCopy((CompPOIListType)pPOIList.ObjModelData(), m_obj.POIList);
             }
             return pPOIList;
         }
@@ -96,7 +96,7 @@ namespace JalnoVio.Comp_Imp
             if (pPOIList != null)
             {
                 CompPOIListType pObj = new CompPOIListType();
-                m_pDAL.CompPOIListTypeCopy(pObj, (CompPOIListType)((ILeapComp)pPOIList).ObjModelData());
+                m_pDAL.CompPOIListTypeCopy(pObj, (CompPOIListType)pPOIList.ObjModelData());
                 m_obj.POIList = pObj;
             }
         }
@@ -110,7 +110,7 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.XYZLocation != null)
             {
                 pLoc = new Coord_Adapter(m_LengthUnits);
-                ((ILeapComp)pLoc).ObjModelData(m_obj.XYZLocation);
+                pLoc.ObjModelData(m_obj.XYZLocation);
             }
             return pLoc;
         }
@@ -120,7 +120,7 @@ namespace JalnoVio.Comp_Imp
         /// </summary>
         public virtual void XYZLocation(ICoord pLoc)
         {
-            m_obj.XYZLocation = (CoordType)((ILeapComp)pLoc).ObjModelData().Clone();
+            m_obj.XYZLocation = (CoordType)pLoc.ObjModelData().Clone();
         }
 
         /// <summary>
@@ -312,7 +312,7 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.POIList != null)
             {
                 pPOIList = new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                ((ILeapComp)pPOIList).ObjModelData(m_obj.POIList);
+                pPOIList.ObjModelData(m_obj.POIList);
             }
             return pPOIList;
         }
@@ -322,7 +322,7 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.POIList != null)
             {
                 pPOIList = new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                m_pDAL.CompPOIListTypeCopy((CompPOIListType)((ILeapComp)pPOIList).ObjModelData(), m_obj.POIList);
+                m_pDAL.CompPOIListTypeCopy((CompPOIListType)pPOIList.ObjModelData(), m_obj.POIList);
             }
             return pPOIList;
         }
@@ -331,7 +331,7 @@ namespace JalnoVio.Comp_Imp
             if (pPOIList != null)
             {
                 CompPOIListType pObj = new CompPOIListType();
-                m_pDAL.CompPOIListTypeCopy(pObj, (CompPOIListType)((ILeapComp)pPOIList).ObjModelData());
+                m_pDAL.CompPOIListTypeCopy(pObj, (CompPOIListType)pPOIList.ObjModelData());
                 m_obj.POIList = pObj;
             }
         }
@@ -342,13 +342,13 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.XYZLocation != null)
             {
                 pLoc = new Coord_Adapter(m_LengthUnits);
-                ((ILeapComp)pLoc).ObjModelData(m_obj.XYZLocation);
+                pLoc.ObjModelData(m_obj.XYZLocation);
             }
             return pLoc;
         }
         public virtual void XYZLocation(ICoord pLoc)
         {
-            m_obj.XYZLocation = (CoordType)((ILeapComp)pLoc).ObjModelData().Clone();
+            m_obj.XYZLocation = (CoordType)pLoc.ObjModelData().Clone();
         }
 
         /// <summary>

@@ -156,7 +156,7 @@ public class Superstructure_Adapter :
 			// stored list to the adapter without a DAL copy. Edits through the result therefore
 			// change this object.
 			retVal = new XSectionList_Adapter(m_pDAL, m_LengthUnits);
-			retVal.ObjModelData( (BaseType) m_obj.XSectionList );
+			retVal.ObjModelData(m_obj.XSectionList);
 		}
 
 		return retVal;
@@ -180,7 +180,7 @@ public class Superstructure_Adapter :
         {
             // Connection_Adapter takes the length unit as an int, which is why the enum is cast.
             retVal = new Connection_Adapter(m_pDAL,(int)m_LengthUnits);
-            retVal.ObjModelData((BaseType)m_obj.BegFixity);
+            retVal.ObjModelData(m_obj.BegFixity);
         }
 
         return retVal;
@@ -200,7 +200,7 @@ public class Superstructure_Adapter :
 		if (m_obj.EndFixity != null)
 		{
 			retVal = new Connection_Adapter(m_pDAL,(int)m_LengthUnits);
-			retVal.ObjModelData( (BaseType) m_obj.EndFixity );
+			retVal.ObjModelData(m_obj.EndFixity);
 		}
 
 		return retVal;
@@ -317,7 +317,7 @@ public class Superstructure_Adapter :
 		{
 			// The stored factors are wrapped directly here, but the setter below stores a copy.
 			retVal = new LLDistributionFactors_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-			retVal.ObjModelData( (BaseType) m_obj.LLDistributionFactors );
+			retVal.ObjModelData(m_obj.LLDistributionFactors);
 		}
 
 		return retVal;
@@ -441,7 +441,7 @@ public class Superstructure_Adapter :
         if (m_obj.POIList != null)
         {
             pPOIList = new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-            pPOIList.ObjModelData((BaseType)m_obj.POIList);
+            pPOIList.ObjModelData(m_obj.POIList);
         }
 
         return pPOIList;

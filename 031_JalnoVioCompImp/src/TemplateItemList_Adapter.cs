@@ -20,15 +20,15 @@ namespace JalnoVio.Comp_Imp
         {
 			this.m_obj = new TemplateItemListType();
 
-			((JalnoVio.ObjModel.BaseType)this.m_obj).Name  = null;
-			((JalnoVio.ObjModel.BaseType)this.m_obj).PgmGen  = false;
-			((JalnoVio.ObjModel.BaseType)this.m_obj).Selected  = false;
-			((JalnoVio.ObjModel.BaseType)this.m_obj).SelectedSpecified  = false;
-			((JalnoVio.ObjModel.BaseType)this.m_obj).ObjectID  = null;
-			((JalnoVio.ObjModel.BaseType)this.m_obj).Health  = OM_HealthType.Uninitialized;
-			((JalnoVio.ObjModel.BaseType)this.m_obj).ChangeLog  = null;
-			((JalnoVio.ObjModel.BaseType)this.m_obj).Any  = null;
-			((JalnoVio.ObjModel.BaseType)this.m_obj).OBMSyncID  = null;
+            m_obj.Name  = null;
+            m_obj.PgmGen  = false;
+            m_obj.Selected  = false;
+            m_obj.SelectedSpecified  = false;
+            m_obj.ObjectID  = null;
+            m_obj.Health  = OM_HealthType.Uninitialized;
+            m_obj.ChangeLog  = null;
+            m_obj.Any  = null;
+            m_obj.OBMSyncID  = null;
 			// A null array means an empty list; Add creates it on first use.
 			this.m_obj.TemplateItem  = null;
             this.m_pDAL = pDAL;

@@ -19,15 +19,15 @@ namespace JalnoVio.Comp_Imp
         {
 			this.m_obj = new TemplateItemType();
 
-			((JalnoVio.ObjModel.BaseType)this.m_obj).Name  = null;
-			((JalnoVio.ObjModel.BaseType)this.m_obj).PgmGen  = false;
-			((JalnoVio.ObjModel.BaseType)this.m_obj).Selected  = false;
-			((JalnoVio.ObjModel.BaseType)this.m_obj).SelectedSpecified  = false;
-			((JalnoVio.ObjModel.BaseType)this.m_obj).ObjectID  = null;
-			((JalnoVio.ObjModel.BaseType)this.m_obj).Health  = OM_HealthType.Uninitialized;
-			((JalnoVio.ObjModel.BaseType)this.m_obj).ChangeLog  = null;
-			((JalnoVio.ObjModel.BaseType)this.m_obj).Any  = null;
-			((JalnoVio.ObjModel.BaseType)this.m_obj).OBMSyncID  = null;
+            m_obj.Name  = null;
+            m_obj.PgmGen  = false;
+            m_obj.Selected  = false;
+            m_obj.SelectedSpecified  = false;
+            m_obj.ObjectID  = null;
+            m_obj.Health  = OM_HealthType.Uninitialized;
+            m_obj.ChangeLog  = null;
+            m_obj.Any  = null;
+            m_obj.OBMSyncID  = null;
 			// The Specified flags start false so unset values can be told apart from a stored 0.
 			this.m_obj.NrStrandsSpecified  = false;
 			this.m_obj.DistFromBottom  = 0;

@@ -55,7 +55,7 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.POIList != null)
             {
                 pPOIList = new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                m_pDAL.CompPOIListTypeCopy((CompPOIListType)((ILeapComp)pPOIList).ObjModelData(), m_obj.POIList);
+                m_pDAL.CompPOIListTypeCopy((CompPOIListType)pPOIList.ObjModelData(), m_obj.POIList);
             }
             return pPOIList;
         }
@@ -64,7 +64,7 @@ namespace JalnoVio.Comp_Imp
             if (pPOIList != null)
             {
                 CompPOIListType pObj = new CompPOIListType();
-                m_pDAL.CompPOIListTypeCopy(pObj, (CompPOIListType)((ILeapComp)pPOIList).ObjModelData());
+                m_pDAL.CompPOIListTypeCopy(pObj, (CompPOIListType)pPOIList.ObjModelData());
                 m_obj.POIList = pObj;
             }
         }
@@ -75,13 +75,13 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.XYZLocation != null)
             {
                 pLoc = new Coord_Adapter(m_LengthUnits);
-                ((ILeapComp)pLoc).ObjModelData(m_obj.XYZLocation);
+                pLoc.ObjModelData(m_obj.XYZLocation);
             }
             return pLoc;
         }
         public virtual void XYZLocation(ICoord pLoc)
         {
-            m_obj.XYZLocation = (CoordType)((ILeapComp)pLoc).ObjModelData().Clone();
+            m_obj.XYZLocation = (CoordType)pLoc.ObjModelData().Clone();
         }
 
         // Specialized functions for ITruck
@@ -128,7 +128,7 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.AxleItemList != null)
             {
                 pLoadSegmentList = new AxleItemList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                ((ILeapComp)pLoadSegmentList).ObjModelData(m_obj.AxleItemList);
+                pLoadSegmentList.ObjModelData(m_obj.AxleItemList);
             }
             return pLoadSegmentList;
 
@@ -140,7 +140,7 @@ namespace JalnoVio.Comp_Imp
         public virtual void AxleItemList(IAxleItemList pAxleItemList)
         {
             AxleItemListType pTypeObj = new AxleItemListType();
-            m_pDAL.AxleItemListTypeCopy(pTypeObj, (AxleItemListType)((ILeapComp)pAxleItemList).ObjModelData());
+            m_pDAL.AxleItemListTypeCopy(pTypeObj, (AxleItemListType)pAxleItemList.ObjModelData());
             m_obj.AxleItemList = pTypeObj;
         }
 
@@ -192,7 +192,7 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.POIList != null)
             {
                 pPOIList = new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                ((ILeapComp)pPOIList).ObjModelData(m_obj.POIList);
+                pPOIList.ObjModelData(m_obj.POIList);
             }
             return pPOIList;
         }
@@ -210,7 +210,7 @@ namespace JalnoVio.Comp_Imp
                 if (poiarray != null && poiarray.Length == 1)
                 {
                     pPOI = new CompPOI_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                    m_pDAL.CompPOITypeCopy((CompPOIType)((ILeapComp)pPOI).ObjModelData(), m_obj.POIList.POI[0]);
+                    m_pDAL.CompPOITypeCopy((CompPOIType)pPOI.ObjModelData(), m_obj.POIList.POI[0]);
                 }
             }
             return pPOI;
@@ -229,7 +229,7 @@ namespace JalnoVio.Comp_Imp
                 if (poiarray != null && poiarray.Length == 1)
                 {
                     pPOI = new CompPOI_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                    ((ILeapComp)pPOI).ObjModelData(m_obj.POIList.POI[0]);
+                    pPOI.ObjModelData(m_obj.POIList.POI[0]);
                 }
             }
             return pPOI;
@@ -314,7 +314,7 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.POIList != null)
             {
                 pPOIList = new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                m_pDAL.CompPOIListTypeCopy((CompPOIListType)((ILeapComp)pPOIList).ObjModelData(), m_obj.POIList);
+                m_pDAL.CompPOIListTypeCopy((CompPOIListType)pPOIList.ObjModelData(), m_obj.POIList);
             }
             return pPOIList;
         }
@@ -324,7 +324,7 @@ namespace JalnoVio.Comp_Imp
             if (pPOIList != null)
             {
                 CompPOIListType pObj = new CompPOIListType();
-                m_pDAL.CompPOIListTypeCopy(pObj, (CompPOIListType)((ILeapComp)pPOIList).ObjModelData());
+                m_pDAL.CompPOIListTypeCopy(pObj, (CompPOIListType)pPOIList.ObjModelData());
                 m_obj.POIList = pObj;
             }
         }
@@ -335,13 +335,13 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.XYZLocation != null)
             {
                 pLoc = new Coord_Adapter(m_LengthUnits);
-                ((ILeapComp)pLoc).ObjModelData(m_obj.XYZLocation);
+                pLoc.ObjModelData(m_obj.XYZLocation);
             }
             return pLoc;
         }
         public virtual void XYZLocation(ICoord pLoc)
         {
-            m_obj.XYZLocation = (CoordType)((ILeapComp)pLoc).ObjModelData().Clone();
+            m_obj.XYZLocation = (CoordType)pLoc.ObjModelData().Clone();
         }
 
         // Specialized functions for IVarAxleTruck
@@ -384,7 +384,7 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.AxleItemList != null)
             {
                 pLoadSegmentList = new AxleItemList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                ((ILeapComp)pLoadSegmentList).ObjModelData(m_obj.AxleItemList);
+                pLoadSegmentList.ObjModelData(m_obj.AxleItemList);
             }
             return pLoadSegmentList;
 
@@ -395,7 +395,7 @@ namespace JalnoVio.Comp_Imp
         public virtual void AxleItemList(IAxleItemList pAxleItemList)
         {
             AxleItemListType pTypeObj = new AxleItemListType();
-            m_pDAL.AxleItemListTypeCopy(pTypeObj, (AxleItemListType)((ILeapComp)pAxleItemList).ObjModelData());
+            m_pDAL.AxleItemListTypeCopy(pTypeObj, (AxleItemListType)pAxleItemList.ObjModelData());
             m_obj.AxleItemList = pTypeObj;
         }
 
@@ -445,7 +445,7 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.POIList != null)
             {
                 pPOIList = new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                ((ILeapComp)pPOIList).ObjModelData(m_obj.POIList);
+                pPOIList.ObjModelData(m_obj.POIList);
             }
             return pPOIList;
         }
@@ -462,7 +462,7 @@ namespace JalnoVio.Comp_Imp
                 if (poiarray != null && poiarray.Length == 1)
                 {
                     pPOI = new CompPOI_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                    m_pDAL.CompPOITypeCopy((CompPOIType)((ILeapComp)pPOI).ObjModelData(), m_obj.POIList.POI[0]);
+                    m_pDAL.CompPOITypeCopy((CompPOIType)pPOI.ObjModelData(), m_obj.POIList.POI[0]);
                 }
             }
             return pPOI;
@@ -480,7 +480,7 @@ namespace JalnoVio.Comp_Imp
                 if (poiarray != null && poiarray.Length == 1)
                 {
                     pPOI = new CompPOI_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                    ((ILeapComp)pPOI).ObjModelData(m_obj.POIList.POI[0]);
+                    pPOI.ObjModelData(m_obj.POIList.POI[0]);
                 }
             }
             return pPOI;
@@ -560,7 +560,7 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.POIList != null)
             {
                 pPOIList = new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                m_pDAL.CompPOIListTypeCopy((CompPOIListType)((ILeapComp)pPOIList).ObjModelData(), m_obj.POIList);
+                m_pDAL.CompPOIListTypeCopy((CompPOIListType)pPOIList.ObjModelData(), m_obj.POIList);
             }
             return pPOIList;
         }
@@ -570,7 +570,7 @@ namespace JalnoVio.Comp_Imp
             if (pPOIList != null)
             {
                 CompPOIListType pObj = new CompPOIListType();
-                m_pDAL.CompPOIListTypeCopy(pObj, (CompPOIListType)((ILeapComp)pPOIList).ObjModelData());
+                m_pDAL.CompPOIListTypeCopy(pObj, (CompPOIListType)pPOIList.ObjModelData());
                 m_obj.POIList = pObj;
             }
         }
@@ -581,13 +581,13 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.XYZLocation != null)
             {
                 pLoc = new Coord_Adapter(m_LengthUnits);
-                ((ILeapComp)pLoc).ObjModelData(m_obj.XYZLocation);
+                pLoc.ObjModelData(m_obj.XYZLocation);
             }
             return pLoc;
         }
         public virtual void XYZLocation(ICoord pLoc)
         {
-            m_obj.XYZLocation = (CoordType)((ILeapComp)pLoc).ObjModelData().Clone();
+            m_obj.XYZLocation = (CoordType)pLoc.ObjModelData().Clone();
         }
 
         // Specialized functions for ITruckWithDistLoad
@@ -630,7 +630,7 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.AxleItemList != null)
             {
                 pLoadSegmentList = new AxleItemList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                ((ILeapComp)pLoadSegmentList).ObjModelData(m_obj.AxleItemList);
+                pLoadSegmentList.ObjModelData(m_obj.AxleItemList);
             }
             return pLoadSegmentList;
 
@@ -641,7 +641,7 @@ namespace JalnoVio.Comp_Imp
         public virtual void AxleItemList(IAxleItemList pAxleItemList)
         {
             AxleItemListType pTypeObj = new AxleItemListType();
-            m_pDAL.AxleItemListTypeCopy(pTypeObj, (AxleItemListType)((ILeapComp)pAxleItemList).ObjModelData());
+            m_pDAL.AxleItemListTypeCopy(pTypeObj, (AxleItemListType)pAxleItemList.ObjModelData());
             m_obj.AxleItemList = pTypeObj;
         }
 
@@ -691,7 +691,7 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.POIList != null)
             {
                 pPOIList = new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                ((ILeapComp)pPOIList).ObjModelData(m_obj.POIList);
+                pPOIList.ObjModelData(m_obj.POIList);
             }
             return pPOIList;
         }
@@ -708,7 +708,7 @@ namespace JalnoVio.Comp_Imp
                 if (poiarray != null && poiarray.Length == 1)
                 {
                     pPOI = new CompPOI_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                    m_pDAL.CompPOITypeCopy((CompPOIType)((ILeapComp)pPOI).ObjModelData(), m_obj.POIList.POI[0]);
+                    m_pDAL.CompPOITypeCopy((CompPOIType)pPOI.ObjModelData(), m_obj.POIList.POI[0]);
                 }
             }
             return pPOI;
@@ -726,7 +726,7 @@ namespace JalnoVio.Comp_Imp
                 if (poiarray != null && poiarray.Length == 1)
                 {
                     pPOI = new CompPOI_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                    ((ILeapComp)pPOI).ObjModelData(m_obj.POIList.POI[0]);
+                    pPOI.ObjModelData(m_obj.POIList.POI[0]);
                 }
             }
             return pPOI;

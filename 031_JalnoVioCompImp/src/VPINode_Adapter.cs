@@ -95,7 +95,7 @@ namespace JalnoVio.Comp_Imp
         /// <summary>
         /// Returns the live object, so changes through it skip unit conversion.
         /// </summary>
-        public virtual BaseType ObjModelData() { return (BaseType)m_obj; }
+        public virtual BaseType ObjModelData() { return m_obj; }
         public virtual void ObjModelData(BaseType pObj) { m_obj = (VPINodeType)pObj; }
 
 

@@ -119,7 +119,7 @@ namespace JalnoVio.Comp_Imp
             if ( m_obj.POIList != null)
             {
                 ret = new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                m_pDAL.CompPOIListTypeCopy((CompPOIListType)((ILeapComp)ret).ObjModelData(), m_obj.POIList);
+                m_pDAL.CompPOIListTypeCopy((CompPOIListType)ret.ObjModelData(), m_obj.POIList);
             }
             return ret;
         }
@@ -129,7 +129,7 @@ namespace JalnoVio.Comp_Imp
             // The caller's list is deep-copied into a new record, so later changes to pPOIList do
             // not show up here. A null argument fails on the cast.
             CompPOIListType POIList = new  CompPOIListType();
-            m_pDAL.CompPOIListTypeCopy(  POIList, (CompPOIListType)((ILeapComp)pPOIList).ObjModelData());
+            m_pDAL.CompPOIListTypeCopy(  POIList, (CompPOIListType)pPOIList.ObjModelData());
             m_obj.POIList = POIList;
         }
 
@@ -141,15 +141,15 @@ namespace JalnoVio.Comp_Imp
                 // Unlike the POI and reinforcement getters, this one wraps the stored list itself,
                 // so changes made through the result change this record.
                 ret = new XSectionList_Adapter(m_pDAL, m_LengthUnits);
-                ((ILeapComp)ret).ObjModelData(m_obj.XSectionList);
+                ret.ObjModelData(m_obj.XSectionList);
             }
             return ret;       
         }
         public virtual  void XSectionList(IXSectionList pXSectionList)
         {
             XSectionListType slist = new XSectionListType();
-            m_pDAL.XSectionListTypeCopy(slist, ((XSectionListType)((ILeapComp)pXSectionList).ObjModelData()));
-            m_obj.XSectionList = (XSectionListType)slist;
+            m_pDAL.XSectionListTypeCopy(slist, ((XSectionListType)pXSectionList.ObjModelData()));
+            m_obj.XSectionList = slist;
         }
 
         public virtual  IConnection BegFixity()
@@ -160,7 +160,7 @@ namespace JalnoVio.Comp_Imp
                 // The connection adapter takes the length unit as an int, hence the cast of the
                 // enum.
                 ret = new Connection_Adapter(m_pDAL, (int )m_LengthUnits);
-                ((ILeapComp)ret).ObjModelData(m_obj.BegFixity);
+                ret.ObjModelData(m_obj.BegFixity);
             } 
             return ret;       
         }
@@ -168,7 +168,7 @@ namespace JalnoVio.Comp_Imp
         {
             // The stored connection is a copy and does not share state with conn.
             ConnectionType ct = new ConnectionType();
-            m_pDAL.ConnectionTypeCopy(ct, ((ConnectionType)((ILeapComp)conn).ObjModelData()));
+            m_pDAL.ConnectionTypeCopy(ct, ((ConnectionType)conn.ObjModelData()));
             m_obj.BegFixity = ct;
            
         }
@@ -179,7 +179,7 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.EndFixity != null )
             {
                 ret = new Connection_Adapter(m_pDAL, ( int)m_LengthUnits);
-                ((ILeapComp)ret).ObjModelData(m_obj.EndFixity);
+                ret.ObjModelData(m_obj.EndFixity);
             }
             return ret;       
         }
@@ -188,7 +188,7 @@ namespace JalnoVio.Comp_Imp
 
             
             ConnectionType ct = new ConnectionType();
-            m_pDAL.ConnectionTypeCopy( ct, ((ConnectionType)((ILeapComp)conn).ObjModelData()));
+            m_pDAL.ConnectionTypeCopy( ct, ((ConnectionType)conn.ObjModelData()));
      	    m_obj.EndFixity = ct;
            
         }
@@ -202,14 +202,14 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.ReinforcementItemList != null )
             {
                 ret = new ReinforcementItemList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                m_pDAL.ReinforcementItemListTypeCopy((ReinforcementItemListType)((ILeapComp)ret).ObjModelData(), m_obj.ReinforcementItemList);
+                m_pDAL.ReinforcementItemListTypeCopy((ReinforcementItemListType)ret.ObjModelData(), m_obj.ReinforcementItemList);
             }
             return ret;       
         }
         public virtual  void ReinforcementItemList(IReinforcementItemList pReinforcementItemList)
         {
             ReinforcementItemListType reiList = new ReinforcementItemListType();
-            m_pDAL.ReinforcementItemListTypeCopy(reiList, (ReinforcementItemListType)((ILeapComp)pReinforcementItemList).ObjModelData());
+            m_pDAL.ReinforcementItemListTypeCopy(reiList, (ReinforcementItemListType)pReinforcementItemList.ObjModelData());
             m_obj.ReinforcementItemList = reiList;
         }
 
@@ -245,7 +245,7 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.POIList != null)
             {
                 ret = new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                ((ILeapComp)ret).ObjModelData(m_obj.POIList);
+                ret.ObjModelData(m_obj.POIList);
             }
             return ret;
         }
@@ -255,7 +255,7 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.ReinforcementItemList != null )
             {
                 ret = new ReinforcementItemList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                ((ILeapComp)ret).ObjModelData(m_obj.ReinforcementItemList);
+                ret.ObjModelData(m_obj.ReinforcementItemList);
             }
             return ret;       
         }

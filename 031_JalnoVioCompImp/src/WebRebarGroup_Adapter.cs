@@ -144,7 +144,7 @@ namespace JalnoVio.Comp_Imp
 	  if (m_obj.POIList != null)
 	  {
          pList = new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-         m_pDAL.CompPOIListTypeCopy((CompPOIListType)pList.ObjModelData(), (CompPOIListType)m_obj.POIList);
+         m_pDAL.CompPOIListTypeCopy((CompPOIListType)pList.ObjModelData(), m_obj.POIList);
 	  }
       return pList;
     } // CompPOIList
@@ -220,7 +220,7 @@ namespace JalnoVio.Comp_Imp
       {
         // Empty or null MatRefID gives null; otherwise the text must parse as an int.
         int id = Convert.ToInt32(m_obj.MatRefID);
-        pMat = ((IMaterial)(m_pDAL.GetMaterialByID(id)));
+        pMat = m_pDAL.GetMaterialByID(id);
       }
       return pMat;
     } // ReinfMaterial
@@ -414,7 +414,7 @@ namespace JalnoVio.Comp_Imp
 	  if (m_obj.PathList != null)
 	  {
          pList = new PathList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-         m_pDAL.PathListTypeCopy((PathListType)pList.ObjModelData(), (PathListType)m_obj.PathList);
+         m_pDAL.PathListTypeCopy((PathListType)pList.ObjModelData(), m_obj.PathList);
 	  }
       return pList;
     } // PathList
@@ -503,7 +503,7 @@ namespace JalnoVio.Comp_Imp
     /// </summary>
     public virtual BaseType ObjModelData() // returns pointer to the actual OM object
     {
-      return ((BaseType)m_obj);
+      return m_obj;
     }
     
     /// <summary>

@@ -48,7 +48,7 @@ namespace JalnoVio.Comp_Imp
 		public virtual string Name()
 		{
 			// name is optional
-			string name = (string)"";
+			string name = "";
 			string tmpName = m_obj.Name;
 			if (tmpName != null)
 				name = tmpName;
@@ -371,7 +371,7 @@ namespace JalnoVio.Comp_Imp
 		public virtual string PileID()
 		{
 			// pile id is optional
-			string pileId = (string)"";
+			string pileId = "";
 			string tmpPileId = m_obj.PileID;
 			if (tmpPileId != null)
 				pileId = tmpPileId;

@@ -80,7 +80,7 @@ namespace JalnoVio.Comp_Imp
         public virtual string Name()
         {
             // name is optional
-            string name = (String)"";
+            string name = "";
             string tmpName = m_obj.Name;
             if (tmpName != null)
                 name = tmpName;

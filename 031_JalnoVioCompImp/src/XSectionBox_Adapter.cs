@@ -419,7 +419,7 @@ namespace JalnoVio.Comp_Imp
 			{
 				pRetVal = new Coord_Adapter(m_LengthUnits);
 				// The adapter is given the stored point itself, not a copy of it.
-				pRetVal.ObjModelData(m_obj.ReferencePt as BaseType);
+				pRetVal.ObjModelData(m_obj.ReferencePt);
 			}
 			return pRetVal;
 		}
@@ -751,7 +751,7 @@ namespace JalnoVio.Comp_Imp
 		{
 			// Returns the stored record itself rather than a copy, so changes made by the caller
 			// show up in this adapter.
-			return m_obj as BaseType;
+			return m_obj;
 		}
 
 		public virtual void ObjModelData(BaseType pObj)

@@ -141,7 +141,7 @@ namespace JalnoVio.Comp_Imp
             if ( m_obj.POIList != null)
             {
                 ret = new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                m_pDAL.CompPOIListTypeCopy((CompPOIListType)((ILeapComp)ret).ObjModelData(), m_obj.POIList);
+                m_pDAL.CompPOIListTypeCopy((CompPOIListType)ret.ObjModelData(), m_obj.POIList);
             }
             return ret;
         }
@@ -149,7 +149,7 @@ namespace JalnoVio.Comp_Imp
 
         {
             CompPOIListType POIList = new  CompPOIListType();
-            m_pDAL.CompPOIListTypeCopy(  POIList, (CompPOIListType)((ILeapComp)pPOIList).ObjModelData());
+            m_pDAL.CompPOIListTypeCopy(  POIList, (CompPOIListType)pPOIList.ObjModelData());
             m_obj.POIList = POIList;
         }
 
@@ -342,7 +342,7 @@ namespace JalnoVio.Comp_Imp
             {
                 // Wraps the stored point itself, so edits through the result change this record.
                 ret = new Coord_Adapter(m_LengthUnits);
-                ((ILeapComp)ret).ObjModelData(m_obj.ReferencePt);
+                ret.ObjModelData(m_obj.ReferencePt);
             }
             return ret;       
         }
@@ -350,7 +350,7 @@ namespace JalnoVio.Comp_Imp
         {
             // Stores a clone of the point so later changes to pt do not affect this section. A
             // null pt throws.
-            m_obj.ReferencePt = (CoordType)((ILeapComp)pt).ObjModelData().Clone();
+            m_obj.ReferencePt = (CoordType)pt.ObjModelData().Clone();
         }
 
         /// <summary>
@@ -363,7 +363,7 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.MatRefID != null && m_obj.MatRefID.Length > 0 )
             {
                 int id = Convert.ToInt32(m_obj.MatRefID);
-                ret = (IMaterial )m_pDAL.GetMaterialByID(id);
+                ret = m_pDAL.GetMaterialByID(id);
 
             }
             return ret;    
@@ -393,14 +393,14 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.TemplateItemList != null )
             {
                 ret = new TemplateItemList_Adapter(m_pDAL, m_LengthUnits);
-                m_pDAL.TemplateItemListTypeCopy((TemplateItemListType)((ILeapComp)ret).ObjModelData(), m_obj.TemplateItemList);
+                m_pDAL.TemplateItemListTypeCopy((TemplateItemListType)ret.ObjModelData(), m_obj.TemplateItemList);
             }
             return ret;       
         }
         public virtual  void TemplateItemList(ITemplateItemList pTemplate)
         {
             TemplateItemListType Template = new TemplateItemListType();
-            m_pDAL.TemplateItemListTypeCopy(Template, (TemplateItemListType)((ILeapComp)pTemplate).ObjModelData());
+            m_pDAL.TemplateItemListTypeCopy(Template, (TemplateItemListType)pTemplate.ObjModelData());
             m_obj.TemplateItemList = Template;
         }
 
@@ -413,14 +413,14 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.XSectionPartList != null )
             {
                 ret = new XSectionPartList_Adapter(m_pDAL, m_LengthUnits);
-                m_pDAL.XSectionPartListTypeCopy((XSectionPartListType)((ILeapComp)ret).ObjModelData(), m_obj.XSectionPartList);
+                m_pDAL.XSectionPartListTypeCopy((XSectionPartListType)ret.ObjModelData(), m_obj.XSectionPartList);
             }
             return ret;       
         }
         public virtual  void XSectionPartList(IXSectionPartList pXSectionPartList)
         {
             XSectionPartListType aList = new XSectionPartListType();
-            m_pDAL.XSectionPartListTypeCopy(aList, (XSectionPartListType)((ILeapComp)pXSectionPartList).ObjModelData());
+            m_pDAL.XSectionPartListTypeCopy(aList, (XSectionPartListType)pXSectionPartList.ObjModelData());
             m_obj.XSectionPartList =  aList;
         }
 
@@ -480,7 +480,7 @@ namespace JalnoVio.Comp_Imp
             if ( m_obj.POIList != null)
             {
                 ret = new CompPOIList_Adapter(m_pDAL, m_LengthUnits, m_ForceUnits);
-                ((ILeapComp)ret).ObjModelData(m_obj.POIList);
+                ret.ObjModelData(m_obj.POIList);
             }
             return ret;
         }
@@ -494,7 +494,7 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.MatRefID != null && m_obj.MatRefID.Length > 0 )
             {
                 int id = Convert.ToInt32(m_obj.MatRefID);
-                ret = (IMaterial )m_pDAL.GetRealMaterialByID(id);
+                ret = m_pDAL.GetRealMaterialByID(id);
 
             }
             return ret;    
@@ -505,7 +505,7 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.TemplateItemList != null )
             {
                 ret = new TemplateItemList_Adapter(m_pDAL, m_LengthUnits);
-                ((ILeapComp)ret).ObjModelData(m_obj.TemplateItemList);
+                ret.ObjModelData(m_obj.TemplateItemList);
             }
             return ret;       
         }
@@ -515,7 +515,7 @@ namespace JalnoVio.Comp_Imp
             if (m_obj.XSectionPartList != null )
             {
                 ret = new XSectionPartList_Adapter(m_pDAL, m_LengthUnits);
-                ((ILeapComp)ret).ObjModelData(m_obj.XSectionPartList);
+                ret.ObjModelData(m_obj.XSectionPartList);
             }
             return ret;       
         }

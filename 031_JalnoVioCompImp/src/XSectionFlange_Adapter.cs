@@ -398,7 +398,7 @@ namespace JalnoVio.Comp_Imp
 
             // >> XSD doesn't allow initial value when using Nullable fields.
             string @string;
-            @string = (string)m_obj.MatRefID;
+            @string = m_obj.MatRefID;
             // An empty or null reference means no material, so the result is null. The non-empty
             // ID is parsed with Convert.ToInt32, which throws if the text is not an integer.
             if (@string != null && @string.Length > 0)
@@ -663,7 +663,7 @@ namespace JalnoVio.Comp_Imp
 
             // >> XSD doesn't allow initial value when using Nullable fields.
             string @string;
-            @string = (string)m_obj.MatRefID;
+            @string = m_obj.MatRefID;
             // Same parsing rules as Material(), but the DAL's stored material is returned rather
             // than a clone.
             if (@string != null && @string.Length > 0)

@@ -51,13 +51,13 @@ namespace JalnoVio.Comp_Imp
 			string name = "";
 			var tmpstr = m_obj.Name;
 			if (tmpstr != null)
-				name = (string)tmpstr;
+				name = tmpstr;
 			return name;
 		}
 		
 		public void Name(string name)
 		{
-			m_obj.Name = (string)name;
+			m_obj.Name = name;
 		}
 
 		public int NumberOfSections()

@@ -348,7 +348,7 @@ namespace JalnoVio.Comp_Imp
                 {
                     // GetRealByID is used so the copy below lands on the stored object, not on a
                     // throwaway copy.
-                    DAL.IXSecPartItem pTmp = GetRealByID(m_pDAL.GetID((DAL.ILeapComp)pXSecPartItem));
+                    DAL.IXSecPartItem pTmp = GetRealByID(m_pDAL.GetID(pXSecPartItem));
                     if (pTmp != null)
                     {
                         // An unchanged item is neither copied nor logged, so repeated saves do not
