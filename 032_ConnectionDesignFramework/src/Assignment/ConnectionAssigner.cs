@@ -292,7 +292,7 @@ namespace ConnectionDesignFramework.Assignment
         if (mCanceled) throw new CancelAssignmentException();
 
         // Progress is the fraction of groups started, e.g. group 3 of 4 reports 0.75.
-        SetProgress(ProgressCallback, ((double)(i + 1) / (double)ModelJointGroups.Length));
+        SetProgress(ProgressCallback, ((i + 1) / (double)ModelJointGroups.Length));
         result[i] = FindConnectionsForModelJointGroup(ConnectionTemplates, ModelJointGroups[i]);
       }
 

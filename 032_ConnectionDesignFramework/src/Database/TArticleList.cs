@@ -176,7 +176,7 @@ namespace ConnectionDesignFramework.Database
             // selection.
             foreach (T Article in mArticles.Values)
             {
-                Article article = (Article)Article;
+                Article article = Article;
                 article.Invalidate();
             }
         }
@@ -222,7 +222,7 @@ namespace ConnectionDesignFramework.Database
             // order wins. Returns an empty string when nothing matches.
             foreach (T Article in mArticles.Values)
             {
-                Article article = (Article)Article;
+                Article article = Article;
                 if (article.ID == ID)
                 {
                     return article.Name;

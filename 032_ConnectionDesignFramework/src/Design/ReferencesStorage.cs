@@ -26,17 +26,17 @@ namespace ConnectionDesignFramework.Design
         int result;
 
         if (PriorityA == PriorityB)
-          result = (int)EQUAL;
+          result = EQUAL;
         else if (PriorityA == PriorityType.High)
-          result = (int)MAJOR;
+          result = MAJOR;
         else if (PriorityB == PriorityType.High)
-          result = (int)MINOR;
+          result = MINOR;
         else if (PriorityA == PriorityType.Medium)
-          result = (int)MAJOR;
+          result = MAJOR;
         else if (PriorityB == PriorityType.Medium)
-          result = (int)MINOR;
+          result = MINOR;
         else
-          result = (int)EQUAL;
+          result = EQUAL;
 
         return result;
       }

@@ -50,7 +50,7 @@ namespace ConnectionDesignFramework.Framework
 
         public void Add(string Acronym, string ErrorMessage)
         {
-            Add(Acronym, ErrorMessage, (string) null);
+            Add(Acronym, ErrorMessage, null);
         }
 
         public void Add(string GeneralErrorMessage)
