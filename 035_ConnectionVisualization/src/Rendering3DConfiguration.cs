@@ -23,14 +23,14 @@ namespace ConnectionVisualization {
         /// Pan offsets are rounded to whole pixels by Convert.ToInt32, which rounds halves to even:
         /// 2.5 becomes 2 and 3.5 becomes 4.
         /// </summary>
-        public IPoint PanDelta => (IPoint) new Point(Convert.ToInt32(m_configuration3D.PanDelta.X), Convert.ToInt32(m_configuration3D.PanDelta.Y));
+        public IPoint PanDelta => new Point(Convert.ToInt32(m_configuration3D.PanDelta.X), Convert.ToInt32(m_configuration3D.PanDelta.Y));
         /// <summary>
         /// UX, UY and UZ expose the view matrix columns one by one, because COM callers receive
         /// Ixyz values rather than DMatrix3d.
         /// </summary>
-        public Ixyz UX => (Ixyz) new xyz(m_configuration3D.ViewMatrix.ColumnX.X, m_configuration3D.ViewMatrix.ColumnX.Y, m_configuration3D.ViewMatrix.ColumnX.Z);
-        public Ixyz UY => (Ixyz) new xyz(m_configuration3D.ViewMatrix.ColumnY.X, m_configuration3D.ViewMatrix.ColumnY.Y, m_configuration3D.ViewMatrix.ColumnY.Z);
-        public Ixyz UZ => (Ixyz) new xyz(m_configuration3D.ViewMatrix.ColumnZ.X, m_configuration3D.ViewMatrix.ColumnZ.Y, m_configuration3D.ViewMatrix.ColumnZ.Z);
+        public Ixyz UX => new xyz(m_configuration3D.ViewMatrix.ColumnX.X, m_configuration3D.ViewMatrix.ColumnX.Y, m_configuration3D.ViewMatrix.ColumnX.Z);
+        public Ixyz UY => new xyz(m_configuration3D.ViewMatrix.ColumnY.X, m_configuration3D.ViewMatrix.ColumnY.Y, m_configuration3D.ViewMatrix.ColumnY.Z);
+        public Ixyz UZ => new xyz(m_configuration3D.ViewMatrix.ColumnZ.X, m_configuration3D.ViewMatrix.ColumnZ.Y, m_configuration3D.ViewMatrix.ColumnZ.Z);
         public double ZoomFactor => m_configuration3D.ZoomFactor;
 
         /// <summary>

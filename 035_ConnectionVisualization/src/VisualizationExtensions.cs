@@ -10,7 +10,7 @@ namespace ConnectionVisualization
         /// </summary>
         public static DVector2d ToDVector2d(this IPoint vector)
         {
-            return DVector2d.FromXY((double)vector.X, (double)vector.Y);
+            return DVector2d.FromXY(vector.X, vector.Y);
         }
 
         public static DVector3d ToDVector3d(this MathExtensions.XYZ.Ixyz vector)
