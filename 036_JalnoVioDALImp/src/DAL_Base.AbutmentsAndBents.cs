@@ -261,7 +261,7 @@ namespace JalnoVio.DAL_Imp
         /// </summary>
         public virtual IDiaphragmAbut CreateDiaphragmAbut()
         {
-            IDiaphragmAbut zDiaphragmAbut = pCompFac.CreateDiaphragmAbut((IDAL)this, m_LengthUnits, m_ForceUnits);
+            IDiaphragmAbut zDiaphragmAbut = pCompFac.CreateDiaphragmAbut(this, m_LengthUnits, m_ForceUnits);
             this.ID(zDiaphragmAbut);
             return zDiaphragmAbut;
         }
@@ -310,7 +310,7 @@ namespace JalnoVio.DAL_Imp
                             {
                                 // A new component is made and the stored data is copied into its
                                 // model data, so the result is detached from the stored element.
-                                ldiaphr = pCompFac.CreateDiaphragmAbut((IDAL)this, m_LengthUnits, m_ForceUnits);
+                                ldiaphr = pCompFac.CreateDiaphragmAbut(this, m_LengthUnits, m_ForceUnits);
                                 this.DiaphragmAbutTypeCopy((DiaphragmAbutType)ldiaphr.ObjModelData(), (DiaphragmAbutType)m_pDB.AbutmentList[i - 1]);
                                 break;
                             }
@@ -337,7 +337,7 @@ namespace JalnoVio.DAL_Imp
                     {
                         if (m_pDB.AbutmentList[i - 1] != null && m_pDB.AbutmentList[i - 1].GetType() == typeof(DiaphragmAbutType) && Convert.ToInt32(m_pDB.AbutmentList[i - 1].ObjectID) == ID)
                         {
-                            ldiaphr = pCompFac.CreateDiaphragmAbut((IDAL)this, m_LengthUnits, m_ForceUnits);
+                            ldiaphr = pCompFac.CreateDiaphragmAbut(this, m_LengthUnits, m_ForceUnits);
                             this.DiaphragmAbutTypeCopy((DiaphragmAbutType)ldiaphr.ObjModelData(), (DiaphragmAbutType)m_pDB.AbutmentList[i - 1]);
                             break;
                         }
@@ -367,7 +367,7 @@ namespace JalnoVio.DAL_Imp
                             count = count + 1;
                             if (count == pos)
                             {
-                                ldiaphr = pCompFac.CreateDiaphragmAbut((IDAL)this, m_LengthUnits, m_ForceUnits);
+                                ldiaphr = pCompFac.CreateDiaphragmAbut(this, m_LengthUnits, m_ForceUnits);
                                 ldiaphr.ObjModelData(m_pDB.AbutmentList[i - 1]);
                                 break;
                             }
@@ -393,7 +393,7 @@ namespace JalnoVio.DAL_Imp
                     {
                         if (m_pDB.AbutmentList[i - 1] != null && m_pDB.AbutmentList[i - 1].GetType() == typeof(DiaphragmAbutType) && Convert.ToInt32(m_pDB.AbutmentList[i - 1].ObjectID) == ID)
                         {
-                            ldiaphr = pCompFac.CreateDiaphragmAbut((IDAL)this, m_LengthUnits, m_ForceUnits);
+                            ldiaphr = pCompFac.CreateDiaphragmAbut(this, m_LengthUnits, m_ForceUnits);
                             ldiaphr.ObjModelData(m_pDB.AbutmentList[i - 1]);
                             break;
                         }
@@ -493,7 +493,7 @@ namespace JalnoVio.DAL_Imp
         /// </summary>
         public virtual IBent CreateBent()
         {
-            IBent zBent = pCompFac.CreateBent((IDAL)this, m_LengthUnits, m_ForceUnits);
+            IBent zBent = pCompFac.CreateBent(this, m_LengthUnits, m_ForceUnits);
             this.ID(zBent);
             return zBent;
         }
@@ -791,7 +791,7 @@ namespace JalnoVio.DAL_Imp
         /// </summary>
         public virtual IIntegralBent CreateIntegralBent()
         {
-            IIntegralBent zIntBent = pCompFac.CreateIntegralBent((IDAL)this, m_LengthUnits, m_ForceUnits);
+            IIntegralBent zIntBent = pCompFac.CreateIntegralBent(this, m_LengthUnits, m_ForceUnits);
             this.ID(zIntBent);
             return zIntBent;
         }
@@ -837,7 +837,7 @@ namespace JalnoVio.DAL_Imp
                             count = count + 1;
                             if (count == pos)
                             {
-                                lintBent = pCompFac.CreateIntegralBent((IDAL)this, m_LengthUnits, m_ForceUnits);
+                                lintBent = pCompFac.CreateIntegralBent(this, m_LengthUnits, m_ForceUnits);
                                 this.IntegralBentTypeCopy((IntegralBentType)lintBent.ObjModelData(), (IntegralBentType)m_pDB.BentList[i - 1]);
                                 break;
                             }
@@ -863,7 +863,7 @@ namespace JalnoVio.DAL_Imp
                     {
                         if (m_pDB.BentList[i - 1] != null && m_pDB.BentList[i - 1].GetType() == typeof(IntegralBentType) && Convert.ToInt32(m_pDB.BentList[i - 1].ObjectID) == ID)
                         {
-                            lintBent = pCompFac.CreateIntegralBent((IDAL)this, m_LengthUnits, m_ForceUnits);
+                            lintBent = pCompFac.CreateIntegralBent(this, m_LengthUnits, m_ForceUnits);
                             this.IntegralBentTypeCopy((IntegralBentType)lintBent.ObjModelData(), (IntegralBentType)m_pDB.BentList[i - 1]);
                             break;
                         }
@@ -892,7 +892,7 @@ namespace JalnoVio.DAL_Imp
                             count = count + 1;
                             if (count == pos)
                             {
-                                lintBent = pCompFac.CreateIntegralBent((IDAL)this, m_LengthUnits, m_ForceUnits);
+                                lintBent = pCompFac.CreateIntegralBent(this, m_LengthUnits, m_ForceUnits);
                                 lintBent.ObjModelData(m_pDB.BentList[i - 1]);
                                 break;
                             }

@@ -76,7 +76,7 @@ namespace JalnoVio.DAL_Imp
 							finalObjList = new DesignLLType[ubound+1];
 							// The list grows by one slot per add, so each add to a full list
 							// copies every existing entry.
-							tempObjList.CopyTo((Array) finalObjList, 0);
+							tempObjList.CopyTo(finalObjList, 0);
 							finalObjList[ubound] = copyObj;
 							m_pDB.DesignLLList = finalObjList;
 						}
@@ -147,7 +147,7 @@ namespace JalnoVio.DAL_Imp
 							// need to re-size dynamic array 
 
 							finalObjList = new LLDistribFactorType[ubound+1];
-							tempObjList.CopyTo((Array) finalObjList, 0);
+							tempObjList.CopyTo(finalObjList, 0);
 							finalObjList[ubound] = copyObj;
 							m_pDB.LLDistribFactorList = finalObjList;
 						}
@@ -223,7 +223,7 @@ namespace JalnoVio.DAL_Imp
 							// need to re-size dynamic array 
 
 							finalObjList = new LLDistribFactorType[ubound+1];
-							tempObjList.CopyTo((Array) finalObjList, 0);
+							tempObjList.CopyTo(finalObjList, 0);
 							finalObjList[ubound] = copyObj;
 							m_pDB.LLDistribFactorList = finalObjList;
 						}
@@ -291,7 +291,7 @@ namespace JalnoVio.DAL_Imp
               // need to re-size dynamic array 
 
               finalObjList = new ElementLoadType[ubound+1];
-              tempObjList.CopyTo((Array) finalObjList, 0);
+              tempObjList.CopyTo(finalObjList, 0);
               finalObjList[ubound] = copyObj;
               m_pDB.ElementLoadList = finalObjList;
             }
@@ -358,7 +358,7 @@ namespace JalnoVio.DAL_Imp
               // need to re-size dynamic array 
 
               finalObjList = new ElementLoadType[ubound+1];
-              tempObjList.CopyTo((Array) finalObjList, 0);
+              tempObjList.CopyTo(finalObjList, 0);
               finalObjList[ubound] = copyObj;
               m_pDB.ElementLoadList = finalObjList;
             }
@@ -425,7 +425,7 @@ namespace JalnoVio.DAL_Imp
               // need to re-size dynamic array 
 
               finalObjList = new ElementLoadType[ubound+1];
-              tempObjList.CopyTo((Array) finalObjList, 0);
+              tempObjList.CopyTo(finalObjList, 0);
               finalObjList[ubound] = copyObj;
               m_pDB.ElementLoadList = finalObjList;
             }
@@ -491,7 +491,7 @@ namespace JalnoVio.DAL_Imp
               // need to re-size dynamic array 
 
               finalObjList = new ElementLoadType[ubound+1];
-              tempObjList.CopyTo((Array) finalObjList, 0);
+              tempObjList.CopyTo(finalObjList, 0);
               finalObjList[ubound] = copyObj;
               m_pDB.ElementLoadList = finalObjList;
             }
@@ -557,7 +557,7 @@ namespace JalnoVio.DAL_Imp
               // need to re-size dynamic array 
 
               finalObjList = new ElementLoadType[ubound+1];
-              tempObjList.CopyTo((Array) finalObjList, 0);
+              tempObjList.CopyTo(finalObjList, 0);
               finalObjList[ubound] = copyObj;
               m_pDB.ElementLoadList = finalObjList;
             }
@@ -623,7 +623,7 @@ namespace JalnoVio.DAL_Imp
               // need to re-size dynamic array 
 
               finalObjList = new ElementLoadType[ubound+1];
-              tempObjList.CopyTo((Array) finalObjList, 0);
+              tempObjList.CopyTo(finalObjList, 0);
               finalObjList[ubound] = copyObj;
               m_pDB.ElementLoadList = finalObjList;
             }
@@ -689,7 +689,7 @@ namespace JalnoVio.DAL_Imp
               // need to re-size dynamic array 
 
               finalObjList = new ElementLoadType[ubound+1];
-              tempObjList.CopyTo((Array) finalObjList, 0);
+              tempObjList.CopyTo(finalObjList, 0);
               finalObjList[ubound] = copyObj;
               m_pDB.ElementLoadList = finalObjList;
             }
@@ -755,7 +755,7 @@ namespace JalnoVio.DAL_Imp
               // need to re-size dynamic array 
 
               finalObjList = new ElementLoadType[ubound+1];
-              tempObjList.CopyTo((Array) finalObjList, 0);
+              tempObjList.CopyTo(finalObjList, 0);
               finalObjList[ubound] = copyObj;
               m_pDB.ElementLoadList = finalObjList;
             }
@@ -821,7 +821,7 @@ namespace JalnoVio.DAL_Imp
               // need to re-size dynamic array 
 
               finalObjList = new ElementLoadType[ubound+1];
-              tempObjList.CopyTo((Array) finalObjList, 0);
+              tempObjList.CopyTo(finalObjList, 0);
               finalObjList[ubound] = copyObj;
               m_pDB.ElementLoadList = finalObjList;
             }
@@ -887,7 +887,7 @@ namespace JalnoVio.DAL_Imp
               // need to re-size dynamic array 
 
               finalObjList = new ElementLoadType[ubound+1];
-              tempObjList.CopyTo((Array) finalObjList, 0);
+              tempObjList.CopyTo(finalObjList, 0);
               finalObjList[ubound] = copyObj;
               m_pDB.ElementLoadList = finalObjList;
             }
@@ -954,7 +954,7 @@ namespace JalnoVio.DAL_Imp
 							// need to re-size dynamic array 
 
 							finalObjList = new ElementLoadType[ubound+1];
-							tempObjList.CopyTo( (Array) finalObjList, 0 );
+							tempObjList.CopyTo(finalObjList, 0 );
 							finalObjList[ubound] = copyObj;
 							m_pDB.ElementLoadList = finalObjList;
 						}
@@ -1079,7 +1079,7 @@ namespace JalnoVio.DAL_Imp
 							// need to re-size dynamic array 
 
 							finalObjList = new ElementLoadType[ubound+1];
-							tempObjList.CopyTo((Array) finalObjList, 0);
+							tempObjList.CopyTo(finalObjList, 0);
 							finalObjList[ubound] = copyObj;
 							m_pDB.ElementLoadList = finalObjList;
 						}
@@ -1146,7 +1146,7 @@ namespace JalnoVio.DAL_Imp
               // need to re-size dynamic array 
 
               finalObjList = new GroundType[ubound+1];
-              tempObjList.CopyTo((Array) finalObjList, 0);
+              tempObjList.CopyTo(finalObjList, 0);
               finalObjList[ubound] = copyObj;
               m_pDB.GroundList = finalObjList;
             }
@@ -1217,7 +1217,7 @@ namespace JalnoVio.DAL_Imp
 						{
 							// need to re-size dynamic array 
 							finalObjList = new ReinforcementType[ubound+1];
-							tempObjList.CopyTo( (Array) finalObjList, 0 );
+							tempObjList.CopyTo(finalObjList, 0 );
 							finalObjList[ubound] = copyObj;
 							m_pDB.ReinforcementList = finalObjList;
 						}
@@ -1285,7 +1285,7 @@ namespace JalnoVio.DAL_Imp
 							// need to re-size dynamic array 
 
 							finalObjList = new ReinforcementType[ubound+1];
-							tempObjList.CopyTo((Array) finalObjList, 0);
+							tempObjList.CopyTo(finalObjList, 0);
 							finalObjList[ubound] = copyObj;
 							m_pDB.ReinforcementList = finalObjList;
 						}
@@ -1357,7 +1357,7 @@ namespace JalnoVio.DAL_Imp
 							// need to re-size dynamic array 
 
 							finalObjList = new ReinforcementType[ubound+1];
-							tempObjList.CopyTo((Array) finalObjList, 0);
+							tempObjList.CopyTo(finalObjList, 0);
 							finalObjList[ubound] = copyObj;
 							m_pDB.ReinforcementList = finalObjList;
 						}

@@ -40,7 +40,7 @@ public abstract partial class DAL_Base : IDAL
             // The model stores a new ReinforcementType filled from the caller's model data, not
             // the instance returned by ObjModelData. The cast throws InvalidCastException if that
             // data is of another type.
-            ReinforcementTypeCopy(pNewReinfGroup, (ReinforcementType)((ILeapComp)obj).ObjModelData());
+            ReinforcementTypeCopy(pNewReinfGroup, (ReinforcementType)obj.ObjModelData());
 
             // The returned ID comes from ObjectID through Convert.ToInt32. A value that is not
             // numeric, or does not fit in an int, throws here, before the list is touched.
@@ -114,7 +114,7 @@ public abstract partial class DAL_Base : IDAL
         if(m_pDB != null && obj != null)
         {
             pNewPrestress = new PrestressType();
-            PrestressTypeCopy(pNewPrestress, (PrestressType)((ILeapComp)obj).ObjModelData());
+            PrestressTypeCopy(pNewPrestress, (PrestressType)obj.ObjModelData());
 
             objID = Convert.ToInt32(pNewPrestress.ObjectID);
 
@@ -167,7 +167,7 @@ public abstract partial class DAL_Base : IDAL
         if(m_pDB != null && obj != null)
         {
             pNewWellFoundation = new WellFoundationType();
-            WellFoundationTypeCopy(pNewWellFoundation,(WellFoundationType)((ILeapComp)obj).ObjModelData());             
+            WellFoundationTypeCopy(pNewWellFoundation,(WellFoundationType)obj.ObjModelData());             
 
             objID = Convert.ToInt32(pNewWellFoundation.ObjectID);
 
@@ -220,7 +220,7 @@ public abstract partial class DAL_Base : IDAL
         if(m_pDB != null && obj != null)
         {
             pNewRectangularShaft = new RectangularShaftType();
-            RectangularShaftTypeCopy(pNewRectangularShaft,(RectangularShaftType)((ILeapComp)obj).ObjModelData());           
+            RectangularShaftTypeCopy(pNewRectangularShaft,(RectangularShaftType)obj.ObjModelData());           
 
             objID = Convert.ToInt32(pNewRectangularShaft.ObjectID);
 
@@ -271,7 +271,7 @@ public abstract partial class DAL_Base : IDAL
         if(m_pDB != null && obj != null)
         {
             pNewCircularShaft = new CircularShaftType();
-            CircularShaftTypeCopy(pNewCircularShaft,(CircularShaftType)((ILeapComp)obj).ObjModelData());  
+            CircularShaftTypeCopy(pNewCircularShaft,(CircularShaftType)obj.ObjModelData());  
 
             objID = Convert.ToInt32(pNewCircularShaft.ObjectID);
 
@@ -334,7 +334,7 @@ public abstract partial class DAL_Base : IDAL
             pNewShaft = new ShaftType();
             // Reached only for shafts that are neither circular nor rectangular. It stores a base
             // ShaftType copy.
-            ShaftTypeCopy(pNewShaft, (ShaftType)((ILeapComp)obj).ObjModelData());
+            ShaftTypeCopy(pNewShaft, (ShaftType)obj.ObjModelData());
 
             objID = Convert.ToInt32(pNewShaft.ObjectID);
 
@@ -387,7 +387,7 @@ public abstract partial class DAL_Base : IDAL
         if(m_pDB != null && obj != null)
         {
             pNewHPile = new HPileType();
-            HPileTypeCopy(pNewHPile,(HPileType)((ILeapComp)obj).ObjModelData());     
+            HPileTypeCopy(pNewHPile,(HPileType)obj.ObjModelData());     
 
             objID = Convert.ToInt32(pNewHPile.ObjectID);
 
@@ -436,7 +436,7 @@ public abstract partial class DAL_Base : IDAL
         if(m_pDB != null && obj != null)
         {
             pNewChamferPile = new ChamferPileType();
-            ChamferPileTypeCopy(pNewChamferPile,(ChamferPileType)((ILeapComp)obj).ObjModelData());  
+            ChamferPileTypeCopy(pNewChamferPile,(ChamferPileType)obj.ObjModelData());  
 
             objID = Convert.ToInt32(pNewChamferPile.ObjectID);
 
@@ -485,7 +485,7 @@ public abstract partial class DAL_Base : IDAL
         if(m_pDB != null && obj != null)
         {
             pNewRectangularPile = new RectangularPileType();
-            RectangularPileTypeCopy(pNewRectangularPile,(RectangularPileType)((ILeapComp)obj).ObjModelData());  
+            RectangularPileTypeCopy(pNewRectangularPile,(RectangularPileType)obj.ObjModelData());  
 
             objID = Convert.ToInt32(pNewRectangularPile.ObjectID);
 
@@ -534,7 +534,7 @@ public abstract partial class DAL_Base : IDAL
         if(m_pDB != null && obj != null)
         {
             pNewCircularPile = new CircularPileType();
-            CircularPileTypeCopy(pNewCircularPile,(CircularPileType)((ILeapComp)obj).ObjModelData());  
+            CircularPileTypeCopy(pNewCircularPile,(CircularPileType)obj.ObjModelData());  
 
             objID = Convert.ToInt32(pNewCircularPile.ObjectID);
 
@@ -606,7 +606,7 @@ public abstract partial class DAL_Base : IDAL
             pNewPile = new PileType();
             // Reached only for piles of none of the four specific kinds. The stored element is a
             // base PileType.
-            PileTypeCopy(pNewPile, (PileType)((ILeapComp)obj).ObjModelData());
+            PileTypeCopy(pNewPile, (PileType)obj.ObjModelData());
 
             objID = Convert.ToInt32(pNewPile.ObjectID);
 
@@ -658,7 +658,7 @@ public abstract partial class DAL_Base : IDAL
         if(m_pDB != null && obj != null)
         {
             pNewFooting = new FootingType();
-            FootingTypeCopy(pNewFooting, (FootingType)((ILeapComp)obj).ObjModelData());
+            FootingTypeCopy(pNewFooting, (FootingType)obj.ObjModelData());
 
             objID = Convert.ToInt32(pNewFooting.ObjectID);
 
@@ -711,7 +711,7 @@ public abstract partial class DAL_Base : IDAL
         if(m_pDB != null)
         {
             pNewBearing = new BearingType();
-            BearingTypeCopy(pNewBearing, (BearingType)((ILeapComp)obj).ObjModelData());
+            BearingTypeCopy(pNewBearing, (BearingType)obj.ObjModelData());
 
             objID = Convert.ToInt32(pNewBearing.ObjectID);
 
@@ -764,7 +764,7 @@ public abstract partial class DAL_Base : IDAL
         if(m_pDB != null && obj != null)
         {
             pNewMaterial = new SteelMaterialType();
-            SteelMaterialTypeCopy(pNewMaterial, (SteelMaterialType)((ILeapComp)obj).ObjModelData());
+            SteelMaterialTypeCopy(pNewMaterial, (SteelMaterialType)obj.ObjModelData());
 
             objID = Convert.ToInt32(pNewMaterial.ObjectID);
             // A new material starts with a usage count of 1, replacing whatever count was copied
@@ -817,7 +817,7 @@ public abstract partial class DAL_Base : IDAL
         if(m_pDB != null && obj != null)
         {
             pNewMaterial = new TDConcreteMaterialType();
-            TDConcreteMaterialTypeCopy(pNewMaterial, (TDConcreteMaterialType)((ILeapComp)obj).ObjModelData());
+            TDConcreteMaterialTypeCopy(pNewMaterial, (TDConcreteMaterialType)obj.ObjModelData());
 
             objID = Convert.ToInt32(pNewMaterial.ObjectID);
             pNewMaterial.UsageCount = 1;
@@ -867,7 +867,7 @@ public abstract partial class DAL_Base : IDAL
         if(m_pDB != null && obj != null)
         {
             pNewMaterial = new ConcreteMaterialType();
-            ConcreteMaterialTypeCopy(pNewMaterial, (ConcreteMaterialType)((ILeapComp)obj).ObjModelData());
+            ConcreteMaterialTypeCopy(pNewMaterial, (ConcreteMaterialType)obj.ObjModelData());
 
             objID = Convert.ToInt32(pNewMaterial.ObjectID);
             pNewMaterial.UsageCount = 1;
@@ -935,7 +935,7 @@ public abstract partial class DAL_Base : IDAL
             pNewMaterial = new MaterialType();
             // Reached only for materials of none of the three specific kinds. The stored element
             // is a base MaterialType.
-            MaterialTypeCopy(pNewMaterial, (MaterialType)((ILeapComp)obj).ObjModelData());
+            MaterialTypeCopy(pNewMaterial, (MaterialType)obj.ObjModelData());
 
             objID = Convert.ToInt32(pNewMaterial.ObjectID);
             pNewMaterial.UsageCount = 1;
@@ -990,7 +990,7 @@ public abstract partial class DAL_Base : IDAL
         if(m_pDB != null)
         {
             pNewXSectionCellularConcreteBox = new XSectionCellularConcreteBoxType();
-            XSectionCellularConcreteBoxTypeCopy(pNewXSectionCellularConcreteBox,(XSectionCellularConcreteBoxType)((ILeapComp)obj).ObjModelData());
+            XSectionCellularConcreteBoxTypeCopy(pNewXSectionCellularConcreteBox,(XSectionCellularConcreteBoxType)obj.ObjModelData());
             
             objID = Convert.ToInt32(pNewXSectionCellularConcreteBox.ObjectID);
 
@@ -1045,7 +1045,7 @@ public abstract partial class DAL_Base : IDAL
         if(m_pDB != null)
         {
             pNewXSectionHollowCore = new XSectionHollowCoreType();
-            XSectionHollowCoreTypeCopy(pNewXSectionHollowCore,(XSectionHollowCoreType)((ILeapComp)obj).ObjModelData());
+            XSectionHollowCoreTypeCopy(pNewXSectionHollowCore,(XSectionHollowCoreType)obj.ObjModelData());
 
             objID = Convert.ToInt32(pNewXSectionHollowCore.ObjectID);
 
@@ -1098,7 +1098,7 @@ public abstract partial class DAL_Base : IDAL
         if(m_pDB != null)
         {
             pNewXSectionMBCIP = new XSectionMBCIPType();
-            XSectionMBCIPTypeCopy(pNewXSectionMBCIP,(XSectionMBCIPType)((ILeapComp)obj).ObjModelData());
+            XSectionMBCIPTypeCopy(pNewXSectionMBCIP,(XSectionMBCIPType)obj.ObjModelData());
 
             objID = Convert.ToInt32(pNewXSectionMBCIP.ObjectID);
 

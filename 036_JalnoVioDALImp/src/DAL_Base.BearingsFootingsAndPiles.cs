@@ -62,7 +62,7 @@ namespace JalnoVio.DAL_Imp
                                 retMat = pCompFac.CreateSteelMaterial(this, m_LengthUnits, m_ForceUnits);
 
                                 SteelMaterialTypeCopy(
-                                    (SteelMaterialType)((ILeapComp)retMat).ObjModelData(),
+                                    (SteelMaterialType)retMat.ObjModelData(),
                                     (SteelMaterialType)m_pDB.MaterialList[i - 1]);
 
                                 break;
@@ -95,7 +95,7 @@ namespace JalnoVio.DAL_Imp
                                 retMat = pCompFac.CreateSteelMaterial(this, m_LengthUnits, m_ForceUnits);
 
                                 SteelMaterialTypeCopy(
-                                    (SteelMaterialType)((ILeapComp)retMat).ObjModelData(),
+                                    (SteelMaterialType)retMat.ObjModelData(),
                                     (SteelMaterialType)m_pDB.MaterialList[i - 1]);
 
                                 break;
@@ -131,7 +131,7 @@ namespace JalnoVio.DAL_Imp
                                 retMat = pCompFac.CreateSteelMaterial(this, m_LengthUnits, m_ForceUnits);
 
                                 // hook up the incoming data to the new data.
-                                ((ILeapComp)retMat).ObjModelData((BaseType)m_pDB.MaterialList[i - 1]);
+                                retMat.ObjModelData(m_pDB.MaterialList[i - 1]);
 
                                 break;
                             }
@@ -161,7 +161,7 @@ namespace JalnoVio.DAL_Imp
                             retMat = pCompFac.CreateSteelMaterial(this, m_LengthUnits, m_ForceUnits);
 
                             // hook up the incoming data to the new data.
-                            ((ILeapComp)retMat).ObjModelData((BaseType)m_pDB.MaterialList[i - 1]);
+                            retMat.ObjModelData(m_pDB.MaterialList[i - 1]);
 
                             break;
                         }
@@ -296,7 +296,7 @@ namespace JalnoVio.DAL_Imp
         public virtual IBearing CreateBearing()
         {
             IBearing r = pCompFac.CreateBearing(this, m_LengthUnits, m_ForceUnits);
-            this.ID((ILeapComp)r);
+            this.ID(r);
 
             return r;
         }
@@ -510,7 +510,7 @@ namespace JalnoVio.DAL_Imp
         public virtual IFooting CreateFooting()
         {
             IFooting f = pCompFac.CreateFooting(this, m_LengthUnits, m_ForceUnits);
-            this.ID((ILeapComp)f);
+            this.ID(f);
 
             return f;
         }
@@ -595,10 +595,10 @@ namespace JalnoVio.DAL_Imp
                     for (int i = 1, j = 0; i <= numFootings; i++, j++)
                     {
                         tFooting = m_pDB.FootingList[j];
-                        if (tFooting != null && ((BaseType)tFooting).Name.Equals(name))
+                        if (tFooting != null && tFooting.Name.Equals(name))
                         {
                             IFooting footing = pCompFac.CreateFooting(this, m_LengthUnits, m_ForceUnits);
-                            FootingTypeCopy((FootingType)((ILeapComp)footing).ObjModelData(), m_pDB.FootingList[i - 1]);
+                            FootingTypeCopy((FootingType)footing.ObjModelData(), m_pDB.FootingList[i - 1]);
                             return footing;
                         }
                     }
@@ -622,10 +622,10 @@ namespace JalnoVio.DAL_Imp
                     for (int i = 1, j = 0; i <= numFootings; i++, j++)
                     {
                         tFooting = m_pDB.FootingList[j];
-                        if (tFooting != null && ((BaseType)tFooting).Name.Equals(name))
+                        if (tFooting != null && tFooting.Name.Equals(name))
                         {
                             IFooting footing = pCompFac.CreateFooting(this, m_LengthUnits, m_ForceUnits);
-                            ((ILeapComp)footing).ObjModelData((BaseType)m_pDB.FootingList[i - 1]);
+                            footing.ObjModelData(m_pDB.FootingList[i - 1]);
                             return footing;
                         }
                     }
@@ -786,7 +786,7 @@ namespace JalnoVio.DAL_Imp
         public virtual IPile CreatePile()
         {
             IPile p = pCompFac.CreatePile(this, m_LengthUnits, m_ForceUnits);
-            this.ID((ILeapComp)p);
+            this.ID(p);
 
             return p;
         }
@@ -876,10 +876,10 @@ namespace JalnoVio.DAL_Imp
                     for (int i = 1, j = 0; i <= numPiles; i++, j++)
                     {
                         tPile = m_pDB.PileList[j];
-                        if (tPile != null && ((BaseType)tPile).Name.Equals(name))
+                        if (tPile != null && tPile.Name.Equals(name))
                         {
                             IPile pile = pCompFac.CreatePile(this, m_LengthUnits, m_ForceUnits);
-                            PileTypeCopy((PileType)((ILeapComp)pile).ObjModelData(), m_pDB.PileList[i - 1]);
+                            PileTypeCopy((PileType)pile.ObjModelData(), m_pDB.PileList[i - 1]);
                             return pile;
                         }
                     }
@@ -903,10 +903,10 @@ namespace JalnoVio.DAL_Imp
                     for (int i = 1, j = 0; i <= numPiles; i++, j++)
                     {
                         tPile = m_pDB.PileList[j];
-                        if (tPile != null && ((BaseType)tPile).Name.Equals(name))
+                        if (tPile != null && tPile.Name.Equals(name))
                         {
                             IPile pile = pCompFac.CreatePile(this, m_LengthUnits, m_ForceUnits);
-                            ((ILeapComp)pile).ObjModelData((BaseType)m_pDB.PileList[i - 1]);
+                            pile.ObjModelData(m_pDB.PileList[i - 1]);
                             return pile;
                         }
                     }

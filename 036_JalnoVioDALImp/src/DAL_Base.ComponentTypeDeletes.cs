@@ -641,7 +641,7 @@ namespace JalnoVio.DAL_Imp
                 string szName;
                 // Only null is tested here, so an empty name is still passed to
                 // DeleteColumnByName.
-                szName = ((RefCompItemType)pObj).RefName;
+                szName = pObj.RefName;
                 if (szName != null)
                 {
                     DeleteColumnByName(szName);

@@ -29,7 +29,7 @@ namespace JalnoVio.DAL_Imp
                 if (Item == null) continue;
                 // The match is exact and case-sensitive through string.Equals. A stored item whose
                 // ObjectID is null throws here; an obj whose ID is null never matches.
-                if (((BaseType)Item).ObjectID.Equals(strID)) 
+                if (Item.ObjectID.Equals(strID)) 
                 {
                     return true;
                 }
@@ -98,7 +98,7 @@ namespace JalnoVio.DAL_Imp
                     {
                         ProfileType Item = m_pDB.ProfileList[idx];
                         if (Item == null) continue;
-                        if (((BaseType)Item).ObjectID.Equals(strID))
+                        if (Item.ObjectID.Equals(strID))
                         {
                             blnFnd = true;
                             break;
@@ -165,7 +165,7 @@ namespace JalnoVio.DAL_Imp
                     {
                         RdwyCrossSectType Item = m_pDB.RdwyCrossSectList[idx];
                         if (Item == null) continue;
-                        if (((BaseType)Item).ObjectID.Equals(strID))
+                        if (Item.ObjectID.Equals(strID))
                         {
                             blnFnd = true;
                             break;
@@ -229,7 +229,7 @@ namespace JalnoVio.DAL_Imp
                     {
                         RoadwayType Item = m_pDB.RoadwayList[idx];
                         if (Item == null) continue;
-                        if (((BaseType)Item).ObjectID.Equals(strID))
+                        if (Item.ObjectID.Equals(strID))
                         {
                             blnFnd = true;
                             break;
@@ -317,7 +317,7 @@ namespace JalnoVio.DAL_Imp
             {
                 BridgeType Item = m_pDB.BridgeList[idx];
                 if (Item == null) continue;
-                if (((BaseType)Item).ObjectID.Equals(strID))
+                if (Item.ObjectID.Equals(strID))
                 {
                     blnFnd = true;
                     break;
@@ -412,7 +412,7 @@ namespace JalnoVio.DAL_Imp
             {
                 SuperstructureType Item = m_pDB.SuperstructureList[idx];
                 if (Item == null) continue;
-                if (((BaseType)Item).ObjectID.Equals(strID))
+                if (Item.ObjectID.Equals(strID))
                 {
                     blnFnd = true;
                     break;
@@ -495,7 +495,7 @@ namespace JalnoVio.DAL_Imp
             {
                 GirderType Item = m_pDB.GirderList[idx];
                 if (Item == null) continue;
-                if (((BaseType)Item).ObjectID.Equals(strID))
+                if (Item.ObjectID.Equals(strID))
                 {
                     blnFnd = true;
                     break;
@@ -567,7 +567,7 @@ namespace JalnoVio.DAL_Imp
             {
                 AbutmentType Item = m_pDB.AbutmentList[idx];
                 if (Item == null) continue;
-                if (((BaseType)Item).ObjectID.Equals(strID))
+                if (Item.ObjectID.Equals(strID))
                 {
                     blnFnd = true;
                     break;
@@ -671,7 +671,7 @@ namespace JalnoVio.DAL_Imp
             {
                 BentType Item = m_pDB.BentList[idx];
                 if (Item == null) continue;
-                if (((BaseType)Item).ObjectID.Equals(strID))
+                if (Item.ObjectID.Equals(strID))
                 {
                     blnFnd = true;
                     break;

@@ -440,8 +440,8 @@ namespace JalnoVio.DAL_Imp
             pDst.epcu = pSrc.epcu;
             pDst.epcuSpecified = pSrc.epcuSpecified;
 
-            ((MaterialType)pDst).concreteDensity = ((MaterialType)pSrc).concreteDensity;
-            ((MaterialType)pDst).concreteDensitySpecified = ((MaterialType)pSrc).concreteDensitySpecified;
+            pDst.concreteDensity = pSrc.concreteDensity;
+            pDst.concreteDensitySpecified = pSrc.concreteDensitySpecified;
 
             return;
         }

@@ -25,42 +25,42 @@ namespace JalnoVio.DAL_Imp
                     // The component wraps the stored record itself rather than a copy, so edits
                     // made through the returned column change the record in the database lists.
                     Col = pCompFac.CreateColumn( this, m_LengthUnits, m_ForceUnits );
-                    ((ILeapComp)Col).ObjModelData( pColumn );
+                    Col.ObjModelData( pColumn );
                 }
                 else if ( genType == typeof(ConcreteColumnType) ) 
                 {
                     Col = pCompFac.CreateConcreteColumn( this, m_LengthUnits, m_ForceUnits );
-                    ((ILeapComp)Col).ObjModelData( (ConcreteColumnType)pColumn );
+                    Col.ObjModelData( (ConcreteColumnType)pColumn );
                 }
                 else if ( genType == typeof(RectFilletConcColType) ) 
                 {
                     Col = pCompFac.CreateRectFilletConcCol( this, m_LengthUnits, m_ForceUnits );
-                    ((ILeapComp)Col).ObjModelData( (RectFilletConcColType)pColumn );
+                    Col.ObjModelData( (RectFilletConcColType)pColumn );
                 }
                 else if ( genType == typeof(RectConcColType) ) 
                 {
                     Col = pCompFac.CreateRectConcCol( this, m_LengthUnits, m_ForceUnits );
-                    ((ILeapComp)Col).ObjModelData( (RectConcColType)pColumn );
+                    Col.ObjModelData( (RectConcColType)pColumn );
                 }
                 else if ( genType == typeof(RectChamferConcColType) ) 
                 {
                     Col = pCompFac.CreateRectChamferConcCol( this, m_LengthUnits, m_ForceUnits );
-                    ((ILeapComp)Col).ObjModelData( (RectChamferConcColType)pColumn );
+                    Col.ObjModelData( (RectChamferConcColType)pColumn );
                 }
                 else if ( genType == typeof(RectBevelConcColType) ) 
                 {
                     Col = pCompFac.CreateRectBevelConcCol( this, m_LengthUnits, m_ForceUnits );
-                    ((ILeapComp)Col).ObjModelData( (RectBevelConcColType)pColumn );
+                    Col.ObjModelData( (RectBevelConcColType)pColumn );
                 }
                 else if ( genType == typeof(CircConcColType) ) 
                 {
                     Col = pCompFac.CreateCircConcCol( this, m_LengthUnits, m_ForceUnits );
-                    ((ILeapComp)Col).ObjModelData( (CircConcColType)pColumn );
+                    Col.ObjModelData( (CircConcColType)pColumn );
                 }
                 else if ( genType == typeof(HammerheadConcColType) ) 
                 {
                     Col = pCompFac.CreateHammerheadConcCol( this, m_LengthUnits, m_ForceUnits );
-                    ((ILeapComp)Col).ObjModelData( (HammerheadConcColType)pColumn );
+                    Col.ObjModelData( (HammerheadConcColType)pColumn );
                 }
             }
             return Col;
@@ -73,7 +73,7 @@ namespace JalnoVio.DAL_Imp
         protected bool ColumnIDExists( IColumn obj )
         {
             // Check if ID Exists
-            string strID = ((ILeapComp)obj).ObjModelData().ObjectID;
+            string strID = obj.ObjModelData().ObjectID;
             // Linear scan over every stored column record, so cost grows with the list size. An
             // empty list returns false.
             int i, count = m_pDB.ColumnList.Length;
@@ -110,52 +110,52 @@ namespace JalnoVio.DAL_Imp
                     // Copy path: the factory builds a fresh component with its own empty record,
                     // and the stored fields are copied into that record. The result is detached
                     // from pXSection, so later edits do not reach the stored list.
-                    XSectionTypeCopy( (XSectionType)((ILeapComp)XSection).ObjModelData(), pXSection );
+                    XSectionTypeCopy( (XSectionType)XSection.ObjModelData(), pXSection );
                 }
                 else if ( genType == typeof(XSectionPolygonType) ) 
                 {
                     XSection = pCompFac.CreateXSectionPolygon( this, m_LengthUnits, m_ForceUnits );
-                    XSectionPolygonTypeCopy( (XSectionPolygonType)((ILeapComp)XSection).ObjModelData(), (XSectionPolygonType)pXSection );
+                    XSectionPolygonTypeCopy( (XSectionPolygonType)XSection.ObjModelData(), (XSectionPolygonType)pXSection );
                 }
                 else if ( genType == typeof(XSectionFlangeType) ) 
                 {
                     XSection = pCompFac.CreateXSectionFlange( this, m_LengthUnits, m_ForceUnits );
-                    XSectionFlangeTypeCopy( (XSectionFlangeType)((ILeapComp)XSection).ObjModelData(), (XSectionFlangeType)pXSection );
+                    XSectionFlangeTypeCopy( (XSectionFlangeType)XSection.ObjModelData(), (XSectionFlangeType)pXSection );
                 }
                 else if ( genType == typeof(XSectionBoxType) ) 
                 {
                     XSection = pCompFac.CreateXSectionBox( this, m_LengthUnits, m_ForceUnits );
-                    XSectionBoxTypeCopy( (XSectionBoxType)((ILeapComp)XSection).ObjModelData(), (XSectionBoxType)pXSection );
+                    XSectionBoxTypeCopy( (XSectionBoxType)XSection.ObjModelData(), (XSectionBoxType)pXSection );
                 }
                 else if ( genType == typeof(XSectionMBCIPType) ) 
                 {
                     XSection = pCompFac.CreateXSectionMBCIP( this, m_LengthUnits, m_ForceUnits );
-                    XSectionMBCIPTypeCopy( (XSectionMBCIPType)((ILeapComp)XSection).ObjModelData(), (XSectionMBCIPType)pXSection );
+                    XSectionMBCIPTypeCopy( (XSectionMBCIPType)XSection.ObjModelData(), (XSectionMBCIPType)pXSection );
                 }
                 else if ( genType == typeof(XSectionHollowCoreType) ) 
                 {
                     XSection = pCompFac.CreateXSectionHollowCore( this, m_LengthUnits, m_ForceUnits );
-                    XSectionHollowCoreTypeCopy( (XSectionHollowCoreType)((ILeapComp)XSection).ObjModelData(), (XSectionHollowCoreType)pXSection );
+                    XSectionHollowCoreTypeCopy( (XSectionHollowCoreType)XSection.ObjModelData(), (XSectionHollowCoreType)pXSection );
                 }
                 else if ( genType == typeof(XSectionCellularConcreteBoxType) ) 
                 {
                     XSection = pCompFac.CreateXSectionCellularConcreteBox( this, m_LengthUnits, m_ForceUnits );
-                    XSectionCellularConcreteBoxTypeCopy( (XSectionCellularConcreteBoxType)((ILeapComp)XSection).ObjModelData(), (XSectionCellularConcreteBoxType)pXSection );
+                    XSectionCellularConcreteBoxTypeCopy( (XSectionCellularConcreteBoxType)XSection.ObjModelData(), (XSectionCellularConcreteBoxType)pXSection );
                 }
                 else if ( genType == typeof(XSectionCrashBarrierType) ) 
                 {
                     XSection = pCompFac.CreateXSectionCrashBarrier( this, m_LengthUnits, m_ForceUnits );
-                    XSectionCrashBarrierTypeCopy( (XSectionCrashBarrierType)((ILeapComp)XSection).ObjModelData(), (XSectionCrashBarrierType)pXSection );
+                    XSectionCrashBarrierTypeCopy( (XSectionCrashBarrierType)XSection.ObjModelData(), (XSectionCrashBarrierType)pXSection );
                 }
                 else if ( genType == typeof(XSectionRailingType) ) 
                 {
                     XSection = pCompFac.CreateXSectionRailing( this, m_LengthUnits, m_ForceUnits );
-                    XSectionRailingTypeCopy( (XSectionRailingType)((ILeapComp)XSection).ObjModelData(), (XSectionRailingType)pXSection );
+                    XSectionRailingTypeCopy( (XSectionRailingType)XSection.ObjModelData(), (XSectionRailingType)pXSection );
                 }
                 else if ( genType == typeof(XSectionMiscType) ) 
                 {
                     XSection = pCompFac.CreateXSectionMisc( this, m_LengthUnits, m_ForceUnits );
-                    XSectionMiscTypeCopy( (XSectionMiscType)((ILeapComp)XSection).ObjModelData(), (XSectionMiscType)pXSection );
+                    XSectionMiscTypeCopy( (XSectionMiscType)XSection.ObjModelData(), (XSectionMiscType)pXSection );
                 }
             }
             return XSection;
@@ -172,52 +172,52 @@ namespace JalnoVio.DAL_Imp
                 if ( genType == typeof(XSectionType) ) 
                 {
                     XSection = pCompFac.CreateXSection( this, m_LengthUnits, m_ForceUnits );
-                    ((ILeapComp)XSection).ObjModelData( pXSection );
+                    XSection.ObjModelData( pXSection );
                 }
                 else if ( genType == typeof(XSectionPolygonType) ) 
                 {
                     XSection = pCompFac.CreateXSectionPolygon( this, m_LengthUnits, m_ForceUnits );
-                    ((ILeapComp)XSection).ObjModelData( (XSectionPolygonType)pXSection );
+                    XSection.ObjModelData( (XSectionPolygonType)pXSection );
                 }
                 else if ( genType == typeof(XSectionFlangeType) ) 
                 {
                     XSection = pCompFac.CreateXSectionFlange( this, m_LengthUnits, m_ForceUnits );
-                    ((ILeapComp)XSection).ObjModelData( (XSectionFlangeType)pXSection );
+                    XSection.ObjModelData( (XSectionFlangeType)pXSection );
                 }
                 else if ( genType == typeof(XSectionBoxType) ) 
                 {
                     XSection = pCompFac.CreateXSectionBox( this, m_LengthUnits, m_ForceUnits );
-                    ((ILeapComp)XSection).ObjModelData( (XSectionBoxType)pXSection );
+                    XSection.ObjModelData( (XSectionBoxType)pXSection );
                 }
                 else if ( genType == typeof(XSectionMBCIPType) ) 
                 {
                     XSection = pCompFac.CreateXSectionMBCIP( this, m_LengthUnits, m_ForceUnits );
-                    ((ILeapComp)XSection).ObjModelData( (XSectionMBCIPType)pXSection );
+                    XSection.ObjModelData( (XSectionMBCIPType)pXSection );
                 }              
                 else if ( genType == typeof(XSectionHollowCoreType) ) 
                 {
                     XSection = pCompFac.CreateXSectionHollowCore( this, m_LengthUnits, m_ForceUnits );
-                    ((ILeapComp)XSection).ObjModelData( (XSectionHollowCoreType)pXSection );
+                    XSection.ObjModelData( (XSectionHollowCoreType)pXSection );
                 }
                 else if ( genType == typeof(XSectionCellularConcreteBoxType) ) 
                 {
                     XSection = pCompFac.CreateXSectionCellularConcreteBox( this, m_LengthUnits, m_ForceUnits );
-                    ((ILeapComp)XSection).ObjModelData( (XSectionCellularConcreteBoxType)pXSection );
+                    XSection.ObjModelData( (XSectionCellularConcreteBoxType)pXSection );
                 }
                 else if ( genType == typeof(XSectionCrashBarrierType) ) 
                 {
                     XSection = pCompFac.CreateXSectionCrashBarrier( this, m_LengthUnits, m_ForceUnits );
-                    ((ILeapComp)XSection).ObjModelData( (XSectionCrashBarrierType)pXSection );
+                    XSection.ObjModelData( (XSectionCrashBarrierType)pXSection );
                 }
                 else if ( genType == typeof(XSectionRailingType) ) 
                 {
                     XSection = pCompFac.CreateXSectionRailing( this, m_LengthUnits, m_ForceUnits );
-                    ((ILeapComp)XSection).ObjModelData( (XSectionRailingType)pXSection );
+                    XSection.ObjModelData( (XSectionRailingType)pXSection );
                 }
                 else if ( genType == typeof(XSectionMiscType) ) 
                 {
                     XSection = pCompFac.CreateXSectionMisc( this, m_LengthUnits, m_ForceUnits );
-                    ((ILeapComp)XSection).ObjModelData( (XSectionMiscType)pXSection );
+                    XSection.ObjModelData( (XSectionMiscType)pXSection );
                 }
             }
             return XSection;
@@ -230,7 +230,7 @@ namespace JalnoVio.DAL_Imp
         protected bool XSectionIDExists( IXSection obj )
         {
             // Check if ID Exists
-            string strID = ((ILeapComp)obj).ObjModelData().ObjectID;
+            string strID = obj.ObjModelData().ObjectID;
             int i, count = m_pDB.XSectionList.Length;
             for ( i=0; i<count; i++ )
             {
@@ -259,22 +259,22 @@ namespace JalnoVio.DAL_Imp
                     Material = pCompFac.CreateMaterial( this, m_LengthUnits, m_ForceUnits );
                     // The base copy routine takes the uncast argument, because this branch already
                     // guarantees pMaterial is exactly MaterialType.
-                    MaterialTypeCopy( (MaterialType)((ILeapComp)Material).ObjModelData(), pMaterial );
+                    MaterialTypeCopy( (MaterialType)Material.ObjModelData(), pMaterial );
                 }
                 else if ( genType == typeof(ConcreteMaterialType) ) 
                 {
                     Material = pCompFac.CreateConcreteMaterial( this, m_LengthUnits, m_ForceUnits );
-                    ConcreteMaterialTypeCopy( (ConcreteMaterialType)((ILeapComp)Material).ObjModelData(), (ConcreteMaterialType)pMaterial );
+                    ConcreteMaterialTypeCopy( (ConcreteMaterialType)Material.ObjModelData(), (ConcreteMaterialType)pMaterial );
                 }
                 else if ( genType == typeof(TDConcreteMaterialType) ) 
                 {
                     Material = pCompFac.CreateTDConcreteMaterial( this, m_LengthUnits, m_ForceUnits );
-                    TDConcreteMaterialTypeCopy( (TDConcreteMaterialType)((ILeapComp)Material).ObjModelData(), (TDConcreteMaterialType)pMaterial );
+                    TDConcreteMaterialTypeCopy( (TDConcreteMaterialType)Material.ObjModelData(), (TDConcreteMaterialType)pMaterial );
                 }
                 else if ( genType == typeof(SteelMaterialType) ) 
                 {
                     Material = pCompFac.CreateSteelMaterial( this, m_LengthUnits, m_ForceUnits );
-                    SteelMaterialTypeCopy( (SteelMaterialType)((ILeapComp)Material).ObjModelData(), (SteelMaterialType)pMaterial );
+                    SteelMaterialTypeCopy( (SteelMaterialType)Material.ObjModelData(), (SteelMaterialType)pMaterial );
                 }
             }
             return Material;
@@ -292,22 +292,22 @@ namespace JalnoVio.DAL_Imp
                 {
                     // The component shares the stored material record, so no copy is made.
                     Material = pCompFac.CreateMaterial( this, m_LengthUnits, m_ForceUnits );
-                    ((ILeapComp)Material).ObjModelData( pMaterial );
+                    Material.ObjModelData( pMaterial );
                 }
                 else if ( genType == typeof(ConcreteMaterialType) ) 
                 {
                     Material = pCompFac.CreateConcreteMaterial( this, m_LengthUnits, m_ForceUnits );
-                    ((ILeapComp)Material).ObjModelData( (ConcreteMaterialType)pMaterial );
+                    Material.ObjModelData( (ConcreteMaterialType)pMaterial );
                 }
                 else if ( genType == typeof(TDConcreteMaterialType) ) 
                 {
                     Material = pCompFac.CreateTDConcreteMaterial( this, m_LengthUnits, m_ForceUnits );
-                    ((ILeapComp)Material).ObjModelData( (TDConcreteMaterialType)pMaterial );
+                    Material.ObjModelData( (TDConcreteMaterialType)pMaterial );
                 }
                 else if ( genType == typeof(SteelMaterialType) ) 
                 {
                     Material = pCompFac.CreateSteelMaterial( this, m_LengthUnits, m_ForceUnits );
-                    ((ILeapComp)Material).ObjModelData( (SteelMaterialType)pMaterial );
+                    Material.ObjModelData( (SteelMaterialType)pMaterial );
                 }
             }
             return Material;
@@ -316,7 +316,7 @@ namespace JalnoVio.DAL_Imp
         protected bool MaterialIDExists( IMaterial obj )
         {
             // Check if ID Exists
-            string strID = ((ILeapComp)obj).ObjModelData().ObjectID;
+            string strID = obj.ObjModelData().ObjectID;
             // Empty material list returns false. Null entries are skipped.
             int i, count = m_pDB.MaterialList.Length;
             for ( i=0; i<count; i++ )
@@ -341,7 +341,7 @@ namespace JalnoVio.DAL_Imp
                 Bearing = pCompFac.CreateBearing( this, m_LengthUnits, m_ForceUnits );
                 // The factory-created record receives a copy of the stored bearing, so the result
                 // is independent of pBearing.
-                BearingTypeCopy( (BearingType)((ILeapComp)Bearing).ObjModelData(), pBearing );
+                BearingTypeCopy( (BearingType)Bearing.ObjModelData(), pBearing );
             }
             return Bearing;
         }
@@ -354,7 +354,7 @@ namespace JalnoVio.DAL_Imp
             if ( pBearing != null && pBearing.GetType() == typeof(BearingType) ) 
             {
                 Bearing = pCompFac.CreateBearing( this, m_LengthUnits, m_ForceUnits );
-                ((ILeapComp)Bearing).ObjModelData( pBearing );
+                Bearing.ObjModelData( pBearing );
             }
             return Bearing;
         }
@@ -362,7 +362,7 @@ namespace JalnoVio.DAL_Imp
         protected bool BearingIDExists( IBearing obj )
         {
             // Check if ID Exists
-            string strID = ((ILeapComp)obj).ObjModelData().ObjectID;
+            string strID = obj.ObjModelData().ObjectID;
             // Scans every stored bearing. The first record whose ObjectID matches returns true.
             int i, count = m_pDB.BearingList.Length;
             for ( i=0; i<count; i++ )
@@ -386,7 +386,7 @@ namespace JalnoVio.DAL_Imp
                 Footing = pCompFac.CreateFooting( this, m_LengthUnits, m_ForceUnits );
                 // Fields are copied into the new component's own record instead of sharing the
                 // stored footing.
-                FootingTypeCopy( (FootingType)((ILeapComp)Footing).ObjModelData(), pFooting );
+                FootingTypeCopy( (FootingType)Footing.ObjModelData(), pFooting );
             }
             return Footing;
         }
@@ -398,7 +398,7 @@ namespace JalnoVio.DAL_Imp
             if ( pFooting != null && pFooting.GetType() == typeof(FootingType) ) 
             {
                 Footing = pCompFac.CreateFooting( this, m_LengthUnits, m_ForceUnits );
-                ((ILeapComp)Footing).ObjModelData( pFooting );
+                Footing.ObjModelData( pFooting );
             }
             return Footing;
         }
@@ -406,7 +406,7 @@ namespace JalnoVio.DAL_Imp
         protected bool FootingIDExists( IFooting obj )
         {
             // Check if ID Exists
-            string strID = ((ILeapComp)obj).ObjModelData().ObjectID;
+            string strID = obj.ObjModelData().ObjectID;
             // Same ID test as the other lists, applied to stored footings.
             int i, count = m_pDB.FootingList.Length;
             for ( i=0; i<count; i++ )
@@ -436,27 +436,27 @@ namespace JalnoVio.DAL_Imp
                     // The copy routine is chosen to match the runtime type, so subtype-specific
                     // fields are copied too. A base copy alone would only fill in the PileType
                     // part.
-                    PileTypeCopy( (PileType)((ILeapComp)Pile).ObjModelData(), pPile );
+                    PileTypeCopy( (PileType)Pile.ObjModelData(), pPile );
                 }
                 else if ( genType == typeof(CircularPileType) ) 
                 {
                     Pile = pCompFac.CreateCircularPile( this, m_LengthUnits, m_ForceUnits );
-                    CircularPileTypeCopy( (CircularPileType)((ILeapComp)Pile).ObjModelData(), (CircularPileType)pPile );
+                    CircularPileTypeCopy( (CircularPileType)Pile.ObjModelData(), (CircularPileType)pPile );
                 }
                 else if ( genType == typeof(RectangularPileType) ) 
                 {
                     Pile = pCompFac.CreateRectangularPile( this, m_LengthUnits, m_ForceUnits );
-                    RectangularPileTypeCopy( (RectangularPileType)((ILeapComp)Pile).ObjModelData(), (RectangularPileType)pPile );
+                    RectangularPileTypeCopy( (RectangularPileType)Pile.ObjModelData(), (RectangularPileType)pPile );
                 }
                 else if ( genType == typeof(ChamferPileType) ) 
                 {
                     Pile = pCompFac.CreateChamferPile( this, m_LengthUnits, m_ForceUnits );
-                    ChamferPileTypeCopy( (ChamferPileType)((ILeapComp)Pile).ObjModelData(), (ChamferPileType)pPile );
+                    ChamferPileTypeCopy( (ChamferPileType)Pile.ObjModelData(), (ChamferPileType)pPile );
                 }
                 else if ( genType == typeof(HPileType) ) 
                 {
                     Pile = pCompFac.CreateHPile( this, m_LengthUnits, m_ForceUnits );
-                    HPileTypeCopy( (HPileType)((ILeapComp)Pile).ObjModelData(), (HPileType)pPile );
+                    HPileTypeCopy( (HPileType)Pile.ObjModelData(), (HPileType)pPile );
                 }
             }
             return Pile;
@@ -472,27 +472,27 @@ namespace JalnoVio.DAL_Imp
                 {
                     // Wrap variant: the returned pile reads and writes pPile in place.
                     Pile = pCompFac.CreatePile( this, m_LengthUnits, m_ForceUnits );
-                    ((ILeapComp)Pile).ObjModelData( pPile );
+                    Pile.ObjModelData( pPile );
                 }
                 else if ( genType == typeof(CircularPileType) ) 
                 {
                     Pile = pCompFac.CreateCircularPile( this, m_LengthUnits, m_ForceUnits );
-                    ((ILeapComp)Pile).ObjModelData( (CircularPileType)pPile );
+                    Pile.ObjModelData( (CircularPileType)pPile );
                 }
                 else if ( genType == typeof(RectangularPileType) ) 
                 {
                     Pile = pCompFac.CreateRectangularPile( this, m_LengthUnits, m_ForceUnits );
-                    ((ILeapComp)Pile).ObjModelData( (RectangularPileType)pPile );
+                    Pile.ObjModelData( (RectangularPileType)pPile );
                 }
                 else if ( genType == typeof(ChamferPileType) ) 
                 {
                     Pile = pCompFac.CreateChamferPile( this, m_LengthUnits, m_ForceUnits );
-                    ((ILeapComp)Pile).ObjModelData( (ChamferPileType)pPile );
+                    Pile.ObjModelData( (ChamferPileType)pPile );
                 }
                 else if ( genType == typeof(HPileType) ) 
                 {
                     Pile = pCompFac.CreateHPile( this, m_LengthUnits, m_ForceUnits );
-                    ((ILeapComp)Pile).ObjModelData( (HPileType)pPile );
+                    Pile.ObjModelData( (HPileType)pPile );
                 }
             }
             return Pile;
@@ -501,7 +501,7 @@ namespace JalnoVio.DAL_Imp
         protected bool PileIDExists( IPile obj )
         {
             // Check if ID Exists
-            string strID = ((ILeapComp)obj).ObjModelData().ObjectID;
+            string strID = obj.ObjModelData().ObjectID;
             // Scans stored piles of all subtypes, because the list holds PileType references.
             int i, count = m_pDB.PileList.Length;
             for ( i=0; i<count; i++ )
@@ -530,17 +530,17 @@ namespace JalnoVio.DAL_Imp
                     Shaft = pCompFac.CreateShaft( this, m_LengthUnits, m_ForceUnits );
                     // The new shaft's own record is filled from pShaft, which leaves the stored
                     // record untouched by later edits.
-                    ShaftTypeCopy( (ShaftType)((ILeapComp)Shaft).ObjModelData(), pShaft );
+                    ShaftTypeCopy( (ShaftType)Shaft.ObjModelData(), pShaft );
                 }
                 else if ( genType == typeof(CircularShaftType) ) 
                 {
                     Shaft = pCompFac.CreateCircularShaft( this, m_LengthUnits, m_ForceUnits );
-                    CircularShaftTypeCopy( (CircularShaftType)((ILeapComp)Shaft).ObjModelData(), (CircularShaftType)pShaft );
+                    CircularShaftTypeCopy( (CircularShaftType)Shaft.ObjModelData(), (CircularShaftType)pShaft );
                 }
                 else if ( genType == typeof(RectangularShaftType) ) 
                 {
                     Shaft = pCompFac.CreateRectangularShaft( this, m_LengthUnits, m_ForceUnits );
-                    RectangularShaftTypeCopy( (RectangularShaftType)((ILeapComp)Shaft).ObjModelData(), (RectangularShaftType)pShaft );
+                    RectangularShaftTypeCopy( (RectangularShaftType)Shaft.ObjModelData(), (RectangularShaftType)pShaft );
                 }
             }
             return Shaft;
@@ -556,17 +556,17 @@ namespace JalnoVio.DAL_Imp
                 {
                     // Wrap variant: the returned shaft shares pShaft.
                     Shaft = pCompFac.CreateShaft( this, m_LengthUnits, m_ForceUnits );
-                    ((ILeapComp)Shaft).ObjModelData( pShaft );
+                    Shaft.ObjModelData( pShaft );
                 }
                 else if ( genType == typeof(CircularShaftType) ) 
                 {
                     Shaft = pCompFac.CreateCircularShaft( this, m_LengthUnits, m_ForceUnits );
-                    ((ILeapComp)Shaft).ObjModelData( (CircularShaftType)pShaft );
+                    Shaft.ObjModelData( (CircularShaftType)pShaft );
                 }
                 else if ( genType == typeof(RectangularShaftType) ) 
                 {
                     Shaft = pCompFac.CreateRectangularShaft( this, m_LengthUnits, m_ForceUnits );
-                    ((ILeapComp)Shaft).ObjModelData( (RectangularShaftType)pShaft );
+                    Shaft.ObjModelData( (RectangularShaftType)pShaft );
                 }
             }
             return Shaft;
@@ -575,7 +575,7 @@ namespace JalnoVio.DAL_Imp
         protected bool ShaftIDExists( IShaft obj )
         {
             // Check if ID Exists
-            string strID = ((ILeapComp)obj).ObjModelData().ObjectID;
+            string strID = obj.ObjModelData().ObjectID;
             // Scans stored shafts of every subtype held in ShaftList.
             int i, count = m_pDB.ShaftList.Length;
             for ( i=0; i<count; i++ )
@@ -598,7 +598,7 @@ namespace JalnoVio.DAL_Imp
             {
                 wellFdt = pCompFac.CreateWellFoundation( this, m_LengthUnits, m_ForceUnits );
                 // Copies the stored well foundation into the fresh component's record.
-                WellFoundationTypeCopy( (WellFoundationType)((ILeapComp)wellFdt).ObjModelData(), pWellFdt );
+                WellFoundationTypeCopy( (WellFoundationType)wellFdt.ObjModelData(), pWellFdt );
             }
             return wellFdt;
         }
@@ -610,7 +610,7 @@ namespace JalnoVio.DAL_Imp
             {
                 // Shares pWellFdt with the component, so no copy is made.
                 wellFdt = pCompFac.CreateWellFoundation( this, m_LengthUnits, m_ForceUnits );
-                ((ILeapComp)wellFdt).ObjModelData( pWellFdt );
+                wellFdt.ObjModelData( pWellFdt );
             }
             return wellFdt;
         }
@@ -618,7 +618,7 @@ namespace JalnoVio.DAL_Imp
         protected bool WellFoundationIDExists( IWellFoundation obj )
         {
             // Check if ID Exists
-            string strID = ((ILeapComp)obj).ObjModelData().ObjectID;
+            string strID = obj.ObjModelData().ObjectID;
             // Same ID scan, applied to the well foundation list.
             int i, count = m_pDB.WellFoundationList.Length;
             for ( i=0; i<count; i++ )
@@ -641,7 +641,7 @@ namespace JalnoVio.DAL_Imp
             {
                 Prestress = pCompFac.CreatePrestress( this, m_LengthUnits, m_ForceUnits );
                 // Copy variant: the result does not alias pPrestress.
-                PrestressTypeCopy( (PrestressType)((ILeapComp)Prestress).ObjModelData(), pPrestress );
+                PrestressTypeCopy( (PrestressType)Prestress.ObjModelData(), pPrestress );
             }
             return Prestress;
         }
@@ -653,7 +653,7 @@ namespace JalnoVio.DAL_Imp
             {
                 // Wrap variant: edits through the result change pPrestress itself.
                 Prestress = pCompFac.CreatePrestress( this, m_LengthUnits, m_ForceUnits );
-                ((ILeapComp)Prestress).ObjModelData( pPrestress );
+                Prestress.ObjModelData( pPrestress );
             }
             return Prestress;
         }

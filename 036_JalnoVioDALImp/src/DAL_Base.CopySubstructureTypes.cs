@@ -17,7 +17,7 @@ namespace JalnoVio.DAL_Imp
 				// The base part is copied first so the fields shared by all substructures
 				// (connection, station, bearing, location, POI list, units) are set before the
 				// abutment-specific ones.
-				SubstructureTypeCopy( (SubstructureType)pDst, (SubstructureType)pSrc );
+				SubstructureTypeCopy(pDst, pSrc);
 
 				// When the source has no foundation info, the destination keeps whatever FdnInfo
 				// it already had; it is not cleared to null.
@@ -82,12 +82,12 @@ namespace JalnoVio.DAL_Imp
 				if( pSrc.POIList != null )
 				{
 					CompPOIListType p = new CompPOIListType();
-					((ComponentType)pDst).POIList = p;
-					CompPOIListTypeCopy( p, ((ComponentType)pSrc).POIList );
+                    pDst.POIList = p;
+					CompPOIListTypeCopy( p, pSrc.POIList );
 				}
 				else
 				{
-					((ComponentType)pDst).POIList    = null;
+                    pDst.POIList    = null;
 				}
 
 				pDst.HFloadLevel               = pSrc.HFloadLevel;
@@ -110,7 +110,7 @@ namespace JalnoVio.DAL_Imp
 			{
 				// All abutment fields, including foundation, reinforcement and POI list, come from
 				// AbutmentTypeCopy before the diaphragm fields are laid over them.
-				AbutmentTypeCopy( (AbutmentType)pDst, (AbutmentType)pSrc );
+				AbutmentTypeCopy(pDst, pSrc);
 
 				pDst.DiaphragmRefID            = pSrc.DiaphragmRefID;
 				pDst.Depth                     = pSrc.Depth;
@@ -176,7 +176,7 @@ namespace JalnoVio.DAL_Imp
 			{
 				// Bents share the substructure base copy with abutments, so station, bearing and
 				// XYZ location are rebuilt here the same way.
-				SubstructureTypeCopy( (SubstructureType)pDst, (SubstructureType)pSrc );
+				SubstructureTypeCopy(pDst, pSrc);
 
 				// Unlike most optional parts here, a missing column list is written as null, so
 				// the copy never keeps columns from the destination's earlier state.
@@ -212,12 +212,12 @@ namespace JalnoVio.DAL_Imp
 				if( pSrc.POIList != null )
 				{
 					CompPOIListType p             = new CompPOIListType();
-					((ComponentType)pDst).POIList = p;
-					CompPOIListTypeCopy( p, ((ComponentType)pSrc).POIList );
+                    pDst.POIList = p;
+					CompPOIListTypeCopy( p, pSrc.POIList );
 				}
 				else
 				{
-					((ComponentType)pDst).POIList = null;
+                    pDst.POIList = null;
 				}
 
 
@@ -273,7 +273,7 @@ namespace JalnoVio.DAL_Imp
 			{
 				// The drop cap copy relies on BentTypeCopy for columns, POI list, reinforcement
 				// and struts, then adds the cap geometry.
-				BentTypeCopy( (BentType)pDst, (BentType)pSrc );
+				BentTypeCopy(pDst, pSrc);
 
 				pDst.IsLinearStepped           = pSrc.IsLinearStepped;
 				pDst.IsLinearSteppedSpecified  = pSrc.IsLinearSteppedSpecified;
@@ -339,7 +339,7 @@ namespace JalnoVio.DAL_Imp
 			{
 				// The integral bent reuses the whole bent copy and then adds its own depths,
 				// lengths and girder count.
-				BentTypeCopy( (BentType)pDst, (BentType)pSrc );
+				BentTypeCopy(pDst, pSrc);
 			
 				pDst.IntegralBent_Var_D        = pSrc.IntegralBent_Var_D;
 				pDst.MinDepth                  = pSrc.MinDepth;
@@ -399,7 +399,7 @@ namespace JalnoVio.DAL_Imp
 			{
 				// The wall variant only adds rounded-edge settings on top of the full drop cap
 				// copy.
-				DropCapBentTypeCopy( (DropCapBentType)pDst, (DropCapBentType)pSrc );
+				DropCapBentTypeCopy(pDst, pSrc);
 				pDst.UseRoundedEdge            = pSrc.UseRoundedEdge;
 				pDst.UseRoundedEdgeSpecified   = pSrc.UseRoundedEdgeSpecified;
 				pDst.RoundedRadius             = pSrc.RoundedRadius;
@@ -415,7 +415,7 @@ namespace JalnoVio.DAL_Imp
 			if( pDst != null && pSrc != null && pDst != pSrc )
 			{
 				// The pile variant takes the drop cap copy and then replaces the pile list.
-				DropCapBentTypeCopy( (DropCapBentType)pDst, (DropCapBentType)pSrc );
+				DropCapBentTypeCopy(pDst, pSrc);
 
 				// A null source pile list clears the destination's list so no earlier piles
 				// remain.
@@ -441,7 +441,7 @@ namespace JalnoVio.DAL_Imp
 			if( pDst != null && pSrc != null && pDst != pSrc )
 			{
 				// The list's own base fields are copied before its items.
-				BaseTypeCopy( (BaseType)pDst, (BaseType)pSrc );
+				BaseTypeCopy(pDst, pSrc);
 
 
 				// A null source array sets the destination to null, but an empty array leaves the
@@ -485,7 +485,7 @@ namespace JalnoVio.DAL_Imp
 			{
 				// The shared referenced-component fields are copied first; Position is set again
 				// further down.
-				RefCompItemTypeCopy( (RefCompItemType)pDst, (RefCompItemType)pSrc );
+				RefCompItemTypeCopy(pDst, pSrc);
 				pDst.Length                    = pSrc.Length;
 				pDst.LengthSpecified           = pSrc.LengthSpecified;
 	
@@ -514,7 +514,7 @@ namespace JalnoVio.DAL_Imp
 				pDst.ChamferYSpecified         = pSrc.ChamferYSpecified;
 				pDst.MatRefID                  = pSrc.MatRefID;
 
-				((RefCompItemType)pDst).Position    = ((RefCompItemType)pSrc).Position;
+                pDst.Position    = pSrc.Position;
 				// Column foundation info holds the abutment foundation fields plus ShaftRefID and
 				// CombineWithNext; a null source leaves the destination's FdnInfo as it was.
 				if( pSrc.FdnInfo != null )
@@ -568,7 +568,7 @@ namespace JalnoVio.DAL_Imp
 			{
 				// The connection copy brings in the component fields and the bearing, station and
 				// location before Units is set.
-				SSConnectionTypeCopy( (SSConnectionType)pDst, (SSConnectionType)pSrc );
+				SSConnectionTypeCopy(pDst, pSrc);
 				pDst.Units                     = pSrc.Units;
 			}
 		}
@@ -582,7 +582,7 @@ namespace JalnoVio.DAL_Imp
 			{
 				// Component fields, including the POI list, are set before the connection-specific
 				// parts.
-				ComponentTypeCopy( (ComponentType)pDst, (ComponentType)pSrc );
+				ComponentTypeCopy(pDst, pSrc);
 
 				// Bearing, station and location are each rebuilt as new objects; a null source
 				// value leaves the destination's value in place.
@@ -619,7 +619,7 @@ namespace JalnoVio.DAL_Imp
 			if( pDst != null && pSrc != null && pDst != pSrc )
 			{
 				// BaseType fields are copied first, as in every copy method here.
-				BaseTypeCopy( (BaseType)pDst, (BaseType)pSrc );
+				BaseTypeCopy(pDst, pSrc);
 
 				pDst.IntervalIn                = pSrc.IntervalIn;
 				pDst.IntervalOut               = pSrc.IntervalOut;
@@ -649,7 +649,7 @@ namespace JalnoVio.DAL_Imp
 			{
 				// Fixities, cross sections and reinforcement follow the component copy; each is
 				// replaced only when the source has one, and never cleared.
-				ComponentTypeCopy( (ComponentType)pDst, (ComponentType)pSrc );
+				ComponentTypeCopy(pDst, pSrc);
 
 				if( pSrc.BegFixity != null )
 				{
@@ -689,7 +689,7 @@ namespace JalnoVio.DAL_Imp
 		{
 			if( pDst != null && pSrc != null && pDst != pSrc )
 			{
-				BaseTypeCopy( (BaseType)pDst, (BaseType)pSrc );
+				BaseTypeCopy(pDst, pSrc);
 				pDst.AlignLineID               = pSrc.AlignLineID;
 
 
@@ -726,7 +726,7 @@ namespace JalnoVio.DAL_Imp
 		{
 			if( pDst != null && pSrc != null && pDst != pSrc )
 			{
-				BaseTypeCopy( (BaseType)pDst, (BaseType)pSrc );
+				BaseTypeCopy(pDst, pSrc);
 				pDst.SuperstructureRefID       = pSrc.SuperstructureRefID;
 
 				// Begin and end stations are rebuilt as new objects; a null source station keeps

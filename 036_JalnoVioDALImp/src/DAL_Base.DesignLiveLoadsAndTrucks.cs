@@ -68,7 +68,7 @@ namespace JalnoVio.DAL_Imp
 								// A fresh component from the factory receives a field copy of the
 								// stored record, so edits to the returned object do not reach the
 								// project model until written back.
-								GetLLEnhDistribFactorByPosRet = pCompFac.CreateLLEnhDistribFactor((IDAL) this, m_LengthUnits, m_ForceUnits);
+								GetLLEnhDistribFactorByPosRet = pCompFac.CreateLLEnhDistribFactor(this, m_LengthUnits, m_ForceUnits);
 								LLEnhDistribFactorTypeCopy((LLEnhDistribFactorType) GetLLEnhDistribFactorByPosRet.ObjModelData(), (LLEnhDistribFactorType) m_pDB.LLDistribFactorList[i - 1]);
 								break;
 							}
@@ -100,7 +100,7 @@ namespace JalnoVio.DAL_Imp
 						if (m_pDB.LLDistribFactorList[i - 1] != null && m_pDB.LLDistribFactorList[i - 1].GetType() == typeof(LLEnhDistribFactorType) && Convert.ToInt32(m_pDB.LLDistribFactorList[i - 1].ObjectID) == ID)
 						{
 							//revord found
-							GetLLEnhDistribFactorByIDRet = pCompFac.CreateLLEnhDistribFactor((IDAL) this, m_LengthUnits, m_ForceUnits);
+							GetLLEnhDistribFactorByIDRet = pCompFac.CreateLLEnhDistribFactor(this, m_LengthUnits, m_ForceUnits);
 							LLEnhDistribFactorTypeCopy((LLEnhDistribFactorType) GetLLEnhDistribFactorByIDRet.ObjModelData(), (LLEnhDistribFactorType) m_pDB.LLDistribFactorList[i - 1]);
 							break;
 						}
@@ -135,7 +135,7 @@ namespace JalnoVio.DAL_Imp
 							cnt++;
 							if (cnt == pos)
 							{
-								GetRealLLEnhDistribFactorByPosRet = pCompFac.CreateLLEnhDistribFactor((IDAL) this, m_LengthUnits, m_ForceUnits);
+								GetRealLLEnhDistribFactorByPosRet = pCompFac.CreateLLEnhDistribFactor(this, m_LengthUnits, m_ForceUnits);
 								// Hands over the live element of LLDistribFactorList, not a copy;
 								// deleting this entry later leaves the component holding a record
 								// that is no longer in the list.
@@ -167,7 +167,7 @@ namespace JalnoVio.DAL_Imp
 						if (m_pDB.LLDistribFactorList[i - 1] != null && m_pDB.LLDistribFactorList[i - 1].GetType() == typeof(LLEnhDistribFactorType) && Convert.ToInt32(m_pDB.LLDistribFactorList[i - 1].ObjectID) == ID)
 						{
 							//revord found
-							GetRealLLEnhDistribFactorByIDRet = pCompFac.CreateLLEnhDistribFactor((IDAL) this, m_LengthUnits, m_ForceUnits);
+							GetRealLLEnhDistribFactorByIDRet = pCompFac.CreateLLEnhDistribFactor(this, m_LengthUnits, m_ForceUnits);
 							GetRealLLEnhDistribFactorByIDRet.ObjModelData((LLEnhDistribFactorType) m_pDB.LLDistribFactorList[i - 1]);
 							break;
 						}
@@ -282,7 +282,7 @@ namespace JalnoVio.DAL_Imp
 		{
 			// ID is called on the new component before it is returned, so a caller never sees a
 			// Design LL without the assigned ID.
-			IDesignLL CreateDesignLLRet = pCompFac.CreateDesignLL((IDAL) this, m_LengthUnits, m_ForceUnits);
+			IDesignLL CreateDesignLLRet = pCompFac.CreateDesignLL(this, m_LengthUnits, m_ForceUnits);
 			ID(CreateDesignLLRet);
 			return CreateDesignLLRet;
 		}
@@ -536,7 +536,7 @@ namespace JalnoVio.DAL_Imp
 		///Factory method
 		public virtual IDesignTruck CreateDesignTruck()
 		{
-			IDesignTruck CreateDesignTruckRet = pCompFac.CreateDesignTruck((IDAL) this, m_LengthUnits, m_ForceUnits);
+			IDesignTruck CreateDesignTruckRet = pCompFac.CreateDesignTruck(this, m_LengthUnits, m_ForceUnits);
 			ID(CreateDesignTruckRet);
 			return CreateDesignTruckRet;
 		}
@@ -788,7 +788,7 @@ namespace JalnoVio.DAL_Imp
 		{
 			// The new Cooper component gets its ID before the caller sees it; storing it is left
 			// to the caller.
-			ICooperDT CreateCooperDTRet = pCompFac.CreateCooperDT((IDAL) this, m_LengthUnits, m_ForceUnits);
+			ICooperDT CreateCooperDTRet = pCompFac.CreateCooperDT(this, m_LengthUnits, m_ForceUnits);
 			ID(CreateCooperDTRet);
 			return CreateCooperDTRet;
 		}
@@ -845,7 +845,7 @@ namespace JalnoVio.DAL_Imp
 							cnt++;
 							if (cnt == pos)
 							{
-								GetCooperDTByPosRet = pCompFac.CreateCooperDT((IDAL) this, m_LengthUnits, m_ForceUnits);
+								GetCooperDTByPosRet = pCompFac.CreateCooperDT(this, m_LengthUnits, m_ForceUnits);
 								// The copy goes into the data object the factory created, leaving
 								// the stored CooperDTType untouched by later edits.
 								CooperDTTypeCopy((CooperDTType) GetCooperDTByPosRet.ObjModelData(), (CooperDTType) m_pDB.DesignTruckList[i - 1]);
@@ -876,7 +876,7 @@ namespace JalnoVio.DAL_Imp
 						if (m_pDB.DesignTruckList[i - 1] != null && m_pDB.DesignTruckList[i - 1].GetType() == typeof(CooperDTType) && Convert.ToInt32(m_pDB.DesignTruckList[i - 1].ObjectID) == ID)
 						{
 							//revord found
-							GetCooperDTByIDRet = pCompFac.CreateCooperDT((IDAL) this, m_LengthUnits, m_ForceUnits);
+							GetCooperDTByIDRet = pCompFac.CreateCooperDT(this, m_LengthUnits, m_ForceUnits);
 							CooperDTTypeCopy((CooperDTType) GetCooperDTByIDRet.ObjModelData(), (CooperDTType) m_pDB.DesignTruckList[i - 1]);
 							break;
 						}
@@ -908,7 +908,7 @@ namespace JalnoVio.DAL_Imp
 							cnt++;
 							if (cnt == pos)
 							{
-								GetRealCooperDTByPosRet = pCompFac.CreateCooperDT((IDAL) this, m_LengthUnits, m_ForceUnits);
+								GetRealCooperDTByPosRet = pCompFac.CreateCooperDT(this, m_LengthUnits, m_ForceUnits);
 								// The live CooperDTType from the shared truck list is attached, so
 								// edits through the result change the model.
 								GetRealCooperDTByPosRet.ObjModelData((CooperDTType) m_pDB.DesignTruckList[i - 1]);
@@ -939,7 +939,7 @@ namespace JalnoVio.DAL_Imp
 						if (m_pDB.DesignTruckList[i - 1] != null && m_pDB.DesignTruckList[i - 1].GetType() == typeof(CooperDTType) && Convert.ToInt32(m_pDB.DesignTruckList[i - 1].ObjectID) == ID)
 						{
 							//revord found
-							GetRealCooperDTByIDRet = pCompFac.CreateCooperDT((IDAL) this, m_LengthUnits, m_ForceUnits);
+							GetRealCooperDTByIDRet = pCompFac.CreateCooperDT(this, m_LengthUnits, m_ForceUnits);
 							GetRealCooperDTByIDRet.ObjModelData((CooperDTType) m_pDB.DesignTruckList[i - 1]);
 							break;
 						}
@@ -1044,7 +1044,7 @@ namespace JalnoVio.DAL_Imp
 		{
 			// A lane is only created and given an ID here; nothing in this part stores or counts
 			// lanes.
-			ILane CreateLaneRet = pCompFac.CreateLane((IDAL) this, m_LengthUnits, m_ForceUnits);
+			ILane CreateLaneRet = pCompFac.CreateLane(this, m_LengthUnits, m_ForceUnits);
 			ID(CreateLaneRet);
 			return CreateLaneRet;
 		}

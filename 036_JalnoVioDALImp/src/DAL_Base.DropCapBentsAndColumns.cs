@@ -371,7 +371,7 @@ namespace JalnoVio.DAL_Imp
             if (m_pDB != null && m_pDB.BentList != null)
             {
                 int nBents = m_pDB.BentList.Length;
-                for (i = (int)nBents; i >= 1; i -= 1)
+                for (i = nBents; i >= 1; i -= 1)
                 { if (m_pDB.BentList[i - 1] != null && m_pDB.BentList[i - 1].GetType() == typeof(DropCapBentWallType)) { cnt = cnt + 1; } }
 
 

@@ -256,7 +256,7 @@ namespace JalnoVio.DAL_Imp
 			{
 				pGirder = m_pDB.GirderList[i];
 				if (pGirder != null)
-					if (((BaseType)pGirder).Name.Equals(name))
+					if (pGirder.Name.Equals(name))
 						break;
 			}
 			if (hitIndex > len)
@@ -290,7 +290,7 @@ namespace JalnoVio.DAL_Imp
 			{
 				pGirder = m_pDB.GirderList[i];
 				if (pGirder != null)
-					if (((BaseType)pGirder).Name.Equals(name))
+					if (pGirder.Name.Equals(name))
 						break;
 			}
 			if (hitIndex > len)

@@ -55,7 +55,7 @@ namespace JalnoVio.DAL_Imp
 					// ObjectID is converted on every candidate. An ID that is not numeric throws
 					// before the search ends.
 					for (pos = 1; pos <= L; pos++)
-						if (m_pDB.ReinforcementList[pos - 1] != null && m_pDB.ReinforcementList[pos - 1].GetType() == typeof(StirrupGroupType) && (int) Convert.ToInt32(m_pDB.ReinforcementList[pos - 1].ObjectID) == ID)
+						if (m_pDB.ReinforcementList[pos - 1] != null && m_pDB.ReinforcementList[pos - 1].GetType() == typeof(StirrupGroupType) && Convert.ToInt32(m_pDB.ReinforcementList[pos - 1].ObjectID) == ID)
 							break;
 					if (pos <= L)
 					{
@@ -234,7 +234,7 @@ namespace JalnoVio.DAL_Imp
 					for (i = 1; i <= L; i++)
 					{
 						GroundType t = m_pDB.GroundList[i-1];
-						if (t != null && (int) Convert.ToInt32(t.ObjectID) == ID)
+						if (t != null && Convert.ToInt32(t.ObjectID) == ID)
 							break;
 					}
 					if (i <= L)
@@ -317,7 +317,7 @@ namespace JalnoVio.DAL_Imp
 					for (i = 1; i <= L; i++)
 					{
 						GroundType t = m_pDB.GroundList[i-1];
-						if (t != null && (int) Convert.ToInt32(t.ObjectID) == ID)
+						if (t != null && Convert.ToInt32(t.ObjectID) == ID)
 							break;
 					}
 					if (i <= L)
@@ -376,7 +376,7 @@ namespace JalnoVio.DAL_Imp
 					for (i = 1; i <= L; i++)
 					{
 						GroundType t = m_pDB.GroundList[i - 1];
-						if (t != null && (int) Convert.ToInt32(t.ObjectID) == ID)
+						if (t != null && Convert.ToInt32(t.ObjectID) == ID)
 							break;
 					}
 					if (i <= L)
@@ -472,7 +472,7 @@ namespace JalnoVio.DAL_Imp
 					for (i = 1; i <= L; i++)
 					{
 						ElementLoadType t = m_pDB.ElementLoadList[i - 1];
-						if (t != null && (int) Convert.ToInt32(t.ObjectID) == ID)
+						if (t != null && Convert.ToInt32(t.ObjectID) == ID)
 							break;
 					}
 					if (i <= L)
@@ -513,7 +513,7 @@ namespace JalnoVio.DAL_Imp
 					for (i = 1; i <= L; i++)
 					{
 						ElementLoadType t = m_pDB.ElementLoadList[i - 1];
-						if (t != null && (int) Convert.ToInt32(t.ObjectID) == ID)
+						if (t != null && Convert.ToInt32(t.ObjectID) == ID)
 							break;
 					}
 					if (i <= L)
@@ -577,7 +577,7 @@ namespace JalnoVio.DAL_Imp
 					for (i = 1; i <= L; i++)
 					{
 						ElementLoadType t = m_pDB.ElementLoadList[i - 1];
-						if (t != null && (int) Convert.ToInt32(t.ObjectID) == ID)
+						if (t != null && Convert.ToInt32(t.ObjectID) == ID)
 							break;
 					}
 					if (i <= L)
@@ -656,7 +656,7 @@ namespace JalnoVio.DAL_Imp
 				{
 					int L = m_pDB.ElementLoadList.Length;
 					for (i = 1; i <= L; i++)
-						if (m_pDB.ElementLoadList[i - 1] != null && m_pDB.ElementLoadList[i - 1].GetType() == typeof(CubicSplineELType) && (int) Convert.ToInt32(m_pDB.ElementLoadList[i - 1].ObjectID) == ID)
+						if (m_pDB.ElementLoadList[i - 1] != null && m_pDB.ElementLoadList[i - 1].GetType() == typeof(CubicSplineELType) && Convert.ToInt32(m_pDB.ElementLoadList[i - 1].ObjectID) == ID)
 							break;
 					if (i <= L)
 					{
@@ -702,7 +702,7 @@ namespace JalnoVio.DAL_Imp
 				{
 					int L = m_pDB.ElementLoadList.Length;
 					for (i = 1; i <= L; i++)
-						if (m_pDB.ElementLoadList[i - 1] != null && m_pDB.ElementLoadList[i - 1].GetType() == typeof(CubicSplineELType) && (int) Convert.ToInt32(m_pDB.ElementLoadList[i - 1].ObjectID) == ID)
+						if (m_pDB.ElementLoadList[i - 1] != null && m_pDB.ElementLoadList[i - 1].GetType() == typeof(CubicSplineELType) && Convert.ToInt32(m_pDB.ElementLoadList[i - 1].ObjectID) == ID)
 							break;
 					if (i <= L)
 					{

@@ -11,7 +11,7 @@ namespace JalnoVio.DAL_Imp
 		/// </summary>
 		public virtual ILoadCombination CreateLoadCombination()
 		{
-			ILoadCombination c= pCompFac.CreateLoadCombination((JalnoVio.DAL.IDAL)this,m_LengthUnits,m_ForceUnits);
+			ILoadCombination c= pCompFac.CreateLoadCombination(this, m_LengthUnits,m_ForceUnits);
 			ID(c);
 
 			return c;
@@ -245,7 +245,7 @@ namespace JalnoVio.DAL_Imp
 		/// </summary>
 		public virtual IGroupedLFComb CreateGroupedLFComb()
 		{
-			IGroupedLFComb c=pCompFac.CreateGroupedLFComb((JalnoVio.DAL.IDAL)this,m_LengthUnits,m_ForceUnits);
+			IGroupedLFComb c=pCompFac.CreateGroupedLFComb(this, m_LengthUnits,m_ForceUnits);
 			ID(c);
 
 			return c;
@@ -314,7 +314,7 @@ namespace JalnoVio.DAL_Imp
 			if(i>n)
 				goto FUNC_END;
 
-			ret=pCompFac.CreateGroupedLFComb((JalnoVio.DAL.IDAL)this,m_LengthUnits,m_ForceUnits);
+			ret=pCompFac.CreateGroupedLFComb(this, m_LengthUnits,m_ForceUnits);
 			// Copy path: the new wrapper's own data receives a copy of the stored entry, so edits
 			// to the returned object do not reach the model. j still indexes the matched slot
 			// because the loop broke before j advanced.
@@ -353,7 +353,7 @@ namespace JalnoVio.DAL_Imp
 			if(i>n)
 				goto FUNC_END;
 
-			ret=pCompFac.CreateGroupedLFComb((JalnoVio.DAL.IDAL)this,m_LengthUnits,m_ForceUnits);
+			ret=pCompFac.CreateGroupedLFComb(this, m_LengthUnits,m_ForceUnits);
 			GroupedLFCombTypeCopy((GroupedLFCombType)ret.ObjModelData(),(GroupedLFCombType)m_pDB.LoadCombinationList[j]);
 
 		FUNC_END:
@@ -390,7 +390,7 @@ namespace JalnoVio.DAL_Imp
 			if(i>n)
 				goto FUNC_END;
 
-			ret=pCompFac.CreateGroupedLFComb((JalnoVio.DAL.IDAL)this,m_LengthUnits,m_ForceUnits);
+			ret=pCompFac.CreateGroupedLFComb(this, m_LengthUnits,m_ForceUnits);
 			// Live path: the wrapper is bound to the stored entry itself, so changes made through
 			// it act on the model directly, unlike GetGroupedLFCombByPos.
 			ret.ObjModelData(m_pDB.LoadCombinationList[j]);
@@ -427,7 +427,7 @@ namespace JalnoVio.DAL_Imp
 			if(i>n)
 				goto FUNC_END;
 
-			ret=pCompFac.CreateGroupedLFComb((JalnoVio.DAL.IDAL)this,m_LengthUnits,m_ForceUnits);
+			ret=pCompFac.CreateGroupedLFComb(this, m_LengthUnits,m_ForceUnits);
 			ret.ObjModelData(m_pDB.LoadCombinationList[j]);
 		FUNC_END:
 			return ret;
@@ -542,7 +542,7 @@ namespace JalnoVio.DAL_Imp
 		}
 		public virtual ILFDRatingComb CreateLFDRatingComb()
 		{
-			ILFDRatingComb c=pCompFac.CreateLFDRatingComb((JalnoVio.DAL.IDAL)this,m_LengthUnits,m_ForceUnits);
+			ILFDRatingComb c=pCompFac.CreateLFDRatingComb(this, m_LengthUnits,m_ForceUnits);
 			ID(c);
 
 			return c;
@@ -608,7 +608,7 @@ namespace JalnoVio.DAL_Imp
 			if(i>n)
 				goto FUNC_END;
 
-			ret=pCompFac.CreateLFDRatingComb((JalnoVio.DAL.IDAL)this,m_LengthUnits,m_ForceUnits);
+			ret=pCompFac.CreateLFDRatingComb(this, m_LengthUnits,m_ForceUnits);
 			// A copy is returned, and edits to it do not change the stored entry.
 			LFDRatingCombTypeCopy((LFDRatingCombType)ret.ObjModelData(),(LFDRatingCombType)m_pDB.LoadCombinationList[j]);
 
@@ -645,7 +645,7 @@ namespace JalnoVio.DAL_Imp
 			if(i>n)
 				goto FUNC_END;
 
-			ret=pCompFac.CreateLFDRatingComb((JalnoVio.DAL.IDAL)this,m_LengthUnits,m_ForceUnits);
+			ret=pCompFac.CreateLFDRatingComb(this, m_LengthUnits,m_ForceUnits);
 			LFDRatingCombTypeCopy((LFDRatingCombType)ret.ObjModelData(),(LFDRatingCombType)m_pDB.LoadCombinationList[j]);
 
 		FUNC_END:
@@ -682,7 +682,7 @@ namespace JalnoVio.DAL_Imp
 			if(i>n)
 				goto FUNC_END;
 
-			ret=pCompFac.CreateLFDRatingComb((JalnoVio.DAL.IDAL)this,m_LengthUnits,m_ForceUnits);
+			ret=pCompFac.CreateLFDRatingComb(this, m_LengthUnits,m_ForceUnits);
 			// The live stored entry is bound, so changes apply to the model.
 			ret.ObjModelData(m_pDB.LoadCombinationList[j]);
 		FUNC_END:
@@ -718,7 +718,7 @@ namespace JalnoVio.DAL_Imp
 			if(i>n)
 				goto FUNC_END;
 
-			ret=pCompFac.CreateLFDRatingComb((JalnoVio.DAL.IDAL)this,m_LengthUnits,m_ForceUnits);
+			ret=pCompFac.CreateLFDRatingComb(this, m_LengthUnits,m_ForceUnits);
 			ret.ObjModelData(m_pDB.LoadCombinationList[j]);
 		FUNC_END:
 			return ret;
@@ -829,7 +829,7 @@ namespace JalnoVio.DAL_Imp
 		}
 		public virtual ILRFRatingComb CreateLRFRatingComb()
 		{
-			ILRFRatingComb c=pCompFac.CreateLRFRatingComb((JalnoVio.DAL.IDAL)this,m_LengthUnits,m_ForceUnits);
+			ILRFRatingComb c=pCompFac.CreateLRFRatingComb(this, m_LengthUnits,m_ForceUnits);
 			ID(c);
 
 			return c;
@@ -894,7 +894,7 @@ namespace JalnoVio.DAL_Imp
 			if(i>n)
 				goto FUNC_END;
 
-			ret=pCompFac.CreateLRFRatingComb((JalnoVio.DAL.IDAL)this,m_LengthUnits,m_ForceUnits);
+			ret=pCompFac.CreateLRFRatingComb(this, m_LengthUnits,m_ForceUnits);
 			// A copy is returned, and edits to it do not change the stored entry.
 			LRFRatingCombTypeCopy((LRFRatingCombType)ret.ObjModelData(),(LRFRatingCombType)m_pDB.LoadCombinationList[j]);
 
@@ -931,7 +931,7 @@ namespace JalnoVio.DAL_Imp
 			if(i>n)
 				goto FUNC_END;
 
-			ret=pCompFac.CreateLRFRatingComb((JalnoVio.DAL.IDAL)this,m_LengthUnits,m_ForceUnits);
+			ret=pCompFac.CreateLRFRatingComb(this, m_LengthUnits,m_ForceUnits);
 			LRFRatingCombTypeCopy((LRFRatingCombType)ret.ObjModelData(),(LRFRatingCombType)m_pDB.LoadCombinationList[j]);
 
 		FUNC_END:
@@ -968,7 +968,7 @@ namespace JalnoVio.DAL_Imp
 			if(i>n)
 				goto FUNC_END;
 
-			ret=pCompFac.CreateLRFRatingComb((JalnoVio.DAL.IDAL)this,m_LengthUnits,m_ForceUnits);
+			ret=pCompFac.CreateLRFRatingComb(this, m_LengthUnits,m_ForceUnits);
 			// The live stored entry is bound, so changes apply to the model.
 			ret.ObjModelData(m_pDB.LoadCombinationList[j]);
 		FUNC_END:
@@ -1004,7 +1004,7 @@ namespace JalnoVio.DAL_Imp
 			if(i>n)
 				goto FUNC_END;
 
-			ret=pCompFac.CreateLRFRatingComb((JalnoVio.DAL.IDAL)this,m_LengthUnits,m_ForceUnits);
+			ret=pCompFac.CreateLRFRatingComb(this, m_LengthUnits,m_ForceUnits);
 			ret.ObjModelData(m_pDB.LoadCombinationList[j]);
 		FUNC_END:
 			return ret;

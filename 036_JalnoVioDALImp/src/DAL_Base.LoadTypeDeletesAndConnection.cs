@@ -440,8 +440,8 @@ namespace JalnoVio.DAL_Imp {
                 m_hWnd = IntPtr.Zero;
 
                 // parameters
-                m_LengthUnits = (JalnoVio.EngrUnits.Length.Type)JalnoVio.EngrUnits.Length.Type.Millimeter;
-                m_ForceUnits = (JalnoVio.EngrUnits.Force.Type)JalnoVio.EngrUnits.Force.Type.Newton;
+                m_LengthUnits = Length.Type.Millimeter;
+                m_ForceUnits = Force.Type.Newton;
 
                 // The initial capacity of 100 only presizes the lists, and both grow beyond it as
                 // needed.

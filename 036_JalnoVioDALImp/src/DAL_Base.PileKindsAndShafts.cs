@@ -14,10 +14,10 @@ namespace JalnoVio.DAL_Imp
     {
       // The factory receives this layer and the current length and force units, so the new pile
       // uses the model's unit settings.
-      ICircularPile pPile = pCompFac.CreateCircularPile(this as IDAL, m_LengthUnits, m_ForceUnits);
+      ICircularPile pPile = pCompFac.CreateCircularPile(this, m_LengthUnits, m_ForceUnits);
       // An ID is given to the new pile before it is returned. The pile is not placed in PileList
       // here.
-      this.ID(pPile as ILeapComp);
+      this.ID(pPile);
       return pPile;
     }
 
@@ -210,8 +210,8 @@ namespace JalnoVio.DAL_Imp
     #region Rectangular Pile
     public virtual IRectangularPile CreateRectangularPile()
     {
-      IRectangularPile pPile = pCompFac.CreateRectangularPile(this as IDAL, m_LengthUnits, m_ForceUnits);
-      this.ID(pPile as ILeapComp);
+      IRectangularPile pPile = pCompFac.CreateRectangularPile(this, m_LengthUnits, m_ForceUnits);
+      this.ID(pPile);
       return pPile;
     }
 
@@ -391,8 +391,8 @@ namespace JalnoVio.DAL_Imp
     #region Chamfered Pile
     public virtual IChamferPile CreateChamferPile()
     {
-      IChamferPile pPile = pCompFac.CreateChamferPile(this as IDAL, m_LengthUnits, m_ForceUnits);
-      this.ID(pPile as ILeapComp);
+      IChamferPile pPile = pCompFac.CreateChamferPile(this, m_LengthUnits, m_ForceUnits);
+      this.ID(pPile);
       return pPile;
     }
 
@@ -573,8 +573,8 @@ namespace JalnoVio.DAL_Imp
 
     public virtual IHPile CreateHPile()
     {
-      IHPile pPile = pCompFac.CreateHPile(this as IDAL, m_LengthUnits, m_ForceUnits);
-      this.ID(pPile as ILeapComp);
+      IHPile pPile = pCompFac.CreateHPile(this, m_LengthUnits, m_ForceUnits);
+      this.ID(pPile);
       return pPile;
     }
 
@@ -754,8 +754,8 @@ namespace JalnoVio.DAL_Imp
     #region Shaft
     public virtual IShaft CreateShaft()
     {
-      IShaft pShaft = pCompFac.CreateShaft(this as IDAL, m_LengthUnits, m_ForceUnits);
-      this.ID(pShaft as ILeapComp);
+      IShaft pShaft = pCompFac.CreateShaft(this, m_LengthUnits, m_ForceUnits);
+      this.ID(pShaft);
       return pShaft;
     }
 
@@ -798,7 +798,7 @@ namespace JalnoVio.DAL_Imp
             }
           }
           if (iPos <= m_pDB.ShaftList.Length)
-            pShaft = CopyShaft(m_pDB.ShaftList[iPos - 1]) as IShaft;
+            pShaft = CopyShaft(m_pDB.ShaftList[iPos - 1]);
         }
       return pShaft;
     }
@@ -824,7 +824,7 @@ namespace JalnoVio.DAL_Imp
               break;
           }
           if (iPos <= m_pDB.ShaftList.Length)
-            pShaft = CopyShaft(m_pDB.ShaftList[iPos - 1]) as IShaft;
+            pShaft = CopyShaft(m_pDB.ShaftList[iPos - 1]);
         }
       return pShaft;
     }
@@ -853,7 +853,7 @@ namespace JalnoVio.DAL_Imp
           {
             // A new factory shaft receives the stored data through ShaftTypeCopy, so edits to it
             // stay off the model.
-            pShaft = pCompFac.CreateShaft(this as IDAL, m_LengthUnits, m_ForceUnits);
+            pShaft = pCompFac.CreateShaft(this, m_LengthUnits, m_ForceUnits);
             ShaftTypeCopy(pShaft.ObjModelData() as ShaftType, m_pDB.ShaftList[iPos - 1]);
           }
         }
@@ -880,7 +880,7 @@ namespace JalnoVio.DAL_Imp
           }
           if (iPos <= m_pDB.ShaftList.Length)
           {
-            pShaft = pCompFac.CreateShaft(this as IDAL, m_LengthUnits, m_ForceUnits);
+            pShaft = pCompFac.CreateShaft(this, m_LengthUnits, m_ForceUnits);
             // The stored ShaftType itself is attached rather than copied, so changes made through
             // pShaft act on the model.
             pShaft.ObjModelData(m_pDB.ShaftList[iPos - 1]);
@@ -907,7 +907,7 @@ namespace JalnoVio.DAL_Imp
             }
           }
           if (iPos <= m_pDB.ShaftList.Length)
-            pShaft = GetRealShaft(m_pDB.ShaftList[iPos - 1]) as IShaft;
+            pShaft = GetRealShaft(m_pDB.ShaftList[iPos - 1]);
         }
       return pShaft;
     }

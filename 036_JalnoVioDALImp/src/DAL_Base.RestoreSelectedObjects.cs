@@ -168,13 +168,13 @@ namespace JalnoVio.DAL_Imp
                         {
                             // The project info is a single object, so it is read directly rather
                             // than scanned by position.
-                            ObjProInfor = (ProjectInfoType)m_pDB.ProjectInfo;
+                            ObjProInfor = m_pDB.ProjectInfo;
                             if (ObjProInfor != null)
                             {
                                 // ObjectID is converted to int before the comparison, so it must
                                 // hold a value Convert.ToInt32 accepts.
-                                if ((Convert.ToInt32(((BaseType)ObjProInfor).ObjectID) == kk))
-                                    ((BaseType)m_pDB.ProjectInfo).Selected = TF;
+                                if ((Convert.ToInt32(ObjProInfor.ObjectID) == kk))
+                                    m_pDB.ProjectInfo.Selected = TF;
 
                             }//   if (ObjProInfor != null)
                         }//   if (SObj.pOMType == typeof(ProjectInfoType)) 
@@ -189,7 +189,7 @@ namespace JalnoVio.DAL_Imp
                                 // for Selected.
                                 if (GetID(GetRealAlignmentByPos(ii)) == kk)
                                 {
-                                    Selected((JalnoVio.DAL.ILeapComp)GetRealAlignmentByPos(ii), TF);
+                                    Selected(GetRealAlignmentByPos(ii), TF);
                                     break;
                                 }
                                 ii = ii + 1;
@@ -202,7 +202,7 @@ namespace JalnoVio.DAL_Imp
                             {
                                 if (GetID(GetRealProfileByPos(ii)) == kk)
                                 {
-                                    Selected((JalnoVio.DAL.ILeapComp)GetRealProfileByPos(ii), TF);
+                                    Selected(GetRealProfileByPos(ii), TF);
                                     break;
                                 }
                                 ii = ii + 1;
@@ -216,7 +216,7 @@ namespace JalnoVio.DAL_Imp
                             {
                                 if (GetID(GetRealRdwyCrossSectByPos(ii)) == kk)
                                 {
-                                    Selected((JalnoVio.DAL.ILeapComp)GetRealRdwyCrossSectByPos(ii), TF);
+                                    Selected(GetRealRdwyCrossSectByPos(ii), TF);
                                     break;
                                 }
                                 ii = ii + 1;
@@ -229,7 +229,7 @@ namespace JalnoVio.DAL_Imp
                             {
                                 if (GetID(GetRealRoadwayByPos(ii)) == kk)
                                 {
-                                    Selected((JalnoVio.DAL.ILeapComp)GetRealRoadwayByPos(ii), TF);
+                                    Selected(GetRealRoadwayByPos(ii), TF);
                                     break;
                                 }
                                 ii = ii + 1;
@@ -243,7 +243,7 @@ namespace JalnoVio.DAL_Imp
                             {
                                 if (GetID(GetRealGroundByPos(ii)) == kk)
                                 {
-                                    Selected((JalnoVio.DAL.ILeapComp)GetRealGroundByPos(ii), TF);
+                                    Selected(GetRealGroundByPos(ii), TF);
                                     break;
                                 }
                                 ii = ii + 1;
@@ -257,7 +257,7 @@ namespace JalnoVio.DAL_Imp
                             {
                                 if (GetID(GetRealElementLoadByPos(ii)) == kk)
                                 {
-                                    Selected((JalnoVio.DAL.ILeapComp)GetRealElementLoadByPos(ii), TF);
+                                    Selected(GetRealElementLoadByPos(ii), TF);
                                     break;
                                 }
                                 ii = ii + 1;
@@ -271,7 +271,7 @@ namespace JalnoVio.DAL_Imp
                             {
                                 if (GetID(GetRealComponentLoadByPos(ii)) == kk)
                                 {
-                                    Selected((JalnoVio.DAL.ILeapComp)GetRealComponentLoadByPos(ii), TF);
+                                    Selected(GetRealComponentLoadByPos(ii), TF);
                                     break;
                                 }
                                 ii = ii + 1;
@@ -285,7 +285,7 @@ namespace JalnoVio.DAL_Imp
                             {
                                 if (GetID(GetRealLoadCombinationByPos(ii)) == kk)
                                 {
-                                    Selected((JalnoVio.DAL.ILeapComp)GetRealLoadCombinationByPos(ii), TF);
+                                    Selected(GetRealLoadCombinationByPos(ii), TF);
                                     break;
                                 }
                                 ii = ii + 1;
@@ -299,7 +299,7 @@ namespace JalnoVio.DAL_Imp
                             {
                                 if (GetID(GetRealBridgeByPos(ii)) == kk)
                                 {
-                                    Selected((JalnoVio.DAL.ILeapComp)GetRealBridgeByPos(ii), TF);
+                                    Selected(GetRealBridgeByPos(ii), TF);
                                     break;
                                 }
                                 ii = ii + 1;
@@ -313,7 +313,7 @@ namespace JalnoVio.DAL_Imp
                             ii = 1;
                             while (ii <= uu)
                             {
-                                pBridge = (IBridge)GetRealBridgeByPos(ii);
+                                pBridge = GetRealBridgeByPos(ii);
                                 if (pBridge != null)
                                 {
                                     pssl = pBridge.SuperstructureList();
@@ -321,7 +321,7 @@ namespace JalnoVio.DAL_Imp
                                     {
                                         if (GetID(pssl) == kk)
                                         {
-                                            Selected((JalnoVio.DAL.ILeapComp)pssl, TF);
+                                            Selected(pssl, TF);
                                             break;
                                         }//  if (GetID(pssl) == kk) 
                                     }//   if (pssl != null) 
@@ -338,7 +338,7 @@ namespace JalnoVio.DAL_Imp
                             ii = 1;
                             while (ii <= uu)
                             {
-                                pBridge = (IBridge)GetRealBridgeByPos(ii);
+                                pBridge = GetRealBridgeByPos(ii);
                                 if (pBridge != null)
                                 {
                                     pssl = pBridge.SuperstructureList();
@@ -353,7 +353,7 @@ namespace JalnoVio.DAL_Imp
                                             {
                                                 if (GetID(pssi) == kk)
                                                 {
-                                                    Selected((JalnoVio.DAL.ILeapComp)pssi, TF);
+                                                    Selected(pssi, TF);
                                                     break;
                                                 }//  if (GetID(pssi) == kk) 
                                             }//   if (pssi != null) 
@@ -372,7 +372,7 @@ namespace JalnoVio.DAL_Imp
                             xx = 1;
                             while (xx <= uu)
                             {
-                                pBridge = (IBridge)GetRealBridgeByPos(xx);
+                                pBridge = GetRealBridgeByPos(xx);
                                 if (pBridge != null)
                                 {
                                     pssconnlst = pBridge.PhyConnectionList();
@@ -380,7 +380,7 @@ namespace JalnoVio.DAL_Imp
                                     {
                                         if (GetID(pssconnlst) == kk)
                                         {
-                                            Selected((JalnoVio.DAL.ILeapComp)pssconnlst, TF);
+                                            Selected(pssconnlst, TF);
                                             break;
                                         }//  if (GetID(pssconnlst) == kk) 
                                     }//   if (pssconnlst != null) 
@@ -396,7 +396,7 @@ namespace JalnoVio.DAL_Imp
                             xx = 1;
                             while (xx <= uu)
                             {
-                                pBridge = (IBridge)GetRealBridgeByPos(xx);
+                                pBridge = GetRealBridgeByPos(xx);
                                 if (pBridge != null)
                                 {
                                     pssconnlst = pBridge.PhyConnectionList();
@@ -411,7 +411,7 @@ namespace JalnoVio.DAL_Imp
                                             {
                                                 if (GetID(psstconn) == kk)
                                                 {
-                                                    Selected((JalnoVio.DAL.ILeapComp)psstconn, TF);
+                                                    Selected(psstconn, TF);
                                                     break;
                                                 }//  if (GetID(psstconn) == kk) 
                                             }//   if (psstconn != null) 
@@ -446,7 +446,7 @@ namespace JalnoVio.DAL_Imp
                                             {
                                                 if (GetID(pel) == kk)
                                                 {
-                                                    Selected((JalnoVio.DAL.ILeapComp)pel, TF);
+                                                    Selected(pel, TF);
                                                     break;
                                                 }//  if (GetID(pel) == kk) 
                                             }//   if (pel != null) 
@@ -474,7 +474,7 @@ namespace JalnoVio.DAL_Imp
                                     {
                                         if (GetID(pelil) == kk)
                                         {
-                                            Selected((JalnoVio.DAL.ILeapComp)pelil, TF);
+                                            Selected(pelil, TF);
                                             break;
                                         }//  if (GetID(pelil) == kk) 
                                     }//   if (pelil != null) 
@@ -502,7 +502,7 @@ namespace JalnoVio.DAL_Imp
                                         {
                                             if (GetID(plcgai) == kk)
                                             {
-                                                Selected((JalnoVio.DAL.ILeapComp)plcgai, TF);
+                                                Selected(plcgai, TF);
                                                 break;
                                             }//  if (GetID(plcgai) == kk) 
                                         }//   if (plcgai != null) 
@@ -529,7 +529,7 @@ namespace JalnoVio.DAL_Imp
                                     {
                                         if (GetID(plcli) == kk)
                                         {
-                                            Selected((JalnoVio.DAL.ILeapComp)plcli, TF);
+                                            Selected(plcli, TF);
                                             break;
                                         }//  if (GetID(plcli) == kk) 
                                     }//   if (plcli != null) 
@@ -546,7 +546,7 @@ namespace JalnoVio.DAL_Imp
                             xx = 1;
                             while (xx <= uu)
                             {
-                                pBridge = (IBridge)GetRealBridgeByPos(xx);
+                                pBridge = GetRealBridgeByPos(xx);
                                 if (pBridge != null)
                                 {
                                     plcbgl = pBridge.LoadCombGroupList();
@@ -561,7 +561,7 @@ namespace JalnoVio.DAL_Imp
                                             {
                                                 if (GetID(plcgai) == kk)
                                                 {
-                                                    Selected((JalnoVio.DAL.ILeapComp)plcgai, TF);
+                                                    Selected(plcgai, TF);
                                                     break;
                                                 }//  if (GetID(plcgai) == kk) 
                                             }//   if (plcgai != null) 
@@ -580,7 +580,7 @@ namespace JalnoVio.DAL_Imp
                             xx = 1;
                             while (xx <= uu)
                             {
-                                pBridge = (IBridge)GetRealBridgeByPos(xx);
+                                pBridge = GetRealBridgeByPos(xx);
                                 if (pBridge != null)
                                 {
                                     plcbgl = pBridge.LoadCombGroupList();
@@ -588,7 +588,7 @@ namespace JalnoVio.DAL_Imp
                                     {
                                         if (GetID(plcbgl) == kk)
                                         {
-                                            Selected((JalnoVio.DAL.ILeapComp)plcbgl, TF);
+                                            Selected(plcbgl, TF);
                                             break;
                                         }//  if (GetID(plcbgl) == kk) 
                                     }//   if (plcbgl != null) 
@@ -604,7 +604,7 @@ namespace JalnoVio.DAL_Imp
                             {
                                 if (GetID(GetRealSuperstructureByPos(xx)) == kk)
                                 {
-                                    Selected((JalnoVio.DAL.ILeapComp)GetRealSuperstructureByPos(xx), TF);
+                                    Selected(GetRealSuperstructureByPos(xx), TF);
                                     break;
                                 }
                                 xx = xx + 1;
@@ -627,7 +627,7 @@ namespace JalnoVio.DAL_Imp
                                     {
                                         if (GetID(pgirderrange) == kk)
                                         {
-                                            Selected((JalnoVio.DAL.ILeapComp)pgirderrange, TF);
+                                            Selected(pgirderrange, TF);
                                             break;
                                         }//  if (GetID(pgirderrange) == kk) 
                                     }//   if (pgirderrange != null) 
@@ -658,7 +658,7 @@ namespace JalnoVio.DAL_Imp
                                             {
                                                 if (GetID(pgr) == kk)
                                                 {
-                                                    Selected((JalnoVio.DAL.ILeapComp)pgr, TF);
+                                                    Selected(pgr, TF);
                                                     break;
                                                 }//  if (GetID(pgr) == kk) 
                                             }//   if (pgr != null) 
@@ -695,7 +695,7 @@ namespace JalnoVio.DAL_Imp
                                                 {
                                                     if (GetID(pgirl) == kk)
                                                     {
-                                                        Selected((JalnoVio.DAL.ILeapComp)pgirl, TF);
+                                                        Selected(pgirl, TF);
                                                         break;
                                                     }//  if (GetID(pgirl) == kk) 
                                                 }//   if (pgirl != null) 
@@ -741,7 +741,7 @@ namespace JalnoVio.DAL_Imp
                                                         {
                                                             if (GetID(pgi) == kk)
                                                             {
-                                                                Selected((JalnoVio.DAL.ILeapComp)pgi, TF);
+                                                                Selected(pgi, TF);
                                                                 break;
                                                             }//   if (GetID(pgi) == kk) 
                                                         }//   if (pgi != null) 
@@ -773,7 +773,7 @@ namespace JalnoVio.DAL_Imp
                                     {
                                         if (GetID(powsdl) == kk)
                                         {
-                                            Selected((JalnoVio.DAL.ILeapComp)powsdl, TF);
+                                            Selected(powsdl, TF);
                                             break;
                                         }//  if (GetID(powsdl) == kk) 
                                     }//   if (powsdl != null) 
@@ -804,7 +804,7 @@ namespace JalnoVio.DAL_Imp
                                             {
                                                 if (GetID(pSpandef) == kk)
                                                 {
-                                                    Selected((JalnoVio.DAL.ILeapComp)pSpandef, TF);
+                                                    Selected(pSpandef, TF);
                                                     break;
                                                 }//  if (GetID(pSpandef) == kk) 
                                             }//   if (pSpandef != null) 
@@ -842,7 +842,7 @@ namespace JalnoVio.DAL_Imp
                                                 {
                                                     if (GetID(ppogdefl) == kk)
                                                     {
-                                                        Selected((JalnoVio.DAL.ILeapComp)ppogdefl, TF);
+                                                        Selected(ppogdefl, TF);
                                                         break;
                                                     }//  if (GetID(ppogdefl) == kk) 
                                                 }//   if (ppogdefl != null) 
@@ -887,7 +887,7 @@ namespace JalnoVio.DAL_Imp
                                                         {
                                                             if (GetID(pogdefi) == kk)
                                                             {
-                                                                Selected((JalnoVio.DAL.ILeapComp)pogdefi, TF);
+                                                                Selected(pogdefi, TF);
                                                                 break;
                                                             }//  if (GetID(pogdefi) == kk) 
                                                         }//   if (pogdefi != null) 
@@ -938,7 +938,7 @@ namespace JalnoVio.DAL_Imp
                                                             {
                                                                 if (GetID(povardefl) == kk)
                                                                 {
-                                                                    Selected((JalnoVio.DAL.ILeapComp)povardefl, TF);
+                                                                    Selected(povardefl, TF);
                                                                     break;
                                                                 }//  if (GetID(povardefl) == kk) 
                                                             }//   if (povardefl != null) 
@@ -1000,7 +1000,7 @@ namespace JalnoVio.DAL_Imp
                                                                     {
                                                                         if (GetID(povardefi) == kk)
                                                                         {
-                                                                            Selected((JalnoVio.DAL.ILeapComp)povardefi, TF);
+                                                                            Selected(povardefi, TF);
                                                                             break;
                                                                         }//  if (GetID(povardefi) == kk) 
                                                                     }//   if (povardefi != null) 
@@ -1034,7 +1034,7 @@ namespace JalnoVio.DAL_Imp
                                     {
                                         if (GetID(poginl) == kk)
                                         {
-                                            Selected((JalnoVio.DAL.ILeapComp)poginl, TF);
+                                            Selected(poginl, TF);
                                             break;
                                         }//  if (GetID(poginl) == kk) 
                                     }//   if (poginl != null) 
@@ -1063,7 +1063,7 @@ namespace JalnoVio.DAL_Imp
                                             {
                                                 if (GetID(pogdit) == kk)
                                                 {
-                                                    Selected((JalnoVio.DAL.ILeapComp)pogdit, TF);
+                                                    Selected(pogdit, TF);
                                                     break;
                                                 }//   if (GetID(pogdit) == kk) 
                                             }//   if (pogdit != null) 
@@ -1091,7 +1091,7 @@ namespace JalnoVio.DAL_Imp
                                     {
                                         if (GetID(pbsdl) == kk)
                                         {
-                                            Selected((JalnoVio.DAL.ILeapComp)pbsdl, TF);
+                                            Selected(pbsdl, TF);
                                             break;
                                         }//  if (GetID(pbsdl) == kk) 
                                     }//   if (pbsdl != null) 
@@ -1120,7 +1120,7 @@ namespace JalnoVio.DAL_Imp
                                             {
                                                 if (GetID(pboxgirdspdef) == kk)
                                                 {
-                                                    Selected((JalnoVio.DAL.ILeapComp)pboxgirdspdef, TF);
+                                                    Selected(pboxgirdspdef, TF);
                                                     break;
                                                 }//   if (GetID(pboxgirdspdef) == kk) 
                                             }//   if (pboxgirdspdef != null) 
@@ -1139,7 +1139,7 @@ namespace JalnoVio.DAL_Imp
                             {
                                 if (GetID(GetRealGirderByPos(bb)) == kk)
                                 {
-                                    Selected((JalnoVio.DAL.ILeapComp)GetRealGirderByPos(bb), TF);
+                                    Selected(GetRealGirderByPos(bb), TF);
                                     break;
                                 }
                                 bb = bb + 1;
@@ -1159,7 +1159,7 @@ namespace JalnoVio.DAL_Imp
                                 {
                                     if (GetID(pAbutment) == kk)
                                     {
-                                        Selected((JalnoVio.DAL.ILeapComp)pAbutment, TF);
+                                        Selected(pAbutment, TF);
                                         break;
                                     }//  if (GetID(pAbutment) == kk) 
                                 }//  if (pAbutment != null) 
@@ -1175,7 +1175,7 @@ namespace JalnoVio.DAL_Imp
                             {
                                 if (GetID(GetRealBentByPos(bb)) == kk)
                                 {
-                                    Selected((JalnoVio.DAL.ILeapComp)GetRealBentByPos(bb), TF);
+                                    Selected(GetRealBentByPos(bb), TF);
                                     break;
                                 }
                                 bb = bb + 1;
@@ -1189,7 +1189,7 @@ namespace JalnoVio.DAL_Imp
                             bb = 1;
                             while (bb <= ll)
                             {
-                                pBent = (IBent)GetRealBentByPos(bb);
+                                pBent = GetRealBentByPos(bb);
                                 if (pBent != null)
                                 {
                                     pcil = pBent.ColumnItemList();
@@ -1197,7 +1197,7 @@ namespace JalnoVio.DAL_Imp
                                     {
                                         if (GetID(pcil) == kk)
                                         {
-                                            Selected((JalnoVio.DAL.ILeapComp)pcil, TF);
+                                            Selected(pcil, TF);
                                             break;
                                         }//  if (GetID(pcil) == kk) 
                                     }//   if (pcil != null) 
@@ -1213,7 +1213,7 @@ namespace JalnoVio.DAL_Imp
                             bb = 1;
                             while (bb <= ll)
                             {
-                                pBent = (IBent)GetRealBentByPos(bb);
+                                pBent = GetRealBentByPos(bb);
                                 if (pBent != null)
                                 {
                                     pcil = pBent.ColumnItemList();
@@ -1228,7 +1228,7 @@ namespace JalnoVio.DAL_Imp
                                             {
                                                 if (GetID(pic) == kk)
                                                 {
-                                                    Selected((JalnoVio.DAL.ILeapComp)pic, TF);
+                                                    Selected(pic, TF);
                                                     break;
                                                 }//  if (GetID(pic) == kk) 
                                             }//   if (pic != null) 
@@ -1248,7 +1248,7 @@ namespace JalnoVio.DAL_Imp
                             {
                                 if (GetID(GetRealColumnByPos(bb)) == kk)
                                 {
-                                    Selected((JalnoVio.DAL.ILeapComp)GetRealColumnByPos(bb), TF);
+                                    Selected(GetRealColumnByPos(bb), TF);
                                     break;
                                 }
                                 bb = bb + 1;
@@ -1267,15 +1267,15 @@ namespace JalnoVio.DAL_Imp
                             bb = 1;
                             while (!found && bb <= pp3)
                             {
-                                pColumn = (IColumn)GetRealColumnByPos(bb);
+                                pColumn = GetRealColumnByPos(bb);
                                 if (pColumn != null)
                                 {
-                                    pxsl = ((ICompWithDim)pColumn).XSectionList();
+                                    pxsl = pColumn.XSectionList();
                                     if (pxsl != null)
                                     {
                                         if (GetID(pxsl) == kk)
                                         {
-                                            Selected((JalnoVio.DAL.ILeapComp)pxsl, TF);
+                                            Selected(pxsl, TF);
                                             // Setting found, rather than using break, also stops
                                             // the following owner loops from starting.
                                             found = true;
@@ -1289,15 +1289,15 @@ namespace JalnoVio.DAL_Imp
                             bb = 1;
                             while (!found && bb <= cc2)
                             {
-                                psstr = (ISuperstructure)GetRealSuperstructureByPos(bb);
+                                psstr = GetRealSuperstructureByPos(bb);
                                 if (psstr != null)
                                 {
-                                    pxsl = ((ICompWithDim)psstr).XSectionList();
+                                    pxsl = psstr.XSectionList();
                                     if (pxsl != null)
                                     {
                                         if (GetID(pxsl) == kk)
                                         {
-                                            Selected((JalnoVio.DAL.ILeapComp)pxsl, TF);
+                                            Selected(pxsl, TF);
                                             found = true;
                                         }//  if (GetID(pxsl) == kk) 
                                     }//   if (pxsl != null) 
@@ -1307,15 +1307,15 @@ namespace JalnoVio.DAL_Imp
                             bb = 1;
                             while (!found && bb <= nn2)
                             {
-                                pGirder = (IGirder)GetRealGirderByPos(bb);
+                                pGirder = GetRealGirderByPos(bb);
                                 if (pGirder != null)
                                 {
-                                    pxsl = ((ICompWithDim)pGirder).XSectionList();
+                                    pxsl = pGirder.XSectionList();
                                     if (pxsl != null)
                                     {
                                         if (GetID(pxsl) == kk)
                                         {
-                                            Selected((JalnoVio.DAL.ILeapComp)pxsl, TF);
+                                            Selected(pxsl, TF);
                                             found = true;
                                         }//  if (GetID(pxsl) == kk) 
                                     }//   if (pxsl != null) 
@@ -1325,15 +1325,15 @@ namespace JalnoVio.DAL_Imp
                             bb = 1;
                             while (!found && bb <= jj)
                             {
-                                pFooting = (IFooting)GetRealFootingByPos(bb);
+                                pFooting = GetRealFootingByPos(bb);
                                 if (pFooting != null)
                                 {
-                                    pxsl = ((ICompWithDim)pFooting).XSectionList();
+                                    pxsl = pFooting.XSectionList();
                                     if (pxsl != null)
                                     {
                                         if (GetID(pxsl) == kk)
                                         {
-                                            Selected((JalnoVio.DAL.ILeapComp)pxsl, TF);
+                                            Selected(pxsl, TF);
                                             found = true;
                                         }//   if (GetID(pxsl) == kk)
                                     }//   if (pxsl != null) 
@@ -1343,15 +1343,15 @@ namespace JalnoVio.DAL_Imp
                             bb = 1;
                             while (!found && bb <= uu9)
                             {
-                                pWellFoundation = (IWellFoundation)GetRealWellFoundationByPos(bb);
+                                pWellFoundation = GetRealWellFoundationByPos(bb);
                                 if (pWellFoundation != null)
                                 {
-                                    pxsl = ((ICompWithDim)pWellFoundation).XSectionList();
+                                    pxsl = pWellFoundation.XSectionList();
                                     if (pxsl != null)
                                     {
                                         if (GetID(pxsl) == kk)
                                         {
-                                            Selected((JalnoVio.DAL.ILeapComp)pxsl, TF);
+                                            Selected(pxsl, TF);
                                             found = true;
                                         }//   if (GetID(pxsl) == kk)
                                     }//   if (pxsl != null) 
@@ -1361,15 +1361,15 @@ namespace JalnoVio.DAL_Imp
                             bb = 1;
                             while (!found && bb <= ww)
                             {
-                                pPile = (IPile)GetRealPileByPos(bb);
+                                pPile = GetRealPileByPos(bb);
                                 if (pPile != null)
                                 {
-                                    pxsl = ((ICompWithDim)pPile).XSectionList();
+                                    pxsl = pPile.XSectionList();
                                     if (pxsl != null)
                                     {
                                         if (GetID(pxsl) == kk)
                                         {
-                                            Selected((JalnoVio.DAL.ILeapComp)pxsl, TF);
+                                            Selected(pxsl, TF);
                                             found = true;
                                         }//  if (GetID(pxsl) == kk) 
                                     }//   if (pxsl != null) 
@@ -1379,15 +1379,15 @@ namespace JalnoVio.DAL_Imp
                             bb = 1;
                             while (!found && bb <= vv)
                             {
-                                pShaft = (IShaft)GetRealShaftByPos(bb);
+                                pShaft = GetRealShaftByPos(bb);
                                 if (pShaft != null)
                                 {
-                                    pxsl = ((ICompWithDim)pShaft).XSectionList();
+                                    pxsl = pShaft.XSectionList();
                                     if (pxsl != null)
                                     {
                                         if (GetID(pxsl) == kk)
                                         {
-                                            Selected((JalnoVio.DAL.ILeapComp)pxsl, TF);
+                                            Selected(pxsl, TF);
                                             found = true;
                                         }//  if (GetID(pxsl) == kk) 
                                     }//   if (pxsl != null) 
@@ -1397,15 +1397,15 @@ namespace JalnoVio.DAL_Imp
                             bb = 1;
                             while (!found && bb <= ss9)
                             {
-                                pcb = (ICrashBarrier)GetRealCrashBarrierByPos(bb);
+                                pcb = GetRealCrashBarrierByPos(bb);
                                 if (pcb != null)
                                 {
-                                    pxsl = ((ICompWithDim)pcb).XSectionList();
+                                    pxsl = pcb.XSectionList();
                                     if (pxsl != null)
                                     {
                                         if (GetID(pxsl) == kk)
                                         {
-                                            Selected((JalnoVio.DAL.ILeapComp)pxsl, TF);
+                                            Selected(pxsl, TF);
                                             found = true;
                                         }//  if (GetID(pxsl) == kk) 
                                     }//   if (pxsl != null) 
@@ -1415,15 +1415,15 @@ namespace JalnoVio.DAL_Imp
                             bb = 1;
                             while (!found && bb <= rr9)
                             {
-                                pfp = (IFootPath)GetRealFootPathByPos(bb);
+                                pfp = GetRealFootPathByPos(bb);
                                 if (pfp != null)
                                 {
-                                    pxsl = ((ICompWithDim)pfp).XSectionList();
+                                    pxsl = pfp.XSectionList();
                                     if (pxsl != null)
                                     {
                                         if (GetID(pxsl) == kk)
                                         {
-                                            Selected((JalnoVio.DAL.ILeapComp)pxsl, TF);
+                                            Selected(pxsl, TF);
                                             found = true;
                                         }//  if (GetID(pxsl) == kk) 
                                     }//   if (pxsl != null) 
@@ -1433,15 +1433,15 @@ namespace JalnoVio.DAL_Imp
                             bb = 1;
                             while (!found && bb <= qq9)
                             {
-                                pws = (IWearingSurface)GetRealWearingSurfaceByPos(bb);
+                                pws = GetRealWearingSurfaceByPos(bb);
                                 if (pws != null)
                                 {
-                                    pxsl = ((ICompWithDim)pws).XSectionList();
+                                    pxsl = pws.XSectionList();
                                     if (pxsl != null)
                                     {
                                         if (GetID(pxsl) == kk)
                                         {
-                                            Selected((JalnoVio.DAL.ILeapComp)pxsl, TF);
+                                            Selected(pxsl, TF);
                                             found = true;
                                         }//  if (GetID(pxsl) == kk) 
                                     }//   if (pxsl != null) 
@@ -1451,15 +1451,15 @@ namespace JalnoVio.DAL_Imp
                             bb = 1;
                             while (!found && bb <= pp9)
                             {
-                                pRailing = (IRailing)GetRealRailingByPos(bb);
+                                pRailing = GetRealRailingByPos(bb);
                                 if (pRailing != null)
                                 {
-                                    pxsl = ((ICompWithDim)pRailing).XSectionList();
+                                    pxsl = pRailing.XSectionList();
                                     if (pxsl != null)
                                     {
                                         if (GetID(pxsl) == kk)
                                         {
-                                            Selected((JalnoVio.DAL.ILeapComp)pxsl, TF);
+                                            Selected(pxsl, TF);
                                             found = true;
                                         }//  if (GetID(pxsl) == kk) 
                                     }//   if (pxsl != null) 
@@ -1475,10 +1475,10 @@ namespace JalnoVio.DAL_Imp
                             bb = 1;
                             while (bb <= pp3)
                             {
-                                pColumn = (IColumn)GetRealColumnByPos(bb);
+                                pColumn = GetRealColumnByPos(bb);
                                 if (pColumn != null)
                                 {
-                                    pxsl = ((ICompWithDim)pColumn).XSectionList();
+                                    pxsl = pColumn.XSectionList();
                                     if (pxsl != null)
                                     {
                                         pp5 = pxsl.NumberOfSections();
@@ -1492,7 +1492,7 @@ namespace JalnoVio.DAL_Imp
                                             {
                                                 if (GetID(pxsvi) == kk)
                                                 {
-                                                    Selected((JalnoVio.DAL.ILeapComp)pxsvi, TF);
+                                                    Selected(pxsvi, TF);
                                                     break;
                                                 }//   if (GetID(pxsvi) == kk) 
                                             }//   if (pxsvi != null) 
@@ -1508,10 +1508,10 @@ namespace JalnoVio.DAL_Imp
                             bb = 1;
                             while (bb <= cc2)
                             {
-                                psstr = (ISuperstructure)GetRealSuperstructureByPos(bb);
+                                psstr = GetRealSuperstructureByPos(bb);
                                 if (psstr != null)
                                 {
-                                    pxsl = ((ICompWithDim)psstr).XSectionList();
+                                    pxsl = psstr.XSectionList();
                                     if (pxsl != null)
                                     {
                                         pp5 = pxsl.NumberOfSections();
@@ -1523,7 +1523,7 @@ namespace JalnoVio.DAL_Imp
                                             {
                                                 if (GetID(pxsvi) == kk)
                                                 {
-                                                    Selected((JalnoVio.DAL.ILeapComp)pxsvi, TF);
+                                                    Selected(pxsvi, TF);
                                                     break;
                                                 }//   if (GetID(pxsvi) == kk) 
                                             }//   if (pxsvi != null) 
@@ -1537,10 +1537,10 @@ namespace JalnoVio.DAL_Imp
                             bb = 1;
                             while (bb <= nn2)
                             {
-                                pGirder = (IGirder)GetRealGirderByPos(bb);
+                                pGirder = GetRealGirderByPos(bb);
                                 if (pGirder != null)
                                 {
-                                    pxsl = ((ICompWithDim)pGirder).XSectionList();
+                                    pxsl = pGirder.XSectionList();
                                     if (pxsl != null)
                                     {
                                         pp5 = pxsl.NumberOfSections();
@@ -1552,7 +1552,7 @@ namespace JalnoVio.DAL_Imp
                                             {
                                                 if (GetID(pxsvi) == kk)
                                                 {
-                                                    Selected((JalnoVio.DAL.ILeapComp)pxsvi, TF);
+                                                    Selected(pxsvi, TF);
                                                     break;
                                                 }//  if (GetID(pxsvi) == kk) 
                                             }//   if (pxsvi != null) 
@@ -1566,10 +1566,10 @@ namespace JalnoVio.DAL_Imp
                             bb = 1;
                             while (bb <= jj)
                             {
-                                pFooting = (IFooting)GetRealFootingByPos(bb);
+                                pFooting = GetRealFootingByPos(bb);
                                 if (pFooting != null)
                                 {
-                                    pxsl = ((ICompWithDim)pFooting).XSectionList();
+                                    pxsl = pFooting.XSectionList();
                                     if (pxsl != null)
                                     {
                                         pp5 = pxsl.NumberOfSections();
@@ -1581,7 +1581,7 @@ namespace JalnoVio.DAL_Imp
                                             {
                                                 if (GetID(pxsvi) == kk)
                                                 {
-                                                    Selected((JalnoVio.DAL.ILeapComp)pxsvi, TF);
+                                                    Selected(pxsvi, TF);
                                                     break;
                                                 }//  if (GetID(pxsvi) == kk) 
                                             }//   if (pxsvi != null) 
@@ -1594,10 +1594,10 @@ namespace JalnoVio.DAL_Imp
                             bb = 1;
                             while (bb <= uu9)
                             {
-                                pWellFoundation = (IWellFoundation)GetRealWellFoundationByPos(bb);
+                                pWellFoundation = GetRealWellFoundationByPos(bb);
                                 if (pWellFoundation != null)
                                 {
-                                    pxsl = ((ICompWithDim)pWellFoundation).XSectionList();
+                                    pxsl = pWellFoundation.XSectionList();
                                     if (pxsl != null)
                                     {
                                         pp5 = pxsl.NumberOfSections();
@@ -1609,7 +1609,7 @@ namespace JalnoVio.DAL_Imp
                                             {
                                                 if (GetID(pxsvi) == kk)
                                                 {
-                                                    Selected((JalnoVio.DAL.ILeapComp)pxsvi, TF);
+                                                    Selected(pxsvi, TF);
                                                     break;
                                                 }//  if (GetID(pxsvi) == kk) 
                                             }//   if (pxsvi != null) 
@@ -1622,10 +1622,10 @@ namespace JalnoVio.DAL_Imp
                             bb = 1;
                             while (bb <= ww)
                             {
-                                pPile = (IPile)GetRealPileByPos(bb);
+                                pPile = GetRealPileByPos(bb);
                                 if (pPile != null)
                                 {
-                                    pxsl = ((ICompWithDim)pPile).XSectionList();
+                                    pxsl = pPile.XSectionList();
                                     if (pxsl != null)
                                     {
                                         pp5 = pxsl.NumberOfSections();
@@ -1637,7 +1637,7 @@ namespace JalnoVio.DAL_Imp
                                             {
                                                 if (GetID(pxsvi) == kk)
                                                 {
-                                                    Selected((JalnoVio.DAL.ILeapComp)pxsvi, TF);
+                                                    Selected(pxsvi, TF);
                                                     break;
                                                 }//  if (GetID(pxsvi) == kk) 
                                             }//   if (pxsvi != null) 
@@ -1650,10 +1650,10 @@ namespace JalnoVio.DAL_Imp
                             bb = 1;
                             while (bb <= vv)
                             {
-                                pShaft = (IShaft)GetRealShaftByPos(bb);
+                                pShaft = GetRealShaftByPos(bb);
                                 if (pShaft != null)
                                 {
-                                    pxsl = ((ICompWithDim)pShaft).XSectionList();
+                                    pxsl = pShaft.XSectionList();
                                     if (pxsl != null)
                                     {
                                         pp5 = pxsl.NumberOfSections();
@@ -1665,7 +1665,7 @@ namespace JalnoVio.DAL_Imp
                                             {
                                                 if (GetID(pxsvi) == kk)
                                                 {
-                                                    Selected((JalnoVio.DAL.ILeapComp)pxsvi, TF);
+                                                    Selected(pxsvi, TF);
                                                     break;
                                                 }//  if (GetID(pxsvi) == kk) 
                                             }//   if (pxsvi != null) 
@@ -1678,10 +1678,10 @@ namespace JalnoVio.DAL_Imp
                             bb = 1;
                             while (bb <= ss9)
                             {
-                                pcb = (ICrashBarrier)GetRealCrashBarrierByPos(bb);
+                                pcb = GetRealCrashBarrierByPos(bb);
                                 if (pcb != null)
                                 {
-                                    pxsl = ((ICompWithDim)pcb).XSectionList();
+                                    pxsl = pcb.XSectionList();
                                     if (pxsl != null)
                                     {
                                         pp5 = pxsl.NumberOfSections();
@@ -1693,7 +1693,7 @@ namespace JalnoVio.DAL_Imp
                                             {
                                                 if (GetID(pxsvi) == kk)
                                                 {
-                                                    Selected((JalnoVio.DAL.ILeapComp)pxsvi, TF);
+                                                    Selected(pxsvi, TF);
                                                     break;
                                                 }//  if (GetID(pxsvi) == kk) 
                                             }//   if (pxsvi != null) 
@@ -1706,10 +1706,10 @@ namespace JalnoVio.DAL_Imp
                             bb = 1;
                             while (bb <= rr9)
                             {
-                                pfp = (IFootPath)GetRealFootPathByPos(bb);
+                                pfp = GetRealFootPathByPos(bb);
                                 if (pfp != null)
                                 {
-                                    pxsl = ((ICompWithDim)pfp).XSectionList();
+                                    pxsl = pfp.XSectionList();
                                     if (pxsl != null)
                                     {
                                         pp5 = pxsl.NumberOfSections();
@@ -1721,7 +1721,7 @@ namespace JalnoVio.DAL_Imp
                                             {
                                                 if (GetID(pxsvi) == kk)
                                                 {
-                                                    Selected((JalnoVio.DAL.ILeapComp)pxsvi, TF);
+                                                    Selected(pxsvi, TF);
                                                     break;
                                                 }//   if (GetID(pxsvi) == kk) 
                                             }//   if (pxsvi != null) 
@@ -1734,10 +1734,10 @@ namespace JalnoVio.DAL_Imp
                             bb = 1;
                             while (bb <= qq9)
                             {
-                                pws = (IWearingSurface)GetRealWearingSurfaceByPos(bb);
+                                pws = GetRealWearingSurfaceByPos(bb);
                                 if (pws != null)
                                 {
-                                    pxsl = ((ICompWithDim)pws).XSectionList();
+                                    pxsl = pws.XSectionList();
                                     if (pxsl != null)
                                     {
                                         pp5 = pxsl.NumberOfSections();
@@ -1749,7 +1749,7 @@ namespace JalnoVio.DAL_Imp
                                             {
                                                 if (GetID(pxsvi) == kk)
                                                 {
-                                                    Selected((JalnoVio.DAL.ILeapComp)pxsvi, TF);
+                                                    Selected(pxsvi, TF);
                                                     break;
                                                 }//  if (GetID(pxsvi) == kk) 
                                             }//   if (pxsvi != null) 
@@ -1762,10 +1762,10 @@ namespace JalnoVio.DAL_Imp
                             bb = 1;
                             while (bb <= pp9)
                             {
-                                pRailing = (IRailing)GetRealRailingByPos(bb);
+                                pRailing = GetRealRailingByPos(bb);
                                 if (pRailing != null)
                                 {
-                                    pxsl = ((ICompWithDim)pRailing).XSectionList();
+                                    pxsl = pRailing.XSectionList();
                                     if (pxsl != null)
                                     {
                                         pp5 = pxsl.NumberOfSections();
@@ -1777,7 +1777,7 @@ namespace JalnoVio.DAL_Imp
                                             {
                                                 if (GetID(pxsvi) == kk)
                                                 {
-                                                    Selected((JalnoVio.DAL.ILeapComp)pxsvi, TF);
+                                                    Selected(pxsvi, TF);
                                                     break;
                                                 }//   if (GetID(pxsvi) == kk) 
                                             }//   if (pxsvi != null) 
@@ -1796,10 +1796,10 @@ namespace JalnoVio.DAL_Imp
                             bb = 1;
                             while (bb <= cc2)
                             {
-                                psstr = (ISuperstructure)GetRealSuperstructureByPos(bb);
+                                psstr = GetRealSuperstructureByPos(bb);
                                 if (psstr != null)
                                 {
-                                    pxsl = ((ICompWithDim)psstr).XSectionList();
+                                    pxsl = psstr.XSectionList();
                                     if (pxsl != null)
                                     {
                                         pp5 = pxsl.NumberOfSections();
@@ -1817,7 +1817,7 @@ namespace JalnoVio.DAL_Imp
                                                     {
                                                         if (GetID(pxspl) == kk)
                                                         {
-                                                            Selected((JalnoVio.DAL.ILeapComp)pxspl, TF);
+                                                            Selected(pxspl, TF);
                                                             break;
                                                         }//  if (GetID(pxspl) == kk) 
                                                     }//  if (pxspl != null) 
@@ -1835,10 +1835,10 @@ namespace JalnoVio.DAL_Imp
                             bb = 1;
                             while (bb <= nn2)
                             {
-                                pGirder = (IGirder)GetRealGirderByPos(bb);
+                                pGirder = GetRealGirderByPos(bb);
                                 if (pGirder != null)
                                 {
-                                    pxsl = ((ICompWithDim)pGirder).XSectionList();
+                                    pxsl = pGirder.XSectionList();
                                     if (pxsl != null)
                                     {
                                         pp5 = pxsl.NumberOfSections();
@@ -1856,7 +1856,7 @@ namespace JalnoVio.DAL_Imp
                                                     {
                                                         if (GetID(pxspl) == kk)
                                                         {
-                                                            Selected((JalnoVio.DAL.ILeapComp)pxspl, TF);
+                                                            Selected(pxspl, TF);
                                                             break;
                                                         }//  if (GetID(pxspl) == kk) 
                                                     }//   if (pxspl != null) 
@@ -1878,10 +1878,10 @@ namespace JalnoVio.DAL_Imp
                             bb = 1;
                             while (bb <= cc2)
                             {
-                                psstr = (ISuperstructure)GetRealSuperstructureByPos(bb);
+                                psstr = GetRealSuperstructureByPos(bb);
                                 if (psstr != null)
                                 {
-                                    pxsl = ((ICompWithDim)psstr).XSectionList();
+                                    pxsl = psstr.XSectionList();
                                     if (pxsl != null)
                                     {
                                         pp5 = pxsl.NumberOfSections();
@@ -1906,7 +1906,7 @@ namespace JalnoVio.DAL_Imp
                                                             {
                                                                 if (GetID(pxspi) == kk)
                                                                 {
-                                                                    Selected((JalnoVio.DAL.ILeapComp)pxspi, TF);
+                                                                    Selected(pxspi, TF);
                                                                     break;
                                                                 }//  if (GetID(pxspi) == kk) 
                                                             }//   if (pxspi != null) 
@@ -1924,10 +1924,10 @@ namespace JalnoVio.DAL_Imp
                             bb = 1;
                             while (bb <= nn2)
                             {
-                                pGirder = (IGirder)GetRealGirderByPos(bb);
+                                pGirder = GetRealGirderByPos(bb);
                                 if (pGirder != null)
                                 {
-                                    pxsl = ((ICompWithDim)pGirder).XSectionList();
+                                    pxsl = pGirder.XSectionList();
                                     if (pxsl != null)
                                     {
                                         pp5 = pxsl.NumberOfSections();
@@ -1952,7 +1952,7 @@ namespace JalnoVio.DAL_Imp
                                                             {
                                                                 if (GetID(pxspi) == kk)
                                                                 {
-                                                                    Selected((JalnoVio.DAL.ILeapComp)pxspi, TF);
+                                                                    Selected(pxspi, TF);
                                                                     break;
                                                                 }//   if (GetID(pxspi) == kk) 
                                                             }//   if (pxspi != null) 
@@ -1977,7 +1977,7 @@ namespace JalnoVio.DAL_Imp
                             {
                                 if (GetID(GetRealXSectionByPos(bb)) == kk)
                                 {
-                                    Selected((JalnoVio.DAL.ILeapComp)GetRealXSectionByPos(bb), TF);
+                                    Selected(GetRealXSectionByPos(bb), TF);
                                     break;
                                 }
                                 bb = bb + 1;
@@ -1991,7 +1991,7 @@ namespace JalnoVio.DAL_Imp
                             {
                                 if (GetID(GetRealMaterialByPos(bb)) == kk)
                                 {
-                                    Selected((JalnoVio.DAL.ILeapComp)GetRealMaterialByPos(bb), TF);
+                                    Selected(GetRealMaterialByPos(bb), TF);
                                     break;
                                 }
                                 bb = bb + 1;
@@ -2006,7 +2006,7 @@ namespace JalnoVio.DAL_Imp
                             bb = 1;
                             while (bb <= uu)
                             {
-                                pBridge = (IBridge)GetRealBridgeByPos(bb);
+                                pBridge = GetRealBridgeByPos(bb);
                                 if (pBridge != null)
                                 {
                                     pssconnlst = pBridge.PhyConnectionList();
@@ -2027,7 +2027,7 @@ namespace JalnoVio.DAL_Imp
                                                     {
                                                         if (GetID(pblay) == kk)
                                                         {
-                                                            Selected((JalnoVio.DAL.ILeapComp)pblay, TF);
+                                                            Selected(pblay, TF);
                                                             break;
                                                         }//  if (GetID(pblay) == kk) 
                                                     }//   if (pblay != null) 
@@ -2048,7 +2048,7 @@ namespace JalnoVio.DAL_Imp
                             bb = 1;
                             while (bb <= uu)
                             {
-                                pBridge = (IBridge)GetRealBridgeByPos(bb);
+                                pBridge = GetRealBridgeByPos(bb);
                                 if (pBridge != null)
                                 {
                                     pssconnlst = pBridge.PhyConnectionList();
@@ -2076,7 +2076,7 @@ namespace JalnoVio.DAL_Imp
                                                             {
                                                                 if (GetID(pbl) == kk)
                                                                 {
-                                                                    Selected((JalnoVio.DAL.ILeapComp)pbl, TF);
+                                                                    Selected(pbl, TF);
                                                                     break;
                                                                 }//  if (GetID(pbl) == kk) 
                                                             }//   if (pbl != null) 
@@ -2099,7 +2099,7 @@ namespace JalnoVio.DAL_Imp
                             bb = 1;
                             while (bb <= uu)
                             {
-                                pBridge = (IBridge)GetRealBridgeByPos(bb);
+                                pBridge = GetRealBridgeByPos(bb);
                                 if (pBridge != null)
                                 {
                                     pssconnlst = pBridge.PhyConnectionList();
@@ -2130,7 +2130,7 @@ namespace JalnoVio.DAL_Imp
                                                                 {
                                                                     if (GetID(pbi) == kk)
                                                                     {
-                                                                        Selected((JalnoVio.DAL.ILeapComp)pbi, TF);
+                                                                        Selected(pbi, TF);
                                                                         break;
                                                                     }//  if (GetID(pbi) == kk) 
                                                                 }//   if (pbi != null) 
@@ -2155,7 +2155,7 @@ namespace JalnoVio.DAL_Imp
                             bb = 1;
                             while (bb <= uu)
                             {
-                                pBridge = (IBridge)GetRealBridgeByPos(bb);
+                                pBridge = GetRealBridgeByPos(bb);
                                 if (pBridge != null)
                                 {
                                     pssconnlst = pBridge.PhyConnectionList();
@@ -2193,7 +2193,7 @@ namespace JalnoVio.DAL_Imp
                                                                         {
                                                                             if (GetID(pb) == kk)
                                                                             {
-                                                                                Selected((JalnoVio.DAL.ILeapComp)pb, TF);
+                                                                                Selected(pb, TF);
                                                                                 break;
                                                                             }//  if (GetID(pb) == kk) 
                                                                         }//   if (pb != null) 
@@ -2223,7 +2223,7 @@ namespace JalnoVio.DAL_Imp
                                 // bearing.
                                 if (pbear != null && GetID(pbear) == kk)
                                 {
-                                    Selected((JalnoVio.DAL.ILeapComp)pbear, TF);
+                                    Selected(pbear, TF);
                                     break;
                                 }
                                 bb = bb + 1;
@@ -2239,7 +2239,7 @@ namespace JalnoVio.DAL_Imp
                                 // read.
                                 if (pFooting != null && GetID(pFooting) == kk)
                                 {
-                                    Selected((JalnoVio.DAL.ILeapComp)pFooting, TF);
+                                    Selected(pFooting, TF);
                                     break;
                                 }//   if (pFooting != null && GetID(pFooting) == kk)
                                 bb = bb + 1;
@@ -2254,7 +2254,7 @@ namespace JalnoVio.DAL_Imp
                                 pWellFoundation = GetRealWellFoundationByPos(bb);
                                 if (pWellFoundation != null && GetID(pWellFoundation) == kk)
                                 {
-                                    Selected((JalnoVio.DAL.ILeapComp)pWellFoundation, TF);
+                                    Selected(pWellFoundation, TF);
                                     break;
                                 }
                                 bb = bb + 1;
@@ -2275,7 +2275,7 @@ namespace JalnoVio.DAL_Imp
                                     {
                                         if (GetID(ppil) == kk)
                                         {
-                                            Selected((JalnoVio.DAL.ILeapComp)ppil, TF);
+                                            Selected(ppil, TF);
                                             break;
                                         }//   if (GetID(ppil) == kk)
                                     }//   if (ppil != null)
@@ -2305,7 +2305,7 @@ namespace JalnoVio.DAL_Imp
                                             {
                                                 if (GetID(ppi) == kk)
                                                 {
-                                                    Selected((JalnoVio.DAL.ILeapComp)ppi, TF);
+                                                    Selected(ppi, TF);
                                                     break;
                                                 }//   if (GetID(ppi) == kk) 
                                             }//  if (ppi != null) 
@@ -2321,10 +2321,10 @@ namespace JalnoVio.DAL_Imp
                             bb = 1;
                             while (bb <= ww)
                             {
-                                pPile = (IPile)GetRealPileByPos(bb);
+                                pPile = GetRealPileByPos(bb);
                                 if (pPile != null && GetID(pPile) == kk)
                                 {
-                                    Selected((JalnoVio.DAL.ILeapComp)pPile, TF);
+                                    Selected(pPile, TF);
                                     break;
                                 }
                                 bb = bb + 1;
@@ -2336,10 +2336,10 @@ namespace JalnoVio.DAL_Imp
                             bb = 1;
                             while (bb <= vv)
                             {
-                                pShaft = (IShaft)GetRealShaftByPos(bb);
+                                pShaft = GetRealShaftByPos(bb);
                                 if (pShaft != null && GetID(pShaft) == kk)
                                 {
-                                    Selected((JalnoVio.DAL.ILeapComp)pShaft, TF);
+                                    Selected(pShaft, TF);
                                     break;
                                 }
                                 bb = bb + 1;
@@ -2353,7 +2353,7 @@ namespace JalnoVio.DAL_Imp
                                 pcb = GetRealCrashBarrierByPos(bb);
                                 if (pcb != null && GetID(pcb) == kk)
                                 {
-                                    Selected((JalnoVio.DAL.ILeapComp)pcb, TF);
+                                    Selected(pcb, TF);
                                     break;
                                 }
                                 bb = bb + 1;
@@ -2368,7 +2368,7 @@ namespace JalnoVio.DAL_Imp
                                 pfp = GetRealFootPathByPos(bb);
                                 if (pfp != null && GetID(pfp) == kk)
                                 {
-                                    Selected((JalnoVio.DAL.ILeapComp)pfp, TF);
+                                    Selected(pfp, TF);
                                     break;
                                 }
                                 bb = bb + 1;
@@ -2383,7 +2383,7 @@ namespace JalnoVio.DAL_Imp
                                 pws = GetRealWearingSurfaceByPos(bb);
                                 if (pws != null && GetID(pws) == kk)
                                 {
-                                    Selected((JalnoVio.DAL.ILeapComp)pws, TF);
+                                    Selected(pws, TF);
                                     break;
                                 }
                                 bb = bb + 1;
@@ -2398,7 +2398,7 @@ namespace JalnoVio.DAL_Imp
                                 pRailing = GetRealRailingByPos(bb);
                                 if (pRailing != null && GetID(pRailing) == kk)
                                 {
-                                    Selected((JalnoVio.DAL.ILeapComp)pRailing, TF);
+                                    Selected(pRailing, TF);
                                     break;
                                 }
                                 bb = bb + 1;
@@ -2421,7 +2421,7 @@ namespace JalnoVio.DAL_Imp
                                     {
                                         if (GetID(ppsil) == kk)
                                         {
-                                            Selected((JalnoVio.DAL.ILeapComp)ppsil, TF);
+                                            Selected(ppsil, TF);
                                             found = true;
                                         }//  if (GetID(ppsil) == kk) 
                                     }//   if (ppsil != null) 
@@ -2441,7 +2441,7 @@ namespace JalnoVio.DAL_Imp
                                     {
                                         if (GetID(ppsil) == kk)
                                         {
-                                            Selected((JalnoVio.DAL.ILeapComp)ppsil, TF);
+                                            Selected(ppsil, TF);
                                             found = true;
                                         }//  if (GetID(ppsil) == kk) 
                                     }//   if (ppsil != null) 
@@ -2472,7 +2472,7 @@ namespace JalnoVio.DAL_Imp
                                             {
                                                 if (GetID(ppsi) == kk)
                                                 {
-                                                    Selected((JalnoVio.DAL.ILeapComp)ppsi, TF);
+                                                    Selected(ppsi, TF);
                                                     // Both statements are needed. Without found the
                                                     // outer loops would keep scanning, and without break
                                                     // the item loop would.
@@ -2505,7 +2505,7 @@ namespace JalnoVio.DAL_Imp
                                             {
                                                 if (GetID(ppsi) == kk)
                                                 {
-                                                    Selected((JalnoVio.DAL.ILeapComp)ppsi, TF);
+                                                    Selected(ppsi, TF);
                                                     found = true;
                                                     break;
                                                 }//  if (GetID(ppsi) == kk) 
@@ -2527,7 +2527,7 @@ namespace JalnoVio.DAL_Imp
                                 pprestress = GetRealPrestressByPos(bb);
                                 if (pprestress != null && GetID(pprestress) == kk)
                                 {
-                                    Selected((JalnoVio.DAL.ILeapComp)pprestress, TF);
+                                    Selected(pprestress, TF);
                                     break;
                                 }//  if (pprestress != null && GetID(pprestress) == kk) 
                                 bb = bb + 1;
@@ -2549,7 +2549,7 @@ namespace JalnoVio.DAL_Imp
                                     {
                                         if (GetID(pppl) == kk)
                                         {
-                                            Selected((JalnoVio.DAL.ILeapComp)pppl, TF);
+                                            Selected(pppl, TF);
                                             break;
                                         }//  if (GetID(pppl) == kk) 
                                     }//   if (pppl != null) 
@@ -2580,7 +2580,7 @@ namespace JalnoVio.DAL_Imp
                                             {
                                                 if (GetID(ppp) == kk)
                                                 {
-                                                    Selected((JalnoVio.DAL.ILeapComp)ppp, TF);
+                                                    Selected(ppp, TF);
                                                     break;
                                                 }//   if (GetID(ppp) == kk) 
                                             }//  if (ppp != null) 
@@ -2602,15 +2602,15 @@ namespace JalnoVio.DAL_Imp
                             bb = 1;
                             while (!found && bb <= pp3)
                             {
-                                pColumn = (IColumn)GetRealColumnByPos(bb);
+                                pColumn = GetRealColumnByPos(bb);
                                 if (pColumn != null)
                                 {
-                                    prit = ((ICompWithDim)pColumn).ReinforcementItemList();
+                                    prit = pColumn.ReinforcementItemList();
                                     if (prit != null)
                                     {
                                         if (GetID(prit) == kk)
                                         {
-                                            Selected((JalnoVio.DAL.ILeapComp)prit, TF);
+                                            Selected(prit, TF);
                                             found = true;
                                         }//  if (GetID(prit) == kk) 
                                     }//   if (prit != null) 
@@ -2624,12 +2624,12 @@ namespace JalnoVio.DAL_Imp
                                 psstr = GetRealSuperstructureByPos(bb);
                                 if (psstr != null)
                                 {
-                                    prit = ((ICompWithDim)psstr).ReinforcementItemList();
+                                    prit = psstr.ReinforcementItemList();
                                     if (prit != null)
                                     {
                                         if (GetID(prit) == kk)
                                         {
-                                            Selected((JalnoVio.DAL.ILeapComp)prit, TF);
+                                            Selected(prit, TF);
                                             found = true;
                                         }//  if (GetID(prit) == kk) 
                                     }//   if (prit != null) 
@@ -2642,12 +2642,12 @@ namespace JalnoVio.DAL_Imp
                                 pGirder = GetRealGirderByPos(bb);
                                 if (pGirder != null)
                                 {
-                                    prit = ((ICompWithDim)pGirder).ReinforcementItemList();
+                                    prit = pGirder.ReinforcementItemList();
                                     if (prit != null)
                                     {
                                         if (GetID(prit) == kk)
                                         {
-                                            Selected((JalnoVio.DAL.ILeapComp)prit, TF);
+                                            Selected(prit, TF);
                                             found = true;
                                         }//  if (GetID(prit) == kk) 
                                     }//   if (prit != null) 
@@ -2658,15 +2658,15 @@ namespace JalnoVio.DAL_Imp
                             bb = 1;
                             while (!found && bb <= jj)
                             {
-                                pFooting = (IFooting)GetRealFootingByPos(bb);
+                                pFooting = GetRealFootingByPos(bb);
                                 if (pFooting != null)
                                 {
-                                    prit = ((ICompWithDim)pFooting).ReinforcementItemList();
+                                    prit = pFooting.ReinforcementItemList();
                                     if (prit != null)
                                     {
                                         if (GetID(prit) == kk)
                                         {
-                                            Selected((JalnoVio.DAL.ILeapComp)prit, TF);
+                                            Selected(prit, TF);
                                             found = true;
                                         }//  if (GetID(prit) == kk) 
                                     }//   if (prit != null) 
@@ -2677,15 +2677,15 @@ namespace JalnoVio.DAL_Imp
                             bb = 1;
                             while (!found && bb <= uu9)
                             {
-                                pWellFoundation = (IWellFoundation)GetRealWellFoundationByPos(bb);
+                                pWellFoundation = GetRealWellFoundationByPos(bb);
                                 if (pWellFoundation != null)
                                 {
-                                    prit = ((ICompWithDim)pWellFoundation).ReinforcementItemList();
+                                    prit = pWellFoundation.ReinforcementItemList();
                                     if (prit != null)
                                     {
                                         if (GetID(prit) == kk)
                                         {
-                                            Selected((JalnoVio.DAL.ILeapComp)prit, TF);
+                                            Selected(prit, TF);
                                             found = true;
                                         }//  if (GetID(prit) == kk) 
                                     }//   if (prit != null) 
@@ -2695,15 +2695,15 @@ namespace JalnoVio.DAL_Imp
                             bb = 1;
                             while (!found && bb <= ww)
                             {
-                                pPile = (IPile)GetRealPileByPos(bb);
+                                pPile = GetRealPileByPos(bb);
                                 if (pPile != null)
                                 {
-                                    prit = ((ICompWithDim)pPile).ReinforcementItemList();
+                                    prit = pPile.ReinforcementItemList();
                                     if (prit != null)
                                     {
                                         if (GetID(prit) == kk)
                                         {
-                                            Selected((JalnoVio.DAL.ILeapComp)prit, TF);
+                                            Selected(prit, TF);
                                             found = true;
                                         }//  if (GetID(prit) == kk) 
                                     }//   if (prit != null) 
@@ -2713,15 +2713,15 @@ namespace JalnoVio.DAL_Imp
                             bb = 1;
                             while (!found && bb <= vv)
                             {
-                                pShaft = (IShaft)GetRealShaftByPos(bb);
+                                pShaft = GetRealShaftByPos(bb);
                                 if (pShaft != null)
                                 {
-                                    prit = ((ICompWithDim)pShaft).ReinforcementItemList();
+                                    prit = pShaft.ReinforcementItemList();
                                     if (prit != null)
                                     {
                                         if (GetID(prit) == kk)
                                         {
-                                            Selected((JalnoVio.DAL.ILeapComp)prit, TF);
+                                            Selected(prit, TF);
                                             found = true;
                                         }//  if (GetID(prit) == kk) 
                                     }//   if (prit != null) 
@@ -2737,10 +2737,10 @@ namespace JalnoVio.DAL_Imp
                             bb = 1;
                             while (bb <= pp3)
                             {
-                                pColumn = (IColumn)GetRealColumnByPos(bb);
+                                pColumn = GetRealColumnByPos(bb);
                                 if (pColumn != null)
                                 {
-                                    prit = ((ICompWithDim)pColumn).ReinforcementItemList();
+                                    prit = pColumn.ReinforcementItemList();
                                     if (prit != null)
                                     {
                                         pp5 = prit.NumberOfReinforcementItems();
@@ -2754,7 +2754,7 @@ namespace JalnoVio.DAL_Imp
                                             {
                                                 if (GetID(pri) == kk)
                                                 {
-                                                    Selected((JalnoVio.DAL.ILeapComp)pri, TF);
+                                                    Selected(pri, TF);
                                                     break;
                                                 }//   if (GetID(pri) == kk) 
                                             }//  if (pri != null) 
@@ -2771,7 +2771,7 @@ namespace JalnoVio.DAL_Imp
                                 psstr = GetRealSuperstructureByPos(bb);
                                 if (psstr != null)
                                 {
-                                    prit = ((ICompWithDim)psstr).ReinforcementItemList();
+                                    prit = psstr.ReinforcementItemList();
                                     if (prit != null)
                                     {
                                         pp5 = prit.NumberOfReinforcementItems();
@@ -2783,7 +2783,7 @@ namespace JalnoVio.DAL_Imp
                                             {
                                                 if (GetID(pri) == kk)
                                                 {
-                                                    Selected((JalnoVio.DAL.ILeapComp)pri, TF);
+                                                    Selected(pri, TF);
                                                     break;
                                                 }//   if (GetID(pri) == kk) 
                                             }//   if (pri != null) 
@@ -2800,7 +2800,7 @@ namespace JalnoVio.DAL_Imp
                                 pGirder = GetRealGirderByPos(bb);
                                 if (pGirder != null)
                                 {
-                                    prit = ((ICompWithDim)pGirder).ReinforcementItemList();
+                                    prit = pGirder.ReinforcementItemList();
                                     if (prit != null)
                                     {
                                         pp5 = prit.NumberOfReinforcementItems();
@@ -2812,7 +2812,7 @@ namespace JalnoVio.DAL_Imp
                                             {
                                                 if (GetID(pri) == kk)
                                                 {
-                                                    Selected((JalnoVio.DAL.ILeapComp)pri, TF);
+                                                    Selected(pri, TF);
                                                     break;
                                                 }//  if (GetID(pri) == kk) 
                                             }//   if (pri != null) 
@@ -2826,10 +2826,10 @@ namespace JalnoVio.DAL_Imp
                             bb = 1;
                             while (bb <= jj)
                             {
-                                pFooting = (IFooting)GetRealFootingByPos(bb);
+                                pFooting = GetRealFootingByPos(bb);
                                 if (pFooting != null)
                                 {
-                                    prit = ((ICompWithDim)pFooting).ReinforcementItemList();
+                                    prit = pFooting.ReinforcementItemList();
                                     if (prit != null)
                                     {
                                         pp5 = prit.NumberOfReinforcementItems();
@@ -2841,7 +2841,7 @@ namespace JalnoVio.DAL_Imp
                                             {
                                                 if (GetID(pri) == kk)
                                                 {
-                                                    Selected((JalnoVio.DAL.ILeapComp)pri, TF);
+                                                    Selected(pri, TF);
                                                     break;
                                                 }//  if (GetID(pri) == kk) 
                                             }//   if (pri != null) 
@@ -2855,10 +2855,10 @@ namespace JalnoVio.DAL_Imp
                             bb = 1;
                             while (bb <= uu9)
                             {
-                                pWellFoundation = (IWellFoundation)GetRealWellFoundationByPos(bb);
+                                pWellFoundation = GetRealWellFoundationByPos(bb);
                                 if (pWellFoundation != null)
                                 {
-                                    prit = ((ICompWithDim)pWellFoundation).ReinforcementItemList();
+                                    prit = pWellFoundation.ReinforcementItemList();
                                     if (prit != null)
                                     {
                                         pp5 = prit.NumberOfReinforcementItems();
@@ -2870,7 +2870,7 @@ namespace JalnoVio.DAL_Imp
                                             {
                                                 if (GetID(pri) == kk)
                                                 {
-                                                    Selected((JalnoVio.DAL.ILeapComp)pri, TF);
+                                                    Selected(pri, TF);
                                                     break;
                                                 }//  if (GetID(pri) == kk) 
                                             }//   if (pri != null) 
@@ -2883,10 +2883,10 @@ namespace JalnoVio.DAL_Imp
                             bb = 1;
                             while (bb <= ww)
                             {
-                                pPile = (IPile)GetRealPileByPos(bb);
+                                pPile = GetRealPileByPos(bb);
                                 if (pPile != null)
                                 {
-                                    prit = ((ICompWithDim)pPile).ReinforcementItemList();
+                                    prit = pPile.ReinforcementItemList();
                                     if (prit != null)
                                     {
                                         pp5 = prit.NumberOfReinforcementItems();
@@ -2898,7 +2898,7 @@ namespace JalnoVio.DAL_Imp
                                             {
                                                 if (GetID(pri) == kk)
                                                 {
-                                                    Selected((JalnoVio.DAL.ILeapComp)pri, TF);
+                                                    Selected(pri, TF);
                                                     break;
                                                 }//  if (GetID(pri) == kk) 
                                             }//   if (pri != null) 
@@ -2911,10 +2911,10 @@ namespace JalnoVio.DAL_Imp
                             bb = 1;
                             while (bb <= vv)
                             {
-                                pShaft = (IShaft)GetRealShaftByPos(bb);
+                                pShaft = GetRealShaftByPos(bb);
                                 if (pShaft != null)
                                 {
-                                    prit = ((ICompWithDim)pShaft).ReinforcementItemList();
+                                    prit = pShaft.ReinforcementItemList();
                                     if (prit != null)
                                     {
                                         pp5 = prit.NumberOfReinforcementItems();
@@ -2926,7 +2926,7 @@ namespace JalnoVio.DAL_Imp
                                             {
                                                 if (GetID(pri) == kk)
                                                 {
-                                                    Selected((JalnoVio.DAL.ILeapComp)pri, TF);
+                                                    Selected(pri, TF);
                                                     break;
                                                 }//  if (GetID(pri) == kk) 
                                             }//   if (pri != null) 
@@ -2945,7 +2945,7 @@ namespace JalnoVio.DAL_Imp
                             {
                                 if (GetID(GetRealReinforcementByPos(bb)) == kk)
                                 {
-                                    Selected((JalnoVio.DAL.ILeapComp)GetRealReinforcementByPos(bb), TF);
+                                    Selected(GetRealReinforcementByPos(bb), TF);
                                     break;
                                 }
                                 bb = bb + 1;

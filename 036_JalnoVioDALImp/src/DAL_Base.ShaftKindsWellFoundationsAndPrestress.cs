@@ -1145,7 +1145,7 @@ namespace JalnoVio.DAL_Imp
 
 								// The cast picks the ObjModelTypeDelete overload for the
 								// dimensioned component type before the slot is cleared.
-								ObjModelTypeDelete((CompWithDimType)m_pDB.WellFoundationList[i]);
+								ObjModelTypeDelete(m_pDB.WellFoundationList[i]);
 								m_pDB.WellFoundationList[i] = null;
 								break;
 							}
@@ -1192,7 +1192,7 @@ namespace JalnoVio.DAL_Imp
 						{
 							int pos = i-1;
 
-							ObjModelTypeDelete((CompWithDimType)m_pDB.WellFoundationList[pos]);
+							ObjModelTypeDelete(m_pDB.WellFoundationList[pos]);
 							m_pDB.WellFoundationList[pos] = null;
 						}
 					}
@@ -1445,7 +1445,7 @@ namespace JalnoVio.DAL_Imp
 								// The cast to ComponentType picks that ObjModelTypeDelete
 								// overload. The slot is nulled afterwards and the array keeps its
 								// length.
-								ObjModelTypeDelete((ComponentType)m_pDB.PrestressList[i]);
+								ObjModelTypeDelete(m_pDB.PrestressList[i]);
 								m_pDB.PrestressList[i] = null;
 								break;
 							}

@@ -816,7 +816,7 @@ namespace JalnoVio.DAL_Imp
                 {
                     rVal = false;
                 }
-                else if (CompPOIListType_op_Equality(((ComponentType)pLeft).POIList, ((ComponentType)pRite).POIList) == false)
+                else if (CompPOIListType_op_Equality(pLeft.POIList, pRite.POIList) == false)
                 {
                     rVal = false;
                 }
@@ -1302,7 +1302,7 @@ namespace JalnoVio.DAL_Imp
                 {
                     rVal = false;
                 }
-                else if (CompPOIListType_op_Equality(((ComponentType)pLeft).POIList, ((ComponentType)pRite).POIList) == false)
+                else if (CompPOIListType_op_Equality(pLeft.POIList, pRite.POIList) == false)
                 {
                     rVal = false;
                 }

@@ -122,7 +122,7 @@ namespace JalnoVio.DAL_Imp
                                     if (Count == pos)
                                     {
                                         d = pCompFac.CreateDistributedEL(this, m_LengthUnits, m_ForceUnits);
-                                        ((ILeapComp)d).ObjModelData((DistributedELType)m_pDB.ElementLoadList[i]);
+                                        d.ObjModelData((DistributedELType)m_pDB.ElementLoadList[i]);
                                         return d;
                                     }
                                 }
@@ -156,7 +156,7 @@ namespace JalnoVio.DAL_Imp
                                    System.Convert.ToInt32(m_pDB.ElementLoadList[i].ObjectID) == ID)
                                 {
                                     d = pCompFac.CreateDistributedEL(this, m_LengthUnits, m_ForceUnits);
-                                    ((ILeapComp)d).ObjModelData((DistributedELType)m_pDB.ElementLoadList[i]);
+                                    d.ObjModelData((DistributedELType)m_pDB.ElementLoadList[i]);
                                     return d;
                                 }
                                 break;
@@ -420,7 +420,7 @@ namespace JalnoVio.DAL_Imp
                                     if (Count == pos)
                                     {
                                         d = pCompFac.CreateInitialStrainEL(this, m_LengthUnits, m_ForceUnits);
-                                        ((ILeapComp)d).ObjModelData((InitialStrainELType)m_pDB.ElementLoadList[i]);
+                                        d.ObjModelData((InitialStrainELType)m_pDB.ElementLoadList[i]);
                                         return d;
                                     }
                                 }
@@ -453,7 +453,7 @@ namespace JalnoVio.DAL_Imp
                                    System.Convert.ToInt32(m_pDB.ElementLoadList[i].ObjectID) == ID)
                                 {
                                     d = pCompFac.CreateInitialStrainEL(this, m_LengthUnits, m_ForceUnits);
-                                    ((ILeapComp)d).ObjModelData((InitialStrainELType)m_pDB.ElementLoadList[i]);
+                                    d.ObjModelData((InitialStrainELType)m_pDB.ElementLoadList[i]);
                                     return d;
                                 }
                                 break;
@@ -705,7 +705,7 @@ namespace JalnoVio.DAL_Imp
                                     if (Count == pos)
                                     {
                                         d = pCompFac.CreateConMomentEL(this, m_LengthUnits, m_ForceUnits);
-                                        ((ILeapComp)d).ObjModelData((ConMomentELType)m_pDB.ElementLoadList[i]);
+                                        d.ObjModelData((ConMomentELType)m_pDB.ElementLoadList[i]);
                                         return d;
                                     }
                                 }
@@ -738,7 +738,7 @@ namespace JalnoVio.DAL_Imp
                                    System.Convert.ToInt32(m_pDB.ElementLoadList[i].ObjectID) == ID)
                                 {
                                     d = pCompFac.CreateConMomentEL(this, m_LengthUnits, m_ForceUnits);
-                                    ((ILeapComp)d).ObjModelData((ConMomentELType)m_pDB.ElementLoadList[i]);
+                                    d.ObjModelData((ConMomentELType)m_pDB.ElementLoadList[i]);
                                     return d;
                                 }
                                 break;
@@ -987,7 +987,7 @@ namespace JalnoVio.DAL_Imp
                                     if (Count == pos)
                                     {
                                         d = pCompFac.CreatePointEL(this, m_LengthUnits, m_ForceUnits);
-                                        ((ILeapComp)d).ObjModelData((PointELType)m_pDB.ElementLoadList[i]);
+                                        d.ObjModelData((PointELType)m_pDB.ElementLoadList[i]);
                                         return d;
                                     }
                                 }
@@ -1021,7 +1021,7 @@ namespace JalnoVio.DAL_Imp
                                    System.Convert.ToInt32(m_pDB.ElementLoadList[i].ObjectID) == ID)
                                 {
                                     d = pCompFac.CreatePointEL(this, m_LengthUnits, m_ForceUnits);
-                                    ((ILeapComp)d).ObjModelData((PointELType)m_pDB.ElementLoadList[i]);
+                                    d.ObjModelData((PointELType)m_pDB.ElementLoadList[i]);
                                     return d;
                                 }
                                 break;

@@ -391,7 +391,7 @@ namespace JalnoVio.DAL_Imp
                     for (i = 1; i <= count; i++)
                     {
                         int slot = i - 1;
-                        if (m_pDB.SuperstructureList[slot] != null && m_pDB.SuperstructureList[slot].GetType() == typeof(BoxgirderSuperstructureType) && Convert.ToInt32(((BaseType)m_pDB.SuperstructureList[slot]).ObjectID) == ID)
+                        if (m_pDB.SuperstructureList[slot] != null && m_pDB.SuperstructureList[slot].GetType() == typeof(BoxgirderSuperstructureType) && Convert.ToInt32(m_pDB.SuperstructureList[slot].ObjectID) == ID)
                         {
                             break;
                         }
@@ -468,7 +468,7 @@ namespace JalnoVio.DAL_Imp
                     for (i = 1; i <= count; i++)
                     {
                         int slot = i - 1;
-                        if (m_pDB.SuperstructureList[slot] != null && m_pDB.SuperstructureList[slot].GetType() == typeof(BoxgirderSuperstructureType) && Convert.ToInt32(((BaseType)m_pDB.SuperstructureList[slot]).ObjectID) == ID)
+                        if (m_pDB.SuperstructureList[slot] != null && m_pDB.SuperstructureList[slot].GetType() == typeof(BoxgirderSuperstructureType) && Convert.ToInt32(m_pDB.SuperstructureList[slot].ObjectID) == ID)
                         {
                             break;
                         }
@@ -501,7 +501,7 @@ namespace JalnoVio.DAL_Imp
                             result++;
                             // The same rule applies here: a missing ID yields 0, and superstructures
                             // of other types are not counted.
-                            if (Convert.ToInt32(((BaseType)m_pDB.SuperstructureList[i - 1]).ObjectID) == ID)
+                            if (Convert.ToInt32(m_pDB.SuperstructureList[i - 1].ObjectID) == ID)
                             {
                                 return result;
                             }
@@ -568,7 +568,7 @@ namespace JalnoVio.DAL_Imp
                     for (i = 1; i <= count; i++)
                     {
                         int slot = i - 1;
-                        if (m_pDB.SuperstructureList[slot] != null && m_pDB.SuperstructureList[slot].GetType() == typeof(BoxgirderSuperstructureType) && Convert.ToInt32(((BaseType)m_pDB.SuperstructureList[slot]).ObjectID) == ID)
+                        if (m_pDB.SuperstructureList[slot] != null && m_pDB.SuperstructureList[slot].GetType() == typeof(BoxgirderSuperstructureType) && Convert.ToInt32(m_pDB.SuperstructureList[slot].ObjectID) == ID)
                         {
                             break;
                         }
@@ -675,7 +675,7 @@ namespace JalnoVio.DAL_Imp
                     for (i = 1; i <= count; i++)
                     {
                         int slot = i - 1;
-                        if (m_pDB.SuperstructureList[slot] != null && m_pDB.SuperstructureList[slot].GetType() == typeof(SlabSuperstructureType) && Convert.ToInt32(((BaseType)m_pDB.SuperstructureList[slot]).ObjectID) == ID)
+                        if (m_pDB.SuperstructureList[slot] != null && m_pDB.SuperstructureList[slot].GetType() == typeof(SlabSuperstructureType) && Convert.ToInt32(m_pDB.SuperstructureList[slot].ObjectID) == ID)
                         {
                             break;
                         }
@@ -748,7 +748,7 @@ namespace JalnoVio.DAL_Imp
                     for (i = 1; i <= count; i++)
                     {
                         int slot = i - 1;
-                        if (m_pDB.SuperstructureList[slot] != null && m_pDB.SuperstructureList[slot].GetType() == typeof(SlabSuperstructureType) && Convert.ToInt32(((BaseType)m_pDB.SuperstructureList[slot]).ObjectID) == ID)
+                        if (m_pDB.SuperstructureList[slot] != null && m_pDB.SuperstructureList[slot].GetType() == typeof(SlabSuperstructureType) && Convert.ToInt32(m_pDB.SuperstructureList[slot].ObjectID) == ID)
                         {
                             break;
                         }
@@ -781,7 +781,7 @@ namespace JalnoVio.DAL_Imp
                             result++;
                             // A missing ID yields 0. Only exact SlabSuperstructureType instances
                             // take part in the count.
-                            if (Convert.ToInt32(((BaseType)m_pDB.SuperstructureList[i - 1]).ObjectID) == ID)
+                            if (Convert.ToInt32(m_pDB.SuperstructureList[i - 1].ObjectID) == ID)
                             {
                                 return result;
                             }
@@ -846,7 +846,7 @@ namespace JalnoVio.DAL_Imp
                     for (i = 1; i <= count; i++)
                     {
                         int slot = i - 1;
-                        if (m_pDB.SuperstructureList[slot] != null && m_pDB.SuperstructureList[slot].GetType() == typeof(SlabSuperstructureType) && Convert.ToInt32(((BaseType)m_pDB.SuperstructureList[slot]).ObjectID) == ID)
+                        if (m_pDB.SuperstructureList[slot] != null && m_pDB.SuperstructureList[slot].GetType() == typeof(SlabSuperstructureType) && Convert.ToInt32(m_pDB.SuperstructureList[slot].ObjectID) == ID)
                         {
                             break;
                         }
@@ -956,7 +956,7 @@ namespace JalnoVio.DAL_Imp
                     for (i = 1; i <= count; i++)
                     {
                         int slot = i - 1;
-                        if (m_pDB.SuperstructureList[slot] != null && m_pDB.SuperstructureList[slot].GetType() == typeof(OpenGirderSuperstructureType) && Convert.ToInt32(((BaseType)m_pDB.SuperstructureList[slot]).ObjectID) == ID)
+                        if (m_pDB.SuperstructureList[slot] != null && m_pDB.SuperstructureList[slot].GetType() == typeof(OpenGirderSuperstructureType) && Convert.ToInt32(m_pDB.SuperstructureList[slot].ObjectID) == ID)
                         {
                             break;
                         }
@@ -1029,7 +1029,7 @@ namespace JalnoVio.DAL_Imp
                     for (i = 1; i <= count; i++)
                     {
                         int slot = i - 1;
-                        if (m_pDB.SuperstructureList[slot] != null && m_pDB.SuperstructureList[slot].GetType() == typeof(OpenGirderSuperstructureType) && Convert.ToInt32(((BaseType)m_pDB.SuperstructureList[slot]).ObjectID) == ID)
+                        if (m_pDB.SuperstructureList[slot] != null && m_pDB.SuperstructureList[slot].GetType() == typeof(OpenGirderSuperstructureType) && Convert.ToInt32(m_pDB.SuperstructureList[slot].ObjectID) == ID)
                         {
                             break;
                         }

@@ -27,7 +27,7 @@ namespace JalnoVio.DAL_Imp
                     index = index + 1;
                     // ObjectID goes through Convert.ToInt32, so its value must convert to an int.
                     // A value that cannot convert throws here.
-                    if (Convert.ToInt32(((BaseType)(m_pDB.ElementLoadList[i])).ObjectID) == ID) break;
+                    if (Convert.ToInt32(m_pDB.ElementLoadList[i].ObjectID) == ID) break;
                 }
             }
             if (i >= ub1) return 0;
@@ -82,7 +82,7 @@ namespace JalnoVio.DAL_Imp
             int ub1 = m_pDB.ElementLoadList.Length;
             for (i = 1; i <= ub1; i++)
             {
-                if ((m_pDB.ElementLoadList[i - 1] != null) && ((m_pDB.ElementLoadList[i - 1].GetType() == typeof(PointELType)) && Convert.ToInt32(((BaseType)m_pDB.ElementLoadList[i - 1]).ObjectID) == ID))
+                if ((m_pDB.ElementLoadList[i - 1] != null) && ((m_pDB.ElementLoadList[i - 1].GetType() == typeof(PointELType)) && Convert.ToInt32(m_pDB.ElementLoadList[i - 1].ObjectID) == ID))
                     break;
             }
             if (i > ub1) return;
@@ -107,7 +107,7 @@ namespace JalnoVio.DAL_Imp
             // an ID through ID(). It is not placed in ElementLoadList here.
             ITemperatureEL ret;
             ret = pCompFac.CreateTemperatureEL(this, m_LengthUnits, m_ForceUnits);
-            ID((ILeapComp)ret);
+            ID(ret);
             return ret;
         }
         /// <summary>
@@ -177,7 +177,7 @@ namespace JalnoVio.DAL_Imp
             for (i = 1; i <= UBound_Renamed; i++)
             {
                 int _I3 = i - 1;
-                if ((m_pDB.ElementLoadList[_I3] != null && m_pDB.ElementLoadList[_I3].GetType() == typeof(TemperatureELType) && (Convert.ToInt32(((BaseType)m_pDB.ElementLoadList[_I3]).ObjectID) == ID))) break;
+                if ((m_pDB.ElementLoadList[_I3] != null && m_pDB.ElementLoadList[_I3].GetType() == typeof(TemperatureELType) && (Convert.ToInt32(m_pDB.ElementLoadList[_I3].ObjectID) == ID))) break;
             }
             if (i > UBound_Renamed) return null;
             ret = pCompFac.CreateTemperatureEL(this, m_LengthUnits, m_ForceUnits);
@@ -228,7 +228,7 @@ namespace JalnoVio.DAL_Imp
             for (i = 1; i <= UBound_Renamed; i++)
             {
                 int _I3 = i - 1;
-                if ((m_pDB.ElementLoadList[_I3] != null && m_pDB.ElementLoadList[_I3].GetType() == typeof(TemperatureELType) && (Convert.ToInt32(((BaseType)m_pDB.ElementLoadList[_I3]).ObjectID) == ID))) break;
+                if ((m_pDB.ElementLoadList[_I3] != null && m_pDB.ElementLoadList[_I3].GetType() == typeof(TemperatureELType) && (Convert.ToInt32(m_pDB.ElementLoadList[_I3].ObjectID) == ID))) break;
             }
             if (i > UBound_Renamed) return null;
             ret = pCompFac.CreateTemperatureEL(this, m_LengthUnits, m_ForceUnits);
@@ -254,7 +254,7 @@ namespace JalnoVio.DAL_Imp
                 if ((m_pDB.ElementLoadList[i] != null) && (m_pDB.ElementLoadList[i].GetType() == typeof(TemperatureELType)))
                 {
                     index = index + 1;
-                    if (Convert.ToInt32(((BaseType)(m_pDB.ElementLoadList[i])).ObjectID) == ID) return index;
+                    if (Convert.ToInt32(m_pDB.ElementLoadList[i].ObjectID) == ID) return index;
                 }
             }
 
@@ -304,7 +304,7 @@ namespace JalnoVio.DAL_Imp
             int ub1 = m_pDB.ElementLoadList.Length;
             for (i = 1; i <= ub1; i++)
             {
-                if((m_pDB.ElementLoadList[i - 1] != null ) && ((m_pDB.ElementLoadList[i - 1].GetType() == typeof(TemperatureELType)) && Convert.ToInt32(((BaseType)m_pDB.ElementLoadList[i - 1]).ObjectID) == ID))
+                if((m_pDB.ElementLoadList[i - 1] != null ) && ((m_pDB.ElementLoadList[i - 1].GetType() == typeof(TemperatureELType)) && Convert.ToInt32(m_pDB.ElementLoadList[i - 1].ObjectID) == ID))
                     break;
             }
             if (i > ub1) return;
@@ -318,7 +318,7 @@ namespace JalnoVio.DAL_Imp
         {
             // New trapezoidal loads get their ID here. They are added to the model elsewhere.
             ITrapEL ret = pCompFac.CreateTrapEL(this, m_LengthUnits, m_ForceUnits);
-            this.ID((ILeapComp) ret);
+            this.ID(ret);
             return ret;
         }
 
@@ -387,7 +387,7 @@ namespace JalnoVio.DAL_Imp
                 int _I3 = i - 1;
                 if ((m_pDB.ElementLoadList[_I3] != null) && (m_pDB.ElementLoadList[_I3].GetType() == typeof(TrapELType)))
                 {
-                    if (Convert.ToInt32(((BaseType)m_pDB.ElementLoadList[_I3]).ObjectID) == ID) break;
+                    if (Convert.ToInt32(m_pDB.ElementLoadList[_I3].ObjectID) == ID) break;
                 }
             }
             if (i > UBound_Renamed) return null;
@@ -439,7 +439,7 @@ namespace JalnoVio.DAL_Imp
                 int _I3 = i - 1;
                 if ((m_pDB.ElementLoadList[_I3] != null) && (m_pDB.ElementLoadList[_I3].GetType() == typeof(TrapELType)))
                 {
-                    if (Convert.ToInt32(((BaseType)m_pDB.ElementLoadList[_I3]).ObjectID) == ID) break;
+                    if (Convert.ToInt32(m_pDB.ElementLoadList[_I3].ObjectID) == ID) break;
                 }
             }
             if (i > UBound_Renamed) return null;
@@ -465,7 +465,7 @@ namespace JalnoVio.DAL_Imp
                 if ((m_pDB.ElementLoadList[i] != null) && (m_pDB.ElementLoadList[i].GetType() == typeof(TrapELType)))
                 {
                     index = index + 1;
-                    if (Convert.ToInt32(((BaseType)(m_pDB.ElementLoadList[i])).ObjectID) == ID) return index;
+                    if (Convert.ToInt32(m_pDB.ElementLoadList[i].ObjectID) == ID) return index;
                 }
             }
 
@@ -514,7 +514,7 @@ namespace JalnoVio.DAL_Imp
             int UBound_Renamed = m_pDB.ElementLoadList.Length;
             for (i = 1; i <= UBound_Renamed; i++)
             {
-                if ((m_pDB.ElementLoadList[i - 1] != null) && ((m_pDB.ElementLoadList[i - 1].GetType() == typeof(TrapELType)) && Convert.ToInt32(((BaseType)m_pDB.ElementLoadList[i - 1]).ObjectID) == ID))
+                if ((m_pDB.ElementLoadList[i - 1] != null) && ((m_pDB.ElementLoadList[i - 1].GetType() == typeof(TrapELType)) && Convert.ToInt32(m_pDB.ElementLoadList[i - 1].ObjectID) == ID))
                     break;
             }
             if (i > UBound_Renamed) return;
@@ -530,7 +530,7 @@ namespace JalnoVio.DAL_Imp
         {
             IDiaphragmEL ret;
             ret = pCompFac.CreateDiaphragmEL(this, m_LengthUnits, m_ForceUnits);
-            this.ID((ILeapComp)ret);
+            this.ID(ret);
             return ret;
         }
 
@@ -594,7 +594,7 @@ namespace JalnoVio.DAL_Imp
                 int _I3 = i - 1;
                 if ((m_pDB.ElementLoadList[_I3] != null) && (m_pDB.ElementLoadList[_I3].GetType() == typeof(DiaphragmELType)))
                 {
-                    if (Convert.ToInt32(((BaseType)m_pDB.ElementLoadList[_I3]).ObjectID) == ID) break;
+                    if (Convert.ToInt32(m_pDB.ElementLoadList[_I3].ObjectID) == ID) break;
                 }
             }
             if (i > UBound_Renamed) return null;
@@ -644,7 +644,7 @@ namespace JalnoVio.DAL_Imp
                 int _I3 = i - 1;
                 if ((m_pDB.ElementLoadList[_I3] != null) && (m_pDB.ElementLoadList[_I3].GetType() == typeof(DiaphragmELType)))
                 {
-                    if (Convert.ToInt32(((BaseType)m_pDB.ElementLoadList[_I3]).ObjectID) == ID) break;
+                    if (Convert.ToInt32(m_pDB.ElementLoadList[_I3].ObjectID) == ID) break;
                 }
             }
             if (i > UBound_Renamed) return null;
@@ -669,7 +669,7 @@ namespace JalnoVio.DAL_Imp
                 if ((m_pDB.ElementLoadList[i] != null) && (m_pDB.ElementLoadList[i].GetType() == typeof(DiaphragmELType)))
                 {
                     index = index + 1;
-                    if (Convert.ToInt32(((BaseType)(m_pDB.ElementLoadList[i])).ObjectID) == ID) return index;
+                    if (Convert.ToInt32(m_pDB.ElementLoadList[i].ObjectID) == ID) return index;
                 }
             }
 
@@ -718,7 +718,7 @@ namespace JalnoVio.DAL_Imp
             int UBound_Renamed = m_pDB.ElementLoadList.Length;
             for (i = 1; i <= UBound_Renamed; i++)
             {
-                if ((m_pDB.ElementLoadList[i - 1] != null) && ((m_pDB.ElementLoadList[i - 1].GetType() == typeof(DiaphragmELType)) && (Convert.ToInt32(((BaseType)m_pDB.ElementLoadList[i-1]).ObjectID) == ID)))
+                if ((m_pDB.ElementLoadList[i - 1] != null) && ((m_pDB.ElementLoadList[i - 1].GetType() == typeof(DiaphragmELType)) && (Convert.ToInt32(m_pDB.ElementLoadList[i - 1].ObjectID) == ID)))
                     break;
             }
             if (i > UBound_Renamed) return;
@@ -734,7 +734,7 @@ namespace JalnoVio.DAL_Imp
         {
             IPSTendonEL ret;
             ret = pCompFac.CreatePSTendonEL(this, m_LengthUnits, m_ForceUnits);
-            this.ID((ILeapComp)ret);
+            this.ID(ret);
             return ret;
         }
 

@@ -30,16 +30,16 @@ namespace JalnoVio.DAL_Imp
 
             // When the stored data already equals the incoming data, the method returns before
             // copying. No change-log entry is written for an edit that changes nothing.
-            if (XSectionCrashBarrierType_op_Equality(((XSectionCrashBarrierType)((DAL.ILeapComp)db_Data).ObjModelData()), ((XSectionCrashBarrierType)((DAL.ILeapComp)obj).ObjModelData()))) return;
+            if (XSectionCrashBarrierType_op_Equality(((XSectionCrashBarrierType)db_Data.ObjModelData()), ((XSectionCrashBarrierType)obj.ObjModelData()))) return;
             // Values are copied into the stored object, which is the first argument, from the
             // caller's object. The stored instance keeps its identity, so other holders of that
             // record see the new values.
-            XSectionCrashBarrierTypeCopy(((XSectionCrashBarrierType)((DAL.ILeapComp)db_Data).ObjModelData()), ((XSectionCrashBarrierType)((DAL.ILeapComp)obj).ObjModelData()));
+            XSectionCrashBarrierTypeCopy(((XSectionCrashBarrierType)db_Data.ObjModelData()), ((XSectionCrashBarrierType)obj.ObjModelData()));
 
             // The log entry is written only after the copy, so it records the stored object's new
             // state.
             DoUpdateChangeLogEntry(
-                ((DAL.ILeapComp)db_Data).ObjModelData()
+                db_Data.ObjModelData()
                 );
         }
 
@@ -59,11 +59,11 @@ namespace JalnoVio.DAL_Imp
 
             // When the data is unchanged, the method returns early, so neither the copy nor the
             // log entry happens.
-            if (WearingSurfaceType_op_Equality(((WearingSurfaceType)((DAL.ILeapComp)db_Data).ObjModelData()), ((WearingSurfaceType)((DAL.ILeapComp)obj).ObjModelData()))) return;
-            WearingSurfaceTypeCopy(((WearingSurfaceType)((DAL.ILeapComp)db_Data).ObjModelData()), ((WearingSurfaceType)((DAL.ILeapComp)obj).ObjModelData()));
+            if (WearingSurfaceType_op_Equality(((WearingSurfaceType)db_Data.ObjModelData()), ((WearingSurfaceType)obj.ObjModelData()))) return;
+            WearingSurfaceTypeCopy(((WearingSurfaceType)db_Data.ObjModelData()), ((WearingSurfaceType)obj.ObjModelData()));
 
             DoUpdateChangeLogEntry(
-                ((DAL.ILeapComp)db_Data).ObjModelData()
+                db_Data.ObjModelData()
                 );
         }
 
@@ -80,11 +80,11 @@ namespace JalnoVio.DAL_Imp
             }
 
             // An unchanged footpath returns here without writing a change-log entry.
-            if (FootPathType_op_Equality(((FootPathType)((DAL.ILeapComp)db_Data).ObjModelData()), ((FootPathType)((DAL.ILeapComp)obj).ObjModelData()))) return;
-            FootPathTypeCopy(((FootPathType)((DAL.ILeapComp)db_Data).ObjModelData()), ((FootPathType)((DAL.ILeapComp)obj).ObjModelData()));
+            if (FootPathType_op_Equality(((FootPathType)db_Data.ObjModelData()), ((FootPathType)obj.ObjModelData()))) return;
+            FootPathTypeCopy(((FootPathType)db_Data.ObjModelData()), ((FootPathType)obj.ObjModelData()));
 
             DoUpdateChangeLogEntry(
-                ((DAL.ILeapComp)db_Data).ObjModelData()
+                db_Data.ObjModelData()
                 );
         }
 
@@ -102,11 +102,11 @@ namespace JalnoVio.DAL_Imp
 
             // The comparison runs on model data and not on the interface objects, so two distinct
             // instances with equal values count as unchanged.
-            if (CrashBarrierType_op_Equality(((CrashBarrierType)((DAL.ILeapComp)db_Data).ObjModelData()), ((CrashBarrierType)((DAL.ILeapComp)obj).ObjModelData()))) return;
-            CrashBarrierTypeCopy(((CrashBarrierType)((DAL.ILeapComp)db_Data).ObjModelData()), ((CrashBarrierType)((DAL.ILeapComp)obj).ObjModelData()));
+            if (CrashBarrierType_op_Equality(((CrashBarrierType)db_Data.ObjModelData()), ((CrashBarrierType)obj.ObjModelData()))) return;
+            CrashBarrierTypeCopy(((CrashBarrierType)db_Data.ObjModelData()), ((CrashBarrierType)obj.ObjModelData()));
 
             DoUpdateChangeLogEntry(
-                ((DAL.ILeapComp)db_Data).ObjModelData()
+                db_Data.ObjModelData()
                 );
         }
 
@@ -127,11 +127,11 @@ namespace JalnoVio.DAL_Imp
             }
 
             // An early return on equal data leaves the stored record and the change log untouched.
-            if (LimitStateLFCombType_op_Equality(((LimitStateLFCombType)((DAL.ILeapComp)db_Data).ObjModelData()), ((LimitStateLFCombType)((DAL.ILeapComp)obj).ObjModelData()))) return;
-            LimitStateLFCombTypeCopy(((LimitStateLFCombType)((DAL.ILeapComp)db_Data).ObjModelData()), ((LimitStateLFCombType)((DAL.ILeapComp)obj).ObjModelData()));
+            if (LimitStateLFCombType_op_Equality(((LimitStateLFCombType)db_Data.ObjModelData()), ((LimitStateLFCombType)obj.ObjModelData()))) return;
+            LimitStateLFCombTypeCopy(((LimitStateLFCombType)db_Data.ObjModelData()), ((LimitStateLFCombType)obj.ObjModelData()));
 
             DoUpdateChangeLogEntry(
-                ((DAL.ILeapComp)db_Data).ObjModelData()
+                db_Data.ObjModelData()
                 );
         }
 
@@ -147,11 +147,11 @@ namespace JalnoVio.DAL_Imp
                 throw new System.ApplicationException("LoadCombination ID does not exist");
             }
 
-            if (LRFRatingCombType_op_Equality(((LRFRatingCombType)((DAL.ILeapComp)db_Data).ObjModelData()), ((LRFRatingCombType)((DAL.ILeapComp)obj).ObjModelData()))) return;
-            LRFRatingCombTypeCopy(((LRFRatingCombType)((DAL.ILeapComp)db_Data).ObjModelData()), ((LRFRatingCombType)((DAL.ILeapComp)obj).ObjModelData()));
+            if (LRFRatingCombType_op_Equality(((LRFRatingCombType)db_Data.ObjModelData()), ((LRFRatingCombType)obj.ObjModelData()))) return;
+            LRFRatingCombTypeCopy(((LRFRatingCombType)db_Data.ObjModelData()), ((LRFRatingCombType)obj.ObjModelData()));
 
             DoUpdateChangeLogEntry(
-                ((DAL.ILeapComp)db_Data).ObjModelData()
+                db_Data.ObjModelData()
                 );
         }
 
@@ -167,11 +167,11 @@ namespace JalnoVio.DAL_Imp
                 throw new System.ApplicationException("LoadCombination ID does not exist");
             }
 
-            if (LFDRatingCombType_op_Equality(((LFDRatingCombType)((DAL.ILeapComp)db_Data).ObjModelData()), ((LFDRatingCombType)((DAL.ILeapComp)obj).ObjModelData()))) return;
-            LFDRatingCombTypeCopy(((LFDRatingCombType)((DAL.ILeapComp)db_Data).ObjModelData()), ((LFDRatingCombType)((DAL.ILeapComp)obj).ObjModelData()));
+            if (LFDRatingCombType_op_Equality(((LFDRatingCombType)db_Data.ObjModelData()), ((LFDRatingCombType)obj.ObjModelData()))) return;
+            LFDRatingCombTypeCopy(((LFDRatingCombType)db_Data.ObjModelData()), ((LFDRatingCombType)obj.ObjModelData()));
 
             DoUpdateChangeLogEntry(
-                ((DAL.ILeapComp)db_Data).ObjModelData()
+                db_Data.ObjModelData()
                 );
         }
 
@@ -187,11 +187,11 @@ namespace JalnoVio.DAL_Imp
                 throw new System.ApplicationException("LoadCombination ID does not exist");
             }
 
-            if (GroupedLFCombType_op_Equality(((GroupedLFCombType)((DAL.ILeapComp)db_Data).ObjModelData()), ((GroupedLFCombType)((DAL.ILeapComp)obj).ObjModelData()))) return;
-            GroupedLFCombTypeCopy(((GroupedLFCombType)((DAL.ILeapComp)db_Data).ObjModelData()), ((GroupedLFCombType)((DAL.ILeapComp)obj).ObjModelData()));
+            if (GroupedLFCombType_op_Equality(((GroupedLFCombType)db_Data.ObjModelData()), ((GroupedLFCombType)obj.ObjModelData()))) return;
+            GroupedLFCombTypeCopy(((GroupedLFCombType)db_Data.ObjModelData()), ((GroupedLFCombType)obj.ObjModelData()));
 
             DoUpdateChangeLogEntry(
-                ((DAL.ILeapComp)db_Data).ObjModelData()
+                db_Data.ObjModelData()
                 );
         }
 
@@ -242,11 +242,11 @@ namespace JalnoVio.DAL_Imp
 
             // The cast to LoadCombinationType requires both model data objects to be of that type.
             // For the general combination path this holds only when obj's model data matches.
-            if (LoadCombinationType_op_Equality(((LoadCombinationType)((DAL.ILeapComp)db_Data).ObjModelData()), ((LoadCombinationType)((DAL.ILeapComp)obj).ObjModelData()))) return;
-            LoadCombinationTypeCopy(((LoadCombinationType)((DAL.ILeapComp)db_Data).ObjModelData()), ((LoadCombinationType)((DAL.ILeapComp)obj).ObjModelData()));
+            if (LoadCombinationType_op_Equality(((LoadCombinationType)db_Data.ObjModelData()), ((LoadCombinationType)obj.ObjModelData()))) return;
+            LoadCombinationTypeCopy(((LoadCombinationType)db_Data.ObjModelData()), ((LoadCombinationType)obj.ObjModelData()));
 
             DoUpdateChangeLogEntry(
-                ((DAL.ILeapComp)db_Data).ObjModelData()
+                db_Data.ObjModelData()
                 );
         }
 
@@ -265,11 +265,11 @@ namespace JalnoVio.DAL_Imp
             }
 
             // Equal data means nothing is copied and nothing is logged.
-            if (TempGradientLoadType_op_Equality(((TempGradientLoadType)((DAL.ILeapComp)db_Data).ObjModelData()), ((TempGradientLoadType)((DAL.ILeapComp)obj).ObjModelData()))) return;
-            TempGradientLoadTypeCopy(((TempGradientLoadType)((DAL.ILeapComp)db_Data).ObjModelData()), ((TempGradientLoadType)((DAL.ILeapComp)obj).ObjModelData()));
+            if (TempGradientLoadType_op_Equality(((TempGradientLoadType)db_Data.ObjModelData()), ((TempGradientLoadType)obj.ObjModelData()))) return;
+            TempGradientLoadTypeCopy(((TempGradientLoadType)db_Data.ObjModelData()), ((TempGradientLoadType)obj.ObjModelData()));
 
             DoUpdateChangeLogEntry(
-                ((DAL.ILeapComp)db_Data).ObjModelData()
+                db_Data.ObjModelData()
                 );
         }
 
@@ -285,11 +285,11 @@ namespace JalnoVio.DAL_Imp
                 throw new System.ApplicationException("Component Load ID does not exist");
             }
 
-            if (TempUniformLoadType_op_Equality(((TempUniformLoadType)((DAL.ILeapComp)db_Data).ObjModelData()), ((TempUniformLoadType)((DAL.ILeapComp)obj).ObjModelData()))) return;
-            TempUniformLoadTypeCopy(((TempUniformLoadType)((DAL.ILeapComp)db_Data).ObjModelData()), ((TempUniformLoadType)((DAL.ILeapComp)obj).ObjModelData()));
+            if (TempUniformLoadType_op_Equality(((TempUniformLoadType)db_Data.ObjModelData()), ((TempUniformLoadType)obj.ObjModelData()))) return;
+            TempUniformLoadTypeCopy(((TempUniformLoadType)db_Data.ObjModelData()), ((TempUniformLoadType)obj.ObjModelData()));
 
             DoUpdateChangeLogEntry(
-                ((DAL.ILeapComp)db_Data).ObjModelData()
+                db_Data.ObjModelData()
                 );
         }
 
@@ -308,11 +308,11 @@ namespace JalnoVio.DAL_Imp
                 throw new System.ApplicationException("Component Load ID does not exist");
             }
 
-            if (TemperatureLoadType_op_Equality(((TemperatureLoadType)((DAL.ILeapComp)db_Data).ObjModelData()), ((TemperatureLoadType)((DAL.ILeapComp)obj).ObjModelData()))) return;
-            TemperatureLoadTypeCopy(((TemperatureLoadType)((DAL.ILeapComp)db_Data).ObjModelData()), ((TemperatureLoadType)((DAL.ILeapComp)obj).ObjModelData()));
+            if (TemperatureLoadType_op_Equality(((TemperatureLoadType)db_Data.ObjModelData()), ((TemperatureLoadType)obj.ObjModelData()))) return;
+            TemperatureLoadTypeCopy(((TemperatureLoadType)db_Data.ObjModelData()), ((TemperatureLoadType)obj.ObjModelData()));
 
             DoUpdateChangeLogEntry(
-                ((DAL.ILeapComp)db_Data).ObjModelData()
+                db_Data.ObjModelData()
                 );
         }
 
@@ -328,11 +328,11 @@ namespace JalnoVio.DAL_Imp
                 throw new System.ApplicationException("Component Load ID does not exist");
             }
 
-            if (ShrinkageTLType_op_Equality(((ShrinkageTLType)((DAL.ILeapComp)db_Data).ObjModelData()), ((ShrinkageTLType)((DAL.ILeapComp)obj).ObjModelData()))) return;
-            ShrinkageTLTypeCopy(((ShrinkageTLType)((DAL.ILeapComp)db_Data).ObjModelData()), ((ShrinkageTLType)((DAL.ILeapComp)obj).ObjModelData()));
+            if (ShrinkageTLType_op_Equality(((ShrinkageTLType)db_Data.ObjModelData()), ((ShrinkageTLType)obj.ObjModelData()))) return;
+            ShrinkageTLTypeCopy(((ShrinkageTLType)db_Data.ObjModelData()), ((ShrinkageTLType)obj.ObjModelData()));
 
             DoUpdateChangeLogEntry(
-                ((DAL.ILeapComp)db_Data).ObjModelData()
+                db_Data.ObjModelData()
                 );
         }
 
@@ -352,11 +352,11 @@ namespace JalnoVio.DAL_Imp
                 throw new System.ApplicationException("Component Load ID does not exist");
             }
 
-            if (VehicularLoadType_op_Equality(((VehicularLoadType)((DAL.ILeapComp)db_Data).ObjModelData()), ((VehicularLoadType)((DAL.ILeapComp)obj).ObjModelData()))) return;
-            VehicularLoadTypeCopy(((VehicularLoadType)((DAL.ILeapComp)db_Data).ObjModelData()), ((VehicularLoadType)((DAL.ILeapComp)obj).ObjModelData()));
+            if (VehicularLoadType_op_Equality(((VehicularLoadType)db_Data.ObjModelData()), ((VehicularLoadType)obj.ObjModelData()))) return;
+            VehicularLoadTypeCopy(((VehicularLoadType)db_Data.ObjModelData()), ((VehicularLoadType)obj.ObjModelData()));
 
             DoUpdateChangeLogEntry(
-                ((DAL.ILeapComp)db_Data).ObjModelData()
+                db_Data.ObjModelData()
                 );
         }
 
@@ -372,11 +372,11 @@ namespace JalnoVio.DAL_Imp
                 throw new System.ApplicationException("Component Load ID does not exist");
             }
 
-            if (PedestrianLoadType_op_Equality(((PedestrianLoadType)((DAL.ILeapComp)db_Data).ObjModelData()), ((PedestrianLoadType)((DAL.ILeapComp)obj).ObjModelData()))) return;
-            PedestrianLoadTypeCopy(((PedestrianLoadType)((DAL.ILeapComp)db_Data).ObjModelData()), ((PedestrianLoadType)((DAL.ILeapComp)obj).ObjModelData()));
+            if (PedestrianLoadType_op_Equality(((PedestrianLoadType)db_Data.ObjModelData()), ((PedestrianLoadType)obj.ObjModelData()))) return;
+            PedestrianLoadTypeCopy(((PedestrianLoadType)db_Data.ObjModelData()), ((PedestrianLoadType)obj.ObjModelData()));
 
             DoUpdateChangeLogEntry(
-                ((DAL.ILeapComp)db_Data).ObjModelData()
+                db_Data.ObjModelData()
                 );
         }
 
@@ -394,11 +394,11 @@ namespace JalnoVio.DAL_Imp
                 throw new System.ApplicationException("Component Load ID does not exist");
             }
 
-            if (LiveLoadType_op_Equality(((LiveLoadType)((DAL.ILeapComp)db_Data).ObjModelData()), ((LiveLoadType)((DAL.ILeapComp)obj).ObjModelData()))) return;
-            LiveLoadTypeCopy(((LiveLoadType)((DAL.ILeapComp)db_Data).ObjModelData()), ((LiveLoadType)((DAL.ILeapComp)obj).ObjModelData()));
+            if (LiveLoadType_op_Equality(((LiveLoadType)db_Data.ObjModelData()), ((LiveLoadType)obj.ObjModelData()))) return;
+            LiveLoadTypeCopy(((LiveLoadType)db_Data.ObjModelData()), ((LiveLoadType)obj.ObjModelData()));
 
             DoUpdateChangeLogEntry(
-                ((DAL.ILeapComp)db_Data).ObjModelData()
+                db_Data.ObjModelData()
                 );
         }
 
@@ -416,11 +416,11 @@ namespace JalnoVio.DAL_Imp
                 throw new System.ApplicationException("Component Load ID does not exist");
             }
 
-            if (TransientLoadType_op_Equality(((TransientLoadType)((DAL.ILeapComp)db_Data).ObjModelData()), ((TransientLoadType)((DAL.ILeapComp)obj).ObjModelData()))) return;
-            TransientLoadTypeCopy(((TransientLoadType)((DAL.ILeapComp)db_Data).ObjModelData()), ((TransientLoadType)((DAL.ILeapComp)obj).ObjModelData()));
+            if (TransientLoadType_op_Equality(((TransientLoadType)db_Data.ObjModelData()), ((TransientLoadType)obj.ObjModelData()))) return;
+            TransientLoadTypeCopy(((TransientLoadType)db_Data.ObjModelData()), ((TransientLoadType)obj.ObjModelData()));
 
             DoUpdateChangeLogEntry(
-                ((DAL.ILeapComp)db_Data).ObjModelData()
+                db_Data.ObjModelData()
                 );
         }
 
@@ -438,11 +438,11 @@ namespace JalnoVio.DAL_Imp
                 throw new System.ApplicationException("Prestress Permanent Load ID does not exist");
             }
 
-            if (PrestressPLType_op_Equality(((PrestressPLType)((DAL.ILeapComp)db_Data).ObjModelData()), ((PrestressPLType)((DAL.ILeapComp)obj).ObjModelData()))) return;
-            PrestressPLTypeCopy(((PrestressPLType)((DAL.ILeapComp)db_Data).ObjModelData()), ((PrestressPLType)((DAL.ILeapComp)obj).ObjModelData()));
+            if (PrestressPLType_op_Equality(((PrestressPLType)db_Data.ObjModelData()), ((PrestressPLType)obj.ObjModelData()))) return;
+            PrestressPLTypeCopy(((PrestressPLType)db_Data.ObjModelData()), ((PrestressPLType)obj.ObjModelData()));
 
             DoUpdateChangeLogEntry(
-                ((DAL.ILeapComp)db_Data).ObjModelData()
+                db_Data.ObjModelData()
                 );
         }
 
@@ -458,11 +458,11 @@ namespace JalnoVio.DAL_Imp
                 throw new System.ApplicationException("Diaphragm Dead Load ID does not exist");
             }
 
-            if (DiaphragmDLType_op_Equality(((DiaphragmDLType)((DAL.ILeapComp)db_Data).ObjModelData()), ((DiaphragmDLType)((DAL.ILeapComp)obj).ObjModelData()))) return;
-            DiaphragmDLTypeCopy(((DiaphragmDLType)((DAL.ILeapComp)db_Data).ObjModelData()), ((DiaphragmDLType)((DAL.ILeapComp)obj).ObjModelData()));
+            if (DiaphragmDLType_op_Equality(((DiaphragmDLType)db_Data.ObjModelData()), ((DiaphragmDLType)obj.ObjModelData()))) return;
+            DiaphragmDLTypeCopy(((DiaphragmDLType)db_Data.ObjModelData()), ((DiaphragmDLType)obj.ObjModelData()));
 
             DoUpdateChangeLogEntry(
-                ((DAL.ILeapComp)db_Data).ObjModelData()
+                db_Data.ObjModelData()
                 );
         }
 
@@ -478,11 +478,11 @@ namespace JalnoVio.DAL_Imp
                 throw new System.ApplicationException("Wear Surface Dead Load ID does not exist");
             }
 
-            if (WearSurfDLType_op_Equality(((WearSurfDLType)((DAL.ILeapComp)db_Data).ObjModelData()), ((WearSurfDLType)((DAL.ILeapComp)obj).ObjModelData()))) return;
-            WearSurfDLTypeCopy(((WearSurfDLType)((DAL.ILeapComp)db_Data).ObjModelData()), ((WearSurfDLType)((DAL.ILeapComp)obj).ObjModelData()));
+            if (WearSurfDLType_op_Equality(((WearSurfDLType)db_Data.ObjModelData()), ((WearSurfDLType)obj.ObjModelData()))) return;
+            WearSurfDLTypeCopy(((WearSurfDLType)db_Data.ObjModelData()), ((WearSurfDLType)obj.ObjModelData()));
 
             DoUpdateChangeLogEntry(
-                ((DAL.ILeapComp)db_Data).ObjModelData()
+                db_Data.ObjModelData()
                 );
         }
 
@@ -498,11 +498,11 @@ namespace JalnoVio.DAL_Imp
                 throw new System.ApplicationException("Static LL RSA Load ID does not exist");
             }
 
-            if (StaticLLRSAType_op_Equality(((StaticLLRSAType)((DAL.ILeapComp)db_Data).ObjModelData()), ((StaticLLRSAType)((DAL.ILeapComp)obj).ObjModelData()))) return;
-            StaticLLRSATypeCopy(((StaticLLRSAType)((DAL.ILeapComp)db_Data).ObjModelData()), ((StaticLLRSAType)((DAL.ILeapComp)obj).ObjModelData()));
+            if (StaticLLRSAType_op_Equality(((StaticLLRSAType)db_Data.ObjModelData()), ((StaticLLRSAType)obj.ObjModelData()))) return;
+            StaticLLRSATypeCopy(((StaticLLRSAType)db_Data.ObjModelData()), ((StaticLLRSAType)obj.ObjModelData()));
 
             DoUpdateChangeLogEntry(
-                ((DAL.ILeapComp)db_Data).ObjModelData()
+                db_Data.ObjModelData()
                 );
         }
 
@@ -518,11 +518,11 @@ namespace JalnoVio.DAL_Imp
                 throw new System.ApplicationException("Component Weight Dead Load ID does not exist");
             }
 
-            if (CompWeightDLType_op_Equality(((CompWeightDLType)((DAL.ILeapComp)db_Data).ObjModelData()), ((CompWeightDLType)((DAL.ILeapComp)obj).ObjModelData()))) return;
-            CompWeightDLTypeCopy(((CompWeightDLType)((DAL.ILeapComp)db_Data).ObjModelData()), ((CompWeightDLType)((DAL.ILeapComp)obj).ObjModelData()));
+            if (CompWeightDLType_op_Equality(((CompWeightDLType)db_Data.ObjModelData()), ((CompWeightDLType)obj.ObjModelData()))) return;
+            CompWeightDLTypeCopy(((CompWeightDLType)db_Data.ObjModelData()), ((CompWeightDLType)obj.ObjModelData()));
 
             DoUpdateChangeLogEntry(
-                ((DAL.ILeapComp)db_Data).ObjModelData()
+                db_Data.ObjModelData()
                 );
         }
 
@@ -540,11 +540,11 @@ namespace JalnoVio.DAL_Imp
                 throw new System.ApplicationException("Dead Load ID does not exist");
             }
 
-            if (DeadLoadType_op_Equality(((DeadLoadType)((DAL.ILeapComp)db_Data).ObjModelData()), ((DeadLoadType)((DAL.ILeapComp)obj).ObjModelData()))) return;
-            DeadLoadTypeCopy(((DeadLoadType)((DAL.ILeapComp)db_Data).ObjModelData()), ((DeadLoadType)((DAL.ILeapComp)obj).ObjModelData()));
+            if (DeadLoadType_op_Equality(((DeadLoadType)db_Data.ObjModelData()), ((DeadLoadType)obj.ObjModelData()))) return;
+            DeadLoadTypeCopy(((DeadLoadType)db_Data.ObjModelData()), ((DeadLoadType)obj.ObjModelData()));
 
             DoUpdateChangeLogEntry(
-                ((DAL.ILeapComp)db_Data).ObjModelData()
+                db_Data.ObjModelData()
                 );
         }
 
@@ -562,11 +562,11 @@ namespace JalnoVio.DAL_Imp
                 throw new System.ApplicationException("Permanent Load ID does not exist");
             }
 
-            if (PermanentLoadType_op_Equality(((PermanentLoadType)((DAL.ILeapComp)db_Data).ObjModelData()), ((PermanentLoadType)((DAL.ILeapComp)obj).ObjModelData()))) return;
-            PermanentLoadTypeCopy(((PermanentLoadType)((DAL.ILeapComp)db_Data).ObjModelData()), ((PermanentLoadType)((DAL.ILeapComp)obj).ObjModelData()));
+            if (PermanentLoadType_op_Equality(((PermanentLoadType)db_Data.ObjModelData()), ((PermanentLoadType)obj.ObjModelData()))) return;
+            PermanentLoadTypeCopy(((PermanentLoadType)db_Data.ObjModelData()), ((PermanentLoadType)obj.ObjModelData()));
 
             DoUpdateChangeLogEntry(
-                ((DAL.ILeapComp)db_Data).ObjModelData()
+                db_Data.ObjModelData()
                 );
         }
 
@@ -682,11 +682,11 @@ namespace JalnoVio.DAL_Imp
             }
 
             // Both model data objects must be of ComponentLoadType for these casts to succeed.
-            if (ComponentLoadType_op_Equality(((ComponentLoadType)((DAL.ILeapComp)db_Data).ObjModelData()), ((ComponentLoadType)((DAL.ILeapComp)obj).ObjModelData()))) return;
-            ComponentLoadTypeCopy(((ComponentLoadType)((DAL.ILeapComp)db_Data).ObjModelData()), ((ComponentLoadType)((DAL.ILeapComp)obj).ObjModelData()));
+            if (ComponentLoadType_op_Equality(((ComponentLoadType)db_Data.ObjModelData()), ((ComponentLoadType)obj.ObjModelData()))) return;
+            ComponentLoadTypeCopy(((ComponentLoadType)db_Data.ObjModelData()), ((ComponentLoadType)obj.ObjModelData()));
 
             DoUpdateChangeLogEntry(
-                ((DAL.ILeapComp)db_Data).ObjModelData()
+                db_Data.ObjModelData()
                 );
         }
 
@@ -705,11 +705,11 @@ namespace JalnoVio.DAL_Imp
             }
 
             // An unchanged axle returns without a copy or a log entry.
-            if (AxleType_op_Equality(((AxleType)((DAL.ILeapComp)db_Axle).ObjModelData()), ((AxleType)((DAL.ILeapComp)obj).ObjModelData()))) return;
-            AxleTypeCopy(((AxleType)((DAL.ILeapComp)db_Axle).ObjModelData()), ((AxleType)((DAL.ILeapComp)obj).ObjModelData()));
+            if (AxleType_op_Equality(((AxleType)db_Axle.ObjModelData()), ((AxleType)obj.ObjModelData()))) return;
+            AxleTypeCopy(((AxleType)db_Axle.ObjModelData()), ((AxleType)obj.ObjModelData()));
 
             DoUpdateChangeLogEntry(
-                ((DAL.ILeapComp)db_Axle).ObjModelData()
+                db_Axle.ObjModelData()
                 );
         }
         #endregion

@@ -20,7 +20,7 @@ namespace JalnoVio.DAL_Imp
 			// The stored object is looked up by the ID of the incoming object, and that object's
 			// own data is then overwritten. The cast to ILeapComp throws InvalidCastException if
 			// obj does not implement it.
-			DAL.ITruckWithDistLoad pBT = GetRealTruckWithDistLoadByID(GetID((DAL.ILeapComp)obj));
+			DAL.ITruckWithDistLoad pBT = GetRealTruckWithDistLoadByID(GetID(obj));
 			if( pBT != null ) {
 				// The copy and the change-log entry happen only when the stored model data and the
 				// incoming model data differ under TruckWithDistLoadType's == operator.
@@ -44,7 +44,7 @@ namespace JalnoVio.DAL_Imp
 		{
 			if( m_pDB == null || obj == null )
 				return ;
-			DAL.IVarAxleTruck pBT = GetRealVarAxleTruckByID(GetID((DAL.ILeapComp)obj));
+			DAL.IVarAxleTruck pBT = GetRealVarAxleTruckByID(GetID(obj));
 			if( pBT != null ) {
 				if (!((VarAxleTruckType)pBT.ObjModelData() == (VarAxleTruckType)obj.ObjModelData())) {
 					VarAxleTruckTypeCopy((VarAxleTruckType)pBT.ObjModelData(),(VarAxleTruckType)obj.ObjModelData());  
@@ -84,7 +84,7 @@ namespace JalnoVio.DAL_Imp
 			if( m_pDB == null || obj == null )
 				return ;
 
-			pBT = GetRealTruckByID(GetID((DAL.ILeapComp)obj));
+			pBT = GetRealTruckByID(GetID(obj));
 			if( pBT != null ) {
 				if (!((TruckType)pBT.ObjModelData() == (TruckType)obj.ObjModelData())) {
 					TruckTypeCopy((TruckType)pBT.ObjModelData(),(TruckType)obj.ObjModelData());  
@@ -100,7 +100,7 @@ namespace JalnoVio.DAL_Imp
 		{
 			if( m_pDB == null || obj == null )
 				return ;
-			DAL.ILaneWithRider pBT = GetRealLaneWithRiderByID(GetID((DAL.ILeapComp)obj));
+			DAL.ILaneWithRider pBT = GetRealLaneWithRiderByID(GetID(obj));
 			if( pBT != null ) {
 				if (!((LaneWithRiderType)pBT.ObjModelData() == (LaneWithRiderType)obj.ObjModelData())) {
 					LaneWithRiderTypeCopy((LaneWithRiderType)pBT.ObjModelData(),(LaneWithRiderType)obj.ObjModelData());  
@@ -128,7 +128,7 @@ namespace JalnoVio.DAL_Imp
 			
 			if( m_pDB == null || obj == null )
 				return ;
-			pBT = GetRealLaneByID(GetID((DAL.ILeapComp)obj));
+			pBT = GetRealLaneByID(GetID(obj));
 			if( pBT != null ) {
 				// The casts to LaneType throw if either object's model data is of another type.
 				// The comparison then decides whether anything is written or logged.
@@ -146,7 +146,7 @@ namespace JalnoVio.DAL_Imp
 		{
 			if( m_pDB == null || obj == null )
 				return ;
-			DAL.ICooperDT pBT = GetRealCooperDTByID(GetID((DAL.ILeapComp)obj));
+			DAL.ICooperDT pBT = GetRealCooperDTByID(GetID(obj));
 			if( pBT != null ) {
 				if (!((CooperDTType)pBT.ObjModelData() == (CooperDTType)obj.ObjModelData())) {
 					CooperDTTypeCopy((CooperDTType)pBT.ObjModelData(),(CooperDTType)obj.ObjModelData());  
@@ -174,7 +174,7 @@ namespace JalnoVio.DAL_Imp
 			
 			if( m_pDB == null || obj == null )
 				return ;
-			pBT = GetRealDesignTruckByID(GetID((DAL.ILeapComp)obj));
+			pBT = GetRealDesignTruckByID(GetID(obj));
 			if( pBT != null ) {
 				// Equal data skips both the copy and the change-log entry.
 				if (!((DesignTruckType)pBT.ObjModelData() == (DesignTruckType)obj.ObjModelData())) {
@@ -195,7 +195,7 @@ namespace JalnoVio.DAL_Imp
 		{
 			if( m_pDB == null || obj == null )
 				return ;
-			DAL.IDesignLL pBT = GetRealDesignLLByID(GetID((DAL.ILeapComp)obj));
+			DAL.IDesignLL pBT = GetRealDesignLLByID(GetID(obj));
 			if( pBT != null ) {
 				if (!((DesignLLType)pBT.ObjModelData() == (DesignLLType)obj.ObjModelData())) {
 					DesignLLTypeCopy((DesignLLType)pBT.ObjModelData(),(DesignLLType)obj.ObjModelData());  
@@ -211,7 +211,7 @@ namespace JalnoVio.DAL_Imp
 		{
 			if( m_pDB == null || obj == null)
 				return ;
-			DAL.ILLEnhDistribFactor pBT = GetRealLLEnhDistribFactorByID(GetID((DAL.ILeapComp)obj));
+			DAL.ILLEnhDistribFactor pBT = GetRealLLEnhDistribFactorByID(GetID(obj));
 			if( pBT != null ) {
 				if (!((LLEnhDistribFactorType)pBT.ObjModelData() == (LLEnhDistribFactorType)obj.ObjModelData())) {
 					LLEnhDistribFactorTypeCopy((LLEnhDistribFactorType)pBT.ObjModelData(),(LLEnhDistribFactorType)obj.ObjModelData());  
@@ -240,7 +240,7 @@ namespace JalnoVio.DAL_Imp
 			if (m_pDB == null || obj == null)
 				return;
 
-			pBT = GetRealLLDistribFactorByID(GetID((DAL.ILeapComp)obj));
+			pBT = GetRealLLDistribFactorByID(GetID(obj));
 			if (pBT != null)
 			{
 				// A change-log entry is written only when the comparison reports a difference, so
@@ -265,7 +265,7 @@ namespace JalnoVio.DAL_Imp
 		{
 			if( m_pDB == null || obj == null)
 				return ;
-			DAL.IAreaEL pBT = GetRealAreaELByID(GetID((DAL.ILeapComp)obj));
+			DAL.IAreaEL pBT = GetRealAreaELByID(GetID(obj));
 			if( pBT != null ) {
 				if (!((AreaELType)pBT.ObjModelData() == (AreaELType)obj.ObjModelData())) {
 					AreaELTypeCopy((AreaELType)pBT.ObjModelData(),(AreaELType)obj.ObjModelData());  
@@ -281,7 +281,7 @@ namespace JalnoVio.DAL_Imp
 		{
 			if( m_pDB == null || obj == null )
 				return ;
-			DAL.ILineEL pBT = GetRealLineELByID(GetID((DAL.ILeapComp)obj));
+			DAL.ILineEL pBT = GetRealLineELByID(GetID(obj));
 			if( pBT != null ) {
 				if (!((LineELType)pBT.ObjModelData() == (LineELType)obj.ObjModelData())) {
 					LineELTypeCopy((LineELType)pBT.ObjModelData(),(LineELType)obj.ObjModelData());  
@@ -297,7 +297,7 @@ namespace JalnoVio.DAL_Imp
 		{
 			if( m_pDB == null || obj == null )
 				return ;
-			DAL.IPSTendonEL pBT = GetRealPSTendonELByID(GetID((DAL.ILeapComp)obj));
+			DAL.IPSTendonEL pBT = GetRealPSTendonELByID(GetID(obj));
 			if( pBT != null ) {
 				if (!((PSTendonELType)pBT.ObjModelData() == (PSTendonELType)obj.ObjModelData())) {
 					PSTendonELTypeCopy((PSTendonELType)pBT.ObjModelData(),(PSTendonELType)obj.ObjModelData());  
@@ -313,7 +313,7 @@ namespace JalnoVio.DAL_Imp
 		{
 			if( m_pDB == null || obj == null )
 				return ;
-			DAL.IDiaphragmEL pBT = GetRealDiaphragmELByID(GetID((DAL.ILeapComp)obj));
+			DAL.IDiaphragmEL pBT = GetRealDiaphragmELByID(GetID(obj));
 			if( pBT != null ) {
 				if (!((DiaphragmELType)pBT.ObjModelData() == (DiaphragmELType)obj.ObjModelData())) {
 					DiaphragmELTypeCopy((DiaphragmELType)pBT.ObjModelData(),(DiaphragmELType)obj.ObjModelData());  
@@ -329,7 +329,7 @@ namespace JalnoVio.DAL_Imp
 		{
 			if( m_pDB == null || obj == null )
 				return ;
-			DAL.ITrapEL pBT = GetRealTrapELByID(GetID((DAL.ILeapComp)obj));
+			DAL.ITrapEL pBT = GetRealTrapELByID(GetID(obj));
 			if( pBT != null ) {
 				if (!((TrapELType)pBT.ObjModelData() == (TrapELType)obj.ObjModelData())) {
 					TrapELTypeCopy((TrapELType)pBT.ObjModelData(),(TrapELType)obj.ObjModelData());  
@@ -345,7 +345,7 @@ namespace JalnoVio.DAL_Imp
 		{
 			if( m_pDB == null || obj == null )
 				return ;
-			DAL.ITemperatureEL pBT = GetRealTemperatureELByID(GetID((DAL.ILeapComp)obj));
+			DAL.ITemperatureEL pBT = GetRealTemperatureELByID(GetID(obj));
 			if( pBT != null ) {
 				if (!((TemperatureELType)pBT.ObjModelData() == (TemperatureELType)obj.ObjModelData())) {
 					TemperatureELTypeCopy((TemperatureELType)pBT.ObjModelData(),(TemperatureELType)obj.ObjModelData());  
@@ -361,7 +361,7 @@ namespace JalnoVio.DAL_Imp
 		{
 			if( m_pDB == null || obj == null )
 				return ;
-			DAL.IPointEL pBT = GetRealPointELByID(GetID((DAL.ILeapComp)obj));
+			DAL.IPointEL pBT = GetRealPointELByID(GetID(obj));
 			if( pBT != null ) {
 				if (!((PointELType)pBT.ObjModelData() == (PointELType)obj.ObjModelData())) {
 					PointELTypeCopy((PointELType)pBT.ObjModelData(),(PointELType)obj.ObjModelData());  
@@ -377,7 +377,7 @@ namespace JalnoVio.DAL_Imp
 		{
 			if( m_pDB == null || obj == null )
 				return ;
-			DAL.IConMomentEL pBT = GetRealConMomentELByID(GetID((DAL.ILeapComp)obj));
+			DAL.IConMomentEL pBT = GetRealConMomentELByID(GetID(obj));
 			if( pBT != null ) {
 				if (!((ConMomentELType)pBT.ObjModelData() == (ConMomentELType)obj.ObjModelData())) {
 					ConMomentELTypeCopy((ConMomentELType)pBT.ObjModelData(),(ConMomentELType)obj.ObjModelData());  
@@ -393,7 +393,7 @@ namespace JalnoVio.DAL_Imp
 		{
 			if( m_pDB == null || obj == null )
 				return ;
-			DAL.IInitialStrainEL pBT = GetRealInitialStrainELByID(GetID((DAL.ILeapComp)obj));
+			DAL.IInitialStrainEL pBT = GetRealInitialStrainELByID(GetID(obj));
 			if( pBT != null ) {
 				if (!((InitialStrainELType)pBT.ObjModelData() == (InitialStrainELType)obj.ObjModelData())) {
 					InitialStrainELTypeCopy((InitialStrainELType)pBT.ObjModelData(),(InitialStrainELType)obj.ObjModelData());  
@@ -409,7 +409,7 @@ namespace JalnoVio.DAL_Imp
 		{
 			if( m_pDB == null || obj == null )
 				return ;
-			DAL.IDistributedEL pBT = GetRealDistributedELByID(GetID((DAL.ILeapComp)obj));
+			DAL.IDistributedEL pBT = GetRealDistributedELByID(GetID(obj));
 			if( pBT != null ) {
 				if (!((DistributedELType)pBT.ObjModelData() == (DistributedELType)obj.ObjModelData())) {
 					DistributedELTypeCopy((DistributedELType)pBT.ObjModelData(),(DistributedELType)obj.ObjModelData());  
@@ -429,7 +429,7 @@ namespace JalnoVio.DAL_Imp
 		{
 			if( m_pDB == null || obj == null )
 				return ;
-			DAL.ICubicSplineEL pBT = GetRealCubicSplineELByID(GetID((DAL.ILeapComp)obj));
+			DAL.ICubicSplineEL pBT = GetRealCubicSplineELByID(GetID(obj));
 			if( pBT != null ) {
 				if (!((CubicSplineELType)pBT.ObjModelData() == (CubicSplineELType)obj.ObjModelData())) {
 					CubicSplineELTypeCopy((CubicSplineELType)pBT.ObjModelData(),(CubicSplineELType)obj.ObjModelData());  
@@ -522,7 +522,7 @@ namespace JalnoVio.DAL_Imp
 			// because each "as" above yields null for it, so null is still a silent no-op.
 			if( m_pDB == null || obj == null )
 				return ;
-			pBT = GetRealElementLoadByID(GetID((DAL.ILeapComp)obj));
+			pBT = GetRealElementLoadByID(GetID(obj));
 			if( pBT != null ) {
 				if (!((ElementLoadType)pBT.ObjModelData() == (ElementLoadType)obj.ObjModelData())) {
 					ElementLoadTypeCopy((ElementLoadType)pBT.ObjModelData(),(ElementLoadType)obj.ObjModelData());  
@@ -543,7 +543,7 @@ namespace JalnoVio.DAL_Imp
 		{
 			if( m_pDB == null || obj == null )
 				return ;
-			DAL.IGround pBT = GetRealGroundByID(GetID((DAL.ILeapComp)obj));
+			DAL.IGround pBT = GetRealGroundByID(GetID(obj));
 			if( pBT != null ) {
 				if (!((GroundType)pBT.ObjModelData() == (GroundType)obj.ObjModelData())) {
 					GroundTypeCopy((GroundType)pBT.ObjModelData(),(GroundType)obj.ObjModelData());  
@@ -563,7 +563,7 @@ namespace JalnoVio.DAL_Imp
 		{
 			if( m_pDB == null || obj == null )
 				return ;
-			DAL.IStirrupGroup pBT = GetRealStirrupGroupByID(GetID((DAL.ILeapComp)obj));
+			DAL.IStirrupGroup pBT = GetRealStirrupGroupByID(GetID(obj));
 			if( pBT != null ) {
 				if (!((StirrupGroupType)pBT.ObjModelData() == (StirrupGroupType)obj.ObjModelData())) {
 					StirrupGroupTypeCopy((StirrupGroupType)pBT.ObjModelData(),(StirrupGroupType)obj.ObjModelData());  
@@ -579,7 +579,7 @@ namespace JalnoVio.DAL_Imp
 		{
 			if( m_pDB == null || obj == null )
 				return ;
-			DAL.IWebRebarGroup pBT = GetRealWebRebarGroupByID(GetID((DAL.ILeapComp)obj));
+			DAL.IWebRebarGroup pBT = GetRealWebRebarGroupByID(GetID(obj));
 			if( pBT != null ) {
 				if (!((WebRebarGroupType)pBT.ObjModelData() == (WebRebarGroupType)obj.ObjModelData())) {
 					WebRebarGroupTypeCopy((WebRebarGroupType)pBT.ObjModelData(),(WebRebarGroupType)obj.ObjModelData());  
@@ -595,7 +595,7 @@ namespace JalnoVio.DAL_Imp
 		{
 			if( m_pDB == null || obj == null )
 				return ;
-			DAL.IRebarGroup pBT = GetRealRebarGroupByID(GetID((DAL.ILeapComp)obj));
+			DAL.IRebarGroup pBT = GetRealRebarGroupByID(GetID(obj));
 			if( pBT != null ) {
 				if (!((RebarGroupType)pBT.ObjModelData() == (RebarGroupType)obj.ObjModelData())) {
 					RebarGroupTypeCopy((RebarGroupType)pBT.ObjModelData(),(RebarGroupType)obj.ObjModelData());  
@@ -636,7 +636,7 @@ namespace JalnoVio.DAL_Imp
 			
 			if( m_pDB == null || obj == null )
 				return ;
-			pBT = GetRealReinforcementByID(GetID((DAL.ILeapComp)obj));
+			pBT = GetRealReinforcementByID(GetID(obj));
 			if( pBT != null ) {
 				// The stored data is overwritten only on a difference, and the log entry records
 				// the stored object after the copy.

@@ -873,7 +873,7 @@ namespace JalnoVio.DAL_Imp
                 int length = obj.ObjModelData().Any.Length;
                 for (int i = 0; i < length; i++)
                 {
-                    if (obj.ObjModelData().Any[i] != null && ((System.Xml.XmlElement)obj.ObjModelData().Any[i]).LocalName == elementName)
+                    if (obj.ObjModelData().Any[i] != null && obj.ObjModelData().Any[i].LocalName == elementName)
                     {
                         exists = true;
                         break;
@@ -895,9 +895,9 @@ namespace JalnoVio.DAL_Imp
                     int length = obj.ObjModelData().Any.Length;
                     for (int i = 0; i < length; i++)
                     {
-                        if (obj.ObjModelData().Any[i] != null && ((System.Xml.XmlElement)obj.ObjModelData().Any[i]).Name.Equals(elementName))
+                        if (obj.ObjModelData().Any[i] != null && obj.ObjModelData().Any[i].Name.Equals(elementName))
                         {
-                            value = ((System.Xml.XmlElement)obj.ObjModelData().Any[i]).InnerText;
+                            value = obj.ObjModelData().Any[i].InnerText;
                             break;
                         }
                     }
@@ -921,9 +921,9 @@ namespace JalnoVio.DAL_Imp
                     int length = obj.ObjModelData().Any.Length;
                     for (int i = 0; i < length; i++)
                     {
-                        if (obj.ObjModelData().Any[i] != null && ((System.Xml.XmlElement)obj.ObjModelData().Any[i]).Name == elementName)
+                        if (obj.ObjModelData().Any[i] != null && obj.ObjModelData().Any[i].Name == elementName)
                         {
-                            ((System.Xml.XmlElement)obj.ObjModelData().Any[i]).InnerText = elementValue;
+                            obj.ObjModelData().Any[i].InnerText = elementValue;
                             break;
                         }
                     }
@@ -944,7 +944,7 @@ namespace JalnoVio.DAL_Imp
                 int length = obj.ObjModelData().Any.Length;
                 for (int i = 0; i < length; i++)
                 {
-                    if (obj.ObjModelData().Any[i] != null && ((System.Xml.XmlElement)obj.ObjModelData().Any[i]).LocalName == elementName)
+                    if (obj.ObjModelData().Any[i] != null && obj.ObjModelData().Any[i].LocalName == elementName)
                     {
                         // Only the slot is nulled and the array keeps its length. Every match is
                         // cleared, because there is no break, and NumberOfElements and AddElement

@@ -776,7 +776,7 @@ namespace JalnoVio.DAL_Imp
           if (i <= ubnd)
           {
             retrwobj = pCompFac.CreateRailing(this, m_LengthUnits, m_ForceUnits);
-            retrwobj.ObjModelData((RailingType)(m_pDB.RailingList[i - 1]));
+            retrwobj.ObjModelData(m_pDB.RailingList[i - 1]);
           }
         }
       }

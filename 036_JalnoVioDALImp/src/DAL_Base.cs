@@ -77,7 +77,7 @@ namespace JalnoVio.DAL_Imp
 			JalnoVio.DAL.IProjectInfo temp;
 
 			temp = pCompFac.CreateProjectInfo();
-			ID((JalnoVio.DAL.ILeapComp)temp);
+			ID(temp);
 
 
 			return temp;

@@ -32,7 +32,7 @@ namespace JalnoVio.DAL_Imp
                                 s = pCompFac.CreateRectChamferConcCol(this, m_LengthUnits, m_ForceUnits);
                                 // The stored column is copied into the new component's own model
                                 // data, so the caller gets a detached snapshot.
-                                RectChamferConcColTypeCopy((RectChamferConcColType)((ILeapComp)s).ObjModelData(), (RectChamferConcColType)m_pDB.ColumnList[i - 1]);
+                                RectChamferConcColTypeCopy((RectChamferConcColType)s.ObjModelData(), (RectChamferConcColType)m_pDB.ColumnList[i - 1]);
                                 break;
                             }
                         }
@@ -62,7 +62,7 @@ namespace JalnoVio.DAL_Imp
                             && Convert.ToInt32(m_pDB.ColumnList[i - 1].ObjectID) == ID)
                         {
                             s = pCompFac.CreateRectChamferConcCol(this, m_LengthUnits, m_ForceUnits);
-                            RectChamferConcColTypeCopy((RectChamferConcColType)((ILeapComp)s).ObjModelData(), (RectChamferConcColType)m_pDB.ColumnList[i - 1]);
+                            RectChamferConcColTypeCopy((RectChamferConcColType)s.ObjModelData(), (RectChamferConcColType)m_pDB.ColumnList[i - 1]);
                             break;
                         }
                 }
@@ -94,7 +94,7 @@ namespace JalnoVio.DAL_Imp
                                 // Here the component is bound to the stored object itself, so
                                 // edits through the result change the project model directly.
                                 s = pCompFac.CreateRectChamferConcCol(this, m_LengthUnits, m_ForceUnits);
-                                ((ILeapComp)s).ObjModelData((RectChamferConcColType)m_pDB.ColumnList[i - 1]);
+                                s.ObjModelData((RectChamferConcColType)m_pDB.ColumnList[i - 1]);
                                 break;
                             }
                         }
@@ -122,7 +122,7 @@ namespace JalnoVio.DAL_Imp
                             && Convert.ToInt32(m_pDB.ColumnList[i - 1].ObjectID) == ID)
                         {
                             s = pCompFac.CreateRectChamferConcCol(this, m_LengthUnits, m_ForceUnits);
-                            ((ILeapComp)s).ObjModelData((RectChamferConcColType)m_pDB.ColumnList[i - 1]);
+                            s.ObjModelData((RectChamferConcColType)m_pDB.ColumnList[i - 1]);
                             break;
                         }
                 }
@@ -168,7 +168,7 @@ namespace JalnoVio.DAL_Imp
         {
             IRectBevelConcCol c;
             c = pCompFac.CreateRectBevelConcCol(this, m_LengthUnits, m_ForceUnits);
-            ID((ILeapComp)c);
+            ID(c);
             return c;
         } // end of CreateRectBevelConcCol
 
@@ -227,7 +227,7 @@ namespace JalnoVio.DAL_Imp
                                 s = pCompFac.CreateRectBevelConcCol(this, m_LengthUnits, m_ForceUnits);
                                 // The copy goes into the model data of a fresh factory component,
                                 // detaching the result from the stored column.
-                                RectBevelConcColTypeCopy((RectBevelConcColType)((ILeapComp)s).ObjModelData(), (RectBevelConcColType)m_pDB.ColumnList[i - 1]);
+                                RectBevelConcColTypeCopy((RectBevelConcColType)s.ObjModelData(), (RectBevelConcColType)m_pDB.ColumnList[i - 1]);
                                 break;
                             }
                         }
@@ -259,7 +259,7 @@ namespace JalnoVio.DAL_Imp
                             && Convert.ToInt32(m_pDB.ColumnList[i - 1].ObjectID) == ID)
                         {
                             s = pCompFac.CreateRectBevelConcCol(this, m_LengthUnits, m_ForceUnits);
-                            RectBevelConcColTypeCopy((RectBevelConcColType)((ILeapComp)s).ObjModelData(), (RectBevelConcColType)m_pDB.ColumnList[i - 1]);
+                            RectBevelConcColTypeCopy((RectBevelConcColType)s.ObjModelData(), (RectBevelConcColType)m_pDB.ColumnList[i - 1]);
                             break;
                         }
                 }
@@ -289,7 +289,7 @@ namespace JalnoVio.DAL_Imp
                             if (j == pos)
                             {
                                 s = pCompFac.CreateRectBevelConcCol(this, m_LengthUnits, m_ForceUnits);
-                                ((ILeapComp)s).ObjModelData((RectBevelConcColType)m_pDB.ColumnList[i - 1]);
+                                s.ObjModelData((RectBevelConcColType)m_pDB.ColumnList[i - 1]);
                                 break;
                             }
                         }
@@ -317,7 +317,7 @@ namespace JalnoVio.DAL_Imp
                             && Convert.ToInt32(m_pDB.ColumnList[i - 1].ObjectID) == ID)
                         {
                             s = pCompFac.CreateRectBevelConcCol(this, m_LengthUnits, m_ForceUnits);
-                            ((ILeapComp)s).ObjModelData((RectBevelConcColType)m_pDB.ColumnList[i - 1]);
+                            s.ObjModelData((RectBevelConcColType)m_pDB.ColumnList[i - 1]);
                             break;
                         }
                 }
@@ -363,7 +363,7 @@ namespace JalnoVio.DAL_Imp
         {
             IHammerheadConcCol c;
             c = pCompFac.CreateHammerheadConcCol(this, m_LengthUnits, m_ForceUnits);
-            ID((ILeapComp)c);
+            ID(c);
             return c;
         } // end of CreateHammerheadConcCol
 
@@ -419,7 +419,7 @@ namespace JalnoVio.DAL_Imp
                             if (j == pos)
                             {
                                 s = pCompFac.CreateHammerheadConcCol(this, m_LengthUnits, m_ForceUnits);
-                                HammerheadConcColTypeCopy((HammerheadConcColType)((ILeapComp)s).ObjModelData(), (HammerheadConcColType)m_pDB.ColumnList[i - 1]);
+                                HammerheadConcColTypeCopy((HammerheadConcColType)s.ObjModelData(), (HammerheadConcColType)m_pDB.ColumnList[i - 1]);
                                 break;
                             }
                         }
@@ -451,7 +451,7 @@ namespace JalnoVio.DAL_Imp
                             && Convert.ToInt32(m_pDB.ColumnList[i - 1].ObjectID) == ID)
                         {
                             s = pCompFac.CreateHammerheadConcCol(this, m_LengthUnits, m_ForceUnits);
-                            HammerheadConcColTypeCopy((HammerheadConcColType)((ILeapComp)s).ObjModelData(), (HammerheadConcColType)m_pDB.ColumnList[i - 1]);
+                            HammerheadConcColTypeCopy((HammerheadConcColType)s.ObjModelData(), (HammerheadConcColType)m_pDB.ColumnList[i - 1]);
                             break;
                         }
                 }
@@ -485,7 +485,7 @@ namespace JalnoVio.DAL_Imp
                             if (j == pos)
                             {
                                 s = pCompFac.CreateHammerheadConcCol(this, m_LengthUnits, m_ForceUnits);
-                                ((ILeapComp)s).ObjModelData((HammerheadConcColType)m_pDB.ColumnList[i - 1]);
+                                s.ObjModelData((HammerheadConcColType)m_pDB.ColumnList[i - 1]);
                                 break;
                             }
                         }
@@ -513,7 +513,7 @@ namespace JalnoVio.DAL_Imp
                             && Convert.ToInt32(m_pDB.ColumnList[i - 1].ObjectID) == ID)
                         {
                             s = pCompFac.CreateHammerheadConcCol(this, m_LengthUnits, m_ForceUnits);
-                            ((ILeapComp)s).ObjModelData((HammerheadConcColType)m_pDB.ColumnList[i - 1]);
+                            s.ObjModelData((HammerheadConcColType)m_pDB.ColumnList[i - 1]);
                             break;
                         }
                 }

@@ -14,12 +14,12 @@ namespace JalnoVio.DAL_Imp
 		protected bool ArrayEquality<T>(T[] pLeft, T[] pRite, Func<T, T, bool> equal)
 		{
 			if (pLeft == null || pRite == null)
-				return (object)pLeft == pRite;
+				return pLeft == pRite;
 			if (pLeft.Length != pRite.Length)
 				return false;
 			for (int i = 0; i < pLeft.Length; i++)
 			{
-				if ((object)pLeft[i] == null || (object)pRite[i] == null)
+				if (pLeft[i] == null || pRite[i] == null)
 				{
 					if ((object)pLeft[i] != (object)pRite[i])
 						return false;

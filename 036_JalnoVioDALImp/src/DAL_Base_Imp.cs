@@ -145,7 +145,7 @@ namespace JalnoVio.DAL_Imp
                         if (p is object && Convert.ToInt32(p.ObjectID) == ID)
                         {
                             count = (int)(j - 1L);
-                            ObjModelTypeDelete((BaseType)m_pDB.RoadwayList[count]);
+                            ObjModelTypeDelete(m_pDB.RoadwayList[count]);
                             m_pDB.RoadwayList[count] = null;
                             break;
                         }
@@ -172,7 +172,7 @@ namespace JalnoVio.DAL_Imp
                     loopTo = arrlen - 1;
                     for (i = 0; i <= loopTo; i++)
                     {
-                        ObjModelTypeDelete((BaseType)m_pDB.RoadwayList[i]);
+                        ObjModelTypeDelete(m_pDB.RoadwayList[i]);
                         m_pDB.RoadwayList[i] = null;
                     }
                 }

@@ -410,7 +410,7 @@ namespace JalnoVio.DAL_Imp
 		
 			if(pOMAlignment != null && pAlignment != null)
 			{
-				alignmentName = ((ILeapComp)pOMAlignment).Name();
+				alignmentName = pOMAlignment.Name();
 				pAlignment.name = alignmentName;
 				pAlignment.staStart = pOMAlignment.StaPOB();
 				
@@ -704,7 +704,7 @@ namespace JalnoVio.DAL_Imp
 		{
 			if(pOMProfile != null && pProfAlign != null)
 			{
-				pProfAlign.name = ((ILeapComp)pOMProfile).Name();
+				pProfAlign.name = pOMProfile.Name();
 				int i;
 				int numNodes;
 				
@@ -796,7 +796,7 @@ namespace JalnoVio.DAL_Imp
 									// SaveGradeModels writes them instead.
 									if(!pIRdwyCrossSect.IsModel())
 									{
-										pCrossSects.name = ((ILeapComp)pIRdwyCrossSect).Name();
+										pCrossSects.name = pIRdwyCrossSect.Name();
 										numIRRdwyXSections = pIRRdwyXSectionList.NumberOfSects();
 										pCrossSects.CrossSect = new CrossSect[numIRRdwyXSections];
 										int k = 0;
@@ -1083,7 +1083,7 @@ namespace JalnoVio.DAL_Imp
 			
 			if(pOMRoadway != null && pRoadway != null)
 			{
-				string name = ((ILeapComp)pOMRoadway).Name();
+				string name = pOMRoadway.Name();
 				pRoadway.name = name;
 				IStation start = pOMRoadway.BegStation();
 				IStation end = pOMRoadway.EndStation();
@@ -1099,15 +1099,15 @@ namespace JalnoVio.DAL_Imp
 				// roadway's own alignment; otherwise both arrays stay null.
 				if(pOMAlignment != null && pRdwyCrossSect != null)
 				{
-					if (StringCompare(pRdwyCrossSect.AlignmentRefName(), ((ILeapComp)pOMAlignment).Name()))
+					if (StringCompare(pRdwyCrossSect.AlignmentRefName(), pOMAlignment.Name()))
 					{
 						pRoadway.alignmentRefs = new string[1];
-						pRoadway.alignmentRefs.SetValue(((ILeapComp)pOMAlignment).Name(), 0);
+						pRoadway.alignmentRefs.SetValue(pOMAlignment.Name(), 0);
 						
 						pRoadway.gradeModelRefs = new string[1];
 						if (pRdwyCrossSect.IsModel())
 						{
-							pRoadway.gradeModelRefs.SetValue(((ILeapComp)pRdwyCrossSect).Name(), 0);
+							pRoadway.gradeModelRefs.SetValue(pRdwyCrossSect.Name(), 0);
 						}
 						else
 						{
@@ -1170,7 +1170,7 @@ namespace JalnoVio.DAL_Imp
 			
 			if (pOMRdwyCrossSect != null && pGradeModel != null)
 			{
-				string name = ((ILeapComp)pOMRdwyCrossSect).Name();
+				string name = pOMRdwyCrossSect.Name();
 				pGradeModel.name = name;
 				
 				string alignName = pOMRdwyCrossSect.AlignmentRefName();			
@@ -2188,7 +2188,7 @@ namespace JalnoVio.DAL_Imp
 				string desc = pProfAlign.desc;
 				stateType state = pProfAlign.state;
 
-				((ILeapComp)pOMProfile).Name(name);
+                pOMProfile.Name(name);
 				
 				if(pProfAlign.Items != null)
 				{
@@ -2231,7 +2231,7 @@ namespace JalnoVio.DAL_Imp
 				if(pIRCrossSect != null)
 				{
 					string name = pGradeModel.name;
-					((ILeapComp)pIRCrossSect).Name(name);
+                    pIRCrossSect.Name(name);
 					
 					if (pGradeModel.Items != null)
 					{
@@ -2785,7 +2785,7 @@ namespace JalnoVio.DAL_Imp
             if(pCrossSects != null && pOMRdwyCrossSect != null)
             {
                 string name = pCrossSects.name;
-				((ILeapComp)pOMRdwyCrossSect).Name(name);
+                pOMRdwyCrossSect.Name(name);
 				
 				if (pCrossSects.CrossSect != null)
 				{
@@ -2856,7 +2856,7 @@ namespace JalnoVio.DAL_Imp
 				string alignName = pRoadway.alignmentRefs[0];
 				string rdwyCSectName = pRoadway.gradeModelRefs[0];
 
-				((ILeapComp)pOMRoadway).Name(name);
+                pOMRoadway.Name(name);
 				
 				pOMStation.Station(start);
 				pOMRoadway.BegStation(pOMStation);
@@ -2961,7 +2961,7 @@ namespace JalnoVio.DAL_Imp
             if (pSurface != null && pOMGround != null)
             {                
                 string name = pSurface.name;
-				((ILeapComp)pOMGround).Name(name);
+                pOMGround.Name(name);
 
 				if (pSurface.Items != null)
                 {                   

@@ -19,7 +19,7 @@ namespace JalnoVio.DAL_Imp
 		{
 			if (pAlignment != null && pOMAlignment != null)
 			{
-				((ILeapComp)pOMAlignment).Name(pAlignment.name);
+                pOMAlignment.Name(pAlignment.name);
 				pOMAlignment.StaPOB(pAlignment.staStart);
 
 				if (pAlignment.Items != null)
@@ -574,7 +574,7 @@ namespace JalnoVio.DAL_Imp
 		{
 			if (pOMGround != null && pSurface != null)
 			{
-				pSurface.name = ((ILeapComp)pOMGround).Name();
+				pSurface.name = pOMGround.Name();
 				Definition pDefinition = new Definition();
 				ICoordList pCoordList = pOMGround.CoordList();
 				if (pCoordList != null)
