@@ -701,7 +701,7 @@ public class Length : IComparable, IFormattable
     int match1 = (int)Type.Entries;
     for (int i = 0; i < Length.Entries; i++)
     {
-      string lt = (string)labels[i];
+      string lt = labels[i];
       if (n <= lt.Length)
       {
         if (string.Compare(s, lt.Substring(0,n),true) == 0) 
@@ -726,7 +726,7 @@ public class Length : IComparable, IFormattable
             }
         }
       }
-      string vt = (string)vlabels[i];
+      string vt = vlabels[i];
       if (n <= vt.Length)
       {
         if (string.Compare(s, vt.Substring(0,n),true) == 0) 

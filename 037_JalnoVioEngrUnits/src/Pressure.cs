@@ -710,7 +710,7 @@ public class Pressure : IComparable, IFormattable
     int match1 = (int)Type.Entries;
     for (int i = 0; i < Pressure.Entries; i++)
     {
-      string lt = (string)labels[i];
+      string lt = labels[i];
       if (n <= lt.Length)
       {
         if (string.Compare(s, lt.Substring(0,n),true) == 0) 
@@ -735,7 +735,7 @@ public class Pressure : IComparable, IFormattable
             }
         }
       }
-      string vt = (string)vlabels[i];
+      string vt = vlabels[i];
       if (n <= vt.Length)
       {
         if (string.Compare(s, vt.Substring(0,n),true) == 0) 
