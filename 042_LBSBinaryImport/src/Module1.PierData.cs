@@ -367,7 +367,7 @@ internal partial class Module1
 		}
 		catch
 		{
-			icz((void*)newList);
+			icz(newList);
 			throw;
 		}
 		if (lcf(abutData) == 0)
@@ -520,7 +520,7 @@ internal partial class Module1
 			}
 			catch
 			{
-				delete((void*)p, (void*)p);
+				delete(p, p);
 				throw;
 			}
 			*(int*)((nint)i + 4) = *(int*)((nint)i + 4) + 192;
@@ -540,7 +540,7 @@ internal partial class Module1
 		}
 		catch
 		{
-			delete((void*)p2, (void*)p2);
+			delete(p2, p2);
 			throw;
 		}
 		*(int*)((nint)i + 4) = *(int*)((nint)i + 4) + 192;
@@ -656,7 +656,7 @@ internal partial class Module1
 			}
 			catch
 			{
-				delete((void*)p, (void*)p);
+				delete(p, p);
 				throw;
 			}
 			*(int*)((nint)i + 4) = *(int*)((nint)i + 4) + 40;
@@ -676,7 +676,7 @@ internal partial class Module1
 		}
 		catch
 		{
-			delete((void*)p2, (void*)p2);
+			delete(p2, p2);
 			throw;
 		}
 		*(int*)((nint)i + 4) = *(int*)((nint)i + 4) + 40;
@@ -1023,9 +1023,9 @@ internal partial class Module1
 	{
 		if ((*(int*)((nint)i + 60) & 1) != 0)
 		{
-			char* bufferEnd = ((GetWritePosition((std.wstreambuf*)i) != null) ? ((char*)GetWriteEnd((std.wstreambuf*)i)) : ((char*)GetReadEnd((std.wstreambuf*)i)));
+			char* bufferEnd = ((GetWritePosition((std.wstreambuf*)i) != null) ? GetWriteEnd((std.wstreambuf*)i) : GetReadEnd((std.wstreambuf*)i));
 			uint length = (uint)(int)(((nint)bufferEnd - (nint)GetReadStart((std.wstreambuf*)i)) >> 1);
-			DeallocateArray((void*)GetReadStart((std.wstreambuf*)i), length, 2u);
+			DeallocateArray(GetReadStart((std.wstreambuf*)i), length, 2u);
 		}
 		SetReadArea((std.wstreambuf*)i, null, null, 0);
 		SetWriteArea((std.wstreambuf*)i, 0, 0);
@@ -1086,7 +1086,7 @@ internal partial class Module1
 	internal unsafe static float* iyd(float* _First, float* _Last, float* _Dest, std.db* _Al)
 	{
 		int size = (int)((nint)_Last - (nint)_First);
-		memmove((void*)_Dest, (void*)_First, (uint)size);
+		memmove(_Dest, _First, (uint)size);
 		return (float*)((nint)_Dest + size);
 	}
 

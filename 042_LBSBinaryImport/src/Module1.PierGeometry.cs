@@ -244,7 +244,7 @@ internal partial class Module1
                         uint byteCount = (uint)((long)current - (long)_First);
                         // The destination is _First + 4: current minus byteCount is _First, plus
                         // one element. memmove is used because source and destination overlap.
-                        memmove((float*)((long)current - (long)(int)byteCount + 4), _First, byteCount);
+                        memmove((float*)((long)current - (int)byteCount + 4), _First, byteCount);
                         *_First = value;
                     }
                     else
@@ -338,7 +338,7 @@ internal partial class Module1
         float* lastMid;
         float* firstMid;
         int count = (int)((long)_Last - (long)_First >> 2);
-        if (40L < (long)count)
+        if (40L < count)
         {
             // step is roughly one eighth of the span. With count 80, step is (81)/8 = 10, so the
             // first triple is indices 0, 10, 20.
@@ -439,7 +439,7 @@ internal partial class Module1
         {
             do
             {
-                float* parentPtr = (float*)((long)_First + (long)(parent * 4));
+                float* parentPtr = (float*)((long)_First + parent * 4);
                 float parentValue = *parentPtr;
                 if (!(parentValue < *_Val))
                 {
@@ -505,10 +505,10 @@ internal partial class Module1
             index = 0;
             do
             {
-                *(float*)((int)index * 4 + (long)R) = 0f;
+                *(float*)(index * 4 + (long)R) = 0f;
                 index++;
             }
-            while ((int)index <= 10);
+            while (index <= 10);
             configType = *(short*)((long)config + 12);
             // Type 1 has a single bearing line: total, truck and lane go to R[0], R[1] and R[3].
             if (configType == 1)
@@ -772,7 +772,7 @@ internal partial class Module1
         {
             do
             {
-                length = ((JalnoVio.DAL.IRefCompItem)items.GetByPos(index)).SpacingToNext() + length;
+                length = items.GetByPos(index).SpacingToNext() + length;
                 index++;
             }
             while (index < count);

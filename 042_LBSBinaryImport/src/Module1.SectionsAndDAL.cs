@@ -16,8 +16,8 @@ unsafe partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool SameRebar(IReinforcement pObjModel, IReinforcement pObjModelMatch)
 	{
-		ReinforcementType pTpObjModel = ((ILeapComp)pObjModel).ObjModelData() as ReinforcementType;
-		ReinforcementType pTpObjModelMatch = ((ILeapComp)pObjModelMatch).ObjModelData() as ReinforcementType;
+		ReinforcementType pTpObjModel = pObjModel.ObjModelData() as ReinforcementType;
+		ReinforcementType pTpObjModelMatch = pObjModelMatch.ObjModelData() as ReinforcementType;
 
 		if (null == pTpObjModel || null == pTpObjModelMatch)
 		{
@@ -49,8 +49,8 @@ unsafe partial class Module1
 				return false;
 			}
 
-			pMaterialData = ((ILeapComp)pMaterial).ObjModelData();
-			pMaterialData2 = ((ILeapComp)pMaterial2).ObjModelData();
+			pMaterialData = pMaterial.ObjModelData();
+			pMaterialData2 = pMaterial2.ObjModelData();
 
 			if (null != pMaterialData || null != pMaterialData2)
 			{
@@ -334,7 +334,7 @@ unsafe partial class Module1
 
 	internal static double StartRSS(ATL.CStringT* appName, [MarshalAs(UnmanagedType.U1)] bool startup, int date, int version, [MarshalAs(UnmanagedType.U1)] bool silent)
 	{
-		return RSSFeedReader.RSSReaderStart.ShowReader(CStringToString(appName), startup, (long)date, (long)version, silent);
+		return RSSFeedReader.RSSReaderStart.ShowReader(CStringToString(appName), startup, date, version, silent);
 	}
 
 	internal static long GetTime64(long* _Time)
@@ -745,7 +745,7 @@ unsafe partial class Module1
 		if (comp != null)
 		{
 			DeleteLBIntegration((std.LBIntegrationPtr*)comp);
-			delete((void*)comp, 4u);
+			delete(comp, 4u);
 		}
 	}
 
@@ -755,7 +755,7 @@ unsafe partial class Module1
 		if (integration != null)
 		{
 			DestroyLBIntegration(integration);
-			delete((void*)integration, 76u);
+			delete(integration, 76u);
 		}
 	}
 
@@ -770,7 +770,7 @@ unsafe partial class Module1
 		if (previous != null)
 		{
 			DeleteLBIntegration((std.LBIntegrationPtr*)previous);
-			delete((void*)previous, 4u);
+			delete(previous, 4u);
 		}
 	}
 
@@ -781,7 +781,7 @@ unsafe partial class Module1
 		if (previous != null)
 		{
 			DestroyLBIntegration(previous);
-			delete((void*)previous, 76u);
+			delete(previous, 76u);
 		}
 	}
 
@@ -903,14 +903,14 @@ unsafe partial class Module1
 	internal static sCivilRegion* CopyRegions(sCivilRegion* _First, sCivilRegion* _Last, sCivilRegion* _Dest)
 	{
 		uint byteCount = (uint)((byte*)_Last - (byte*)_First);
-		memmove((void*)_Dest, (void*)_First, byteCount);
+		memmove(_Dest, _First, byteCount);
 		return (sCivilRegion*)((byte*)_Dest + byteCount);
 	}
 
 	internal static sCivilAlignSeg* CopyAlignSegs(sCivilAlignSeg* _First, sCivilAlignSeg* _Last, sCivilAlignSeg* _Dest)
 	{
 		uint byteCount = (uint)((byte*)_Last - (byte*)_First);
-		memmove((void*)_Dest, (void*)_First, byteCount);
+		memmove(_Dest, _First, byteCount);
 		return (sCivilAlignSeg*)((byte*)_Dest + byteCount);
 	}
 

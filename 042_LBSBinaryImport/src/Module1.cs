@@ -59,7 +59,7 @@ internal partial class Module1
 			void* ptr;
 			// Blocks of 4096 bytes or more get 32-byte alignment. Smaller requests, or calls
 			// without the flag, use a plain allocation that DeallocateArray frees directly.
-			if (_Try_aligned_allocation && (ulong)size >= 4096uL)
+			if (_Try_aligned_allocation && size >= 4096uL)
 			{
 				// The 35 extra bytes cover up to 31 bytes of alignment shift plus the 4-byte slot
 				// that stores the raw block address. If the sum wraps, it becomes no larger than
@@ -101,7 +101,7 @@ internal partial class Module1
 	{
 		if (_Count <= uint.MaxValue / _Sz)
 		{
-			if ((ulong)(_Count * _Sz) >= 4096uL)
+			if (_Count * _Sz >= 4096uL)
 			{
 				// An aligned pointer must sit on a 32-byte boundary, and the stored block must lie
 				// 4 to 35 bytes below it. Anything else stops through
@@ -520,7 +520,7 @@ internal partial class Module1
 				// not advanced, so the size stays unchanged.
 				if (!constructed)
 				{
-					delete((void*)dest, (void*)dest);
+					delete(dest, dest);
 				}
 			}
 			*(int*)((byte*)i + 4) = *(int*)((byte*)i + 4) + 4;
@@ -545,7 +545,7 @@ internal partial class Module1
 			{
 				if (!constructed)
 				{
-					delete((void*)dest, (void*)dest);
+					delete(dest, dest);
 				}
 			}
 			*(int*)((byte*)i + 4) = *(int*)((byte*)i + 4) + 4;
@@ -599,7 +599,7 @@ internal partial class Module1
 			{
 				if (!constructed)
 				{
-					delete((void*)dest, (void*)dest);
+					delete(dest, dest);
 				}
 			}
 			*(int*)((byte*)i + 4) = *(int*)((byte*)i + 4) + 4;
@@ -624,7 +624,7 @@ internal partial class Module1
 			{
 				if (!constructed)
 				{
-					delete((void*)dest, (void*)dest);
+					delete(dest, dest);
 				}
 			}
 			*(int*)((byte*)i + 4) = *(int*)((byte*)i + 4) + 4;
@@ -651,7 +651,7 @@ internal partial class Module1
 		if (pierData != null)
 		{
 			DestroyPierData(pierData);
-			delete((void*)pierData, 25016u);
+			delete(pierData, 25016u);
 		}
 	}
 
