@@ -150,7 +150,7 @@ namespace LBSExReports
 
             if (!isIntPanel)
             {
-                double val = (currentCell as DevExpress.XtraReports.UI.XRTableCell).Tag.ToString().Length == 0 ? NA :
+                double val = currentCell.Tag.ToString().Length == 0 ? NA :
                     System.Convert.ToDouble(currentCell.Tag);
 
                 if (NA == val)
@@ -176,7 +176,7 @@ namespace LBSExReports
 
             if (isIntPanel)
             {
-                double val = (currentCell as DevExpress.XtraReports.UI.XRTableCell).Tag.ToString().Length == 0 ? NA :
+                double val = currentCell.Tag.ToString().Length == 0 ? NA :
                     System.Convert.ToDouble(currentCell.Tag);
 
                 if (NA == val)

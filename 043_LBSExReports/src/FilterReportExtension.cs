@@ -1224,20 +1224,20 @@ namespace LBSExReports
             public void InitPOITypes(Boolean analysis)
             {
                 lookupList.Clear();
-                lookupList.Add(new POIObject((Int64)1, "Custom")); // custom POI associated with the member and points
-                lookupList.Add(new POIObject((Int64)2, "Supports"));
-                lookupList.Add(new POIObject((Int64)3, "Mid Brace Points"));
-                lookupList.Add(new POIObject((Int64)4, "Cross-Frames"));
-                lookupList.Add(new POIObject((Int64)5, "Section Breaks"));
-                lookupList.Add(new POIObject((Int64)6, "Field Splices"));
+                lookupList.Add(new POIObject(1, "Custom")); // custom POI associated with the member and points
+                lookupList.Add(new POIObject(2, "Supports"));
+                lookupList.Add(new POIObject(3, "Mid Brace Points"));
+                lookupList.Add(new POIObject(4, "Cross-Frames"));
+                lookupList.Add(new POIObject(5, "Section Breaks"));
+                lookupList.Add(new POIObject(6, "Field Splices"));
                 if (analysis)
                 {
-                    lookupList.Add(new POIObject((Int64)7, "Equally Spaced"));
+                    lookupList.Add(new POIObject(7, "Equally Spaced"));
                 }
                 else
                 {
-                    lookupList.Add(new POIObject((Int64)7, "Max+ moments"));
-                    lookupList.Add(new POIObject((Int64)8, "Max- moments"));
+                    lookupList.Add(new POIObject(7, "Max+ moments"));
+                    lookupList.Add(new POIObject(8, "Max- moments"));
                 }
             }
 
@@ -1356,15 +1356,15 @@ namespace LBSExReports
             public void InitCCReportTypes()
             {
                 lookupList.Clear();
-                lookupList.Add(new CCReportObject((Int64)1, "Section Properties"));
-                lookupList.Add(new CCReportObject((Int64)2, "Section Limits"));
-                lookupList.Add(new CCReportObject((Int64)3, "Factored Forces"));
-                lookupList.Add(new CCReportObject((Int64)4, "Factored Stresses"));
-                lookupList.Add(new CCReportObject((Int64)5, "Intermediate Values"));
-                lookupList.Add(new CCReportObject((Int64)6, "Constructibility"));
-                lookupList.Add(new CCReportObject((Int64)7, "Service Limit State"));
-                lookupList.Add(new CCReportObject((Int64)8, "Strength Limit State"));
-                lookupList.Add(new CCReportObject((Int64)9, "Summary Reports"));
+                lookupList.Add(new CCReportObject(1, "Section Properties"));
+                lookupList.Add(new CCReportObject(2, "Section Limits"));
+                lookupList.Add(new CCReportObject(3, "Factored Forces"));
+                lookupList.Add(new CCReportObject(4, "Factored Stresses"));
+                lookupList.Add(new CCReportObject(5, "Intermediate Values"));
+                lookupList.Add(new CCReportObject(6, "Constructibility"));
+                lookupList.Add(new CCReportObject(7, "Service Limit State"));
+                lookupList.Add(new CCReportObject(8, "Strength Limit State"));
+                lookupList.Add(new CCReportObject(9, "Summary Reports"));
             }
             public static String NamesOfKeys(Int64[] keys)
             {
@@ -1469,27 +1469,27 @@ namespace LBSExReports
             public void InitInputReportTypes()
             {
                 lookupList.Clear();
-                lookupList.Add(new CCReportObject((Int64)1, "Roadway Alignments"));
-                lookupList.Add(new CCReportObject((Int64)2, "Roadway Profiles"));
-                lookupList.Add(new CCReportObject((Int64)3, "Roadway Cross Section"));
-                lookupList.Add(new CCReportObject((Int64)4, "Roadways"));
-                lookupList.Add(new CCReportObject((Int64)5, "Pier/Abutment Locations"));
-                lookupList.Add(new CCReportObject((Int64)6, "Deck Slab"));
-                lookupList.Add(new CCReportObject((Int64)7, "Deck Reinforcing Steel"));
-                lookupList.Add(new CCReportObject((Int64)8, "Member Groups"));
-                lookupList.Add(new CCReportObject((Int64)9, "Member Definition"));
-                lookupList.Add(new CCReportObject((Int64)10, "Cross-frame/Diaphragm Definition"));
-                lookupList.Add(new CCReportObject((Int64)11, "Cross-frame/Diaphragm Locations"));
-                lookupList.Add(new CCReportObject((Int64)12, "Stiffener Definition"));
-                lookupList.Add(new CCReportObject((Int64)13, "Stiffener Locations"));
-                lookupList.Add(new CCReportObject((Int64)14, "Shear Connector Definition"));
-                lookupList.Add(new CCReportObject((Int64)15, "Shear Connector Locations"));
-                lookupList.Add(new CCReportObject((Int64)16, "Hinge Locations"));
-                lookupList.Add(new CCReportObject((Int64)17, "Appurtenance Locations"));
-                lookupList.Add(new CCReportObject((Int64)18, "Abutments"));
-                lookupList.Add(new CCReportObject((Int64)19, "Piers"));
-                lookupList.Add(new CCReportObject((Int64)20, "Support Condition"));
-                lookupList.Add(new CCReportObject((Int64)21, "Loads"));
+                lookupList.Add(new CCReportObject(1, "Roadway Alignments"));
+                lookupList.Add(new CCReportObject(2, "Roadway Profiles"));
+                lookupList.Add(new CCReportObject(3, "Roadway Cross Section"));
+                lookupList.Add(new CCReportObject(4, "Roadways"));
+                lookupList.Add(new CCReportObject(5, "Pier/Abutment Locations"));
+                lookupList.Add(new CCReportObject(6, "Deck Slab"));
+                lookupList.Add(new CCReportObject(7, "Deck Reinforcing Steel"));
+                lookupList.Add(new CCReportObject(8, "Member Groups"));
+                lookupList.Add(new CCReportObject(9, "Member Definition"));
+                lookupList.Add(new CCReportObject(10, "Cross-frame/Diaphragm Definition"));
+                lookupList.Add(new CCReportObject(11, "Cross-frame/Diaphragm Locations"));
+                lookupList.Add(new CCReportObject(12, "Stiffener Definition"));
+                lookupList.Add(new CCReportObject(13, "Stiffener Locations"));
+                lookupList.Add(new CCReportObject(14, "Shear Connector Definition"));
+                lookupList.Add(new CCReportObject(15, "Shear Connector Locations"));
+                lookupList.Add(new CCReportObject(16, "Hinge Locations"));
+                lookupList.Add(new CCReportObject(17, "Appurtenance Locations"));
+                lookupList.Add(new CCReportObject(18, "Abutments"));
+                lookupList.Add(new CCReportObject(19, "Piers"));
+                lookupList.Add(new CCReportObject(20, "Support Condition"));
+                lookupList.Add(new CCReportObject(21, "Loads"));
             }
             public static String NamesOfKeys(Int64[] keys)
             {
@@ -1597,9 +1597,9 @@ namespace LBSExReports
             public void InitRatingReportTypes()
             {
                 lookupList.Clear();
-                lookupList.Add(new RatingTypeObject((Int64)1, "Flexure Rating"));
-                lookupList.Add(new RatingTypeObject((Int64)2, "Shear Rating"));
-                lookupList.Add(new RatingTypeObject((Int64)3, "Summary Report"));
+                lookupList.Add(new RatingTypeObject(1, "Flexure Rating"));
+                lookupList.Add(new RatingTypeObject(2, "Shear Rating"));
+                lookupList.Add(new RatingTypeObject(3, "Summary Report"));
             }
 
             public static String NamesOfKeys(Int64[] keys)

@@ -50,7 +50,7 @@ namespace LBSExReports
             // Centres one normal-font line vertically in the bounds. For example, Y=10, Height=30
             // and normalHt=17 give 10 + 15 - 8.5 = 16.5. normalHt must already be set by
             // InitFonts, which is why that call comes first.
-            float yLoc = bounds.Location.Y + bounds.Height / 2 - ((float)normalHt / 2);
+            float yLoc = bounds.Location.Y + bounds.Height / 2 - (normalHt / 2);
 
             RenderEnhancedText(g, szText, new PointF(bounds.Left, yLoc), true);
             // Fonts and the format are released after every draw and m_fontGraphics is cleared, so

@@ -475,7 +475,7 @@ namespace LBSExReports
                         m_fonts[ifont].m_font = new Font("Symbol", 11, FontStyle.Italic);
                         break;
                 }
-                if ((int)font == (int)FontId.Normal)
+                if (font == (int)FontId.Normal)
                 {
                     Font theFont = m_fonts[ifont].m_font;
                     SizeF szn = m_fontGraphics.MeasureString("X", theFont);

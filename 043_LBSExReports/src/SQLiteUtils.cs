@@ -58,7 +58,7 @@ namespace LBSExReports
       while (reader.Read()) {
         for (int i = 0; i < reader.FieldCount; i++) {
           if (Array.IndexOf(textColumns, i) < 0) {
-            values[i] = reader.IsDBNull(i) ? (object)DBNull.Value : MetricConversion.ConvertUnits(Convert.ToDouble(reader[i]), isMetric ? MetricConversion.FEETOMETER : 1.0);
+            values[i] = reader.IsDBNull(i) ? DBNull.Value : MetricConversion.ConvertUnits(Convert.ToDouble(reader[i]), isMetric ? MetricConversion.FEETOMETER : 1.0);
           }
           else {
             values[i] = reader[i];
