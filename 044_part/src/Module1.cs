@@ -21,7 +21,7 @@ internal partial class Module1
 		if (integration != null)
 		{
 			DestroyLBIntegration(integration);
-			delete((void*)integration, 76u);
+			delete(integration, 76u);
 		}
 	}
 
@@ -48,7 +48,7 @@ internal partial class Module1
 		if (previous != null)
 		{
 			DeleteLBIntegration((std.LBIntegrationPtr*)previous);
-			delete((void*)previous, 4u);
+			delete(previous, 4u);
 		}
 	}
 
@@ -63,7 +63,7 @@ internal partial class Module1
 		if (previous != null)
 		{
 			DestroyLBIntegration(previous);
-			delete((void*)previous, 76u);
+			delete(previous, 76u);
 		}
 	}
 
@@ -745,7 +745,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeMemory), (void*)memory);
+				___CxxCallUnwindDelDtor((delegate*<void*, void>)(&FreeMemory), memory);
 			}
 		}
 		return result;
@@ -947,7 +947,7 @@ internal partial class Module1
 	internal static unsafe int LoadBitmap(CBitmap* i, uint nIDResource)
 	{
 		ushort resourceId = (ushort)nIDResource;
-		return AttachGdiObject((CGdiObject*)i, (void*)LoadBitmapW(AfxFindResourceHandle(resourceId, 2), resourceId));
+		return AttachGdiObject((CGdiObject*)i, LoadBitmapW(AfxFindResourceHandle(resourceId, 2), resourceId));
 	}
 
 	internal static unsafe AFX_MSGMAP* GetMessageMap(UtilLib.CBeamSectionDlg* i)
@@ -977,7 +977,7 @@ internal partial class Module1
 			{
 				if (!constructed)
 				{
-					delete((void*)memory, 4u);
+					delete(memory, 4u);
 				}
 			}
 			*(int*)((byte*)beam + 340) = (int)patterns;
