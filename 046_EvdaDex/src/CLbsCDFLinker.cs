@@ -141,7 +141,7 @@ namespace EvdaDex
             // Reset matrix
             OpenGLWin32Defs.glLoadIdentity();
             // Projection operation
-            OpenGLWin32Defs.gluPerspective(45.0, (double)viewportwidth / (double)viewportheight, 1.0, 400.0);
+            OpenGLWin32Defs.gluPerspective(45.0, viewportwidth / (double)viewportheight, 1.0, 400.0);
 
             // Select modelview matrix
             OpenGLWin32Defs.glMatrixMode(OpenGLWin32Defs.GL_MODELVIEW);
@@ -426,7 +426,7 @@ namespace EvdaDex
             // value.
             if (hBmpDIB != IntPtr.Zero)
             {
-                m_hBMPOld = (IntPtr)Win32APIDefs.SelectObject(hDC, hBmpDIB);
+                m_hBMPOld = Win32APIDefs.SelectObject(hDC, hBmpDIB);
             }
 
         }
@@ -1999,7 +1999,7 @@ namespace EvdaDex
                 #endregion
 
                 designerReporter.WriteHeading("Connection Design Report");
-                mConnections.DesignReport(ID, (IDesignReporterCallback)designerReporter);
+                mConnections.DesignReport(ID, designerReporter);
                 // The text is read inside the using block, before the reporter is disposed.
                 return rtfConnReport.Text;
             }
