@@ -125,13 +125,13 @@ namespace NORSOK_N_004
             // tension is checked against fthRd.
             if (Sigma_aSd().Value.IsLessThan(Sigma_qSd().Value))
             {
-                double? fclrd = fclRd().HasValue ? Math.Abs(Sigma_aSd().Value - Sigma_qSd().Value) / ( fclRd().Value) : (double?)null;
+                double? fclrd = fclRd().HasValue ? Math.Abs(Sigma_aSd().Value - Sigma_qSd().Value) / ( fclRd().Value) : null;
 
                 // The two bending stresses are combined as a vector magnitude, so only their
                 // resultant matters and not their signs.
                 double mdiff1 = Math.Sqrt(sigma_myd * sigma_myd + sigma_mzd * sigma_mzd);
 
-                double? fmhrd = fmhRd().HasValue ? mdiff1 / ( fmhRd().Value) : (double?)null;
+                double? fmhrd = fmhRd().HasValue ? mdiff1 / ( fmhRd().Value) : null;
 
                 if (fclrd.HasValue && fmhrd.HasValue)
                 {
@@ -146,11 +146,11 @@ namespace NORSOK_N_004
             {
                 double? sigma_diff1 = Sigma_aSd() - Sigma_qSd();
 
-                double? fthrd = fthRd().HasValue ? (sigma_diff1.HasValue ? sigma_diff1.Value / ( fthRd().Value) : (double?)null) : (double?)null;
+                double? fthrd = fthRd().HasValue ? (sigma_diff1.HasValue ? sigma_diff1.Value / ( fthRd().Value) : null) : null;
 
                 double mdiff1 = Math.Sqrt(sigma_myd * sigma_myd + sigma_mzd * sigma_mzd);
 
-                double? fmhrd = fmhRd().HasValue ? mdiff1 / ( fmhRd().Value) : (double?)null;
+                double? fmhrd = fmhRd().HasValue ? mdiff1 / ( fmhRd().Value) : null;
 
                 if (fthrd.HasValue && fmhrd.HasValue)
                 {
