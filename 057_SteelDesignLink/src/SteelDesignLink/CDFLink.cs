@@ -201,9 +201,9 @@ unsafe internal partial class Module1
             // leave its properties unchanged.
             if (!GlobalObjectsCDF.materialSteelList.ContainsKey(mat.Name))
             {
-              
-                ((EvdaDex.IMaterial)mat).Fu = Fu;
-                 ((EvdaDex.IMaterial)mat).E = E;
+
+                mat.Fu = Fu;
+                mat.E = E;
 
                 mat.FcSlab =FcSlab;
                 mat.Fyt = Fyt;
@@ -221,7 +221,7 @@ unsafe internal partial class Module1
             // Only E and FcSlab are applied to concrete; Fu, Fyt and Fyc are accepted but ignored.
             if (!GlobalObjectsCDF.materialConcList.ContainsKey(mat.Name))
             {
-                ((EvdaDex.IMaterial)mat).E = E;
+                mat.E = E;
 
                 mat.FcSlab = FcSlab;
 

@@ -17,7 +17,7 @@ namespace SteelDesignLink
         {
             // The cast gives null if the current criteria object does not implement
             // ILRFD06MemberDesignCriteria, and the first property set would then throw.
-            var mcrit = GlobalObjects.poiMember.Criteria as ILRFD06MemberDesignCriteria;
+            var mcrit = GlobalObjects.poiMember.Criteria;
             mcrit.POIName = new System.String(poiName);
             mcrit.POIIdDatabase = poiID;
 
@@ -63,7 +63,7 @@ namespace SteelDesignLink
 
         internal unsafe static void SetSpecialFatigueCriteria(CSteelDesignLink* c, System.Int32 ADTT, System.Double roadwayWidth, System.Boolean useADTT, System.Int32 highwayType, System.Int32 memberType, System.Boolean criticalFracture)
         {
-            var crit = GlobalObjects.poiMember.Criteria as ILRFD06MemberDesignCriteria;
+            var crit = GlobalObjects.poiMember.Criteria;
             // Marks this criteria object for the special fatigue type call; the detail category is
             // fixed at A whatever the member is.
             crit.IfToGetSpecialFatigueTypeCall = true;
@@ -78,7 +78,7 @@ namespace SteelDesignLink
 
         internal unsafe static void SetFatigueCriteria(CSteelDesignLink* c, System.Int32 ADTT, System.Double roadwayWidth, System.Boolean useADTT, System.Int32 highwayType, System.Int32 memberType, System.Double spanLength, System.Boolean criticalFracture, System.Double transStiffnerDistToTop, System.Double transStiffnerDistToBottom, System.Int32 cfConnectionType, System.Double longStiffDistFromTopWeb, System.Double longStiffDistFromBotWeb, System.Double longStiffReturnRadiusTop, System.Double longStiffReturnRadiusBot)
         {
-            var crit = GlobalObjects.poiMember.Criteria as ILRFD06MemberDesignCriteria;
+            var crit = GlobalObjects.poiMember.Criteria;
             crit.ADTT = ADTT;
             crit.RoadwayWidth = roadwayWidth;
             crit.UseUserADTT = useADTT;
@@ -102,7 +102,7 @@ namespace SteelDesignLink
 
         internal unsafe static void SetCrossFrameCriteria(CSteelDesignLink* c, System.Int32 memberRankCF, System.Int32 eEndConnectionTypeCF, System.Double memberLengthICF, System.Int32 memberTypeCF, System.Int32 shapeTypeMemberCF, System.Int32 angleTypeCF, System.Int32 connectionLegTypeCF, System.Double blCF, System.Double bsCF, System.Double rMinXYZGyrationCF, System.Double rsCF, System.Double rxCF, System.Double rzCF, System.Double fyCF, System.Double fuCF, System.Double grossSectionAreaCF, System.Double flangeThickCF, System.Double flangeWidthCF, System.Double depthOfStemTeeCF, System.Double legWidthCF, System.Double legThickCF, System.Double plateThickCF, System.Double plateWidthCF, System.Double circularTubDiameterCF, System.Double circularTubWallThickessCF, System.Int32 holeTypeCF, System.Double webThickCF, System.Double webWidthCF, System.Double netAreaReductionFactorCF, System.Char* memberName)
         {
-            var crit = GlobalObjects.poiMember.Criteria as ILRFD06MemberDesignCriteria;
+            var crit = GlobalObjects.poiMember.Criteria;
 
             // The member name is copied into POIName, replacing any POI name that was set before.
             System.String name = new System.String(memberName);
@@ -157,7 +157,7 @@ namespace SteelDesignLink
                 GlobalObjects.forces = GlobalObjects.code.CreateForces();
             }
 
-            var force = GlobalObjects.forces.Add((System.Int32)numComb);
+            var force = GlobalObjects.forces.Add(numComb);
             force.EtaD = etaD;
             force.EtaR = etaR;
             force.EtaI = etaI;
@@ -184,7 +184,7 @@ namespace SteelDesignLink
         /// </summary>
         internal unsafe static void SetDesignRatioLimits(CSteelDesignLink* c, System.Double underDesign, System.Double overDesign)
         {
-            var crit = GlobalObjects.poiMember.Criteria as ILRFD06MemberDesignCriteria;
+            var crit = GlobalObjects.poiMember.Criteria;
             crit.UnderDesign = underDesign;
             crit.OverDesign = overDesign;
         }
@@ -229,7 +229,7 @@ namespace SteelDesignLink
 
         internal unsafe static void SetTubGirderCriteria(CSteelDesignLink* c, System.Boolean leftWebStiffened, System.Boolean rightWebStiffened, System.Double transStiffHeight, System.Double transStiffThick, System.Boolean botFlangeStiffened, System.Int32 numBotFlangeStiff, System.Double botFlangeLongStiffIy, System.Boolean areGirdersParallel, System.Boolean isPOIatMidSpan, System.Boolean isPOIatSupport, System.Double leftUnbracedLength, System.Double rightUnbracedLength, System.Double webVerticalAngle, System.Double wTub, System.Double EsCF, System.Double AbCF, System.Double LCFDiagInternalSpacing, System.Double LbDiagCF)
         {
-            var crit = GlobalObjects.poiMember.Criteria as ILRFD06MemberDesignCriteria;
+            var crit = GlobalObjects.poiMember.Criteria;
             crit.LeftWebHasLongitudinalStiffners = leftWebStiffened;
             crit.RightWebHasLongitudinalStiffners = rightWebStiffened;
             crit.TransStiffenerHeight = transStiffHeight;
@@ -239,7 +239,7 @@ namespace SteelDesignLink
             crit.IsPOIAtSupport = isPOIatSupport;
             crit.BottomFlangeHasLongitudinalStiffenersTub = botFlangeStiffened;
             // The stiffener count is stored as a double.
-            crit.NrOfBottomFlangeStiffenersTub = (System.Double)numBotFlangeStiff;
+            crit.NrOfBottomFlangeStiffenersTub = numBotFlangeStiff;
             crit.InertiaMomBottomFlangeLongStiffenerTub = botFlangeLongStiffIy;
             crit.LBSLeftUnbracedLengthTub = leftUnbracedLength;
             crit.LBSRightUnbracedLengthTub = rightUnbracedLength;
