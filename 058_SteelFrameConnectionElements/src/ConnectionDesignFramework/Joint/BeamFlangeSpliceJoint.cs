@@ -132,7 +132,7 @@ namespace ConnectionDesignFramework.Joint
 
         private string GetMaterialName(Material Value)
         {
-            return Value == null ? string.Empty : ((Article)Value).Name;
+            return Value == null ? string.Empty : Value.Name;
         }
 
         private FlangeSpliceProperties CreateSpliceProperties()
@@ -160,8 +160,8 @@ namespace ConnectionDesignFramework.Joint
                 {
                     continue;
                 }
-                List.AddBoltGroup(((Article)Layout.Bolt).Name, Layout.Bolt.Grade, Layout.Nrows, Layout.Ncols, LeftBoltLength, Layout.Bolt.Diameter, Connector, Top ? ElementLocations.BeamSideTop : ElementLocations.BeamSideBottom);
-                List.AddBoltGroup(((Article)Layout.Bolt).Name, Layout.Bolt.Grade, Layout.Nrows, Layout.Ncols, RightBoltLength, Layout.Bolt.Diameter, Connector, Top ? ElementLocations.SupportSideTop : ElementLocations.SupportSideBottom);
+                List.AddBoltGroup(Layout.Bolt.Name, Layout.Bolt.Grade, Layout.Nrows, Layout.Ncols, LeftBoltLength, Layout.Bolt.Diameter, Connector, Top ? ElementLocations.BeamSideTop : ElementLocations.BeamSideBottom);
+                List.AddBoltGroup(Layout.Bolt.Name, Layout.Bolt.Grade, Layout.Nrows, Layout.Ncols, RightBoltLength, Layout.Bolt.Diameter, Connector, Top ? ElementLocations.SupportSideTop : ElementLocations.SupportSideBottom);
             }
         }
 

@@ -724,7 +724,7 @@ namespace ConnectionDesignFramework.Joint
         {
             var result = new[]
             {
-                new RBoltGroupElementReportInfo(m_boltsSupport.Name, ((Bolt)m_boltsSupport).Grade, EndPlateSupportNrow , EndPlateSupportNcol, boltInfo.BoltLength, boltInfo.Diameter, ConnectorLocation, ElementLocation)
+                new RBoltGroupElementReportInfo(m_boltsSupport.Name, m_boltsSupport.Grade, EndPlateSupportNrow , EndPlateSupportNcol, boltInfo.BoltLength, boltInfo.Diameter, ConnectorLocation, ElementLocation)
             };
 
             return result;

@@ -639,15 +639,15 @@ namespace ConnectionDesignFramework.Joint
         private void Draw3DMembers(Id3d d3d)
         {
             TBeam3DDrawingShapeI rightBeam = new TBeam3DDrawingShapeI(d3d, 
-                                                                      CreateRightDrawingBeamData(), 
-                                                                      (TDogBone)null, 
-                                                                      (TCoped)null
+                                                                      CreateRightDrawingBeamData(),
+                                                                      null,
+                                                                      null
                                                                      );
 
             TBeam3DDrawingShapeI leftBeam = new TBeam3DDrawingShapeI(d3d,
                                                                      CreateLeftDrawingBeamData(),
-                                                                     (TDogBone)null,
-                                                                     (TCoped)null
+                                                                     null,
+                                                                     null
             );
 
 

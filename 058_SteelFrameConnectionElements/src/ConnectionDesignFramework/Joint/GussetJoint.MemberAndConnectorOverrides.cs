@@ -681,9 +681,9 @@ namespace ConnectionDesignFramework.Joint
                 // A right column connector reads the right beam and a left column connector reads
                 // the left beam. The beam plate copies coping, section and material only when that
                 // beam exists; otherwise the plate keeps what it had.
-                if (GetBeam( (BeamPosition) (Index == ConnectorPosition.RightColumn ? BeamPosition.Right : BeamPosition.Left)) != null ) // Exists beam.
+                if (GetBeam(Index == ConnectorPosition.RightColumn ? BeamPosition.Right : BeamPosition.Left) != null ) // Exists beam.
                 {
-                    TBeam Beam = GetBeam( (BeamPosition) ( Index ==  ConnectorPosition.RightColumn ? BeamPosition.Right : BeamPosition.Left));
+                    TBeam Beam = GetBeam(Index == ConnectorPosition.RightColumn ? BeamPosition.Right : BeamPosition.Left);
                     GetBeamPlate(Index).Coped = Beam.Coped;
                     GetBeamPlate(Index).Section = Beam.Section;
                     GetBeamPlate(Index).Material =Beam.Material;

@@ -1259,7 +1259,7 @@ namespace ConnectionDesignFramework.Joint
             }
             else
             {
-                Collector = new TElementsCollector((RBoltGroupElementReportInfo[])null, GetWeldGroupElementReportInfo(connectorLocation, elementLocation));
+                Collector = new TElementsCollector(null, GetWeldGroupElementReportInfo(connectorLocation, elementLocation));
             }
             Collector.Collect(connectionElementList);
         }

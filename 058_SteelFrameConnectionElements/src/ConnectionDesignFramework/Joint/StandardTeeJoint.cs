@@ -34,7 +34,7 @@ namespace ConnectionDesignFramework.Joint
     {
       // Without a tee section, the setback is zero. With one, it is never less than the tee's k,
       // so the beam clears the fillet of the tee. For example, setback 0.5 and k 1.0 give 1.0.
-      if ((object)m_connector.Section != null)
+      if (m_connector.Section != null)
         return Math.Max(GetBeamPlate().Setback, m_connector.Section.k);
 
       return 0.0;

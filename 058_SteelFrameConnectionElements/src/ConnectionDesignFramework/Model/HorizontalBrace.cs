@@ -119,7 +119,7 @@ namespace ConnectionDesignFramework.Model
 
             // Object equality always uses the Strict comparison, which includes section and material
             // names.
-            return this.Equals(other as IHorizontalBrace, JointComparisonMethod.Strict);
+            return this.Equals(other, JointComparisonMethod.Strict);
         }
 
         /// <summary>

@@ -232,7 +232,7 @@ namespace SteelFrameConnectionElements.Analysis
     void InitializeLengthToOrigin(int Step, int MaxSteps)
     {
       mConcrete.Stress = GetMaxBearingStrength();
-      mConcrete.BearingLength = GetLength() * (1 - (double)Step / (double)(MaxSteps + 1));
+      mConcrete.BearingLength = GetLength() * (1 - Step / (double)(MaxSteps + 1));
       mTension = 0;
     }
     bool CalculateWithTension()

@@ -147,7 +147,7 @@ namespace SteelFrameConnectionElements.Connector
                     // rows at 3.0 spacing, 1.5 to the flange and 1.25 edge give 1.5 + 3.0 + 1.25 =
                     // 5.75.
                     return this.m_BoltsLeV + this.m_BoltOuterTopSpaV *
-                        (double)(this.m_BoltOuterTopRow - 1) + this.m_BoltOuterTopBeamFlangeDistance;
+                        (this.m_BoltOuterTopRow - 1) + this.m_BoltOuterTopBeamFlangeDistance;
                 default:
                     // An unknown configuration adds no length above the beam.
                     return 0.0;
@@ -163,7 +163,7 @@ namespace SteelFrameConnectionElements.Connector
                     return this.m_FlushDistance;
                 case ExtendedPlateConfiguration.ExtendedBottom:
                 case ExtendedPlateConfiguration.ExtendedBoth:
-                    return this.m_BoltsLeV + this.m_BoltOuterBottomSpaV * (double)(this.m_BoltOuterBottomRow - 1) + this.m_BoltOuterBottomBeamFlangeDistance;
+                    return this.m_BoltsLeV + this.m_BoltOuterBottomSpaV * (this.m_BoltOuterBottomRow - 1) + this.m_BoltOuterBottomBeamFlangeDistance;
             }
             return 0.0;
         }
@@ -222,7 +222,7 @@ namespace SteelFrameConnectionElements.Connector
             // The inner top group is anchored at its lowest row: d/2 minus the flange distance
             // minus (rows - 1) spacings. With d = 12, 1.5 distance, 2 rows at 3.0 that is 6 - 1.5
             // - 3 = 1.5.
-            return new MathExtensions.XYZ.xyz(0.0, this.m_Beam.d / 2.0 - this.m_BoltInnerTopBeamFlangeDistance - this.m_BoltInnerTopSpaV * (double)(this.m_BoltInnerTopRow - 1), 0.0);
+            return new MathExtensions.XYZ.xyz(0.0, this.m_Beam.d / 2.0 - this.m_BoltInnerTopBeamFlangeDistance - this.m_BoltInnerTopSpaV * (this.m_BoltInnerTopRow - 1), 0.0);
         }
 
         private MathExtensions.XYZ.xyz InsertionPointBoltInnerBottom()
@@ -236,7 +236,7 @@ namespace SteelFrameConnectionElements.Connector
         {
             // The outer bottom group is anchored at its lowest row, mirroring the inner top group.
             // With one row the spacing term drops out.
-            return new MathExtensions.XYZ.xyz(0.0, -this.m_Beam.d / 2.0 - this.m_BoltOuterBottomBeamFlangeDistance - this.m_BoltOuterBottomSpaV * (double)((this.m_BoltOuterBottomRow - 1)), 0.0);
+            return new MathExtensions.XYZ.xyz(0.0, -this.m_Beam.d / 2.0 - this.m_BoltOuterBottomBeamFlangeDistance - this.m_BoltOuterBottomSpaV * (this.m_BoltOuterBottomRow - 1), 0.0);
         }
         
         private Drawing._3D.RSectionIDimensions BeamDimensions()

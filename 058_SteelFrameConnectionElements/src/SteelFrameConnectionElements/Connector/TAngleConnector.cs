@@ -215,7 +215,7 @@ namespace SteelFrameConnectionElements.Connector
             // comes from GetAngleLength.
             if (GetSection() != null)
             {
-                ConnectionElementList.AddSection(((Article)GetSection()).Name, ((Article)FAngleBeam.Material).Name, GetAngleLength(), GetSection().Shape, LanguageStrings.LocationDescriptors.Description(Location), LanguageStrings.ElementLocations.BothMembersTop);
+                ConnectionElementList.AddSection(GetSection().Name, FAngleBeam.Material.Name, GetAngleLength(), GetSection().Shape, LanguageStrings.LocationDescriptors.Description(Location), LanguageStrings.ElementLocations.BothMembersTop);
             }
         }
 

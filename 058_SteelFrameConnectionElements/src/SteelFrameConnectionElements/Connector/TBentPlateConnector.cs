@@ -82,7 +82,7 @@ namespace SteelFrameConnectionElements.Connector
             double Developed = FBentPlateBeam.b + FLeftBentPlateSupport.b;
             for (int i = 0; i < (FDoublePlate ? 2 : 1); i++)
             {
-                ConnectionElementList.AddPlate(Material == null ? string.Empty : ((Article)Material).Name, PlateTools.BuildPlateDescription(FBentPlateLength, Developed, FLeftBentPlateSupport.tp),
+                ConnectionElementList.AddPlate(Material == null ? string.Empty : Material.Name, PlateTools.BuildPlateDescription(FBentPlateLength, Developed, FLeftBentPlateSupport.tp),
                     FBentPlateLength, Developed, FLeftBentPlateSupport.tp, LanguageStrings.LocationDescriptors.Description(Location), LanguageStrings.ElementLocations.BothMembers);
             }
         }

@@ -89,7 +89,7 @@ namespace SteelFrameConnectionElements.Connector
             base.AddSectionsElement(ConnectionElementList);
             if (IsBracketTee() && FSection != null)
             {
-                ConnectionElementList.AddSection(((Article)FSection).Name, Material == null ? string.Empty : ((Article)Material).Name, FBracketLength, FSection.Shape,
+                ConnectionElementList.AddSection(FSection.Name, Material == null ? string.Empty : Material.Name, FBracketLength, FSection.Shape,
                     LanguageStrings.LocationDescriptors.Description(Location), LanguageStrings.ElementLocations.BothMembersBottom);
             }
         }
@@ -99,7 +99,7 @@ namespace SteelFrameConnectionElements.Connector
             base.AddPlatesElement(ConnectionElementList);
             if (IsBracketPlate())
             {
-                ConnectionElementList.AddPlate(Material == null ? string.Empty : ((Article)Material).Name, PlateTools.BuildPlateDescription(FBracketLength, FPlateWidth, FPlateThickness),
+                ConnectionElementList.AddPlate(Material == null ? string.Empty : Material.Name, PlateTools.BuildPlateDescription(FBracketLength, FPlateWidth, FPlateThickness),
                     FBracketLength, FPlateWidth, FPlateThickness, LanguageStrings.LocationDescriptors.Description(Location), LanguageStrings.ElementLocations.BothMembersBottom);
             }
         }

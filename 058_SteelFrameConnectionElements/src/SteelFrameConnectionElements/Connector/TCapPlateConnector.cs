@@ -62,7 +62,7 @@ namespace SteelFrameConnectionElements.Connector
         protected override void AddPlatesElement(TConnectionElementList ConnectionElementList)
         {
             base.AddPlatesElement(ConnectionElementList);
-            string MaterialName = Material == null ? string.Empty : ((Article)Material).Name;
+            string MaterialName = Material == null ? string.Empty : Material.Name;
             string ConnectorLocation = LanguageStrings.LocationDescriptors.Description(Location);
             ConnectionElementList.AddPlate(MaterialName, PlateTools.BuildPlateDescription(FCapPlateSupport.b, FCapPlateSupport.L, FCapPlateThickness),
                 FCapPlateSupport.b, FCapPlateSupport.L, FCapPlateThickness, ConnectorLocation, LanguageStrings.ElementLocations.SupportSide);

@@ -207,7 +207,7 @@ namespace SteelFrameConnectionElements.Connector
 
 		private void AddSection(TConnectionElementList ConnectionElementList)
 		{
-			ConnectionElementList.AddSection(((Article)this.Section).Name, ((Article)this.Material).Name, this.Length, this.Section.Shape, LocationDescriptors.Description(this.Location), ElementLocations.BothMembers);
+			ConnectionElementList.AddSection(Section.Name, Material.Name, this.Length, this.Section.Shape, LocationDescriptors.Description(this.Location), ElementLocations.BothMembers);
 		}
 
 		private void AddPlateBeamSide(TConnectionElementList ConnectionElementList)

@@ -208,10 +208,10 @@ namespace SteelFrameConnectionElements.Connector
             {
                 return;
             }
-            string MaterialName = Material == null ? string.Empty : ((Article)Material).Name;
+            string MaterialName = Material == null ? string.Empty : Material.Name;
             for (int i = 0; i < (DoubleConnector ? 2 : 1); i++)
             {
-                ConnectionElementList.AddSection(((Article)FSection).Name, MaterialName, AngleLength, FSection.Shape, LanguageStrings.LocationDescriptors.Description(Location), LanguageStrings.ElementLocations.BothMembers);
+                ConnectionElementList.AddSection(FSection.Name, MaterialName, AngleLength, FSection.Shape, LanguageStrings.LocationDescriptors.Description(Location), LanguageStrings.ElementLocations.BothMembers);
             }
         }
 

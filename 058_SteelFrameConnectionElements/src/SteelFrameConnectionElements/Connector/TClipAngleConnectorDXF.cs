@@ -121,7 +121,7 @@ namespace SteelFrameConnectionElements.Connector
                 Dxf.TextColor(dxfConnectionConstants.DXF_COLOR_FIXED_SECTION);
                 Dxf.cdxfLeaderHyphen(GetCompleteCommandID(9), new MathExtensions.XYZ.xyz(AngleBeam.b, -AngleLength / 2.0 + VerticalEccentricity),
                     GetHorizontalSizeForDims() / 3.0, -GetVerticalSizeForDims() / 2.0, new TOnDxfVariable(DoDxfVariable), new[] { Location }, new[] { 54 },
-                    ((ConnectionDesignFramework.Database.Article)Section).Name);
+                    Section.Name);
                 Dxf.PopAttrib();
             }
         }

@@ -123,7 +123,7 @@ namespace SteelFrameConnectionElements.Connector
                 int Count = 2 * (FTransverseStiffenersLocation == TransverseStiffenerLocation.Both ? 2 : 1);
                 for (int i = 0; i < Count; i++)
                 {
-                    ConnectionElementList.AddPlate(FTransverseStiffenersMaterial == null ? string.Empty : ((Article)FTransverseStiffenersMaterial).Name,
+                    ConnectionElementList.AddPlate(FTransverseStiffenersMaterial == null ? string.Empty : FTransverseStiffenersMaterial.Name,
                         PlateTools.BuildPlateDescription(FTransverseStiffenersLength, FTransverseStiffenersWidth, FTransverseStiffenersTp),
                         FTransverseStiffenersLength, FTransverseStiffenersWidth, FTransverseStiffenersTp, ConnectorLocation, LanguageStrings.ElementLocations.SupportSide);
                 }
@@ -132,7 +132,7 @@ namespace SteelFrameConnectionElements.Connector
             {
                 for (int i = 0; i < FNumberOfDoublers; i++)
                 {
-                    ConnectionElementList.AddPlate(FWebStiffenerMaterial == null ? string.Empty : ((Article)FWebStiffenerMaterial).Name,
+                    ConnectionElementList.AddPlate(FWebStiffenerMaterial == null ? string.Empty : FWebStiffenerMaterial.Name,
                         PlateTools.BuildPlateDescription(DoublerLength, GetDoublersWidth(), FWebStiffenerThickness),
                         DoublerLength, GetDoublersWidth(), FWebStiffenerThickness, ConnectorLocation, LanguageStrings.ElementLocations.SupportSide);
                 }

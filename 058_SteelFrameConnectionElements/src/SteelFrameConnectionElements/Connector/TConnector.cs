@@ -675,13 +675,13 @@ namespace SteelFrameConnectionElements.Connector
         private string GetBeamMaterialName()
         {
             // This cast assumes the material is an Article, since the name is read from there.
-            string rv = ((Article)BeamPlate.Material).Name;
+            string rv = BeamPlate.Material.Name;
             return rv;
         }
 
         private string GetSupportMaterialName()
         {
-            string rv = ((Article)SupportPlate.Material).Name;
+            string rv = SupportPlate.Material.Name;
             return rv;
         }
 

@@ -98,12 +98,12 @@ namespace SteelFrameConnectionElements.Connector
 
         private double DrawDxf_GetOffsetX()
         {
-            return (double)0 * GlobalUnitSystem.Length.In;
+            return 0 * GlobalUnitSystem.Length.In;
         }
 
         private double DrawDxf_GetOffsetY()
         {
-            return (double)0 * GlobalUnitSystem.Length.In;
+            return 0 * GlobalUnitSystem.Length.In;
         }
 
         #region protected virtual methods

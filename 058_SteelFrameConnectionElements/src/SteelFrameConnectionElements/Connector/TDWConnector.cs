@@ -72,7 +72,7 @@ namespace SteelFrameConnectionElements.Connector
             {
                 return;
             }
-            string MaterialName = Material == null ? string.Empty : ((Article)Material).Name;
+            string MaterialName = Material == null ? string.Empty : Material.Name;
             string ConnectorLocation = LanguageStrings.LocationDescriptors.Description(Location);
             ConnectionElementList.AddPlate(MaterialName, PlateTools.BuildPlateDescription(FExtentionLength, FExtentionWidth, FExtensionPlateThickness),
                 FExtentionLength, FExtentionWidth, FExtensionPlateThickness, ConnectorLocation, LanguageStrings.ElementLocations.SupportSideTop);

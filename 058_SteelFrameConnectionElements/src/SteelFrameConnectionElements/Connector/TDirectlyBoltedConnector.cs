@@ -145,14 +145,14 @@ namespace SteelFrameConnectionElements.Connector
 			{
 				case SectionShapes.HSS_CIRC:
 				case SectionShapes.HSS_RECT:
-					return System.Math.Max(1,(int)MathEx.Trunc(((BeamPlate.b-BeamPlate.Section.T
-						- FPlate.LeV - FPlate.Bolt.Diameter)/FPlate.SpaV)-MathEx.ZERO)+1);
+					return System.Math.Max(1, MathEx.Trunc(((BeamPlate.b - BeamPlate.Section.T
+                        - FPlate.LeV - FPlate.Bolt.Diameter) / FPlate.SpaV) - MathEx.ZERO) + 1);
 				case SectionShapes.I2C:
-					return System.Math.Max(1,(int)MathEx.Trunc(((BeamPlate.b-2*BeamPlate.Section.tf-2*FPlate.Bolt.Diameter)
-						/FPlate.SpaV)-MathEx.ZERO)+1);
+					return System.Math.Max(1, MathEx.Trunc(((BeamPlate.b - 2 * BeamPlate.Section.tf - 2 * FPlate.Bolt.Diameter)
+                        / FPlate.SpaV) - MathEx.ZERO) + 1);
 				case SectionShapes.I:
 				case SectionShapes.C:
-					return System.Math.Max(1,(int)MathEx.Trunc((BeamPlate.b/FPlate.SpaV)-MathEx.ZERO)+1);
+					return System.Math.Max(1, MathEx.Trunc((BeamPlate.b / FPlate.SpaV) - MathEx.ZERO) + 1);
 				default:
 					return 1;
 			}

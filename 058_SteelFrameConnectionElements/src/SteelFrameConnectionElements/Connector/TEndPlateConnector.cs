@@ -182,7 +182,7 @@ namespace SteelFrameConnectionElements.Connector
 		protected override void AddPlatesElement(TConnectionElementList ConnectionElementList)
 		{
 			base.AddPlatesElement(ConnectionElementList);
-			ConnectionElementList.AddPlate(((Article)Material).Name, FEndPlateSupport.Description, EndPlateLength, EndPlateWidth, EndPlateThickness, LanguageStrings.LocationDescriptors.Description(Location), LanguageStrings.ElementLocations.SupportSide);
+			ConnectionElementList.AddPlate(Material.Name, FEndPlateSupport.Description, EndPlateLength, EndPlateWidth, EndPlateThickness, LanguageStrings.LocationDescriptors.Description(Location), LanguageStrings.ElementLocations.SupportSide);
 		}
 
 		protected override void AddBasicPlatesElement(TConnectionElementList ConnectionElementList)
@@ -197,7 +197,7 @@ namespace SteelFrameConnectionElements.Connector
 			{
 				// The support weld runs down both long edges of the plate, so its length is twice
 				// the plate length.
-				ConnectionElementList.AddWeldGroup(((Article)FEndPlateSupport.Weld).Name, FEndPlateSupport.WeldType.GetConvertedWeldTypeDraw(), FEndPlateSupport.Weld.Fexx, EndPlateLength * 2.0, FEndPlateSupport.WeldSize, LanguageStrings.LocationDescriptors.Description(Location), LanguageStrings.ElementLocations.SupportSide);
+				ConnectionElementList.AddWeldGroup(FEndPlateSupport.Weld.Name, FEndPlateSupport.WeldType.GetConvertedWeldTypeDraw(), FEndPlateSupport.Weld.Fexx, EndPlateLength * 2.0, FEndPlateSupport.WeldSize, LanguageStrings.LocationDescriptors.Description(Location), LanguageStrings.ElementLocations.SupportSide);
 			}
 		}
 

@@ -35,7 +35,7 @@ namespace SteelFrameConnectionElements.Connector
         /// </summary>
         private int GetCompleteCommandID(int Id)
         {
-            return Id + (int)Location;
+            return Id + Location;
         }
 
         /// <summary>

@@ -114,7 +114,7 @@ namespace SteelFrameConnectionElements.Connector
         protected override void AddPlatesElement(TConnectionElementList ConnectionElementList)
         {
             // The material list uses TopFlangePlateLength, not the longer drawn length.
-            ConnectionElementList.AddPlate(((Article)Material).Name, GetTopFlangePlateBeam().Description, TopFlangePlateLength, TopFlangePlateWidth, TopFlangePlateThickness, LanguageStrings.LocationDescriptors.Description(Location), LanguageStrings.ElementLocations.BeamSideTop);
+            ConnectionElementList.AddPlate(Material.Name, GetTopFlangePlateBeam().Description, TopFlangePlateLength, TopFlangePlateWidth, TopFlangePlateThickness, LanguageStrings.LocationDescriptors.Description(Location), LanguageStrings.ElementLocations.BeamSideTop);
         }
 
         protected override void AddBasicPlatesElement(TConnectionElementList ConnectionElementList)

@@ -42,7 +42,7 @@ namespace SteelFrameConnectionElements.Connector
         {
             // Adding the location keeps IDs distinct when the same drawing runs at several
             // locations; e.g. ID 187 at location 1000 becomes 1187.
-            return Id + (int) Location;
+            return Id + Location;
         }
 
         /// <summary>

@@ -160,10 +160,10 @@ namespace SteelFrameConnectionElements.Connector
             {
                 return;
             }
-            string MaterialName = Material == null ? string.Empty : ((Article)Material).Name;
+            string MaterialName = Material == null ? string.Empty : Material.Name;
             string ConnectorLocation = LanguageStrings.LocationDescriptors.Description(Location);
-            ConnectionElementList.AddSection(((Article)S).Name, MaterialName, FPRConnectorLength, S.Shape, ConnectorLocation, LanguageStrings.ElementLocations.BothMembersTop);
-            ConnectionElementList.AddSection(((Article)S).Name, MaterialName, FPRConnectorLength, S.Shape, ConnectorLocation, LanguageStrings.ElementLocations.BothMembersBottom);
+            ConnectionElementList.AddSection(S.Name, MaterialName, FPRConnectorLength, S.Shape, ConnectorLocation, LanguageStrings.ElementLocations.BothMembersTop);
+            ConnectionElementList.AddSection(S.Name, MaterialName, FPRConnectorLength, S.Shape, ConnectorLocation, LanguageStrings.ElementLocations.BothMembersBottom);
         }
 
         protected override void AddBasicPlatesElement(TConnectionElementList ConnectionElementList)

@@ -208,10 +208,10 @@ namespace SteelFrameConnectionElements.Connector
 			switch (BoltGroup) {
 				case 0: { return FOnDXFVariable;}
 				case 1: { return FOnDXFVariable;}
-				case 2: { return  mIsSymmetrical ? (ConnectionDesignFramework.Framework.TOnDxfVariable) null : FOnDXFVariable;}
-				case 3: { return  mIsSymmetrical ? (ConnectionDesignFramework.Framework.TOnDxfVariable) null : FOnDXFVariable;}
-				case 4: { return  mIsSymmetrical ? (ConnectionDesignFramework.Framework.TOnDxfVariable) null : FOnDXFVariable;}
-				case 5: { return  mIsSymmetrical ? (ConnectionDesignFramework.Framework.TOnDxfVariable) null : FOnDXFVariable;}
+				case 2: { return  mIsSymmetrical ? null : FOnDXFVariable;}
+				case 3: { return  mIsSymmetrical ? null : FOnDXFVariable;}
+				case 4: { return  mIsSymmetrical ? null : FOnDXFVariable;}
+				case 5: { return  mIsSymmetrical ? null : FOnDXFVariable;}
 				default: {return null;}
 			}
 		}

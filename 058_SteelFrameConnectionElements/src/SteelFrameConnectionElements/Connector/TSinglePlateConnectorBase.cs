@@ -104,7 +104,7 @@ namespace SteelFrameConnectionElements.Connector
         protected override void AddPlatesElement(TConnectionElementList ConnectionElementList)
         {
             base.AddPlatesElement(ConnectionElementList);
-            string MaterialName = Material == null ? string.Empty : ((Article)Material).Name;
+            string MaterialName = Material == null ? string.Empty : Material.Name;
             int PlateCount = FDoublePlate ? 2 : 1;
             for (int i = 0; i < PlateCount; i++)
             {

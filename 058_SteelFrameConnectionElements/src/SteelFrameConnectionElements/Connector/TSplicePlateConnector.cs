@@ -233,7 +233,7 @@ namespace SteelFrameConnectionElements.Connector
 		protected override void AddPlatesElement(TConnectionElementList ConnectionElementList)
 		{
 			base.AddPlatesElement(ConnectionElementList);
-			ConnectionElementList.AddPlate(((Article)Material).Name, Description, Length, Width, t, LanguageStrings.LocationDescriptors.Description(Location), LanguageStrings.ElementLocations.BeamSide);
+			ConnectionElementList.AddPlate(Material.Name, Description, Length, Width, t, LanguageStrings.LocationDescriptors.Description(Location), LanguageStrings.ElementLocations.BeamSide);
 		}
 
 		protected override void AddBasicPlatesElement(TConnectionElementList ConnectionElementList)

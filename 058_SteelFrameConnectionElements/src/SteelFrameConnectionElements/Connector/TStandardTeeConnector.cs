@@ -182,7 +182,7 @@ namespace SteelFrameConnectionElements.Connector
             base.AddSectionsElement(ConnectionElementList);
             if (FSection != null)
             {
-                ConnectionElementList.AddSection(((Article)FSection).Name, Material == null ? string.Empty : ((Article)Material).Name, TeeLength, FSection.Shape, LanguageStrings.LocationDescriptors.Description(Location), LanguageStrings.ElementLocations.BothMembers);
+                ConnectionElementList.AddSection(FSection.Name, Material == null ? string.Empty : Material.Name, TeeLength, FSection.Shape, LanguageStrings.LocationDescriptors.Description(Location), LanguageStrings.ElementLocations.BothMembers);
             }
         }
 

@@ -151,7 +151,7 @@ namespace SteelFrameConnectionElements.Connector
         protected override void AddPlatesElement(TConnectionElementList ConnectionElementList)
         {
             base.AddPlatesElement(ConnectionElementList);
-            string MaterialName = Material == null ? string.Empty : ((Article)Material).Name;
+            string MaterialName = Material == null ? string.Empty : Material.Name;
             string ConnectorLocation = LanguageStrings.LocationDescriptors.Description(Location);
             ConnectionElementList.AddPlate(MaterialName, GetSeatPlateDescription(), FSeatPlateLength, FSeatPlateWidth, FSeatPlateThickness, ConnectorLocation, LanguageStrings.ElementLocations.BothMembersBottom);
             if (FStiffenerType == StiffenerTypes.Plate)

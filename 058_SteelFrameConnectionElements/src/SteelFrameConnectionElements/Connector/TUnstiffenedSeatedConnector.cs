@@ -105,7 +105,7 @@ namespace SteelFrameConnectionElements.Connector
             base.AddSectionsElement(ConnectionElementList);
             if (FSeatAngleSection != null)
             {
-                ConnectionElementList.AddSection(((Article)FSeatAngleSection).Name, Material == null ? string.Empty : ((Article)Material).Name, FSeatAngleLength, FSeatAngleSection.Shape,
+                ConnectionElementList.AddSection(FSeatAngleSection.Name, Material == null ? string.Empty : Material.Name, FSeatAngleLength, FSeatAngleSection.Shape,
                     LanguageStrings.LocationDescriptors.Description(Location), LanguageStrings.ElementLocations.BothMembersBottom);
             }
         }

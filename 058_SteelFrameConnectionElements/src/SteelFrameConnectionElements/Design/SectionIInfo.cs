@@ -170,7 +170,7 @@ namespace SteelFrameConnectionElements.Design
 		public string Name
 		{
 			// Throws InvalidCastException if the section is not an Article.
-			get { return ((Article)m_section).Name; }
+			get { return m_section.Name; }
 		}
 
 		public double T

@@ -935,7 +935,7 @@ namespace SteelFrameConnectionElements.Drawing
         private double GetSectionDepth()
         {
             double result;
-            if ((object)m_section != null)
+            if (m_section != null)
                 result = m_section.Depth;
             else
                 result = 0;
@@ -948,7 +948,7 @@ namespace SteelFrameConnectionElements.Drawing
         private double GetSectionWidth()
         {
             double result;
-            if ((object)m_section != null)
+            if (m_section != null)
                 result = m_section.Width;
             else
                 result = 0;

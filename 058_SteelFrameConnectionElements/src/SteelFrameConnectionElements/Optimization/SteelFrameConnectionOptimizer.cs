@@ -26,7 +26,7 @@ namespace SteelFrameConnectionElements.Optimization
         /// </summary>
         public void OptimizeBoltedPlate(UpdateDataDelegate OnUpdateData, TGenericPlate Plate, DoubleCheckDelegate CheckPlateLength, CapacityInfo CapacityInfo)
         {
-            base.AddOptimizer((PartOptimizer)(new BoltOptimization(CapacityInfo, OnUpdateData, Plate, CheckPlateLength)));
+            base.AddOptimizer(new BoltOptimization(CapacityInfo, OnUpdateData, Plate, CheckPlateLength));
         }
 
         /// <summary>
@@ -37,7 +37,7 @@ namespace SteelFrameConnectionElements.Optimization
         /// <param name="CapacityInfo">Capacity info</param>
         public void OptimizeBoltedPlate(UpdateDataDelegate OnUpdateData, global::SteelFrameConnectionElements.Plates.TGenericPlate Plate, CapacityInfo CapacityInfo, BoltOptimizationData CustomInfo)
         {
-            base.AddOptimizer((global::ConnectionDesignFramework.Design.PartOptimizer)new BoltCustomOptimization(CapacityInfo, CustomInfo, OnUpdateData, Plate));
+            base.AddOptimizer(new BoltCustomOptimization(CapacityInfo, CustomInfo, OnUpdateData, Plate));
         }
 
 
@@ -52,7 +52,7 @@ namespace SteelFrameConnectionElements.Optimization
         {
             // Sizes the weld on the plate itself, whereas the overload below works only through
             // get and set delegates.
-            base.AddOptimizer((ConnectionDesignFramework.Design.PartOptimizer)(new TWeldedPlateOptimization(CapacityInfo, OnUpdateData, Plate, CheckWeldSize)));
+            base.AddOptimizer(new TWeldedPlateOptimization(CapacityInfo, OnUpdateData, Plate, CheckWeldSize));
         }
 
 
@@ -73,7 +73,7 @@ namespace SteelFrameConnectionElements.Optimization
         {
             // The weld value is handled as an integer through the delegates, so it changes in
             // whole steps.
-            base.AddOptimizer((ConnectionDesignFramework.Design.PartOptimizer)(new TWeldDOptimization(CapacityInfo, OnUpdateData, GetWeldD, SetWeldD, CheckWeldSize)));
+            base.AddOptimizer(new TWeldDOptimization(CapacityInfo, OnUpdateData, GetWeldD, SetWeldD, CheckWeldSize));
 
 
         }
@@ -86,7 +86,7 @@ namespace SteelFrameConnectionElements.Optimization
         public void OptimizePlateThickness(UpdateDataDelegate OnUpdateData, global::SteelFrameConnectionElements.Plates.TGenericPlate Plate, CapacityInfo CapacityInfo)
         {
             // Adjusts the thickness on the plate that is passed in.
-            base.AddOptimizer((ConnectionDesignFramework.Design.PartOptimizer)(new PlateThickessOptimization(CapacityInfo, OnUpdateData, Plate)));
+            base.AddOptimizer(new PlateThickessOptimization(CapacityInfo, OnUpdateData, Plate));
         }
 
 
@@ -111,7 +111,7 @@ namespace SteelFrameConnectionElements.Optimization
         {
             // The length is read and written only through the delegates, and DimensionInfo sets
             // its limits.
-            base.AddOptimizer((ConnectionDesignFramework.Design.PartOptimizer)(new AnchorLengthOptimization(CapacityInfo, OnUpdateData, OnGetAnchorLength, OnSetAnchorLength, DimensionInfo)));
+            base.AddOptimizer(new AnchorLengthOptimization(CapacityInfo, OnUpdateData, OnGetAnchorLength, OnSetAnchorLength, DimensionInfo));
         }
 
         /// <summary>
@@ -127,7 +127,7 @@ namespace SteelFrameConnectionElements.Optimization
         {
            // Candidate diameters come from the array, and OnGetValidStep decides whether each step
            // is accepted.
-           base.AddOptimizer((global::ConnectionDesignFramework.Design.PartOptimizer)(new AnchorDiameterOptimization(CapacityInfo, OnUpdateData, OnGetAnchorDiameter, OnSetAnchorDiameter, OnGetValidStep, AnchorDiameters)));
+           base.AddOptimizer(new AnchorDiameterOptimization(CapacityInfo, OnUpdateData, OnGetAnchorDiameter, OnSetAnchorDiameter, OnGetValidStep, AnchorDiameters));
         }
 
         /// <summary>
@@ -148,7 +148,7 @@ namespace SteelFrameConnectionElements.Optimization
         {
             // Chooses a whole anchor through the delegates, with GetValidAnchor filtering the
             // candidates.
-            base.AddOptimizer((ConnectionDesignFramework.Design.PartOptimizer)(new AnchorOptimization(CapacityInfo, OnUpdateData, GetAnchor, SetAnchor, GetValidAnchor)));
+            base.AddOptimizer(new AnchorOptimization(CapacityInfo, OnUpdateData, GetAnchor, SetAnchor, GetValidAnchor));
         }
 
     }

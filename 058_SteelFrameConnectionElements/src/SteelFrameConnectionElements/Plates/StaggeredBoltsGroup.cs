@@ -36,7 +36,7 @@ namespace SteelFrameConnectionElements.Plates
             // odd total, the unflipped pattern fills 5 of 9 cells; the flipped
             // pattern fills only 4, so its count rounds down.
             if (!IsEven((m_rowCount * m_columnCount)) && !m_flip)
-                return ((int)MathEx.Trunc((m_rowCount * m_columnCount) / 2)) + 1;
+                return MathEx.Trunc((m_rowCount * m_columnCount) / 2) + 1;
             return (m_rowCount * m_columnCount) / 2;
         }
 

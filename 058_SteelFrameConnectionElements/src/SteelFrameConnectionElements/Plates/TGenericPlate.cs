@@ -368,7 +368,7 @@ namespace SteelFrameConnectionElements.Plates
             for (int i = 0; i < this.FBoltsGroups.Count; i++)
             {
                 // The cast to Article assumes every Bolt instance is also an Article.
-                Result[i] = new RBoltGroupElementReportInfo(((Article)this.FBoltsGroups[i].Bolt).Name, this.FBoltsGroups[i].Bolt.Grade, this.FBoltsGroups[i].RowCount, this.FBoltsGroups[i].ColumnCount, this.FBoltsGroups[i].BoltLength, this.FBoltsGroups[i].Diameter, ConnectorLocation, ElementLocation);
+                Result[i] = new RBoltGroupElementReportInfo(FBoltsGroups[i].Bolt.Name, this.FBoltsGroups[i].Bolt.Grade, this.FBoltsGroups[i].RowCount, this.FBoltsGroups[i].ColumnCount, this.FBoltsGroups[i].BoltLength, this.FBoltsGroups[i].Diameter, ConnectorLocation, ElementLocation);
             }
 
             return Result;
@@ -387,7 +387,7 @@ namespace SteelFrameConnectionElements.Plates
             Result = new RWeldGroupElementReportInfo[this.FWeldsGroups.Count];
             for (int i = 0; i < this.FWeldsGroups.Count; i++)
             {
-                Result[i] = new RWeldGroupElementReportInfo(((Article)this.FWeldsGroups[i].Weld).Name, this.FWeldType, this.FWeldsGroups[i].Weld.Fexx, this.FWeldsGroups[i].Length, this.FWeldsGroups[i].Size, ConnectorLocation, ElementLocation);
+                Result[i] = new RWeldGroupElementReportInfo(FWeldsGroups[i].Weld.Name, this.FWeldType, this.FWeldsGroups[i].Weld.Fexx, this.FWeldsGroups[i].Length, this.FWeldsGroups[i].Size, ConnectorLocation, ElementLocation);
             }
 
             return Result;

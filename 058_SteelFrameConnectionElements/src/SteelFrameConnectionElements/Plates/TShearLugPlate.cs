@@ -50,7 +50,7 @@ namespace SteelFrameConnectionElements.Plates
         {
             // The weld length is doubled because each side of the lug is welded along the same
             // path, giving one run per face.
-            ConnectionElementList.AddWeldGroup(((Article)FWeldsGroup.Weld).Name, WeldTypeDrawExtension.GetConvertedWeldTypeDraw(WeldTypeDraw.Fillet), FWeldsGroup.Weld.Fexx, 2 * FWeldsGroup.Length, FWeldsGroup.Size, ConnectorLocation, ElementLocation);
+            ConnectionElementList.AddWeldGroup(FWeldsGroup.Weld.Name, WeldTypeDrawExtension.GetConvertedWeldTypeDraw(WeldTypeDraw.Fillet), FWeldsGroup.Weld.Fexx, 2 * FWeldsGroup.Length, FWeldsGroup.Size, ConnectorLocation, ElementLocation);
         }
     }
 }

@@ -44,7 +44,7 @@ namespace SteelFrameConnectionElements.Definitions.Elements
         {
             // Name comes from the Article base type, so the wrapped material must be an Article or
             // this cast throws.
-            return ((Article) FMaterial).Name;
+            return FMaterial.Name;
         }
 
         private double GetRy()

@@ -17,13 +17,13 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
         public const Element ElementLineLoop = (Element)3;
         public const Element ElementLeader = (Element)8;
 
-        public const LineStyles LineStyleSolid = (LineStyles)0;
+        public const LineStyles LineStyleSolid = 0;
         public const LineStyles LineStyleDashed = (LineStyles)2;
 
-        public const HorizontalTextAlignment HorizontalLeft = (HorizontalTextAlignment)0;
+        public const HorizontalTextAlignment HorizontalLeft = 0;
         public const HorizontalTextAlignment HorizontalRight = (HorizontalTextAlignment)2;
 
-        public const VerticalTextAlignment VerticalBottom = (VerticalTextAlignment)0;
+        public const VerticalTextAlignment VerticalBottom = 0;
         public const VerticalTextAlignment VerticalCenter = (VerticalTextAlignment)1;
         public const VerticalTextAlignment VerticalTop = (VerticalTextAlignment)2;
 
@@ -33,9 +33,9 @@ namespace SteelFrameConnectionElements.Drawing.Dxf
         /// <summary>
         /// Thin is used for dimensions and Normal for outlines, through the connection constants.
         /// </summary>
-        public const LineWidth LineWidthThin = (LineWidth)0;
+        public const LineWidth LineWidthThin = 0;
         public const LineWidth LineWidthNormal = (LineWidth)1;
 
-        public const FontFamily FontFamilyDefault = (FontFamily)0;
+        public const FontFamily FontFamilyDefault = 0;
     }
 }

@@ -320,7 +320,7 @@ namespace SteelFrameConnectionElements.Drawing._2D
             // 14 is white; for example index 7 gives 128.
             if (mGrayScale) {
                 for (int i = 0; i < mColors.Length; i++) {
-                    double temp = (double)i / ((double)mColors.Length - 1);
+                    double temp = i / ((double)mColors.Length - 1);
                     byte color = (byte)(Math.Round(255 * temp, 0));
                     mColors[i] = new RGBColor(255, color, color, color);
                 }

@@ -640,7 +640,7 @@ namespace SteelFrameConnectionElements.Drawing._3D
 
         void DrawTopFlangePlateWeldedIBCW(Id3d d3d, double baseL, double plateLength, double plateWidth, double plateThickness, double plateWeldSetback, bool isTopPlate)
         {
-            (d3d as Id3d).PushMatrix();
+            d3d.PushMatrix();
 
             if (m_weldInfo.WeldsBeamArrangeF == FilletArrangeType.Lateral)
             {
@@ -654,7 +654,7 @@ namespace SteelFrameConnectionElements.Drawing._3D
                 d3d.DrawSlantedBox(plateWidth, plateThickness, plateLength + baseL, 0.0, m_membersInfo.SkewAngle);
             }
 
-            (d3d as Id3d).PopMatrix();
+            d3d.PopMatrix();
         }
 
         /// <summary>
