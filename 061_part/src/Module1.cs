@@ -115,7 +115,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)ptr, (void*)_Ptr);
+				delete(ptr, _Ptr);
 			}
 		}
 	}
@@ -139,7 +139,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)ptr, (void*)_Ptr);
+				delete(ptr, _Ptr);
 			}
 		}
 	}
@@ -163,7 +163,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)ptr, (void*)_Ptr);
+				delete(ptr, _Ptr);
 			}
 		}
 	}
@@ -241,7 +241,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)ptr, (void*)_Ptr);
+				delete(ptr, _Ptr);
 			}
 		}
 	}
@@ -267,7 +267,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)ptr, (void*)_Ptr);
+				delete(ptr, _Ptr);
 			}
 		}
 	}
@@ -293,7 +293,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)ptr, (void*)_Ptr);
+				delete(ptr, _Ptr);
 			}
 		}
 	}
@@ -367,7 +367,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)ptr, (void*)_Ptr);
+				delete(ptr, _Ptr);
 			}
 		}
 	}
@@ -388,7 +388,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)ptr, (void*)_Ptr);
+				delete(ptr, _Ptr);
 			}
 		}
 	}
@@ -409,7 +409,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)ptr, (void*)_Ptr);
+				delete(ptr, _Ptr);
 			}
 		}
 	}
@@ -433,7 +433,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)ptr, (void*)_Ptr);
+				delete(ptr, _Ptr);
 			}
 		}
 	}
@@ -526,7 +526,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe ulong MaxFloatVectorCount(FloatVector* self)
 	{
-		return (ulong)0x3FFFFFFFFFFFFFFF;
+		return 0x3FFFFFFFFFFFFFFF;
 	}
 
 	internal static unsafe dh* SelectFirstDh(dh* self, dh* _Al)
@@ -541,7 +541,7 @@ internal partial class Module1
 
 	internal static unsafe ulong MaxCountFloatAllocatorWrapper(FloatAllocatorWrapper* self, _Nil nil)
 	{
-		return (ulong)0x3FFFFFFFFFFFFFFF;
+		return 0x3FFFFFFFFFFFFFFF;
 	}
 
 	internal static unsafe float* AllocateFloatRangeByAllocator(FloatAllocator* self, ulong _Count)
@@ -557,12 +557,12 @@ internal partial class Module1
 
 	internal static unsafe ulong MaxCountFloatAllocator(FloatAllocator* _Al)
 	{
-		return (ulong)0x3FFFFFFFFFFFFFFF;
+		return 0x3FFFFFFFFFFFFFFF;
 	}
 
 	internal static unsafe ulong MaxElementCountFloatAllocator(FloatAllocator* self)
 	{
-		return (ulong)0x3FFFFFFFFFFFFFFF;
+		return 0x3FFFFFFFFFFFFFFF;
 	}
 
 	internal static unsafe PatchUDLprop* ReturnPatchUdlPointer(PatchUDLprop* _Arg)
@@ -591,7 +591,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)ptr, (void*)_Ptr);
+				delete(ptr, _Ptr);
 			}
 		}
 	}
@@ -642,7 +642,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)ptr, (void*)_Ptr);
+				delete(ptr, _Ptr);
 			}
 		}
 	}
@@ -666,7 +666,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)ptr, (void*)_Ptr);
+				delete(ptr, _Ptr);
 			}
 		}
 	}
@@ -729,7 +729,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)ptr, (void*)_Ptr);
+				delete(ptr, _Ptr);
 			}
 		}
 	}
@@ -781,7 +781,7 @@ internal partial class Module1
 		{
 			if (!constructed)
 			{
-				delete((void*)ptr, (void*)_Ptr);
+				delete(ptr, _Ptr);
 			}
 		}
 	}
@@ -910,9 +910,9 @@ internal partial class Module1
 		DestroyPersistor(self);
 		if ((flags & 1) != 0)
 		{
-			delete((void*)self, 56uL);
+			delete(self, 56uL);
 		}
-		return (void*)self;
+		return self;
 	}
 
 	/// <summary>
@@ -1058,7 +1058,7 @@ internal partial class Module1
 	internal static unsafe DalObject* AllocDalHandle(DalObject* self)
 	{
 		nint value = (nint)GCHandle.Alloc(null);
-		*(long*)self = (long)value;
+		*(long*)self = value;
 		return self;
 	}
 
@@ -1106,7 +1106,7 @@ internal partial class Module1
 	internal unsafe static bool MatchWebRebarGroup(CWebRebarGroup* item, IWebRebarGroup pObjModel)
 	{
 		int result;
-		if (MatchRebar((CRebar*)item, (IReinforcement)pObjModel) && (int)pObjModel.RebarType() == (int)GetRebarType(item) && pObjModel.Spacing() == GetSpacing(item) && pObjModel.TopCover() == GetTopCover(item) && pObjModel.EndCover() == GetEndCover(item))
+		if (MatchRebar((CRebar*)item, pObjModel) && (int)pObjModel.RebarType() == GetRebarType(item) && pObjModel.Spacing() == GetSpacing(item) && pObjModel.TopCover() == GetTopCover(item) && pObjModel.EndCover() == GetEndCover(item))
 		{
 			result = 1;
 		}
@@ -1131,9 +1131,9 @@ internal partial class Module1
 		DestroyLandXmlDal(self);
 		if ((flags & 1) != 0)
 		{
-			delete((void*)self, 16uL);
+			delete(self, 16uL);
 		}
-		return (void*)self;
+		return self;
 	}
 
 	internal static unsafe ILSI_DAL* SelectFirstIlsiDal(ILSI_DAL* self, ILSI_DAL* source)
@@ -1149,9 +1149,9 @@ internal partial class Module1
 		DestroyDal(self);
 		if ((flags & 1) != 0)
 		{
-			delete((void*)self, 8uL);
+			delete(self, 8uL);
 		}
-		return (void*)self;
+		return self;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -1168,9 +1168,9 @@ internal partial class Module1
 		DestroyXmlDal(self);
 		if ((flags & 1) != 0)
 		{
-			delete((void*)self, 16uL);
+			delete(self, 16uL);
 		}
-		return (void*)self;
+		return self;
 	}
 
 	/// <summary>
@@ -1203,7 +1203,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe int MultiplyUnsignedChecked(uint* piResult, uint iLeft, uint iRight)
 	{
-		ulong product = checked((ulong)iLeft * (ulong)iRight);
+		ulong product = checked(iLeft * (ulong)iRight);
 		if (product > uint.MaxValue)
 		{
 			return -2147024362;
@@ -1379,13 +1379,13 @@ internal partial class Module1
 
 	internal static unsafe void DestroyExceptionPtr(exception_ptr* self)
 	{
-		__ExceptionPtrDestroy((void*)self);
+		__ExceptionPtrDestroy(self);
 	}
 
 	[SpecialName]
 	internal static unsafe exception_ptr* CopyExceptionPtr(exception_ptr* self, exception_ptr* _Rhs)
 	{
-		__ExceptionPtrCopy((void*)self, (void*)_Rhs);
+		__ExceptionPtrCopy(self, _Rhs);
 		return self;
 	}
 
@@ -1398,11 +1398,11 @@ internal partial class Module1
 		sbyte* result;
 		if (_Count == 0)
 		{
-			result = (sbyte*)_First1;
+			result = _First1;
 		}
 		else
 		{
-			result = (sbyte*)memmove((void*)_First1, (void*)_First2, _Count);
+			result = (sbyte*)memmove(_First1, _First2, _Count);
 		}
 		return result;
 	}
