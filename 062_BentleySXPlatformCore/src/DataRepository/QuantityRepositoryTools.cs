@@ -13,7 +13,7 @@ namespace Bentley.SXPlatform.Core.DataRepository
         /// <summary>The quantity stored under key, or defaultValue when there is none.</summary>
         public static Quantity Read(IData data, string key, Quantity defaultValue)
         {
-            string text = data.Read(key, (string)null);
+            string text = data.Read(key, null);
             return text == null ? defaultValue : Quantity.ParsePersistenceString(text);
         }
     }
