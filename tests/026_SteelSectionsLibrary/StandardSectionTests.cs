@@ -17,7 +17,7 @@ namespace Tests.SteelSectionsLibraryTests
             {
                 var parameters = create.GetParameters();
                 var section = (ISection)create.Invoke(null, parameters.Select((p, i) => i == 0 ? "S"
-                    : p.ParameterType.IsEnum ? Enum.GetValues(p.ParameterType).GetValue(1) : (object)(double)i).ToArray());
+                    : p.ParameterType.IsEnum ? Enum.GetValues(p.ParameterType).GetValue(1) : (double)i).ToArray());
                 section.Area = 1;
                 section.Irr = 1;
                 section.Cw = 1;

@@ -84,7 +84,7 @@ namespace Tests.PlatformConstructsTests
         public void InvalidEntriesAreNamedInTheMessage()
         {
             Assert.Equal("'x' is not a valid integer", new IntEditorValidationException("x").Message);
-            Assert.Equal("'1,2' is not a valid value with units", new QuantityEditorValidationException((object)"1,2").Message);
+            Assert.Equal("'1,2' is not a valid value with units", new QuantityEditorValidationException("1,2").Message);
             Assert.Contains("2 kip", new QuantityEditorValidationException(Quantity.Parse("2 kip")).Message);
             Assert.Contains("'y'", new DoubleEditorValidationException("y").Message);
         }

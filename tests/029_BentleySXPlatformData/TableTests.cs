@@ -109,9 +109,9 @@ namespace Tests.PlatformDataTests
             Guid copied = target[source[row]];
             Assert.NotEqual(row, copied);
             Assert.Equal(new[] { 1, 2 }, ctags[copied]);
-            Assert.True(target.Equals((ITable)source));
+            Assert.True(target.Equals(source));
             cx[copied] = 5;
-            Assert.False(target.Equals((ITable)source));
+            Assert.False(target.Equals(source));
         }
 
         [Fact]

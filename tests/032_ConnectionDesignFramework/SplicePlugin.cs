@@ -142,7 +142,7 @@ namespace Tests.ConnectionFrameworkTests
 
         protected override string VariableName(int ID) => ID == 0 ? "Bolts" : "BoltShear";
 
-        protected override int? HasError(int ID) => (ID == 0 ? Bolts : BoltShear) > 0 ? (int?)null : ID + 1;
+        protected override int? HasError(int ID) => (ID == 0 ? Bolts : BoltShear) > 0 ? null : ID + 1;
 
         public override void Save(IData Data)
         {

@@ -21,7 +21,7 @@ namespace Tests.EvdaDexTests
         {
             ILRFDCode code = CLRFDCode.GetLRFDCode();
             ILRFDMaterial steel = code.CreateMaterial("A709-50");
-            (steel.Fyc, steel.Fyt, ((IMaterial)steel).Fu) = (50, 36, 65);
+            (steel.Fyc, steel.Fyt, steel.Fu) = (50, 36, 65);
             var rolled = new Dictionary<string, IISection> { { "G1", code.CreateISection("G1", 18, 1.25, 0, 60, 0.5, 16, 1, 0, 2, 16) } };
             var builtUp = new Dictionary<string, IISection> { { "G1", code.CreateISectionBuiltupI("G1", 30, 2, 0, 80, 1, 30, 2, 0, 0, 0) }, { "G2", code.CreateISectionBuiltupI("G2", 20, 1, 0, 50, 0.5, 20, 1, 0, 0, 0) } };
             var callback = new CDFLinkerDatabaseCallback(new Dictionary<string, ILRFDMaterial> { { "A709-50", steel } }, new Dictionary<string, ILRFDMaterial>(), rolled, builtUp, new Dictionary<string, IBolt>());

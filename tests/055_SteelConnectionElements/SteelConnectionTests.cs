@@ -35,9 +35,9 @@ namespace Tests.SteelConnectionElementsTests
             {
                 switch (ID)
                 {
-                    case 0: return ValidSection(Chord) && IsHSS(Chord) ? (int?)null : 1;
-                    case 1: return ChordBranchConfigurationApply(Branch, Chord) && ChordWiderThanBranch(Chord, Branch, false, false) ? (int?)null : 2;
-                    default: return AreValidBoltGrades(BoltGrades) ? (int?)null : 3;
+                    case 0: return ValidSection(Chord) && IsHSS(Chord) ? null : 1;
+                    case 1: return ChordBranchConfigurationApply(Branch, Chord) && ChordWiderThanBranch(Chord, Branch, false, false) ? null : 2;
+                    default: return AreValidBoltGrades(BoltGrades) ? null : 3;
                 }
             }
             public override bool EqualData(CDFConnection Other) => false;
