@@ -69,6 +69,9 @@ namespace Tests.AASHTOSpliceTests
             Assert.Contains("Bentley.AASHTO.FlangeSplicePlate \"Flange-G1\": valid", output);
             // Its composite section's factored lateral moment, reported as a moment.
             Assert.Contains("Factored Lateral Moment with positive LL = 0 kip*in\n            \n            f_c = P_u/A_g", output);
+            // Under the negative live load the slab is in tension: the top flange is taken on the steel and rebar section
+            // and is in tension, 4.702 ksi (as in the web splice), 37.5 ksi on its 8.49 in2, 318.363 kip.
+            Assert.Contains("0 | Strength-I | False | True | True | 4.702 | 1 | 1 | 37.5 | 8.49 | 318.363 | 0 | 0 | 159.182 | 159.182 | False", output);
             // Its second combination is Fatigue I (load type 3): the inner plates' stress range, 131.214 kip over
             // 2 x 5 x 0.75 in2 = 17.495 ksi, against the 16 ksi threshold of the plates' detail.
             Assert.Contains("PL 3/4x12x20: status NoGood, critical ratio 1.093, load 1, governing check BottomFlangeInnerPlateFatigueResistance", status[2]);
@@ -130,6 +133,26 @@ namespace Tests.AASHTOSpliceTests
                 // plates' lever arms, 179.046 kip to the inside plates and the rest, 139.317 kip, to the outside plate.
                 Assert.Contains("= 318.363 kip\n            [Tensile]\n            Horizontal Force on outer plate = 139.317 kip\n"
                     + "            Horizontal Force on Inner plate = 179.046 kip", Run(input));
+            }
+            finally { File.Delete(input); }
+        }
+
+        [Fact]
+        public void TheNegativeLiveLoadTakesTheMaximumLiveLoadFactor()
+        {
+            string input = Path.GetTempFileName();
+            File.WriteAllLines(input, File.ReadAllLines(Example()).Select(l => l.Replace("LLMin=1.75", "LLMin=1").Replace("LLMin=1.5", "LLMin=1")));
+            try
+            {
+                // A lower minimum live load factor changes nothing: the negative live load, like the positive one, takes
+                // 1.75 in Strength I (bottom flange 0.9 4.641 + 0.9 0.9955 + 0.65 0.7964 - 1.75 7.964 = -8.346 ksi) and 1.5 in
+                // Fatigue I, so the web splice, the flange splice's design forces and its fatigue ranges stay as they were.
+                string output = Run(input);
+                int flange = output.IndexOf("Bentley.AASHTO.FlangeSplicePlate");
+                Assert.Contains("Left Bottom flange factored bending stress under negative LL = (1.0/1.00) * 0.90 * 4.641 kip/in2 + (1.0/1.00) * 0.90 * 0.9955 kip/in2"
+                    + " + (1.0/1.00) * 0.65 * 0.7964 kip/in2 + 1.00 * 0.00 * 0 kip/in2 + 1.00 * 1.75 * -7.964 kip/in2 = -8.346 kip/in2", output.Substring(0, flange));
+                Assert.Contains("0 | Strength-I | False | True | False | -8.346 | 1 | 1 | 37.5 | 11.28 | -423 | 1 | 0 | -211.5 | -211.5 | False", output.Substring(flange));
+                Assert.Contains("PL 3/4x12x20: status NoGood, critical ratio 1.093, load 1, governing check BottomFlangeInnerPlateFatigueResistance", output);
             }
             finally { File.Delete(input); }
         }

@@ -238,9 +238,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 		
 		private double TopFlangeBendingStressesNegFlexure(MemberDesignInfo member, FlangeLocation flangeLoc, SideOfBeam WhichSide)
 		{
-			// Composite behaviour is tested with the positive live load, even though this is
-			// the negative-flexure check.
-			bool isComposite = IsSectionCompositeInLLCombination(member, isPositive: true);
+			bool isComposite = IsSectionCompositeInLLCombination(member, isPositive: false);
 
 			if (ReferencesStorage.Enabled)
 			{
@@ -420,12 +418,12 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 				}
 			}
 
-			// Live load always uses the minimum LL factor times Eta, and no sign test is made.
+			// Live load always uses the maximum LL factor times Eta, and no sign test is made.
 			// This term sets the sign that the four permanent-load terms are compared against.
-			DesignForce = DesignForce + m_loads.Eta() * m_loads.MinFactorLL() * BendingStress5;
+			DesignForce = DesignForce + m_loads.Eta() * m_loads.MaxFactorLL() * BendingStress5;
 			if (ReferencesStorage.Enabled)
 			{
-				ReferencesTemp = $" + {m_loads.Eta().ToString("F2")} * {m_loads.MinFactorLL().ToString("F2")} * {Quantity.FromF_PER_L2(BendingStress5, ForceUnit.Kip, LengthUnit.Inch).ToSmartString()}";
+				ReferencesTemp = $" + {m_loads.Eta().ToString("F2")} * {m_loads.MaxFactorLL().ToString("F2")} * {Quantity.FromF_PER_L2(BendingStress5, ForceUnit.Kip, LengthUnit.Inch).ToSmartString()}";
 				References += ReferencesTemp;
 			}
 

@@ -24,7 +24,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
             Bentley.Structural.Units.Quantity dispQuantity;
             // This flag selects both the section used for DC2, DW, FSW and LL and the label shown
             // in the report. It is read once here so both uses agree.
-            bool bCompositeSection = IsSectionCompositeInLLCombination(member, true);
+            bool bCompositeSection = IsSectionCompositeInLLCombination(member, false);
             // Report lines are written only when ReferencesStorage is enabled. The empty equation
             // gives a blank line before this block.
             if (ReferencesStorage.Enabled)
@@ -238,13 +238,13 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
                 }
             }
 
-            // The live load term always takes Eta times the min LL factor, with no sign test. This
-            // differs from the shear and lateral methods, which use the max LL factor.
-            FactoredMlBottom = FactoredMlBottom + m_loads.Eta() * m_loads.MinFactorLL() * CompLLNeg; //short term
+            // The live load term always takes Eta times the max LL factor, with no sign test, as in
+            // the shear and lateral methods.
+            FactoredMlBottom = FactoredMlBottom + m_loads.Eta() * m_loads.MaxFactorLL() * CompLLNeg; //short term
             if (ReferencesStorage.Enabled)
             {
                 dispQuantity = Quantity.FromF_PER_L2(CompLLNeg, ForceUnit.Kip, LengthUnit.Inch);
-                strFactoredMlBottomCont = string.Format(" + {0} * {1} * {2}", m_loads.Eta().ToString("F2"), m_loads.MinFactorLL().ToString("F2"), dispQuantity.ToSmartString());
+                strFactoredMlBottomCont = string.Format(" + {0} * {1} * {2}", m_loads.Eta().ToString("F2"), m_loads.MaxFactorLL().ToString("F2"), dispQuantity.ToSmartString());
                 strFactoredMlBottom = strFactoredMlBottom + strFactoredMlBottomCont;
             }
 

@@ -88,14 +88,13 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 
             //Now doing for negative moment for getting absolute force
             isCompositeInNegLLComb = IsSectionCompositeInLLCombination(LeftBeam, false);
-            // The negative moment uses MinFactorLL rather than MaxFactorLL. The negative case is
-            // judged composite on its own, because slab-top stress can change sign between the two
-            // cases.
-            negativeleftMUnsupp = m_loads.Eta() * m_loads.MinFactorLL() * m_loads.MomentLLNeg;
+            // The negative case is judged composite on its own, because slab-top stress can change
+            // sign between the two cases.
+            negativeleftMUnsupp = m_loads.Eta() * m_loads.MaxFactorLL() * m_loads.MomentLLNeg;
             
             if (ReferencesStorage.Enabled)
             {
-                ReferencesStorage.AddEquation($"Factored negative LL moment = {m_loads.Eta()} * {m_loads.MinFactorLL()} * {m_loads.MomentLLNeg.FromDataType(DataType.Moment).ToSmartString()} =" +
+                ReferencesStorage.AddEquation($"Factored negative LL moment = {m_loads.Eta()} * {m_loads.MaxFactorLL()} * {m_loads.MomentLLNeg.FromDataType(DataType.Moment).ToSmartString()} =" +
                     $" {@"~*B~"}{negativeleftMUnsupp.FromDataType(DataType.Moment).ToSmartString()}{@"~*B~"}");
                 ReferencesStorage.AddEquation($"Beam section is {(isCompositeInNegLLComb ? "composite" : "non-composite")} under negative live load condition.");
                 ReferencesStorage.AddEquation($"Vertical stress at {(isTopFlangeLocation ? "Top" : "bottom")} flange mid thickness under negative live load condition:\n");

@@ -222,14 +222,14 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
                     formulaString += valueStr;
                 }
             }
-            // The live load term takes no sign test. It is always added with Eta and MinFactorLL,
+            // The live load term takes no sign test. It is always added with Eta and MaxFactorLL,
             // and it sets the sign that every permanent load term above is compared against.
-            Flange_Stress += m_loads.Eta() * m_loads.MinFactorLL() * fLLNeg;
+            Flange_Stress += m_loads.Eta() * m_loads.MaxFactorLL() * fLLNeg;
             if (ReferencesStorage.Enabled)
             {
                 Quantity q = Quantity.FromF_PER_L2(fLLNeg, F_UNITS.Kip, L_UNITS.Inch);
                 valueStr = string.Format(" + {0} * {1} * {2}", m_loads.Eta().ToString("F2"),
-                    m_loads.MinFactorLL().ToString("F2"), q.ToSmartString());
+                    m_loads.MaxFactorLL().ToString("F2"), q.ToSmartString());
                 formulaString += valueStr;
             }
             if (ReferencesStorage.Enabled)
@@ -428,12 +428,12 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
             }
             // The live load term is added last and without a sign test, as in the top flange
             // method.
-            Flange_Stress += m_loads.Eta() * m_loads.MinFactorLL() * fLLNeg;
+            Flange_Stress += m_loads.Eta() * m_loads.MaxFactorLL() * fLLNeg;
             if (ReferencesStorage.Enabled)
             {
                 Quantity q = Quantity.FromF_PER_L2(fLLNeg, F_UNITS.Kip, L_UNITS.Inch);
                 valueStr = string.Format(" + {0} * {1} * {2}", m_loads.Eta().ToString("F2"),
-                    m_loads.MinFactorLL().ToString("F2"), q.ToSmartString());
+                    m_loads.MaxFactorLL().ToString("F2"), q.ToSmartString());
                 formulaString += valueStr;
             }
             if (ReferencesStorage.Enabled)

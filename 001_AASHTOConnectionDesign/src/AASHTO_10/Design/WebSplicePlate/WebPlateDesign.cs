@@ -380,15 +380,14 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.WebSplicePlate
 
             //Negative Live Load Combination
             Boolean isSectionCompositeInLLCom = this.IsSectionCompositeInLLCombination(LeftBeam, false);
-            // The negative moment uses MinFactorLL where the positive case uses MaxFactorLL.
-            Double m_MomentFactoredLLNeg = m_loads.Eta() * m_loads.MinFactorLL() * m_loads.MomentLLNeg;
+            Double m_MomentFactoredLLNeg = m_loads.Eta() * m_loads.MaxFactorLL() * m_loads.MomentLLNeg;
             fld.VertBendNeg = m_MomentFactoredLLNeg;
 
             if (ReferencesStorage.Enabled)
             {
                 ReferencesStorage.AddEquation(
                     string.Format("Factored negative LL moment = {1} * {2} * {3} = {0}{4}{0}",
-                    "~*B~", m_loads.Eta(), m_loads.MinFactorLL(), m_loads.MomentLLNeg.FromDataType(DataType.Moment).ToSmartString(), m_MomentFactoredLLNeg.FromDataType(DataType.Moment).ToSmartString()));
+                    "~*B~", m_loads.Eta(), m_loads.MaxFactorLL(), m_loads.MomentLLNeg.FromDataType(DataType.Moment).ToSmartString(), m_MomentFactoredLLNeg.FromDataType(DataType.Moment).ToSmartString()));
                 ReferencesStorage.AddEquation(
                     string.Format("Beam section is {0} under negative live load condition.",
                     isSectionCompositeInLLCom ? "composite" : "non-composite"));
