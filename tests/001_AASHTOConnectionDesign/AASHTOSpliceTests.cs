@@ -79,7 +79,9 @@ namespace Tests.AASHTOSpliceTests
             // Each optimized splice saved as a connection file and read back the same.
             Assert.Contains("Web-G1.ctx, reloaded: the same data", output);
             Assert.Contains("Flange-G1.ctx, reloaded: the same data", output);
+            // With its left plate's width read back from the optimized joint: 1.75 + 3 x 3 + 1.5 in.
             Assert.Contains("LMemberPlateBoltsNcol=4", File.ReadAllText(Path.Combine(dir, "Web-G1.ctx")));
+            Assert.Contains("LPlateB=12.25 in", File.ReadAllText(Path.Combine(dir, "Web-G1.ctx")));
             // And drawn: the web plate's 8 rows by 8 columns of bolts in elevation; each flange's 4 rows by 3 columns
             // on both sides of the splice in plan and in the plate's detail.
             Assert.Contains("Web-G1.dxf: 360 lines, 64 circles", output);

@@ -1014,7 +1014,6 @@ public class WebSplicePlate : SteelConnection, IWebSplicePlate
             // Right-side inputs, including the right plate width, are editable only for an
             // unsymmetrical connection. When the connection is symmetrical they are hidden and the
             // left-side values stand for both sides.
-            case 61: return !SymmetricalConnection;
             case 65: return !SymmetricalConnection;
             case 66: return !SymmetricalConnection;
             case 67: return !SymmetricalConnection;
