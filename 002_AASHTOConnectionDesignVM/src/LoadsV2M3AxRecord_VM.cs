@@ -47,26 +47,26 @@ namespace AASHTOConnectionDesignVM
             /// </summary>
             public LoadsV2M3AxRecord_VM()
             {
-                // The shear fields (V2...) are created as Dimensionless, to match the
+                // The shear fields (V2...) are created as Force, to match the
                 // QuantitySpecifications on their properties. The three moment fields in each load
                 // case use Moment. Keep each initial data type equal to its property's attribute
                 // so a reset row and an edited row carry the same kind of quantity.
-                mV2DC1 = QuantityExtensions.FromDataType(0d, DataType.None);
+                mV2DC1 = QuantityExtensions.FromDataType(0d, DataType.Force);
                 mM22TopDC1 = QuantityExtensions.FromDataType(0d, DataType.Moment);
                 mM22BottomDC1 = QuantityExtensions.FromDataType(0d, DataType.Moment);
                 mM33DC1 = QuantityExtensions.FromDataType(0d, DataType.Moment);
 
-                mV2DC2 = QuantityExtensions.FromDataType(0d, DataType.None);
+                mV2DC2 = QuantityExtensions.FromDataType(0d, DataType.Force);
                 mM22TopDC2 = QuantityExtensions.FromDataType(0d, DataType.Moment);
                 mM22BottomDC2 = QuantityExtensions.FromDataType(0d, DataType.Moment);
                 mM33DC2 = QuantityExtensions.FromDataType(0d, DataType.Moment);
 
-                mV2DW = QuantityExtensions.FromDataType(0d, DataType.None);
+                mV2DW = QuantityExtensions.FromDataType(0d, DataType.Force);
                 mM22TopDW = QuantityExtensions.FromDataType(0d, DataType.Moment);
                 mM22BottomDW = QuantityExtensions.FromDataType(0d, DataType.Moment);
                 mM33DW = QuantityExtensions.FromDataType(0d, DataType.Moment);
 
-                mV2FSW = QuantityExtensions.FromDataType(0d, DataType.None);
+                mV2FSW = QuantityExtensions.FromDataType(0d, DataType.Force);
                 mM22TopFSW = QuantityExtensions.FromDataType(0d, DataType.Moment);
                 mM22BottomFSW = QuantityExtensions.FromDataType(0d, DataType.Moment);
                 mM33FSW = QuantityExtensions.FromDataType(0d, DataType.Moment);
@@ -74,11 +74,11 @@ namespace AASHTOConnectionDesignVM
                 // The live load keeps separate positive and negative sets of four values, one for
                 // each sign of the live-load effect. The alpha factors at Indexing 1 to 4 are
                 // likewise split into top and bottom, positive and negative.
-                mV2LLPositive = QuantityExtensions.FromDataType(0d, DataType.None);
+                mV2LLPositive = QuantityExtensions.FromDataType(0d, DataType.Force);
                 mM22TopLLPositive = QuantityExtensions.FromDataType(0d, DataType.Moment);
                 mM22BottomLLPositive = QuantityExtensions.FromDataType(0d, DataType.Moment);
                 mM33LLPositive = QuantityExtensions.FromDataType(0d, DataType.Moment);
-                mV2LLNegative = QuantityExtensions.FromDataType(0d, DataType.None);
+                mV2LLNegative = QuantityExtensions.FromDataType(0d, DataType.Force);
                 mM22TopLLNegative = QuantityExtensions.FromDataType(0d, DataType.Moment);
                 mM22BottomLLNegative = QuantityExtensions.FromDataType(0d, DataType.Moment);
                 mM33LLNegative = QuantityExtensions.FromDataType(0d, DataType.Moment);
@@ -205,13 +205,12 @@ namespace AASHTOConnectionDesignVM
 
 
             /// <summary>
-            /// Shear for the DC1 case. It is tagged Dimensionless rather than as a force, so the
-            /// grid shows and converts it without force units. The tag must stay the same as the
-            /// data type used in the constructor.
+            /// Shear for the DC1 case, a force, so the grid shows and converts it in force units.
+            /// The tag must stay the same as the data type used in the constructor.
             /// </summary>
             private Bentley.Structural.Units.Quantity mV2DC1;
             [Indexing(5)]
-            [QuantitySpecifications(DataType.None)]
+            [QuantitySpecifications(DataType.Force)]
             [Column("LABEL_DEI_0000000E", typeof(AASHTOStrings), Width = 60)]
             public Bentley.Structural.Units.Quantity V2DC1
             {
@@ -277,7 +276,7 @@ namespace AASHTOConnectionDesignVM
 
             private Bentley.Structural.Units.Quantity mV2DC2;
             [Indexing(9)]
-            [QuantitySpecifications(DataType.None)]
+            [QuantitySpecifications(DataType.Force)]
             [Column("LABEL_DEI_00000012", typeof(AASHTOStrings), Width = 60)]
             public Bentley.Structural.Units.Quantity V2DC2
             {
@@ -337,7 +336,7 @@ namespace AASHTOConnectionDesignVM
 
             private Bentley.Structural.Units.Quantity mV2DW;
             [Indexing(13)]
-            [QuantitySpecifications(DataType.None)]
+            [QuantitySpecifications(DataType.Force)]
             [Column("LABEL_DEI_00000016", typeof(AASHTOStrings), Width = 60)]
             public Bentley.Structural.Units.Quantity V2DW
             {
@@ -397,7 +396,7 @@ namespace AASHTOConnectionDesignVM
 
             private Bentley.Structural.Units.Quantity mV2FSW;
             [Indexing(17)]
-            [QuantitySpecifications(DataType.None)]
+            [QuantitySpecifications(DataType.Force)]
             [Column("LABEL_DEI_0000001A", typeof(AASHTOStrings), Width = 60)]
             public Bentley.Structural.Units.Quantity V2FSW
             {
@@ -457,7 +456,7 @@ namespace AASHTOConnectionDesignVM
 
             private Bentley.Structural.Units.Quantity mV2LLPositive;
             [Indexing(21)]
-            [QuantitySpecifications(DataType.None)]
+            [QuantitySpecifications(DataType.Force)]
             [Column("LABEL_DEI_0000001E", typeof(AASHTOStrings), Width = 60)]
             public Bentley.Structural.Units.Quantity V2LLPositive
             {
@@ -517,7 +516,7 @@ namespace AASHTOConnectionDesignVM
 
             private Bentley.Structural.Units.Quantity mV2LLNegative;
             [Indexing(25)]
-            [QuantitySpecifications(DataType.None)]
+            [QuantitySpecifications(DataType.Force)]
             [Column("LABEL_DEI_00000022", typeof(AASHTOStrings), Width = 60)]
             public Bentley.Structural.Units.Quantity V2LLNegative
             {

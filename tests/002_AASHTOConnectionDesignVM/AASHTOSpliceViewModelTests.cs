@@ -4,6 +4,8 @@ using System.Linq;
 using AASHTOConnectionDesign.Connections;
 using AASHTOConnectionDesignVM.Connections;
 using Bentley.Structural.Units;
+using Bentley.SXPlatform.Constructs.Worksheet;
+using Bentley.SXPlatform.DesktopControls;
 using Start.Commands;
 using Xunit;
 
@@ -76,6 +78,15 @@ namespace Tests.AASHTOSpliceViewModelTests
             Assert.Equal("Service-II", loads[1].Description);
             // The grid offers the load types under the numbers 001 reads: 0 strength, 2 service, 3 fatigue, 4 construction.
             Assert.Equal(new[] { 0, 2, 3, 4 }, LoadsV2M3AxRecord_VM.LoadTypeItems().Select(i => (int)i.Key));
+            // The grid's shear columns hold forces: a shear is shown in force units and a number typed in is read in them.
+            var shear = new WorksheetStructureConstructor().CreateFromCollectionType(grid.Records).Columns
+                .OfType<QuantityColumnData>().Single(c => c.PropertyName == "V2DC1").QuantityData;
+            var cell = new QuantityConversor(shear.ExampleValue, shear.ShowUnits);
+            Assert.Equal("40 kip", cell.Convert(Quantity.Parse("40 kip")));
+            records = grid.Records;
+            records[0].V2DC1 = (Quantity)cell.ConvertBack("50");
+            grid.Records = records;
+            Assert.Equal(Quantity.Parse("50 kip"), loads[0].V2DC1);
         }
     }
 }
