@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Text.RegularExpressions;
 using LFD2002;
 using LRFD06;
@@ -134,6 +135,51 @@ namespace Tests.LRFD06Tests
 
             // At a begin or end support every slot of the moments is cleared.
             Assert.Equal(0, Basic(true, c => c.IsBeginOrEndSupportPOI = true).BasicIntermediateResults.Mp[0].Value);
+        }
+
+        /// <summary>A full design at the point as the host ran it: the begin, middle and end bracing points of its number first
+        /// (basic computations), then the point, each member made by Member, at one STRENGTH1_FINAL force.</summary>
+        private static ILRFD06MemberDesignResults Designed(string Point, Func<ILRFD06Code, ILRFD06MemberDesign> Member, double?[] Mz, double?[] Mx = null)
+        {
+            ILRFD06MemberDesignResults results = null;
+            foreach (string poi in new[] { "BBP_", "MBP_", "EBP_" }.Select(b => b + Point.Split('-')[1]).Concat(new[] { Point }))
+            {
+                ILRFD06Code code = CLRFDSteelDesign.GetLRFD06Code();
+                ILRFD06MemberDesign member = Member(code);
+                member.Criteria.POIName = poi;
+                if (poi != Point) member.Criteria.DesignChecksType = EDesignChecksType.BasicComputations;
+                ILRFDForceList forces = code.CreateForces();
+                ILRFDForce force = forces.Add(1);
+                (force.Name, force.StageName, force.LimitState, force.IsCompositeSection, force.CanRunDesign) = ("STRENGTH1_FINAL", "STRENGTH1_FINAL", LRFD06.ELimitState.Strength_1, true, true);
+                force.PreviousStagesDataList = new List<CPreviousStageData>();
+                if (poi == Point) (force.BeginBraceData, force.MiddleBraceData, force.EndBraceData) = (new CLRFDBracingPointData(), new CLRFDBracingPointData(), new CLRFDBracingPointData());
+                Mz.CopyTo(force.Mz, 0);
+                Mx?.CopyTo(force.Mx, 0);
+                results = member.Design(forces);
+            }
+            return results;
+        }
+
+        [Fact]
+        public void LRFDRatingOfTheDeckBracedTopFlangeRatesBothLiveLoadsOnIt()
+        {
+            // Negative flexure with the top flange braced by the deck (6.10.8.1.3, Rh Fy = 50 ksi).
+            ILRFD06LoadRatingIntermediateResults rating = Designed("G1-5", code =>
+            {
+                ILRFDMaterial material = code.CreateMaterial("Steel");
+                (material.E, material.Fyc, material.Fyt, material.Fyw, material.FcSlab) = (29000, 50, 50, 50, 4);
+                ILRFD06MemberDesign member = code.CreateMember(Sections.CreateIWeldedWithCoverPlates("G1", 22, 1.5, 0, 54, 0.5625, 16, 1, 0), material, 1200);
+                ILRFD06MemberDesignCriteria criteria = member.Criteria;
+                (criteria.SlabN, criteria.SlabThickness, criteria.SlabWidth, criteria.SlabY) = (8, 8.5, 100, 5.25);
+                (criteria.UnbracedLength, criteria.BottomFlangeUnbracedLength, criteria.LBSTopFlangeIsContBracedDeckHardens) = (240, 240, true);
+                (criteria.HasTraverseStiffeners, criteria.HasStiffenedWebs, criteria.SpacingBetweenTraverseStiffeners) = (true, true, 162);
+                criteria.DeckReinforcementLayersList = new List<CDeckReinforcementLayer> { new CDeckReinforcementLayer { AreaOfSteel = 2.5, BottomY = 2 }, new CDeckReinforcementLayer { AreaOfSteel = 3.1, BottomY = 6.5 } };
+                return member;
+            }, new double?[] { -47000, -10000, -8000, -4000, -24000 }).LoadRatingIntermediateResults;
+            // On the steel and bars (S top 1583.87 in3) the dead loads leave 50 - 51.31 ksi; both live loads are negative and
+            // rated on the top flange: 4000 kip-in (2.525 ksi) gives the lower factor, -1.31 / 2.525, and the report's values.
+            Assert.Equal(4000 / 1583.873, rating.LL[0].Value, 3);
+            Assert.Equal((50 - rating.DC1[0].Value - rating.DC2[0].Value - rating.DW[0].Value) / rating.LL[0].Value, rating.ControllingMomentLRFactor[0].Value, 6);
         }
 
         [Fact]

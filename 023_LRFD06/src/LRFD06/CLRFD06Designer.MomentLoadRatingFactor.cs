@@ -881,6 +881,7 @@ namespace LRFD06 {
                         double tmp_rating_1 = 0.0;
                         double tmp_rating_2 = 0.0;
                         double tmp_rating_3 = 0.0;
+                        double tmp_rating_4 = 0.0;
 
                         double tmp_DC1_1 = 0.0;
                         double tmp_DC2_1 = 0.0;
@@ -1166,7 +1167,12 @@ namespace LRFD06 {
                             double tmp_Sx_2 = mSSteelTopLRN.Value;
                             cur_HL_LL = -1.0 * HL_LL_IP / tmp_Sx_2;
 
+                            double Mu = mForce.LR_Phi_C * mForce.LR_Phi_S * mControllingLRMomentResistance.Value;
+
                             StampReference(ELRFD06Reference.MBE_4_2_1_1);
+                            tmp_rating_4 = 999.99;
+                            if (cur_HL_LL != 0.0)
+                                tmp_rating_4 = (Mu - cur_DC - cur_DW) / cur_HL_LL;
 
                             if (mLR_DC1_Top != null) {
                                 if (DC1 < 0.0)
@@ -1203,6 +1209,7 @@ namespace LRFD06 {
                             cur_HL_LL = HL_LL_IP / tmp_Sx_2;
 
                             StampReference(ELRFD06Reference.MBE_4_2_1_1);
+                            tmp_rating_4 = 999.99;
 
                             if (mLR_DC1_Bot != null) {
                                 if (DC1 < 0.0)
@@ -1229,7 +1236,7 @@ namespace LRFD06 {
                         if (!mMember.LBSTopFlangeIsContBracedDeckHardens)
                             break;
 
-                        double[] arrDouble = { tmp_rating_1, tmp_rating_2, tmp_rating_3, tmp_rating_2 };
+                        double[] arrDouble = { tmp_rating_1, tmp_rating_2, tmp_rating_3, tmp_rating_4 };
                         tmp_minRating = arrDouble.Min();
 
                         // The strict comparison keeps the earliest index on ties. The report
