@@ -182,6 +182,48 @@ namespace Tests.LRFD06Tests
             Assert.Equal((50 - rating.DC1[0].Value - rating.DC2[0].Value - rating.DW[0].Value) / rating.LL[0].Value, rating.ControllingMomentLRFactor[0].Value, 6);
         }
 
+        /// <summary>The tub girder with its slab and a layer of deck bars, its criteria then set by Criteria.</summary>
+        private static ILRFD06MemberDesign TubMember(ILRFD06Code code, Action<ILRFD06MemberDesignCriteria> Criteria = null)
+        {
+            ILRFDTubMaterial material = code.CreateTubMaterial("Steel");
+            (material.E, material.Fyc, material.Fyt, material.Fyw, material.FywLeft, material.FywRight, material.FytLeft, material.FytRight, material.FcSlab) = (29000, 50, 50, 50, 50, 50, 50, 50, 4);
+            ILRFD06MemberDesign member = code.CreateMember(Sections.CreateAASHTOTub("U1", 80, 1, 60, 0.5, 10, 0, 60, 0.5, 10, 0, 16, 1, 0, 16, 1, 0, 120, 100, 5), material, 1200);
+            ILRFD06MemberDesignCriteria criteria = member.Criteria;
+            (criteria.SlabN, criteria.SlabThickness, criteria.SlabWidth, criteria.SlabY) = (8, 8.5, 120, 5.25);
+            (criteria.UnbracedLength, criteria.BottomFlangeUnbracedLength, criteria.EffSpanLengthTub) = (240, 240, 1800);
+            criteria.DeckReinforcementLayersList = new List<CDeckReinforcementLayer> { new CDeckReinforcementLayer { AreaOfSteel = 4, BottomY = 6.5 } };
+            Criteria?.Invoke(criteria);
+            return member;
+        }
+
+        [Fact]
+        public void TubBottomFlangeHasNoResistanceLeftOnceTorsionPassesItsShearResistance()
+        {
+            // Negative flexure: the St. Venant torsion in the bottom flange, 24.81 ksi, passes phi Fcv = 21.78 ksi, and
+            // Fnc = Fcb sqrt(1 - (fv / phi Fcv)^2) (6.11.8.2.2-1) has nothing left.
+            ILRFD06FlexuralIntermediateResults flexure = Designed("U2-31", code => TubMember(code), new double?[] { -20000, -5000, -4000, -10000, -30000 },
+                new double?[] { 8000, 8000, 8000, 8000, 8000 }).FlexuralIntermediateResults;
+            Assert.Equal(24.81, flexure.StVenantTorsionShearStressTubCompressionNegFlex[0].Value, 2);
+            Assert.Equal(21.78, flexure.FcvTub[0].Value, 2);
+            Assert.Equal(0, flexure.FncTub[0].Value);
+        }
+
+        [Fact]
+        public void TubOptimisationEnlargesTheTopFlangesWhenTheirCompressionCheckFails()
+        {
+            // A curved tub is noncompact (6.11.6.2.2). In positive flexure the top flanges carry 59.2 ksi against phi Fnc = 50
+            // (6.11.7.2.1-1), the bottom flange 43.0 ksi against phi Fnt = 50 (6.11.7.2.1-2): the top flanges take the next size.
+            ILRFD06MemberDesignResults results = Designed("U2-32", code => TubMember(code, c =>
+            {
+                (c.MemberLineType, c.DesignOptimisation) = (EMemberLineType.Curved, true);
+                c.TopFlangeAreasForDesOpt = new List<CFlangeAreaItem> { new CFlangeAreaItem(1.25, 18), new CFlangeAreaItem(1.5, 20) };
+                c.BottomFlangeAreasForDesOpt = new List<CFlangeAreaItem> { new CFlangeAreaItem(1.25, 80), new CFlangeAreaItem(1.5, 80) };
+            }), new double?[] { 150000, 20000, 15000, 40000, -10000 });
+            ILRFD06BasicIntermediateResults basic = results.BasicIntermediateResults;
+            Assert.Equal((18, 1.25, 1), (basic.LeftTopFlangeWidthTub[0].Value, basic.LeftTopFlangeThickTub[0].Value, basic.BottomFlangeThicknessTub[0].Value));
+            Assert.True(results.FlexuralPosCapacities.Check_6_11_7_2_1_1_LeftTub[0].Ratio < 1);
+        }
+
         [Fact]
         public void TubBarsCountInFullShortTermAndByAThirdLongTerm()
         {

@@ -284,10 +284,10 @@ namespace LRFD06
             {
                 v = mStVenantTorsionShearStressTubCompressionNegFlex.Value / (phiV * mFcvTub.Value);
             }
-            // v is the torsional shear demand over the factored shear resistance. Abs keeps the
-            // root real when v goes past 1; the result then comes from |1 - v²|. For example, v =
-            // 0.6 gives Fcb * sqrt(0.64) = 0.8 Fcb.
-            double result = mFcbTub.Value * System.Math.Sqrt(System.Math.Abs(1 - v * v));
+            // v is the torsional shear demand over the factored shear resistance. From v = 1 on,
+            // the torsion alone uses up the flange and nothing is left. For example, v = 0.6
+            // gives Fcb * sqrt(0.64) = 0.8 Fcb.
+            double result = mFcbTub.Value * System.Math.Sqrt(System.Math.Max(0.0, 1 - v * v));
             StampReference(ELRFD06Reference.EQ_6_11_8_2_2_1);
             return result;
         }

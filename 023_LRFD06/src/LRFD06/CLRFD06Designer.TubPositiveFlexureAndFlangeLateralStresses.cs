@@ -54,7 +54,8 @@ namespace LRFD06
 					{
 						if (mCheck_6_11_7_2_1_1_LeftTub != null && mCheck_6_11_7_2_1_1_LeftTub.Ratio > 1)
 						{
-							mIncreaseBottomFlangeThickTub = true;
+							mIncreaseTopFlangeWidthTub = true;
+							mIncreaseTopFlangeThickTub = true;
 							mIncreaseWebDepthTub = true;
 						}
 
@@ -71,8 +72,7 @@ namespace LRFD06
 					{
 						if (mCheck_6_11_7_2_1_2_LeftTub != null && mCheck_6_11_7_2_1_2_LeftTub.Ratio > 1)
 						{
-							mIncreaseTopFlangeWidthTub = true;
-							mIncreaseTopFlangeThickTub = true;
+							mIncreaseBottomFlangeThickTub = true;
 							mIncreaseWebDepthTub = true;
 						}
 
