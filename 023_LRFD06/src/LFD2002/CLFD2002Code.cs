@@ -68,7 +68,9 @@ namespace LFD2002
 				case EShape.AASHTOTub:
 					if (!(Section is ISectionAASSHTOTub) || !(Material is ILRFDTubMaterial))
 						mbr = null;
-					break;
+					// LFD 2002 has no tub member (its designer checks I-sectioned girders only), so a
+					// tub is refused as any other shape.
+					goto default;
 				default:
 					throw new Exception(string.Format("The section type {0} is not supported by this specific Design Code.", Section.Shape.ToString()));
 			}
