@@ -103,8 +103,9 @@ namespace Tests.PlatformConstructsTests
             int refreshed = 0;
             run.NotifyHandler += () => refreshed++;
             home.NotifyHandler += () => refreshed++;
+            export.NotifyHandler += () => refreshed++;
             model.NotifyChange();
-            Assert.Equal(2, refreshed);
+            Assert.Equal(3, refreshed);
         }
 
         private class NoLayout

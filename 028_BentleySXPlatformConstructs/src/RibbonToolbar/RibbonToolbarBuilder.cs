@@ -286,6 +286,13 @@ namespace Bentley.SXPlatform.Constructs.RibbonToolbar
                 }
             }
 
+            Notifier notifier = m_source as Notifier;
+
+            if (notifier != null)
+            {
+                notifier.NotifyHandler += sp.NotifyChange;
+            }
+
             sp.AddCollection(ms);
 
             return sp;
