@@ -69,9 +69,8 @@ namespace Bentley.SXPlatform.Data
         /// <returns>The hash number</returns>
         public override int GetHashCode()
         {
-            // The hash mixes in the mutable ID, so changing the ID through ChangeID changes the
-            // hash. An item must not sit in a hash-based collection while its ID changes.
-            return (ID.GetHashCode() * 31) + Guid.GetHashCode();
+            // Only the Guid, as in Equals, so renumbering through ChangeID keeps the hash.
+            return Guid.GetHashCode();
         }
 
         /// <summary>
@@ -87,7 +86,7 @@ namespace Bentley.SXPlatform.Data
                 return false;
 
             // Equality uses only the Guid. Two items with the same Guid and different IDs are
-            // equal even though their hash codes differ.
+            // equal.
             return Guid.Equals(((ObjectItem)obj).Guid);
         }
 

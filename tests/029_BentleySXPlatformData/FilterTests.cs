@@ -40,5 +40,19 @@ namespace Tests.PlatformDataTests
             Assert.Equal(3, nodes.Count);
             Assert.Equal(new object[] { a, c }, set.Selected.OrderBy(node => ((Node)node).ID));
         }
+
+        [Fact]
+        public void RenumberedObjectsStayInTheSelection()
+        {
+            var nodes = ObjectCollectionsBuilder.NewInstance<Nodes, Node>("Nodes", null, new TransactionStack());
+            Node a = nodes.Add();
+            var filter = new FilteredObjectCollectionSet().Add<Nodes, Node>(nodes);
+            filter.Select(a);
+            nodes.EnumerateFrom(10);
+            filter.Select(a);
+            Assert.Equal(1, filter.SelectedCount);
+            filter.Unselect(a);
+            Assert.Equal(0, filter.SelectedCount);
+        }
     }
 }
