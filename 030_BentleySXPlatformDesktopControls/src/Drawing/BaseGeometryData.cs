@@ -19,7 +19,7 @@ public class BaseGeometryData
     {
         RLimits result = new RLimits();
 
-    // With no points the result is a default RLimits that no point has updated.
+    // With no points the result is an empty RLimits that no point has updated.
     foreach(Point p in m_Points)
     {
         result.Update(new xyz(p.X, p.Y));

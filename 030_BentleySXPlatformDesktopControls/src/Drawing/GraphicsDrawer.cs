@@ -30,7 +30,7 @@ public class GraphicsDrawer : IGraphicsDrawer
     private DrawingContext m_DrawingContext;
     private FormattedTextContainer m_FormattedTextContainer;
     private bool m_ShowTextBoundaries;
-    private RLimits m_DraftDrawingBounds;
+    private RLimits m_DraftDrawingBounds = new RLimits();
 
     private bool m_PrintingMode;
 

@@ -24,7 +24,7 @@ namespace Bentley.SXPlatform.DesktopControls.Dxf
     /// <summary>
     /// Passing +inf gives an empty box. Any other value v gives min = v and max = -v. For example,
     /// v = 0 gives a zero box that always contains the origin. Note that `default(RLimits)` skips
-    /// this constructor and also starts at the origin.
+    /// the constructors and also starts at the origin.
     /// </summary>
     public RLimits(double initialValue = double.PositiveInfinity)
     {
@@ -34,6 +34,13 @@ namespace Bentley.SXPlatform.DesktopControls.Dxf
       m_MaxX = -initialValue;
       m_MaxY = -initialValue;
       m_MaxZ = -initialValue;
+    }
+
+    /// <summary>
+    /// An empty box, as with +inf.
+    /// </summary>
+    public RLimits() : this(double.PositiveInfinity)
+    {
     }
     #endregion
 
