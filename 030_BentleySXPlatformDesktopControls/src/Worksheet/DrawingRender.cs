@@ -564,8 +564,8 @@ namespace Bentley.SXPlatform.DesktopControls.Worksheet
                 DrawTextGlyphRun(IdColumn.Title, ForegroundText, new Point(0, HeadingHeight), CellWidth, HeadingHeight, IdColumn.CellTextAligment);
                 if (m_allowSortingRows)
                     {
-                    DrawSortIcon(IdColumn, ForegroundText, new Point(0, HeadingHeight), CellWidth, HeadingHeight);
                     DrawSortIconOnOver(0, 0, CellWidth, HeadingHeight, disabledForegroundBrush, IdColumn.ShowSortIcon);
+                    DrawSortIcon(IdColumn, ForegroundText, new Point(0, HeadingHeight), CellWidth, HeadingHeight);
                     }
 
                 double startY = HeadingHeight;
