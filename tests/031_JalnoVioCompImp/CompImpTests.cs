@@ -57,6 +57,7 @@ namespace Tests.CompImpTests
             rsp.Rsp(new double[] { 1, 2, 3, 4, 5, 6 }, RspKinds.Disp);
             Assert.Equal("0.001 0.002 0.003 4 5 6", ((NLLRspType)rsp.ObjModelData()).P_Row);
             AssertRow(rsp.Rsp());
+            Assert.Contains(">Disp</RspKind>", Stored<NLLRspType>(rsp));
 
             rsp.Rsp(new double[] { 9 }, RspKinds.Force);
             Assert.Equal(RspKinds.Disp, (RspKinds)((NLLRspType)rsp.ObjModelData()).RspKind);

@@ -76,6 +76,8 @@ namespace Tests.JalnoVioDALImpTests
             Assert.Equal(1, dal.BridgePositionByID(1));
             dal.DeleteBridgeByPos(dal.BridgePositionByID(99));
             Assert.Equal("B1", Bridges(dal));
+            dal.Add(dal.CreateConcreteColumn());
+            Assert.Equal(0, dal.ConcreteColumnPositionByID(99));
         }
 
         [Fact]
