@@ -421,7 +421,7 @@ namespace Bentley.Civil.BCSystem.Base
                return result;
         }
 
-        public static int NormalizeVector3d (out double vxP, out double vyP, double vzP)
+        public static int NormalizeVector3d (out double vxP, out double vyP, ref double vzP)
         {
                int result;
                result =  __bcMath_normalizeVector3d (out vxP, out vyP, ref vzP);
