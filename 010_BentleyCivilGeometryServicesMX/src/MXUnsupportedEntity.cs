@@ -37,13 +37,9 @@ namespace Bentley.Civil.Geometry.Services.MX
             }
         }
 
-        /// <summary>
-        /// The entity reports the PointList type, so filtering on the type field alone does not
-        /// separate it from point lists.
-        /// </summary>
         public override GeometricEntityType GeometricType
         {
-            get { return GeometricEntityType.PointList; }
+            get { return GeometricEntityType.Unsupported; }
         }
 
         public override string Name

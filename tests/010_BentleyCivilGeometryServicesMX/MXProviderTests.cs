@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using Bentley.Civil.Geometry.Linear;
 using Bentley.Civil.Geometry.Services;
@@ -29,6 +30,16 @@ namespace Tests.BentleyCivilGeometryServicesMXTests
             var profile = (VerticalAlignment)model.GetEntityIterator(GeometricEntityType.Profile).Single();
             Assert.Equal(126.0 - (1.0 / 30 + 6.5 / 220) * 120 / 8, profile.Geometry.GetYAtX(10180.0), 4);
             Assert.Equal(new[] { "P001" }, model.GetEntityIterator(GeometricEntityType.PointList).Select(e => e.Name).ToArray());
+        }
+
+        [Fact]
+        public void AStarStringIsUnsupportedAndNoPointList()
+        {
+            string path = MXModelText.Write();
+            File.AppendAllText(path, "string *T01 3d\npoint 1000 5000 120\npoint 1010 5000 120\n");
+            GeometryModel model = Model(Open(path, false));
+            Assert.Equal(GeometricEntityType.Unsupported, model.GetEntityByName("*T01", GeometricEntityType.Unsupported).GeometricType);
+            Assert.Null(model.GetEntityByName("*T01", GeometricEntityType.PointList));
         }
 
         [Fact]
