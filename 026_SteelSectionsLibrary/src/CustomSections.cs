@@ -323,7 +323,7 @@ namespace SteelSectionsLibrary
             P1 = Custom.AddPoint(0, d + dBot - tfTop);
             P2 = Custom.AddPoint(-0.5 * bfTop, d + dBot - tfTop);
             P3 = Custom.AddPoint(0.5 * bfTop, d + dBot - tfTop);
-            P4 = Custom.AddPoint(-0.5 * bfTop, dBot);
+            P4 = Custom.AddPoint(-0.5 * bfBot, dBot);
             P5 = Custom.AddPoint(0, dBot);
             P6 = Custom.AddPoint(0.5 * bfBot, dBot);
             P7 = Custom.AddPoint(-0.5 * bfBot, 0);
@@ -334,7 +334,7 @@ namespace SteelSectionsLibrary
             AddSegment(Custom, P1, P5, tw, false, ESegmentType.Web_I_C, false);
             AddSegment(Custom, P4, P5, tfBot, false, ESegmentType.Flange_I_C, false);
             AddSegment(Custom, P5, P6, tfBot, false, ESegmentType.Flange_I_C, false);
-            AddSegment(Custom, P5, P8, tfBot, false, ESegmentType.Web_I_C, false);
+            AddSegment(Custom, P5, P8, twBot, false, ESegmentType.Web_I_C, false);
             AddSegment(Custom, P7, P8, tfBot, false, ESegmentType.Flange_I_C, false);
             AddSegment(Custom, P8, P9, tfBot, false, ESegmentType.Flange_I_C, false);
             return Custom;

@@ -27,6 +27,16 @@ namespace Tests.SteelSectionsLibraryTests
         }
 
         [Fact]
+        public void HaunchedIIsSymmetricWithItsLowerWebAndFlanges()
+        {
+            // Top flange 300 x 20, web 10 over 800 - 20, middle and bottom flanges 400 x 25, lower web 12 over 400.
+            var s = CustomSections.CreateBuiltUpHaunchedI("HI", 800, 400, 10, 12, 300, 400, 20, 25);
+            s.CalculateProperties();
+            Near(300 * 20 + 780 * 10 + 2 * 400 * 25 + 400 * 12, s.Area);
+            Near(0, s.Rgc);
+        }
+
+        [Fact]
         public void ClosedBoxTakesTheCellShearFlow()
         {
             // Centre line 190 x 290, wall 10.
