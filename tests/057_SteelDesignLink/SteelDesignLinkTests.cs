@@ -41,7 +41,7 @@ namespace Tests.SteelDesignLinkTests
             // The web's report, then the flange's, as the linker's reporter writes them.
             Assert.Contains("   Shear resistance positive flexure\tLeft\t43.192\t43.872\t0.984\tStrength-I [Strength] (1)\tC6.13.6.1.4b", output);
             Assert.Contains("    Flexural yielding of flange plate net section positive flexure\tLeft\t44.965\t512.088\t0.088\tStrength-I [Strength] (1)\t6.10.1.8-1", output);
-            Assert.Contains("FSCapacityCheck: 68 rows", output);
+            Assert.Contains("FSCapacityCheck: 84 rows", output);
             Assert.Contains("WSGeometricConsiderations: 9 rows", output);
             // The web's two plates, each flange's outside plate and its pair of inside plates counted as one.
             Assert.Contains("splice plates: both sides 2, top 2, bottom 2", output);

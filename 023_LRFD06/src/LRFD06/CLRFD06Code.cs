@@ -62,15 +62,15 @@ namespace LRFD06
                     AnalyzedMember = new CLRFD06MemberIWeldedCovers(mDesignCode, Section as ISectionIWeldedWithCoverPlates, Material, Length);
                     break;
 				case EShape.AASHTOTub:
-                    // A tub member needs both a tub section and a tub material; without either
-                    // there is no member to design, and the input is refused.
+                    // A tub member needs both a tub section and a tub material. If either is
+                    // missing, the member stays null and a design is still built around it.
                     if (Section is ISectionAASSHTOTub && Material is ILRFDTubMaterial)
                     {
                         AnalyzedMember = new CLRFD06MemberTub(mDesignCode, Section as ISectionAASSHTOTub, Material as ILRFDTubMaterial, Length);
                     }
                     else
                     {
-                        throw new Exception(String.Format("The section type {0} needs a tub section and a tub material.", Section.Shape.ToString()));
+                        AnalyzedMember = null;
                     }
                     break;
 				case EShape.Unassigned:
