@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Text.RegularExpressions;
 using LFD2002;
 using LRFD06;
@@ -134,6 +135,104 @@ namespace Tests.LRFD06Tests
 
             // At a begin or end support every slot of the moments is cleared.
             Assert.Equal(0, Basic(true, c => c.IsBeginOrEndSupportPOI = true).BasicIntermediateResults.Mp[0].Value);
+        }
+
+        /// <summary>A full design at the point as the host ran it: the begin, middle and end bracing points of its number first
+        /// (basic computations), then the point, each member made by Member, at one STRENGTH1_FINAL force.</summary>
+        private static ILRFD06MemberDesignResults Designed(string Point, Func<ILRFD06Code, ILRFD06MemberDesign> Member, double?[] Mz, double?[] Mx = null)
+        {
+            ILRFD06MemberDesignResults results = null;
+            foreach (string poi in new[] { "BBP_", "MBP_", "EBP_" }.Select(b => b + Point.Split('-')[1]).Concat(new[] { Point }))
+            {
+                ILRFD06Code code = CLRFDSteelDesign.GetLRFD06Code();
+                ILRFD06MemberDesign member = Member(code);
+                member.Criteria.POIName = poi;
+                if (poi != Point) member.Criteria.DesignChecksType = EDesignChecksType.BasicComputations;
+                ILRFDForceList forces = code.CreateForces();
+                ILRFDForce force = forces.Add(1);
+                (force.Name, force.StageName, force.LimitState, force.IsCompositeSection, force.CanRunDesign) = ("STRENGTH1_FINAL", "STRENGTH1_FINAL", LRFD06.ELimitState.Strength_1, true, true);
+                force.PreviousStagesDataList = new List<CPreviousStageData>();
+                if (poi == Point) (force.BeginBraceData, force.MiddleBraceData, force.EndBraceData) = (new CLRFDBracingPointData(), new CLRFDBracingPointData(), new CLRFDBracingPointData());
+                Mz.CopyTo(force.Mz, 0);
+                Mx?.CopyTo(force.Mx, 0);
+                results = member.Design(forces);
+            }
+            return results;
+        }
+
+        [Fact]
+        public void LRFDRatingOfTheDeckBracedTopFlangeRatesBothLiveLoadsOnIt()
+        {
+            // Negative flexure with the top flange braced by the deck (6.10.8.1.3, Rh Fy = 50 ksi).
+            ILRFD06LoadRatingIntermediateResults rating = Designed("G1-5", code =>
+            {
+                ILRFDMaterial material = code.CreateMaterial("Steel");
+                (material.E, material.Fyc, material.Fyt, material.Fyw, material.FcSlab) = (29000, 50, 50, 50, 4);
+                ILRFD06MemberDesign member = code.CreateMember(Sections.CreateIWeldedWithCoverPlates("G1", 22, 1.5, 0, 54, 0.5625, 16, 1, 0), material, 1200);
+                ILRFD06MemberDesignCriteria criteria = member.Criteria;
+                (criteria.SlabN, criteria.SlabThickness, criteria.SlabWidth, criteria.SlabY) = (8, 8.5, 100, 5.25);
+                (criteria.UnbracedLength, criteria.BottomFlangeUnbracedLength, criteria.LBSTopFlangeIsContBracedDeckHardens) = (240, 240, true);
+                (criteria.HasTraverseStiffeners, criteria.HasStiffenedWebs, criteria.SpacingBetweenTraverseStiffeners) = (true, true, 162);
+                criteria.DeckReinforcementLayersList = new List<CDeckReinforcementLayer> { new CDeckReinforcementLayer { AreaOfSteel = 2.5, BottomY = 2 }, new CDeckReinforcementLayer { AreaOfSteel = 3.1, BottomY = 6.5 } };
+                return member;
+            }, new double?[] { -47000, -10000, -8000, -4000, -24000 }).LoadRatingIntermediateResults;
+            // On the steel and bars (S top 1583.87 in3) the dead loads leave 50 - 51.31 ksi; both live loads are negative and
+            // rated on the top flange: 4000 kip-in (2.525 ksi) gives the lower factor, -1.31 / 2.525, and the report's values.
+            Assert.Equal(4000 / 1583.873, rating.LL[0].Value, 3);
+            Assert.Equal((50 - rating.DC1[0].Value - rating.DC2[0].Value - rating.DW[0].Value) / rating.LL[0].Value, rating.ControllingMomentLRFactor[0].Value, 6);
+        }
+
+        /// <summary>The tub girder with its slab and a layer of deck bars, its criteria then set by Criteria.</summary>
+        private static ILRFD06MemberDesign TubMember(ILRFD06Code code, Action<ILRFD06MemberDesignCriteria> Criteria = null)
+        {
+            ILRFDTubMaterial material = code.CreateTubMaterial("Steel");
+            (material.E, material.Fyc, material.Fyt, material.Fyw, material.FywLeft, material.FywRight, material.FytLeft, material.FytRight, material.FcSlab) = (29000, 50, 50, 50, 50, 50, 50, 50, 4);
+            ILRFD06MemberDesign member = code.CreateMember(Sections.CreateAASHTOTub("U1", 80, 1, 60, 0.5, 10, 0, 60, 0.5, 10, 0, 16, 1, 0, 16, 1, 0, 120, 100, 5), material, 1200);
+            ILRFD06MemberDesignCriteria criteria = member.Criteria;
+            (criteria.SlabN, criteria.SlabThickness, criteria.SlabWidth, criteria.SlabY) = (8, 8.5, 120, 5.25);
+            (criteria.UnbracedLength, criteria.BottomFlangeUnbracedLength, criteria.EffSpanLengthTub) = (240, 240, 1800);
+            criteria.DeckReinforcementLayersList = new List<CDeckReinforcementLayer> { new CDeckReinforcementLayer { AreaOfSteel = 4, BottomY = 6.5 } };
+            Criteria?.Invoke(criteria);
+            return member;
+        }
+
+        [Fact]
+        public void TubMembersAreRefusedByLFD()
+        {
+            // LFD 2002 designs I-sectioned girders only; LRFD makes a tub member from a tub section and a tub material.
+            ILFD2002Code lfd = CLRFDSteelDesign.GetLFD2002Code();
+            ILRFD06Code lrfd = CLRFDSteelDesign.GetLRFD06Code();
+            ISection tub = Sections.CreateAASHTOTub("U1", 80, 1, 60, 0.5, 10, 0, 60, 0.5, 10, 0, 16, 1, 0, 16, 1, 0, 120, 100, 5);
+            Assert.Contains("not supported", Assert.Throws<Exception>(() => lfd.CreateMember(tub, lfd.CreateTubMaterial("Steel"), 1200)).Message);
+            Assert.NotNull(lrfd.CreateMember(tub, lrfd.CreateTubMaterial("Steel"), 1200).Criteria);
+        }
+
+        [Fact]
+        public void TubBottomFlangeHasNoResistanceLeftOnceTorsionPassesItsShearResistance()
+        {
+            // Negative flexure: the St. Venant torsion in the bottom flange, 24.81 ksi, passes phi Fcv = 21.78 ksi, and
+            // Fnc = Fcb sqrt(1 - (fv / phi Fcv)^2) (6.11.8.2.2-1) has nothing left.
+            ILRFD06FlexuralIntermediateResults flexure = Designed("U2-31", code => TubMember(code), new double?[] { -20000, -5000, -4000, -10000, -30000 },
+                new double?[] { 8000, 8000, 8000, 8000, 8000 }).FlexuralIntermediateResults;
+            Assert.Equal(24.81, flexure.StVenantTorsionShearStressTubCompressionNegFlex[0].Value, 2);
+            Assert.Equal(21.78, flexure.FcvTub[0].Value, 2);
+            Assert.Equal(0, flexure.FncTub[0].Value);
+        }
+
+        [Fact]
+        public void TubOptimisationEnlargesTheTopFlangesWhenTheirCompressionCheckFails()
+        {
+            // A curved tub is noncompact (6.11.6.2.2). In positive flexure the top flanges carry 59.2 ksi against phi Fnc = 50
+            // (6.11.7.2.1-1), the bottom flange 43.0 ksi against phi Fnt = 50 (6.11.7.2.1-2): the top flanges take the next size.
+            ILRFD06MemberDesignResults results = Designed("U2-32", code => TubMember(code, c =>
+            {
+                (c.MemberLineType, c.DesignOptimisation) = (EMemberLineType.Curved, true);
+                c.TopFlangeAreasForDesOpt = new List<CFlangeAreaItem> { new CFlangeAreaItem(1.25, 18), new CFlangeAreaItem(1.5, 20) };
+                c.BottomFlangeAreasForDesOpt = new List<CFlangeAreaItem> { new CFlangeAreaItem(1.25, 80), new CFlangeAreaItem(1.5, 80) };
+            }), new double?[] { 150000, 20000, 15000, 40000, -10000 });
+            ILRFD06BasicIntermediateResults basic = results.BasicIntermediateResults;
+            Assert.Equal((18, 1.25, 1), (basic.LeftTopFlangeWidthTub[0].Value, basic.LeftTopFlangeThickTub[0].Value, basic.BottomFlangeThicknessTub[0].Value));
+            Assert.True(results.FlexuralPosCapacities.Check_6_11_7_2_1_1_LeftTub[0].Ratio < 1);
         }
 
         [Fact]
