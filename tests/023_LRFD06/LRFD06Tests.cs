@@ -199,12 +199,10 @@ namespace Tests.LRFD06Tests
         [Fact]
         public void TubMembersAreRefusedByLFD()
         {
-            // LFD 2002 designs I-sectioned girders only; LRFD makes a tub member from a tub section and a tub material.
+            // LFD 2002 designs I-sectioned girders only (LRFD's tub members are designed in the tests below).
             ILFD2002Code lfd = CLRFDSteelDesign.GetLFD2002Code();
-            ILRFD06Code lrfd = CLRFDSteelDesign.GetLRFD06Code();
             ISection tub = Sections.CreateAASHTOTub("U1", 80, 1, 60, 0.5, 10, 0, 60, 0.5, 10, 0, 16, 1, 0, 16, 1, 0, 120, 100, 5);
             Assert.Contains("not supported", Assert.Throws<Exception>(() => lfd.CreateMember(tub, lfd.CreateTubMaterial("Steel"), 1200)).Message);
-            Assert.NotNull(lrfd.CreateMember(tub, lrfd.CreateTubMaterial("Steel"), 1200).Criteria);
         }
 
         [Fact]
