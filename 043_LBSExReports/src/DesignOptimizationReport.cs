@@ -249,10 +249,12 @@ namespace LBSExReports
             }
 
             object[] row = new object[table.Columns.Count];
-            // Indices 1, 4, 5, 9 and 10 are NodeAlong and the flange widths and thicknesses.
-            // Indices 2, 3, 7 and 8 are the flange areas. The area factor 645.16 equals 25.4 ×
-            // 25.4. In imperial mode both factors are 1.
-            int[] lin_ft = { 1, 4, 5, 9, 10 };
+            // Indices 1, 4, 5, 9 and 10 are NodeAlong and the flange widths and thicknesses;
+            // 18, 22, 26, 27 and 29 are the web thicknesses, and 19, 23, 28 and 30 the stiffener
+            // spacings d0 (inches to metres). Indices 2, 3, 7 and 8 are the flange areas. The area
+            // factor 645.16 equals 25.4 × 25.4. In imperial mode all factors are 1.
+            int[] lin_ft = { 1, 4, 5, 9, 10, 18, 22, 26, 27, 29 };
+            int[] lin_in = { 19, 23, 28, 30 };
             int[] sqr_inch = { 2, 3, 7, 8 };
             while (r.Read())
             {
@@ -262,6 +264,8 @@ namespace LBSExReports
                         row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(r[i]), isMetric ? MetricConversion.FEETOMETER : 1);
                     else if (Array.IndexOf(lin_ft, i) != -1)
                         row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(r[i]), isMetric ? MetricConversion.INCHTOMM : 1);
+                    else if (Array.IndexOf(lin_in, i) != -1)
+                        row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(r[i]), isMetric ? MetricConversion.INCHTOM : 1);
                     else if (Array.IndexOf(sqr_inch, i) != -1)
                         row[i] = MetricConversion.ConvertUnits(Convert.ToDouble(r[i]), isMetric ? 645.16 : 1);
                     else

@@ -450,10 +450,9 @@ namespace LBSExReports
                         row[0] = tableMom.Rows[i]["CombinationName"];
 
                     // The strict < lets shear win a tie. For example, moment 0.85 against shear
-                    // 1.10 gives Flexure 0.85, while 0.90 against 0.90 gives Shear. The casts need
-                    // Double-typed factor columns, which markDoubleColumns = true provides; a null
-                    // factor throws.
-                    if ((double)tableMom.Rows[i]["momentFactor"] < (double)tableShr.Rows[row2]["shearFactor"])
+                    // 1.10 gives Flexure 0.85, while 0.90 against 0.90 gives Shear. A null factor
+                    // throws.
+                    if (Convert.ToDouble(tableMom.Rows[i]["momentFactor"]) < Convert.ToDouble(tableShr.Rows[row2]["shearFactor"]))
                         {
                             // Only the location is scaled here; the factor and tonnage columns are
                             // copied as read.
@@ -799,11 +798,12 @@ namespace LBSExReports
             }
             select2 += " ORDER BY rcm.CombinationName ASC";
 
-            // The two trailing text columns are the equation and CombinationName.
-            DataTable tableMom = CreateTableFromDAORecordset(select, true, 2, true,
+            // Read as stored, unscaled: column 1 is the rating factor, and CreateSummaryTable
+            // converts NodeAlong itself.
+            DataTable tableMom = CreateTableFromDAORecordset(select, false, 0, true,
                 new SQLiteParameter("@girderName", xrLRMember.Text),
                 new SQLiteParameter("@girderGroup", xrLRGroup.Text));
-            DataTable tableShr = CreateTableFromDAORecordset(select2, true, 2, false,
+            DataTable tableShr = CreateTableFromDAORecordset(select2, false, 0, false,
                 new SQLiteParameter("@girderName", xrLRMember.Text),
                 new SQLiteParameter("@girderGroup", xrLRGroup.Text));
 

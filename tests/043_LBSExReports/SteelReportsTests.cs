@@ -146,6 +146,17 @@ namespace Tests.LBSExReportsTests
         }
 
         [Fact]
+        public void MetricPreviewsConvertTheRatingSummaryLocationOnceAndTheWebResults()
+        {
+            SteelRun.Run("txt", new[] { "units metric" }, "ShowLoadRatingReport", "ShowDesignOptimizationReport:false");
+            string console = SteelRun.ConsoleText;
+            // 100 ft; the rating factor 1.45 is no unit
+            Assert.Contains("HS20 Inventory\t30.480\tFlexure\t6A.4.2.1-1\t1.450\t36.000", console);
+            // tw 0.5625 in and d0 120 in, required 0.5 in and 96 in
+            Assert.Contains("0.00\t0\t150\t14.2875\t3\t0\t421\t12.7000\t2\t0\t380\t19.0500", console);
+        }
+
+        [Fact]
         public void ExportWritesCsvTxtOrPdfAndNothingForOtherExtensions()
         {
             Assert.Empty(SteelRun.Run("xls", new string[0], "ShowNodeDisplacementReport"));
