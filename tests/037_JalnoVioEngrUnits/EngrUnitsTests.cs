@@ -84,6 +84,7 @@ namespace Tests.EngrUnitsTests
         public void ComparisonConvertsUnitsWithinTolerance()
         {
             Assert.Equal(new Length(1, Length.Type.Foot), new Length(12, Length.Type.Inch));
+            Assert.True(new Length() == 0);
             Assert.True(new Force(1, Force.Type.Kip).CompareTo(new Force(1001, Force.Type.Pound)) < 0);
             Assert.NotEqual(new Force(1, Force.Type.Kip), new Force(1000.1, Force.Type.Pound));
         }

@@ -34,6 +34,7 @@ namespace Tests.MathExtensionsTests
             Assert.False(MathXYZ.PointInPoligon(P(5, 1), Square));
             Assert.True(MathXYZ.PointInPoligon(P(0, 0), Square));
             Assert.False(MathXYZ.PointInPoligon(P(1, 1, 1), Square));
+            Assert.True(MathXYZ.PointInPoligon(P(1, 1, 1), new[] { P(0, 0, 0), P(4, 0, 0), P(4, 4, 4), P(0, 4, 4) }));
             Assert.True(MathXYZ.IsPointInPolygonXY(P(4, 1, 0.005), Square, 0.01));
             // The quad lies in the plane y = z.
             Assert.True(MathXYZ.PointInQuad(P(1, 1, 1), P(0, 0, 0), P(2, 0, 0), P(2, 2, 2), P(0, 2, 2)));
@@ -52,6 +53,12 @@ namespace Tests.MathExtensionsTests
             Assert.Equal(new[] { P(0.5, 0.5), P(3.5, 0.5), P(3.5, 3.5), P(0.5, 3.5) }, points);
             points = new[] { P(0, 0), P(1, 0) };
             Assert.False(MathXYZ.Offset(1, ref points));
+            // Collinear points give no plane, a repeated point no edge.
+            points = new[] { P(0, 0), P(1, 0), P(2, 0) };
+            Assert.False(MathXYZ.Offset(1, ref points));
+            points = new[] { P(0, 0), P(4, 0), P(4, 0), P(4, 4) };
+            Assert.False(MathXYZ.Offset(1, ref points));
+            Assert.Equal(P(4, 0), points[2]);
         }
 
         [Fact]
@@ -109,6 +116,8 @@ namespace Tests.MathExtensionsTests
             MathXYZ.LimitsXY(new[] { Square, new[] { P(-1, 2) } }, out double minX, out double maxX, out double minY, out double maxY);
             Assert.Equal((-1.0, 4.0, 0.0, 4.0), (minX, maxX, minY, maxY));
             Assert.Equal(P(0, 1), MathXYZ.RotateAboutZ(90, P(1, 0)));
+            Assert.Equal(P(1, 2, 3), P(1, 2, 3).RotatedAboutY(0));
+            Assert.Equal(P(1, 0, 0), P(0, 0, 1).RotatedAboutY(90));
             Assert.Equal(P(-1, 0), MathXYZ.LinearInterpolation(P(0, 0), P(2, 0), -1));
             Assert.Equal(P(2, 2), MathXYZ.Centroid(Square));
         }

@@ -15,11 +15,11 @@ namespace Tests.MathExtensionsTests
             // A negative leading coefficient gives the same order.
             SimpleSolver.SecondGradeEquation(-1, 1, 2, out r0, out r1);
             Assert.Equal((2.0, -1.0), (r0, r1));
-            // A negative discriminant collapses both roots onto -B/2A; A = 0 is solved as linear with 0 beside it.
+            // A negative discriminant collapses both roots onto -B/2A; A = 0 is solved as linear, its root twice.
             SimpleSolver.SecondGradeEquation(1, -2, 5, out r0, out r1);
             Assert.Equal((1.0, 1.0), (r0, r1));
             SimpleSolver.SecondGradeEquation(0, 2, -4, out r0, out r1);
-            Assert.Equal((0.0, 2.0), (r0, r1));
+            Assert.Equal((2.0, 2.0), (r0, r1));
         }
 
         [Fact]
@@ -30,7 +30,7 @@ namespace Tests.MathExtensionsTests
             SimpleSolver.ThirdGradeEquation(1, 0, 1, -2, out r0, out r1, out r2);
             Assert.Equal(new[] { 1.0, 1.0, 1.0 }, new[] { r0, r1, r2 }, new Near(1e-9));
             SimpleSolver.ThirdGradeEquation(0, 1, -3, 2, out r0, out r1, out r2);
-            Assert.Equal(new[] { 0.0, 1.0, 2.0 }, new[] { r0, r1, r2 }, new Near(1e-9));
+            Assert.Equal(new[] { 1.0, 2.0, 2.0 }, new[] { r0, r1, r2 }, new Near(1e-9));
         }
 
         [Fact]

@@ -24,8 +24,8 @@ namespace MathExtensions.Solvers
 			// Clamping here means callers never get an indication that the real roots do not
 			// exist.
 			if (discriminant<0.0) discriminant=0.0;
-			// With A within ZERO of zero the equation is treated as linear, and Root1 is forced to
-			// 0 as a placeholder.
+			// With A within ZERO of zero the equation is treated as linear, and both roots are its
+			// root -C/B.
 			if (Math.Abs(A)>MathEx.ZERO)
             { Root1=(-B-Math.Sqrt(discriminant))/(2.0*A); otherRoot=(-B+Math.Sqrt(discriminant))/(2.0*A);
               if (Root1>otherRoot) { double swapRoot=Root1;Root1=otherRoot;otherRoot=swapRoot; } }
@@ -34,7 +34,7 @@ namespace MathExtensions.Solvers
 				Root1=0.0;
                 // If both A and B are near zero there is no equation left, and both roots come
                 // back as 0.
-                if (Math.Abs(B)>MathEx.ZERO) otherRoot=-C/B; else otherRoot=0.0;
+                if (Math.Abs(B)>MathEx.ZERO) otherRoot=Root1=-C/B; else otherRoot=0.0;
 			}
 			// The smaller root goes to Root0 only when it is not negative. For example, roots -1
 			// and 2 give Root0=2, Root1=-1, so callers reading Root0 get the non-negative root
@@ -54,9 +54,9 @@ namespace MathExtensions.Solvers
  int i;
 
 Root0=Root1=Root2=0.0;
- // With A near zero this falls back to the quadratic B*x^2+C*x+D and reports 0 as Root0, so
- // callers cannot tell this case from a genuine root at zero.
- if (Math.Abs(A)<MathEx.ZERO) { Root0=0; SecondGradeEquation(B,C,D,out Root1,out Root2);return; }
+ // With A near zero this falls back to the quadratic B*x^2+C*x+D, whose second root is repeated
+ // in Root2.
+ if (Math.Abs(A)<MathEx.ZERO) { SecondGradeEquation(B,C,D,out Root0,out Root1);Root2=Root1;return; }
 
  // M is the depressed-cubic p coefficient. For example, A=1, B=0, C=-3 gives M=-3.
  M=(3.0*C/A-MathEx.Sqr(B/A))/3.0;

@@ -184,11 +184,11 @@ namespace MathExtensions.XYZ
         /// <returns></returns>
         public static Boolean PointInPoligon(xyz Point,xyz[] Vertexes,Double Tolerance)
         {
- // The axis is built only to reject degenerate vertex sets. The test itself runs on the raw
- // coordinates, so Vertexes must already lie in z=0.
+ // The axis rejects degenerate vertex sets, and the point and the vertexes are moved into its
+ // local frame so that the XY test applies to a polygon in any plane.
  Axis axis=AxisBuilder.Create(Vertexes,Tolerance,false);
  if (axis==null) return false;
- return IsPointInPolygonXY(Point,Vertexes,Tolerance);
+ return IsPointInPolygonXY(axis.ToLocal(Point),axis.ToLocal(Vertexes),Tolerance);
         }
 
         /// <summary>
@@ -255,10 +255,12 @@ namespace MathExtensions.XYZ
             xyz p1,p2,intersection;
             // Each edge gets two shifted points, stored as pairs [2i, 2i+1].
             xyz[] crosspoints=new xyz[2*Points.Length];
-            // Fewer than 3 points cannot define a plane, and Points is left unchanged.
+            // Fewer than 3 points, collinear points or a repeated consecutive point cannot define a
+            // plane or an edge, and Points is left unchanged.
             if (Points.Length < 3) return false;
 
             Axis axis=AxisBuilder.Create(Points,Tolerance,false);
+            if (axis==null) return false;
             // The polygon normal in global coordinates. It is used to build a per-edge frame whose
             // local z points across the edge within the polygon plane.
             xyz Zipro=axis.ToGlobal(xyz.UNITARY_Z,false);
@@ -268,6 +270,7 @@ namespace MathExtensions.XYZ
                 if (i!=Points.Length-1) p2=Points[i+1]; else p2=Points[0];
 
                 Axis caxis=AxisBuilder.Create(p1,p2,p1+Zipro,false);
+                if (caxis==null) return false;
                 p2=new xyz(p1.DistanceToPoint(p2),0.0,0.0);p1=xyz.ZERO;
                 // Each edge end is shifted Distance along that local z, giving the offset edge.
                 // The sign of Distance, together with vertex order, picks inside or outside.

@@ -51,7 +51,7 @@ namespace MathExtensions.XYZ {
             return RotatedAboutZ(CosA, SinA);
         }
         public xyz RotatedAboutY(double CosA, double SinA) {
-            return new xyz(x * SinA + z * CosA, y, x * CosA - z * SinA);
+            return new xyz(x * CosA + z * SinA, y, z * CosA - x * SinA);
         }
         /// <summary>
         /// Angle in degrees.
