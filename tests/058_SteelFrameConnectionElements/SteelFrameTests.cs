@@ -310,6 +310,41 @@ namespace Tests.SteelFrameTests
         }
 
         [Fact]
+        public void WeldedFlangePlateSpliceShowsTheBoltsOfBothPlatesEndOn()
+        {
+            var database = Catalog();
+            var joint = new FlangePlateBeamSpliceSimpleJoint
+            {
+                BeamSection = database.Sections["W18X35"], BeamMaterial = database.Materials["A992"], FlangePlateMaterial = database.Materials["A992"],
+                Bolts = database.Bolts["3/4-A325-N"], FlangePlateNcol = 4, FlangePlateNrow = 2, FlangePlateSpaTransversal = 3, FlangePlateSpaLongitudinal = 3,
+                FlangePlateSpaTransversalBetweenGroups = 3, FlangePlateSpaLongitudinalBetweenGroups = 4, FlangePlateThickness = 0.5,
+                FlangePlateLeLongitudinal = 1.5, FlangePlateLeTransversal = 1.5, FlangePlateWeld = database.Welds["E70XX"], FlangePlateWeldSize = 0.25,
+                WeldedAtOneSide = true, FlangePlateLengthOnWeldedSide = 6, FlangePlateBoltGroupDistanceToCenter = 2, Setback = 0.5,
+            };
+            var drawer = new Bentley.SXPlatform.DesktopControls.Dxf.DXFDrawer();
+            joint.RenderDxf(new SteelFrameConnectionElements.Drawing.Dxf.Dxf(drawer), 0);
+            // Bolts seen from the side: one row group per plate in elevation (2 + 2), and in the end view both halves
+            // of the columns on the top plate as on the bottom one (2 x 2 + 2 x 2).
+            double length = 0.5 + 0.425 + 0.75;
+            Assert.Equal(12, drawer.Commands.Count(c => c.Mode == Bentley.SXPlatform.Core.Drawing.Element.Lines && c.LineStyle == Bentley.SXPlatform.Core.Drawing.LineStyles.DashDot
+                && c.VertexLocations.Length == 2 && Math.Abs(Math.Sqrt(Math.Pow(c.VertexLocations[1].x - c.VertexLocations[0].x, 2) + Math.Pow(c.VertexLocations[1].y - c.VertexLocations[0].y, 2)) - length) < 1e-6));
+        }
+
+        [Fact]
+        public void BottomViewDashesTheEdgeOfTheTopFlangeCopedLonger()
+        {
+            var drawer = new Bentley.SXPlatform.DesktopControls.Dxf.DXFDrawer();
+            GlobalUnitSystem.Set(new UnitSystemSpec { Force = ForceUnit.Kip, Length = LengthUnit.Inch, Angle = AngleUnit.Degree, Time = TimeUnit.Second });
+            var section = new SteelFrameConnectionElements.Design.SectionIInfo(Catalog().Sections["W18X35"], BuiltUpIFlangePosition.None);
+            // Top cope 4 long, bottom cope 2: seen from below, the full section begins at 0.5 + 4 where the top flange, hidden
+            // above the bottom one, ends.
+            new SteelFrameConnectionElements.Drawing.Members.TDxfBeam(new SteelFrameConnectionElements.Drawing.Dxf.Dxf(drawer), section, 30,
+                new SteelFrameConnectionElements.Drawing.RDrawingCoped(1, 4, 1, 2), 0.5, 0, 0, BuiltUpIFlangePosition.None).DrawBottomView();
+            Assert.Contains(drawer.Commands, c => c.Mode == Bentley.SXPlatform.Core.Drawing.Element.Lines && c.LineStyle == Bentley.SXPlatform.Core.Drawing.LineStyles.Dash
+                && c.VertexLocations.All(v => Math.Abs(v.x - 4.5) < 1e-9));
+        }
+
+        [Fact]
         public void PlateWithoutCornerClipsDrawsOneOutlineInTheTopView()
         {
             var drawer = new Bentley.SXPlatform.DesktopControls.Dxf.DXFDrawer();

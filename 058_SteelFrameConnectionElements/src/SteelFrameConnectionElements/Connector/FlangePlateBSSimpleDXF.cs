@@ -522,21 +522,18 @@ namespace SteelFrameConnectionElements.Connector
                 DrawInnerPlatePair(true, m_botConnectedThickness);
             }    
 
-            // In the end view the welded side's top bolts are omitted, while the bottom groups
-            // below are always drawn.
-            if (!m_oneSideWelded)
+            // In the end view each plate shows its bolted half's groups, whether or not the other
+            // side is welded.
+            m_dxf.PushMatrix();
+            try
             {
-                m_dxf.PushMatrix();
-                try
-                {
-                    DrawFrontBoltGroup(m_topConnectedThickness);
-                    m_dxf.FlipHorizontal();
-                    DrawFrontBoltGroup(m_topConnectedThickness);
-                }
-                finally
-                {
-                    m_dxf.PopMatrix();
-                }
+                DrawFrontBoltGroup(m_topConnectedThickness);
+                m_dxf.FlipHorizontal();
+                DrawFrontBoltGroup(m_topConnectedThickness);
+            }
+            finally
+            {
+                m_dxf.PopMatrix();
             }
 
             m_dxf.PushMatrix();

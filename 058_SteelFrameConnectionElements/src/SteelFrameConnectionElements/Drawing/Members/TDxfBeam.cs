@@ -248,7 +248,9 @@ namespace SteelFrameConnectionElements.Drawing.Members
             double webTFlangeWidth = BuiltupIFlangePosition == BuiltUpIFlangePosition.TopFlange ? bfBot : bfTop;
             TDxfDrawSlantedBeam dxfDrawBeam = new TDxfDrawSlantedBeam(m_dxf, (MemberLength - Math.Max(CopedCT, CopedCB)) * CosSlope, webTFlangeWidth, m_skewAngle);
         
-        if (CopedCT > CopedCB - ZERO) {
+        // Seen from below, the left edge is solid when the bottom cope is at least the top cope;
+        // otherwise the top flange's end lies hidden above the bottom flange and is dashed.
+        if (CopedCB > CopedCT - ZERO) {
           dxfDrawBeam.Draw(GetBrokenX(), GetBrokenY());
         }
         else {
