@@ -20,6 +20,10 @@ namespace Bentley.SXPlatform.Data
         private readonly ITransactionStack m_transactions;
         private readonly RowSetLink m_rowSet;
         private readonly TableConversor m_conversor;
+        /// <summary>
+        /// The default table that IsDefault compares with, built once. Null means not built yet.
+        /// </summary>
+        private ITable m_default;
 
         /// <summary>
         /// Throws InvalidOperationException when the parent column cannot supply tables per row.
@@ -220,23 +224,23 @@ namespace Bentley.SXPlatform.Data
             if (col == null)
                 return false;
 
-            if (this.IsDefault(row) && col[otherRow].Equals(col.DefaultValue))
+            if (this.IsDefault(row) && otherColumn.IsDefault(otherRow))
                 return true;
 
-            if (this.IsDefault(row) || col[otherRow].Equals(col.DefaultValue))
+            if (this.IsDefault(row) || otherColumn.IsDefault(otherRow))
                 return false;
 
             return this.EqualTo(row, col[otherRow]);
         }
 
         /// <summary>
-        /// Building first means the comparison never sees null. DefaultValue is a new instance, so
-        /// this depends on ITable.Equals comparing contents.
+        /// Building first means the comparison never sees null. The default is built once and kept,
+        /// so this depends on ITable.Equals comparing contents.
         /// </summary>
         public override bool IsDefault(Guid guid)
         {
             LinkedTableFor(guid);
-            return m_data[guid].Equals(this.DefaultValue);
+            return m_data[guid].Equals(m_default ?? (m_default = this.DefaultValue));
         }
 
         /// <summary>

@@ -1,7 +1,9 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using Bentley.SXPlatform.Data;
 using Xunit;
 
@@ -48,9 +50,11 @@ namespace Tests.PlatformDataTests
     {
         public readonly IFieldReference<Bar, Node> Start;
         public readonly IField<Bar, Nodes> Points;
+        public readonly ITable Data;
 
         public Bars(IFieldsBuilder<Bar> fields, ITransactionStack transactions) : base(fields.Table, transactions, null)
         {
+            Data = fields.Table;
             Start = fields.AddReference<Nodes, Node>("Start", ReferenceType.Strong);
             Points = fields.AddCollection<Nodes, Node>("Points");
         }
@@ -167,6 +171,27 @@ namespace Tests.PlatformDataTests
             Assert.Equal(new[] { a.Guid, c.Guid, own.Guid }, again.Select(n => n.Guid));
             Assert.Equal(9, again.X[again[a.Guid]]);
             Assert.True(again.Data.Equals(linked.Data));
+        }
+
+        [Fact]
+        public void ComparingLinkedNestedCollectionsBuildsTheirDefaultOnce()
+        {
+            var nodes = ObjectCollectionsBuilder.NewInstance<Nodes, Node>("Nodes", null, null);
+            var bars = ObjectCollectionsBuilder.NewInstance<Bars, Bar>("Bars", nodes.Info, null);
+            Bar bar = bars.Add();
+            var one = ObjectCollectionsBuilder.NewLinkedInstance<Bars, Bar>(bars.Data, nodes.Info, nodes.Info, null);
+            var two = ObjectCollectionsBuilder.NewLinkedInstance<Bars, Bar>(bars.Data, nodes.Info, nodes.Info, null);
+            const BindingFlags hidden = BindingFlags.NonPublic | BindingFlags.Instance;
+            object builder = one.Points.GetType().GetField("m_builder", hidden).GetValue(one.Points);
+            var built = (ICollection)builder.GetType().GetField("m_map", hidden).GetValue(builder);
+
+            Assert.True(one.Data.Equals(two.Data));
+            int tables = built.Count;
+            Assert.True(one.Data.Equals(two.Data));
+            Assert.Equal(tables, built.Count);
+            one.Points[one[bar.Guid]].Add();
+            Assert.False(one.Data.Equals(two.Data));
+            Assert.False(two.Data.Equals(one.Data));
         }
     }
 }
