@@ -199,15 +199,10 @@ namespace JalnoVio.DAL_Imp
                         if (m_connection.Length > 0)
                         {
 
-                            if (File.Exists(m_connection))
-                            {
-                                File.Delete(m_connection);
-                            }
-                            FileInfo fi = new FileInfo(m_connection);
-                            // The file was deleted just above because OpenOrCreate does not
-                            // truncate, so writing into a longer existing file would leave its old
-                            // tail after the new XML.
-                            XmlTextWriter w = new XmlTextWriter(fi.Open(FileMode.OpenOrCreate, FileAccess.Write, FileShare.None), System.Text.Encoding.UTF8);
+                            // The model is serialized into memory first, so that a failure leaves
+                            // the old file as it was.
+                            MemoryStream xml = new MemoryStream();
+                            XmlTextWriter w = new XmlTextWriter(xml, System.Text.Encoding.UTF8);
                             w.Formatting = Formatting.Indented;
                             XmlSerializer ser;
                             try
@@ -217,11 +212,29 @@ namespace JalnoVio.DAL_Imp
                             }
                             catch (Exception ex)
                             {
-                                // Serialization errors are only shown, not rethrown. The writer is
-                                // still closed below, so the file handle is released either way.
+                                // Serialization errors are only shown, not rethrown, and nothing
+                                // is written.
                                 System.Windows.Forms.MessageBox.Show(ex.ToString());
+                                xml = null;
                             }
                             w.Close();
+
+                            if (xml != null)
+                            {
+                                if (File.Exists(m_connection))
+                                {
+                                    File.Delete(m_connection);
+                                }
+                                FileInfo fi = new FileInfo(m_connection);
+                                // The file was deleted just above because OpenOrCreate does not
+                                // truncate, so writing into a longer existing file would leave its
+                                // old tail after the new XML.
+                                using (FileStream file = fi.Open(FileMode.OpenOrCreate, FileAccess.Write, FileShare.None))
+                                {
+                                    byte[] bytes = xml.ToArray();
+                                    file.Write(bytes, 0, bytes.Length);
+                                }
+                            }
 
                             if (m_fileWatcherUsed == true)
                             {
@@ -753,14 +766,15 @@ namespace JalnoVio.DAL_Imp
                                         {
                                             //Add SS item list.
                                             m_pDB.BridgeList[bi].SuperstructureItemList.SuperstructureItem = new SuperstructureItemType[SSLP];
-                                            //Add SS list to DB
-                                            m_pDB.SuperstructureList = new SuperstructureType[SSLP];
+                                            //Add SS list to DB, after the superstructures of the bridges before
+                                            int first = m_pDB.SuperstructureList == null ? 0 : m_pDB.SuperstructureList.Length;
+                                            Array.Resize(ref m_pDB.SuperstructureList, first + SSLP);
                                             int k = 1;
                                             while (k <= SSLP)
                                             {
                                                 int i = k - 1;
-                                                // Item and object share index i. A null v1 entry
-                                                // leaves null at that index in both arrays.
+                                                // The item's index i is the object's first + i. A
+                                                // null v1 entry leaves null at both places.
                                                 if (pLftmp.BridgeList[bi].SuperstructureList.Superstructure[i] != null)
                                                 {
                                                     //Add Superstructure Item
@@ -775,7 +789,7 @@ namespace JalnoVio.DAL_Imp
                                                     ID(pSSt);
                                                     DoCreateChangeLogEntry(pSSt);
                                                     SSv1ToSS(pLftmp.BridgeList[bi].SuperstructureList.Superstructure[i], pSSt);
-                                                    m_pDB.SuperstructureList[i] = pSSt;
+                                                    m_pDB.SuperstructureList[first + i] = pSSt;
                                                     //Add a refID Link to the item list
                                                     m_pDB.BridgeList[bi].SuperstructureItemList.SuperstructureItem[i].SuperstructureRefID = GetID(pSSt).ToString();
                                                 }

@@ -113,18 +113,47 @@ namespace Tests.JalnoVioDALImpTests
             string file = NewFile("v1.xml",
                 "<MelleVik xmlns=\"http://tempuri.org/MelleVik.xsd\"><ObjModelVersion>1</ObjModelVersion><BridgeList><Bridge><Name>B1</Name>"
                 + "<SuperstructureList><Name>L</Name><Superstructure><Name>Deck</Name><StartSta><station>10</station></StartSta>"
-                + "<EndSta><station>60</station></EndSta></Superstructure></SuperstructureList></Bridge></BridgeList><ID_Count>1</ID_Count></MelleVik>");
+                + "<EndSta><station>60</station></EndSta></Superstructure></SuperstructureList></Bridge>"
+                + "<Bridge><Name>B2</Name><SuperstructureList><Name>L</Name><Superstructure><Name>Deck2</Name></Superstructure></SuperstructureList></Bridge>"
+                + "</BridgeList><ID_Count>1</ID_Count></MelleVik>");
             var dal = (DAL_XML)new DAL_Factory_Imp().CreateDAL(1, file, "t", "t");
             dal.Open();
 
             MelleVik db = dal.GetDB();
             Assert.Equal("3", db.ObjModelVersion);
-            Assert.Equal(1, dal.NumberOfSuperstructures());
             Assert.Equal("Deck", db.SuperstructureList[0].Name);
             SuperstructureItemType item = db.BridgeList[0].SuperstructureItemList.SuperstructureItem[0];
             Assert.Equal("Deck", item.Name);
             Assert.Equal(60, item.EndSta.station);
             Assert.Equal(db.SuperstructureList[0].ObjectID, item.SuperstructureRefID);
+            // The second bridge's superstructure is added after the first's, not in its place.
+            Assert.Equal(2, dal.NumberOfSuperstructures());
+            Assert.Equal("Deck2", db.SuperstructureList[1].Name);
+            Assert.Equal(db.SuperstructureList[1].ObjectID, db.BridgeList[1].SuperstructureItemList.SuperstructureItem[0].SuperstructureRefID);
+        }
+
+        [Fact]
+        public void ProjectThatCannotBeWrittenLeavesTheOldFileWhole()
+        {
+            string file = NewFile("project.xml", Project);
+            var dal = (DAL_XML)new DAL_Factory_Imp().CreateDAL(1, file, "t", "t");
+            dal.Open();
+            // A health that the schema does not name cannot be written, and Save shows why.
+            dal.GetDB().BridgeList[0].Health = (OM_HealthType)9;
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                foreach (System.Windows.Forms.Form box in System.Windows.Forms.Application.OpenForms)
+                {
+                    timer.Stop();
+                    box.Close();
+                    return;
+                }
+            };
+            timer.Start();
+            dal.Save();
+            timer.Stop();
+            Assert.Equal(Project, File.ReadAllText(file));
         }
 
         [Fact]
