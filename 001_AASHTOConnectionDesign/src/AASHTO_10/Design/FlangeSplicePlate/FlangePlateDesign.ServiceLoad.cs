@@ -347,7 +347,7 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
         /// <summary>
         /// Fills both the top and bottom flange forces for one flexure sign from a single call.
         /// Each getter therefore triggers a full recalculation of both flanges. Reporting is
-        /// switched off entirely for design codes K5 and later. It is also switched off for a
+        /// switched off during the calculation for design codes K5 and later. It is also switched off for a
         /// left-side load whose ID is already logged, so the same equations are not written twice.
         /// </summary>
         public void CalculateServiceLoad(bool PositiveFlexure)
@@ -386,8 +386,8 @@ namespace AASHTOConnectionDesign.AASHTO_10.Design.FlangeSplicePlate
 
             bool isLeft = Location == 1;
 
-            // This is captured after the K5 check, so for those codes it already holds false.
-            bool isReporting = ReferencesStorage.Enabled;
+            // The reporting state from before the K5 check, restored for those codes at the end.
+            bool isReporting = oldEnabled;
 
             // Only the left location is suppressed. A right-side calculation of an already logged
             // load ID still reports.
