@@ -33,11 +33,12 @@ namespace Tests.LRFD06Tests
 
         /// <summary>The girder with its slab and two layers of deck bars, at the point G1-5, designed for one force with
         /// basic computations only (section properties and moments).</summary>
-        private static ILRFD06MemberDesignResults Basic(bool Composite, Action<ILRFD06MemberDesignCriteria> Criteria = null)
+        private static ILRFD06MemberDesignResults Basic(bool Composite, Action<ILRFD06MemberDesignCriteria> Criteria = null, Action<ILRFDMaterial> Steel = null)
         {
             ILRFD06Code code = CLRFDSteelDesign.GetLRFD06Code();
             ILRFDMaterial material = code.CreateMaterial("Steel");
             (material.E, material.Fyc, material.Fyt, material.Fyw, material.FcSlab) = (29000, 50, 50, 50, 4);
+            Steel?.Invoke(material);
             ILRFD06MemberDesign member = code.CreateMember(Sections.CreateIWeldedWithCoverPlates("G1", 22, 1.5, 0, 54, 0.5625, 16, 1, 0), material, 1200);
             ILRFD06MemberDesignCriteria criteria = member.Criteria;
             (criteria.POIName, criteria.SlabN, criteria.SlabThickness, criteria.SlabWidth, criteria.SlabY) = ("G1-5", 8, 8.5, 100, 5.25);
@@ -122,6 +123,14 @@ namespace Tests.LRFD06Tests
             Assert.Equal(-5.109447, basic.YNALR3N[0].Value, 5);
             Assert.Equal(1351.871, basic.SSteelTopLR3N[0].Value, 2);
             Assert.Equal(1913.580, basic.SSteelBottomLR3N[0].Value, 2);
+        }
+
+        [Fact]
+        public void CoverPlateYieldStrengthsAreReportedUnderTheirOwnFlange()
+        {
+            ILRFD06BasicIntermediateResults basic = Basic(true, null, m => (m.FyCoversTop, m.FyCoversBottom) = (new List<double> { 50 }, new List<double> { 36, 70 })).BasicIntermediateResults;
+            Assert.Equal("50", ((CStringIntermediateResult)basic.MaterialFyCoversTop[0]).StrValue);
+            Assert.Equal("36,70", ((CStringIntermediateResult)basic.MaterialFyCoversBottom[0]).StrValue);
         }
 
         [Fact]
@@ -231,6 +240,18 @@ namespace Tests.LRFD06Tests
             ILRFD06BasicIntermediateResults basic = results.BasicIntermediateResults;
             Assert.Equal((18, 1.25, 1), (basic.LeftTopFlangeWidthTub[0].Value, basic.LeftTopFlangeThickTub[0].Value, basic.BottomFlangeThicknessTub[0].Value));
             Assert.True(results.FlexuralPosCapacities.Check_6_11_7_2_1_1_LeftTub[0].Ratio < 1);
+        }
+
+        [Fact]
+        public void TubDpIsThePlasticNeutralAxisDepthBelowTheSlabTopWhenItLiesInTheSlab()
+        {
+            // A 300 in wide slab, 0.85 x 4 x 300 x 8.5 = 8670 kip, outweighs the steel (8641 kip, the webs inclined): the plastic
+            // neutral axis lies in the slab (D6.1-1, case 3), Y-bar = 8.5 x 8641 / 8670 = 8.472 in below its top, and Dp
+            // (6.10.7.1.2) is that depth.
+            ILRFD06BasicIntermediateResults basic = Designed("U2-33", code => TubMember(code, c => c.SlabWidth = 300),
+                new double?[] { 12000, 3000, 2500, 24000, -8000 }).BasicIntermediateResults;
+            Assert.Equal(3, basic.PmControllingCase[0].Value);
+            Assert.Equal(basic.PmYBar[0].Value, basic.DpLeftTub[0].Value, 9);
         }
 
         [Fact]

@@ -792,8 +792,8 @@ namespace LRFD06
         }
 
         /// <summary>
-        /// Despite its name, this method lists the top cover yield strengths. Its sibling below
-        /// lists the bottom ones. With no covers, it reports "0".
+        /// Lists the bottom cover yield strengths. Its sibling below lists the top ones. With no
+        /// covers, it reports "0".
         /// </summary>
         CStringIntermediateResult GetMaterialFyCoversBottomAsResult()
         {
@@ -801,14 +801,14 @@ namespace LRFD06
                 return null;
             string sListStrOutput = "";
         
-            for (int i = 0; i < mMember.GetFyCoverTopCount(); i++)
+            for (int i = 0; i < mMember.GetFyCoverBottomCount(); i++)
             {
                 if (i > 0)
                     sListStrOutput += ",";
-                sListStrOutput += string.Format("{0}", mMember.GetFyCoverTop(i));
+                sListStrOutput += string.Format("{0}", mMember.GetFyCoverBottom(i));
             }
 
-            if (mMember.GetFyCoverTopCount() <= 0)
+            if (mMember.GetFyCoverBottomCount() <= 0)
                 sListStrOutput = "0";
             return (new CStringIntermediateResult(sListStrOutput));
         }
@@ -818,14 +818,14 @@ namespace LRFD06
             if (this.mMember == null)
                 return null;
             string sListStrOutput = "";
-            for (int i = 0; i < mMember.GetFyCoverBottomCount(); i++)
+            for (int i = 0; i < mMember.GetFyCoverTopCount(); i++)
             {
                 if (i > 0)
                     sListStrOutput += ",";
-                sListStrOutput += string.Format("{0}", mMember.GetFyCoverBottom(i));
+                sListStrOutput += string.Format("{0}", mMember.GetFyCoverTop(i));
             }
 
-            if (mMember.GetFyCoverBottomCount() <= 0)
+            if (mMember.GetFyCoverTopCount() <= 0)
                 sListStrOutput = "0";
             return (new CStringIntermediateResult(sListStrOutput));
         }

@@ -127,9 +127,8 @@ namespace LRFD06
 				case EPmControllingCase.Case_5:
 				case EPmControllingCase.Case_6:
 				case EPmControllingCase.Case_7:
-					// In cases 3 to 7 YBar is measured from the slab top, and half the slab is
-					// subtracted instead.
-					Dist = Math.Abs(YBar - HalfSlab);
+					// In cases 3 to 7 YBar is measured from the slab top, so it is Dp itself.
+					Dist = Math.Abs(YBar);
 					Dp = Dist;
 					break;
 				default:
