@@ -75,9 +75,9 @@ namespace Tests.LRFD06Tests
             // = 2.751 ksi, times 1.5 (2006) or 1.75.
             Assert.Contains("  SummaryDataOD_6_10_5: Fatigue check: Bottom flange to web FATIGUE1_FINAL   ratio 0.2579 Article 6.6.1.2.2\n", text);
             Assert.Contains("  SummaryDataOD_6_10_5: Fatigue check: Bottom flange to web FATIGUE1_FINAL   ratio 0.3009 Article 6.6.1.2.2\n", text);
-            // The top transverse stiffener's weld end 4 in (TransStiffnerDistToTop) up the web from the bottom flange: C' (12 ksi)
-            // for 7000 kip-in * (42.897 - 4) in / 109139 in4 = 2.495 ksi, times 1.75.
-            Assert.Contains("  SummaryDataOD_6_10_5: Fatigue check: Top transversal stiffenerFATIGUE1_FINAL   ratio 0.3638 Article 6.6.1.2.2\n", text);
+            // The bottom transverse stiffener's weld end 6 in (TransStiffnerDistToBottom) up the web from the bottom flange: C'
+            // (12 ksi) for 7000 kip-in * (42.897 - 6) in / 109139 in4 = 2.366 ksi, times 1.75.
+            Assert.Contains("  SummaryDataOD_6_10_5: Fatigue check: Bottom transversal stiffenerFATIGUE1_FINAL   ratio 0.3451 Article 6.6.1.2.2\n", text);
             // Vp = 0.58 Fyw D tw = 880.9, k = 5 + 5 / (162 / 54)^2, C = 0.549, tension field: phi Vn = 592.8.
             Assert.Contains("STRENGTH1_FINAL  Vu 440 phi Vn 592.8 Pass Equation 6.10.9.1-1\n", text);
             // LFD 2002, inventory: RF = (C - 1.3 D) / (2.17 L) for D = 9600 + 2400 + 1670 kip-in, L = 13700 or -4570 kip-in
@@ -94,6 +94,31 @@ namespace Tests.LRFD06Tests
             Assert.Contains("  Shear.ShearRatingFactor_LLIp                              STRENGTH1_FINAL  ratio 0.7487   value 1.336    demand 1", text);
             Assert.Contains("  Shear.ShearRatingFactor_LLIn                              STRENGTH1_FINAL  ratio 0.09082  value 11.01    demand 1", text);
             Assert.Matches("  governing: [A-Z0-9_]+, ratio [0-9.]+, Equation", text);
+        }
+
+        [Fact]
+        public void TopTransverseStiffenerIsCheckedDownFromTheTopFlangeAsATopDetail()
+        {
+            // The weld end 4 in (TransStiffnerDistToTop) below the top flange, 11.103 - 4 = 7.103 in above the n section's
+            // neutral axis, where the negative live load gives tension: 1.75 * 1800 kip-in * 7.103 in / 109139 in4 = 0.205 ksi.
+            // Under 100 kip-in of steel dead load the compression there is less than twice that, and the detail is checked:
+            // C' (12 ksi) for 7000 kip-in * 7.103 in / 109139 in4 = 0.4556 ksi, times 1.75. Under 2000 kip-in, 2000 * 28.99 /
+            // 42044 = 1.379 ksi of compression, it is not (6.6.1.2.1).
+            string text = Run(Girder, Material, Member, "rebar 2.5 2", "rebar 3.1 6.5",
+                "force FATIGUE1_FINAL Fatigue_1 IsCompositeSection=true Mz=100,0,0,5200,-1800 Fy=10,5,3,48,-14",
+                "force FATIGUE2_FINAL Fatigue_1 IsCompositeSection=true Mz=2000,0,0,5200,-1800 Fy=10,5,3,48,-14");
+            Assert.Contains("  SummaryDataOD_6_10_5: Fatigue check: Top transversal stiffenerFATIGUE1_FINAL   ratio 0.06644 Article 6.6.1.2.2\n", text);
+            Assert.DoesNotContain("Top transversal stiffenerFATIGUE2_FINAL", text);
+        }
+
+        [Fact]
+        public void NoncompactPositiveFlexureChecksTheSlabUnderStrengthI()
+        {
+            // Flanges and web of 90 ksi steel: noncompact (6.10.6.2.2). The slab's stress (3000 + 2500 + 24000) kip-in / (5297.3
+            // in3 at its top * n 8) = 0.6961 ksi against 0.6 f'c = 2.4 ksi (6.10.7.2.1).
+            string text = Run(Girder, Material.Replace("=50", "=90"), Member, "rebar 2.5 2", "rebar 3.1 6.5",
+                "force STRENGTH1_FINAL Strength_1 IsCompositeSection=true Mz=12000,3000,2500,24000,-8000 Fy=150,40,30,220,-60");
+            Assert.Contains("  FlexuralPos.CheckFSlabAgainstFPrimC                       STRENGTH1_FINAL  ratio 0.2901   value 2.4      demand 0.6961   Equation 6.10.7.2.1 check FSLAB\n", text);
         }
 
         [Fact]
@@ -148,7 +173,7 @@ namespace Tests.LRFD06Tests
 
         /// <summary>A full design at the point as the host ran it: the begin, middle and end bracing points of its number first
         /// (basic computations), then the point, each member made by Member, at one STRENGTH1_FINAL force.</summary>
-        private static ILRFD06MemberDesignResults Designed(string Point, Func<ILRFD06Code, ILRFD06MemberDesign> Member, double?[] Mz, double?[] Mx = null)
+        private static ILRFD06MemberDesignResults Designed(string Point, Func<ILRFD06Code, ILRFD06MemberDesign> Member, double?[] Mz, double?[] Mx = null, LRFD06.ELimitState LimitState = LRFD06.ELimitState.Strength_1)
         {
             ILRFD06MemberDesignResults results = null;
             foreach (string poi in new[] { "BBP_", "MBP_", "EBP_" }.Select(b => b + Point.Split('-')[1]).Concat(new[] { Point }))
@@ -159,7 +184,7 @@ namespace Tests.LRFD06Tests
                 if (poi != Point) member.Criteria.DesignChecksType = EDesignChecksType.BasicComputations;
                 ILRFDForceList forces = code.CreateForces();
                 ILRFDForce force = forces.Add(1);
-                (force.Name, force.StageName, force.LimitState, force.IsCompositeSection, force.CanRunDesign) = ("STRENGTH1_FINAL", "STRENGTH1_FINAL", LRFD06.ELimitState.Strength_1, true, true);
+                (force.Name, force.StageName, force.LimitState, force.IsCompositeSection, force.CanRunDesign) = ("STRENGTH1_FINAL", "STRENGTH1_FINAL", LimitState, true, true);
                 force.PreviousStagesDataList = new List<CPreviousStageData>();
                 if (poi == Point) (force.BeginBraceData, force.MiddleBraceData, force.EndBraceData) = (new CLRFDBracingPointData(), new CLRFDBracingPointData(), new CLRFDBracingPointData());
                 Mz.CopyTo(force.Mz, 0);
@@ -243,6 +268,17 @@ namespace Tests.LRFD06Tests
         }
 
         [Fact]
+        public void TubTopTransverseStiffenerIsATopDetail()
+        {
+            // 20000 kip-in of steel dead load leaves the top of the webs in compression well over twice the negative live
+            // load's tension: the top end of the transverse stiffeners is not checked for fatigue (6.6.1.2.1), the bottom end is.
+            ILRFD06FatigueIntermediateResults fatigue = Designed("U2-34", code => TubMember(code, c => (c.HasTraverseStiffeners, c.HasStiffenedWebs, c.SpacingBetweenTraverseStiffeners) = (true, true, 162)),
+                new double?[] { 20000, 0, 0, 5200, -1800 }, null, LRFD06.ELimitState.Fatigue_1).FatigueIntermediateResults;
+            Assert.Null(fatigue.Ratio__41_TopTransStiffWeb_LeftTub[0]);
+            Assert.Equal(0.1347, fatigue.Ratio__41_BottomTransStiffWeb_LeftTub[0].Value, 4);
+        }
+
+        [Fact]
         public void TubDpIsThePlasticNeutralAxisDepthBelowTheSlabTopWhenItLiesInTheSlab()
         {
             // A 300 in wide slab, 0.85 x 4 x 300 x 8.5 = 8670 kip, outweighs the steel (8641 kip, the webs inclined): the plastic
@@ -284,12 +320,12 @@ namespace Tests.LRFD06Tests
 
         /// <summary>The girder with its slab and two layers of deck bars (the lowest first), rated at inventory by LFD 2002 in lb
         /// and in for DC1, DC2, DW and the live load of the point.</summary>
-        private static ILFD2002MemberDesignResults Lfd()
+        private static ILFD2002MemberDesignResults Lfd(ISection Section = null, Action<ILFD2002MemberDesignCriteria, ILRFDForce> Set = null)
         {
             ILFD2002Code code = CLRFDSteelDesign.GetLFD2002Code();
             ILRFDMaterial material = code.CreateMaterial("Steel");
             (material.E, material.Fyc, material.Fyt, material.Fyw, material.FcSlab, material.Fys) = (29e6, 50000, 50000, 50000, 4000, 60000);
-            ILFD2002MemberDesign member = code.CreateMember(Sections.CreateIWeldedWithCoverPlates("G1", 22, 1.5, 0, 54, 0.5625, 16, 1, 0), material, 1200);
+            ILFD2002MemberDesign member = code.CreateMember(Section ?? Sections.CreateIWeldedWithCoverPlates("G1", 22, 1.5, 0, 54, 0.5625, 16, 1, 0), material, 1200);
             ILFD2002MemberDesignCriteria criteria = member.Criteria;
             (criteria.SlabN, criteria.SlabThickness, criteria.SlabWidth, criteria.UnbracedLength) = (8, 8.5, 100, 240);
             (criteria.HasTraverseStiffeners, criteria.HasStiffenedWebs, criteria.HasLongitudinalStiffeners, criteria.SpacingBetweenTraverseStiffeners) = (true, true, false, 162);
@@ -300,7 +336,33 @@ namespace Tests.LRFD06Tests
             new double?[] { 9.6e6, 2.4e6, 1.67e6, 13.7e6, -4.57e6 }.CopyTo(force.Mz, 0);
             new double?[] { 120e3, 32e3, 20e3, 126e3, -34e3 }.CopyTo(force.Fy, 0);
             (force.BeginBraceData, force.MiddleBraceData, force.EndBraceData) = (new CLRFDBracingPointData(), new CLRFDBracingPointData(), new CLRFDBracingPointData());
+            Set?.Invoke(criteria, force);
             return member.Design(forces);
+        }
+
+        [Fact]
+        public void LFDNoncompositeNegativeFlexureIsBracedByTheBottomFlangesLengthAndArea()
+        {
+            // Noncomposite, D / tw = 96: noncompact. In negative flexure the bottom flange (22 x 1.5) is braced over
+            // Lb = 200 <= 2e7 Af / (Fy d) = 2e7 * 33 / (50000 * 56.5) = 233.6 (the top flange's 16 in2 would give 113.3):
+            // Mu = Fcr S,bottom Rb with Fcr = Fy.
+            ILFD2002BendingIntermediateResults bending = Lfd(null, (c, f) => (f.IsCompositeSection, c.UnbracedLength) = (false, 200)).BendingIntermediateResults;
+            Assert.Equal(50000, bending.Fcr_LLIn[0].Value);
+            Assert.Equal(50000 * 1890.366 * bending.Rb_LLIn[0].Value / 1e6, bending.Mu_LLIn_BottomFlange[0].Value / 1e6, 2);
+        }
+
+        [Fact]
+        public void LFDSymmetricSectionWithLongitudinalStiffenersKeepsRbOneInNegativeFlexure()
+        {
+            // Equal flanges and no deck bars: a symmetric section. 1000 kip of axial compression (over 0.15 Fy A = 621.6 kip)
+            // leaves it noncompact and unbraced; with longitudinal stiffeners and D / tw = 172.8 <= 73000 / sqrt(Fyw), Rb = 1.
+            ILFD2002BendingIntermediateResults bending = Lfd(Sections.CreateIWeldedWithCoverPlates("G3", 22, 1.5, 0, 54, 0.3125, 22, 1.5, 0), (c, f) =>
+            {
+                (c.HasLongitudinalStiffeners, c.DeckReinforcementLayersList) = (true, new List<CDeckReinforcementLayer>());
+                f.Ps = -1e6;
+            }).BendingIntermediateResults;
+            Assert.Equal(1, bending.Rb_LLIn[0].Value);
+            Assert.Equal(bending.Mr_LLIn[0].Value, bending.Mu_LLIn_BottomFlange[0].Value);
         }
 
         [Fact]

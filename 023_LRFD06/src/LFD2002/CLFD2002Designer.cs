@@ -1647,7 +1647,7 @@ namespace LFD2002
 
             if (mMember.HasLongitudinalStiffeners)
             {
-                if (Math.Abs(mMember.SectionSteelAndLRN.SrrPos - mMember.SectionSteelAndLRN.SrrNeg) < 0)
+                if (Math.Abs(mMember.SectionSteelAndLRN.SrrPos - mMember.SectionSteelAndLRN.SrrNeg) < 0.001)
                 {
                     if (mWebSlenderness <= (73000 / Math.Sqrt(mMember.GetFyWeb())))
                         Rb = 1;
@@ -2832,7 +2832,7 @@ namespace LFD2002
                 bIsBraced = false;
             }
 
-            if (bIsBraced && (mLbTop.Value <= (2E7 * mAfTop.Value / (mMember.GetFyFlangeBottom() * mMember.GetDepth(EffectiveDesignSectionType.Noncomposite)))))
+            if (bIsBraced && (mLbBot.Value <= (2E7 * mAfBot.Value / (mMember.GetFyFlangeBottom() * mMember.GetDepth(EffectiveDesignSectionType.Noncomposite)))))
             {
                 return true;
             }

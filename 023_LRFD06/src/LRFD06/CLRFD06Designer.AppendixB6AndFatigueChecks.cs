@@ -856,11 +856,11 @@ namespace LRFD06
 
             #endregion check checks if they active
 
-            // Dy for the top case is measured from the top; the shared routine applies it the same
-            // way as the bottom value.
-            double TransStiffnerDist = mMember.TransStiffnerDistToTop; // distance from element for caclcualting top part of inertia see R(14-2)
+            // Dy for the top case is measured from the top; the shared routine measures it from
+            // the bottom of the web, so it gets the web depth less Dy.
+            double TransStiffnerDist = mMember.GetWebDepth() - mMember.TransStiffnerDistToTop; // distance from element for caclcualting top part of inertia see R(14-2)
 
-            CheckFatigueLimitStateForTransStiffnerToWeb(TransStiffnerDist);
+            CheckFatigueLimitStateForTransStiffnerToWeb(TransStiffnerDist, true);
 
             SaveResultsFatigueLimitStateForTOPTransStiffnerToWeb();
         }
@@ -878,12 +878,12 @@ namespace LRFD06
 
             double TransStiffnerDist = mMember.TransStiffnerDistToBottom; // distance from element for caclcualting top part of inertia see R(14-2)
 
-            CheckFatigueLimitStateForTransStiffnerToWeb(TransStiffnerDist);
+            CheckFatigueLimitStateForTransStiffnerToWeb(TransStiffnerDist, false);
 
             SaveResultsFatigueLimitStateForBOTTOMTransStiffnerToWeb();
         }
 
-        private void CheckFatigueLimitStateForTransStiffnerToWeb(double Dy)
+        private void CheckFatigueLimitStateForTransStiffnerToWeb(double Dy, bool IsTopFlange)
         {
             #region check checks if they active
 
@@ -949,9 +949,9 @@ namespace LRFD06
             m_dDistN = localDBN; // critical distance from neutral axis N
 
             
-            // Both the top and bottom stiffener calls pass false here, so they always use the
-            // bottom-side sign and the Mz[3] fatigue moment.
-            FatigueCheckCore(localDB, localDBN, localDBN3, false, EFatigueDetailCategory.C_Prim);
+            // The top stiffener end takes the top-side sign and the Mz[4] fatigue moment, the
+            // bottom end the bottom-side sign and Mz[3].
+            FatigueCheckCore(localDB, localDBN, localDBN3, IsTopFlange, EFatigueDetailCategory.C_Prim);
         }
         # endregion
         #region Compute General 6.6.1.2.2

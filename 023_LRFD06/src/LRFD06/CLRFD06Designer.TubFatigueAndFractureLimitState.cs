@@ -345,8 +345,8 @@ namespace LRFD06
 				return;
 			}
 
-			double dDy = mMember.TransStiffnerDistToTop;
-			CheckFatigueLimitStateForTransStiffnerToWebLeftTub(dDy);
+			double dDy = mMember.GetLeftWebHeight() - mMember.TransStiffnerDistToTop;
+			CheckFatigueLimitStateForTransStiffnerToWebLeftTub(dDy, true);
 
 			SaveResultsFatigueLimitStateForTOPTransStiffnerToWebLeftTub();
 		}
@@ -358,8 +358,8 @@ namespace LRFD06
 				return;
 			}
 
-			double dDy = mMember.TransStiffnerDistToTop;
-			CheckFatigueLimitStateForTransStiffnerToWebRightTub(dDy);
+			double dDy = mMember.GetRightWebHeight() - mMember.TransStiffnerDistToTop;
+			CheckFatigueLimitStateForTransStiffnerToWebRightTub(dDy, true);
 
 			SaveResultsFatigueLimitStateForTOPTransStiffnerToWebRightTub();
 		}
@@ -376,7 +376,7 @@ namespace LRFD06
 			}
 
 			double dDy = mMember.TransStiffnerDistToBottom;
-			CheckFatigueLimitStateForTransStiffnerToWebLeftTub(dDy);
+			CheckFatigueLimitStateForTransStiffnerToWebLeftTub(dDy, false);
 
 			SaveResultsFatigueLimitStateForBOTTOMTransStiffnerToWebLeftTub();
 		}
@@ -389,17 +389,18 @@ namespace LRFD06
 			}
 
 			double dDy = mMember.TransStiffnerDistToBottom;
-			CheckFatigueLimitStateForTransStiffnerToWebRightTub(dDy);
+			CheckFatigueLimitStateForTransStiffnerToWebRightTub(dDy, false);
 
 			SaveResultsFatigueLimitStateForBOTTOMTransStiffnerToWebRightTub();
 		}
 
 		/// <summary>
-		/// Shared by the top and bottom stiffener-end checks; only Dy differs between them. It uses
+		/// Shared by the top and bottom stiffener-end checks; Dy is measured from the bottom of the
+		/// web and IsTopFlange picks the side's sign and fatigue moment. It uses
 		/// the same bottom-or-top distance choice as the stiffener termination check, always as
 		/// category C'. It saves nothing itself; its caller saves the results.
 		/// </summary>
-		private void CheckFatigueLimitStateForTransStiffnerToWebLeftTub(double Dy)
+		private void CheckFatigueLimitStateForTransStiffnerToWebLeftTub(double Dy, bool IsTopFlange)
 		{
 			if (mForce == null || mMember == null || mYBottom == null || mYBottomN == null || mYBottom3N == null ||
 				mYTop == null || mYTopN == null || mYTop3N == null)
@@ -458,13 +459,13 @@ namespace LRFD06
 			m_dDist = dDist;
 			m_dDistN = dDistN;
 
-			FatigueCheckCore(dDist, dDistN, dDistN3, false, EFatigueDetailCategory.C_Prim);
+			FatigueCheckCore(dDist, dDistN, dDistN3, IsTopFlange, EFatigueDetailCategory.C_Prim);
 		}
 
 		/// <summary>
 		/// Right-web counterpart; it uses the right top flange and the right web height.
 		/// </summary>
-		private void CheckFatigueLimitStateForTransStiffnerToWebRightTub(double Dy)
+		private void CheckFatigueLimitStateForTransStiffnerToWebRightTub(double Dy, bool IsTopFlange)
 		{
 			if (mForce == null || mMember == null || mYBottom == null || mYBottomN == null || mYBottom3N == null ||
 				mYTop == null || mYTopN == null || mYTop3N == null)
@@ -521,7 +522,7 @@ namespace LRFD06
 			m_dDist = dDist;
 			m_dDistN = dDistN;
 
-			FatigueCheckCore(dDist, dDistN, dDistN3, false, EFatigueDetailCategory.C_Prim);
+			FatigueCheckCore(dDist, dDistN, dDistN3, IsTopFlange, EFatigueDetailCategory.C_Prim);
 		}
 
 		//---------------------------------------------------------

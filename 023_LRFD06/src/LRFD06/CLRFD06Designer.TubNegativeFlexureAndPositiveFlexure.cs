@@ -624,6 +624,7 @@ namespace LRFD06
             // The slab stress is checked only for these limit states. For any other state,
             // mCheckFSlabAgainstFPrimC is left as it was.
             bool calculateCondition = mForce.LimitState == ELimitState.Service_2 ||
+               mForce.LimitState == ELimitState.Strength_1 ||
                mForce.LimitState == ELimitState.Strength_2 ||
                 mForce.LimitState == ELimitState.Strength_3 ||
                 mForce.LimitState == ELimitState.Strength_4 ||
