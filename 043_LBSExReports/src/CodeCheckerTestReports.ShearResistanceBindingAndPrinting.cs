@@ -97,6 +97,8 @@ namespace LBSExReports
                     this.xrCC_SR_61092_1PR.DataBindings.Add("Tag", null, this.DetailReport13.DataMember + ".D0D_Ratio1", "{0:#0.000}");
                     this.xrCC_SR_61092_1PF.DataBindings.Add("Tag", null, this.DetailReport13.DataMember + ".D0D_Ratio1", "{0:#0.000}");
 
+                    foreach (DevExpress.XtraReports.UI.XRTableCell cell in new[] { this.xrCC_SR_61092_2P1, this.xrCC_SR_61092_2P2, this.xrCC_SR_61092_2PR, this.xrCC_SR_61092_2PF }) cell.DataBindings.Clear();
+                    this.xrCC_SR_61092_2PR.Tag = System.Convert.ToString(NA);
                     this.xrCC_SR_61092_2P1.Text = "---";
                     this.xrCC_SR_61092_2P2.Text = "---";
                     this.xrCC_SR_61092_2PR.Text = "---";
@@ -109,6 +111,8 @@ namespace LBSExReports
                     this.xrCC_SR_61092_2PR.DataBindings.Add("Tag", null, this.DetailReport13.DataMember + ".D0D_Ratio2", "{0:#0.000}");
                     this.xrCC_SR_61092_2PF.DataBindings.Add("Tag", null, this.DetailReport13.DataMember + ".D0D_Ratio2", "{0:#0.000}");
 
+                    foreach (DevExpress.XtraReports.UI.XRTableCell cell in new[] { this.xrCC_SR_61092_1P1, this.xrCC_SR_61092_1P2, this.xrCC_SR_61092_1PR, this.xrCC_SR_61092_1PF }) cell.DataBindings.Clear();
+                    this.xrCC_SR_61092_1PR.Tag = System.Convert.ToString(NA);
                     this.xrCC_SR_61092_1P1.Text = "---";
                     this.xrCC_SR_61092_1P2.Text = "---";
                     this.xrCC_SR_61092_1PR.Text = "---";
@@ -135,6 +139,8 @@ namespace LBSExReports
                     this.xrCC_SR_61093_1PR.DataBindings.Add("Tag", null, this.DetailReport15.DataMember + ".D0D_Ratio1", "{0:#0.000}");
                     this.xrCC_SR_61093_1PF.DataBindings.Add("Tag", null, this.DetailReport15.DataMember + ".D0D_Ratio1", "{0:#0.000}");
 
+                    foreach (DevExpress.XtraReports.UI.XRTableCell cell in new[] { this.xrCC_SR_61093_2P1, this.xrCC_SR_61093_2P2, this.xrCC_SR_61093_2PR, this.xrCC_SR_61093_2PF }) cell.DataBindings.Clear();
+                    this.xrCC_SR_61093_2PR.Tag = System.Convert.ToString(NA);
                     this.xrCC_SR_61093_2P1.Text = "---";
                     this.xrCC_SR_61093_2P2.Text = "---";
                     this.xrCC_SR_61093_2PR.Text = "---";
@@ -147,6 +153,8 @@ namespace LBSExReports
                     this.xrCC_SR_61093_2PR.DataBindings.Add("Tag", null, this.DetailReport15.DataMember + ".D0D_Ratio2", "{0:#0.000}");
                     this.xrCC_SR_61093_2PF.DataBindings.Add("Tag", null, this.DetailReport15.DataMember + ".D0D_Ratio2", "{0:#0.000}");
 
+                    foreach (DevExpress.XtraReports.UI.XRTableCell cell in new[] { this.xrCC_SR_61093_1P1, this.xrCC_SR_61093_1P2, this.xrCC_SR_61093_1PR, this.xrCC_SR_61093_1PF }) cell.DataBindings.Clear();
+                    this.xrCC_SR_61093_1PR.Tag = System.Convert.ToString(NA);
                     this.xrCC_SR_61093_1P1.Text = "---";
                     this.xrCC_SR_61093_1P2.Text = "---";
                     this.xrCC_SR_61093_1PR.Text = "---";

@@ -387,9 +387,8 @@ namespace LBSExReports
 
                                     {
                                         // Shear columns 7-10 (dc1Shear, dc2Shear, dwShear,
-                                        // llShear) use the same factor as the flexure moment
-                                        // columns.
-                                        row[i] = Convert.ToDouble(reader[i]) * 0.19664478385;  // to kN-m
+                                        // llShear) are forces in kip, like column 1.
+                                        row[i] = Convert.ToDouble(reader[i]) * MetricConversion.KIPTOKN;  // to kN
                                         break;
                                     }
                                 default:
@@ -441,9 +440,11 @@ namespace LBSExReports
                 var row = new object[table.Columns.Count];
 
                 // This is a merge walk over two tables both sorted by CombinationName ASC. row2
-                // moves forward only on a match, so both tables must list the same combinations in
-                // the same order. A moment row with no shear match falls to the flexure-only
+                // first skips the shear rows of combinations that have no moment row, then moves
+                // forward on a match. A moment row with no shear match falls to the flexure-only
                 // branch below.
+                while ((row2 < tableShr.Rows.Count) && (string.CompareOrdinal(tableShr.Rows[row2]["CombinationName"].ToString(), tableMom.Rows[i]["CombinationName"].ToString()) < 0))
+                    row2++;
                 if ((row2 < tableShr.Rows.Count) && (string.Compare(tableMom.Rows[i]["CombinationName"].ToString(),tableShr.Rows[row2]["CombinationName"].ToString()) == 0))
                 {
                     
@@ -893,10 +894,10 @@ namespace LBSExReports
                 xrTableCell20.Text = "POI" + Environment.NewLine + "Loc. (m)";
 
                 xrTableCell24.Text = "Shear" + Environment.NewLine + "Resistance" + Environment.NewLine + "(kN)";
-                xrTableCell28.Text = "DC1" + Environment.NewLine + "(kN-m / MPa)";
-                xrTableCell29.Text = "DC2" + Environment.NewLine + "(kN-m / MPa)";
-                xrTableCell18.Text = "DW" + Environment.NewLine + "(kN-m / MPa)";
-                xrTableCell19.Text = "LL" + Environment.NewLine + "(kN-m / MPa)";
+                xrTableCell28.Text = "DC1" + Environment.NewLine + "(kN)";
+                xrTableCell29.Text = "DC2" + Environment.NewLine + "(kN)";
+                xrTableCell18.Text = "DW" + Environment.NewLine + "(kN)";
+                xrTableCell19.Text = "LL" + Environment.NewLine + "(kN)";
 
 
                 xrTableCell31.Text = "Controlling" + Environment.NewLine + "POI Loc. (m)";

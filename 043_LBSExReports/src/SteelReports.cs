@@ -229,9 +229,7 @@ namespace LBSExReports
 
 				if( exportOnly )
 				{
-					// All three branches share the "_LLForces" suffix, so an export overwrites the
-					// file of the same name written by the live-load forces report.
-					string name = m_reportFileNameBase + "_LLForces." + m_reportFileExt;
+					string name = m_reportFileNameBase + "_LLCentrifugalForces." + m_reportFileExt;
 					report.RequestParameters = false;
 					report.PrintingSystem.ExecCommand(DevExpress.XtraPrinting.PrintingSystemCommand.ExportFile, new object[] { true });
 
@@ -255,7 +253,7 @@ namespace LBSExReports
 
 					if( exportOnly )
 					{
-						string name = m_reportFileNameBase + "_LLForces." + m_reportFileExt;
+						string name = m_reportFileNameBase + "_LLCentrifugalForces." + m_reportFileExt;
 						report.RequestParameters = false;
 						report.PrintingSystem.ExecCommand(DevExpress.XtraPrinting.PrintingSystemCommand.ExportFile, new object[] { true });
 
@@ -277,7 +275,7 @@ namespace LBSExReports
 
 					if( exportOnly )
 					{
-						string name = m_reportFileNameBase + "_LLForces." + m_reportFileExt;
+						string name = m_reportFileNameBase + "_LLCentrifugalForces." + m_reportFileExt;
 						report.RequestParameters = false;
 						report.PrintingSystem.ExecCommand(DevExpress.XtraPrinting.PrintingSystemCommand.ExportFile, new object[] { true });
 
@@ -881,7 +879,15 @@ namespace LBSExReports
             DevExpress.XtraReports.UI.ReportPrintTool printTool = new DevExpress.XtraReports.UI.ReportPrintTool(report);
             report.StartIdle();
 
-            // The preview always opens, whatever exportOnly holds.
+            if (exportOnly)
+            {
+                string name = m_reportFileNameBase + "_TFLateralBracingForces." + m_reportFileExt;
+                report.RequestParameters = false;
+                report.PrintingSystem.ExecCommand(DevExpress.XtraPrinting.PrintingSystemCommand.ExportFile, new object[] { true });
+
+                ExportReport(report, name);
+                return;
+            }
             printTool.ShowRibbonPreview();
         }
 
@@ -902,9 +908,7 @@ namespace LBSExReports
 
             if (exportOnly)
             {
-                // This export writes under the "_CrossFrameCodeCheck" suffix, the same name the
-                // cross-frame code-check export uses.
-                string name = m_reportFileNameBase + "_CrossFrameCodeCheck." + m_reportFileExt;
+                string name = m_reportFileNameBase + "_RSAModalAnalysis." + m_reportFileExt;
                 report.RequestParameters = false;
                 report.PrintingSystem.ExecCommand(DevExpress.XtraPrinting.PrintingSystemCommand.ExportFile, new object[] { true });
 
@@ -930,9 +934,7 @@ namespace LBSExReports
 
             if (exportOnly)
             {
-                // This writes under the same "_CrossFrameCodeCheck" file name as the other RSA
-                // exports.
-                string name = m_reportFileNameBase + "_CrossFrameCodeCheck." + m_reportFileExt;
+                string name = m_reportFileNameBase + "_RSAMassParticipations." + m_reportFileExt;
                 report.RequestParameters = false;
                 report.PrintingSystem.ExecCommand(DevExpress.XtraPrinting.PrintingSystemCommand.ExportFile, new object[] { true });
 
@@ -957,9 +959,7 @@ namespace LBSExReports
 
             if (exportOnly)
             {
-                // This writes under the same "_CrossFrameCodeCheck" file name as the other RSA
-                // exports.
-                string name = m_reportFileNameBase + "_CrossFrameCodeCheck." + m_reportFileExt;
+                string name = m_reportFileNameBase + "_RSAMemberForces." + m_reportFileExt;
                 report.RequestParameters = false;
                 report.PrintingSystem.ExecCommand(DevExpress.XtraPrinting.PrintingSystemCommand.ExportFile, new object[] { true });
 
@@ -984,9 +984,7 @@ namespace LBSExReports
 
             if (exportOnly)
             {
-                // This writes under the same "_CrossFrameCodeCheck" file name as the other RSA
-                // exports.
-                string name = m_reportFileNameBase + "_CrossFrameCodeCheck." + m_reportFileExt;
+                string name = m_reportFileNameBase + "_RSANodeDisplacements." + m_reportFileExt;
                 report.RequestParameters = false;
                 report.PrintingSystem.ExecCommand(DevExpress.XtraPrinting.PrintingSystemCommand.ExportFile, new object[] { true });
 

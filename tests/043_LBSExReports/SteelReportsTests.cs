@@ -97,22 +97,27 @@ namespace Tests.LBSExReportsTests
             var files = SteelRun.Run("txt", new string[0], "ShowGirderForcesReport:false");
             Assert.Contains("Girder Forces\n", files["B_GirderForces.txt"]);
             Assert.Contains("G\tG1\t50.000\t0.500\tLeft\tDeck\t0.000\t0.000\t1125.000\t56.250\t-56.250", files["B_GirderForces.txt"]);
-            files = SteelRun.Run("txt", new string[0], "SetAnalysisType:2", "ShowGirderForcesReport:false", "ShowLLCentrifugalForcesReport:false");
+            files = SteelRun.Run("txt", new string[0], "SetAnalysisType:2", "ShowGirderForcesReport:false", "ShowLLCentrifugalForcesReport:false", "ShowLLForcesReport:false");
             Assert.Contains("Member Forces\nG\nG1\nDC1\nSteel self weight\n", files["B_GirderForces.txt"]);
             Assert.Contains("50.0000\t0.5000\t0\t0.00\t0.00\t22.50\t0.00\t1125.00\t56.25\t-56.25", files["B_GirderForces.txt"]);
+            // the centrifugal and the live-load forces each keep their own file
+            Assert.Contains("Centrifugal forces and super elevation\n", files["B_LLCentrifugalForces.txt"]);
+            Assert.StartsWith("Live Load Forces\n", files["B_LLForces.txt"]);
         }
 
         [Fact]
         public void ListReportsShowTheirTablesRowsAndFlagsPickTheirColumns()
         {
-            var files = SteelRun.Run("txt", new string[0], "ShowSupportReactionsReport:true", "ShowCrossFrameLLForcesReport", "ShowSummaryUnderDesignReport", "ShowRSAModalAnalysisResults");
+            var files = SteelRun.Run("txt", new string[0], "ShowSupportReactionsReport:true", "ShowCrossFrameLLForcesReport", "ShowSummaryUnderDesignReport", "ShowRSAModalAnalysisResults", "ShowRSAMassParticipationsResults", "ShowTFLateralBracingForcesReport");
             Assert.Contains("GirderGroup\tGirderName\tNodeAlong\tFx\tFy\tFz\tMx\tMy\tMz\nG\tG1\t0.000\t4.500\t1.200\t6.800", files["B_SupportReactionsDL.txt"]);
             string liveLoads = files["B_CrossFrameLLForces.txt"];
             Assert.Contains("HL-93\tG1\tG2\t1\t2.500\t7.500\t-2.500\t-7.000", liveLoads);
             Assert.DoesNotContain("Deck", liveLoads);
             Assert.Contains("G\tG1\t50.000\t0.500\tFlexure, top flange\t1.042\t6.10.7.2.1-1", files["B_SumUnderDesign.txt"]);
-            // the RSA exports write under the cross-frame code check's name
-            Assert.Contains("ModeNo\tFrequency\tPeriod\n1\t2.450\t0.408", files["B_CrossFrameCodeCheck.txt"]);
+            // each RSA export writes its own file
+            Assert.Contains("ModeNo\tFrequency\tPeriod\n1\t2.450\t0.408", files["B_RSAModalAnalysis.txt"]);
+            Assert.Contains("ModeNo\tMassX\tMassY\tMassZ\n1\t0.000\t82.100", files["B_RSAMassParticipations.txt"]);
+            Assert.Contains("LoadName\tBracingID\tFx\nSteel self weight\t1\t1.700", files["B_TFLateralBracingForces.txt"]);
         }
 
         [Fact]
@@ -146,14 +151,41 @@ namespace Tests.LBSExReportsTests
         }
 
         [Fact]
-        public void MetricPreviewsConvertTheRatingSummaryLocationOnceAndTheWebResults()
+        public void MetricPreviewsConvertTheRatingSummaryLocationOnceTheShearLoadsAndTheWebResults()
         {
             SteelRun.Run("txt", new[] { "units metric" }, "ShowLoadRatingReport", "ShowDesignOptimizationReport:false");
             string console = SteelRun.ConsoleText;
             // 100 ft; the rating factor 1.45 is no unit
             Assert.Contains("HS20 Inventory\t30.480\tFlexure\t6A.4.2.1-1\t1.450\t36.000", console);
+            // the shear loads DC1 60, DC2 10, DW 7.5 and LL 72 kip
+            Assert.Contains("DC1\n(kN)\tDC2\n(kN)\tDW\n(kN)\tLL\n(kN)\n0.000\t1.800\t36.000\t64.800\t1868.253\t6A.4.2.1-1\t1.000\t1.000\t266.893\t44.482\t33.362\t320.272", console);
             // tw 0.5625 in and d0 120 in, required 0.5 in and 96 in
             Assert.Contains("0.00\t0\t150\t14.2875\t3\t0\t421\t12.7000\t2\t0\t380\t19.0500", console);
+        }
+
+        [Fact]
+        public void RatingSummaryComparesTheShearOfCombinationsAfterOneWithoutMomentFactors()
+        {
+            SteelRun.Run("txt", new string[0]);
+            using (var db = new SQLiteConnection("Data Source=" + SteelRun.DataBase + ";Version=3;"))
+            {
+                db.Open();
+                new SQLiteCommand("UPDATE LoadRating SET momentFactor = -1010.101 WHERE CombinationID = 1", db).ExecuteNonQuery();
+                new SQLiteCommand("UPDATE LoadRating SET shearFactor = 1.2 WHERE CombinationID = 2 AND NodeID IN (2, 5)", db).ExecuteNonQuery();
+            }
+            var reports = new SteelReports();
+            reports.SetDataBasePath(SteelRun.DataBase);
+            TextWriter old = Console.Out, console = new StringWriter();
+            Console.SetOut(console);
+            try
+            {
+                reports.ShowLoadRatingReport();
+            }
+            finally
+            {
+                Console.SetOut(old);
+            }
+            Assert.Contains("HS20 Operating\t50.000\tShear\t6A.4.2.1-1\t1.200\t36.000\t72.000", console.ToString());
         }
 
         [Fact]
