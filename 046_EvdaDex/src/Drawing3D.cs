@@ -121,8 +121,8 @@ namespace EvdaDex
         /// Draws a bolt along z, using the current matrix as the bolt axis and origin. The outer
         /// push here is matched by the final pop, and each part pushes and pops on its own, so that
         /// the translations inside one part never shift the next part. Take Diameter=10 and
-        /// Separation=20 as a running example. The shank runs from z=-20 to 0, and the six-sided
-        /// head runs from z=0 to 6.5 with radius 13.
+        /// Separation=20 as a running example. The shank runs from z=-20 to 0 with radius 5, and the
+        /// six-sided head runs from z=0 to 6.5 with radius 6.5.
         /// </summary>
         public void DrawBolt(double Diameter, double Separation)
         {
@@ -147,19 +147,20 @@ namespace EvdaDex
 
             OpenGLWin32Defs.glPushMatrix();
             OpenGLWin32Defs.glTranslated(0, 0, -Separation);
-            // The radius arguments of gluCylinder and gluDisk receive Diameter as it is, and every
-            // later size is a multiple of it. Each cylinder is open-ended, so a disk closes each
-            // end.
-            OpenGLWin32Defs.gluCylinder(quad, Diameter, Diameter, Separation, 20, 5);
-            OpenGLWin32Defs.gluDisk(quad, 0.0f, Diameter, 20, 10);
+            // The radius arguments of gluCylinder and gluDisk receive half the Diameter, and every
+            // later size is a multiple of it or of Diameter. Each cylinder is open-ended, so a disk
+            // closes each end.
+            double radius = Diameter / 2;
+            OpenGLWin32Defs.gluCylinder(quad, radius, radius, Separation, 20, 5);
+            OpenGLWin32Defs.gluDisk(quad, 0.0f, radius, 20, 10);
             OpenGLWin32Defs.glTranslated(0, 0, Separation);
-            OpenGLWin32Defs.gluDisk(quad, 0.0f, Diameter, 20, 10);
+            OpenGLWin32Defs.gluDisk(quad, 0.0f, radius, 20, 10);
             // Six slices give a hexagonal prism instead of a round one. The nut below uses the
             // same shape.
-            OpenGLWin32Defs.gluCylinder(quad, Diameter * 1.3, Diameter * 1.3, Diameter * 0.65, 6, 5);
-            OpenGLWin32Defs.gluDisk(quad, 0.0f, Diameter * 1.3, 6, 10);
+            OpenGLWin32Defs.gluCylinder(quad, radius * 1.3, radius * 1.3, Diameter * 0.65, 6, 5);
+            OpenGLWin32Defs.gluDisk(quad, 0.0f, radius * 1.3, 6, 10);
             OpenGLWin32Defs.glTranslated(0, 0, Diameter * 0.65);
-            OpenGLWin32Defs.gluDisk(quad, 0.0f, Diameter * 1.3, 6, 10);
+            OpenGLWin32Defs.gluDisk(quad, 0.0f, radius * 1.3, 6, 10);
             OpenGLWin32Defs.glPopMatrix();
 
             OpenGLWin32Defs.glPushMatrix();
@@ -167,10 +168,10 @@ namespace EvdaDex
             // is 1.97·D long. In the example it runs from z=-33.2 to -13.5, so it overlaps the nut
             // and washer drawn below.
             OpenGLWin32Defs.glTranslated(0, 0, -(Separation + (Diameter * 1.32)));
-            OpenGLWin32Defs.gluCylinder(quad, Diameter, Diameter, Diameter * (1.32 + 0.65), 20, 5);
-            OpenGLWin32Defs.gluDisk(quad, 0.0f, Diameter, 20, 10);
+            OpenGLWin32Defs.gluCylinder(quad, radius, radius, Diameter * (1.32 + 0.65), 20, 5);
+            OpenGLWin32Defs.gluDisk(quad, 0.0f, radius, 20, 10);
             OpenGLWin32Defs.glTranslated(0, 0, Diameter * (1.32 + 0.65));
-            OpenGLWin32Defs.gluDisk(quad, 0.0f, Diameter, 20, 10);
+            OpenGLWin32Defs.gluDisk(quad, 0.0f, radius, 20, 10);
             OpenGLWin32Defs.glPopMatrix();
 
             // A darker shade marks the nut. It sits from z=-(S+0.82·D) to -(S+0.17·D), which is
@@ -178,21 +179,21 @@ namespace EvdaDex
             OpenGLWin32Defs.glColor4ub(0, 180, 180, alpha);
             OpenGLWin32Defs.glPushMatrix();
             OpenGLWin32Defs.glTranslated(0, 0, -(Separation + (Diameter * (0.17 + 0.65))));
-            OpenGLWin32Defs.gluCylinder(quad, Diameter * 1.3, Diameter * 1.3, Diameter * 0.65, 6, 5);
-            OpenGLWin32Defs.gluDisk(quad, 0.0f, Diameter * 1.3, 6, 10);
+            OpenGLWin32Defs.gluCylinder(quad, radius * 1.3, radius * 1.3, Diameter * 0.65, 6, 5);
+            OpenGLWin32Defs.gluDisk(quad, 0.0f, radius * 1.3, 6, 10);
             OpenGLWin32Defs.glTranslated(0, 0, Diameter * (0.17 + 0.65));
-            OpenGLWin32Defs.gluDisk(quad, 0.0f, Diameter * 1.3, 6, 10);
+            OpenGLWin32Defs.gluDisk(quad, 0.0f, radius * 1.3, 6, 10);
             OpenGLWin32Defs.glPopMatrix();
 
-            // This is the washer, 0.17·D thick with radius 1.4·D. It fills the gap from the nut up
+            // This is the washer, 0.17·D thick with radius 0.7·D. It fills the gap from the nut up
             // to z=-Separation, which is -21.7 to -20 in the example.
             OpenGLWin32Defs.glColor4ub(240, 240, 240, alpha);
             OpenGLWin32Defs.glPushMatrix();
             OpenGLWin32Defs.glTranslated(0, 0, -(Separation + (Diameter * 0.17)));
-            OpenGLWin32Defs.gluCylinder(quad, Diameter * 1.4, Diameter * 1.4, Diameter * 0.17, 20, 5);
-            OpenGLWin32Defs.gluDisk(quad, 0.0f, Diameter * 1.4, 20, 10);
+            OpenGLWin32Defs.gluCylinder(quad, radius * 1.4, radius * 1.4, Diameter * 0.17, 20, 5);
+            OpenGLWin32Defs.gluDisk(quad, 0.0f, radius * 1.4, 20, 10);
             OpenGLWin32Defs.glTranslated(0, 0, Diameter * 0.17);
-            OpenGLWin32Defs.gluDisk(quad, 0.0f, Diameter * 1.4, 20, 10);
+            OpenGLWin32Defs.gluDisk(quad, 0.0f, radius * 1.4, 20, 10);
             OpenGLWin32Defs.glPopMatrix();
 
             OpenGLWin32Defs.glPopMatrix();

@@ -177,6 +177,18 @@ namespace Tests.SteelFrameTests
         }
 
         [Fact]
+        public void ACoupleLoadsTheBoltsWithItsMoment()
+        {
+            // 10 kip up at the left bolt and 10 down at the right one, 3 apart: no net force, but the clockwise
+            // moment of 30 puts 30 x 1.5 / 4.5 = 10 up on the left bolt and 10 down on the right one.
+            var bolts = new[] { new SteelFrameConnectionElements.Calculators.RBolt(0, 0), new SteelFrameConnectionElements.Calculators.RBolt(3, 0) };
+            var engine = new SteelFrameConnectionElements.Calculators.BoltGroupEngineElasticMethod(bolts, new[] {
+                new SteelFrameConnectionElements.Calculators.Force(0, 0, 10, Math.PI / 2), new SteelFrameConnectionElements.Calculators.Force(3, 0, 10, -Math.PI / 2) });
+            Assert.Equal(10.0, engine[0].y, 6);
+            Assert.Equal(-10.0, engine[1].y, 6);
+        }
+
+        [Fact]
         public void WhitmoreWidthSpreadsThirtyDegrees()
         {
             Assert.Contains("Whitmore width 8.66", Run("whitmore 9 6"));
@@ -307,6 +319,23 @@ namespace Tests.SteelFrameTests
             new TRectangularEndPlateDrawDXF(new SteelFrameConnectionElements.Drawing.Dxf.Dxf(drawer), groups, new[] { 1.5, 1.5 }, new WeldTypeDraw[0], plate, null, 0, false,
                 EndPlateDXFValiables.Default).DrawDxf(SteelFrameConnectionElements.ViewType.Front, false);
             Assert.Equal(4, drawer.Commands.Count(c => c.Mode == Bentley.SXPlatform.Core.Drawing.Element.SolidCircle));
+        }
+
+        [Fact]
+        public void EndPlateOuterGroupsPublishTheirOwnSpacing()
+        {
+            var drawer = new Bentley.SXPlatform.DesktopControls.Dxf.DXFDrawer();
+            GlobalUnitSystem.Set(new UnitSystemSpec { Force = ForceUnit.Kip, Length = LengthUnit.Inch, Angle = AngleUnit.Degree, Time = TimeUnit.Second });
+            var section = new SteelFrameConnectionElements.Design.SectionIInfo(Catalog().Sections["W18X35"], BuiltUpIFlangePosition.None);
+            var plate = new SteelFrameConnectionElements.Definitions.Connectors.RPlateDrawingInfo(section, 35.7, 8.5, 0.75, 3, 0, 0,
+                BuiltUpIFlangePosition.None, MemberSectionType.Prismatic, PlateDirection.BeamAligned);
+            // Two rows in each group: top outer, top inner, bottom inner, bottom outer.
+            var groups = new[] { 13.35, 4.35, -7.35, -16.35 }.Select(y => new SteelFrameConnectionElements.Drawing._3D.RBoltsGroup(new MathExtensions.XYZ.xyz(-2.75, y), 2, 2, 0.75, 5.5, 3, 1.5)).ToArray();
+            var published = new System.Collections.Generic.List<int>();
+            new TRectangularEndPlateDrawDXF(new SteelFrameConnectionElements.Drawing.Dxf.Dxf(drawer), groups, new[] { 1.5, 1.5, 1.5, 1.5 }, new WeldTypeDraw[0], plate,
+                (location, name, pre, post) => published.Add(name), 0, false, EndPlateDXFValiables.Default).DrawDxf(SteelFrameConnectionElements.ViewType.Lateral, false);
+            // The spacings of the outer groups go out under their own names (91 top, 94 bottom), beside the inner ones (92, 93).
+            Assert.Equal(new[] { 91, 92, 93, 94 }, published.Where(n => n >= 91 && n <= 94).OrderBy(n => n));
         }
 
         [Fact]

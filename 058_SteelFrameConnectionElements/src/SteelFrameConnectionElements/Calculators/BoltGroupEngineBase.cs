@@ -43,8 +43,9 @@ namespace SteelFrameConnectionElements.Calculators
         {
             get
             {
-                // Signed: the resultant's moment about the centroid, positive counterclockwise.
-                return (ResultantForce.x - BoltsGC.x) * ResultantForce.Py - (ResultantForce.y - BoltsGC.y) * ResultantForce.Px;
+                // Signed: the resultant's moment about the centroid, positive counterclockwise; a
+                // couple, with no resultant, keeps the moment of its forces.
+                return ResultantForce.P == 0.0 ? m_coupleMoment : (ResultantForce.x - BoltsGC.x) * ResultantForce.Py - (ResultantForce.y - BoltsGC.y) * ResultantForce.Px;
             }
         }
 
@@ -78,6 +79,7 @@ namespace SteelFrameConnectionElements.Calculators
         private Force? m_resultantForce;
         private double? m_inertiaPolar;
         private double? m_resultantEccentricity;
+        private double m_coupleMoment;
 
         private xyz CalculateBoltsGravityCenter()
         {
@@ -110,8 +112,8 @@ namespace SteelFrameConnectionElements.Calculators
 
             double _P_ = System.Math.Sqrt(System.Math.Pow(Px, 2) + System.Math.Pow(Py, 2));
 
-            // A zero resultant returns a default Force, which keeps e and the moment out of a
-            // division by zero.
+            // A zero resultant returns a default Force, which keeps e out of a division by zero;
+            // its moment is kept apart.
             if (!MathEx.IsZero(_P_))
             {
                 double Theta;
@@ -127,6 +129,7 @@ namespace SteelFrameConnectionElements.Calculators
 
             else
             {
+                m_coupleMoment = Mr;
                 return new Force();
             }
         }

@@ -234,12 +234,10 @@ namespace SteelFrameConnectionElements.Connector
 		private int GetBoltsGroupsVarNameSpaV(int BoltGroup)
 		{
 			switch (BoltGroup) {
-				// Groups 0 and 1 share the top inner variable, and groups 2 and 3 share the bottom
-				// inner one, so paired groups are edited through a single spacing value.
-				case 0: { return m_dxfVariables.BeamSpaVTopInner;}
+				case 0: { return m_dxfVariables.BeamSpaVTopOuter;}
 				case 1: {return m_dxfVariables.BeamSpaVTopInner;}
 				case 2: {return m_dxfVariables.BeamSpaVBottomInner;}
-				case 3: {return m_dxfVariables.BeamSpaVBottomInner;}
+				case 3: {return m_dxfVariables.BeamSpaVBottomOuter;}
 				case 4: {return m_dxfVariables.HaunchSpaVInner;}
 				case 5: {return m_dxfVariables.HaunchSpaVOuter;}
 				default: {return m_dxfVariables.BeamSpaVTopInner;}
