@@ -121,9 +121,15 @@ namespace Bentley.Staad.SectionDbInterface.Data
 		internal void Fill(string tableName, DataColumn dataColumn)
 		{
 			_strName = dataColumn.ColumnName;
-			_nType = StringToFieldType(dataColumn.DataType.ToString());
+			// A result column has no declared type: its .NET type names the SQLite type it is read from
+			string strType = dataColumn.DataType == typeof(byte[]) ? "BLOB" : Type.GetTypeCode(dataColumn.DataType) switch
+			{
+				TypeCode.String => "TEXT", TypeCode.Int64 => "INTEGER", TypeCode.Int32 => "INT", TypeCode.Double => "REAL",
+				TypeCode.Decimal => "DECIMAL", TypeCode.Boolean => "BOOLEAN", TypeCode.DateTime => "DATETIME", _ => "DEFAULT"
+			};
+			_nType = StringToFieldType(strType);
 
-			string[] typeSize = dataColumn.DataType.ToString().Split("()".ToCharArray());
+			string[] typeSize = strType.Split("()".ToCharArray());
 			if (typeSize.Length == 3)
 				_lSize = Int64.Parse(typeSize[1]);
 			else

@@ -48,6 +48,17 @@ namespace Tests.SectionDbInterfaceTests
         }
 
         [Fact]
+        public void ColumnsOfAJoinedQueryKeepTheirSqlTypes()
+        {
+            using (var records = Build(new object[] { "W10X12", 9.87 }))
+            {
+                records.Open(2, "SELECT W.Name, W.D FROM W JOIN W AS V ON W.Name = V.Name", 0);
+                Assert.Equal("Name TEXT", records.GetFieldInfo("Name").GetSqlColumnDef());
+                Assert.Equal("D REAL", records.GetFieldInfo("D").GetSqlColumnDef());
+            }
+        }
+
+        [Fact]
         public void FindInASortedRecordSetMakesTheMatchCurrent()
         {
             using (var records = Build(new object[] { "W10X12", 9.87 }, new object[] { "W12X26", 12.2 }, new object[] { "W14X30", 13.8 }))
