@@ -91,6 +91,7 @@ namespace JalnoVio.DAL_Imp
             JalnoVio.DAL.IOGVariationDefinitionItemType povardefi;
             JalnoVio.DAL.IGirderItem pgi;
             JalnoVio.DAL.ILoadCombItemList plcli;
+            JalnoVio.DAL.ILoadCombItem plci;
             JalnoVio.DAL.IElementLoadItem pel;
             JalnoVio.DAL.ISuperstructureItem pssi;
             ProjectInfoType ObjProInfor;
@@ -484,28 +485,27 @@ namespace JalnoVio.DAL_Imp
                         }//   if (SObj.pOMType == typeof(ElementLoadItemListType))
                         else if (SObj.pOMType == typeof(LoadCombItemType))
                         {
-                            // Walks load combinations by position, but the items it compares are
-                            // taken from plcbgl. That list is assigned earlier in the method and
-                            // also by the load combination group branches.
+                            // Walks load combinations by position and compares the items of each
+                            // one's load combination item list.
                             xx = 1;
                             while (xx <= pp7)
                             {
                                 plcs = GetRealLoadCombinationByPos(xx);
                                 if ((plcs != null) && (plcs.LoadCombItemList() != null))
                                 {
-                                    pp5 = plcbgl.NumberOfLoadCombGroups();
+                                    pp5 = plcs.LoadCombItemList().NumberOfLoadCombItems();
                                     ii = 1;
                                     while (ii <= pp5)
                                     {
-                                        plcgai = plcbgl.GetRealByPos(ii);
-                                        if (plcgai != null)
+                                        plci = plcs.LoadCombItemList().GetRealByPos(ii);
+                                        if (plci != null)
                                         {
-                                            if (GetID(plcgai) == kk)
+                                            if (GetID(plci) == kk)
                                             {
-                                                Selected(plcgai, TF);
+                                                Selected(plci, TF);
                                                 break;
-                                            }//  if (GetID(plcgai) == kk) 
-                                        }//   if (plcgai != null) 
+                                            }//  if (GetID(plci) == kk) 
+                                        }//   if (plci != null) 
                                         ii = ii + 1;
                                     }//  while (ii <= pp5) 
                                 }//   if ((plcs != null) && (plcs.LoadCombItemList() != null)) 

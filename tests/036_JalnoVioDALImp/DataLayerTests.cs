@@ -69,6 +69,23 @@ namespace Tests.JalnoVioDALImpTests
         }
 
         [Fact]
+        public void SelectedLoadCombinationItemIsDeselected()
+        {
+            IDAL dal = new DAL_Factory_Imp().CreateDAL(1, NewFile("project.xml", Project), "t", "t");
+            dal.Open();
+            ILoadCombination combination = dal.CreateLoadCombination();
+            ILoadCombItemList items = dal.CreateLoadCombItemList();
+            items.Add(dal.CreateLoadCombItem());
+            combination.LoadCombItemList(items);
+            dal.Add(combination);
+            ILoadCombItem item = dal.GetRealLoadCombinationByPos(1).LoadCombItemList().GetRealByPos(1);
+            dal.Selected(item, true);
+            Assert.True(dal.Selected(item));
+            dal.DeSelectAll();
+            Assert.False(dal.Selected(item));
+        }
+
+        [Fact]
         public void UnknownIdHasNoPositionSoNothingIsDeleted()
         {
             IDAL dal = new DAL_Factory_Imp().CreateDAL(1, NewFile("project.xml", Project), "t", "t");
