@@ -2290,7 +2290,7 @@ namespace RCPierDevExpressReportsIRC
             table.Rows.Add(row3Header);
 
             DataSet dataSource = ((DataSet)DataSource);
-            DataRow rowFlex = dataSource.Tables[tableName[0]].Rows[0];
+            DataRow rowFlex = dataSource.Tables[tableName[report]].Rows[0];
             DataRow rowGen = dataSource.Tables[GeneralTableName].Rows[0];
             DataRow rowUnit = dataSource.Tables[UnitLabelTableName].Rows[0];
 

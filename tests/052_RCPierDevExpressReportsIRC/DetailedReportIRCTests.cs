@@ -41,5 +41,14 @@ namespace Tests.RCPierDevExpressReportsIRCTests
             Assert.Contains("\t***\tmm\t12.3.6\n\t150\tmm\t\n\tNG\t\t\n", text);
             Assert.Contains("\t200\tmm\t12.3.6\n\t150\tmm\t\n\tOK\t\t\n", text);
         }
+
+        [Fact]
+        public void StrutCrackControlTakesTheStrutSection()
+        {
+            string text = Run("Cap Design Details=", "Strut Design Details=Cracking Control Checking", "Footing Selection=");
+            Assert.Contains("Cracking control checking details for Top\n", text);
+            Assert.Contains("centroid of tension reinforcement, d\t835\tmm", text);
+            Assert.DoesNotContain("\t1130\t", text);
+        }
     }
 }
