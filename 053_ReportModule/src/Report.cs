@@ -20,6 +20,8 @@ namespace ReportModule
 		ProjectFooterInfo projectFooterInfo;
 		ReportBody reportBody;
 		ReportFont reportFont;
+		// The temporary folders this report wrote its own XML and HTML files to; Dispose removes them
+		System.Collections.ArrayList tempFolders = new System.Collections.ArrayList();
 
 		public Report()
 		{
@@ -126,7 +128,7 @@ namespace ReportModule
 		}
 
 		/// <summary>
-		/// Deletes the RM temporary directory and all the files stored there.
+		/// Deletes the temporary folders of this report and all the files stored there.
 		/// </summary>
 		private void DeleteAllTemporaryFiles()
 		{
@@ -141,16 +143,24 @@ namespace ReportModule
 					strTempPath = TempRMPath.FullName;
 				}
 	 
-				//Get the current process
-				Process currentProcess   = Process.GetCurrentProcess();
-				// The folder is keyed by the thread id rather than the process id, so only files
-				// created on the calling thread are removed.
-				int    processId       = AppDomain.GetCurrentThreadId();
-				try {
-					// Any failure is swallowed, for example when a file is still open, because
-					// cleanup is best effort.
-					System.IO.Directory.Delete(strTempPath+"\\RM\\"+processId.ToString(),true);
-				} catch {
+				// Only this report's folders are removed, whichever thread disposes it: those of its
+				// own files and the temporary folders of its images. Other reports' files stay.
+				System.Collections.ArrayList images = new System.Collections.ArrayList();
+				if (projectInfo != null)
+					images.Add(projectInfo.Logo);
+				if (reportBody != null)
+					foreach (Section section in reportBody.Sections)
+						images.AddRange(section.Body.SubComponents);
+				foreach (object image in images)
+					if (image is ReportImage && ((ReportImage)image).Path.StartsWith(strTempPath+"\\RM\\"))
+						tempFolders.Add(((ReportImage)image).Path.Substring(0, ((ReportImage)image).Path.LastIndexOf('\\')));
+				foreach (string folder in tempFolders) {
+					try {
+						// Any failure is swallowed, for example when a file is still open, because
+						// cleanup is best effort.
+						System.IO.Directory.Delete(folder,true);
+					} catch {
+					}
 				}
 			} catch {
 			}
@@ -192,7 +202,9 @@ namespace ReportModule
 			try {
 				// The XML always goes to a fresh folder as temp.xml, so concurrent calls do not
 				// collide.
-				string strDocPath = GenerateNewFolder()+"\\"+"temp.xml";
+				string strFolder = GenerateNewFolder();
+				tempFolders.Add(strFolder);
+				string strDocPath = strFolder+"\\"+"temp.xml";
 				this.GenerateXMLFile(strDocPath);
 				
 				return strDocPath;
@@ -227,7 +239,9 @@ namespace ReportModule
 			try {
 				string strPathToXMLFile = GenerateXMLFile() ;
 				XmlTransformer myTr = new XmlTransformer(strPathToXMLFile,strPathToXSLTFile);
-				string strPathToHTMLFile = GenerateNewFolder()+"\\"+"temp.html";
+				string strFolder = GenerateNewFolder();
+				tempFolders.Add(strFolder);
+				string strPathToHTMLFile = strFolder+"\\"+"temp.html";
 				myTr.GenerateHTMLDoc(strPathToHTMLFile) ;
 				// Only the intermediate XML is deleted; the HTML and its folder stay until
 				// Dispose.

@@ -77,6 +77,29 @@ namespace Tests.ReportModuleTests
         }
 
         [Fact]
+        public void DisposingAReportRemovesItsOwnTemporaryFilesOnly()
+        {
+            Environment.SetEnvironmentVariable("temp", Path.GetTempPath());
+            string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            string jpg = Path.Combine(dir, "plan.jpg");
+            using (var bitmap = new Bitmap(40, 20)) bitmap.Save(jpg, ImageFormat.Jpeg);
+            Report first = TwoRowReport(), second = TwoRowReport();
+            var image = new ReportImage("plan", "JPG", jpg);
+            ((Section)first.ReportBody.Sections[0]).Body.AddImage(image);
+            string firstHtml = first.GenerateHTMLDoc("rm.xslt"), secondHtml = second.GenerateHTMLDoc("rm.xslt");
+            string imageFolder = image.Path.Substring(0, image.Path.LastIndexOf('\\'));
+            Assert.True(File.Exists(firstHtml) && Directory.Exists(imageFolder));
+            // disposed on another thread than the one that wrote its files
+            var thread = new System.Threading.Thread(first.Dispose);
+            thread.Start();
+            thread.Join();
+            Assert.False(File.Exists(firstHtml) || Directory.Exists(imageFolder));
+            Assert.True(File.Exists(secondHtml));
+            second.Dispose();
+            Assert.False(File.Exists(secondHtml));
+        }
+
+        [Fact]
         public void MarkedTextIsTranslatedOnlyInRomanian()
         {
             try
