@@ -52,6 +52,16 @@ namespace Tests.PlatformConstructsTests
         }
 
         [Fact]
+        public void ImageStyleIsCopiedWithItsAlignment()
+        {
+            var source = (IReportStyle)Activator.CreateInstance(StyleManager.DefaultImage.GetType());
+            source.Import(new XElement("Image", new XElement("Alignment", "2")));
+            var target = Activator.CreateInstance(StyleManager.DefaultImage.GetType());
+            target.GetType().GetMethod("Copy").Invoke(target, new object[] { source });
+            Assert.Equal(ItemAlignment.End, ((ISxImageStyle)target).Alignment);
+        }
+
+        [Fact]
         public void ATableLayoutIsAsWideAsItsColumns()
         {
             var entity = new ReportGeneralTableEntity("Loads");

@@ -28,7 +28,6 @@ namespace Bentley.SXPlatform.Constructs.PreviewReport
         {
             ImageStyle imageStyle = new ImageStyle();
             
-            // Alignment is not passed by Copy, so the target keeps its own alignment.
             imageStyle.SizeType = SizeType;
             imageStyle.Alignment = Alignment;
             imageStyle.Width = Width;
@@ -44,6 +43,7 @@ namespace Bentley.SXPlatform.Constructs.PreviewReport
         public void Copy(ISxImageStyle style)
         {
             SizeType = style.SizeType;
+            Alignment = style.Alignment;
             Width = style.Width;
             Height = style.Height;
             HasBorder = style.HasBorder;

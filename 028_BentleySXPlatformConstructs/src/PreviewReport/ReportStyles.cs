@@ -52,6 +52,7 @@ namespace Bentley.SXPlatform.Constructs.PreviewReport
         int SizeType { get; }
         float Width { get; }
         float Height { get; }
+        ItemAlignment Alignment { get; }
         bool HasBorder { get; }
         int BorderWidth { get; }
         Color BorderColor { get; }
