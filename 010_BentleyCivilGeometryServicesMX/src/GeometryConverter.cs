@@ -1545,11 +1545,15 @@ namespace Bentley.Civil.Geometry.Services.MX
 				designSpeed = designSpeeds[0.0];
 				double minDSpeed = designSpeed;
 				// Walks the entries in insertion order and keeps the speed of each entry it
-				// passes. It stops after the first key beyond the chainage, so that entry's speed
-				// is the one returned. The result is only correct when keys were inserted in
+				// passes. It stops at the first key beyond the chainage, so the speed in force
+				// there is the one returned. The result is only correct when keys were inserted in
 				// increasing chainage order.
 				foreach (KeyValuePair<double, double> kvp in designSpeeds)
 				{
+					if (kvp.Key > chainage)
+					{
+						break;
+					}
 					if (kvp.Value != 0.0)
 					{
 						designSpeed = kvp.Value;
@@ -1557,10 +1561,6 @@ namespace Bentley.Civil.Geometry.Services.MX
 					else
 					{
 						designSpeed = minDSpeed;
-					}
-					if (kvp.Key > chainage)
-					{
-						break;
 					}
 				}
 			}

@@ -1,9 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Bentley.Civil.Geometry.Linear;
 using Bentley.Civil.Geometry.Services;
 using Bentley.Civil.Geometry.Services.MX;
+using MXFile = Bentley.Civil.MX.ModelFile;
 using Bentley.Geometry;
 using Xunit;
 
@@ -82,6 +84,22 @@ namespace Tests.BentleyCivilGeometryServicesMXTests
 
             var alignment = (CompoundAlignment)model.GetEntityByName(created.Name, GeometricEntityType.CompoundAlignment);
             Assert.Equal(180.0, alignment.Geometry.Length, 3);
+        }
+
+        [Fact]
+        public void DesignSpeedPointsCarryTheSpeedInForceAtTheirChainage()
+        {
+            var mx = (MXFile.MXModel)Model(Open(MXModelText.Write(), true)).NativeObject;
+            var gs = (MXFile.GeometryString)mx.GetBlankElement(MXFile.BlankElements.CompoundAlignment);
+            MXFile.MasterString ms = null;
+            var speeds = new Dictionary<double, double> { { 0.0, 60.0 }, { 100.0, 80.0 } };
+            LinearElement line = new Line(new DPoint3d(0, 0, 0), new DPoint3d(50, 0, 0));
+            LinearElement arc = CircularArc.Create12(line.EndPoint.Coordinates, 200, Math.PI / 2, 0.5, Hand.Clockwise);
+            GeometryConverter.CreateFromGeometry("", "GDS1", "GDS1", 0, 25, 10, 10, 0.005, speeds,
+                new LinearComplex(new[] { line, arc }), ref gs, ref ms);
+            var ds = gs.Points.OfType<MXFile.GeometryStringPoint>().Where(p => p.HorizontalTangentPointCode == "DS  ").ToDictionary(p => Math.Round(p.Chainage), p => p.VerticalGradient);
+            Assert.Equal(60.0, ds[50.0]);
+            Assert.Equal(80.0, ds[150.0]);
         }
     }
 }
