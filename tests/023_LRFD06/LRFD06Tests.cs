@@ -84,13 +84,14 @@ namespace Tests.LRFD06Tests
             // (126 or -34 kip shear, D 172 kip). Positive: Mp 148359 kip-in (PNA in the top flange, slab 0.85 f'c b ts with
             // the full width, bars at Fys), My = Fy Sn,bottom = 124069, Dp 7.453 against D' = 0.7 (56.5 + 8.5) / 7.5 give
             // Mu 145908; the bottom flange yields at 9600 / 1890.4 + 4070 / 2297.9 ksi on the steel and 3n sections, and the
-            // rest of Fy on the n section: 120742. Negative (steel and deck bars): Fy S,bottom = 100563 against
-            // Fcr (2200 / 6.833)^2 -> 50 ksi, S 1890.4 and Rb 1.131; the top flange 230260. Shear: tension field, C 0.5425,
+            // rest of Fy on the n section: 120742. Negative (steel and deck bars), the bottom flange's Lb 240 over
+            // 2e7 Af / (Fy d) = 233.6: Mr = Fy S,top = 62597 times Rb 1.044 = 65365 against Fcr (2200 / 6.833)^2 -> 50 ksi,
+            // S 1890.4 and the same Rb; the top flange 230260. Shear: tension field, C 0.5425,
             // Vu = 880.9 (C + 0.87 (1 - C) / sqrt(10)) = 588.8 kip.
             Assert.Contains("  Bending.MomentRatingFactor_LLIp_TopFlange                 STRENGTH1_FINAL  ratio 0.232    value 4.31     demand 1", text);
             Assert.Contains("  Bending.MomentRatingFactor_LLIp_BottomFlange              STRENGTH1_FINAL  ratio 0.2887   value 3.464    demand 1", text);
             Assert.Contains("  Bending.MomentRatingFactor_LLIn_TopFlange                 STRENGTH1_FINAL  ratio 0.03998  value 25.01    demand 1", text);
-            Assert.Contains("  Bending.MomentRatingFactor_LLIn_BottomFlange              STRENGTH1_FINAL  ratio 0.0838   value 11.93    demand 1", text);
+            Assert.Contains("  Bending.MomentRatingFactor_LLIn_BottomFlange              STRENGTH1_FINAL  ratio 0.1193   value 8.383    demand 1", text);
             Assert.Contains("  Shear.ShearRatingFactor_LLIp                              STRENGTH1_FINAL  ratio 0.7487   value 1.336    demand 1", text);
             Assert.Contains("  Shear.ShearRatingFactor_LLIn                              STRENGTH1_FINAL  ratio 0.09082  value 11.01    demand 1", text);
             Assert.Matches("  governing: [A-Z0-9_]+, ratio [0-9.]+, Equation", text);
@@ -363,6 +364,56 @@ namespace Tests.LRFD06Tests
             }).BendingIntermediateResults;
             Assert.Equal(1, bending.Rb_LLIn[0].Value);
             Assert.Equal(bending.Mr_LLIn[0].Value, bending.Mu_LLIn_BottomFlange[0].Value);
+        }
+
+        [Fact]
+        public void LFDCompositeNegativeFlexureIsBracedByTheBottomFlangesLengthAndArea()
+        {
+            // Composite, D / tw = 96: noncompact, its web braced. The bottom flange (22 x 1.5), in compression, has
+            // Lb = 240 > 2e7 Af / (Fy d) = 2e7 * 33 / (50000 * 56.5) = 233.6 (the top flange's Lb is 0 under the slab): Mu is
+            // the smaller of Mr Rb and Fcr S,bottom Rb with Fcr = Fy. With longitudinal stiffeners and Dc / tw under
+            // lambda / sqrt(Fyw), Mr is the smaller of the buckling moment (Cb 1) and Fy S,top = 50000 * 1251.94.
+            ILFD2002BendingIntermediateResults bending = Lfd(null, (c, f) => c.HasLongitudinalStiffeners = true).BendingIntermediateResults;
+            Assert.Equal(50000, bending.Fcr_LLIn[0].Value);
+            Assert.Equal(1, bending.Cb_LLIn[0].Value);
+            Assert.Equal(50000 * 1251.94 / 1e6, bending.Mr_LLIn[0].Value / 1e6, 3);
+            Assert.Equal(bending.Mr_LLIn[0].Value * bending.Rb_LLIn[0].Value, bending.Mu_LLIn_BottomFlange[0].Value);
+        }
+
+        [Fact]
+        public void LFDCompositeNegativeFlexureWithLongitudinalStiffenersIsBracedUpTo73000OverRootFy()
+        {
+            // A 30 x 1 bottom flange (b / t = 14.5 > 12) and longitudinal stiffeners alone on a 54 x 0.15625 web:
+            // D / tw = 345.6 > 73000 / sqrt(Fyw) = 326.5, so the section is unbraced in negative flexure: Mu = Mr Rb, no Fcr.
+            ILFD2002BendingIntermediateResults bending = Lfd(Sections.CreateIWeldedWithCoverPlates("G4", 30, 1, 0, 54, 0.15625, 16, 1, 0),
+                (c, f) => (c.HasTraverseStiffeners, c.HasLongitudinalStiffeners) = (false, true)).BendingIntermediateResults;
+            Assert.Null(bending.Fcr_LLIn[0]);
+            Assert.Equal(bending.Mr_LLIn[0].Value * bending.Rb_LLIn[0].Value, bending.Mu_LLIn_BottomFlange[0].Value);
+        }
+
+        [Fact]
+        public void LFDCompositeUnbracedNegativeFlexureWithLongitudinalStiffenersTakesMrWithCb()
+        {
+            // 1000 kip of axial compression (over 0.15 Fy A) leaves the girder unbraced; with longitudinal stiffeners and
+            // Dc / tw under lambda / sqrt(Fyw), Mr is the smaller of the buckling moment (Cb 1) and Fy S,top.
+            ILFD2002BendingIntermediateResults bending = Lfd(null, (c, f) => (c.HasLongitudinalStiffeners, f.Ps) = (true, -1e6)).BendingIntermediateResults;
+            Assert.Equal(1, bending.Cb_LLIn[0].Value);
+            Assert.Equal(50000 * 1251.94 / 1e6, bending.Mr_LLIn[0].Value / 1e6, 3);
+            Assert.Equal(bending.Mr_LLIn[0].Value * bending.Rb_LLIn[0].Value, bending.Mu_LLIn_BottomFlange[0].Value);
+        }
+
+        [Fact]
+        public void LFDNoncompositeUnbracedFlexureWithLongitudinalStiffenersTakesMrWithCb()
+        {
+            // Equal 22 x 1.5 flanges on a 54 x 0.5625 web, noncomposite: Lb 240 > 2e7 * 33 / (50000 * 57) = 231.6, unbraced
+            // either way; with longitudinal stiffeners and Dc / tw under lambda / sqrt(Fyw), Mr is the smaller of the buckling
+            // moment (Cb 1) and Fy S = 50000 * 2064.91 (I 58848.9 about the plates' centre lines, 28.5 to either face).
+            ILFD2002BendingIntermediateResults bending = Lfd(Sections.CreateIWeldedWithCoverPlates("G3", 22, 1.5, 0, 54, 0.5625, 22, 1.5, 0),
+                (c, f) => (f.IsCompositeSection, c.HasLongitudinalStiffeners) = (false, true)).BendingIntermediateResults;
+            Assert.Equal(50000 * 2064.91 / 1e6, bending.Mr_LLIp[0].Value / 1e6, 2);
+            Assert.Equal(50000 * 2064.91 / 1e6, bending.Mr_LLIn[0].Value / 1e6, 2);
+            Assert.Equal(bending.Mr_LLIp[0].Value * bending.Rb_LLIp[0].Value, bending.Mu_LLIp_TopFlange[0].Value);
+            Assert.Equal(bending.Mr_LLIn[0].Value * bending.Rb_LLIn[0].Value, bending.Mu_LLIn_BottomFlange[0].Value);
         }
 
         [Fact]

@@ -1453,7 +1453,7 @@ namespace LFD2002
                         bIsBraced = true;
                 }
 
-                if (mMember.HasLongitudinalStiffeners && mWebSlenderness <= 730020.0 / Math.Sqrt(mMember.GetFyWeb()))
+                if (mMember.HasLongitudinalStiffeners && mWebSlenderness <= 73000.0 / Math.Sqrt(mMember.GetFyWeb()))
                 {
                     bIsBraced = true;
                 }
@@ -1472,7 +1472,7 @@ namespace LFD2002
         private void DesignAsCSLRNoncompactBracedIGirder()
         {
             // Bracing length limit 20e6 * Af / (Fy * d). Example: Af 15, Fy 50000, d 60 gives 100.
-            if (mLbTop.Value <= 20E6 * mAfTop.Value / (mMember.GetFyFlangeTop() * mMember.GetDepth(EffectiveDesignSectionType.Noncomposite))) // Range I.a
+            if (mLbBot.Value <= 20E6 * mAfBot.Value / (mMember.GetFyFlangeBottom() * mMember.GetDepth(EffectiveDesignSectionType.Noncomposite))) // Range I.a
             {
                 DesignAsCSLRNoncompactBracedI_SmallLb();
             }
@@ -1505,6 +1505,7 @@ namespace LFD2002
                 {
                     // Equation 6.10.4.2.2-4 or Lp = 1.5 R t Sqrt(E / Fc), which ever is smaller where R = 2.5 (b / tf) - 6, but not
                     // greater than 1.1.
+                    mCbN = mResultCalculator.CalculateIntermediateResult(GetCb_NegFlex);
                     mMrN = mResultCalculator.CalculateIntermediateResult(GetMrN_SS_M3_CaseI);
                 }
                 else if (mDcCSLR.Value / mMember.GetWebThickness() <= 18250 / Math.Sqrt(mMember.GetFyWeb()))// Range II
@@ -1542,6 +1543,7 @@ namespace LFD2002
 
             // Equation 6.10.1.10.2-3
             mRbN = mResultCalculator.CalculateIntermediateResult(GetRbCSLRUnbracedNoncompact);
+            mFcrN = mResultCalculator.CalculateIntermediateResult(GetFcrN);
             
             mMuNB = mResultCalculator.CalculateIntermediateResult(GetMu_CSLRNoncompactBracedI_LargeLb);
         }
@@ -1584,6 +1586,7 @@ namespace LFD2002
                 {
                     // Equation 6.10.4.2.2-4 or Lp = 1.5 R t Sqrt(E / Fc), which ever is smaller where R = 2.5 (b / tf) - 6, but not
                     // greater than 1.1.
+                    mCbN = mResultCalculator.CalculateIntermediateResult(GetCb_NegFlex_Modified);
                     mMrN = mResultCalculator.CalculateIntermediateResult(GetMrN_SS_M3_CaseI);
                 }
                 else if (mDcCSLR.Value / mMember.GetWebThickness()     // Range II
@@ -2765,7 +2768,7 @@ namespace LFD2002
             {
                 if (mMember.HasTraverseStiffeners && mWebSlenderness <= (36500 / Math.Sqrt(mMember.GetFyWeb())))
                     bIsBraced = true;
-                if (mMember.HasLongitudinalStiffeners && mWebSlenderness <= (730020 / Math.Sqrt(mMember.GetFyWeb())))
+                if (mMember.HasLongitudinalStiffeners && mWebSlenderness <= (73000 / Math.Sqrt(mMember.GetFyWeb())))
                 {
                     bIsBraced = true;
                 }
@@ -2864,6 +2867,7 @@ namespace LFD2002
                     // Equation 6.10.4.2.2-4 or Lp = 1.5 R t Sqrt(E / Fc), which ever is smaller where R = 2.5 (b / tf) - 6, but not
                     // greater than 1.1.
 
+                    mCbP = mResultCalculator.CalculateIntermediateResult(GetCb_PosFlex);
                     mMrP = mResultCalculator.CalculateIntermediateResult(GetMrP_SS_M3_CaseI);
                 }
                 else if (mDcSSP.Value / mMember.GetWebThickness() <= (18250 / Math.Sqrt(mMember.GetFyWeb())))    // Range IIT
@@ -2920,6 +2924,7 @@ namespace LFD2002
                     // Equation 6.10.4.2.2-4 or Lp = 1.5 R t Sqrt(E / Fc), which ever is smaller where R = 2.5 (b / tf) - 6, but not
                     // greater than 1.1.
 
+                    mCbN = mResultCalculator.CalculateIntermediateResult(GetCb_NegFlex);
                     mMrN = mResultCalculator.CalculateIntermediateResult(GetMrN_SS_M3_CaseI);
                 }
                 else if (mDcSSN.Value / mMember.GetWebThickness() <= (18250 / Math.Sqrt(mMember.GetFyWeb())))
