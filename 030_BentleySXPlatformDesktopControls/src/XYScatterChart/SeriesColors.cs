@@ -53,8 +53,7 @@ namespace Bentley.SXPlatform.DesktopControls.XYScatterChart
 
         /// <summary>
         /// Left and right series take colours from separate palettes, each indexed by order of
-        /// appearance within its own axis; more series on an axis than colours in its palette
-        /// throws.
+        /// appearance within its own axis; past its last colour a palette starts over.
         /// </summary>
         private void CalculateTwoAxis()
         {
@@ -65,12 +64,12 @@ namespace Bentley.SXPlatform.DesktopControls.XYScatterChart
                 switch (serie.AxisPosition)
                 {
                     case VerticalAxisPosition.Left:
-                        m_seriesColors.Add(serie.SerieId, m_leftColors[leftItemIndex]);
+                        m_seriesColors.Add(serie.SerieId, m_leftColors[leftItemIndex % m_leftColors.Count]);
                         leftItemIndex++;
                         break;
 
                     case VerticalAxisPosition.Right:
-                        m_seriesColors.Add(serie.SerieId, m_rightColors[rightItemIndex]);
+                        m_seriesColors.Add(serie.SerieId, m_rightColors[rightItemIndex % m_rightColors.Count]);
                         rightItemIndex++;
                         break;
 
@@ -81,8 +80,8 @@ namespace Bentley.SXPlatform.DesktopControls.XYScatterChart
         }
 
         /// <summary>
-        /// Used when every series is on one axis. Colours follow series order, and the palette must
-        /// hold at least as many colours as there are series.
+        /// Used when every series is on one axis. Colours follow series order, and the palette
+        /// starts over after its last colour.
         /// </summary>
         private void CalculateOneAxis()
         {
@@ -90,7 +89,7 @@ namespace Bentley.SXPlatform.DesktopControls.XYScatterChart
             foreach (var serie in m_series)
             {
                 // A SeriesId repeated in the list makes Dictionary.Add throw.
-                m_seriesColors.Add(serie.SerieId, m_colors[itemIndex]);
+                m_seriesColors.Add(serie.SerieId, m_colors[itemIndex % m_colors.Count]);
                 itemIndex++;
             }
         }
