@@ -62,8 +62,8 @@ namespace JalnoVio.Comp_Imp
       public virtual void       Name(string name){m_obj.Name = name;}
       /// <summary>
       /// Returns a 9x12 table. The rows are P, V2, V3, T, M2, M3, Pos1, Pos2 and Pos3, in that
-      /// order. A null row stays all zeros. Values are read back as stored, with no unit factor
-      /// applied here.
+      /// order. A null row stays all zeros. Values are read back in the caller's units, undoing
+      /// the scaling of the setter.
       /// </summary>
       public virtual double[,] Rsp(){
 
@@ -191,16 +191,18 @@ namespace JalnoVio.Comp_Imp
 	  
 
       /// <summary>
-      /// Reads the 12 space-separated invariant-culture values written by BuildLineRsp. Missing
-      /// values read as 0.
+      /// Reads the 12 space-separated invariant-culture values written by BuildLineRsp, divided by
+      /// the factors that BuildLineRsp used for the stored kind. Missing values read as 0.
       /// </summary>
       private double[] ParseLineRsp(string line)
       {
          double[] buff = new double[12];
+         double fac = m_obj.RspKind==OM_RspKind.Force ? m_ForceFac : m_LengthFac;
+         double fac1 = m_obj.RspKind==OM_RspKind.Force ? m_LengthFac*m_ForceFac : 1.0;
          string[] vals = line.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
          for (int i = 0; i < vals.Length && i < 12; i++)
          {
-            buff[i] = Convert.ToDouble(vals[i], CultureInfo.InvariantCulture);
+            buff[i] = Convert.ToDouble(vals[i], CultureInfo.InvariantCulture) / (i % 6 < 3 ? fac : fac1);
          }
          return buff;
       }

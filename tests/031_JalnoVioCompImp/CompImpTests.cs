@@ -64,6 +64,25 @@ namespace Tests.CompImpTests
         }
 
         [Fact]
+        public void LiveLoadResponseTableReadsBackInCallerUnitsForEitherKind()
+        {
+            ILLRsp rsp = factory.CreateLLRsp(null, Length.Type.Foot, Force.Type.Kip);
+            var table = new double[9, 12];
+            for (int r = 0; r < 9; r++)
+                for (int c = 0; c < 12; c++)
+                    table[r, c] = r * 12 + c + 1;
+            foreach (RspKinds kind in new[] { RspKinds.Force, RspKinds.Disp })
+            {
+                rsp.Rsp(table, kind);
+                double[,] back = rsp.Rsp();
+                for (int r = 0; r < 9; r++)
+                    for (int c = 0; c < 12; c++)
+                        Assert.Equal(table[r, c], back[r, c], 6);
+            }
+            Assert.StartsWith("0.3048 ", ((LLRspType)rsp.ObjModelData()).P_Row);
+        }
+
+        [Fact]
         public void EachBentKindKeepsItsOwnShapesUnderTheModelNameAndStoresOthersAsUndefined()
         {
             var kinds = new (IBent bent, EDBentShapeType own, int kept)[]
