@@ -29,7 +29,7 @@ namespace JalnoVio.Comp_Imp
 			m_obj.XSectionList = null;
 			m_obj.BegFixity = null;
 			m_obj.EndFixity = null;
-			// Type starts as other with TypeSpecified left false until Type(...) is called.
+			// Type starts as FullyEmbedded with TypeSpecified left false until Type(...) is called.
 			m_obj.Type = OM_PileType.FullyEmbedded;
 			m_pDAL = pDAL;
 			m_LengthUnits = LengthUnits;
